@@ -1,0 +1,15 @@
+namespace EvteTo.VimAutomation.ViCore.Types.V1
+{
+   /// <summary>
+   /// Metric cardinality.
+   /// </summary>
+   public enum Cardinality
+   {
+      /// <summary>
+      /// Whether a metric yields one value or one value per instance.
+      /// </summary>
+      Single, Multiple
+   }
+
+
+}

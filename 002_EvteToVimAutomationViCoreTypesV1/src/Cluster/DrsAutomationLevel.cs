@@ -1,0 +1,20 @@
+namespace EvteTo.VimAutomation.ViCore.Types.V1.Cluster
+{
+   /// <summary>
+   /// Specifies the automation level of the DRS cluster.
+   /// </summary>
+   public enum DrsAutomationLevel
+   {
+      /// <summary>
+      /// AsSpecifiedByCluster only makes sense for per-VM overrides of a cluster level.
+      /// </summary>
+      Disabled,
+      FullyAutomated,
+      Manual,
+      PartiallyAutomated,
+      /// <summary>
+      /// Members are numbered by declaration order; append new ones at the end.
+      /// </summary>
+      AsSpecifiedByCluster
+   }
+}

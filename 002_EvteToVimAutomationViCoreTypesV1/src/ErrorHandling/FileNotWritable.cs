@@ -1,0 +1,18 @@
+using System;
+using System.Collections.Generic;
+using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
+
+namespace EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling
+{
+    /// <summary>
+    /// File fault for a file that cannot be written. It only forwards the file argument to
+    /// FileFault.
+    /// </summary>
+    public class FileNotWritable : FileFault
+    {
+	    public FileNotWritable(string errorId, VimException.ErrorCategory errorCategory, string message, VimException.VimExceptionSeverity severity, object targetObject, Exception innerException, string recommendedAction, string connectionId, VimException.MethodFault faultCause, List<VimException.LocalizableMessage> faultMessage, string file) : base(errorId, errorCategory, message, severity, targetObject, innerException, recommendedAction, connectionId, faultCause, faultMessage, file)
+	    {
+	    }
+
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
+using System.Collections.Generic;
+
+namespace EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling {
+  /// <summary>
+  /// Disk format fault caught by handlers for InvalidFormat and VmConfigFault.
+  /// </summary>
+  public class InvalidDiskFormat : InvalidFormat {
+    /// <summary>
+    /// Adds no state; all arguments go to the base.
+    /// </summary>
+    public InvalidDiskFormat (string errorId, EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory errorCategory, string message, EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity severity, object targetObject, System.Exception innerException, string recommendedAction, string connectionId, EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.MethodFault faultCause, System.Collections.Generic.List<EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.LocalizableMessage> faultMessage) : base (errorId, errorCategory, message, severity, targetObject, innerException, recommendedAction, connectionId, faultCause, faultMessage) {
+    }
+  }
+}

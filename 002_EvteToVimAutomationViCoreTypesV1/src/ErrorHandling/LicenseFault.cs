@@ -1,0 +1,23 @@
+namespace EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling {
+    using EvteTo.VimAutomation.ViCore.Types.V1;
+    using EvteTo.VimAutomation.Sdk.Types.V1;
+    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
+    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
+    using EvteTo.VimAutomation.ViCore.Util10Ps;
+    using System;
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Adds no fields; it exists so callers can catch this case apart from other NotEnoughLicenses
+    /// faults.
+    /// </summary>
+    public class LicenseFault : NotEnoughLicenses {
+
+        /// <summary>
+        /// Forwards every argument unchanged to NotEnoughLicenses and does nothing more.
+        /// </summary>
+        public LicenseFault(string errorId, ErrorCategory errorCategory, string message, VimExceptionSeverity severity, object targetObject, Exception innerException, string recommendedAction, string connectionId, MethodFault faultCause, List<LocalizableMessage> faultMessage) : 
+                base(errorId, errorCategory, message, severity, targetObject, innerException, recommendedAction, connectionId, faultCause, faultMessage) {
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling {
+    using EvteTo.VimAutomation.ViCore.Types.V1;
+    using EvteTo.VimAutomation.Sdk.Types.V1;
+    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
+    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
+    using EvteTo.VimAutomation.ViCore.Util10Ps;
+    using System;
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Migration fault with no extra fields; the type alone identifies this maintenance-mode
+    /// file-move case.
+    /// </summary>
+    public class MaintenanceModeFileMove : MigrationFault {
+
+        /// <summary>
+        /// Forwards every argument unchanged to MigrationFault and does nothing more.
+        /// </summary>
+        public MaintenanceModeFileMove(string errorId, ErrorCategory errorCategory, string message, VimExceptionSeverity severity, object targetObject, Exception innerException, string recommendedAction, string connectionId, MethodFault faultCause, List<LocalizableMessage> faultMessage) : 
+                base(errorId, errorCategory, message, severity, targetObject, innerException, recommendedAction, connectionId, faultCause, faultMessage) {
+        }
+    }
+}

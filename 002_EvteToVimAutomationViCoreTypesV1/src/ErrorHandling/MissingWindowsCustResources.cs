@@ -1,0 +1,17 @@
+namespace EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling
+{
+    /// <summary>
+    /// Customization fault with no fields; the type alone reports that Windows customization
+    /// resources are missing.
+    /// </summary>
+    public class MissingWindowsCustResources : CustomizationFault
+    {
+
+        /// <summary>
+        /// Every argument goes to CustomizationFault unchanged.
+        /// </summary>
+        public MissingWindowsCustResources(string errorId, EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory errorCategory, string message, EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity severity, object targetObject, System.Exception innerException, string recommendedAction, string connectionId, EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.MethodFault faultCause, System.Collections.Generic.List<EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.LocalizableMessage> faultMessage) : base(errorId, errorCategory, message, severity, targetObject, innerException, recommendedAction, connectionId, faultCause, faultMessage)
+        {
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+using System.Collections.Generic;
+using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
+
+using SdkErrorCategory = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory;
+using SdkVimExceptionSeverity = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity;
+using SdkLocalizableMessage = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.LocalizableMessage;
+using SdkMethodFault = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.MethodFault;
+
+namespace EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling
+{
+    /// <summary>
+    /// Import failure raised when a processor compatibility check cannot be done. It carries no
+    /// register details, unlike OvfCpuCompatibility.
+    /// </summary>
+    public class OvfCpuCompatibilityCheckNotSupported : OvfImport
+    {
+        public OvfCpuCompatibilityCheckNotSupported(String errorId, SdkErrorCategory errorCategory, String message,
+            SdkVimExceptionSeverity severity, Object targetObject, Exception innerException,
+            String recommendedAction, String connectionId, SdkMethodFault faultCause,
+            List<SdkLocalizableMessage> faultMessage) :
+            base(errorId, errorCategory, message, severity, targetObject, innerException, recommendedAction,
+                 connectionId, faultCause, faultMessage)
+        {
+        }
+    }
+}

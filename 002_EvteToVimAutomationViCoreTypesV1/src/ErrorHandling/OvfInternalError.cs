@@ -1,0 +1,29 @@
+using System;
+using System.Collections.Generic;
+using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
+
+using SdkErrorCategory = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory;
+using SdkVimExceptionSeverity = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity;
+using SdkLocalizableMessage = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.LocalizableMessage;
+using SdkMethodFault = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.MethodFault;
+
+namespace EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling
+{
+    /// <summary>
+    /// System failure for an internal error. It adds no fields to OvfSystemFault.
+    /// </summary>
+    public class OvfInternalError : OvfSystemFault
+    {
+        /// <summary>
+        /// A pure pass-through; the base carries all the details.
+        /// </summary>
+        public OvfInternalError(String errorId, SdkErrorCategory errorCategory, String message,
+            SdkVimExceptionSeverity severity, Object targetObject, Exception innerException,
+            String recommendedAction, String connectionId, SdkMethodFault faultCause,
+            List<SdkLocalizableMessage> faultMessage) :
+            base(errorId, errorCategory, message, severity, targetObject, innerException, recommendedAction,
+                 connectionId, faultCause, faultMessage)
+        {
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
+using System.Collections.Generic;
+using System;
+
+namespace EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling
+{
+    /// <summary>
+    /// Marker subclass for a property whose type is rejected. The rejected type string is available
+    /// through Type.
+    /// </summary>
+    public class OvfPropertyType : OvfProperty
+    {
+        public OvfPropertyType(string errorId, VimException.ErrorCategory errorCategory, string message, VimException.VimExceptionSeverity severity, object targetObject, Exception innerException, string recommendedAction, string connectionId, VimException.MethodFault faultCause, List<VimException.LocalizableMessage> faultMessage, int lineNumber, string type, string value)
+            : base(errorId, errorCategory, message, severity, targetObject, innerException, recommendedAction, connectionId, faultCause, faultMessage, lineNumber, type, value)
+        {
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using System.Collections.Generic;
+using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
+
+namespace EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling
+{
+    /// <summary>
+    /// Copy-not-supported fault in the SnapshotCopyNotSupported family. It is caught with its
+    /// siblings through that base.
+    /// </summary>
+    public class SnapshotMoveToNonHomeNotSupported : SnapshotCopyNotSupported {
+
+        /// <summary>
+        /// All arguments are forwarded to SnapshotCopyNotSupported unchanged.
+        /// </summary>
+        public SnapshotMoveToNonHomeNotSupported(string errorId, VimException.ErrorCategory errorCategory, string message, VimException.VimExceptionSeverity severity, object targetObject, Exception innerException, string recommendedAction, string connectionId, VimException.MethodFault faultCause, List<VimException.LocalizableMessage> faultMessage) : base(errorId, errorCategory, message, severity, targetObject, innerException, recommendedAction, connectionId, faultCause, faultMessage)
+
+        {
+
+        }
+
+    }
+}

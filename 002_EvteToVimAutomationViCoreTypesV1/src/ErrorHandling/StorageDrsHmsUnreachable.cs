@@ -1,0 +1,17 @@
+namespace EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling {
+    using System;
+    using System.Collections.Generic;
+    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
+    
+    
+    /// <summary>
+    /// No fields of its own; handlers must match this type, and all arguments pass to VimFault as
+    /// given.
+    /// </summary>
+    public class StorageDrsHmsUnreachable : VimFault {
+        
+        public StorageDrsHmsUnreachable(string errorId, VimException.ErrorCategory errorCategory, string message, VimException.VimExceptionSeverity severity, object targetObject, System.Exception innerException, string recommendedAction, string connectionId, VimException.MethodFault faultCause, System.Collections.Generic.List<VimException.LocalizableMessage> faultMessage) : 
+                base(errorId, errorCategory, message, severity, targetObject, innerException, recommendedAction, connectionId, faultCause, faultMessage) {
+        }
+    }
+}

@@ -1,0 +1,17 @@
+namespace EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling {
+    using System;
+    using System.Collections.Generic;
+    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
+    
+    
+    /// <summary>
+    /// Adds nothing to VimFault; only the class tells this case apart, and arguments pass through
+    /// in order.
+    /// </summary>
+    public class StorageDrsRelocateDisabled : VimFault {
+        
+        public StorageDrsRelocateDisabled(string errorId, VimException.ErrorCategory errorCategory, string message, VimException.VimExceptionSeverity severity, object targetObject, System.Exception innerException, string recommendedAction, string connectionId, VimException.MethodFault faultCause, System.Collections.Generic.List<VimException.LocalizableMessage> faultMessage) : 
+                base(errorId, errorCategory, message, severity, targetObject, innerException, recommendedAction, connectionId, faultCause, faultMessage) {
+        }
+    }
+}

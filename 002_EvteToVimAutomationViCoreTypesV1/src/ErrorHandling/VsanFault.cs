@@ -1,0 +1,35 @@
+using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
+
+namespace EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling
+{
+    /// <summary>
+    /// Common base for the storage-cluster faults below, so catching it covers all of them.
+    /// </summary>
+    public class VsanFault : VimFault
+    {
+        public VsanFault(
+            string errorId,
+            VimException.ErrorCategory errorCategory,
+            string message,
+            VimException.VimExceptionSeverity severity,
+            object targetObject,
+            global::System.Exception innerException,
+            string recommendedAction,
+            string connectionId,
+            VimException.MethodFault faultCause,
+            System.Collections.Generic.List<VimException.LocalizableMessage> faultMessage) : base(
+                errorId,
+                errorCategory,
+                message,
+                severity,
+                targetObject,
+                innerException,
+                recommendedAction,
+                connectionId,
+                faultCause,
+                faultMessage
+            )
+        {
+        }
+    }
+}

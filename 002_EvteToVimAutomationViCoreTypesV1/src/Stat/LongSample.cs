@@ -1,0 +1,14 @@
+namespace EvteTo.VimAutomation.ViCore.Types.V1.Stat
+{
+   /// <summary>
+   /// Object containing a performance statistics sampling information for a metric with type long.
+   /// </summary>
+   public interface LongSample
+   {
+      /// <summary>
+      /// Represents the Sample.Instance value for the value. 
+      /// If the value is a float type Sample.Instance should be used instead.
+      /// </summary>
+      long Value { get; }
+   }
+}

@@ -1,0 +1,43 @@
+namespace InternalVimApi_60 {
+    
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public class EnableFeatureRequestType {
+        
+        private ManagedObjectReference _thisField;
+        
+        private ManagedObjectReference hostField;
+        
+        private string featureKeyField;
+        
+        public ManagedObjectReference _this {
+            get {
+                return this._thisField;
+            }
+            set {
+                this._thisField = value;
+            }
+        }
+        
+        public ManagedObjectReference host {
+            get {
+                return this.hostField;
+            }
+            set {
+                this.hostField = value;
+            }
+        }
+        
+        public string featureKey {
+            get {
+                return this.featureKeyField;
+            }
+            set {
+                this.featureKeyField = value;
+            }
+        }
+    }
+}

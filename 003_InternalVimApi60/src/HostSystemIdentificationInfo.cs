@@ -1,0 +1,32 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace InternalVimApi_60
+{
+    [GeneratedCode("wsdl", "4.0.30319.33440")]
+    [Serializable]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    [XmlType(Namespace="urn:internalvim25")]
+    public class HostSystemIdentificationInfo : DynamicData
+    {
+        private string identifierValueField;
+        
+        private ElementDescription identifierTypeField;
+        
+        public string identifierValue
+        {
+            get { return this.identifierValueField; }
+            set { this.identifierValueField = value; }
+        }
+        
+        public ElementDescription identifierType
+        {
+            get { return this.identifierTypeField; }
+            set { this.identifierTypeField = value; }
+        }
+    }
+}

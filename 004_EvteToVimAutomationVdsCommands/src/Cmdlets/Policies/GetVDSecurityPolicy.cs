@@ -1,0 +1,51 @@
+using System.Management.Automation;
+using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.VimException;
+using EvteTo.VimAutomation.Vds.Commands.Interop.V1;
+using EvteTo.VimAutomation.Sdk.Interop.V1;
+using EvteTo.VimAutomation.Sdk.Util10;
+using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
+using EvteTo.VimAutomation.Vds.Interop.V1;
+using EvteTo.VimAutomation.Vds.Interop.V1.Service;
+using EvteTo.VimAutomation.Vds.Interop.V1.VDGlueTypes;
+using EvteTo.VimAutomation.Sdk.Util10.ComponentModel;
+using EvteTo.VimAutomation.Sdk.Types.V1;
+using EvteTo.VimAutomation.Vds.Types.V1.Policy;
+using EvteTo.VimAutomation.Sdk.Interop.V1.Host.Networking;
+using EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking;
+using EvteTo.VimAutomation.Vds.Commands.Util;
+using EvteTo.VimAutomation.ViCore.Interop.V1;
+using EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking;
+using EvteTo.VimAutomation.Vds.Commands.Cmdlets.Common;
+using ost = EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking;
+using EvteTo.VimAutomation.Vds.Types.V1;
+
+#region The Testing Part
+
+using EvteTo.VimAutomation.Sdk.Interop;
+using EvteTo.VimAutomation.Sdk.Util10.Output;
+using EvteTo.VimAutomation.Sdk.Util10Loc;
+
+#endregion
+
+namespace EvteTo.VimAutomation.Vds.Commands.Cmdlets.Policies
+{
+   /// <summary>
+   /// <para type="synopsis">Gets security policy settings for a distributed switch, distributed port group, or distributed port (VDPort object)</para>
+   /// <para type="description">The Get-VDSecurityPolicy cmdlet retrives the EvteTo vNetwork Distributed Switch (VDS) security policies for ports on the destination object, corresponding to the container object which was a parameter for the cmdlet.
+   /// </para>
+   /// </summary>
+   /// <example>
+   ///    <code>PS C:\> Get-VDSwitch -Name vds | Get-VDSecurityPolicy | Select -Property AllowPromiscuous, MacChanges, ForgedTransmits</code>
+   ///    <para>Retrieves the security policies for the VDS named vds.</para>
+   /// </example>
+   /// <example>
+   ///    <code>PS C:\> Get-VDPortgroup -Name vdpg | Get-VDSecurityPolicy</code>
+   ///    <para>Retrieves the security policies for the Distributed Port Group named vdpg.</para>
+   /// </example>
+   [Cmdlet(VerbsCommon.Get, "VDSecurityPolicy",
+       ConfirmImpact = ConfirmImpact.None)]
+   [OutputType(typeof(SecurityPolicy))]
+   public class GetVDSecurityPolicy : GetVDPolicyBaseCmdlet
+   {
+   }
+}

@@ -1,0 +1,133 @@
+using System;
+using System.Collections.Generic;
+
+using evteto.vapi.data;
+using evteto.vapi.bindings;
+using evteto.vapi.bindings.type;
+
+namespace evteto.vapi.std.errors {
+    /// <summary>
+    ///  The operation was canceled. 
+    /// </summary>
+    public class Canceled : Error, IStaticStructure {
+
+        private readonly StructValue __origStructValue;
+
+        /// <summary>
+        /// Constructor for Canceled
+        /// 
+        /// An empty StructValue instance is created and set in the
+        /// underlying StructValue. Individual member fields can be
+        /// set using the setter methods
+        /// </summary>
+        public Canceled(List<LocalizableMessage> messages, IStructure data)
+            : base(messages, data) {
+            // The base stores messages and data. This creates the ErrorValue named after canceled.
+            __origStructValue = CreateEmptyStructValue();
+        }
+
+        /// <summary>
+        /// Through Error(), messages starts as an empty list and data starts null.
+        /// </summary>
+        public Canceled() {
+            __origStructValue = CreateEmptyStructValue();
+        }
+
+        /// <summary>
+        /// A constructor that uses the given StructValue instance
+        /// instead of creating a new empty StructValue.
+        /// The values from the given StructValue instance are not copied.
+        /// </summary>
+        private Canceled(StructValue origStructValue) {
+            if (origStructValue == null) {
+                throw new System.NullReferenceException();
+            }
+            // Kept by reference. The base state is that of the parameterless Error constructor.
+            __origStructValue = origStructValue;
+        }
+
+        /// <summary>
+        /// Return the IDL type associated with this structure
+        /// </summary>
+        /// <returns></returns>
+        public override StructType _GetType() {
+            return StructDefinitions.canceled.Value;
+        }
+
+        /// <summary>
+        /// Converts the current binding structure into its
+        /// StructValue equivalent
+        /// </summary>
+        /// <returns>
+        /// StructValue equivalent
+        /// </returns>
+        public override StructValue _GetDataValue() {
+            // The base fields are copied into this backing value so the error keeps the canceled
+            // name.
+            StructValue sv = base._GetDataValue();
+            foreach (string name in sv.FieldNames) {
+                __origStructValue.SetField(name, sv.GetFieldValue(name));
+            }
+            return __origStructValue;
+        }
+
+        /// <summary>
+        /// Validates the underlying data value.
+        /// </summary>
+        public override void _Validate() {
+            this._GetType().Validate(this._GetDataValue());
+        }
+
+        /// <summary>
+        /// Checks if the given type is in the type hierarchy of this structure
+        /// </summary>
+        /// <typeparam name="T">T must implement IStructure</typeparam>
+        /// <returns></returns>
+        public override bool _HasTypeNameOf<T>() {
+            // The name check uses this subclass's backing value.
+            return BindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
+        }
+
+        /// <summary>
+        /// Converts the current structure to the type specified by <code>T</code>
+        /// </summary>
+        /// <typeparam name="T">T must implement IStructure</typeparam>
+        /// <returns></returns>
+        public override T _ConvertTo<T>() {
+            return BindingsUtil.ConvertTo<T>(this);
+        }
+
+        /// <summary>
+        /// Checks if this complex type is equal to the specified object.
+        /// </summary>
+        /// <param name="obj">The object to be compared</param>
+        /// <returns></returns>
+        public override bool Equals(object obj) {
+            return BindingsUtil.AreEqual(this, obj);
+        }
+
+        /// <summary>
+        /// Returns a hash code value for this complex type.
+        /// </summary>
+        /// <returns></returns>
+        public override int GetHashCode() {
+            return BindingsUtil.ComputeHashCode(this);
+        }
+
+        /// <summary>
+        /// Returns the error message corresponding to the error.
+        /// </summary>
+        /// <returns></returns>
+        public override string Message => BindingsUtil.ConvertToString(this, this.__origStructValue);
+
+
+        /// <summary>
+        /// Creates an empty StructValue with the name set to the
+        /// name of IDL structure
+        /// </summary>
+        /// <returns></returns>
+        private static StructValue CreateEmptyStructValue() {
+            return new ErrorValue(StructDefinitions.canceled.Value.Name);
+        }
+    }
+}

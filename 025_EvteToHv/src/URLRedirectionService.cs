@@ -1,0 +1,924 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.ServiceModel;
+
+namespace EvteTo.Hv {
+   /// <summary>
+   /// Thin client wrapper for URL redirection calls. Every server call goes through the
+   /// URLRedirection endpoint of the Services object it is given, so one instance can serve several
+   /// sessions. The helper types nested here record each changed field in an updates map, keyed by
+   /// its property path.
+   /// </summary>
+   public class URLRedirectionService {
+      /**
+       * <summary>Creates a blank URLRedirectionSchemeHandler object. </summary>
+       * 
+       * @return An object of type URLRedirectionSchemeHandlerHelper.
+       */
+      public URLRedirectionSchemeHandlerHelper getURLRedirectionSchemeHandlerHelper() {
+         return new URLRedirectionSchemeHandlerHelper();
+      }
+
+      /**
+       * <summary>Creates a blank GlobalURLRedirectionSchemeHandler object. </summary>
+       * 
+       * @return An object of type GlobalURLRedirectionSchemeHandlerHelper.
+       */
+      public GlobalURLRedirectionSchemeHandlerHelper getGlobalURLRedirectionSchemeHandlerHelper() {
+         return new GlobalURLRedirectionSchemeHandlerHelper();
+      }
+
+      /**
+       * <summary>Creates a blank URLRedirectionData object. </summary>
+       * 
+       * @return An object of type URLRedirectionDataHelper.
+       */
+      public URLRedirectionDataHelper getURLRedirectionDataHelper() {
+         return new URLRedirectionDataHelper();
+      }
+
+      /**
+       * <summary>Creates a blank URLRedirectionSpec object. </summary>
+       * 
+       * @return An object of type URLRedirectionSpecHelper.
+       */
+      public URLRedirectionSpecHelper getURLRedirectionSpecHelper() {
+         return new URLRedirectionSpecHelper();
+      }
+
+      /**
+       * <summary>Creates a blank URLRedirectionInfo object. </summary>
+       * 
+       * @return An object of type URLRedirectionInfoHelper.
+       */
+      public URLRedirectionInfoHelper getURLRedirectionInfoHelper() {
+         return new URLRedirectionInfoHelper();
+      }
+
+      /**
+       * <summary>Reads the URLRedirection with the given identifier and wraps it in a helper.</summary>
+       * 
+       * @param service An initialized Services object with its security header set.
+       * @param entityId The identifier of the URLRedirection to read.
+       * @return A helper wrapping the URLRedirectionInfo, or null if none was returned.
+       */
+      public URLRedirectionService.URLRedirectionInfoHelper read(Services service, URLRedirectionId entityId) {
+         // A null result yields a null helper instead of an exception, so callers must check for
+         // null before calling update or a getter.
+         URLRedirectionInfo info = this.URLRedirection_Get(service, entityId);
+         if (info == null) {
+            return null;
+         }
+         return new URLRedirectionService.URLRedirectionInfoHelper(info);
+      }
+
+      /**
+       * <summary>Create updates based on differences between specified client info
+       * object's target and backed object on vCenter Server.</summary>    
+       * 
+       * @param service An initialized Services object with its security header set.
+       * @param client The client info object to compare and get the deltas from. The helper's target object should be initialized.
+       * @throws InvalidProperty
+       * @throws RuntimeFault
+       */
+      public void update(Services service, URLRedirectionService.URLRedirectionInfoHelper client) {
+         // With nothing recorded, no server call is made. Changing the data object directly
+         // instead of through a setter leaves updates empty, and that change is never sent.
+         if (client.updates.Count != 0) {
+            // Turns the recorded path-to-value pairs into MapEntry items. Each key is a dotted
+            // path, for example "urlRedirectionData.enabled" when the change came through the
+            // nested data helper.
+            MapEntry[] changeUpdates = ClientUtils.getUpdates(client.updates);
+            // The id is read from the wrapped info object, so a helper built with the no-argument
+            // constructor has a null id unless one was set through the id constructor.
+            this.URLRedirection_Update(service, client.getDataObject().Id, changeUpdates); 
+         }
+      }
+
+      /** <summary>Creates a URLRedirection. </summary>
+       *
+       * @param urlRedirectionSpec The URL redirection specification.
+       * @return  identifier The identifier of the created URLRedirection.
+       * @throws  InvalidArgument  if any parameter is invalid
+       * @throws  DuplicateName  if url redirection with same name already exists
+       * @throws  ServerFaultCode  if vCenter server failed to generate unique key for url redirection. This failure can happen concurrently,
+       * in case the unique key is generated by the caller.
+       * @throws  RuntimeFault  if any other error occurred.
+       * @since view API 6.0
+       */
+      public URLRedirectionId URLRedirection_Create(Services service, URLRedirectionSpec urlRedirectionSpec) {
+         // Pass-through call with no local checks. Any server fault surfaces to the caller as a
+         // WCF fault exception.
+         return service.URLRedirection.URLRedirection_Create(urlRedirectionSpec);
+      }
+
+      /** <summary>Gets information about the URLRedirection specified by the <code>
+       * id</code> argument. </summary>
+       *
+       * @param id The identifier of the URLRedirection object to get information about.
+       * @return  info The URLRedirection information for the URLRedirection identified by the specified identifier.
+       * @throws  InvalidArgument  if id is not valid
+       * @throws  ObjectNotFound  if attempting to get information about a URLRedirection that does not exist
+       * @throws  ServerFaultCode  if any other error occurred
+       * @since view API 6.0
+       */
+      public URLRedirectionInfo URLRedirection_Get(Services service, URLRedirectionId id) {
+         return service.URLRedirection.URLRedirection_Get(id);
+      }
+
+      /** <summary>Updates the URLRedirection. </summary>
+       *
+       * @param id The identifier of the URLRedirection object to be updated.
+       * @param updates The changes to be made to the URLRedirection object.
+       * @throws  InvalidArgument  if any parameter is invalid
+       * @throws  ObjectNotFound  if URLRedirection with specified id is not found.
+       * @throws  DuplicateName  if URLRedirection with same name is already present
+       * @throws  ServerFaultCode  if any other error occurred.
+       * @throws  RuntimeFault  if any other error occurred.
+       * @since view API 6.0
+       */
+      public void URLRedirection_Update(Services service, URLRedirectionId id, MapEntry[] updates) {
+         service.URLRedirection.URLRedirection_Update(id, updates);
+      }
+
+      /** <summary>Deletes a URLRedirection and all corresponding URL specific child data. </summary>
+       *
+       * @param id Id of URLRedirection to be deleted.
+       * @throws InvalidArgument if the id is invalid
+       * @throws ObjectNotFound if the URLRedirection does not exist already
+       * @throws ServerFaultCode if any other error occurred
+       * @since view API 6.0
+       */
+      public void URLRedirection_Delete(Services service, URLRedirectionId id) {
+         service.URLRedirection.URLRedirection_Delete(id);
+      }
+
+      /** <summary>Gets the list of current URLRedirection objects as an array of
+       * URLRedirection.
+       *  </summary>
+       *
+       * @throws  ServerFaultCode  if any error occurred when trying to get information about the current URLRedirections.
+       * @return  An array of <code>URLRedirectionInfo</code> objects, each of which specifies information about a URLRedirection.
+       * @since view API 6.0
+       */
+      public URLRedirectionInfo[] URLRedirection_List(Services service) {
+         // Pass-through call. The array is returned as the server sent it, with no copy or
+         // wrapping in helpers.
+         return service.URLRedirection.URLRedirection_List();
+      }
+
+      /// <summary>
+      /// Builds a fresh reference on each call, using the fixed type and value "URLRedirection".
+      /// </summary>
+      public ManagedObjectReference getMob() {
+         return new ManagedObjectReference { Type = "URLRedirection", Value = "URLRedirection" };
+      }
+      /**
+       * <summary>A helper class to assist with building a URLRedirectionSchemeHandler.</summary>
+       */
+      public class URLRedirectionSchemeHandlerHelper {
+         private URLRedirectionSchemeHandler _urlRedirectionSchemeHandler;
+         private string _prefix;
+         public IDictionary<string, Object> updates;
+
+         /// <summary>
+         /// Wraps a new blank handler with an empty prefix and its own updates map.
+         /// </summary>
+         public URLRedirectionSchemeHandlerHelper(): this(create(), null, null) {
+
+         }
+
+         /**
+          * <summary>Constructs a helper object to build a URLRedirectionSchemeHandler.</summary> 
+          * 
+          * @param urlRedirectionSchemeHandler The URLRedirectionSchemeHandler to help wrap.
+          */
+         public URLRedirectionSchemeHandlerHelper(URLRedirectionSchemeHandler urlRedirectionSchemeHandler): this(urlRedirectionSchemeHandler, null, null) {
+
+         }
+
+         /** Supported type of URL redirection target. **/
+         public readonly string TYPE_APPLICATION = "APPLICATION";
+
+         /** Supported type of URL redirection target. **/
+         public readonly string TYPE_DESKTOP = "DESKTOP";
+
+         /**
+          * <summary>Constructs a helper object to build a URLRedirectionSchemeHandler.</summary>
+          *
+          * @param urlRedirectionSchemeHandler The URLRedirectionSchemeHandler to help wrap.
+          * @param prefix prefix to use when populating the updates.
+          * @param updates updates to add to for the wrapped object
+          */
+         public URLRedirectionSchemeHandlerHelper(URLRedirectionSchemeHandler urlRedirectionSchemeHandler, string prefix, IDictionary<string, Object> updates) {
+            this._urlRedirectionSchemeHandler = urlRedirectionSchemeHandler;
+            // A null prefix becomes an empty string, so top-level keys carry no leading dot, such
+            // as "urlScheme".
+            this._prefix = prefix == null ? "" : prefix;
+            // Passing an existing map shares it with the parent helper, so nested changes land in
+            // the parent's update set and are sent together.
+            this.updates = updates == null ? new Dictionary<string, Object>() : updates;
+         }
+
+         /** 
+          * <summary>Creates a blank URLRedirectionSchemeHandler to help set attributes.</summary>
+          *
+          * @return CheckDataObject Blank URLRedirectionSchemeHandler.
+          */
+         public static URLRedirectionSchemeHandler create() {
+            URLRedirectionSchemeHandler data = new URLRedirectionSchemeHandler();
+            return data;
+         }
+
+         /**
+          * <summary>Set updates to track.</summary>
+          * 
+          * @param updates updates to track.
+          */
+         public void setUpdates(IDictionary<string, object> updates) {
+            // Replaces the map reference without copying entries. Changes recorded before the call
+            // stay in the old map.
+            this.updates = updates == null ? new Dictionary<string, Object>() : updates;
+         }
+
+         /** 
+          * <summary>Retrieves the underlying URLRedirectionSchemeHandler data object helper is wrapping.</summary>
+          *
+          * @return underlying URLRedirectionSchemeHandler data object
+          */
+         public URLRedirectionSchemeHandler getDataObject() {
+            return _urlRedirectionSchemeHandler;
+         }
+
+         /**
+          * <summary>Gets the URL scheme, which is a non-empty string of valid Unicode characters, and should match the regex pattern "^[a-zA-Z][-a-zA-Z0-9+.]*$".</summary>* 
+          */
+         public String getUrlScheme() {
+            return _urlRedirectionSchemeHandler.UrlScheme;
+         }
+
+         /**
+          * <summary> Sets the URL scheme, which is a non-empty string of valid Unicode characters, and should match the regex pattern "^[a-zA-Z][-a-zA-Z0-9+.]*$".</summary>* 
+          */
+         public void setUrlScheme(String value) {
+            _urlRedirectionSchemeHandler.UrlScheme = value;
+            // The value is read back from the data object after assignment, so the recorded value
+            // is always what the object now holds, null included.
+            updates[_prefix + "urlScheme"] = _urlRedirectionSchemeHandler.UrlScheme;
+         }
+
+         /**
+          * <summary>Gets the type of URL redirection handler.</summary>* 
+          */
+         public String getType() {
+            return _urlRedirectionSchemeHandler.Type;
+         }
+
+         /**
+          * <summary>Gets the handler application for the URL scheme, which is required when the type field is APPLICATION.</summary>* 
+          */
+         public ApplicationId getUrlSchemeHandler() {
+            return _urlRedirectionSchemeHandler.UrlSchemeHandler;
+         }
+
+         /**
+          * <summary> Sets the handler application for the URL scheme, which is required when the type field is APPLICATION.</summary>* 
+          */
+         public void setUrlSchemeHandler(ApplicationId value) {
+            _urlRedirectionSchemeHandler.UrlSchemeHandler = value;
+            updates[_prefix + "urlSchemeHandler"] = _urlRedirectionSchemeHandler.UrlSchemeHandler;
+         }
+
+         /**
+          * <summary>Gets the handler remote desktop pool for the URL scheme, which is required when the type field is DESKTOP.</summary>* 
+          */
+         public DesktopId getDesktopSchemeHandler() {
+            return _urlRedirectionSchemeHandler.DesktopSchemeHandler;
+         }
+
+         /**
+          * <summary> Sets the handler remote desktop pool for the URL scheme, which is required when the type field is DESKTOP.</summary>* 
+          */
+         public void setDesktopSchemeHandler(DesktopId value) {
+            _urlRedirectionSchemeHandler.DesktopSchemeHandler = value;
+            updates[_prefix + "desktopSchemeHandler"] = _urlRedirectionSchemeHandler.DesktopSchemeHandler;
+         }
+      }
+
+      /**
+       * <summary>A helper class to assist with building a GlobalURLRedirectionSchemeHandler.</summary>
+       */
+      public class GlobalURLRedirectionSchemeHandlerHelper {
+         private GlobalURLRedirectionSchemeHandler _globalURLRedirectionSchemeHandler;
+         private string _prefix;
+         public IDictionary<string, Object> updates;
+
+         public GlobalURLRedirectionSchemeHandlerHelper(): this(create(), null, null) {
+
+         }
+
+         /**
+          * <summary>Constructs a helper object to build a GlobalURLRedirectionSchemeHandler.</summary> 
+          * 
+          * @param globalURLRedirectionSchemeHandler The GlobalURLRedirectionSchemeHandler to help wrap.
+          */
+         public GlobalURLRedirectionSchemeHandlerHelper(GlobalURLRedirectionSchemeHandler globalURLRedirectionSchemeHandler): this(globalURLRedirectionSchemeHandler, null, null) {
+
+         }
+
+         /** Supported type of URL redirection target. **/
+         public readonly string TYPE_APPLICATION = "APPLICATION";
+
+         /** Supported type of URL redirection target. **/
+         public readonly string TYPE_DESKTOP = "DESKTOP";
+
+         /**
+          * <summary>Constructs a helper object to build a GlobalURLRedirectionSchemeHandler.</summary>
+          *
+          * @param globalURLRedirectionSchemeHandler The GlobalURLRedirectionSchemeHandler to help wrap.
+          * @param prefix prefix to use when populating the updates.
+          * @param updates updates to add to for the wrapped object
+          */
+         public GlobalURLRedirectionSchemeHandlerHelper(GlobalURLRedirectionSchemeHandler globalURLRedirectionSchemeHandler, string prefix, IDictionary<string, Object> updates) {
+            this._globalURLRedirectionSchemeHandler = globalURLRedirectionSchemeHandler;
+            // A null prefix becomes an empty string, as in the other helpers.
+            this._prefix = prefix == null ? "" : prefix;
+            this.updates = updates == null ? new Dictionary<string, Object>() : updates;
+         }
+
+         /** 
+          * <summary>Creates a blank GlobalURLRedirectionSchemeHandler to help set attributes.</summary>
+          *
+          * @return CheckDataObject Blank GlobalURLRedirectionSchemeHandler.
+          */
+         public static GlobalURLRedirectionSchemeHandler create() {
+            GlobalURLRedirectionSchemeHandler data = new GlobalURLRedirectionSchemeHandler();
+            return data;
+         }
+
+         /**
+          * <summary>Set updates to track.</summary>
+          * 
+          * @param updates updates to track.
+          */
+         public void setUpdates(IDictionary<string, object> updates) {
+            this.updates = updates == null ? new Dictionary<string, Object>() : updates;
+         }
+
+         /** 
+          * <summary>Retrieves the underlying GlobalURLRedirectionSchemeHandler data object helper is wrapping.</summary>
+          *
+          * @return underlying GlobalURLRedirectionSchemeHandler data object
+          */
+         public GlobalURLRedirectionSchemeHandler getDataObject() {
+            return _globalURLRedirectionSchemeHandler;
+         }
+
+         /**
+          * <summary>Gets the URL scheme, which is a non-empty string of valid Unicode characters, and should match the regex pattern "^[a-zA-Z][-a-zA-Z0-9+.]*$".</summary>* 
+          */
+         public String getUrlScheme() {
+            return _globalURLRedirectionSchemeHandler.UrlScheme;
+         }
+
+         /**
+          * <summary> Sets the URL scheme, which is a non-empty string of valid Unicode characters, and should match the regex pattern "^[a-zA-Z][-a-zA-Z0-9+.]*$".</summary>* 
+          */
+         public void setUrlScheme(String value) {
+            _globalURLRedirectionSchemeHandler.UrlScheme = value;
+            updates[_prefix + "urlScheme"] = _globalURLRedirectionSchemeHandler.UrlScheme;
+         }
+
+         /**
+          * <summary>Gets the type of URL redirection handler.</summary>* 
+          */
+         public String getType() {
+            return _globalURLRedirectionSchemeHandler.Type;
+         }
+
+         /**
+          * <summary>Gets the handler application for the URL scheme, which is required when the type field is APPLICATION.</summary>* 
+          */
+         public GlobalApplicationEntitlementId getGaeSchemeHandler() {
+            return _globalURLRedirectionSchemeHandler.GaeSchemeHandler;
+         }
+
+         /**
+          * <summary> Sets the handler application for the URL scheme, which is required when the type field is APPLICATION.</summary>* 
+          */
+         public void setGaeSchemeHandler(GlobalApplicationEntitlementId value) {
+            _globalURLRedirectionSchemeHandler.GaeSchemeHandler = value;
+            updates[_prefix + "gaeSchemeHandler"] = _globalURLRedirectionSchemeHandler.GaeSchemeHandler;
+         }
+
+         /**
+          * <summary>Gets the handler remote desktop pool for the URL scheme, which is required when the type field is DESKTOP.</summary>* 
+          */
+         public GlobalEntitlementId getGeSchemeHandler() {
+            return _globalURLRedirectionSchemeHandler.GeSchemeHandler;
+         }
+
+         /**
+          * <summary> Sets the handler remote desktop pool for the URL scheme, which is required when the type field is DESKTOP.</summary>* 
+          */
+         public void setGeSchemeHandler(GlobalEntitlementId value) {
+            _globalURLRedirectionSchemeHandler.GeSchemeHandler = value;
+            updates[_prefix + "geSchemeHandler"] = _globalURLRedirectionSchemeHandler.GeSchemeHandler;
+         }
+      }
+
+      /**
+       * <summary>A helper class to assist with building a URLRedirectionData.</summary>
+       */
+      public class URLRedirectionDataHelper {
+         private URLRedirectionData _urlRedirectionData;
+         private string _prefix;
+         public IDictionary<string, Object> updates;
+
+         /// <summary>
+         /// create gives a blank object with Enabled already true, not the bool default false.
+         /// </summary>
+         public URLRedirectionDataHelper(): this(create(), null, null) {
+
+         }
+
+         /**
+          * <summary>Constructs a helper object to build a URLRedirectionData.</summary> 
+          * 
+          * @param urlRedirectionData The URLRedirectionData to help wrap.
+          */
+         public URLRedirectionDataHelper(URLRedirectionData urlRedirectionData): this(urlRedirectionData, null, null) {
+
+         }
+
+         /** Scope of url redirection. A scope of LOCAL indicates that the url redirection is local to a EvteTo Horizon 7 Group. A scope of GLOBAL indicates that the global url redirection acts as a master for url redirections present in all Cloud Pod Architecture Pod Groups. **/
+         public readonly string SCOPE_LOCAL = "LOCAL";
+
+         /** Scope of url redirection. A scope of LOCAL indicates that the url redirection is local to a EvteTo Horizon 7 Group. A scope of GLOBAL indicates that the global url redirection acts as a master for url redirections present in all Cloud Pod Architecture Pod Groups. **/
+         public readonly string SCOPE_GLOBAL = "GLOBAL";
+
+         /**
+          * <summary>Constructs a helper object to build a URLRedirectionData.</summary>
+          *
+          * @param urlRedirectionData The URLRedirectionData to help wrap.
+          * @param prefix prefix to use when populating the updates.
+          * @param updates updates to add to for the wrapped object
+          */
+         public URLRedirectionDataHelper(URLRedirectionData urlRedirectionData, string prefix, IDictionary<string, Object> updates) {
+            this._urlRedirectionData = urlRedirectionData;
+            this._prefix = prefix == null ? "" : prefix;
+            this.updates = updates == null ? new Dictionary<string, Object>() : updates;
+         }
+
+         /** 
+          * <summary>Creates a blank URLRedirectionData to help set attributes.</summary>
+          *
+          * @return CheckDataObject Blank URLRedirectionData.
+          */
+         public static URLRedirectionData create() {
+            // Enabled is set to DEFAULT_ENABLED at construction, but this is not recorded in
+            // updates. Only a later setEnabled call sends it to the server.
+            URLRedirectionData data = new URLRedirectionData {Enabled = DEFAULT_ENABLED};
+            return data;
+         }
+
+         /**
+          * <summary>Set updates to track.</summary>
+          * 
+          * @param updates updates to track.
+          */
+         public void setUpdates(IDictionary<string, object> updates) {
+            this.updates = updates == null ? new Dictionary<string, Object>() : updates;
+         }
+
+         /** 
+          * <summary>Retrieves the underlying URLRedirectionData data object helper is wrapping.</summary>
+          *
+          * @return underlying URLRedirectionData data object
+          */
+         public URLRedirectionData getDataObject() {
+            return _urlRedirectionData;
+         }
+
+         /**
+          * <summary>Gets the display name.</summary>* 
+          */
+         public String getDisplayName() {
+            return _urlRedirectionData.DisplayName;
+         }
+
+         /**
+          * <summary> Sets the display name.</summary>* 
+          */
+         public void setDisplayName(String value) {
+            _urlRedirectionData.DisplayName = value;
+            updates[_prefix + "displayName"] = _urlRedirectionData.DisplayName;
+         }
+
+         /**
+          * <summary>Gets the description.</summary>* 
+          */
+         public String getDescription() {
+            return _urlRedirectionData.Description;
+         }
+
+         /**
+          * <summary> Sets the description.</summary>* 
+          */
+         public void setDescription(String value) {
+            _urlRedirectionData.Description = value;
+            updates[_prefix + "description"] = _urlRedirectionData.Description;
+         }
+
+         /**
+          * <summary>Gets the enable/disable flag for the URL redirection.
+          * The default value is <code>true</code>. A value of <code>false</code> disables URL redirection. </summary>* 
+          */
+         public bool getEnabled() {
+            return _urlRedirectionData.Enabled;
+         }
+
+         /**
+          * <summary> Sets the enable/disable flag for the URL redirection.
+          * The default value is <code>true</code>. A value of <code>false</code> disables URL redirection. </summary>* 
+          */
+         public void setEnabled(bool value) {
+            _urlRedirectionData.Enabled = value;
+            updates[_prefix + "enabled"] = _urlRedirectionData.Enabled;
+         }
+
+         /**
+          * <summary>Gets the read-only scope of url redirection.</summary>* 
+          */
+         public String getScope() {
+            // Scope has no setter, so it never reaches updates.
+            return _urlRedirectionData.Scope;
+         }
+
+         /// <summary>
+         /// Returns a new set on every call. Adding to or removing from it does not change the data
+         /// object; pass it back through the setter to apply it.
+         /// </summary>
+         public HashSet<URLRedirectionSchemeHandler> getUrlSchemeAndHandlers() {
+            HashSet<URLRedirectionSchemeHandler> result = new HashSet<URLRedirectionSchemeHandler>();
+            if (_urlRedirectionData.UrlSchemeAndHandlers == null) {
+               return result;
+            }
+            // Elements are added by reference. Any duplicates under the element type's equality
+            // collapse into one entry.
+            foreach (URLRedirectionSchemeHandler item in _urlRedirectionData.UrlSchemeAndHandlers) {
+                result.Add(item);
+            }
+            return result;
+         }
+
+         public void setUrlSchemeAndHandlers(HashSet<URLRedirectionSchemeHandler> value) {
+            // An empty set is stored and recorded as null, not as an empty array, so clearing and
+            // never setting look the same on the data object.
+            if (value == null || value.Count == 0) {
+               _urlRedirectionData.UrlSchemeAndHandlers = null;
+            } else {
+               // The array order follows the hash set's enumeration order, which is not defined,
+               // so the stored order can differ from the order the items were added.
+               _urlRedirectionData.UrlSchemeAndHandlers = new URLRedirectionSchemeHandler[value.Count];
+               int index = 0;
+               foreach (URLRedirectionSchemeHandler item in value) {
+                   _urlRedirectionData.UrlSchemeAndHandlers[index] = item;
+                   index++;
+               }
+            }
+            // The recorded value is the array or null, never the hash set.
+            updates[_prefix + "urlSchemeAndHandlers"] = _urlRedirectionData.UrlSchemeAndHandlers;
+         }
+
+         /// <summary>
+         /// Same copy-out behaviour as the scheme handler getter: a missing array gives an empty
+         /// set, never null.
+         /// </summary>
+         public HashSet<GlobalURLRedirectionSchemeHandler> getGlobalURLSchemeAndHandlers() {
+            HashSet<GlobalURLRedirectionSchemeHandler> result = new HashSet<GlobalURLRedirectionSchemeHandler>();
+            if (_urlRedirectionData.GlobalURLSchemeAndHandlers == null) {
+               return result;
+            }
+            foreach (GlobalURLRedirectionSchemeHandler item in _urlRedirectionData.GlobalURLSchemeAndHandlers) {
+                result.Add(item);
+            }
+            return result;
+         }
+
+         public void setGlobalURLSchemeAndHandlers(HashSet<GlobalURLRedirectionSchemeHandler> value) {
+            // Empty or null clears the field to null, as in the other set setters.
+            if (value == null || value.Count == 0) {
+               _urlRedirectionData.GlobalURLSchemeAndHandlers = null;
+            } else {
+               _urlRedirectionData.GlobalURLSchemeAndHandlers = new GlobalURLRedirectionSchemeHandler[value.Count];
+               int index = 0;
+               foreach (GlobalURLRedirectionSchemeHandler item in value) {
+                   _urlRedirectionData.GlobalURLSchemeAndHandlers[index] = item;
+                   index++;
+               }
+            }
+            updates[_prefix + "globalURLSchemeAndHandlers"] = _urlRedirectionData.GlobalURLSchemeAndHandlers;
+         }
+
+         /// <summary>
+         /// String patterns compare by value, so duplicate patterns in the stored array appear once
+         /// in the returned set.
+         /// </summary>
+         public HashSet<String> getUrlAgentPatterns() {
+            HashSet<String> result = new HashSet<String>();
+            if (_urlRedirectionData.UrlAgentPatterns == null) {
+               return result;
+            }
+            foreach (String item in _urlRedirectionData.UrlAgentPatterns) {
+                result.Add(item);
+            }
+            return result;
+         }
+
+         public void setUrlAgentPatterns(HashSet<String> value) {
+            // A set holding only one empty string still has a count of one and is stored as a
+            // one-element array.
+            if (value == null || value.Count == 0) {
+               _urlRedirectionData.UrlAgentPatterns = null;
+            } else {
+               _urlRedirectionData.UrlAgentPatterns = new String[value.Count];
+               int index = 0;
+               foreach (String item in value) {
+                   _urlRedirectionData.UrlAgentPatterns[index] = item;
+                   index++;
+               }
+            }
+            updates[_prefix + "urlAgentPatterns"] = _urlRedirectionData.UrlAgentPatterns;
+         }
+
+         public HashSet<String> getUrlClientPatterns() {
+            HashSet<String> result = new HashSet<String>();
+            if (_urlRedirectionData.UrlClientPatterns == null) {
+               return result;
+            }
+            foreach (String item in _urlRedirectionData.UrlClientPatterns) {
+                result.Add(item);
+            }
+            return result;
+         }
+
+         /// <summary>
+         /// Same null-on-empty rule as the agent patterns. The value recorded in updates is the
+         /// string array.
+         /// </summary>
+         public void setUrlClientPatterns(HashSet<String> value) {
+            if (value == null || value.Count == 0) {
+               _urlRedirectionData.UrlClientPatterns = null;
+            } else {
+               _urlRedirectionData.UrlClientPatterns = new String[value.Count];
+               int index = 0;
+               foreach (String item in value) {
+                   _urlRedirectionData.UrlClientPatterns[index] = item;
+                   index++;
+               }
+            }
+            updates[_prefix + "urlClientPatterns"] = _urlRedirectionData.UrlClientPatterns;
+         }
+
+         /// <summary>
+         /// Used by create so that new redirection data starts enabled.
+         /// </summary>
+         public static readonly bool DEFAULT_ENABLED = true;
+      }
+
+      /**
+       * <summary>A helper class to assist with building a URLRedirectionSpec.</summary>
+       */
+      public class URLRedirectionSpecHelper {
+         private URLRedirectionSpec _urlRedirectionSpec;
+         private string _prefix;
+         public IDictionary<string, Object> updates;
+         private URLRedirectionService.URLRedirectionDataHelper _urlRedirectionData;
+
+         public URLRedirectionSpecHelper(): this(create(), null, null) {
+
+         }
+
+         /**
+          * <summary>Constructs a helper object to build a URLRedirectionSpec.</summary> 
+          * 
+          * @param urlRedirectionSpec The URLRedirectionSpec to help wrap.
+          */
+         public URLRedirectionSpecHelper(URLRedirectionSpec urlRedirectionSpec): this(urlRedirectionSpec, null, null) {
+
+         }
+
+         /**
+          * <summary>Constructs a helper object to build a URLRedirectionSpec.</summary>
+          *
+          * @param urlRedirectionSpec The URLRedirectionSpec to help wrap.
+          * @param prefix prefix to use when populating the updates.
+          * @param updates updates to add to for the wrapped object
+          */
+         public URLRedirectionSpecHelper(URLRedirectionSpec urlRedirectionSpec, string prefix, IDictionary<string, Object> updates) {
+            this._urlRedirectionSpec = urlRedirectionSpec;
+            this._prefix = prefix == null ? "" : prefix;
+            this.updates = updates == null ? new Dictionary<string, Object>() : updates;
+         }
+
+         /** 
+          * <summary>Creates a blank URLRedirectionSpec to help set attributes.</summary>
+          *
+          * @return CheckDataObject Blank URLRedirectionSpec.
+          */
+         public static URLRedirectionSpec create() {
+            // The spec starts with blank redirection data (Enabled true), so
+            // getUrlRedirectionDataHelper returns a helper and not null.
+            URLRedirectionSpec data = new URLRedirectionSpec {UrlRedirectionData = URLRedirectionService.URLRedirectionDataHelper.create()};
+            return data;
+         }
+
+         /**
+          * <summary>Set updates to track.</summary>
+          * 
+          * @param updates updates to track.
+          */
+         public void setUpdates(IDictionary<string, object> updates) {
+            this.updates = updates == null ? new Dictionary<string, Object>() : updates;
+         }
+
+         /** 
+          * <summary>Retrieves the underlying URLRedirectionSpec data object helper is wrapping.</summary>
+          *
+          * @return underlying URLRedirectionSpec data object
+          */
+         public URLRedirectionSpec getDataObject() {
+            return _urlRedirectionSpec;
+         }
+
+         /**
+          * <summary>Gets the url redirection data.</summary>* 
+          */
+         public URLRedirectionService.URLRedirectionDataHelper getUrlRedirectionDataHelper() {
+            // With no nested data there is nothing to wrap, so null is returned and no helper is
+            // cached.
+            if (_urlRedirectionSpec.UrlRedirectionData == null) {
+               return null;
+            }
+            // The helper is cached so that later calls return the same instance. If the data
+            // object is then replaced through setUrlRedirectionData, this cached helper still
+            // points at the old object.
+            if (_urlRedirectionData == null) {
+               // Nested keys get the prefix "urlRedirectionData.", so setDisplayName records
+               // "urlRedirectionData.displayName" in the shared map.
+               _urlRedirectionData = new URLRedirectionService.URLRedirectionDataHelper(_urlRedirectionSpec.UrlRedirectionData, _prefix + "urlRedirectionData.", updates);
+            }
+             return _urlRedirectionData;
+         }
+
+         /**
+          * <summary> Sets the url redirection data.</summary>* 
+          */
+         public void setUrlRedirectionData(URLRedirectionData value) {
+            _urlRedirectionSpec.UrlRedirectionData = value;
+            // Records the whole nested object under one key, apart from any per-field keys
+            // recorded through the nested helper.
+            updates[_prefix + "urlRedirectionData"] = _urlRedirectionSpec.UrlRedirectionData;
+         }
+
+         /**
+          * <summary>Sets the url redirection data helper object.</summary>* 
+          */
+         public void setUrlRedirectionDataHelper(URLRedirectionService.URLRedirectionDataHelper value) {
+            // value must not be null; getDataObject is called on it straight away.
+            _urlRedirectionSpec.UrlRedirectionData = value.getDataObject();
+            updates[_prefix + "urlRedirectionData"] = _urlRedirectionSpec.UrlRedirectionData;
+            _urlRedirectionData = value;
+            // Points the new helper at this helper's map so its later changes are collected here.
+            // Its prefix is unchanged, so keys keep whatever prefix it was built with; a helper
+            // built with the no-argument constructor records bare names such as "enabled".
+            _urlRedirectionData.setUpdates(updates);
+         }
+      }
+
+      /**
+       * <summary>A helper class to assist with building a URLRedirectionInfo.</summary>
+       */
+      public class URLRedirectionInfoHelper {
+         private URLRedirectionInfo _urlRedirectionInfo;
+         private string _prefix;
+         public IDictionary<string, Object> updates;
+         private URLRedirectionService.URLRedirectionDataHelper _urlRedirectionData;
+
+         public URLRedirectionInfoHelper(): this(create(), null, null) {
+
+         }
+
+         /**
+          * <summary>Constructs a helper object to build a URLRedirectionInfo.</summary> 
+          * 
+          * @param urlRedirectionInfo The URLRedirectionInfo to help wrap.
+          */
+         public URLRedirectionInfoHelper(URLRedirectionInfo urlRedirectionInfo): this(urlRedirectionInfo, null, null) {
+
+         }
+
+         /**
+          * <summary>Constructs a helper object to build a URLRedirectionInfo.</summary>
+          *
+          * @param urlRedirectionInfo The URLRedirectionInfo to help wrap.
+          * @param prefix prefix to use when populating the updates.
+          * @param updates updates to add to for the wrapped object
+          */
+         public URLRedirectionInfoHelper(URLRedirectionInfo urlRedirectionInfo, string prefix, IDictionary<string, Object> updates) {
+            this._urlRedirectionInfo = urlRedirectionInfo;
+            this._prefix = prefix == null ? "" : prefix;
+            this.updates = updates == null ? new Dictionary<string, Object>() : updates;
+         }
+
+         /** 
+          * <summary>Creates a blank URLRedirectionInfo to help set attributes.</summary>
+          *
+          * @return CheckDataObject Blank URLRedirectionInfo.
+          */
+         public static URLRedirectionInfo create() {
+            // Blank info carries blank data with Enabled true, but has no Id until the id
+            // constructor sets it.
+            URLRedirectionInfo data = new URLRedirectionInfo {UrlRedirectionData = URLRedirectionService.URLRedirectionDataHelper.create()};
+            return data;
+         }
+
+         /**
+          * <summary>Creates a blank URLRedirectionInfo to help set attributes.
+          * Takes URLRedirectionId as a param to set non-null attributes.</summary>
+          *
+          * @param id required id arg
+          */
+         public URLRedirectionInfoHelper(URLRedirectionId id): this() {
+            // Runs after the no-argument constructor, so the object already holds blank data.
+            // Setting the Id here does not mark it as changed.
+            _urlRedirectionInfo.Id = id;
+         }
+
+         /**
+          * <summary>Set updates to track.</summary>
+          * 
+          * @param updates updates to track.
+          */
+         public void setUpdates(IDictionary<string, object> updates) {
+            this.updates = updates == null ? new Dictionary<string, Object>() : updates;
+         }
+
+         /** 
+          * <summary>Retrieves the underlying URLRedirectionInfo data object helper is wrapping.</summary>
+          *
+          * @return underlying URLRedirectionInfo data object
+          */
+         public URLRedirectionInfo getDataObject() {
+            return _urlRedirectionInfo;
+         }
+
+         /**
+          * <summary>Gets the identifier.</summary>* 
+          */
+         public URLRedirectionId getId() {
+            return _urlRedirectionInfo.Id;
+         }
+
+         /**
+          * <summary>Gets the url redirection data.</summary>* 
+          */
+         public URLRedirectionService.URLRedirectionDataHelper getUrlRedirectionDataHelper() {
+            // A server response without redirection data gives a null helper, not an empty one.
+            if (_urlRedirectionInfo.UrlRedirectionData == null) {
+               return null;
+            }
+            if (_urlRedirectionData == null) {
+               // Shares this helper's map, so changes made through the nested helper are included
+               // when update is called with this info helper.
+               _urlRedirectionData = new URLRedirectionService.URLRedirectionDataHelper(_urlRedirectionInfo.UrlRedirectionData, _prefix + "urlRedirectionData.", updates);
+            }
+             return _urlRedirectionData;
+         }
+
+         /**
+          * <summary> Sets the url redirection data.</summary>* 
+          */
+         public void setUrlRedirectionData(URLRedirectionData value) {
+            _urlRedirectionInfo.UrlRedirectionData = value;
+            updates[_prefix + "urlRedirectionData"] = _urlRedirectionInfo.UrlRedirectionData;
+         }
+
+         /**
+          * <summary>Sets the url redirection data helper object.</summary>* 
+          */
+         public void setUrlRedirectionDataHelper(URLRedirectionService.URLRedirectionDataHelper value) {
+            // Throws NullReferenceException on a null value before changing anything.
+            _urlRedirectionInfo.UrlRedirectionData = value.getDataObject();
+            updates[_prefix + "urlRedirectionData"] = _urlRedirectionInfo.UrlRedirectionData;
+            _urlRedirectionData = value;
+            // The new helper's own earlier changes stay in its previous map and are not carried
+            // over.
+            _urlRedirectionData.setUpdates(updates);
+         }
+      }
+   }
+}

@@ -1,0 +1,13 @@
+namespace EvteTo.VimAutomation.Types
+{
+   /// <summary>
+   /// Represents a datacenter
+   /// </summary>
+   public interface Datacenter : VIContainer
+   {
+      /// <summary>
+      /// Id of the parent folder
+      /// </summary>
+      string ParentFolderId { get; }
+   }
+}

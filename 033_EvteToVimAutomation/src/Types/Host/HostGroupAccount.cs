@@ -1,0 +1,12 @@
+using EvteTo.VimAutomation.Types.PermissionManagement;
+
+namespace EvteTo.VimAutomation.Types.Host
+{
+   /// <summary>
+   /// Group account on a host; Users holds the names of its members.
+   /// </summary>
+   public interface HostGroupAccount : HostAccount, VIAccount
+   {
+      string[] Users { get; }
+   }
+}

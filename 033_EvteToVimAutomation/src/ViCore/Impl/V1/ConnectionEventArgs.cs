@@ -1,0 +1,8 @@
+using System;
+
+namespace EvteTo.VimAutomation.ViCore.Impl.V1
+{
+   public class ConnectionEventArgs : EventArgs
+   {
+   }
+}

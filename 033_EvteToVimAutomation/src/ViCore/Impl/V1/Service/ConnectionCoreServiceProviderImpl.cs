@@ -1,0 +1,33 @@
+using EvteTo.VimAutomation.Sdk.Interop.V1;
+using EvteTo.VimAutomation.Sdk.Types.V1;
+using EvteTo.VimAutomation.ViCore.Interop.V1;
+
+namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
+{  
+   internal class ConnectionCoreServiceProviderImpl : ConnectionCoreServiceProviderInterop
+   {
+      public VIConnection ConnectViServer(string address, int port, string protocol, string userName, string password,
+          CredentialPromptCallback credentialPromptCallback)
+      {
+         // One address is passed, so the result array has exactly one connection and [0] is it.
+         return ViCoreServiceFactory.ViCoreService.ClientManager.ConnectViServer(new[] { address }, port, protocol,
+            userName, password, null, null, credentialPromptCallback, null)[0];
+      }
+
+      public void DisconnectViServer(string connectionId)
+      {
+         // The result is used without a null check, so an unknown connection id fails on the next
+         // line.
+         var client = ViCoreServiceFactory.ViCoreService.ClientManager.TryGetClientByConnectionId(connectionId);
+         client.ConnectivityService.Disconnect();
+      }
+
+      public VIConnection DuplicateViServerConnection(string address, int port, string protocol, string sessionSecret)
+      {
+         // Only the session secret is passed, with no user name or password, so the new connection
+         // reuses an existing session.
+         return ViCoreServiceFactory.ViCoreService.ClientManager.ConnectViServer(new[] { address }, port, protocol,
+            null, null, sessionSecret, null, null, null)[0];
+      }
+   }
+}

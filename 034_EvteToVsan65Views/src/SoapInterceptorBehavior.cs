@@ -1,0 +1,117 @@
+using System;
+using System.Linq;
+using System.IO;
+using System.ServiceModel;
+using System.ServiceModel.Channels;
+using System.ServiceModel.Dispatcher;
+using System.ServiceModel.Description;
+
+namespace EvteTo.Vsan65.Views
+{
+    /// <summary>
+    /// Endpoint behaviour whose only work is on the client side; the other IEndpointBehavior
+    /// members are left empty on purpose.
+    /// </summary>
+    public class SoapInterceptorBehavior : IEndpointBehavior
+    {
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public SoapInterceptorBehavior() { }
+
+        /// <summary>
+        /// Validate
+        /// </summary>
+        /// <param name="endpoint">ServiceEndpoint</param>
+        public void Validate(ServiceEndpoint endpoint) { }
+
+        /// <summary>
+        /// AddBindingParameters
+        /// </summary>
+        public void AddBindingParameters
+            (ServiceEndpoint endpoint, BindingParameterCollection bindingParameters) { }
+
+        /// <summary>
+        /// ApplyDispatchBehavior
+        /// </summary>
+        public void ApplyDispatchBehavior
+            (ServiceEndpoint endpoint, EndpointDispatcher endpointDispatcher) { }
+
+        /// <summary>
+        /// ApplyClientBehavior
+        /// </summary>
+        public void ApplyClientBehavior
+            (ServiceEndpoint endpoint, ClientRuntime clientRuntime)
+        {
+
+            // Read once, when the behaviour is applied to a client, so changing the variable later
+            // does not affect channels already built.
+            var logFilePath =
+                Environment.GetEnvironmentVariable("PowerCLIVsanSoapLoggingFilePath");
+
+            // Logging is off unless the variable holds a non-blank path; empty or whitespace
+            // values add no inspector.
+            if (!String.IsNullOrWhiteSpace(logFilePath))
+            {
+                clientRuntime.ClientMessageInspectors.Add(
+                    new SoapLogger(logFilePath, true, true));
+            }
+        }
+    }
+
+    /// <summary>
+    /// Appends each SOAP request and reply to one file, opening and closing it per message so no
+    /// handle stays open between calls.
+    /// </summary>
+    internal class SoapLogger : IClientMessageInspector
+    {
+        private readonly string _logFilePath;
+        private readonly bool _logRequest;
+        private readonly bool _logResponse;
+
+        public SoapLogger(string logFilePath, bool logRequest, bool logResponse)
+        {
+            _logFilePath = logFilePath;
+            _logRequest = logRequest;
+            _logResponse = logResponse;
+        }
+
+        #region IClientMessageInspector Members
+        public Object BeforeSendRequest(ref Message request, IClientChannel channel)
+        {
+
+            if (_logRequest)
+            {
+                // FileMode.Append creates the file if absent; a missing directory or locked file
+                // throws here and fails the call itself.
+                var logFile =
+                    new StreamWriter(new FileStream(_logFilePath, FileMode.Append, FileAccess.Write));
+
+                logFile.WriteLine("-----SoapRequest at " + DateTime.Now);
+                logFile.WriteLine(request.ToString());
+                logFile.WriteLine();
+                logFile.Flush();
+                logFile.Close();
+            }
+
+            // No correlation state is needed, so AfterReceiveReply receives null.
+            return null;
+        }
+
+        public void AfterReceiveReply(ref Message reply, object correlationState)
+        {
+            if (_logResponse)
+            {
+                var logFile =
+                    new StreamWriter(new FileStream(_logFilePath, FileMode.Append, FileAccess.Write));
+
+                logFile.WriteLine("-----SoapResponse at " + DateTime.Now);
+                logFile.WriteLine(reply.ToString());
+                logFile.WriteLine();
+                logFile.Flush();
+                logFile.Close();
+            }
+        }
+        #endregion
+    }
+}

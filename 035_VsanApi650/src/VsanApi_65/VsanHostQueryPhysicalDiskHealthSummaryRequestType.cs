@@ -1,0 +1,26 @@
+using System;
+using System.Xml.Serialization;
+using System.ComponentModel;
+
+namespace VsanApi_65
+{
+   [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+   [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+   [System.Diagnostics.DebuggerStepThroughAttribute()]
+   [System.ComponentModel.DesignerCategoryAttribute("code")]
+   [System.SerializableAttribute()]
+   public class VsanHostQueryPhysicalDiskHealthSummaryRequestType {
+
+       private ManagedObjectReference _thisField;
+
+       [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+       public ManagedObjectReference _this {
+           get {
+               return this._thisField;
+           }
+           set {
+               this._thisField = value;
+           }
+       }
+   }
+}

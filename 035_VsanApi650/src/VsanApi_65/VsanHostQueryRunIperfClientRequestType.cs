@@ -1,0 +1,50 @@
+using System;
+using System.Xml.Serialization;
+using System.ComponentModel;
+
+namespace VsanApi_65
+{
+   [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+   [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+   [System.Diagnostics.DebuggerStepThroughAttribute()]
+   [System.ComponentModel.DesignerCategoryAttribute("code")]
+   [System.SerializableAttribute()]
+   public class VsanHostQueryRunIperfClientRequestType {
+
+       private ManagedObjectReference _thisField;
+
+       private bool multicastField;
+
+       private string serverIpField;
+
+       [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+       public ManagedObjectReference _this {
+           get {
+               return this._thisField;
+           }
+           set {
+               this._thisField = value;
+           }
+       }
+
+       [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+       public bool multicast {
+           get {
+               return this.multicastField;
+           }
+           set {
+               this.multicastField = value;
+           }
+       }
+
+       [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+       public string serverIp {
+           get {
+               return this.serverIpField;
+           }
+           set {
+               this.serverIpField = value;
+           }
+       }
+   }
+}

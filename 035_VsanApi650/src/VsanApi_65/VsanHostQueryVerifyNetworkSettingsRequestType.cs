@@ -1,0 +1,50 @@
+using System;
+using System.Xml.Serialization;
+using System.ComponentModel;
+
+namespace VsanApi_65
+{
+   [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+   [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+   [System.Diagnostics.DebuggerStepThroughAttribute()]
+   [System.ComponentModel.DesignerCategoryAttribute("code")]
+   [System.SerializableAttribute()]
+   public class VsanHostQueryVerifyNetworkSettingsRequestType {
+
+       private ManagedObjectReference _thisField;
+
+       private string[] peersField;
+
+       private string[] rOBOStretchedClusterWitnessesField;
+
+       [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+       public ManagedObjectReference _this {
+           get {
+               return this._thisField;
+           }
+           set {
+               this._thisField = value;
+           }
+       }
+
+       [System.Xml.Serialization.XmlElementAttribute("peers", Order=1)]
+       public string[] peers {
+           get {
+               return this.peersField;
+           }
+           set {
+               this.peersField = value;
+           }
+       }
+
+       [System.Xml.Serialization.XmlElementAttribute("ROBOStretchedClusterWitnesses", Order=2)]
+       public string[] ROBOStretchedClusterWitnesses {
+           get {
+               return this.rOBOStretchedClusterWitnessesField;
+           }
+           set {
+               this.rOBOStretchedClusterWitnessesField = value;
+           }
+       }
+   }
+}

@@ -1,0 +1,65 @@
+namespace VsanApi_650 {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public partial class VirtualDiskSparseVer1BackingOption : VirtualDeviceFileBackingOption {
+        
+        private ChoiceOption diskModesField;
+        
+        private BoolOption splitField;
+        
+        private BoolOption writeThroughField;
+        
+        private bool growableField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ChoiceOption diskModes {
+            get {
+                return this.diskModesField;
+            }
+            set {
+                this.diskModesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public BoolOption split {
+            get {
+                return this.splitField;
+            }
+            set {
+                this.splitField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public BoolOption writeThrough {
+            get {
+                return this.writeThroughField;
+            }
+            set {
+                this.writeThroughField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public bool growable {
+            get {
+                return this.growableField;
+            }
+            set {
+                this.growableField = value;
+            }
+        }
+    }
+}

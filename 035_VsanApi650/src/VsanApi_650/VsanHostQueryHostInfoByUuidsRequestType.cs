@@ -1,0 +1,39 @@
+using System.Xml.Serialization;
+
+namespace VsanApi_650 {
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public partial class VsanHostQueryHostInfoByUuidsRequestType {
+        
+        private ManagedObjectReference _thisField;
+        
+        private string[] uuidsField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ManagedObjectReference _this {
+            get {
+                return this._thisField;
+            }
+            set {
+                this._thisField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("uuids", Order=1)]
+        public string[] uuids {
+            get {
+                return this.uuidsField;
+            }
+            set {
+                this.uuidsField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,65 @@
+namespace VsanApi_650 {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public partial class VsanVitAddIscsiLUNRequestType {
+        
+        private ManagedObjectReference _thisField;
+        
+        private ManagedObjectReference clusterField;
+        
+        private string targetAliasField;
+        
+        private VsanIscsiLUNSpec lunSpecField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ManagedObjectReference _this {
+            get {
+                return this._thisField;
+            }
+            set {
+                this._thisField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public ManagedObjectReference cluster {
+            get {
+                return this.clusterField;
+            }
+            set {
+                this.clusterField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string targetAlias {
+            get {
+                return this.targetAliasField;
+            }
+            set {
+                this.targetAliasField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public VsanIscsiLUNSpec lunSpec {
+            get {
+                return this.lunSpecField;
+            }
+            set {
+                this.lunSpecField = value;
+            }
+        }
+    }
+}
