@@ -1,4 +1,5 @@
 using System;
+using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Dispatcher;
 
@@ -14,6 +15,28 @@ namespace EvteTo.Binding.Wcf
         {
             _headerName = headerName;
             _headerValueProvider = headerValueProvider;
+        }
+
+        /// <summary>
+        /// The header value is fetched from the provider on every request. An existing HTTP request
+        /// property is reused so its other headers are kept, and a header of the same name is
+        /// overwritten.
+        /// </summary>
+        public object BeforeSendRequest(ref Message request, IClientChannel channel)
+        {
+            var headerValue = _headerValueProvider();
+            object httpRequestMessageObject;
+            if (request.Properties.TryGetValue(HttpRequestMessageProperty.Name, out httpRequestMessageObject))
+            {
+                ((HttpRequestMessageProperty)httpRequestMessageObject).Headers[_headerName] = headerValue;
+            }
+            else
+            {
+                var httpProperty = new HttpRequestMessageProperty();
+                httpProperty.Headers[_headerName] = headerValue;
+                request.Properties.Add(HttpRequestMessageProperty.Name, httpProperty);
+            }
+            return null;
         }
 
         /// <summary>

@@ -1,0 +1,20 @@
+#
+# Module manifest of EvteTo.VimAutomation: the cmdlet assemblies (NestedModules) and the libraries under them.
+#
+@{
+    ModuleVersion = '1.0.0'
+    GUID = '5b1f3c2e-8d4a-4c6e-9f0b-2a7d6e1c9b34'
+    Author = 'EvteTo'
+    CompanyName = 'EvteTo'
+    Description = 'Management of virtual machines, hosts, storage, networking, distributed switches, cloud tenancy and image profiles.'
+    PowerShellVersion = '7.4'
+    CompatiblePSEditions = @('Core')
+    RequiredAssemblies = @(
+        'EvteTo.Binding.Wcf.dll'
+    )
+    NestedModules = @()
+    CmdletsToExport = '*'
+    FunctionsToExport = @()
+    AliasesToExport = '*'
+    VariablesToExport = @()
+}
