@@ -10,7 +10,8 @@
     PowerShellVersion = '7.4'
     CompatiblePSEditions = @('Core')
     RequiredAssemblies = @(
-        'EvteTo.Binding.Wcf.dll'
+        'EvteTo.Binding.Wcf.dll',
+        'EvteTo.Security.CredentialStore.dll'
     )
     NestedModules = @()
     CmdletsToExport = '*'
