@@ -11,7 +11,8 @@
     CompatiblePSEditions = @('Core')
     RequiredAssemblies = @(
         'EvteTo.Binding.Wcf.dll',
-        'EvteTo.Security.CredentialStore.dll'
+        'EvteTo.Security.CredentialStore.dll',
+        'evteto.vapi.dll'
     )
     NestedModules = @()
     CmdletsToExport = '*'

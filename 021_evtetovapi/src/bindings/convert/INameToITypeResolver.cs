@@ -2,7 +2,6 @@ namespace evteto.vapi.bindings.convert {
    using _AbstractType = type.IType;
 
    using ComplexValue = data.StructValue;
-   using UserDefinedType = type.UserDefinedType;
 
    /**
     * Bindings save the type information as strings in their _binding data fields.

@@ -1,7 +1,7 @@
 namespace evteto.vapi.inner.client {
    using core;
    using evteto.vapi.protocol;
-   using bindings;
+   using evteto.vapi.bindings;
 
    // Cardinality of IApiProvider instances obtainable from a particular
    // connection

@@ -21,6 +21,7 @@ using evteto.vapi.inner.protocol.common.json;
 using evteto.vapi.protocol;
 using evteto.vapi.protocol.client.http;
 using evteto.vapi.protocol.common.json;
+using Protocol = evteto.vapi.inner.client.Protocol;
 
 namespace evteto.vapi.inner.protocol {
 

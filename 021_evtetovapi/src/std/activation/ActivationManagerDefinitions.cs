@@ -28,7 +28,7 @@ public class ActivationManagerDefinitions {
 					members.Add("activation_id",new StringType());
 					List<ConstraintValidator> validators = null;
 
-					return new StructType("operation-input", members, typeof(StructValue), validators);
+					return new StructType("operation-input", members, typeof(StructValue), validators, false, null);
 				});
 		cancelOutput = new Lazy<IType>(() => {
 					return new VoidType();

@@ -63,11 +63,11 @@ namespace evteto.vapi.protocol.client.rpc.http {
         private HttpClient CreateDefaultHttpClient(HttpConfiguration httpConfig) {
             HttpClient httpClient = null;
             if (httpConfig != null) {
-                var webRequestHandler = new WebRequestHandler();
+                var webRequestHandler = new HttpClientHandler();
                 if (httpConfig.ServerCertificateValidationCallback != null) {
                     // The handler invokes the configured callback for each server certificate, and
                     // its result decides whether the connection proceeds.
-                    webRequestHandler.ServerCertificateValidationCallback =
+                    webRequestHandler.ServerCertificateCustomValidationCallback =
                             (sender, cert, chain, errors)
                             => httpConfig.ServerCertificateValidationCallback.Invoke(sender, cert, chain, errors);
                 }
