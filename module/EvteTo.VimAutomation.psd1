@@ -12,7 +12,8 @@
     RequiredAssemblies = @(
         'EvteTo.Binding.Wcf.dll',
         'EvteTo.Security.CredentialStore.dll',
-        'evteto.vapi.dll'
+        'evteto.vapi.dll',
+        'VsanApi_650.dll'
     )
     NestedModules = @()
     CmdletsToExport = '*'

@@ -9,16 +9,18 @@ namespace VsanApi_650 {
         
         public VsanhealthPortTypeClient() {
         }
+        // .NET has no client configuration file: the name-only form uses the default endpoint, the others bind
+        // plain HTTP (HTTPS for an https address) to the given address.
         public VsanhealthPortTypeClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
+                base() {
         }
         
         public VsanhealthPortTypeClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
+                this(endpointConfigurationName, new System.ServiceModel.EndpointAddress(remoteAddress)) {
         }
         
         public VsanhealthPortTypeClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
+                base(new System.ServiceModel.BasicHttpBinding(remoteAddress.Uri.Scheme == "https" ? System.ServiceModel.BasicHttpSecurityMode.Transport : System.ServiceModel.BasicHttpSecurityMode.None), remoteAddress) {
         }
         
         public VsanhealthPortTypeClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
