@@ -13,7 +13,9 @@
         'EvteTo.Binding.Wcf.dll',
         'EvteTo.Security.CredentialStore.dll',
         'evteto.vapi.dll',
-        'VsanApi_650.dll'
+        'VsanApi_650.dll',
+        'ViewApi.dll',
+        'EvteTo.Hv.dll'
     )
     NestedModules = @()
     CmdletsToExport = '*'

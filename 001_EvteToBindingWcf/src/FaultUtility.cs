@@ -46,7 +46,9 @@ namespace EvteTo.Binding.Wcf
             var r = getErrorContentReader();
             if (serializer == null)
             {
-                var faultElement = XElement.Load(r);
+                // ReadFrom reads the detail element alone; Load would demand the end of the whole message.
+                r.MoveToContent();
+                var faultElement = (XElement)XNode.ReadFrom(r);
                 // The detail element must carry an xsi:type attribute. Without one, typeAttr is
                 // null and typeAttr.Value throws NullReferenceException.
                 var typeAttr = faultElement.Attribute(XName.Get("type", "http://www.w3.org/2001/XMLSchema-instance"));

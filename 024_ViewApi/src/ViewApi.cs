@@ -199,7 +199,7 @@ namespace ViewApi {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(UserHomeSiteId))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(UserEntitlementId))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(URLRedirectionId))]
-    public class DynamicData {
+    public partial class DynamicData {
     }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]

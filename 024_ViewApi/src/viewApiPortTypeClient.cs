@@ -11,6 +11,7 @@ namespace ViewApi {
         public viewApiPortTypeClient() {
         }
         
+#if NETFRAMEWORK
         public viewApiPortTypeClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -22,6 +23,7 @@ namespace ViewApi {
         public viewApiPortTypeClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public viewApiPortTypeClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

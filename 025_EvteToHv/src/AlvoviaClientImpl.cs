@@ -170,7 +170,7 @@ namespace EvteTo.Hv
             var factory = new ChannelFactory<viewApiPortType>(GetBinding(timeout), new EndpointAddress(serviceUri));
 
             if(UserAgent != null) {
-                factory.Endpoint.Behaviors.Add(new UserAgentBehavior(UserAgent));
+                factory.Endpoint.EndpointBehaviors.Add(new UserAgentBehavior(UserAgent));
             }
 
             return factory.CreateChannel();

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ServiceModel;
 using EvteTo.Hv;
-using EvteTo.Hv.ViewApi;
+using ViewApi;
 
 namespace EvteTo.Hv
 {

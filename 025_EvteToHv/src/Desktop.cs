@@ -5,8 +5,6 @@
 namespace EvteTo.Hv
 {
    using System.Linq;
-   using VAS = VirtualPropertiesService;
-   using PC = EvteTo.Vim.VimUtil;
    using EvteTo.Vim;
 
    /// <summary>

@@ -4,8 +4,6 @@
 */
 namespace EvteTo.Hv
 {
-   using VAS = VirtualPropertiesService;
-   using PC = EvteTo.Vim.VimUtil;
    using EvteTo.Vim;
 
    /// <summary>

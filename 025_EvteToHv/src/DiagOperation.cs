@@ -6,8 +6,6 @@ namespace EvteTo.Hv
 {
    using System;
    using System.Linq;
-   using VAS = VirtualPropertiesService;
-   using PC = EvteTo.Vim.VimUtil;
    using EvteTo.Vim;
 
    /// <summary>

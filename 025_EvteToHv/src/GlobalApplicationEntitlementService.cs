@@ -4,7 +4,6 @@ namespace EvteTo.Hv {
     using System.Collections.Generic;
     using System.Linq;
 
-    using ManagedObjectReference = EvteTo.Hv.ManagedObjectReference;
 
     /// <summary>
     /// support for client helpers.

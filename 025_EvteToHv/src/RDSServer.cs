@@ -2,7 +2,7 @@ using System;
 
 namespace EvteTo.Hv {
    using EvteTo.Hv;
-   using ViewApi = EvteTo.Hv.ViewApi;
+   using ViewApi = global::ViewApi;
    
    /// <summary>
    /// Client-side wrapper for the RDS server service object. All calls target this object's MoRef

@@ -1,6 +1,6 @@
 namespace EvteTo.Hv {
    using EvteTo.Hv;
-   using ViewApi = EvteTo.Hv.ViewApi;
+   using ViewApi = global::ViewApi;
    
    /// <summary>
    /// Client-side wrapper for ending processes inside a remote session.

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace EvteTo.Hv {
    using EvteTo.Hv;
-   using ViewApi = EvteTo.Hv.ViewApi;
+   using ViewApi = global::ViewApi;
    
    /// <summary>
    /// Client-side wrapper for role administration. All calls target this object's MoRef and

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace EvteTo.Hv {
    using EvteTo.Hv;
-   using ViewApi = EvteTo.Hv.ViewApi;
+   using ViewApi = global::ViewApi;
    
    /// <summary>
    /// Client-side wrapper for SAML authenticator administration. It follows the same request

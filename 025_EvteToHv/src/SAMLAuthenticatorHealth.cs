@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace EvteTo.Hv {
    using EvteTo.Hv;
-   using ViewApi = EvteTo.Hv.ViewApi;
+   using ViewApi = global::ViewApi;
    
    /// <summary>
    /// Read-only wrapper for the health information of SAML authenticators. It is addressed by the

@@ -89,8 +89,8 @@ namespace EvteTo.Hv {
       /// Type and Value are both the fixed service name. A new reference object is built on each
       /// call.
       /// </summary>
-      public EvteTo.Binding.ManagedObjectReference getMob() {
-         return new EvteTo.Binding.ManagedObjectReference() { Type="SAMLAuthenticator", Value="SAMLAuthenticator"};;
+      public ManagedObjectReference getMob() {
+         return new ManagedObjectReference() { Type="SAMLAuthenticator", Value="SAMLAuthenticator"};;
       }
       /// <summary>
       /// Certificate-based single sign-on specific authentication settings.

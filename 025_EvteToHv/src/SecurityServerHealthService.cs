@@ -27,10 +27,10 @@ namespace EvteTo.Hv {
       public SecurityServerHealthInfo[] SecurityServerHealth_List(Services service) {
          return service.SecurityServerHealth.SecurityServerHealth_List();
       }
-      public EvteTo.Binding.ManagedObjectReference getMob() {
+      public ManagedObjectReference getMob() {
          // Type and Value are both the fixed service name. A new reference object is built on each
          // call.
-         return new EvteTo.Binding.ManagedObjectReference() { Type="SecurityServerHealth", Value="SecurityServerHealth"};;
+         return new ManagedObjectReference() { Type="SecurityServerHealth", Value="SecurityServerHealth"};;
       }
       public class SecurityServerHealthConnectionDataHelper {
          /// <summary>

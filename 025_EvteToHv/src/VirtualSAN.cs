@@ -1,6 +1,6 @@
 namespace EvteTo.Hv {
 using System.ServiceModel;
-using ViewApi = EvteTo.Hv.ViewApi;
+using ViewApi = global::ViewApi;
 
 /// <summary>
 /// Client-side wrapper for the VirtualSAN service. Each method sends one request bound to this

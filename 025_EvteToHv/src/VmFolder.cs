@@ -1,6 +1,6 @@
 namespace EvteTo.Hv {
 using System.ServiceModel;
-using ViewApi = EvteTo.Hv.ViewApi;
+using ViewApi = global::ViewApi;
 
 /// <summary>
 /// Wrapper for the VmFolder service, and one of the service objects created by Services.

@@ -1,6 +1,6 @@
 namespace EvteTo.Hv {
 using System.ServiceModel;
-using ViewApi = EvteTo.Hv.ViewApi;
+using ViewApi = global::ViewApi;
 
 /// <summary>
 /// Wrapper for the VmTemplate service, which lists templates either by virtual center or by

@@ -87,7 +87,7 @@ public void UserEntitlement_Delete(UserEntitlementId id) {
          requestType.id = (ViewApi.UserEntitlementId) VIConvert.ToWsdlType(id);
          // The reply carries no value, so resultType is kept only to complete the call; a failure
          // arrives as a fault.
-         UserEntitlement_DeleteResponse resultType = ViewApiServiceProxy.UserEntitlement_Delete(new UserEntitlement_DeleteRequest(requestType));
+         UserEntitlement_DeleteResponse1 resultType = ViewApiServiceProxy.UserEntitlement_Delete(new UserEntitlement_DeleteRequest(requestType));
       } catch (System.ServiceModel.FaultException e) {
          throw FaultUtility.HandleFault(e);
       }
@@ -101,7 +101,7 @@ public void UserEntitlement_DeleteUserEntitlements(UserEntitlementId[] ids) {
          UserEntitlement_DeleteUserEntitlementsRequestType requestType = new UserEntitlement_DeleteUserEntitlementsRequestType();
          requestType._this = (ViewApi.ManagedObjectReference) VIConvert.ToWsdlType(MoRef);
          requestType.ids = (ViewApi.UserEntitlementId[]) VIConvert.ToWsdlType(ids);
-         UserEntitlement_DeleteUserEntitlementsResponse resultType = ViewApiServiceProxy.UserEntitlement_DeleteUserEntitlements(new UserEntitlement_DeleteUserEntitlementsRequest(requestType));
+         UserEntitlement_DeleteUserEntitlementsResponse1 resultType = ViewApiServiceProxy.UserEntitlement_DeleteUserEntitlements(new UserEntitlement_DeleteUserEntitlementsRequest(requestType));
       } catch (System.ServiceModel.FaultException e) {
          throw FaultUtility.HandleFault(e);
       }

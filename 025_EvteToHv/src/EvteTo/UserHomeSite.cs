@@ -76,7 +76,7 @@ public void UserHomeSite_Delete(UserHomeSiteId id) {
          UserHomeSite_DeleteRequestType requestType = new UserHomeSite_DeleteRequestType();
          requestType._this = (ViewApi.ManagedObjectReference) VIConvert.ToWsdlType(MoRef);
          requestType.id = (ViewApi.UserHomeSiteId) VIConvert.ToWsdlType(id);
-         UserHomeSite_DeleteResponse resultType = ViewApiServiceProxy.UserHomeSite_Delete(new UserHomeSite_DeleteRequest(requestType));
+         UserHomeSite_DeleteResponse1 resultType = ViewApiServiceProxy.UserHomeSite_Delete(new UserHomeSite_DeleteRequest(requestType));
       } catch (System.ServiceModel.FaultException e) {
          throw FaultUtility.HandleFault(e);
       }

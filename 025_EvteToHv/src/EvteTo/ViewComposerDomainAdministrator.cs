@@ -69,7 +69,7 @@ public void ViewComposerDomainAdministrator_Update(ViewComposerDomainAdministrat
          requestType.id = (ViewApi.ViewComposerDomainAdministratorId) VIConvert.ToWsdlType(id);
          // The updates array is converted as a whole, keeping the order of the entries.
          requestType.updates = (ViewApi.MapEntry[]) VIConvert.ToWsdlType(updates);
-         ViewComposerDomainAdministrator_UpdateResponse resultType = ViewApiServiceProxy.ViewComposerDomainAdministrator_Update(new ViewComposerDomainAdministrator_UpdateRequest(requestType));
+         ViewComposerDomainAdministrator_UpdateResponse1 resultType = ViewApiServiceProxy.ViewComposerDomainAdministrator_Update(new ViewComposerDomainAdministrator_UpdateRequest(requestType));
       } catch (System.ServiceModel.FaultException e) {
          throw FaultUtility.HandleFault(e);
       }
@@ -83,7 +83,7 @@ public void ViewComposerDomainAdministrator_Delete(ViewComposerDomainAdministrat
          ViewComposerDomainAdministrator_DeleteRequestType requestType = new ViewComposerDomainAdministrator_DeleteRequestType();
          requestType._this = (ViewApi.ManagedObjectReference) VIConvert.ToWsdlType(MoRef);
          requestType.id = (ViewApi.ViewComposerDomainAdministratorId) VIConvert.ToWsdlType(id);
-         ViewComposerDomainAdministrator_DeleteResponse resultType = ViewApiServiceProxy.ViewComposerDomainAdministrator_Delete(new ViewComposerDomainAdministrator_DeleteRequest(requestType));
+         ViewComposerDomainAdministrator_DeleteResponse1 resultType = ViewApiServiceProxy.ViewComposerDomainAdministrator_Delete(new ViewComposerDomainAdministrator_DeleteRequest(requestType));
       } catch (System.ServiceModel.FaultException e) {
          throw FaultUtility.HandleFault(e);
       }

@@ -66,7 +66,7 @@ public void VirtualCenter_Update(VirtualCenterId id, MapEntry[] updates) {
          requestType.id = (ViewApi.VirtualCenterId) VIConvert.ToWsdlType(id);
          // The id and the updates travel in one request.
          requestType.updates = (ViewApi.MapEntry[]) VIConvert.ToWsdlType(updates);
-         VirtualCenter_UpdateResponse resultType = ViewApiServiceProxy.VirtualCenter_Update(new VirtualCenter_UpdateRequest(requestType));
+         VirtualCenter_UpdateResponse1 resultType = ViewApiServiceProxy.VirtualCenter_Update(new VirtualCenter_UpdateRequest(requestType));
       } catch (System.ServiceModel.FaultException e) {
          throw FaultUtility.HandleFault(e);
       }
@@ -80,7 +80,7 @@ public void VirtualCenter_Delete(VirtualCenterId id) {
          VirtualCenter_DeleteRequestType requestType = new VirtualCenter_DeleteRequestType();
          requestType._this = (ViewApi.ManagedObjectReference) VIConvert.ToWsdlType(MoRef);
          requestType.id = (ViewApi.VirtualCenterId) VIConvert.ToWsdlType(id);
-         VirtualCenter_DeleteResponse resultType = ViewApiServiceProxy.VirtualCenter_Delete(new VirtualCenter_DeleteRequest(requestType));
+         VirtualCenter_DeleteResponse1 resultType = ViewApiServiceProxy.VirtualCenter_Delete(new VirtualCenter_DeleteRequest(requestType));
       } catch (System.ServiceModel.FaultException e) {
          throw FaultUtility.HandleFault(e);
       }

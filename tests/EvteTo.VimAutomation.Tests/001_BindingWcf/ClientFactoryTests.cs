@@ -17,6 +17,15 @@ namespace EvteTo.VimAutomation.Tests.BindingWcf
         string Echo(string text);
     }
 
+    public class TestMethodFault
+    {
+    }
+
+    public class TestNotFound : TestMethodFault
+    {
+        public string obj;
+    }
+
     public class ClientFactoryTests
     {
         private const string Reply =
@@ -62,6 +71,23 @@ namespace EvteTo.VimAutomation.Tests.BindingWcf
             Assert.Equal("\"abc123\"", request.Cookies["evteto_soap_session"]?.Value.Trim());
             Assert.Contains("ping", sent);
             Assert.Equal("\"abc123\"", ClientFactory.GetSessionSecret((IChannel)channel, new Uri(factory.Url)));
+        }
+
+        [Fact]
+        public void ServerFaultDetailIsReadAsItsXsiType()
+        {
+            const string fault =
+                "<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body><s:Fault>" +
+                "<faultcode>ServerFaultCode</faultcode><faultstring>no such object</faultstring><detail>" +
+                "<TestNotFoundFault xmlns=\"urn:vim25\" xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xsi:type=\"TestNotFound\">" +
+                "<obj>vm-42</obj></TestNotFoundFault></detail></s:Fault></s:Body></s:Envelope>";
+            using var server = new LoopbackServer((req, body) => (500, "text/xml; charset=utf-8", fault));
+            var channel = new ClientFactory { Url = server.Url("/sdk") }.CreateChannel<IEchoPort>();
+
+            var error = Assert.ThrowsAny<FaultException>(() => channel.Echo("ping"));
+            var methodFault = FaultUtility.GetMethodFault<TestMethodFault>(typeof(IEchoPort), error);
+
+            Assert.Equal("vm-42", Assert.IsType<TestNotFound>(methodFault).obj);
         }
 
         [Fact]

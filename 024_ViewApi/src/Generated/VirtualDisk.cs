@@ -1,0 +1,69 @@
+#pragma warning disable 1591
+
+namespace ViewApi {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vdi")]
+    public partial class VirtualDisk_ListRequestType {
+        
+        private ManagedObjectReference _thisField;
+        
+        private VirtualCenterId virtualCenterField;
+        
+        private DatastoreId datastoreField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ManagedObjectReference _this {
+            get {
+                return this._thisField;
+            }
+            set {
+                this._thisField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public VirtualCenterId virtualCenter {
+            get {
+                return this.virtualCenterField;
+            }
+            set {
+                this.virtualCenterField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public DatastoreId datastore {
+            get {
+                return this.datastoreField;
+            }
+            set {
+                this.datastoreField = value;
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class VirtualDisk_ListRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:vdi", Order=0)]
+        public ViewApi.VirtualDisk_ListRequestType VirtualDisk_List;
+        
+        public VirtualDisk_ListRequest() {
+        }
+        
+        public VirtualDisk_ListRequest(ViewApi.VirtualDisk_ListRequestType VirtualDisk_List) {
+            this.VirtualDisk_List = VirtualDisk_List;
+        }
+    }
+}
