@@ -15,7 +15,9 @@
         'evteto.vapi.dll',
         'VsanApi_650.dll',
         'ViewApi.dll',
-        'EvteTo.Hv.dll'
+        'EvteTo.Hv.dll',
+        'System.Web.Services.dll',
+        'InternalVimApi_60.dll'
     )
     NestedModules = @()
     CmdletsToExport = '*'

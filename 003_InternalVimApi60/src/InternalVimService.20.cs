@@ -10,45 +10,6 @@ namespace InternalVimApi_60 {
     
     public partial class InternalVimService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        /// <summary>
-        /// Adds a handler without a lock: reads the current delegate, builds a combined one, then
-        /// publishes it only if no other thread changed the field in between. If another thread won
-        /// the race, CompareExchange returns that thread's value and the loop retries against it,
-        /// so concurrent subscriptions are never lost.
-        /// </summary>
-        private static void AddHandler<T>(ref T handlers, T value) where T : class {
-            T current = handlers;
-            T previous;
-            do {
-                previous = current;
-                // Delegate.Combine treats a null field as empty, so the first subscription yields
-                // just the new handler; a null value leaves the list unchanged. The casts through
-                // object are needed because the generic T cannot be converted to Delegate
-                // directly.
-                T combined = (T)(object)Delegate.Combine((Delegate)(object)previous, (Delegate)(object)value);
-                // Succeeds only while the field still holds the exact instance read as previous;
-                // delegates are immutable, so a fresh combined instance is built on each retry.
-                current = Interlocked.CompareExchange(ref handlers, combined, previous);
-            } while (current != previous);
-        }
-        
-        /// <summary>
-        /// Lock-free removal using the same read, compute, compare-and-swap retry loop as
-        /// AddHandler, so a removal racing with an add on another thread cannot undo it.
-        /// </summary>
-        private static void RemoveHandler<T>(ref T handlers, T value) where T : class {
-            T current = handlers;
-            T previous;
-            do {
-                previous = current;
-                // Delegate.Remove drops only the last occurrence of value, so a handler added
-                // twice must be removed twice. Removing one that was never added leaves the list
-                // as it was, and removing the only handler leaves null.
-                T remaining = (T)(object)Delegate.Remove((Delegate)(object)previous, (Delegate)(object)value);
-                current = Interlocked.CompareExchange(ref handlers, remaining, previous);
-            } while (current != previous);
-        }
-        
         /// <remarks/>
         public event LoadDVPortCompletedEventHandler LoadDVPortCompleted {
             // Every completion event below routes through the shared helpers, each bound to its

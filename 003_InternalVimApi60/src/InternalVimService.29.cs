@@ -4,13 +4,8 @@ namespace InternalVimApi_60 {
     using System;
     using System.Web.Services.Protocols;
     using System.Web.Services;
-    using VimApi;
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="InternalVimBinding", Namespace="urn:internalvim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute()]
     public partial class InternalVimService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private HostdCreateDefaultProfileCompletedEventHandler HostdCreateDefaultProfileCompletedEvent;

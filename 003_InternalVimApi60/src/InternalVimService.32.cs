@@ -12,31 +12,18 @@ namespace InternalVimApi_60 {
 		/// call. Each one is a delegate to the matching On...Completed method, so all of the fields
 		/// below follow the same lazy, create-once rule.
 		/// </summary>
-		private System.Threading.SendOrPostCallback CancelRecommendationOperationCompleted;
 		
-		private System.Threading.SendOrPostCallback RecommendHostsForVmOperationCompleted;
 		
-		private System.Threading.SendOrPostCallback AddHost_TaskOperationCompleted;
 		
-		private System.Threading.SendOrPostCallback AddHostWithAdminDisabled_TaskOperationCompleted;
 		
-		private System.Threading.SendOrPostCallback MoveInto_TaskOperationCompleted;
 		
-		private System.Threading.SendOrPostCallback MoveHostInto_TaskOperationCompleted;
 		
-		private System.Threading.SendOrPostCallback RefreshRecommendationOperationCompleted;
 		
-		private System.Threading.SendOrPostCallback EvcManagerOperationCompleted;
 		
-		private System.Threading.SendOrPostCallback TransitionalEVCManagerOperationCompleted;
 		
-		private System.Threading.SendOrPostCallback RetrieveDasAdvancedRuntimeInfoOperationCompleted;
 		
-		private System.Threading.SendOrPostCallback RetrieveDasDataOperationCompleted;
 		
-		private System.Threading.SendOrPostCallback CheckDasAdmissionOperationCompleted;
 		
-		private System.Threading.SendOrPostCallback CheckReconfigureDasOperationCompleted;
 		
 		public System.IAsyncResult BeginCancelRecommendation(ManagedObjectReference _this, string key, System.AsyncCallback callback, object asyncState) {
 			// The string must stay equal to the C# name of the synchronous method that carries the
@@ -82,11 +69,11 @@ namespace InternalVimApi_60 {
 		/// sign that it failed.
 		/// </summary>
 		private void OnCancelRecommendationOperationCompleted(object arg) {
-			if ((this.CancelRecommendationCompleted != null)) {
+			if ((this.bb != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// This operation returns nothing, so the plain AsyncCompletedEventArgs carries
 				// only the error, cancel flag and user state.
-				this.CancelRecommendationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.bb(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -144,11 +131,11 @@ namespace InternalVimApi_60 {
 		}
 		
 		private void OnRecommendHostsForVmOperationCompleted(object arg) {
-			if ((this.RecommendHostsForVmCompleted != null)) {
+			if ((this.bc != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// The typed args read Results lazily. Reading the Result property when Error is
 				// set or the call was cancelled throws, so handlers must check Error first.
-				this.RecommendHostsForVmCompleted(this, new RecommendHostsForVmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.bc(this, new RecommendHostsForVmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -204,9 +191,9 @@ namespace InternalVimApi_60 {
 		}
 		
 		private void OnAddHost_TaskOperationCompleted(object arg) {
-			if ((this.AddHost_TaskCompleted != null)) {
+			if ((this.bd != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.AddHost_TaskCompleted(this, new AddHost_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.bd(this, new AddHost_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -259,9 +246,9 @@ namespace InternalVimApi_60 {
 		}
 		
 		private void OnAddHostWithAdminDisabled_TaskOperationCompleted(object arg) {
-			if ((this.AddHostWithAdminDisabled_TaskCompleted != null)) {
+			if ((this.be != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.AddHostWithAdminDisabled_TaskCompleted(this, new AddHostWithAdminDisabled_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.be(this, new AddHostWithAdminDisabled_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -300,11 +287,11 @@ namespace InternalVimApi_60 {
 		}
 		
 		private void OnMoveInto_TaskOperationCompleted(object arg) {
-			if ((this.MoveInto_TaskCompleted != null)) {
+			if ((this.bf != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// MoveInto_TaskCompletedEventArgs wraps the task reference. Read it only after
 				// checking Error and Cancelled.
-				this.MoveInto_TaskCompleted(this, new MoveInto_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.bf(this, new MoveInto_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -349,9 +336,9 @@ namespace InternalVimApi_60 {
 		}
 		
 		private void OnMoveHostInto_TaskOperationCompleted(object arg) {
-			if ((this.MoveHostInto_TaskCompleted != null)) {
+			if ((this.bg != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.MoveHostInto_TaskCompleted(this, new MoveHostInto_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.bg(this, new MoveHostInto_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -391,11 +378,11 @@ namespace InternalVimApi_60 {
 		}
 		
 		private void OnRefreshRecommendationOperationCompleted(object arg) {
-			if ((this.RefreshRecommendationCompleted != null)) {
+			if ((this.bh != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// As with CancelRecommendation, there are no results, so the untyped
 				// AsyncCompletedEventArgs is used.
-				this.RefreshRecommendationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.bh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -430,9 +417,9 @@ namespace InternalVimApi_60 {
 		}
 		
 		private void OnEvcManagerOperationCompleted(object arg) {
-			if ((this.EvcManagerCompleted != null)) {
+			if ((this.bi != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.EvcManagerCompleted(this, new EvcManagerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.bi(this, new EvcManagerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -467,9 +454,9 @@ namespace InternalVimApi_60 {
 		}
 		
 		private void OnTransitionalEVCManagerOperationCompleted(object arg) {
-			if ((this.TransitionalEVCManagerCompleted != null)) {
+			if ((this.bj != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.TransitionalEVCManagerCompleted(this, new TransitionalEVCManagerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.bj(this, new TransitionalEVCManagerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -506,9 +493,9 @@ namespace InternalVimApi_60 {
 		}
 		
 		private void OnRetrieveDasAdvancedRuntimeInfoOperationCompleted(object arg) {
-			if ((this.RetrieveDasAdvancedRuntimeInfoCompleted != null)) {
+			if ((this.bk != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.RetrieveDasAdvancedRuntimeInfoCompleted(this, new RetrieveDasAdvancedRuntimeInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.bk(this, new RetrieveDasAdvancedRuntimeInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		

@@ -75,11 +75,11 @@ namespace InternalVimApi_60 {
         private void OnCheckReconfigureDasVmcpOperationCompleted(object arg) {
             // When this field is null, the result and any error or cancellation of the call are
             // dropped with no notice to anyone.
-            if ((this.bo != null)) {
+            if ((this.CheckReconfigureDasVmcpCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed on unchanged. A caller must
                 // check Error and Cancelled before reading the result.
-                this.bo(this, new CheckReconfigureDasVmcpCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckReconfigureDasVmcpCompleted(this, new CheckReconfigureDasVmcpCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -135,9 +135,9 @@ namespace InternalVimApi_60 {
         private void OnClusterEnterMaintenanceModeOperationCompleted(object arg) {
             // With no handler attached, the outcome of the call, including any fault, is
             // discarded.
-            if ((this.bp != null)) {
+            if ((this.ClusterEnterMaintenanceModeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bp(this, new ClusterEnterMaintenanceModeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ClusterEnterMaintenanceModeCompleted(this, new ClusterEnterMaintenanceModeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -192,9 +192,9 @@ namespace InternalVimApi_60 {
         
         private void OnQueryFaultToleranceCompatibleHostOperationCompleted(object arg) {
             // If this field is null, the completion is silently ignored.
-            if ((this.bq != null)) {
+            if ((this.QueryFaultToleranceCompatibleHostCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bq(this, new QueryFaultToleranceCompatibleHostCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryFaultToleranceCompatibleHostCompleted(this, new QueryFaultToleranceCompatibleHostCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -244,9 +244,9 @@ namespace InternalVimApi_60 {
         
         private void OnQueryFaultToleranceCompatibleDatastoreOperationCompleted(object arg) {
             // Without an attached handler, the result and any error are lost.
-            if ((this.br != null)) {
+            if ((this.QueryFaultToleranceCompatibleDatastoreCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.br(this, new QueryFaultToleranceCompatibleDatastoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryFaultToleranceCompatibleDatastoreCompleted(this, new QueryFaultToleranceCompatibleDatastoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -296,9 +296,9 @@ namespace InternalVimApi_60 {
         
         private void OnQueryFaultToleranceCompatibleHostsOperationCompleted(object arg) {
             // If this field is null, the completion is dropped.
-            if ((this.bs != null)) {
+            if ((this.QueryFaultToleranceCompatibleHostsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bs(this, new QueryFaultToleranceCompatibleHostsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryFaultToleranceCompatibleHostsCompleted(this, new QueryFaultToleranceCompatibleHostsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -349,9 +349,9 @@ namespace InternalVimApi_60 {
         
         private void OnQueryFaultToleranceCompatibleDatastoresOperationCompleted(object arg) {
             // A null field here means the outcome is never reported.
-            if ((this.bt != null)) {
+            if ((this.QueryFaultToleranceCompatibleDatastoresCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bt(this, new QueryFaultToleranceCompatibleDatastoresCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryFaultToleranceCompatibleDatastoresCompleted(this, new QueryFaultToleranceCompatibleDatastoresCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -405,9 +405,9 @@ namespace InternalVimApi_60 {
         
         private void OnVerifyFaultToleranceConfigSpecOperationCompleted(object arg) {
             // If this field is null, verification results and faults are discarded.
-            if ((this.bu != null)) {
+            if ((this.VerifyFaultToleranceConfigSpecCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bu(this, new VerifyFaultToleranceConfigSpecCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VerifyFaultToleranceConfigSpecCompleted(this, new VerifyFaultToleranceConfigSpecCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -453,9 +453,9 @@ namespace InternalVimApi_60 {
         
         private void OnQueryCompatibilityForFaultToleranceOperationCompleted(object arg) {
             // The completion is ignored when this field is null.
-            if ((this.bv != null)) {
+            if ((this.QueryCompatibilityForFaultToleranceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bv(this, new QueryCompatibilityForFaultToleranceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryCompatibilityForFaultToleranceCompleted(this, new QueryCompatibilityForFaultToleranceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -500,9 +500,9 @@ namespace InternalVimApi_60 {
         
         private void OnPlaceVmOperationCompleted(object arg) {
             // With no handler, the placement result is dropped.
-            if ((this.bw != null)) {
+            if ((this.PlaceVmCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bw(this, new PlaceVmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.PlaceVmCompleted(this, new PlaceVmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -548,9 +548,9 @@ namespace InternalVimApi_60 {
         
         private void OnFindRulesForVmOperationCompleted(object arg) {
             // A null field means the rule list is never delivered.
-            if ((this.bx != null)) {
+            if ((this.FindRulesForVmCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bx(this, new FindRulesForVmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FindRulesForVmCompleted(this, new FindRulesForVmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -597,9 +597,9 @@ namespace InternalVimApi_60 {
         private void OnStampAllRulesWithUuid_TaskOperationCompleted(object arg) {
             // If this field is null, the returned reference is discarded and the caller has no
             // other way to obtain it.
-            if ((this.bz != null)) {
+            if ((this.StampAllRulesWithUuid_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bz(this, new StampAllRulesWithUuid_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.StampAllRulesWithUuid_TaskCompleted(this, new StampAllRulesWithUuid_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

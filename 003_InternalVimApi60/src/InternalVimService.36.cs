@@ -178,9 +178,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnHbrFullSync_TaskOperationCompleted(object arg) {
-            if ((this.HbrFullSync_TaskCompleted != null)) {
+            if ((this.gp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.HbrFullSync_TaskCompleted(this, new HbrFullSync_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gp(this, new HbrFullSync_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -225,9 +225,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnHbrCreateInstance_TaskOperationCompleted(object arg) {
-            if ((this.HbrCreateInstance_TaskCompleted != null)) {
+            if ((this.gq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.HbrCreateInstance_TaskCompleted(this, new HbrCreateInstance_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gq(this, new HbrCreateInstance_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -270,9 +270,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnHbrStartOfflineInstance_TaskOperationCompleted(object arg) {
-            if ((this.HbrStartOfflineInstance_TaskCompleted != null)) {
+            if ((this.gr != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.HbrStartOfflineInstance_TaskCompleted(this, new HbrStartOfflineInstance_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gr(this, new HbrStartOfflineInstance_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -314,11 +314,11 @@ namespace InternalVimApi_60 {
         }
         
         private void OnHbrStopOfflineInstanceOperationCompleted(object arg) {
-            if ((this.HbrStopOfflineInstanceCompleted != null)) {
+            if ((this.gs != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Void operations report through plain AsyncCompletedEventArgs, which carry only
                 // the error, the cancellation flag and the userState.
-                this.HbrStopOfflineInstanceCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gs(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -358,9 +358,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnHbrQueryReplicationStateOperationCompleted(object arg) {
-            if ((this.HbrQueryReplicationStateCompleted != null)) {
+            if ((this.gt != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.HbrQueryReplicationStateCompleted(this, new HbrQueryReplicationStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gt(this, new HbrQueryReplicationStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -400,9 +400,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnHbrQueryReplicationCapabilitiesOperationCompleted(object arg) {
-            if ((this.HbrQueryReplicationCapabilitiesCompleted != null)) {
+            if ((this.gu != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.HbrQueryReplicationCapabilitiesCompleted(this, new HbrQueryReplicationCapabilitiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gu(this, new HbrQueryReplicationCapabilitiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -441,11 +441,11 @@ namespace InternalVimApi_60 {
         }
         
         private void OnSetCollectorPageSizeOperationCompleted(object arg) {
-            if ((this.SetCollectorPageSizeCompleted != null)) {
+            if ((this.gv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // No result is carried in these event args. Only Error shows whether the server
                 // accepted the page size.
-                this.SetCollectorPageSizeCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gv(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -478,11 +478,11 @@ namespace InternalVimApi_60 {
         }
         
         private void OnRewindCollectorOperationCompleted(object arg) {
-            if ((this.RewindCollectorCompleted != null)) {
+            if ((this.gw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Only the error, the cancellation flag and the userState are carried in these
                 // event args.
-                this.RewindCollectorCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gw(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -516,11 +516,11 @@ namespace InternalVimApi_60 {
         }
         
         private void OnResetCollectorOperationCompleted(object arg) {
-            if ((this.ResetCollectorCompleted != null)) {
+            if ((this.gx != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Only the error, the cancellation flag and the userState are carried in these
                 // event args.
-                this.ResetCollectorCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gx(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -555,11 +555,11 @@ namespace InternalVimApi_60 {
         }
         
         private void OnDestroyCollectorOperationCompleted(object arg) {
-            if ((this.DestroyCollectorCompleted != null)) {
+            if ((this.gy != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Only the error, the cancellation flag and the userState are carried in these
                 // event args.
-                this.DestroyCollectorCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gy(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -596,11 +596,11 @@ namespace InternalVimApi_60 {
         }
         
         private void OnQueryTpmAttestationReportOperationCompleted(object arg) {
-            if ((this.QueryTpmAttestationReportCompleted != null)) {
+            if ((this.gz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed report is taken from invokeArgs.Results by the event args class. When
                 // Error is set, that result is not available.
-                this.QueryTpmAttestationReportCompleted(this, new QueryTpmAttestationReportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gz(this, new QueryTpmAttestationReportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

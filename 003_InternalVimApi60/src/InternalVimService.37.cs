@@ -73,12 +73,12 @@ namespace InternalVimApi_60
         {
             // If no handler is attached, the result is dropped, including any error, without
             // notice.
-            if ((this.QueryHostConnectionInfoCompleted != null))
+            if ((this.ha != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are copied into the typed event args.
                 // Handlers should check Error and Cancelled before reading the result.
-                this.QueryHostConnectionInfoCompleted(this, new QueryHostConnectionInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ha(this, new QueryHostConnectionInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -128,10 +128,10 @@ namespace InternalVimApi_60
         
         private void OnRetrieveInternalCapabilityOperationCompleted(object arg)
         {
-            if ((this.RetrieveInternalCapabilityCompleted != null))
+            if ((this.hb != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RetrieveInternalCapabilityCompleted(this, new RetrieveInternalCapabilityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hb(this, new RetrieveInternalCapabilityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -175,10 +175,10 @@ namespace InternalVimApi_60
         
         private void OnRetrieveInternalConfigManagerOperationCompleted(object arg)
         {
-            if ((this.RetrieveInternalConfigManagerCompleted != null))
+            if ((this.hc != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RetrieveInternalConfigManagerCompleted(this, new RetrieveInternalConfigManagerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hc(this, new RetrieveInternalConfigManagerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -228,12 +228,12 @@ namespace InternalVimApi_60
         
         private void OnUpdateSystemResourcesOperationCompleted(object arg)
         {
-            if ((this.UpdateSystemResourcesCompleted != null))
+            if ((this.hd != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The plain AsyncCompletedEventArgs is used because there is no return value to
                 // carry, only the error, the cancellation flag and the user state.
-                this.UpdateSystemResourcesCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hd(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -276,10 +276,10 @@ namespace InternalVimApi_60
         
         private void OnUpdateSystemSwapConfigurationOperationCompleted(object arg)
         {
-            if ((this.UpdateSystemSwapConfigurationCompleted != null))
+            if ((this.he != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateSystemSwapConfigurationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.he(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -334,12 +334,12 @@ namespace InternalVimApi_60
         
         private void OnReconnectHost_TaskOperationCompleted(object arg)
         {
-            if ((this.ReconnectHost_TaskCompleted != null))
+            if ((this.hf != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The result in these event args is the task reference, not the outcome of the
                 // reconnect.
-                this.ReconnectHost_TaskCompleted(this, new ReconnectHost_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hf(this, new ReconnectHost_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -384,10 +384,10 @@ namespace InternalVimApi_60
         
         private void OnDisconnectHost_TaskOperationCompleted(object arg)
         {
-            if ((this.DisconnectHost_TaskCompleted != null))
+            if ((this.hg != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DisconnectHost_TaskCompleted(this, new DisconnectHost_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hg(this, new DisconnectHost_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -453,10 +453,10 @@ namespace InternalVimApi_60
         
         private void OnEnterMaintenanceMode_TaskOperationCompleted(object arg)
         {
-            if ((this.EnterMaintenanceMode_TaskCompleted != null))
+            if ((this.hh != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EnterMaintenanceMode_TaskCompleted(this, new EnterMaintenanceMode_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hh(this, new EnterMaintenanceMode_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -503,10 +503,10 @@ namespace InternalVimApi_60
         
         private void OnExitMaintenanceMode_TaskOperationCompleted(object arg)
         {
-            if ((this.ExitMaintenanceMode_TaskCompleted != null))
+            if ((this.hi != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ExitMaintenanceMode_TaskCompleted(this, new ExitMaintenanceMode_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hi(this, new ExitMaintenanceMode_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -552,10 +552,10 @@ namespace InternalVimApi_60
         
         private void OnRebootHost_TaskOperationCompleted(object arg)
         {
-            if ((this.RebootHost_TaskCompleted != null))
+            if ((this.hj != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RebootHost_TaskCompleted(this, new RebootHost_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hj(this, new RebootHost_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -601,10 +601,10 @@ namespace InternalVimApi_60
         
         private void OnShutdownHost_TaskOperationCompleted(object arg)
         {
-            if ((this.ShutdownHost_TaskCompleted != null))
+            if ((this.hk != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ShutdownHost_TaskCompleted(this, new ShutdownHost_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hk(this, new ShutdownHost_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -661,10 +661,10 @@ namespace InternalVimApi_60
         
         private void OnPowerDownHostToStandBy_TaskOperationCompleted(object arg)
         {
-            if ((this.PowerDownHostToStandBy_TaskCompleted != null))
+            if ((this.hl != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.PowerDownHostToStandBy_TaskCompleted(this, new PowerDownHostToStandBy_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hl(this, new PowerDownHostToStandBy_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -58,12 +58,12 @@ namespace InternalVimApi_60
         private void OnPowerUpHostFromStandBy_TaskOperationCompleted(object arg) {
             // With no subscriber the reply is dropped, and any error carried with it is never
             // raised.
-            if ((this.PowerUpHostFromStandBy_TaskCompleted != null)) {
+            if ((this.hm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed through unchanged. Reading
                 // the typed result from the event args when Error is set throws instead of
                 // returning a value.
-                this.PowerUpHostFromStandBy_TaskCompleted(this, new PowerUpHostFromStandBy_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hm(this, new PowerUpHostFromStandBy_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -134,11 +134,11 @@ namespace InternalVimApi_60
         }
         
         private void OnQueryMemoryOverheadOperationCompleted(object arg) {
-            if ((this.QueryMemoryOverheadCompleted != null)) {
+            if ((this.hn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed args expose the long result, which should be read only after checking
                 // Error and Cancelled.
-                this.QueryMemoryOverheadCompleted(this, new QueryMemoryOverheadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hn(this, new QueryMemoryOverheadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -188,11 +188,11 @@ namespace InternalVimApi_60
         /// Runs on the context captured when QueryMemoryOverheadExAsync was called.
         /// </summary>
         private void OnQueryMemoryOverheadExOperationCompleted(object arg) {
-            if ((this.QueryMemoryOverheadExCompleted != null)) {
+            if ((this.ho != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed args expose the long result, which should be read only after checking
                 // Error and Cancelled.
-                this.QueryMemoryOverheadExCompleted(this, new QueryMemoryOverheadExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ho(this, new QueryMemoryOverheadExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

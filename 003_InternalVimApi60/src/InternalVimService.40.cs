@@ -14,11 +14,11 @@ namespace InternalVimApi_60 {
         /// only the error, the cancelled flag and the caller's user state.
         /// </summary>
         private void OnHttpNfcLeaseProgressOperationCompleted(object arg) {
-            if ((this.ir != null)) {
+            if ((this.HttpNfcLeaseProgressCompleted != null)) {
                 // InvokeAsync always passes an InvokeCompletedEventArgs to the SendOrPostCallback,
                 // so this cast holds for every completion routed through this method.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ir(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.HttpNfcLeaseProgressCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -95,11 +95,11 @@ namespace InternalVimApi_60 {
         /// call finishes, the result is discarded.
         /// </summary>
         private void OnAddLibraryOperationCompleted(object arg) {
-            if ((this.it != null)) {
+            if ((this.AddLibraryCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results are passed through unread. AddLibraryCompletedEventArgs is what exposes
                 // the returned string to the subscriber.
-                this.it(this, new AddLibraryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddLibraryCompleted(this, new AddLibraryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -158,9 +158,9 @@ namespace InternalVimApi_60 {
         /// there is no return value to pass on.
         /// </summary>
         private void OnUpdateLibraryOperationCompleted(object arg) {
-            if ((this.iu != null)) {
+            if ((this.UpdateLibraryCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.iu(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateLibraryCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -206,9 +206,9 @@ namespace InternalVimApi_60 {
         /// carried.
         /// </summary>
         private void OnRemoveLibraryOperationCompleted(object arg) {
-            if ((this.iv != null)) {
+            if ((this.RemoveLibraryCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.iv(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveLibraryCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -288,9 +288,9 @@ namespace InternalVimApi_60 {
         /// task reference at index 0.
         /// </summary>
         private void OnImportLibraryMedia_TaskOperationCompleted(object arg) {
-            if ((this.iw != null)) {
+            if ((this.ImportLibraryMedia_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.iw(this, new ImportLibraryMedia_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImportLibraryMedia_TaskCompleted(this, new ImportLibraryMedia_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -349,9 +349,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnExportMediaToLibrary_TaskOperationCompleted(object arg) {
-            if ((this.ix != null)) {
+            if ((this.ExportMediaToLibrary_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ix(this, new ExportMediaToLibrary_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ExportMediaToLibrary_TaskCompleted(this, new ExportMediaToLibrary_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -409,9 +409,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnPublishMediaToLibrary_TaskOperationCompleted(object arg) {
-            if ((this.iy != null)) {
+            if ((this.PublishMediaToLibrary_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.iy(this, new PublishMediaToLibrary_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.PublishMediaToLibrary_TaskCompleted(this, new PublishMediaToLibrary_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -462,9 +462,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnInternalQueryLatestVmStatsOperationCompleted(object arg) {
-            if ((this.iz != null)) {
+            if ((this.InternalQueryLatestVmStatsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.iz(this, new InternalQueryLatestVmStatsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InternalQueryLatestVmStatsCompleted(this, new InternalQueryLatestVmStatsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -513,9 +513,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnInstallIoFilter_TaskOperationCompleted(object arg) {
-            if ((this.ja != null)) {
+            if ((this.InstallIoFilter_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ja(this, new InstallIoFilter_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InstallIoFilter_TaskCompleted(this, new InstallIoFilter_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -560,9 +560,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnUninstallIoFilter_TaskOperationCompleted(object arg) {
-            if ((this.jb != null)) {
+            if ((this.UninstallIoFilter_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jb(this, new UninstallIoFilter_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UninstallIoFilter_TaskCompleted(this, new UninstallIoFilter_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -617,9 +617,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnUpgradeIoFilter_TaskOperationCompleted(object arg) {
-            if ((this.jc != null)) {
+            if ((this.UpgradeIoFilter_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jc(this, new UpgradeIoFilter_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpgradeIoFilter_TaskCompleted(this, new UpgradeIoFilter_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -670,9 +670,9 @@ namespace InternalVimApi_60 {
         /// Results.
         /// </summary>
         private void OnQueryIoFilterIssuesOperationCompleted(object arg) {
-            if ((this.jd != null)) {
+            if ((this.QueryIoFilterIssuesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jd(this, new QueryIoFilterIssuesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryIoFilterIssuesCompleted(this, new QueryIoFilterIssuesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

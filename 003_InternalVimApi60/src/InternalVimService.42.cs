@@ -59,11 +59,11 @@ namespace InternalVimApi_60 {
         /// only meaningful when Error is null and Cancelled is false.
         /// </summary>
         private void OnQueryIPAllocationsOperationCompleted(object arg) {
-            if ((this.jq != null)) {
+            if ((this.QueryIPAllocationsCompleted != null)) {
                 // Results[0] is read lazily by the typed event args. The cast alone does not touch
                 // the payload, so a failed call does not throw here.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jq(this, new QueryIPAllocationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryIPAllocationsCompleted(this, new QueryIPAllocationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -124,9 +124,9 @@ namespace InternalVimApi_60 {
         /// This fires on the context captured when the call started, not on a worker thread.
         /// </summary>
         private void OnUpdateAssignedLicenseOperationCompleted(object arg) {
-            if ((this.jr != null)) {
+            if ((this.UpdateAssignedLicenseCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jr(this, new UpdateAssignedLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateAssignedLicenseCompleted(this, new UpdateAssignedLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -170,11 +170,11 @@ namespace InternalVimApi_60 {
         }
         
         private void OnRemoveAssignedLicenseOperationCompleted(object arg) {
-            if ((this.js != null)) {
+            if ((this.RemoveAssignedLicenseCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Void operations have no Results, so the plain AsyncCompletedEventArgs is used.
                 // Handlers must check Error themselves.
-                this.js(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveAssignedLicenseCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -218,9 +218,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnQueryAssignedLicensesOperationCompleted(object arg) {
-            if ((this.jt != null)) {
+            if ((this.QueryAssignedLicensesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jt(this, new QueryAssignedLicensesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryAssignedLicensesCompleted(this, new QueryAssignedLicensesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -267,9 +267,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnIsFeatureAvailableOperationCompleted(object arg) {
-            if ((this.ju != null)) {
+            if ((this.IsFeatureAvailableCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ju(this, new IsFeatureAvailableCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.IsFeatureAvailableCompleted(this, new IsFeatureAvailableCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -55,9 +55,9 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     private void OnCreateDescriptorOperationCompleted(object arg) {
         // When this field is null, the completed result is dropped, and so is any Error it
         // carries. A failed async call then goes unreported.
-        if ((this.mc != null)) {
+        if ((this.CreateDescriptorCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.mc(this, new CreateDescriptorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.CreateDescriptorCompleted(this, new CreateDescriptorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -120,9 +120,9 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     
     private void OnParseDescriptorAtUrl_TaskOperationCompleted(object arg) {
         // A null field here drops the parse-task reference along with any error.
-        if ((this.md != null)) {
+        if ((this.ParseDescriptorAtUrl_TaskCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.md(this, new ParseDescriptorAtUrl_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.ParseDescriptorAtUrl_TaskCompleted(this, new ParseDescriptorAtUrl_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -190,9 +190,9 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     
     private void OnImportOvfAtUrl_TaskOperationCompleted(object arg) {
         // Without an assigned field here, an import failure reported in Error goes unseen.
-        if ((this.me != null)) {
+        if ((this.ImportOvfAtUrl_TaskCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.me(this, new ImportOvfAtUrl_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.ImportOvfAtUrl_TaskCompleted(this, new ImportOvfAtUrl_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -248,9 +248,9 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     
     private void OnExportOvfToUrl_TaskOperationCompleted(object arg) {
         // A null field means the export-task reference and any error are dropped.
-        if ((this.mf != null)) {
+        if ((this.ExportOvfToUrl_TaskCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.mf(this, new ExportOvfToUrl_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.ExportOvfToUrl_TaskCompleted(this, new ExportOvfToUrl_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -294,9 +294,9 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     
     private void OnQueryPerfProviderSummaryOperationCompleted(object arg) {
         // A null field drops the provider summary and any error.
-        if ((this.mg != null)) {
+        if ((this.QueryPerfProviderSummaryCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.mg(this, new QueryPerfProviderSummaryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.QueryPerfProviderSummaryCompleted(this, new QueryPerfProviderSummaryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -364,9 +364,9 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     
     private void OnQueryAvailablePerfMetricOperationCompleted(object arg) {
         // A null field drops the metric list and any error.
-        if ((this.mh != null)) {
+        if ((this.QueryAvailablePerfMetricCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.mh(this, new QueryAvailablePerfMetricCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.QueryAvailablePerfMetricCompleted(this, new QueryAvailablePerfMetricCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -408,9 +408,9 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     
     private void OnQueryPerfCounterOperationCompleted(object arg) {
         // A null field drops the counter list and any error.
-        if ((this.mi != null)) {
+        if ((this.QueryPerfCounterCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.mi(this, new QueryPerfCounterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.QueryPerfCounterCompleted(this, new QueryPerfCounterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -451,9 +451,9 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     
     private void OnQueryPerfCounterByLevelOperationCompleted(object arg) {
         // A null field drops the counter list and any error.
-        if ((this.mj != null)) {
+        if ((this.QueryPerfCounterByLevelCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.mj(this, new QueryPerfCounterByLevelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.QueryPerfCounterByLevelCompleted(this, new QueryPerfCounterByLevelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -496,9 +496,9 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     
     private void OnQueryPerfOperationCompleted(object arg) {
         // A null field drops the metrics and any error.
-        if ((this.mk != null)) {
+        if ((this.QueryPerfCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.mk(this, new QueryPerfCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.QueryPerfCompleted(this, new QueryPerfCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -539,9 +539,9 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     
     private void OnQueryPerfCompositeOperationCompleted(object arg) {
         // A null field drops the composite metric and any error.
-        if ((this.ml != null)) {
+        if ((this.QueryPerfCompositeCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ml(this, new QueryPerfCompositeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.QueryPerfCompositeCompleted(this, new QueryPerfCompositeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -582,9 +582,9 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     
     private void OnSummarizeStatsOperationCompleted(object arg) {
         // A null field drops the summarized stats and any error.
-        if ((this.mm != null)) {
+        if ((this.SummarizeStatsCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.mm(this, new SummarizeStatsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.SummarizeStatsCompleted(this, new SummarizeStatsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 }

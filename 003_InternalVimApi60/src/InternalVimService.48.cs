@@ -58,7 +58,7 @@ namespace InternalVimApi_60 {
             // When this field is null the completion is dropped without notice, and any server
             // fault is dropped with it. The check runs when the completion arrives, not when the
             // call starts, so a handler attached late still sees the result.
-            if ((this.qg != null)) {
+            if ((this.GetRPSettingsCompleted != null)) {
                 // This cast holds only because the base class always hands
                 // InvokeCompletedEventArgs to callbacks registered through InvokeAsync. The method
                 // should not be wired to any other SendOrPostCallback source.
@@ -66,7 +66,7 @@ namespace InternalVimApi_60 {
                 // Results is passed through unread. If Error is set or the call was cancelled,
                 // reading the typed result from these event args throws instead of returning a
                 // value.
-                this.qg(this, new GetRPSettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetRPSettingsCompleted(this, new GetRPSettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -114,9 +114,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnGetVRPSettingsOperationCompleted(object arg) {
-            if ((this.qh != null)) {
+            if ((this.GetVRPSettingsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qh(this, new GetVRPSettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetVRPSettingsCompleted(this, new GetVRPSettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -159,9 +159,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnGetVRPUsageOperationCompleted(object arg) {
-            if ((this.qi != null)) {
+            if ((this.GetVRPUsageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qi(this, new GetVRPUsageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetVRPUsageCompleted(this, new GetVRPUsageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -206,9 +206,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnGetVRPofVMOperationCompleted(object arg) {
-            if ((this.qj != null)) {
+            if ((this.GetVRPofVMCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qj(this, new GetVRPofVMCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetVRPofVMCompleted(this, new GetVRPofVMCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -258,9 +258,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnGetChildRPforHubOperationCompleted(object arg) {
-            if ((this.qk != null)) {
+            if ((this.GetChildRPforHubCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qk(this, new GetChildRPforHubCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetChildRPforHubCompleted(this, new GetChildRPforHubCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -318,11 +318,11 @@ namespace InternalVimApi_60 {
         }
         
         private void OnUpdateVasaProviderStateOperationCompleted(object arg) {
-            if ((this.ql != null)) {
+            if ((this.UpdateVasaProviderStateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // This operation returns nothing, so plain AsyncCompletedEventArgs is raised. Only
                 // Error, Cancelled and UserState carry information.
-                this.ql(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateVasaProviderStateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -377,11 +377,11 @@ namespace InternalVimApi_60 {
         }
         
         private void OncreateVvolDatastoreOnHosts_TaskOperationCompleted(object arg) {
-            if ((this.qm != null)) {
+            if ((this.createVvolDatastoreOnHosts_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is passed along as is. When the call faulted, the typed result getter
                 // throws instead of returning.
-                this.qm(this, new createVvolDatastoreOnHosts_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createVvolDatastoreOnHosts_TaskCompleted(this, new createVvolDatastoreOnHosts_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -429,9 +429,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnRemoveVVolDatastore_TaskOperationCompleted(object arg) {
-            if ((this.qn != null)) {
+            if ((this.RemoveVVolDatastore_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qn(this, new RemoveVVolDatastore_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveVVolDatastore_TaskCompleted(this, new RemoveVVolDatastore_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -473,10 +473,10 @@ namespace InternalVimApi_60 {
         }
         
         private void OnUpdateVasaClientContextOperationCompleted(object arg) {
-            if ((this.qo != null)) {
+            if ((this.UpdateVasaClientContextCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // No result object exists, so only error, cancellation and state are forwarded.
-                this.qo(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateVasaClientContextCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -520,10 +520,10 @@ namespace InternalVimApi_60 {
         }
         
         private void OnUpdateVAppConfigOperationCompleted(object arg) {
-            if ((this.qp != null)) {
+            if ((this.UpdateVAppConfigCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // No result object exists, so only error, cancellation and state are forwarded.
-                this.qp(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateVAppConfigCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -570,10 +570,10 @@ namespace InternalVimApi_60 {
         }
         
         private void OnUpdateLinkedChildrenOperationCompleted(object arg) {
-            if ((this.qq != null)) {
+            if ((this.UpdateLinkedChildrenCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // No result object exists, so only error, cancellation and state are forwarded.
-                this.qq(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateLinkedChildrenCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -626,11 +626,11 @@ namespace InternalVimApi_60 {
         }
         
         private void OnCloneVApp_TaskOperationCompleted(object arg) {
-            if ((this.qr != null)) {
+            if ((this.CloneVApp_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is passed along as is. The typed args read element zero, and only when
                 // no error occurred.
-                this.qr(this, new CloneVApp_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CloneVApp_TaskCompleted(this, new CloneVApp_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

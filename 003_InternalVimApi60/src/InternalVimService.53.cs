@@ -377,11 +377,11 @@ namespace InternalVimApi_60 {
         }
         
         private void OnTerminateFaultTolerantVM_TaskOperationCompleted(object arg) {
-            if ((this.TerminateFaultTolerantVM_TaskCompleted != null)) {
+            if ((this.tk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are forwarded unchanged. Check Error
                 // before using the returned reference.
-                this.TerminateFaultTolerantVM_TaskCompleted(this, new TerminateFaultTolerantVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tk(this, new TerminateFaultTolerantVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -425,11 +425,11 @@ namespace InternalVimApi_60 {
         }
         
         private void OnDisableSecondaryVM_TaskOperationCompleted(object arg) {
-            if ((this.DisableSecondaryVM_TaskCompleted != null)) {
+            if ((this.tl != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The handler runs on the context captured by DisableSecondaryVM_TaskAsync, not
                 // necessarily on the thread that received the reply.
-                this.DisableSecondaryVM_TaskCompleted(this, new DisableSecondaryVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tl(this, new DisableSecondaryVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -478,11 +478,11 @@ namespace InternalVimApi_60 {
         }
         
         private void OnEnableSecondaryVM_TaskOperationCompleted(object arg) {
-            if ((this.EnableSecondaryVM_TaskCompleted != null)) {
+            if ((this.tm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The handler runs on the context captured when EnableSecondaryVM_TaskAsync was
                 // called.
-                this.EnableSecondaryVM_TaskCompleted(this, new EnableSecondaryVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tm(this, new EnableSecondaryVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -530,11 +530,11 @@ namespace InternalVimApi_60 {
         }
         
         private void OnSetDisplayTopologyOperationCompleted(object arg) {
-            if ((this.SetDisplayTopologyCompleted != null)) {
+            if ((this.tn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // There is no return value, so only Error, Cancelled and UserState reach the
                 // handler. A failed layout change shows up only through Error.
-                this.SetDisplayTopologyCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tn(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -583,11 +583,11 @@ namespace InternalVimApi_60 {
         }
         
         private void OnStartRecording_TaskOperationCompleted(object arg) {
-            if ((this.StartRecording_TaskCompleted != null)) {
+            if ((this.tp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results carries the returned reference. Error must be checked first, because a
                 // failed call has no usable result.
-                this.StartRecording_TaskCompleted(this, new StartRecording_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tp(this, new StartRecording_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -628,10 +628,10 @@ namespace InternalVimApi_60 {
         }
         
         private void OnStopRecording_TaskOperationCompleted(object arg) {
-            if ((this.StopRecording_TaskCompleted != null)) {
+            if ((this.tq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // If no handler is attached, a failed stop request is silently discarded.
-                this.StopRecording_TaskCompleted(this, new StopRecording_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tq(this, new StopRecording_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -17,11 +17,11 @@ namespace InternalVimApi_60 {
 		/// dropped without notice.
 		/// </summary>
 		private void OnConfigureQuorumFilePathPrefix_TaskOperationCompleted(object arg) {
-			if ((this.ConfigureQuorumFilePathPrefix_TaskCompleted != null)) {
+			if ((this.ud != null)) {
 				// The framework always passes InvokeCompletedEventArgs to this callback, so the
 				// cast holds for any operation started through InvokeAsync.
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.ConfigureQuorumFilePathPrefix_TaskCompleted(this, new InternalVimApi_60.ConfigureQuorumFilePathPrefix_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.ud(this, new InternalVimApi_60.ConfigureQuorumFilePathPrefix_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -81,11 +81,11 @@ namespace InternalVimApi_60 {
 		/// the result.
 		/// </summary>
 		private void OnRetrieveQuorumFilePathPrefixOperationCompleted(object arg) {
-			if ((this.RetrieveQuorumFilePathPrefixCompleted != null)) {
+			if ((this.ue != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// The event arguments receive the raw Results array. Their typed accessor reads
 				// element 0, matching the synchronous return value.
-				this.RetrieveQuorumFilePathPrefixCompleted(this, new InternalVimApi_60.RetrieveQuorumFilePathPrefixCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.ue(this, new InternalVimApi_60.RetrieveQuorumFilePathPrefixCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -133,11 +133,11 @@ namespace InternalVimApi_60 {
 		}
 		
 		private void OnInjectOvfEnvironmentOperationCompleted(object arg) {
-			if ((this.InjectOvfEnvironmentCompleted != null)) {
+			if ((this.uf != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// Void operations report only error, cancellation and user state.
 				// AsyncCompletedEventArgs is used because there is no result to carry.
-				this.InjectOvfEnvironmentCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.uf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -182,11 +182,11 @@ namespace InternalVimApi_60 {
 		}
 		
 		private void OnWipeDisk_TaskOperationCompleted(object arg) {
-			if ((this.WipeDisk_TaskCompleted != null)) {
+			if ((this.ug != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// The typed arguments read the returned reference out of Results. Reading that
 				// result when Error is set throws, as AsyncCompletedEventArgs requires.
-				this.WipeDisk_TaskCompleted(this, new InternalVimApi_60.WipeDisk_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.ug(this, new InternalVimApi_60.WipeDisk_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -237,9 +237,9 @@ namespace InternalVimApi_60 {
 		}
 		
 		private void OnShrinkDisk_TaskOperationCompleted(object arg) {
-			if ((this.ShrinkDisk_TaskCompleted != null)) {
+			if ((this.uh != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.ShrinkDisk_TaskCompleted(this, new InternalVimApi_60.ShrinkDisk_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.uh(this, new InternalVimApi_60.ShrinkDisk_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -278,10 +278,10 @@ namespace InternalVimApi_60 {
 		}
 		
 		private void OnSendNMIOperationCompleted(object arg) {
-			if ((this.SendNMICompleted != null)) {
+			if ((this.ui != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// Completion of a void call carries only status, with no Results.
-				this.SendNMICompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.ui(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -340,11 +340,11 @@ namespace InternalVimApi_60 {
 		}
 		
 		private void OnPerformVsanUpgradePreflightCheckOperationCompleted(object arg) {
-			if ((this.PerformVsanUpgradePreflightCheckCompleted != null)) {
+			if ((this.uj != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// Results are forwarded as they are, and element 0 holds the preflight result when
 				// the call succeeded.
-				this.PerformVsanUpgradePreflightCheckCompleted(this, new InternalVimApi_60.PerformVsanUpgradePreflightCheckCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.uj(this, new InternalVimApi_60.PerformVsanUpgradePreflightCheckCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -390,10 +390,10 @@ namespace InternalVimApi_60 {
 		}
 		
 		private void OnQueryVsanUpgradeStatusOperationCompleted(object arg) {
-			if ((this.QueryVsanUpgradeStatusCompleted != null)) {
+			if ((this.uk != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// Element 0 of Results holds the status once the call has completed without error.
-				this.QueryVsanUpgradeStatusCompleted(this, new InternalVimApi_60.QueryVsanUpgradeStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.uk(this, new InternalVimApi_60.QueryVsanUpgradeStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -470,11 +470,11 @@ namespace InternalVimApi_60 {
 		}
 		
 		private void OnPerformVsanUpgrade_TaskOperationCompleted(object arg) {
-			if ((this.PerformVsanUpgrade_TaskCompleted != null)) {
+			if ((this.ul != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// Cancelled and Error are forwarded as they are. Handlers must check them before
 				// reading the returned reference.
-				this.PerformVsanUpgrade_TaskCompleted(this, new InternalVimApi_60.PerformVsanUpgrade_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.ul(this, new InternalVimApi_60.PerformVsanUpgrade_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -513,10 +513,10 @@ namespace InternalVimApi_60 {
 		}
 		
 		private void OnRemoveAlarmOperationCompleted(object arg) {
-			if ((this.RemoveAlarmCompleted != null)) {
+			if ((this.um != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// The removal reports only completion state, since the operation returns nothing.
-				this.RemoveAlarmCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.um(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -558,11 +558,11 @@ namespace InternalVimApi_60 {
 		}
 		
 		private void OnReconfigureAlarmOperationCompleted(object arg) {
-			if ((this.ReconfigureAlarmCompleted != null)) {
+			if ((this.un != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// Same as the other void operations: only error, cancellation and user state are
 				// forwarded.
-				this.ReconfigureAlarmCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.un(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -610,11 +610,11 @@ namespace InternalVimApi_60 {
 		}
 		
 		private void OnCreateAlarmOperationCompleted(object arg) {
-			if ((this.CreateAlarmCompleted != null)) {
+			if ((this.uo != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// The typed arguments wrap Results so that the handler can read the returned
 				// reference after checking Error.
-				this.CreateAlarmCompleted(this, new InternalVimApi_60.CreateAlarmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.uo(this, new InternalVimApi_60.CreateAlarmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -663,11 +663,11 @@ namespace InternalVimApi_60 {
 		}
 		
 		private void OnGetAlarmOperationCompleted(object arg) {
-			if ((this.GetAlarmCompleted != null)) {
+			if ((this.up != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// The handler receives the full Results array. The typed accessor reads element 0
 				// as an array of references.
-				this.GetAlarmCompleted(this, new InternalVimApi_60.GetAlarmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.up(this, new InternalVimApi_60.GetAlarmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
     }

@@ -501,9 +501,9 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     
     private void OnQueryDvsConfigTargetOperationCompleted(object arg) {
         // This routes QueryDvsConfigTarget completion to vn.
-        if ((this.vn != null)) {
+        if ((this.QueryDvsConfigTargetCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.vn(this, new QueryDvsConfigTargetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.QueryDvsConfigTargetCompleted(this, new QueryDvsConfigTargetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -560,9 +560,9 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     
     private void OnQueryDvsCheckCompatibilityOperationCompleted(object arg) {
         // This routes QueryDvsCheckCompatibility completion to vo.
-        if ((this.vo != null)) {
+        if ((this.QueryDvsCheckCompatibilityCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.vo(this, new QueryDvsCheckCompatibilityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.QueryDvsCheckCompatibilityCompleted(this, new QueryDvsCheckCompatibilityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     

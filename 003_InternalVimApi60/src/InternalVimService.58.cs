@@ -49,11 +49,11 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     /// is then discarded.
     /// </summary>
     private void OnQueryVwirePortOperationCompleted(object arg) {
-        if ((this.wa != null)) {
+        if ((this.QueryVwirePortCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // The raw Results array is handed over unconverted. A failed or cancelled call still
             // arrives here, carrying Error or Cancelled instead of a usable result.
-            this.wa(this, new QueryVwirePortCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.QueryVwirePortCompleted(this, new QueryVwirePortCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -110,9 +110,9 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     /// returns nothing. Nothing is raised when wb is null.
     /// </summary>
     private void OnHostDVSCreateDVSOperationCompleted(object arg) {
-        if ((this.wb != null)) {
+        if ((this.HostDVSCreateDVSCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.wb(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.HostDVSCreateDVSCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -161,9 +161,9 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     /// Nothing is raised when wc is null.
     /// </summary>
     private void OnHostDVSRemoveDVSOperationCompleted(object arg) {
-        if ((this.wc != null)) {
+        if ((this.HostDVSRemoveDVSCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.wc(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.HostDVSRemoveDVSCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -211,9 +211,9 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     /// Nothing is raised when wd is null.
     /// </summary>
     private void OnHostDVSReconfigureOperationCompleted(object arg) {
-        if ((this.wd != null)) {
+        if ((this.HostDVSReconfigureCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.wd(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.HostDVSReconfigureCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -268,9 +268,9 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     /// Nothing is raised when we is null.
     /// </summary>
     private void OnHostDVSUpdatePortsOperationCompleted(object arg) {
-        if ((this.we != null)) {
+        if ((this.HostDVSUpdatePortsCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.we(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.HostDVSUpdatePortsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -319,9 +319,9 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     /// Nothing is raised when wf is null.
     /// </summary>
     private void OnHostDVSDeletePortsOperationCompleted(object arg) {
-        if ((this.wf != null)) {
+        if ((this.HostDVSDeletePortsCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.wf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.HostDVSDeletePortsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -382,9 +382,9 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     /// when wg is null.
     /// </summary>
     private void OnHostDVSGetPortStateOperationCompleted(object arg) {
-        if ((this.wg != null)) {
+        if ((this.HostDVSGetPortStateCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.wg(this, new HostDVSGetPortStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.HostDVSGetPortStateCompleted(this, new HostDVSGetPortStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -432,9 +432,9 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     /// Nothing is raised when wh is null.
     /// </summary>
     private void OnHostDVSClonePortOperationCompleted(object arg) {
-        if ((this.wh != null)) {
+        if ((this.HostDVSClonePortCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.wh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.HostDVSClonePortCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -482,9 +482,9 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     /// Nothing is raised when wi is null.
     /// </summary>
     private void OnRetrieveDvsConfigSpecOperationCompleted(object arg) {
-        if ((this.wi != null)) {
+        if ((this.RetrieveDvsConfigSpecCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.wi(this, new RetrieveDvsConfigSpecCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.RetrieveDvsConfigSpecCompleted(this, new RetrieveDvsConfigSpecCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -531,9 +531,9 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     /// Nothing is raised when wj is null.
     /// </summary>
     private void OnHostDVSUpdateDVPortgroupsOperationCompleted(object arg) {
-        if ((this.wj != null)) {
+        if ((this.HostDVSUpdateDVPortgroupsCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.wj(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.HostDVSUpdateDVPortgroupsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -579,9 +579,9 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     /// Nothing is raised when wk is null.
     /// </summary>
     private void OnRetrieveDVPortgroupOperationCompleted(object arg) {
-        if ((this.wk != null)) {
+        if ((this.RetrieveDVPortgroupCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.wk(this, new RetrieveDVPortgroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.RetrieveDVPortgroupCompleted(this, new RetrieveDVPortgroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -630,9 +630,9 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     /// Nothing is raised when wl is null.
     /// </summary>
     private void OnRetrieveDVPortgroupConfigSpecOperationCompleted(object arg) {
-        if ((this.wl != null)) {
+        if ((this.RetrieveDVPortgroupConfigSpecCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.wl(this, new RetrieveDVPortgroupConfigSpecCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.RetrieveDVPortgroupConfigSpecCompleted(this, new RetrieveDVPortgroupConfigSpecCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     

@@ -7,11 +7,7 @@ namespace InternalVimApi_60 {
     using System.ComponentModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="InternalVimBinding", Namespace="urn:internalvim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute()]
     public partial class InternalVimService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private void OnRenewLeaseOperationCompleted(object arg) {

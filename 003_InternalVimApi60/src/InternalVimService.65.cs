@@ -32,12 +32,12 @@ namespace InternalVimApi_60 {
         private void OnLLPMReconfigVM_TaskOperationCompleted(object arg) {
             // With no handler subscribed, the reply is dropped without notice, including any error
             // or cancellation.
-            if ((this.LLPMReconfigVM_TaskCompleted != null)) {
+            if ((this.aca != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState pass through unchanged. Nothing is
                 // thrown on this path, so a handler learns of a failure only through Error or
                 // Cancelled.
-                this.LLPMReconfigVM_TaskCompleted(this, new LLPMReconfigVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aca(this, new LLPMReconfigVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -102,9 +102,9 @@ namespace InternalVimApi_60 {
         /// arrive only through Error or Cancelled.
         /// </summary>
         private void OnReloadDisks_TaskOperationCompleted(object arg) {
-            if ((this.ReloadDisks_TaskCompleted != null)) {
+            if ((this.acb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ReloadDisks_TaskCompleted(this, new ReloadDisks_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.acb(this, new ReloadDisks_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -147,9 +147,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnLowLevelConsolidateDisks_TaskOperationCompleted(object arg) {
-            if ((this.LowLevelConsolidateDisks_TaskCompleted != null)) {
+            if ((this.acc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LowLevelConsolidateDisks_TaskCompleted(this, new LowLevelConsolidateDisks_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.acc(this, new LowLevelConsolidateDisks_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -192,9 +192,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnRelayoutSnapshots_TaskOperationCompleted(object arg) {
-            if ((this.RelayoutSnapshots_TaskCompleted != null)) {
+            if ((this.acd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RelayoutSnapshots_TaskCompleted(this, new RelayoutSnapshots_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.acd(this, new RelayoutSnapshots_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -236,9 +236,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnLowLevelReserveFilesOperationCompleted(object arg) {
-            if ((this.LowLevelReserveFilesCompleted != null)) {
+            if ((this.ace != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LowLevelReserveFilesCompleted(this, new LowLevelReserveFilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ace(this, new LowLevelReserveFilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -277,9 +277,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnLowLevelDeleteFilesOperationCompleted(object arg) {
-            if ((this.LowLevelDeleteFilesCompleted != null)) {
+            if ((this.acf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LowLevelDeleteFilesCompleted(this, new LowLevelDeleteFilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.acf(this, new LowLevelDeleteFilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -324,9 +324,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnLowLevelExtractNvramContent_TaskOperationCompleted(object arg) {
-            if ((this.LowLevelExtractNvramContent_TaskCompleted != null)) {
+            if ((this.acg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LowLevelExtractNvramContent_TaskCompleted(this, new LowLevelExtractNvramContent_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.acg(this, new LowLevelExtractNvramContent_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -365,11 +365,11 @@ namespace InternalVimApi_60 {
         }
         
         private void OnReconfigureServiceConsoleReservationOperationCompleted(object arg) {
-            if ((this.ReconfigureServiceConsoleReservationCompleted != null)) {
+            if ((this.ach != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Operations without a result complete with plain AsyncCompletedEventArgs, which
                 // has no Results to carry.
-                this.ReconfigureServiceConsoleReservationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ach(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -408,11 +408,11 @@ namespace InternalVimApi_60 {
         }
         
         private void OnReconfigureVirtualMachineReservationOperationCompleted(object arg) {
-            if ((this.ReconfigureVirtualMachineReservationCompleted != null)) {
+            if ((this.aci != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Handlers read only Error, Cancelled and UserState, since nothing else is
                 // returned.
-                this.ReconfigureVirtualMachineReservationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aci(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -450,11 +450,11 @@ namespace InternalVimApi_60 {
         }
         
         private void OnRetrieveMessageBusProxyInfoOperationCompleted(object arg) {
-            if ((this.RetrieveMessageBusProxyInfoCompleted != null)) {
+            if ((this.RetrieveMessageBusProxyInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Typed event arguments carry Results so that handlers can reach the returned
                 // MessageBusProxyInfo.
-                this.RetrieveMessageBusProxyInfoCompleted(this, new RetrieveMessageBusProxyInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RetrieveMessageBusProxyInfoCompletedEvent(this, new RetrieveMessageBusProxyInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -491,11 +491,11 @@ namespace InternalVimApi_60 {
         }
         
         private void OnConfigureMessageBusProxyOperationCompleted(object arg) {
-            if ((this.ConfigureMessageBusProxyCompleted != null)) {
+            if ((this.ConfigureMessageBusProxyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The configure, unconfigure and start operations share this void completion
                 // shape.
-                this.ConfigureMessageBusProxyCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConfigureMessageBusProxyCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -529,9 +529,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnUnconfigureMessageBusProxyOperationCompleted(object arg) {
-            if ((this.UnconfigureMessageBusProxyCompleted != null)) {
+            if ((this.UnconfigureMessageBusProxyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UnconfigureMessageBusProxyCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UnconfigureMessageBusProxyCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

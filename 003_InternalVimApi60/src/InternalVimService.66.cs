@@ -14,11 +14,11 @@ namespace InternalVimApi_60 {
         /// </summary>
         private void OnStartMessageBusProxyOperationCompleted(object arg) {
             // If nobody is subscribed, a failed start goes unnoticed.
-            if ((this.StartMessageBusProxyCompleted != null)) {
+            if ((this.StartMessageBusProxyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and UserState are copied across, and the results array is
                 // discarded because this operation returns no value.
-                this.StartMessageBusProxyCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(
+                this.StartMessageBusProxyCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(
                     invokeArgs.Error, 
                     invokeArgs.Cancelled, 
                     invokeArgs.UserState));
@@ -77,9 +77,9 @@ namespace InternalVimApi_60 {
         /// exception.
         /// </summary>
         private void OnStopMessageBusProxyOperationCompleted(object arg) {
-            if ((this.StopMessageBusProxyCompleted != null)) {
+            if ((this.StopMessageBusProxyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.StopMessageBusProxyCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(
+                this.StopMessageBusProxyCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(
                     invokeArgs.Error, 
                     invokeArgs.Cancelled, 
                     invokeArgs.UserState));
@@ -127,9 +127,9 @@ namespace InternalVimApi_60 {
         /// The completion is dropped when ReloadMessageBusProxyCompleted has no handler.
         /// </summary>
         private void OnReloadMessageBusProxyOperationCompleted(object arg) {
-            if ((this.ReloadMessageBusProxyCompleted != null)) {
+            if ((this.ReloadMessageBusProxyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ReloadMessageBusProxyCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(
+                this.ReloadMessageBusProxyCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(
                     invokeArgs.Error, 
                     invokeArgs.Cancelled, 
                     invokeArgs.UserState));
@@ -204,12 +204,12 @@ namespace InternalVimApi_60 {
         private void OnUpdateNetworkConfigOperationCompleted(object arg) {
             // With no subscriber the completion is dropped, and so is any error it carries.
             // Callers using the event pattern must subscribe before they start the call.
-            if ((this.UpdateNetworkConfigCompleted != null)) {
+            if ((this.UpdateNetworkConfigCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Only this operation returns data, so it uses its own event-args type that
                 // carries the raw results array. The other operations report just error,
                 // cancellation and user state.
-                this.UpdateNetworkConfigCompleted(this, new UpdateNetworkConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateNetworkConfigCompletedEvent(this, new UpdateNetworkConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -257,9 +257,9 @@ namespace InternalVimApi_60 {
         /// Without a subscriber, the outcome of the DNS change is never reported.
         /// </summary>
         private void OnUpdateDnsConfigOperationCompleted(object arg) {
-            if ((this.UpdateDnsConfigCompleted != null)) {
+            if ((this.UpdateDnsConfigCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateDnsConfigCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(
+                this.UpdateDnsConfigCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(
                     invokeArgs.Error, 
                     invokeArgs.Cancelled, 
                     invokeArgs.UserState));
@@ -307,9 +307,9 @@ namespace InternalVimApi_60 {
         /// Errors go into Error, and nothing is thrown on this path.
         /// </summary>
         private void OnUpdateIpRouteConfigOperationCompleted(object arg) {
-            if ((this.UpdateIpRouteConfigCompleted != null)) {
+            if ((this.UpdateIpRouteConfigCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateIpRouteConfigCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(
+                this.UpdateIpRouteConfigCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(
                     invokeArgs.Error, 
                     invokeArgs.Cancelled, 
                     invokeArgs.UserState));
@@ -357,9 +357,9 @@ namespace InternalVimApi_60 {
         /// The completion is dropped when no handler is attached.
         /// </summary>
         private void OnUpdateConsoleIpRouteConfigOperationCompleted(object arg) {
-            if ((this.UpdateConsoleIpRouteConfigCompleted != null)) {
+            if ((this.UpdateConsoleIpRouteConfigCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateConsoleIpRouteConfigCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(
+                this.UpdateConsoleIpRouteConfigCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(
                     invokeArgs.Error, 
                     invokeArgs.Cancelled, 
                     invokeArgs.UserState));
@@ -406,9 +406,9 @@ namespace InternalVimApi_60 {
         /// Results are discarded, and only status and state are passed on.
         /// </summary>
         private void OnUpdateIpRouteTableConfigOperationCompleted(object arg) {
-            if ((this.UpdateIpRouteTableConfigCompleted != null)) {
+            if ((this.UpdateIpRouteTableConfigCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateIpRouteTableConfigCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(
+                this.UpdateIpRouteTableConfigCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(
                     invokeArgs.Error, 
                     invokeArgs.Cancelled, 
                     invokeArgs.UserState));
@@ -462,9 +462,9 @@ namespace InternalVimApi_60 {
         /// Failures to add the switch appear only in Error.
         /// </summary>
         private void OnAddVirtualSwitchOperationCompleted(object arg) {
-            if ((this.AddVirtualSwitchCompleted != null)) {
+            if ((this.AddVirtualSwitchCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddVirtualSwitchCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(
+                this.AddVirtualSwitchCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(
                     invokeArgs.Error, 
                     invokeArgs.Cancelled, 
                     invokeArgs.UserState));
@@ -511,9 +511,9 @@ namespace InternalVimApi_60 {
         /// The completion is dropped when no subscriber is present.
         /// </summary>
         private void OnRemoveVirtualSwitchOperationCompleted(object arg) {
-            if ((this.RemoveVirtualSwitchCompleted != null)) {
+            if ((this.RemoveVirtualSwitchCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RemoveVirtualSwitchCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(
+                this.RemoveVirtualSwitchCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(
                     invokeArgs.Error, 
                     invokeArgs.Cancelled, 
                     invokeArgs.UserState));
@@ -564,9 +564,9 @@ namespace InternalVimApi_60 {
         /// Errors are reported only through the event args.
         /// </summary>
         private void OnUpdateVirtualSwitchOperationCompleted(object arg) {
-            if ((this.UpdateVirtualSwitchCompleted != null)) {
+            if ((this.UpdateVirtualSwitchCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateVirtualSwitchCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(
+                this.UpdateVirtualSwitchCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(
                     invokeArgs.Error, 
                     invokeArgs.Cancelled, 
                     invokeArgs.UserState));
@@ -614,9 +614,9 @@ namespace InternalVimApi_60 {
         /// Without a handler, an add failure is lost.
         /// </summary>
         private void OnAddPortGroupOperationCompleted(object arg) {
-            if ((this.AddPortGroupCompleted != null)) {
+            if ((this.AddPortGroupCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddPortGroupCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(
+                this.AddPortGroupCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(
                     invokeArgs.Error, 
                     invokeArgs.Cancelled, 
                     invokeArgs.UserState));
@@ -663,9 +663,9 @@ namespace InternalVimApi_60 {
         /// Errors come through Error, and nothing is thrown here.
         /// </summary>
         private void OnRemovePortGroupOperationCompleted(object arg) {
-            if ((this.RemovePortGroupCompleted != null)) {
+            if ((this.RemovePortGroupCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RemovePortGroupCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(
+                this.RemovePortGroupCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(
                     invokeArgs.Error, 
                     invokeArgs.Cancelled, 
                     invokeArgs.UserState));
@@ -715,9 +715,9 @@ namespace InternalVimApi_60 {
         /// A failed update surfaces only if a handler is attached.
         /// </summary>
         private void OnUpdatePortGroupOperationCompleted(object arg) {
-            if ((this.UpdatePortGroupCompleted != null)) {
+            if ((this.UpdatePortGroupCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdatePortGroupCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(
+                this.UpdatePortGroupCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(
                     invokeArgs.Error, 
                     invokeArgs.Cancelled, 
                     invokeArgs.UserState));

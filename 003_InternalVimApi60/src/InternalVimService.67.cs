@@ -11,11 +11,11 @@ namespace InternalVimApi_60 {
         /// no handler attached, the outcome, including any Error, is dropped.
         /// </summary>
         private void OnRefreshOperationCompleted(object arg) {
-            if ((this.RefreshCompleted != null)) {
+            if ((this.adz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // A void operation, so only Error, Cancelled and UserState are passed on. A
                 // failure shows up in Error, not as an exception.
-                this.RefreshCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.adz(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -78,14 +78,14 @@ namespace InternalVimApi_60 {
         /// dropped, including any Error.
         /// </summary>
         private void OnUpdatePassthruConfigOperationCompleted(object arg) {
-            if ((this.UpdatePassthruConfigCompleted != null)) {
+            if ((this.aea != null)) {
                 // The cast holds because InvokeAsync always posts an InvokeCompletedEventArgs to
                 // its callback.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // UpdatePassthruConfig returns nothing, so plain AsyncCompletedEventArgs is enough
                 // and the Results array is not passed on. In this form a server fault is not
                 // thrown. It arrives in Error, and handlers must check it.
-                this.UpdatePassthruConfigCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aea(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -129,11 +129,11 @@ namespace InternalVimApi_60 {
         }
         
         private void OnConfigurePowerPolicyOperationCompleted(object arg) {
-            if ((this.ConfigurePowerPolicyCompleted != null)) {
+            if ((this.aeb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // ConfigurePowerPolicy returns nothing, so only Error, Cancelled and UserState
                 // reach the handler.
-                this.ConfigurePowerPolicyCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aeb(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -180,9 +180,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnUpdateServicePolicyOperationCompleted(object arg) {
-            if ((this.UpdateServicePolicyCompleted != null)) {
+            if ((this.aec != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateServicePolicyCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aec(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -224,9 +224,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnStartServiceOperationCompleted(object arg) {
-            if ((this.StartServiceCompleted != null)) {
+            if ((this.aed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.StartServiceCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aed(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -266,9 +266,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnStopServiceOperationCompleted(object arg) {
-            if ((this.StopServiceCompleted != null)) {
+            if ((this.aee != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.StopServiceCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aee(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -308,9 +308,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnRestartServiceOperationCompleted(object arg) {
-            if ((this.RestartServiceCompleted != null)) {
+            if ((this.aef != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RestartServiceCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aef(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -350,9 +350,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnUninstallServiceOperationCompleted(object arg) {
-            if ((this.UninstallServiceCompleted != null)) {
+            if ((this.aeg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UninstallServiceCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aeg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -391,9 +391,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnRefreshServicesOperationCompleted(object arg) {
-            if ((this.RefreshServicesCompleted != null)) {
+            if ((this.aeh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RefreshServicesCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aeh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -435,9 +435,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnReconfigureSnmpAgentOperationCompleted(object arg) {
-            if ((this.ReconfigureSnmpAgentCompleted != null)) {
+            if ((this.aei != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ReconfigureSnmpAgentCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aei(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -476,9 +476,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnSendTestNotificationOperationCompleted(object arg) {
-            if ((this.SendTestNotificationCompleted != null)) {
+            if ((this.aej != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SendTestNotificationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aej(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -529,12 +529,12 @@ namespace InternalVimApi_60 {
         }
         
         private void OnRetrieveDiskPartitionInfoOperationCompleted(object arg) {
-            if ((this.RetrieveDiskPartitionInfoCompleted != null)) {
+            if ((this.aek != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // RetrieveDiskPartitionInfo returns a value, so the whole Results array is handed
                 // to the typed event args. The void operations discard it. Error is passed
                 // alongside, so a handler must check it before using any result.
-                this.RetrieveDiskPartitionInfoCompleted(this, new RetrieveDiskPartitionInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aek(this, new RetrieveDiskPartitionInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

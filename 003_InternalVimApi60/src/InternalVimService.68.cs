@@ -55,7 +55,6 @@ namespace InternalVimApi_60 {
         /// Built on the first event-based call and reused after that, so one delegate serves every
         /// call this instance makes.
         /// </summary>
-        private System.Threading.SendOrPostCallback ResolveMultipleUnresolvedVmfsVolumesOperationCompleted;
         
         /// <summary>
         /// Uses a null userState. Give a distinct userState through the other overload when calls
@@ -123,7 +122,6 @@ namespace InternalVimApi_60 {
             return ((ManagedObjectReference)(results[0]));
         }
         
-        private System.Threading.SendOrPostCallback ResolveMultipleUnresolvedVmfsVolumesEx_TaskOperationCompleted;
         
         public void ResolveMultipleUnresolvedVmfsVolumesEx_TaskAsync(ManagedObjectReference _this, HostUnresolvedVmfsResolutionSpec[] resolutionSpec) {
             this.ResolveMultipleUnresolvedVmfsVolumesEx_TaskAsync(_this, resolutionSpec, null);
@@ -171,7 +169,6 @@ namespace InternalVimApi_60 {
             this.EndInvoke(asyncResult);
         }
         
-        private System.Threading.SendOrPostCallback UnmountForceMountedVmfsVolumeOperationCompleted;
         
         public void UnmountForceMountedVmfsVolumeAsync(ManagedObjectReference _this, string vmfsUuid) {
             this.UnmountForceMountedVmfsVolumeAsync(_this, vmfsUuid, null);
@@ -220,7 +217,6 @@ namespace InternalVimApi_60 {
             this.EndInvoke(asyncResult);
         }
         
-        private System.Threading.SendOrPostCallback RescanHbaOperationCompleted;
         
         public void RescanHbaAsync(ManagedObjectReference _this, string hbaDevice) {
             this.RescanHbaAsync(_this, hbaDevice, null);
@@ -260,7 +256,6 @@ namespace InternalVimApi_60 {
             this.EndInvoke(asyncResult);
         }
         
-        private System.Threading.SendOrPostCallback RescanAllHbaOperationCompleted;
         
         public void RescanAllHbaAsync(ManagedObjectReference _this) {
             this.RescanAllHbaAsync(_this, null);
@@ -302,7 +297,6 @@ namespace InternalVimApi_60 {
             this.EndInvoke(asyncResult);
         }
         
-        private System.Threading.SendOrPostCallback UpdateSoftwareInternetScsiEnabledOperationCompleted;
         
         public void UpdateSoftwareInternetScsiEnabledAsync(ManagedObjectReference _this, bool enabled) {
             this.UpdateSoftwareInternetScsiEnabledAsync(_this, enabled, null);
@@ -347,7 +341,6 @@ namespace InternalVimApi_60 {
             this.EndInvoke(asyncResult);
         }
         
-        private System.Threading.SendOrPostCallback UpdateInternetScsiDiscoveryPropertiesOperationCompleted;
         
         public void UpdateInternetScsiDiscoveryPropertiesAsync(ManagedObjectReference _this, string iScsiHbaDevice, HostInternetScsiHbaDiscoveryProperties discoveryProperties) {
             this.UpdateInternetScsiDiscoveryPropertiesAsync(_this, iScsiHbaDevice, discoveryProperties, null);
@@ -399,7 +392,6 @@ namespace InternalVimApi_60 {
             this.EndInvoke(asyncResult);
         }
         
-        private System.Threading.SendOrPostCallback UpdateInternetScsiAuthenticationPropertiesOperationCompleted;
         
         public void UpdateInternetScsiAuthenticationPropertiesAsync(ManagedObjectReference _this, string iScsiHbaDevice, HostInternetScsiHbaAuthenticationProperties authenticationProperties, HostInternetScsiHbaTargetSet targetSet) {
             this.UpdateInternetScsiAuthenticationPropertiesAsync(_this, iScsiHbaDevice, authenticationProperties, targetSet, null);
@@ -448,7 +440,6 @@ namespace InternalVimApi_60 {
             this.EndInvoke(asyncResult);
         }
         
-        private System.Threading.SendOrPostCallback UpdateInternetScsiDigestPropertiesOperationCompleted;
         
         public void UpdateInternetScsiDigestPropertiesAsync(ManagedObjectReference _this, string iScsiHbaDevice, HostInternetScsiHbaTargetSet targetSet, HostInternetScsiHbaDigestProperties digestProperties) {
             this.UpdateInternetScsiDigestPropertiesAsync(_this, iScsiHbaDevice, targetSet, digestProperties, null);
@@ -497,7 +488,6 @@ namespace InternalVimApi_60 {
             this.EndInvoke(asyncResult);
         }
         
-        private System.Threading.SendOrPostCallback UpdateInternetScsiAdvancedOptionsOperationCompleted;
         
         public void UpdateInternetScsiAdvancedOptionsAsync(ManagedObjectReference _this, string iScsiHbaDevice, HostInternetScsiHbaTargetSet targetSet, HostInternetScsiHbaParamValue[] options) {
             this.UpdateInternetScsiAdvancedOptionsAsync(_this, iScsiHbaDevice, targetSet, options, null);
@@ -544,7 +534,6 @@ namespace InternalVimApi_60 {
             this.EndInvoke(asyncResult);
         }
         
-        private System.Threading.SendOrPostCallback UpdateInternetScsiIPPropertiesOperationCompleted;
         
         public void UpdateInternetScsiIPPropertiesAsync(ManagedObjectReference _this, string iScsiHbaDevice, HostInternetScsiHbaIPProperties ipProperties) {
             this.UpdateInternetScsiIPPropertiesAsync(_this, iScsiHbaDevice, ipProperties, null);

@@ -13,11 +13,11 @@ namespace InternalVimApi_60 {
         /// including any error, is dropped without being thrown.
         /// </summary>
         private void OnDetachScsiLunOperationCompleted(object arg) {
-            if ((this.afz != null)) {
+            if ((this.DetachScsiLunCompleted != null)) {
                 // The cast holds because InvokeAsync always passes an InvokeCompletedEventArgs to
                 // its completion callback.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.afz(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DetachScsiLunCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -86,11 +86,11 @@ namespace InternalVimApi_60 {
         /// error are dropped without being thrown.
         /// </summary>
         private void OnDetachScsiLunEx_TaskOperationCompleted(object arg) {
-            if ((this.aga != null)) {
+            if ((this.DetachScsiLunEx_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed arguments carry invokeArgs.Results so that a handler can reach the
                 // returned reference. A failure is reported through Error, not as an exception.
-                this.aga(this, new DetachScsiLunEx_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DetachScsiLunEx_TaskCompleted(this, new DetachScsiLunEx_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -139,9 +139,9 @@ namespace InternalVimApi_60 {
         /// Without a handler in agb, any error is lost.
         /// </summary>
         private void OnDeleteScsiLunStateOperationCompleted(object arg) {
-            if ((this.agb != null)) {
+            if ((this.DeleteScsiLunStateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.agb(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteScsiLunStateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -186,9 +186,9 @@ namespace InternalVimApi_60 {
         /// Without a handler in agc, any error from the attach is lost.
         /// </summary>
         private void OnAttachScsiLunOperationCompleted(object arg) {
-            if ((this.agc != null)) {
+            if ((this.AttachScsiLunCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.agc(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AttachScsiLunCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -236,9 +236,9 @@ namespace InternalVimApi_60 {
         /// agd, both the reference and any error are lost.
         /// </summary>
         private void OnAttachScsiLunEx_TaskOperationCompleted(object arg) {
-            if ((this.agd != null)) {
+            if ((this.AttachScsiLunEx_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.agd(this, new AttachScsiLunEx_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AttachScsiLunEx_TaskCompleted(this, new AttachScsiLunEx_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -277,9 +277,9 @@ namespace InternalVimApi_60 {
         /// Without a handler in age, any error is lost.
         /// </summary>
         private void OnRefreshStorageSystemOperationCompleted(object arg) {
-            if ((this.age != null)) {
+            if ((this.RefreshStorageSystemCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.age(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RefreshStorageSystemCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -321,9 +321,9 @@ namespace InternalVimApi_60 {
         /// Without a handler in agf, any error is lost.
         /// </summary>
         private void OnDiscoverFcoeHbasOperationCompleted(object arg) {
-            if ((this.agf != null)) {
+            if ((this.DiscoverFcoeHbasCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.agf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DiscoverFcoeHbasCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -370,9 +370,9 @@ namespace InternalVimApi_60 {
         /// Without a handler in agg, any error is lost.
         /// </summary>
         private void OnMarkForRemovalOperationCompleted(object arg) {
-            if ((this.agg != null)) {
+            if ((this.MarkForRemovalCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.agg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MarkForRemovalCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -420,9 +420,9 @@ namespace InternalVimApi_60 {
         /// agh, the volume and any error are both lost.
         /// </summary>
         private void OnFormatVffsOperationCompleted(object arg) {
-            if ((this.agh != null)) {
+            if ((this.FormatVffsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.agh(this, new FormatVffsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FormatVffsCompleted(this, new FormatVffsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -473,9 +473,9 @@ namespace InternalVimApi_60 {
         /// Without a handler in agi, any error is lost.
         /// </summary>
         private void OnExtendVffsOperationCompleted(object arg) {
-            if ((this.agi != null)) {
+            if ((this.ExtendVffsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.agi(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ExtendVffsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -517,9 +517,9 @@ namespace InternalVimApi_60 {
         /// Without a handler in agj, any error is lost.
         /// </summary>
         private void OnDestroyVffsOperationCompleted(object arg) {
-            if ((this.agj != null)) {
+            if ((this.DestroyVffsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.agj(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DestroyVffsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -8,16 +8,12 @@ namespace InternalVimApi_60 {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="InternalVimBinding", Namespace="urn:internalvim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute()]
     public partial class InternalVimService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         private void OnRescanVffsOperationCompleted(object arg) {
-            if ((this.RescanVffsCompleted != null)) {
+            if ((this.agn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RescanVffsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.agn(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -60,9 +56,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnQueryAvailableSsdsOperationCompleted(object arg) {
-            if ((this.QueryAvailableSsdsCompleted != null)) {
+            if ((this.ago != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.QueryAvailableSsdsCompleted(this, new InternalVimApi_60.QueryAvailableSsdsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ago(this, new InternalVimApi_60.QueryAvailableSsdsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -105,9 +101,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnSetNFSUserOperationCompleted(object arg) {
-            if ((this.SetNFSUserCompleted != null)) {
+            if ((this.agp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SetNFSUserCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.agp(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -147,9 +143,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnChangeNFSUserPasswordOperationCompleted(object arg) {
-            if ((this.ChangeNFSUserPasswordCompleted != null)) {
+            if ((this.agq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ChangeNFSUserPasswordCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.agq(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -189,9 +185,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnQueryNFSUserOperationCompleted(object arg) {
-            if ((this.QueryNFSUserCompleted != null)) {
+            if ((this.agr != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.QueryNFSUserCompleted(this, new InternalVimApi_60.QueryNFSUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.agr(this, new InternalVimApi_60.QueryNFSUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -228,9 +224,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnClearNFSUserOperationCompleted(object arg) {
-            if ((this.ClearNFSUserCompleted != null)) {
+            if ((this.ags != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ClearNFSUserCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ags(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -273,9 +269,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnTurnDiskLocatorLedOn_TaskOperationCompleted(object arg) {
-            if ((this.TurnDiskLocatorLedOn_TaskCompleted != null)) {
+            if ((this.agt != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.TurnDiskLocatorLedOn_TaskCompleted(this, new InternalVimApi_60.TurnDiskLocatorLedOn_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.agt(this, new InternalVimApi_60.TurnDiskLocatorLedOn_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -318,9 +314,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnTurnDiskLocatorLedOff_TaskOperationCompleted(object arg) {
-            if ((this.TurnDiskLocatorLedOff_TaskCompleted != null)) {
+            if ((this.agu != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.TurnDiskLocatorLedOff_TaskCompleted(this, new InternalVimApi_60.TurnDiskLocatorLedOff_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.agu(this, new InternalVimApi_60.TurnDiskLocatorLedOff_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -363,9 +359,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnMarkAsSsd_TaskOperationCompleted(object arg) {
-            if ((this.MarkAsSsd_TaskCompleted != null)) {
+            if ((this.agv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.MarkAsSsd_TaskCompleted(this, new InternalVimApi_60.MarkAsSsd_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.agv(this, new InternalVimApi_60.MarkAsSsd_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -408,9 +404,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnMarkAsNonSsd_TaskOperationCompleted(object arg) {
-            if ((this.MarkAsNonSsd_TaskCompleted != null)) {
+            if ((this.agw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.MarkAsNonSsd_TaskCompleted(this, new InternalVimApi_60.MarkAsNonSsd_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.agw(this, new InternalVimApi_60.MarkAsNonSsd_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -453,9 +449,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnMarkAsLocal_TaskOperationCompleted(object arg) {
-            if ((this.MarkAsLocal_TaskCompleted != null)) {
+            if ((this.agx != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.MarkAsLocal_TaskCompleted(this, new InternalVimApi_60.MarkAsLocal_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.agx(this, new InternalVimApi_60.MarkAsLocal_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -498,9 +494,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnMarkAsNonLocal_TaskOperationCompleted(object arg) {
-            if ((this.MarkAsNonLocal_TaskCompleted != null)) {
+            if ((this.agy != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.MarkAsNonLocal_TaskCompleted(this, new InternalVimApi_60.MarkAsNonLocal_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.agy(this, new InternalVimApi_60.MarkAsNonLocal_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -540,9 +536,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnQueryIoFilterProviderIdOperationCompleted(object arg) {
-            if ((this.QueryIoFilterProviderIdCompleted != null)) {
+            if ((this.agz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.QueryIoFilterProviderIdCompleted(this, new InternalVimApi_60.QueryIoFilterProviderIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.agz(this, new InternalVimApi_60.QueryIoFilterProviderIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -582,9 +578,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnFetchIoFilterSharedSecretOperationCompleted(object arg) {
-            if ((this.FetchIoFilterSharedSecretCompleted != null)) {
+            if ((this.aha != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FetchIoFilterSharedSecretCompleted(this, new InternalVimApi_60.FetchIoFilterSharedSecretCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aha(this, new InternalVimApi_60.FetchIoFilterSharedSecretCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -8,11 +8,7 @@ namespace InternalVimApi_60 {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="InternalVimBinding", Namespace="urn:internalvim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute()]
     public partial class InternalVimService : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         /// <remarks/>
@@ -27,9 +23,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnPrepareDestinationEx_TaskOperationCompleted(object arg) {
-            if ((this.PrepareDestinationEx_TaskCompleted != null)) {
+            if ((this.ahn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.PrepareDestinationEx_TaskCompleted(this, new PrepareDestinationEx_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ahn(this, new PrepareDestinationEx_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -75,9 +71,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnInitiateDestinationOperationCompleted(object arg) {
-            if ((this.InitiateDestinationCompleted != null)) {
+            if ((this.aho != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.InitiateDestinationCompleted(this, new InitiateDestinationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aho(this, new InitiateDestinationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -123,9 +119,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnInitiateSource_TaskOperationCompleted(object arg) {
-            if ((this.InitiateSource_TaskCompleted != null)) {
+            if ((this.ahp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.InitiateSource_TaskCompleted(this, new InitiateSource_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ahp(this, new InitiateSource_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -171,9 +167,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnInitiateSourceEx_TaskOperationCompleted(object arg) {
-            if ((this.InitiateSourceEx_TaskCompleted != null)) {
+            if ((this.ahq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.InitiateSourceEx_TaskCompleted(this, new InitiateSourceEx_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ahq(this, new InitiateSourceEx_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -213,9 +209,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnCompleteSourceOperationCompleted(object arg) {
-            if ((this.CompleteSourceCompleted != null)) {
+            if ((this.ahr != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CompleteSourceCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ahr(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -255,9 +251,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnCompleteDestinationOperationCompleted(object arg) {
-            if ((this.CompleteDestinationCompleted != null)) {
+            if ((this.ahs != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CompleteDestinationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ahs(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -303,9 +299,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnUpgradeDestination_TaskOperationCompleted(object arg) {
-            if ((this.UpgradeDestination_TaskCompleted != null)) {
+            if ((this.aht != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpgradeDestination_TaskCompleted(this, new UpgradeDestination_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aht(this, new UpgradeDestination_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -345,9 +341,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnUpdateMemMirrorFlagOperationCompleted(object arg) {
-            if ((this.UpdateMemMirrorFlagCompleted != null)) {
+            if ((this.ahu != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateMemMirrorFlagCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ahu(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -387,9 +383,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnUpdateIpConfigOperationCompleted(object arg) {
-            if ((this.UpdateIpConfigCompleted != null)) {
+            if ((this.ahv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateIpConfigCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ahv(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -429,9 +425,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnSelectVnicOperationCompleted(object arg) {
-            if ((this.SelectVnicCompleted != null)) {
+            if ((this.ahw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SelectVnicCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ahw(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -468,9 +464,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnDeselectVnicOperationCompleted(object arg) {
-            if ((this.DeselectVnicCompleted != null)) {
+            if ((this.ahx != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeselectVnicCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ahx(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -513,9 +509,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnQueryNetConfigOperationCompleted(object arg) {
-            if ((this.QueryNetConfigCompleted != null)) {
+            if ((this.ahy != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.QueryNetConfigCompleted(this, new QueryNetConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ahy(this, new QueryNetConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -558,9 +554,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnSelectVnicForNicTypeOperationCompleted(object arg) {
-            if ((this.SelectVnicForNicTypeCompleted != null)) {
+            if ((this.ahz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SelectVnicForNicTypeCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ahz(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -603,9 +599,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnDeselectVnicForNicTypeOperationCompleted(object arg) {
-            if ((this.DeselectVnicForNicTypeCompleted != null)) {
+            if ((this.aia != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeselectVnicForNicTypeCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aia(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -599,9 +599,9 @@ namespace InternalVimApi_60 {
         /// Forwarded through ail only when it is non-null.
         /// </summary>
         private void OnQuerySyncingVsanObjectsOperationCompleted(object arg) {
-            if ((this.ail != null)) {
+            if ((this.QuerySyncingVsanObjectsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ail(this, new QuerySyncingVsanObjectsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QuerySyncingVsanObjectsCompleted(this, new QuerySyncingVsanObjectsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -654,9 +654,9 @@ namespace InternalVimApi_60 {
         /// Raised through aim only when it is attached.
         /// </summary>
         private void OnRunVsanPhysicalDiskDiagnosticsOperationCompleted(object arg) {
-            if ((this.aim != null)) {
+            if ((this.RunVsanPhysicalDiskDiagnosticsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aim(this, new RunVsanPhysicalDiskDiagnosticsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RunVsanPhysicalDiskDiagnosticsCompleted(this, new RunVsanPhysicalDiskDiagnosticsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -703,9 +703,9 @@ namespace InternalVimApi_60 {
         /// The event is forwarded through ain only when it is non-null.
         /// </summary>
         private void OnGetVsanObjExtAttrsOperationCompleted(object arg) {
-            if ((this.ain != null)) {
+            if ((this.GetVsanObjExtAttrsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ain(this, new GetVsanObjExtAttrsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetVsanObjExtAttrsCompleted(this, new GetVsanObjExtAttrsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -77,13 +77,13 @@ namespace InternalVimApi_60 {
         /// outcome is dropped, including any Error.
         /// </summary>
         private void OnUndoStepOperationCompleted(object arg) {
-            if ((this.UndoStepCompleted != null)) {
+            if ((this.ajz != null)) {
                 // The cast holds because InvokeAsync always completes with
                 // InvokeCompletedEventArgs.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // UndoStep returns nothing, so only Error, Cancelled and UserState are passed on.
                 // Handlers must check Error themselves, because nothing is thrown here.
-                this.UndoStepCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ajz(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -141,10 +141,10 @@ namespace InternalVimApi_60 {
         /// With no subscribers the result is discarded, errors included.
         /// </summary>
         private void OnFinalizeStepOperationCompleted(object arg) {
-            if ((this.FinalizeStepCompleted != null)) {
+            if ((this.aka != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // No return value is passed on. Handlers must inspect Error.
-                this.FinalizeStepCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aka(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -209,11 +209,11 @@ namespace InternalVimApi_60 {
         /// lost.
         /// </summary>
         private void OnQueryOptionsOperationCompleted(object arg) {
-            if ((this.QueryOptionsCompleted != null)) {
+            if ((this.akb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The raw Results array is passed to a typed event args class. Reading its result
                 // while Error is set is not meaningful.
-                this.QueryOptionsCompleted(this, new QueryOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.akb(this, new QueryOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -269,9 +269,9 @@ namespace InternalVimApi_60 {
         /// Without subscribers, a failed update is silently ignored.
         /// </summary>
         private void OnUpdateOptionsOperationCompleted(object arg) {
-            if ((this.UpdateOptionsCompleted != null)) {
+            if ((this.akc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateOptionsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.akc(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -337,9 +337,9 @@ namespace InternalVimApi_60 {
         /// Without a subscriber, the returned reference is lost.
         /// </summary>
         private void OnCheckCompliance_TaskOperationCompleted(object arg) {
-            if ((this.CheckCompliance_TaskCompleted != null)) {
+            if ((this.akd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CheckCompliance_TaskCompleted(this, new CheckCompliance_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.akd(this, new CheckCompliance_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -402,9 +402,9 @@ namespace InternalVimApi_60 {
         /// Without a subscriber, the results are discarded.
         /// </summary>
         private void OnQueryComplianceStatusOperationCompleted(object arg) {
-            if ((this.QueryComplianceStatusCompleted != null)) {
+            if ((this.ake != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.QueryComplianceStatusCompleted(this, new QueryComplianceStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ake(this, new QueryComplianceStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -463,9 +463,9 @@ namespace InternalVimApi_60 {
         /// Without a subscriber, errors are dropped.
         /// </summary>
         private void OnClearComplianceStatusOperationCompleted(object arg) {
-            if ((this.ClearComplianceStatusCompleted != null)) {
+            if ((this.akf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ClearComplianceStatusCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.akf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -528,9 +528,9 @@ namespace InternalVimApi_60 {
         /// Without a subscriber, the metadata is lost.
         /// </summary>
         private void OnQueryExpressionMetadataOperationCompleted(object arg) {
-            if ((this.QueryExpressionMetadataCompleted != null)) {
+            if ((this.akg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.QueryExpressionMetadataCompleted(this, new QueryExpressionMetadataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.akg(this, new QueryExpressionMetadataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -586,9 +586,9 @@ namespace InternalVimApi_60 {
         /// Without a subscriber, the description is discarded.
         /// </summary>
         private void OnRetrieveDescriptionOperationCompleted(object arg) {
-            if ((this.RetrieveDescriptionCompleted != null)) {
+            if ((this.akh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RetrieveDescriptionCompleted(this, new RetrieveDescriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.akh(this, new RetrieveDescriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -641,9 +641,9 @@ namespace InternalVimApi_60 {
         /// Without a subscriber, a failed delete is silently ignored.
         /// </summary>
         private void OnDestroyProfileOperationCompleted(object arg) {
-            if ((this.DestroyProfileCompleted != null)) {
+            if ((this.aki != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DestroyProfileCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aki(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -698,9 +698,9 @@ namespace InternalVimApi_60 {
         /// Without a subscriber, errors are dropped.
         /// </summary>
         private void OnAssociateProfileOperationCompleted(object arg) {
-            if ((this.AssociateProfileCompleted != null)) {
+            if ((this.akj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AssociateProfileCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.akj(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -755,9 +755,9 @@ namespace InternalVimApi_60 {
         /// Without a subscriber, errors are dropped.
         /// </summary>
         private void OnDissociateProfileOperationCompleted(object arg) {
-            if ((this.DissociateProfileCompleted != null)) {
+            if ((this.akk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DissociateProfileCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.akk(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -816,9 +816,9 @@ namespace InternalVimApi_60 {
         /// Without a subscriber, the reference is lost.
         /// </summary>
         private void OnCheckProfileCompliance_TaskOperationCompleted(object arg) {
-            if ((this.CheckProfileCompliance_TaskCompleted != null)) {
+            if ((this.akl != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CheckProfileCompliance_TaskCompleted(this, new CheckProfileCompliance_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.akl(this, new CheckProfileCompliance_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

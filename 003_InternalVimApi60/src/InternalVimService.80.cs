@@ -34,14 +34,14 @@ namespace InternalVimApi_60 {
             // If no handler is subscribed when the call completes, the result and any error are
             // dropped without notice. A SOAP fault that reaches here is never thrown; it appears
             // only as the Error property of the event arguments.
-            if ((this.CheckHostComplianceCompleted != null)) {
+            if ((this.alk != null)) {
                 // InvokeAsync always passes an InvokeCompletedEventArgs, so this cast holds for
                 // any completion posted through this callback.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are all passed on, so a handler must
                 // check Error and Cancelled before reading the typed result. Reading the result of
                 // a failed or cancelled call raises the stored exception.
-                this.CheckHostComplianceCompleted(this, new CheckHostComplianceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.alk(this, new CheckHostComplianceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -105,9 +105,9 @@ namespace InternalVimApi_60 {
         /// is subscribed, the result and any error are discarded.
         /// </summary>
         private void OnHostdQueryExpressionMetadataOperationCompleted(object arg) {
-            if ((this.HostdQueryExpressionMetadataCompleted != null)) {
+            if ((this.alm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.HostdQueryExpressionMetadataCompleted(this, new HostdQueryExpressionMetadataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.alm(this, new HostdQueryExpressionMetadataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -162,9 +162,9 @@ namespace InternalVimApi_60 {
         /// The handler must check Error before it reads the result from the event arguments.
         /// </summary>
         private void OnGetDefaultComplianceOperationCompleted(object arg) {
-            if ((this.GetDefaultComplianceCompleted != null)) {
+            if ((this.aln != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetDefaultComplianceCompleted(this, new GetDefaultComplianceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aln(this, new GetDefaultComplianceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -225,9 +225,9 @@ namespace InternalVimApi_60 {
         /// The event is raised only when a handler is subscribed; otherwise the outcome is lost.
         /// </summary>
         private void OnHostdCreateDefaultProfileOperationCompleted(object arg) {
-            if ((this.HostdCreateDefaultProfileCompleted != null)) {
+            if ((this.HostdCreateDefaultProfileCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.HostdCreateDefaultProfileCompleted(this, new HostdCreateDefaultProfileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.HostdCreateDefaultProfileCompletedEvent(this, new HostdCreateDefaultProfileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -281,9 +281,9 @@ namespace InternalVimApi_60 {
         /// The handler must check Error and Cancelled before it reads the result.
         /// </summary>
         private void OnHostdQueryPolicyMetadataOperationCompleted(object arg) {
-            if ((this.HostdQueryPolicyMetadataCompleted != null)) {
+            if ((this.HostdQueryPolicyMetadataCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.HostdQueryPolicyMetadataCompleted(this, new HostdQueryPolicyMetadataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.HostdQueryPolicyMetadataCompletedEvent(this, new HostdQueryPolicyMetadataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -340,9 +340,9 @@ namespace InternalVimApi_60 {
         /// The event is raised on the captured context.
         /// </summary>
         private void OnQueryProfileMetadataOperationCompleted(object arg) {
-            if ((this.QueryProfileMetadataCompleted != null)) {
+            if ((this.QueryProfileMetadataCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.QueryProfileMetadataCompleted(this, new QueryProfileMetadataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryProfileMetadataCompletedEvent(this, new QueryProfileMetadataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -395,9 +395,9 @@ namespace InternalVimApi_60 {
         /// Without a subscribed handler, the outcome of the call is dropped.
         /// </summary>
         private void OnHostdQueryProfileCategoryMetadataOperationCompleted(object arg) {
-            if ((this.HostdQueryProfileCategoryMetadataCompleted != null)) {
+            if ((this.HostdQueryProfileCategoryMetadataCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.HostdQueryProfileCategoryMetadataCompleted(this, new HostdQueryProfileCategoryMetadataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.HostdQueryProfileCategoryMetadataCompletedEvent(this, new HostdQueryProfileCategoryMetadataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -450,9 +450,9 @@ namespace InternalVimApi_60 {
         /// The handler must check Error before it reads the result.
         /// </summary>
         private void OnHostdQueryProfileComponentMetadataOperationCompleted(object arg) {
-            if ((this.HostdQueryProfileComponentMetadataCompleted != null)) {
+            if ((this.HostdQueryProfileComponentMetadataCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.HostdQueryProfileComponentMetadataCompleted(this, new HostdQueryProfileComponentMetadataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.HostdQueryProfileComponentMetadataCompletedEvent(this, new HostdQueryProfileComponentMetadataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -513,9 +513,9 @@ namespace InternalVimApi_60 {
         /// The event is raised on the captured context.
         /// </summary>
         private void OnProfileManagerInternalExecuteOperationCompleted(object arg) {
-            if ((this.ProfileManagerInternalExecuteCompleted != null)) {
+            if ((this.ProfileManagerInternalExecuteCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ProfileManagerInternalExecuteCompleted(this, new ProfileManagerInternalExecuteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProfileManagerInternalExecuteCompletedEvent(this, new ProfileManagerInternalExecuteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -569,9 +569,9 @@ namespace InternalVimApi_60 {
         /// The handler must check Error before it reads the result.
         /// </summary>
         private void OnBookKeepOperationCompleted(object arg) {
-            if ((this.BookKeepCompleted != null)) {
+            if ((this.BookKeepCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.BookKeepCompleted(this, new BookKeepCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.BookKeepCompletedEvent(this, new BookKeepCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -624,9 +624,9 @@ namespace InternalVimApi_60 {
         /// Without a subscribed handler, the outcome of the call is dropped.
         /// </summary>
         private void OnRetrieveProfileDescriptionOperationCompleted(object arg) {
-            if ((this.RetrieveProfileDescriptionCompleted != null)) {
+            if ((this.RetrieveProfileDescriptionCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RetrieveProfileDescriptionCompleted(this, new RetrieveProfileDescriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RetrieveProfileDescriptionCompletedEvent(this, new RetrieveProfileDescriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -682,9 +682,9 @@ namespace InternalVimApi_60 {
         /// The event is raised on the context captured when the call was started.
         /// </summary>
         private void OnUpdateTaskConfigSpecOperationCompleted(object arg) {
-            if ((this.UpdateTaskConfigSpecCompleted != null)) {
+            if ((this.UpdateTaskConfigSpecCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateTaskConfigSpecCompleted(this, new UpdateTaskConfigSpecCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateTaskConfigSpecCompletedEvent(this, new UpdateTaskConfigSpecCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

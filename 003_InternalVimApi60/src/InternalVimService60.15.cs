@@ -587,9 +587,9 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     }
     
     private void OnDrsConfigureCorrelationDetectorOperationCompleted(object arg) {
-        if ((this.DrsConfigureCorrelationDetectorCompleted != null)) {
+        if ((this.eo != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.DrsConfigureCorrelationDetectorCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.eo(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     

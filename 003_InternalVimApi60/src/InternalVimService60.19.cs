@@ -65,12 +65,12 @@ namespace InternalVimApi_60 {
         private void OnFetchRelocatedMACAddressOperationCompleted(object arg) {
             // The result is dropped silently when ld is null. Any failure stays inside
             // invokeArgs.Error and is only seen if a handler is attached.
-            if ((this.ld != null)) {
+            if ((this.fetchRelocatedMACAddressCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed on as received. When Error is
                 // set or the call was cancelled, the event args are still built from these values,
                 // so the results should not be read without checking first.
-                this.ld(this, new FetchRelocatedMACAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchRelocatedMACAddressCompleted(this, new FetchRelocatedMACAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -114,9 +114,9 @@ namespace InternalVimApi_60 {
         
         private void OnCheckIfMACAddressInUseOperationCompleted(object arg) {
             // If le is null, completion is ignored and nothing is raised.
-            if ((this.le != null)) {
+            if ((this.checkIfMACAddressInUseCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.le(this, new CheckIfMACAddressInUseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.checkIfMACAddressInUseCompleted(this, new CheckIfMACAddressInUseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -157,9 +157,9 @@ namespace InternalVimApi_60 {
         
         private void OnReclaimMACOperationCompleted(object arg) {
             // Completion is only raised when lf is set.
-            if ((this.lf != null)) {
+            if ((this.reclaimMACCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lf(this, new ReclaimMACCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.reclaimMACCompleted(this, new ReclaimMACCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -210,9 +210,9 @@ namespace InternalVimApi_60 {
         
         private void OnNfcRandomAccessOpenDiskOperationCompleted(object arg) {
             // When lg is null, the ticket from the async call is discarded.
-            if ((this.lg != null)) {
+            if ((this.nfcRandomAccessOpenDiskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lg(this, new NfcRandomAccessOpenDiskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.nfcRandomAccessOpenDiskCompleted(this, new NfcRandomAccessOpenDiskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -259,9 +259,9 @@ namespace InternalVimApi_60 {
         
         private void OnNfcRandomAccessOpenReadonlyOperationCompleted(object arg) {
             // When lh is null, the read-only ticket from the async call is lost.
-            if ((this.lh != null)) {
+            if ((this.nfcRandomAccessOpenReadonlyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lh(this, new NfcRandomAccessOpenReadonlyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.nfcRandomAccessOpenReadonlyCompleted(this, new NfcRandomAccessOpenReadonlyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -305,9 +305,9 @@ namespace InternalVimApi_60 {
         
         private void OnNfcGetVmFilesOperationCompleted(object arg) {
             // With li unset, the completed download ticket is never delivered.
-            if ((this.li != null)) {
+            if ((this.nfcGetVmFilesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.li(this, new NfcGetVmFilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.nfcGetVmFilesCompleted(this, new NfcGetVmFilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -351,9 +351,9 @@ namespace InternalVimApi_60 {
         
         private void OnNfcPutVmFilesOperationCompleted(object arg) {
             // Completion is dropped when lj is null.
-            if ((this.lj != null)) {
+            if ((this.nfcPutVmFilesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lj(this, new NfcPutVmFilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.nfcPutVmFilesCompleted(this, new NfcPutVmFilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -397,9 +397,9 @@ namespace InternalVimApi_60 {
         
         private void OnNfcFileManagementOperationCompleted(object arg) {
             // The event is raised only when lk is non-null.
-            if ((this.lk != null)) {
+            if ((this.nfcFileManagementCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lk(this, new NfcFileManagementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.nfcFileManagementCompleted(this, new NfcFileManagementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -439,9 +439,9 @@ namespace InternalVimApi_60 {
         
         private void OnNfcSystemManagementOperationCompleted(object arg) {
             // Results are discarded when ll is unset.
-            if ((this.ll != null)) {
+            if ((this.nfcSystemManagementCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ll(this, new NfcSystemManagementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.nfcSystemManagementCompleted(this, new NfcSystemManagementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -489,9 +489,9 @@ namespace InternalVimApi_60 {
         
         private void OnLookupVmOverheadMemoryOperationCompleted(object arg) {
             // Without ln, the overhead value from the async call is never seen.
-            if ((this.ln != null)) {
+            if ((this.lookupVmOverheadMemoryCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ln(this, new LookupVmOverheadMemoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lookupVmOverheadMemoryCompleted(this, new LookupVmOverheadMemoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -529,9 +529,9 @@ namespace InternalVimApi_60 {
         
         private void OnDownloadScriptOperationCompleted(object arg) {
             // The downloaded bytes are dropped when lo is null.
-            if ((this.lo != null)) {
+            if ((this.downloadScriptCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lo(this, new DownloadScriptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.downloadScriptCompleted(this, new DownloadScriptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -568,9 +568,9 @@ namespace InternalVimApi_60 {
         
         private void OnDownloadHostConfigOperationCompleted(object arg) {
             // Completion is only raised if lp is set.
-            if ((this.lp != null)) {
+            if ((this.downloadHostConfigCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lp(this, new DownloadHostConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.downloadHostConfigCompleted(this, new DownloadHostConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -2,11 +2,7 @@ namespace InternalVimApi_60 {
     using System.Diagnostics;
     using System;
     using System.Xml.Serialization;
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="InternalVimBinding", Namespace="urn:internalvim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute()]
     public partial class InternalVimService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public byte[] EndDownloadVMXConfig(System.IAsyncResult asyncResult) {
@@ -28,9 +24,9 @@ namespace InternalVimApi_60 {
         }
 
         private void OnDownloadVMXConfigOperationCompleted(object arg) {
-            if ((this.DownloadVMXConfigCompleted != null)) {
+            if ((this.downloadVMXConfigCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DownloadVMXConfigCompleted(this, new DownloadVMXConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.downloadVMXConfigCompleted(this, new DownloadVMXConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -77,9 +73,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnAnnotateOstOperationCompleted(object arg) {
-            if ((this.AnnotateOstCompleted != null)) {
+            if ((this.annotateOstCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AnnotateOstCompleted(this, new AnnotateOstCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.annotateOstCompleted(this, new AnnotateOstCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -117,9 +113,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnValidateInstantiationOstOperationCompleted(object arg) {
-            if ((this.ValidateInstantiationOstCompleted != null)) {
+            if ((this.validateInstantiationOstCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ValidateInstantiationOstCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.validateInstantiationOstCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -157,9 +153,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnRegisterEntitiesOperationCompleted(object arg) {
-            if ((this.RegisterEntitiesCompleted != null)) {
+            if ((this.registerEntitiesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RegisterEntitiesCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.registerEntitiesCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -197,9 +193,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnUnregisterEntitiesOperationCompleted(object arg) {
-            if ((this.UnregisterEntitiesCompleted != null)) {
+            if ((this.unregisterEntitiesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UnregisterEntitiesCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.unregisterEntitiesCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -240,9 +236,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnCloneEntitiesOperationCompleted(object arg) {
-            if ((this.CloneEntitiesCompleted != null)) {
+            if ((this.cloneEntitiesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CloneEntitiesCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cloneEntitiesCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -283,9 +279,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnPopulateEntityOstOperationCompleted(object arg) {
-            if ((this.PopulateEntityOstCompleted != null)) {
+            if ((this.populateEntityOstCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.PopulateEntityOstCompleted(this, new PopulateEntityOstCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.populateEntityOstCompleted(this, new PopulateEntityOstCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -326,9 +322,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnRetrievePublicOvfEnvironmentSectionsOperationCompleted(object arg) {
-            if ((this.RetrievePublicOvfEnvironmentSectionsCompleted != null)) {
+            if ((this.retrievePublicOvfEnvironmentSectionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RetrievePublicOvfEnvironmentSectionsCompleted(this, new RetrievePublicOvfEnvironmentSectionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrievePublicOvfEnvironmentSectionsCompleted(this, new RetrievePublicOvfEnvironmentSectionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -537,9 +537,9 @@ namespace InternalVimApi_60 {
         }
 
         private void OnUnbindVnicOperationCompleted(object arg) {
-            if ((this.UnbindVnicCompleted != null)) {
+            if ((this.abj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UnbindVnicCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.abj(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -592,9 +592,9 @@ namespace InternalVimApi_60 {
         }
 
         private void OnQueryMigrationDependenciesOperationCompleted(object arg) {
-            if ((this.QueryMigrationDependenciesCompleted != null)) {
+            if ((this.abk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.QueryMigrationDependenciesCompleted(this, new QueryMigrationDependenciesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.abk(this, new QueryMigrationDependenciesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -636,9 +636,9 @@ namespace InternalVimApi_60 {
         }
 
         private void OnQueryModulesOperationCompleted(object arg) {
-            if ((this.QueryModulesCompleted != null)) {
+            if ((this.abl != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.QueryModulesCompleted(this, new QueryModulesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.abl(this, new QueryModulesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -686,9 +686,9 @@ namespace InternalVimApi_60 {
         }
 
         private void OnUpdateModuleOptionStringOperationCompleted(object arg) {
-            if ((this.UpdateModuleOptionStringCompleted != null)) {
+            if ((this.abm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateModuleOptionStringCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.abm(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

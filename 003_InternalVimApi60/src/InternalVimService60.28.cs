@@ -6,11 +6,7 @@ using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 namespace InternalVimApi_60 {
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="InternalVimBinding", Namespace="urn:internalvim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute()]
     public partial class InternalVimService : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         /// <remarks/>
@@ -25,9 +21,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnUpdatePhysicalNicLinkSpeedOperationCompleted(object arg) {
-            if ((this.UpdatePhysicalNicLinkSpeedCompleted != null)) {
+            if ((this.UpdatePhysicalNicLinkSpeedCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdatePhysicalNicLinkSpeedCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdatePhysicalNicLinkSpeedCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -70,9 +66,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnQueryNetworkHintOperationCompleted(object arg) {
-            if ((this.QueryNetworkHintCompleted != null)) {
+            if ((this.QueryNetworkHintCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.QueryNetworkHintCompleted(this, new QueryNetworkHintCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryNetworkHintCompletedEvent(this, new QueryNetworkHintCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -118,9 +114,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnAddVirtualNicOperationCompleted(object arg) {
-            if ((this.AddVirtualNicCompleted != null)) {
+            if ((this.AddVirtualNicCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddVirtualNicCompleted(this, new AddVirtualNicCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddVirtualNicCompletedEvent(this, new AddVirtualNicCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -160,9 +156,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnRemoveVirtualNicOperationCompleted(object arg) {
-            if ((this.RemoveVirtualNicCompleted != null)) {
+            if ((this.RemoveVirtualNicCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RemoveVirtualNicCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveVirtualNicCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -205,9 +201,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnUpdateVirtualNicOperationCompleted(object arg) {
-            if ((this.UpdateVirtualNicCompleted != null)) {
+            if ((this.UpdateVirtualNicCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateVirtualNicCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateVirtualNicCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -253,9 +249,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnAddServiceConsoleVirtualNicOperationCompleted(object arg) {
-            if ((this.AddServiceConsoleVirtualNicCompleted != null)) {
+            if ((this.AddServiceConsoleVirtualNicCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddServiceConsoleVirtualNicCompleted(this, new AddServiceConsoleVirtualNicCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddServiceConsoleVirtualNicCompletedEvent(this, new AddServiceConsoleVirtualNicCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -295,9 +291,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnRemoveServiceConsoleVirtualNicOperationCompleted(object arg) {
-            if ((this.RemoveServiceConsoleVirtualNicCompleted != null)) {
+            if ((this.RemoveServiceConsoleVirtualNicCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RemoveServiceConsoleVirtualNicCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveServiceConsoleVirtualNicCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -340,9 +336,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnUpdateServiceConsoleVirtualNicOperationCompleted(object arg) {
-            if ((this.UpdateServiceConsoleVirtualNicCompleted != null)) {
+            if ((this.UpdateServiceConsoleVirtualNicCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateServiceConsoleVirtualNicCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateServiceConsoleVirtualNicCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -382,9 +378,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnRestartServiceConsoleVirtualNicOperationCompleted(object arg) {
-            if ((this.RestartServiceConsoleVirtualNicCompleted != null)) {
+            if ((this.RestartServiceConsoleVirtualNicCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RestartServiceConsoleVirtualNicCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RestartServiceConsoleVirtualNicCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -421,9 +417,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnRefreshNetworkSystemOperationCompleted(object arg) {
-            if ((this.RefreshNetworkSystemCompleted != null)) {
+            if ((this.adk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RefreshNetworkSystemCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.adk(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -484,9 +480,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnInvokeHostNetworkTransactionCallOperationCompleted(object arg) {
-            if ((this.InvokeHostNetworkTransactionCallCompleted != null)) {
+            if ((this.adl != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.InvokeHostNetworkTransactionCallCompleted(this, new InvokeHostNetworkTransactionCallCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.adl(this, new InvokeHostNetworkTransactionCallCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -526,9 +522,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnCommitNetworkTransactionOperationCompleted(object arg) {
-            if ((this.CommitNetworkTransactionCompleted != null)) {
+            if ((this.adm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CommitNetworkTransactionCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.adm(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -574,9 +570,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnPerformHostOpaqueNetworkDataOperationOperationCompleted(object arg) {
-            if ((this.PerformHostOpaqueNetworkDataOperationCompleted != null)) {
+            if ((this.adn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.PerformHostOpaqueNetworkDataOperationCompleted(this, new PerformHostOpaqueNetworkDataOperationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.adn(this, new PerformHostOpaqueNetworkDataOperationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -30,12 +30,12 @@ namespace InternalVimApi_60 {
 		/// fault in invokeArgs.Error, is dropped and nothing else reports it.
 		/// </summary>
 		private void OnCreateObjectScheduledTaskOperationCompleted(object arg) {
-			if ((this.amj != null)) {
+			if ((this.CreateObjectScheduledTaskCompletedEvent != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// Check Error and Cancelled on the event args before reading the result. When the
 				// call failed or was cancelled, reading the result throws rather than returning
 				// null.
-				this.amj(this, new CreateObjectScheduledTaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.CreateObjectScheduledTaskCompletedEvent(this, new CreateObjectScheduledTaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -95,9 +95,9 @@ namespace InternalVimApi_60 {
 		
 		private void OnRetrieveObjectScheduledTaskOperationCompleted(object arg) {
 			// If amk has no handler, the completed call and any error it carries are discarded.
-			if ((this.amk != null)) {
+			if ((this.RetrieveObjectScheduledTaskCompletedEvent != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.amk(this, new RetrieveObjectScheduledTaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.RetrieveObjectScheduledTaskCompletedEvent(this, new RetrieveObjectScheduledTaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -140,9 +140,9 @@ namespace InternalVimApi_60 {
 		
 		private void OnOpenInventoryViewFolderOperationCompleted(object arg) {
 			// If aml has no handler, the result and any error it carries are dropped.
-			if ((this.aml != null)) {
+			if ((this.OpenInventoryViewFolderCompletedEvent != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.aml(this, new OpenInventoryViewFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.OpenInventoryViewFolderCompletedEvent(this, new OpenInventoryViewFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -181,9 +181,9 @@ namespace InternalVimApi_60 {
 		
 		private void OnCloseInventoryViewFolderOperationCompleted(object arg) {
 			// If amm has no handler, the result and any error it carries are dropped.
-			if ((this.amm != null)) {
+			if ((this.CloseInventoryViewFolderCompletedEvent != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.amm(this, new CloseInventoryViewFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.CloseInventoryViewFolderCompletedEvent(this, new CloseInventoryViewFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -227,9 +227,9 @@ namespace InternalVimApi_60 {
 		
 		private void OnModifyListViewOperationCompleted(object arg) {
 			// If amn has no handler, the result and any error it carries are dropped.
-			if ((this.amn != null)) {
+			if ((this.ModifyListViewCompletedEvent != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.amn(this, new ModifyListViewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.ModifyListViewCompletedEvent(this, new ModifyListViewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		

@@ -13,11 +13,11 @@ namespace InternalVimApi_60 {
         /// </summary>
         private void OnUpdateDiskPartitionsOperationCompleted(object arg) {
             // With nothing attached to aen, the completion is dropped, including any error.
-            if ((this.aen != null)) {
+            if ((this.UpdateDiskPartitionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // A plain AsyncCompletedEventArgs is used because there is no result; subscribers
                 // must still check Error.
-                this.aen(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateDiskPartitionsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -85,13 +85,13 @@ namespace InternalVimApi_60 {
         private void OnFormatVmfsOperationCompleted(object arg) {
             // With nothing attached to aeo, the completion is dropped without notice, and so is
             // any error it carries.
-            if ((this.aeo != null)) {
+            if ((this.FormatVmfsCompleted != null)) {
                 // InvokeAsync posts an InvokeCompletedEventArgs to this callback. Any other
                 // argument would make the cast throw.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is passed along, unlike in the void operations, so the returned volume
                 // reaches the subscriber.
-                this.aeo(this, new FormatVmfsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FormatVmfsCompleted(this, new FormatVmfsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -141,9 +141,9 @@ namespace InternalVimApi_60 {
         /// </summary>
         private void OnMountVmfsVolumeOperationCompleted(object arg) {
             // With nothing attached to aep, the completion and any error are dropped.
-            if ((this.aep != null)) {
+            if ((this.MountVmfsVolumeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aep(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MountVmfsVolumeCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -190,9 +190,9 @@ namespace InternalVimApi_60 {
         /// </summary>
         private void OnUnmountVmfsVolumeOperationCompleted(object arg) {
             // With nothing attached to aeq, the completion is dropped.
-            if ((this.aeq != null)) {
+            if ((this.UnmountVmfsVolumeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aeq(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UnmountVmfsVolumeCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -246,10 +246,10 @@ namespace InternalVimApi_60 {
         
         private void OnUnmountVmfsVolumeEx_TaskOperationCompleted(object arg) {
             // With nothing attached to aer, the returned reference and any error are lost.
-            if ((this.aer != null)) {
+            if ((this.UnmountVmfsVolumeEx_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is passed along so the returned reference reaches the subscriber.
-                this.aer(this, new UnmountVmfsVolumeEx_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UnmountVmfsVolumeEx_TaskCompleted(this, new UnmountVmfsVolumeEx_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -297,9 +297,9 @@ namespace InternalVimApi_60 {
         
         private void OnMountVmfsVolumeEx_TaskOperationCompleted(object arg) {
             // With nothing attached to aet, the completion is dropped.
-            if ((this.aet != null)) {
+            if ((this.MountVmfsVolumeEx_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aet(this, new MountVmfsVolumeEx_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MountVmfsVolumeEx_TaskCompleted(this, new MountVmfsVolumeEx_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -346,9 +346,9 @@ namespace InternalVimApi_60 {
         
         private void OnUnmapVmfsVolumeEx_TaskOperationCompleted(object arg) {
             // With nothing attached to aeu, the completion is dropped.
-            if ((this.aeu != null)) {
+            if ((this.UnmapVmfsVolumeEx_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aeu(this, new UnmapVmfsVolumeEx_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UnmapVmfsVolumeEx_TaskCompleted(this, new UnmapVmfsVolumeEx_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -392,9 +392,9 @@ namespace InternalVimApi_60 {
         
         private void OnDeleteVmfsVolumeStateOperationCompleted(object arg) {
             // With nothing attached to aev, the completion is dropped.
-            if ((this.aev != null)) {
+            if ((this.DeleteVmfsVolumeStateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aev(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteVmfsVolumeStateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -437,9 +437,9 @@ namespace InternalVimApi_60 {
         
         private void OnRescanVmfsOperationCompleted(object arg) {
             // With nothing attached to aew, the completion is dropped.
-            if ((this.aew != null)) {
+            if ((this.RescanVmfsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aew(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RescanVmfsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -485,9 +485,9 @@ namespace InternalVimApi_60 {
         
         private void OnAttachVmfsExtentOperationCompleted(object arg) {
             // With nothing attached to aex, the completion is dropped.
-            if ((this.aex != null)) {
+            if ((this.AttachVmfsExtentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aex(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AttachVmfsExtentCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -534,9 +534,9 @@ namespace InternalVimApi_60 {
         
         private void OnExpandVmfsExtentOperationCompleted(object arg) {
             // With nothing attached to aey, the completion is dropped.
-            if ((this.aey != null)) {
+            if ((this.ExpandVmfsExtentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aey(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ExpandVmfsExtentCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -579,9 +579,9 @@ namespace InternalVimApi_60 {
         
         private void OnUpgradeVmfsOperationCompleted(object arg) {
             // With nothing attached to aez, the completion is dropped.
-            if ((this.aez != null)) {
+            if ((this.UpgradeVmfsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aez(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpgradeVmfsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -620,9 +620,9 @@ namespace InternalVimApi_60 {
         
         private void OnUpgradeVmLayoutOperationCompleted(object arg) {
             // With nothing attached to afa, the completion is dropped.
-            if ((this.afa != null)) {
+            if ((this.UpgradeVmLayoutCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.afa(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpgradeVmLayoutCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -670,11 +670,11 @@ namespace InternalVimApi_60 {
         
         private void OnQueryUnresolvedVmfsVolumeOperationCompleted(object arg) {
             // With nothing attached to afb, the list and any error are lost.
-            if ((this.afb != null)) {
+            if ((this.QueryUnresolvedVmfsVolumeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is passed along so the list reaches the subscriber. Subscribers must
                 // check Error first.
-                this.afb(this, new QueryUnresolvedVmfsVolumeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryUnresolvedVmfsVolumeCompleted(this, new QueryUnresolvedVmfsVolumeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

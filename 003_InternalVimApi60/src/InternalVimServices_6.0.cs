@@ -69,11 +69,11 @@ namespace InternalVimApi_60 {
         private void OnHostdGenerateHostProfileTaskList_TaskOperationCompleted(object arg) {
             // With no handler attached, the result is dropped without notice, including any error
             // carried in the event arguments.
-            if ((this.alx != null)) {
+            if ((this.HostdGenerateHostProfileTaskList_TaskCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and UserState are passed on unchanged. Read the result only
                 // after checking Error and Cancelled.
-                this.alx(this, new HostdGenerateHostProfileTaskList_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.HostdGenerateHostProfileTaskList_TaskCompletedEvent(this, new HostdGenerateHostProfileTaskList_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -123,9 +123,9 @@ namespace InternalVimApi_60 {
         
         private void OnRetrieveProfileOperationCompleted(object arg) {
             // The event is raised only when a handler is attached.
-            if ((this.aly != null)) {
+            if ((this.RetrieveProfileCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aly(this, new RetrieveProfileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RetrieveProfileCompletedEvent(this, new RetrieveProfileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -173,9 +173,9 @@ namespace InternalVimApi_60 {
         
         private void OnPrepareExportOperationCompleted(object arg) {
             // Without a handler the completion is discarded.
-            if ((this.alz != null)) {
+            if ((this.PrepareExportCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.alz(this, new PrepareExportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.PrepareExportCompletedEvent(this, new PrepareExportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -227,9 +227,9 @@ namespace InternalVimApi_60 {
         
         private void OnVpxdProfileManagerQueryUserInputPolicyOptionsOperationCompleted(object arg) {
             // Without a handler the completion is discarded.
-            if ((this.ama != null)) {
+            if ((this.VpxdProfileManagerQueryUserInputPolicyOptionsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ama(this, new VpxdProfileManagerQueryUserInputPolicyOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VpxdProfileManagerQueryUserInputPolicyOptionsCompletedEvent(this, new VpxdProfileManagerQueryUserInputPolicyOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -273,9 +273,9 @@ namespace InternalVimApi_60 {
         
         private void OnHostdQueryProfileStructureOperationCompleted(object arg) {
             // Without a handler the completion is discarded.
-            if ((this.amb != null)) {
+            if ((this.HostdQueryProfileStructureCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.amb(this, new HostdQueryProfileStructureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.HostdQueryProfileStructureCompletedEvent(this, new HostdQueryProfileStructureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -322,9 +322,9 @@ namespace InternalVimApi_60 {
         
         private void OnHostdApplyHostConfig_TaskOperationCompleted(object arg) {
             // Without a handler the completion is discarded.
-            if ((this.amc != null)) {
+            if ((this.HostdApplyHostConfig_TaskCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.amc(this, new HostdApplyHostConfig_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.HostdApplyHostConfig_TaskCompletedEvent(this, new HostdApplyHostConfig_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -368,9 +368,9 @@ namespace InternalVimApi_60 {
         
         private void OnQueryStateOperationCompleted(object arg) {
             // Without a handler the completion is discarded.
-            if ((this.amd != null)) {
+            if ((this.QueryStateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.amd(this, new QueryStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryStateCompletedEvent(this, new QueryStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -414,9 +414,9 @@ namespace InternalVimApi_60 {
         private void OnRemoveScheduledTaskOperationCompleted(object arg) {
             // Void operations report through plain AsyncCompletedEventArgs, which carry no result,
             // only the error, cancellation flag and user state.
-            if ((this.ame != null)) {
+            if ((this.RemoveScheduledTaskCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ame(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveScheduledTaskCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -461,9 +461,9 @@ namespace InternalVimApi_60 {
         
         private void OnReconfigureScheduledTaskOperationCompleted(object arg) {
             // Without a handler, both success and failure are discarded.
-            if ((this.amf != null)) {
+            if ((this.ReconfigureScheduledTaskCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.amf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReconfigureScheduledTaskCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -505,9 +505,9 @@ namespace InternalVimApi_60 {
         
         private void OnRunScheduledTaskOperationCompleted(object arg) {
             // Without a handler, both success and failure are discarded.
-            if ((this.amg != null)) {
+            if ((this.RunScheduledTaskCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.amg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RunScheduledTaskCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -558,9 +558,9 @@ namespace InternalVimApi_60 {
         
         private void OnCreateScheduledTaskOperationCompleted(object arg) {
             // Without a handler the completion is discarded.
-            if ((this.amh != null)) {
+            if ((this.CreateScheduledTaskCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.amh(this, new CreateScheduledTaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateScheduledTaskCompletedEvent(this, new CreateScheduledTaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -607,9 +607,9 @@ namespace InternalVimApi_60 {
         
         private void OnRetrieveEntityScheduledTaskOperationCompleted(object arg) {
             // Without a handler the completion is discarded.
-            if ((this.ami != null)) {
+            if ((this.RetrieveEntityScheduledTaskCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ami(this, new RetrieveEntityScheduledTaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RetrieveEntityScheduledTaskCompletedEvent(this, new RetrieveEntityScheduledTaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -76,11 +76,11 @@ namespace InternalVimApi_60 {
         /// </summary>
         private void OnReconfigurationSatisfiableOperationCompleted(object arg) {
             // With no handler in aio, the result, including any error, is dropped silently.
-            if ((this.aio != null)) {
+            if ((this.ReconfigurationSatisfiableCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The raw Results array is handed over unchanged. The typed event arguments do the
                 // cast to the return type when their result is read.
-                this.aio(this, new ReconfigurationSatisfiableCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReconfigurationSatisfiableCompleted(this, new ReconfigurationSatisfiableCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -140,9 +140,9 @@ namespace InternalVimApi_60 {
         
         private void OnCanProvisionObjectsOperationCompleted(object arg) {
             // Without a handler in aip, the outcome of the call is discarded, including errors.
-            if ((this.aip != null)) {
+            if ((this.CanProvisionObjectsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aip(this, new CanProvisionObjectsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CanProvisionObjectsCompleted(this, new CanProvisionObjectsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -199,9 +199,9 @@ namespace InternalVimApi_60 {
         
         private void OnDeleteVsanObjectsOperationCompleted(object arg) {
             // If aiq holds no handler, the delete result and any error are lost.
-            if ((this.aiq != null)) {
+            if ((this.DeleteVsanObjectsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aiq(this, new DeleteVsanObjectsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteVsanObjectsCompleted(this, new DeleteVsanObjectsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -254,9 +254,9 @@ namespace InternalVimApi_60 {
         
         private void OnUpgradeVsanObjectsOperationCompleted(object arg) {
             // With no handler in air, completion goes unreported.
-            if ((this.air != null)) {
+            if ((this.UpgradeVsanObjectsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.air(this, new UpgradeVsanObjectsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpgradeVsanObjectsCompleted(this, new UpgradeVsanObjectsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -320,9 +320,9 @@ namespace InternalVimApi_60 {
         
         private void OnQueryVsanObjectUuidsByFilterOperationCompleted(object arg) {
             // If ais is null, the query result is dropped.
-            if ((this.ais != null)) {
+            if ((this.QueryVsanObjectUuidsByFilterCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ais(this, new QueryVsanObjectUuidsByFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryVsanObjectUuidsByFilterCompleted(this, new QueryVsanObjectUuidsByFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -372,9 +372,9 @@ namespace InternalVimApi_60 {
 
         private void OnCanDecommissionOperationCompleted(object arg) {
             // No handler in ait means the result is discarded.
-            if ((this.ait != null)) {
+            if ((this.CanDecommissionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ait(this, new CanDecommissionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CanDecommissionCompleted(this, new CanDecommissionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -422,9 +422,9 @@ namespace InternalVimApi_60 {
 
         private void OnQueryDisksForVsanOperationCompleted(object arg) {
             // Without a handler in aiu, the disk query result is not delivered.
-            if ((this.aiu != null)) {
+            if ((this.QueryDisksForVsanCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aiu(this, new QueryDisksForVsanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryDisksForVsanCompleted(this, new QueryDisksForVsanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -473,9 +473,9 @@ namespace InternalVimApi_60 {
 
         private void OnAddDisks_TaskOperationCompleted(object arg) {
             // If aiv is null, the returned reference is lost and cannot be tracked.
-            if ((this.aiv != null)) {
+            if ((this.AddDisks_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aiv(this, new AddDisks_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddDisks_TaskCompleted(this, new AddDisks_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -523,9 +523,9 @@ namespace InternalVimApi_60 {
 
         private void OnInitializeDisks_TaskOperationCompleted(object arg) {
             // With no handler in aiw, the returned reference is discarded.
-            if ((this.aiw != null)) {
+            if ((this.InitializeDisks_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aiw(this, new InitializeDisks_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InitializeDisks_TaskCompleted(this, new InitializeDisks_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -585,9 +585,9 @@ namespace InternalVimApi_60 {
 
         private void OnRemoveDisk_TaskOperationCompleted(object arg) {
             // If aix is null, the reference for the removal is not reported.
-            if ((this.aix != null)) {
+            if ((this.RemoveDisk_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aix(this, new RemoveDisk_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveDisk_TaskCompleted(this, new RemoveDisk_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
