@@ -17,7 +17,8 @@
         'ViewApi.dll',
         'EvteTo.Hv.dll',
         'System.Web.Services.dll',
-        'InternalVimApi_60.dll'
+        'InternalVimApi_60.dll',
+        'EvteTo.VimAutomation.Logging.SoapInterceptor.dll'
     )
     NestedModules = @()
     CmdletsToExport = '*'
