@@ -18,7 +18,8 @@
         'EvteTo.Hv.dll',
         'System.Web.Services.dll',
         'InternalVimApi_60.dll',
-        'EvteTo.VimAutomation.Logging.SoapInterceptor.dll'
+        'EvteTo.VimAutomation.Logging.SoapInterceptor.dll',
+        'EvteTo.Vim.dll'
     )
     NestedModules = @()
     CmdletsToExport = '*'
