@@ -19,7 +19,12 @@
         'System.Web.Services.dll',
         'InternalVimApi_60.dll',
         'EvteTo.VimAutomation.Logging.SoapInterceptor.dll',
-        'EvteTo.Vim.dll'
+        'EvteTo.Vim.dll',
+        'EvteTo.VimAutomation.Sdk.Types.dll',
+        'EvteTo.VimAutomation.Sdk.Interop.dll',
+        'EvteTo.VimAutomation.Sdk.Util10.dll',
+        'EvteTo.VimAutomation.Cis.Core.Types.V1.dll',
+        'EvteTo.VimAutomation.PCloud.Types.dll'
     )
     NestedModules = @()
     CmdletsToExport = '*'

@@ -4,7 +4,6 @@ namespace EvteTo.VimAutomation.Cis.Core.Types.V1.StringWrapper
 
     using EvteTo.VimAutomation.Sdk.Interop.V1;
     using EvteTo.VimAutomation.Sdk.Interop.V1.ErrorHandling;
-    using EvteTo.VimAutomation.Sdk.Interop.VersionedObject;
 
     /// <summary>
     /// Wraps a plain string where the SDK expects a StringWrapper.
