@@ -24,7 +24,10 @@
         'EvteTo.VimAutomation.Sdk.Interop.dll',
         'EvteTo.VimAutomation.Sdk.Util10.dll',
         'EvteTo.VimAutomation.Cis.Core.Types.V1.dll',
-        'EvteTo.VimAutomation.PCloud.Types.dll'
+        'EvteTo.VimAutomation.PCloud.Types.dll',
+        'EvteTo.VimAutomation.ViCore.Types.dll',
+        'EvteTo.VimAutomation.Cloud.Types.V1.dll',
+        'EvteTo.VimAutomation.Vds.Types.dll'
     )
     NestedModules = @()
     CmdletsToExport = '*'

@@ -6,7 +6,7 @@ namespace EvteTo.VimAutomation.Cloud.Types.V1
    /// Cloud-specific base for errors raised while talking to a cloud director server; every
    /// argument is passed through unchanged to the shared exception type.
    /// </summary>
-   public class CIException : VimException
+   public class CIException : VimException.VimException
    {
       /// <summary>
       /// Only errorId, category and message are required; the rest default so callers can raise a

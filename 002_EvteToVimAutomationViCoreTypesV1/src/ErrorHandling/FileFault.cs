@@ -12,7 +12,7 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling
    /// Raised when an identifier string does not match the expected format. The error id and
    /// category are fixed here.
    /// </summary>
-   public class InvalidIdFormatException : VimException
+   public class InvalidIdFormatException : VimException.VimException
    {
       #region Properties
 

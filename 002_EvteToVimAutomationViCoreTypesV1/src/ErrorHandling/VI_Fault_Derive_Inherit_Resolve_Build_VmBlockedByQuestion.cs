@@ -987,7 +987,7 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling
    /// Severity is fixed at Critical and cannot be chosen by the caller. Unlike the fault types
    /// above, it carries no server fault cause or fault message.
    /// </summary>
-   public class NotInClusterException : VimException
+   public class NotInClusterException : VimException.VimException
    {
       public NotInClusterException(
          string errorId,
@@ -1070,7 +1070,7 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling
       /// <summary>
       /// Used for cases where no matching authentication mechanism could be found between server and client for a given transport security type
       /// </summary>
-      public class ViSecurityNegotiationException : VimException
+      public class ViSecurityNegotiationException : VimException.VimException
       {
          /// <summary>
          /// The category is always SecurityError and the severity always Critical. Only the error

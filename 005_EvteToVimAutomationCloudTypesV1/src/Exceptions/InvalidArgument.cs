@@ -9,7 +9,7 @@ namespace EvteTo.VimAutomation.Cloud.Types.V1.Exceptions
    /// </summary>
    public class InvalidArgument : CIException
    {
-      public InvalidArgument(string errorId, string message, string parameterName, string connectionId)
+      public InvalidArgument(string errorId, string message, string parameterName, string connectionId = null)
          : base(errorId, VimException.ErrorCategory.InvalidArgument, message,
             VimException.VimExceptionSeverity.Severe, parameterName, null, null, connectionId)
       {
@@ -19,7 +19,7 @@ namespace EvteTo.VimAutomation.Cloud.Types.V1.Exceptions
       /// Same as above, but keeps the underlying cause as the inner exception.
       /// </summary>
       public InvalidArgument(string errorId, string message, string parameterName, Exception innerException,
-         string connectionId)
+         string connectionId = null)
          : base(errorId, VimException.ErrorCategory.InvalidArgument, message,
             VimException.VimExceptionSeverity.Severe, parameterName, innerException, null, connectionId)
       {
