@@ -27,7 +27,10 @@
         'EvteTo.VimAutomation.PCloud.Types.dll',
         'EvteTo.VimAutomation.ViCore.Types.dll',
         'EvteTo.VimAutomation.Cloud.Types.V1.dll',
-        'EvteTo.VimAutomation.Vds.Types.dll'
+        'EvteTo.VimAutomation.Vds.Types.dll',
+        'Spring.Rest.dll',
+        'EvteTo.VimAutomation.Cloud.Schema.dll',
+        'EvteTo.VimAutomation.PCloud.Schema.dll'
     )
     NestedModules = @()
     CmdletsToExport = '*'

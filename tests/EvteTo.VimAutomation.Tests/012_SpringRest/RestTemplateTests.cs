@@ -1,0 +1,107 @@
+using System;
+using System.Linq;
+using System.Net;
+using System.Xml;
+using System.Xml.Serialization;
+using Spring.Http;
+using Spring.Http.Client.Interceptor;
+using Spring.Http.Converters.Xml;
+using Spring.Rest.Client;
+using Xunit;
+
+namespace EvteTo.VimAutomation.Tests.SpringRest
+{
+    /// <summary>
+    /// The Spring.Rest stand-in's RestTemplate against a loopback listener. The converter is a minimal
+    /// subclass of the stand-in's AbstractXmlHttpMessageConverter; 006's CloudXmlSerializableHttpMessageConverter
+    /// takes its place once 006 builds.
+    /// </summary>
+    public class RestTemplateTests
+    {
+        [XmlRoot("Item", Namespace = "urn:test")]
+        public class Item
+        {
+            public string Name { get; set; }
+        }
+
+        private sealed class XmlConverter : AbstractXmlHttpMessageConverter
+        {
+            protected override bool Supports(Type type)
+            {
+                return true;
+            }
+
+            protected override T ReadXml<T>(XmlReader xmlReader)
+            {
+                return (T)new XmlSerializer(typeof(T)).Deserialize(xmlReader);
+            }
+
+            protected override void WriteXml(XmlWriter xmlWriter, object content)
+            {
+                new XmlSerializer(content.GetType()).Serialize(xmlWriter, content);
+            }
+        }
+
+        private sealed class VersionInterceptor : IClientHttpRequestBeforeInterceptor
+        {
+            public void BeforeExecute(IClientHttpRequestContext request)
+            {
+                request.Headers.Remove("Accept");
+                request.Headers.Accept = new[] { new MediaType("application", "*+xml", new System.Collections.Generic.Dictionary<string, string> { { "version", "5.1" } }) };
+                request.Headers.Add("x-test-session", "abc");
+            }
+        }
+
+        private static RestTemplate Template(LoopbackServer server)
+        {
+            RestTemplate template = new RestTemplate(server.BaseAddress);
+            template.MessageConverters.Add(new XmlConverter());
+            template.RequestInterceptors.Add(new VersionInterceptor());
+            return template;
+        }
+
+        [Fact]
+        public void GetsAndPostsXmlWithTheInterceptorsHeaders()
+        {
+            using (LoopbackServer server = new LoopbackServer(r => new LoopbackServer.Response
+            {
+                Status = r.Method == "POST" ? 201 : 200,
+                Body = r.Method == "POST"
+                    ? r.Body.Replace("<Name>b</Name>", "<Name>B</Name>")
+                    : "<Item xmlns=\"urn:test\"><Name>a</Name></Item>"
+            }))
+            {
+                RestTemplate template = Template(server);
+
+                Item got = template.GetForObject<Item>("items/1");
+                HttpResponseMessage<Item> posted = template.PostForMessage<Item>("items", new Item { Name = "b" });
+
+                Assert.Equal("a", got.Name);
+                Assert.Equal(HttpStatusCode.Created, posted.StatusCode);
+                Assert.Equal("B", posted.Body.Name);
+
+                LoopbackServer.Request[] requests = server.Requests.ToArray();
+                Assert.Equal(new[] { "GET /items/1", "POST /items" }, requests.Select(r => r.Method + " " + r.Path));
+                Assert.All(requests, r => Assert.Equal("abc", r.Headers["x-test-session"]));
+                Assert.All(requests, r => Assert.Equal("application/*+xml;version=5.1", r.Headers["Accept"]));
+                Assert.StartsWith("application/xml", requests[1].Headers["Content-Type"]);
+                Assert.Contains("<Name>b</Name>", requests[1].Body);
+            }
+        }
+
+        [Fact]
+        public void ClientErrorStatusBecomesHttpClientErrorExceptionWithTheBody()
+        {
+            using (LoopbackServer server = new LoopbackServer(r => new LoopbackServer.Response { Status = 404, Body = "<Error message=\"no such item\"/>" }))
+            {
+                RestTemplate template = Template(server);
+
+                HttpClientErrorException error = Assert.Throws<HttpClientErrorException>(() => template.GetForObject<Item>("items/2"));
+
+                Assert.Equal(HttpStatusCode.NotFound, error.Response.StatusCode);
+                Assert.Contains("no such item", error.GetResponseBodyAsString());
+                Assert.Contains("404", error.Message);
+            }
+        }
+    }
+}
