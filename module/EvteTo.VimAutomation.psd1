@@ -30,9 +30,13 @@
         'EvteTo.VimAutomation.Vds.Types.dll',
         'Spring.Rest.dll',
         'EvteTo.VimAutomation.Cloud.Schema.dll',
-        'EvteTo.VimAutomation.PCloud.Schema.dll'
+        'EvteTo.VimAutomation.PCloud.Schema.dll',
+        'ImagefactoryApi.dll',
+        'EvteTo.ImageBuilder.Impl.dll'
     )
-    NestedModules = @()
+    NestedModules = @(
+        'EvteTo.ImageBuilder.dll'
+    )
     CmdletsToExport = '*'
     FunctionsToExport = @()
     AliasesToExport = '*'

@@ -24,7 +24,7 @@ namespace EvteTo.ImageBuilder.Commands
     ///   <code>PowerCLI C:\> $ref = Get-EsxImageProfile "MyReferenceProfile" ; $comp = Get-EsxImageProfile "MyComparisonProfile" ; $diff = Compare-EsxImageProfile -ReferenceProfile $ref -ComparisonProfile $comp ; $diff.PackageUpdated ; $diff.ComparisonOnlyPackages ; $diff.ReferenceOnlyPackages ; $diff.PackageDowngraded</code>
     ///   <para>This example calculates the difference between a reference image profile name MyReferenceProfile and MyComparisonProfile and the differences are stored in $diff.  Displays the differences in each category in succession.</para>
     /// </example>
-    [Cmdlet(VerbsCommon.Compare, "EsxImageProfile", SupportsShouldProcess = true)]
+    [Cmdlet(VerbsData.Compare, "EsxImageProfile", SupportsShouldProcess = true)]
     public class CompareProfiles : PSCmdlet
     {
         /// <summary>

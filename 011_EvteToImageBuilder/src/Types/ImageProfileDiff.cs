@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using ImagefactoryApi;
 
 namespace EvteTo.ImageBuilder.Types {
    /// <summary>
@@ -8,6 +10,42 @@ namespace EvteTo.ImageBuilder.Types {
    /// </summary>
    public class ImageProfileDiff {
       public ImageProfileDiff () {
+      }
+
+      /// <summary>
+      /// Takes the server's comparison: each differing package goes to its list by its VIB ID
+      /// (an upgrade or downgrade by the comparison profile's package).
+      /// </summary>
+      public ImageProfileDiff (IPCompareResult result) {
+         _equal = result.identical;
+         _pkgsEqual = result.packagesIdentical;
+         _refAcceptance = AcceptanceConverter.ToAcceptance (result.refProfileAcceptanceLevel);
+         _compAcceptance = AcceptanceConverter.ToAcceptance (result.compProfileAcceptanceLevel);
+
+         List<String> onlyInRef = new List<String> ();
+         List<String> onlyInComp = new List<String> ();
+         List<String> upgradeFromRef = new List<String> ();
+         List<String> downgradeFromRef = new List<String> ();
+         if (result.compareResult != null) {
+            foreach (IPCompareResultElement element in result.compareResult) {
+               if (element is IPOnlyInRef) {
+                  onlyInRef.Add (((IPOnlyInRef) element).packageId);
+               }
+               else if (element is IPOnlyInComp) {
+                  onlyInComp.Add (((IPOnlyInComp) element).packageId);
+               }
+               else if (element is IPUpgradeFromRef) {
+                  upgradeFromRef.Add (((IPUpgradeFromRef) element).compPackageId);
+               }
+               else if (element is IPDowngradeFromRef) {
+                  downgradeFromRef.Add (((IPDowngradeFromRef) element).compPackageId);
+               }
+            }
+         }
+         _onlyInRef = onlyInRef.ToArray ();
+         _onlyInComp = onlyInComp.ToArray ();
+         _upgradeFromRef = upgradeFromRef.ToArray ();
+         _downgradeFromRef = downgradeFromRef.ToArray ();
       }
 
       public bool Equal {
@@ -59,8 +97,8 @@ namespace EvteTo.ImageBuilder.Types {
       }
 
       /// <summary>
-      /// Nothing shown assigns these fields, so they keep their defaults of false, null and the
-      /// first enum value.
+      /// Set from the server's comparison; a diff made without one keeps the defaults of false,
+      /// null and the first enum value.
       /// </summary>
       private bool _equal;
       private bool _pkgsEqual;

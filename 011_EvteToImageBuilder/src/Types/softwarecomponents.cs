@@ -481,11 +481,11 @@ namespace EvteTo.ImageBuilder.Types
 
         if (thisVersion.Release == null)
         {
-            comparison = thisVersion.Version.CompareTo(otherVersion.Version);
+            comparison = otherVersion.Version.CompareTo(thisVersion.Version);
         }
         else
         {
-            comparison = thisVersion.CompareTo(otherVersion);
+            comparison = otherVersion.CompareTo(thisVersion);
         }
 
         if (relation.Equals("<<"))

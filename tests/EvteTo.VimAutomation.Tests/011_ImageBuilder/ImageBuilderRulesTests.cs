@@ -36,8 +36,12 @@ namespace EvteTo.VimAutomation.Tests.ImageBuilder
         [Fact]
         public void ConstraintsMatchProvidesByNameAndVersion()
         {
-            Assert.Equal(">=", Constraint(ImagefactoryPkgComponentRelationOperator.Later, "2.0").Relation);
-            Assert.Equal("<<", Constraint(ImagefactoryPkgComponentRelationOperator.StrictlyEarlier, "2.0").Relation);
+            var later = Constraint(ImagefactoryPkgComponentRelationOperator.Later, "2.0-1");
+            Assert.True(later.MatchesProvide(new SoftwareProvide("net-driver", "2.1-1")));
+            Assert.False(later.MatchesProvide(new SoftwareProvide("net-driver", "1.9-1")));
+            var earlier = Constraint(ImagefactoryPkgComponentRelationOperator.StrictlyEarlier, "2.0");
+            Assert.True(earlier.MatchesProvide(new SoftwareProvide("net-driver", "1.5")));
+            Assert.False(earlier.MatchesProvide(new SoftwareProvide("net-driver", "2.0")));
 
             var exactly = Constraint(ImagefactoryPkgComponentRelationOperator.Exactly, "2.0-1");
             Assert.True(exactly.MatchesProvide(new SoftwareProvide("net-driver", "2.0-1")));

@@ -1,0 +1,31 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace ImagefactoryApi
+{
+	[GeneratedCode("wsdl", "2.0.50727.3038")]
+	[DebuggerStepThrough]
+	[DesignerCategory("code")]
+	[XmlType(Namespace = "urn:imagefactory")]
+	[Serializable]
+	public class ChannelFilterSpec : DynamicData
+	{
+		private string[] matchChannelNameField;
+
+		[XmlElement("matchChannelName")]
+		public string[] matchChannelName
+		{
+			get
+			{
+				return this.matchChannelNameField;
+			}
+			set
+			{
+				this.matchChannelNameField = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,72 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace ImagefactoryApi
+{
+	[GeneratedCode("wsdl", "2.0.50727.3038")]
+	[DebuggerStepThrough]
+	[DesignerCategory("code")]
+	[XmlType(Namespace = "urn:imagefactory")]
+	[Serializable]
+	public class CreateIsoRequestType
+	{
+		private ManagedObjectReference _thisField;
+
+		private ImagefactoryPkgImageProfile profileField;
+
+		private string filepathField;
+
+		private ImageBuilderIsoCustomisationSpec optionsField;
+
+		public ManagedObjectReference _this
+		{
+			get
+			{
+				return this._thisField;
+			}
+			set
+			{
+				this._thisField = value;
+			}
+		}
+
+		public ImagefactoryPkgImageProfile profile
+		{
+			get
+			{
+				return this.profileField;
+			}
+			set
+			{
+				this.profileField = value;
+			}
+		}
+
+		public string filepath
+		{
+			get
+			{
+				return this.filepathField;
+			}
+			set
+			{
+				this.filepathField = value;
+			}
+		}
+
+		public ImageBuilderIsoCustomisationSpec options
+		{
+			get
+			{
+				return this.optionsField;
+			}
+			set
+			{
+				this.optionsField = value;
+			}
+		}
+	}
+}

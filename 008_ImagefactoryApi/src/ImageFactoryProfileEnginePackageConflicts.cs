@@ -1,0 +1,31 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace ImagefactoryApi
+{
+	[GeneratedCode("wsdl", "2.0.50727.3038")]
+	[DebuggerStepThrough]
+	[DesignerCategory("code")]
+	[XmlType(Namespace = "urn:imagefactory")]
+	[Serializable]
+	public class ImageFactoryProfileEnginePackageConflicts : ImageFactoryProfileEngineProblem
+	{
+		private string[] conflictingPackageIdField;
+
+		[XmlElement("conflictingPackageId")]
+		public string[] conflictingPackageId
+		{
+			get
+			{
+				return this.conflictingPackageIdField;
+			}
+			set
+			{
+				this.conflictingPackageIdField = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,20 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace ImagefactoryApi
+{
+	[GeneratedCode("wsdl", "2.0.50727.3038")]
+	[XmlType(Namespace = "urn:imagefactory")]
+	[Serializable]
+	public enum ImagefactoryPkgComponentRelationOperator
+	{
+		StrictlyEarlier,
+		Earlier,
+		Exactly,
+		Later,
+		StrictlyLater
+	}
+}

@@ -1,0 +1,44 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace ImagefactoryApi
+{
+	[GeneratedCode("wsdl", "2.0.50727.3038")]
+	[DebuggerStepThrough]
+	[DesignerCategory("code")]
+	[XmlType(Namespace = "urn:imagefactory")]
+	[Serializable]
+	public class QueryProfilesRequestType
+	{
+		private ManagedObjectReference _thisField;
+
+		private ImageFactoryProfileFilterSpec filterSpecField;
+
+		public ManagedObjectReference _this
+		{
+			get
+			{
+				return this._thisField;
+			}
+			set
+			{
+				this._thisField = value;
+			}
+		}
+
+		public ImageFactoryProfileFilterSpec filterSpec
+		{
+			get
+			{
+				return this.filterSpecField;
+			}
+			set
+			{
+				this.filterSpecField = value;
+			}
+		}
+	}
+}

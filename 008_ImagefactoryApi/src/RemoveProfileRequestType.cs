@@ -1,0 +1,58 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace ImagefactoryApi
+{
+	[GeneratedCode("wsdl", "2.0.50727.3038")]
+	[DebuggerStepThrough]
+	[DesignerCategory("code")]
+	[XmlType(Namespace = "urn:imagefactory")]
+	[Serializable]
+	public class RemoveProfileRequestType
+	{
+		private ManagedObjectReference _thisField;
+
+		private string profileIdField;
+
+		private string channelNameField;
+
+		public ManagedObjectReference _this
+		{
+			get
+			{
+				return this._thisField;
+			}
+			set
+			{
+				this._thisField = value;
+			}
+		}
+
+		public string profileId
+		{
+			get
+			{
+				return this.profileIdField;
+			}
+			set
+			{
+				this.profileIdField = value;
+			}
+		}
+
+		public string channelName
+		{
+			get
+			{
+				return this.channelNameField;
+			}
+			set
+			{
+				this.channelNameField = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,44 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace ImagefactoryApi
+{
+	[GeneratedCode("wsdl", "2.0.50727.3038")]
+	[DebuggerStepThrough]
+	[DesignerCategory("code")]
+	[XmlType(Namespace = "urn:imagefactory")]
+	[Serializable]
+	public class SetRetriesRequestType
+	{
+		private ManagedObjectReference _thisField;
+
+		private int retriesField;
+
+		public ManagedObjectReference _this
+		{
+			get
+			{
+				return this._thisField;
+			}
+			set
+			{
+				this._thisField = value;
+			}
+		}
+
+		public int retries
+		{
+			get
+			{
+				return this.retriesField;
+			}
+			set
+			{
+				this.retriesField = value;
+			}
+		}
+	}
+}
