@@ -1,0 +1,23 @@
+// Generated from the call sites of the parts that use EvteTo.Vim (views, request types and data objects in the
+// shape of CoreViews.cs, CoreRequests.cs and DynamicData.cs); the generator script is kept outside the repository.
+using System;
+using System.Xml.Serialization;
+
+namespace EvteTo.Vim
+{
+   public partial class DistributedVirtualSwitchManager : ViewBase
+   {
+      public DistributedVirtualSwitchManager(VimClient client, ManagedObjectReference moRef) : base(client, moRef)
+      {
+      }
+
+      public DVSManagerDvsConfigTarget QueryDvsConfigTarget(ManagedObjectReference host, ManagedObjectReference dvs)
+      {
+         var requestType = new QueryDvsConfigTargetRequestType();
+         requestType._this = MoRef;
+         requestType.host = host;
+         requestType.dvs = dvs;
+         return VimMethod.Invoke(VimServiceProxy, requestType);
+      }
+   }
+}

@@ -1,0 +1,24 @@
+// Generated from the call sites of the parts that use EvteTo.Vim (views, request types and data objects in the
+// shape of CoreViews.cs, CoreRequests.cs and DynamicData.cs); the generator script is kept outside the repository.
+using System;
+using System.Xml.Serialization;
+
+namespace EvteTo.Vim
+{
+   public partial class EventHistoryCollector : HistoryCollector
+   {
+      public EventHistoryCollector(VimClient client, ManagedObjectReference moRef) : base(client, moRef)
+      {
+      }
+
+      public Event[] LatestPage { get; set; }
+
+      public Event[] ReadPreviousEvents(int maxCount)
+      {
+         var requestType = new ReadPreviousEventsRequestType();
+         requestType._this = MoRef;
+         requestType.maxCount = maxCount;
+         return VimMethod.Invoke(VimServiceProxy, requestType);
+      }
+   }
+}

@@ -1,0 +1,24 @@
+// Generated from the call sites of the parts that use EvteTo.Vim (views, request types and data objects in the
+// shape of CoreViews.cs, CoreRequests.cs and DynamicData.cs); the generator script is kept outside the repository.
+using System;
+using System.Xml.Serialization;
+
+namespace EvteTo.Vim
+{
+   public partial class HostAutoStartManager : ViewBase
+   {
+      public HostAutoStartManager(VimClient client, ManagedObjectReference moRef) : base(client, moRef)
+      {
+      }
+
+      public HostAutoStartManagerConfig Config { get; set; }
+
+      public void ReconfigureAutostart(HostAutoStartManagerConfig spec)
+      {
+         var requestType = new ReconfigureAutostartRequestType();
+         requestType._this = MoRef;
+         requestType.spec = spec;
+         VimMethod.Invoke(VimServiceProxy, requestType);
+      }
+   }
+}
