@@ -35,7 +35,8 @@
         'EvteTo.ImageBuilder.Impl.dll'
     )
     NestedModules = @(
-        'EvteTo.ImageBuilder.dll'
+        'EvteTo.ImageBuilder.dll',
+        'EvteTo.VimAutomation.Sdk.Util10Ps.dll'
     )
     CmdletsToExport = '*'
     FunctionsToExport = @()

@@ -82,7 +82,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10
       /// The items of a list as a list of another interface they implement (a derived or a
       /// sibling one); throws InvalidCastException when an item is not a TTo. Null stays null.
       /// </summary>
-      public static List<TTo> DowncastList<TFrom, TTo>(IList<TFrom> source)
+      public static List<TTo> DowncastList<TFrom, TTo>(this IList<TFrom> source)
       {
          return source == null ? null : source.Select(i => (TTo)(object)i).ToList();
       }
@@ -90,7 +90,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10
       /// <summary>
       /// The items of a list as a list of one of their base types. Null stays null.
       /// </summary>
-      public static List<TTo> UpcastList<TFrom, TTo>(IEnumerable<TFrom> source)
+      public static List<TTo> UpcastList<TFrom, TTo>(this IEnumerable<TFrom> source)
       {
          return source == null ? null : source.Select(i => (TTo)(object)i).ToList();
       }
@@ -266,7 +266,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10
          array[array.Length - 1] = value;
       }
 
-      public static SecureString ConvertStringToSecureString(string value)
+      public static SecureString ConvertStringToSecureString(this string value)
       {
          if (value == null)
          {
@@ -399,7 +399,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10
          return (TTo)Enum.Parse(typeof(TTo), value.ToString(), true);
       }
 
-      public static string ConvertSecureStringToString(SecureString value)
+      public static string ConvertSecureStringToString(this SecureString value)
       {
          if (value == null)
          {

@@ -45,13 +45,18 @@ namespace EvteTo.VimAutomation.Sdk.Util10.ErrorHandling
    }
 
    /// <summary>
+   /// A method that handles an error: true when it handled it.
+   /// </summary>
+   public delegate bool ErrorHandler(VimException ex);
+
+   /// <summary>
    /// An error callback made of a method that returns true for the errors it handled.
    /// </summary>
    public class CustomErrorCallback : ErrorCallback
    {
-      private readonly Func<VimException, bool> _handler;
+      private readonly ErrorHandler _handler;
 
-      public CustomErrorCallback(Func<VimException, bool> handler)
+      public CustomErrorCallback(ErrorHandler handler)
       {
          if (handler == null)
          {

@@ -1,0 +1,49 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Management.Automation;
+
+namespace EvteTo.VimAutomation.Sdk.Util10Ps
+{
+   /// <summary>
+   /// Name matching with PowerShell wildcards, for the cmdlets and the services under them.
+   /// </summary>
+   public static class CommonUtil
+   {
+      /// <summary>
+      /// One case-insensitive wildcard pattern per name; null when no name is given, which
+      /// <see cref="MatchAny(List{WildcardPattern}, string)"/> reads as "match everything".
+      /// </summary>
+      public static List<WildcardPattern> CreateMatcher(this IEnumerable<string> names)
+      {
+         if (names == null)
+         {
+            return null;
+         }
+         var result = names.Where(n => n != null)
+            .Select(n => new WildcardPattern(n, WildcardOptions.IgnoreCase))
+            .ToList();
+         return result.Count == 0 ? null : result;
+      }
+
+      /// <summary>
+      /// True when no matcher is given or one of them matches the value.
+      /// </summary>
+      public static bool MatchAny(List<WildcardPattern> matchers, string value)
+      {
+         if (matchers == null)
+         {
+            return true;
+         }
+         return value != null && matchers.Any(m => m.IsMatch(value));
+      }
+
+      /// <summary>
+      /// True when no pattern is given or one of the patterns (wildcards allowed) matches the
+      /// value.
+      /// </summary>
+      public static bool MatchAny(IEnumerable<string> patterns, string value)
+      {
+         return MatchAny(CreateMatcher(patterns), value);
+      }
+   }
+}
