@@ -32,7 +32,23 @@
         'EvteTo.VimAutomation.Cloud.Schema.dll',
         'EvteTo.VimAutomation.PCloud.Schema.dll',
         'ImagefactoryApi.dll',
-        'EvteTo.ImageBuilder.Impl.dll'
+        'EvteTo.ImageBuilder.Impl.dll',
+        'EvteTo.VimAutomation.Common.dll',
+        'EvteTo.VimAutomation.ViCore.Interop.dll',
+        'EvteTo.VimAutomation.ViCore.Util10.dll',
+        'EvteTo.VimAutomation.ViCore.Util10Ps.dll',
+        'EvteTo.VimAutomation.Common.Util10Ps.dll',
+        'EvteTo.VimAutomation.Cloud.Shared.dll',
+        'EvteTo.VimAutomation.Cloud.Views.dll',
+        'EvteTo.VimAutomation.Cloud.Interop.V1.dll',
+        'EvteTo.VimAutomation.PCloud.Interop.dll',
+        'EvteTo.VimAutomation.Vds.Interop.V1.dll',
+        'EvteTo.VimAutomation.Vds.Impl.dll',
+        'InternalVimApi_50.dll',
+        'evteto.cis.dll',
+        'EvteTo.Binding.Sts.dll',
+        'EvteTo.Binding.Ls2.dll',
+        'EvteTo.Util.Sspi.dll'
     )
     NestedModules = @(
         'EvteTo.ImageBuilder.dll',

@@ -1,3 +1,4 @@
+using Spring.Http;
 using Spring.Http.Client;
 using System;
 using System.Net;

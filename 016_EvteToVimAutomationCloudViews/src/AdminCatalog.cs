@@ -5,7 +5,6 @@ namespace EvteTo.VimAutomation.Cloud.Views
 
     using EvteTo.VimAutomation.Cloud.Schema;
     using EvteTo.VimAutomation.Cloud.Views.Util;
-    using EvteTo.VimAutomation.ViCore.Util;
 
     /// <summary>
     /// Administrative view of a catalog. Extends the base catalog with storage profiles and the
@@ -164,7 +163,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             }
             if (this.VersionNumber != null)
             {
-                schemaObject.VersionNumber = (float) this.VersionNumber;
+                schemaObject.VersionNumber = (long) this.VersionNumber;
                 schemaObject.VersionNumberSpecified = true;
             }
             else
@@ -205,7 +204,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             {
                 // Transport errors are rethrown in the client's own exception form, so callers see
                 // one error type for every call in this class.
-                throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(exc, this.Client);
+                throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(exc, this.Client);
             }
 
             this.PopulateFromSchemaObject(schemaObject, this.Client);

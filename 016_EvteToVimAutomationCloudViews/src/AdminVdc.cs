@@ -1,6 +1,5 @@
 using System;
 using System.Xml;
-using EvteTo.VimAutomation.Cloud.Views.Utilities;
 using EvteTo.VimAutomation.Cloud.Schema;
 using EvteTo.VimAutomation.Cloud.Views.Util;
 using Spring.Http;

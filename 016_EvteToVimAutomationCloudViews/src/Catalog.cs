@@ -305,7 +305,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             schemaObject.Source = CommonUtils.ConvertSingleObjectToSchemaObject<ReferenceType>(source);
             // Items is declared as object[] on the schema type, so the converted Section_Type
             // array is cast to fit.
-            schemaObject.Items = (object[])CommonUtils.ConvertArrayToSchemaObject<OvfEnvelopeSection, Section_Type>(section);
+            schemaObject.Items = CommonUtils.ConvertArrayToSchemaObject<OvfEnvelopeSection, Section_Type>(section);
             schemaObject.VdcStorageProfile = CommonUtils.ConvertSingleObjectToSchemaObject<ReferenceType>(vdcStorageProfile);
             schemaObject.TargetCatalogItem = CommonUtils.ConvertSingleObjectToSchemaObject<ReferenceType>(targetCatalogItem);
             schemaObject.name = name;

@@ -184,7 +184,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             get { return _versionHelper.NegotiatedVersion; }
         }
 
-        public bool IsApiVersion(int major, int? minor, int? revision)
+        public bool IsApiVersion(int major, int? minor, int? revision = null)
         {
             return _versionHelper.IsApiVersion(major, minor, revision);
         }
@@ -528,7 +528,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
         private CloudXmlSerializableHttpMessageConverter CreateXmlSerializableHttpMessageConverter()
         {
             // Effective supported media type is set later as requested due to one-time per session version-compatibility-dependence
-            return new CloudXmlSerializableHttpMessageConverter(this, new MediaType[] { VersionConstants.GetAcceptHeader(VersionConstants.API_VERSION_1_5) });
+            return new CloudXmlSerializableHttpMessageConverter(Util.DataHelper.Instance, new MediaType[] { VersionConstants.GetAcceptHeader(VersionConstants.API_VERSION_1_5) });
         }
 
         public static string GetEffectiveApiVersionRestriction()

@@ -7,7 +7,6 @@ using Spring.Http.Converters;
 using Spring.Http.Converters.Xml;
 using EvteTo.VimAutomation.Cloud.Schema;
 using EvteTo.VimAutomation.Cloud.Views.Util;
-using EvteTo.VimAutomation.Cloud.Commands.Utilities;
 
 namespace EvteTo.VimAutomation.Cloud.Views {
    /// <summary>

@@ -6,7 +6,6 @@ using Spring.Http;
 using Spring.Http.Converters;
 using Spring.Http.Converters.Xml;
 using EvteTo.VimAutomation.Cloud.Schema;
-using EvteTo.VimAutomation.Cloud.Commands.Utilities;
 using EvteTo.VimAutomation.Cloud.Views.Resources;
 using EvteTo.VimAutomation.Cloud.Views.Util;
 

@@ -4,8 +4,6 @@ using System.Linq;
 namespace EvteTo.VimAutomation.Cloud.Views
 {
     using Schema = EvteTo.VimAutomation.Cloud.Schema;
-    using Util = EvteTo.VimAutomation.Cloud.Views.Util;
-    using Resources = EvteTo.VimAutomation.Cloud.Views.Resources;
 
     /// <summary>
     /// Represents a datastore view.

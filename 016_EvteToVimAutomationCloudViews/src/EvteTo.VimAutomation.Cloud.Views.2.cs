@@ -351,7 +351,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
         private string _ebx;
         private string _ecx;
         private string _edx;
-        private global::System.Xml.XmlAttributeCollection _anyAttr;
+        private global::System.Xml.XmlAttribute[] _anyAttr;
 
         internal CpuCompatibilitySection_TypeLevel(
             Schema.CpuCompatibilitySection_TypeLevel schemaObject,
@@ -425,7 +425,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             set { _edx = value; }
         }
 
-        public global::System.Xml.XmlAttributeCollection AnyAttr
+        public global::System.Xml.XmlAttribute[] AnyAttr
         {
             get { return _anyAttr; }
             set { _anyAttr = value; }

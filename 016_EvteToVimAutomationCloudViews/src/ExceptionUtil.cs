@@ -13,7 +13,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
         /// Always returns a CloudException; one passed in is returned unchanged so repeated
         /// conversion does not nest it.
         /// </summary>
-        internal static CloudException ConvertException(Exception exception, CloudClient client)
+        internal static CloudException ConvertException(this Exception exception, CloudClient client)
         {
             Schema.ErrorType responseData = null;
             Error error = null;

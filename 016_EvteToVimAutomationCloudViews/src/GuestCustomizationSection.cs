@@ -434,7 +434,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
            }
            catch (Exception ex)
            {
-               throw Util.ExceptionUtil.ConvertException(ex, this.Client);
+               throw ExceptionUtil.ConvertException(ex, this.Client);
            }
            this.PopulateFromSchemaObject(schemaObject, this.Client);
        }
@@ -469,7 +469,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
              }
              catch (Exception t)
              {
-                 throw Util.ExceptionUtil.ConvertException(t, this.Client);             
+                 throw ExceptionUtil.ConvertException(t, this.Client);             
              }
             return new Task(task, this.Client);
       }

@@ -91,7 +91,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
            }
            catch (Exception ex)
            {
-               throw Util.ExceptionUtil.ConvertException(ex, this.Client);
+               throw ExceptionUtil.ConvertException(ex, this.Client);
            }
            this.PopulateFromSchemaObject(schemaObject, this.Client);
        }

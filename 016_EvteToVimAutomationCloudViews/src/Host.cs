@@ -266,7 +266,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
            }
            catch (Exception ex)
            {
-               throw Util.ExceptionUtil.ConvertException(ex, this.Client);
+               throw ExceptionUtil.ConvertException(ex, this.Client);
            }
            this.PopulateFromSchemaObject(schemaObject, this.Client);
        }
@@ -290,7 +290,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             }
             catch (System.Exception t)
             {
-                throw Util.ExceptionUtil.ConvertException(t, this.Client);
+                throw ExceptionUtil.ConvertException(t, this.Client);
             }
 
             // Returns as soon as the server answers. The host action may still be running.
@@ -319,7 +319,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
            }
            catch (System.Exception t)
            {
-               throw Util.ExceptionUtil.ConvertException(t, this.Client);
+               throw ExceptionUtil.ConvertException(t, this.Client);
            }
 
            Task task = new Task(schemaTask, this.Client);
@@ -352,7 +352,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
             }
             catch (System.Exception t)
             {
-                throw Util.ExceptionUtil.ConvertException(t, this.Client);
+                throw ExceptionUtil.ConvertException(t, this.Client);
             }
 
             Task task = new Task(schemaTask, this.Client);
@@ -386,7 +386,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
            }
            catch (System.Exception t)
            {
-               throw Util.ExceptionUtil.ConvertException(t, this.Client);
+               throw ExceptionUtil.ConvertException(t, this.Client);
            }
 
            Task task = new Task(schemaTask, this.Client);
@@ -409,7 +409,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
            }
            catch (System.Exception t)
            {
-               throw Util.ExceptionUtil.ConvertException(t, this.Client);
+               throw ExceptionUtil.ConvertException(t, this.Client);
            }
 
            Task task = new Task(schemaTask, this.Client);
@@ -441,7 +441,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
            }
            catch (System.Exception t)
            {
-               throw Util.ExceptionUtil.ConvertException(t, this.Client);
+               throw ExceptionUtil.ConvertException(t, this.Client);
            }
 
            Task task = new Task(schemaTask, this.Client);
@@ -473,7 +473,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
            }
            catch (System.Exception t)
            {
-               throw Util.ExceptionUtil.ConvertException(t, this.Client);
+               throw ExceptionUtil.ConvertException(t, this.Client);
            }
 
            Task task = new Task(schemaTask, this.Client);

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using Spring.Http;
 using Spring.Rest.Client;
 using System.Runtime.InteropServices;
-using EvteTo.VimAutomation.Cloud.Views.Operations;
 using EvteTo.VimAutomation.Cloud.Views.Util;
 using Spring.Rest.Client.Support;
 using EvteTo.VimAutomation.Cloud.Schema;

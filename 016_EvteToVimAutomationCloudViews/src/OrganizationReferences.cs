@@ -1,7 +1,6 @@
 using System.Xml;
 using Spring.Http;
 using Spring.Rest.Client;
-using EvteTo.VimAutomation.Cloud.Views.Operations;
 using EvteTo.VimAutomation.Cloud.Views.Util;
 using Spring.Rest.Client.Support;
 using EvteTo.VimAutomation.Cloud.Schema;

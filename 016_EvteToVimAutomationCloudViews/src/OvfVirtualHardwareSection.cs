@@ -3,18 +3,13 @@ using System;
 #region AdditionalImports
 using System.Xml;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Rest;
 using Spring.Http.Client;
 using Spring.Http.Converters;
 using Spring.Rest.Client;
 using Spring.Rest.Client.Support;
 using Spring.Http;
 using Spring.Http.Converters.Json;
-using EvteTo.VimAutomation.Cloud.Views.Admin;
-using EvteTo.VimAutomation.ViCore.Types.V1.Api;
 using EvteTo.VimAutomation.Cloud.Views.Util;
-using EvteTo.VimAutomation.Cloud.Names;
-using EvteTo.VimAutomation.ViCore.Interop.Cis;
 using EvteTo.VimAutomation.Cloud.Schema;
 using System.Xml.Serialization;
 #endregion

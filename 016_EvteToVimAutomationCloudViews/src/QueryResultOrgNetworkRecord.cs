@@ -1,6 +1,5 @@
 using System.Xml;
 using System.Xml.Serialization;
-using EvteTo.VimAutomation.Cloud.Views.Utilities;
 using EvteTo.VimAutomation.Cloud.Schema;
 
 namespace EvteTo.VimAutomation.Cloud.Views

@@ -2,8 +2,6 @@ using System;
 using System.Management.Automation;
 
 using SchemaData = EvteTo.VimAutomation.Cloud.Schema;
-using MessageContracts = EvteTo.VimAutomation.Sdk.Interop.V1.MessageContracts;
-using MessageAttributes = EvteTo.VimAutomation.Sdk.Interop.V1.MessageAttributes;
 
 using EvteTo.VimAutomation.Cloud.Views;
 

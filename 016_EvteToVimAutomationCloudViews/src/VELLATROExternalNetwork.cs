@@ -5,9 +5,7 @@ using EvteTo.VimAutomation.Cloud.Schema;
 using EvteTo.VimAutomation.Cloud.Views.Util;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.VimAutomation.Cloud.Views;
-using EvteTo.VimAutomation.Cloud.Interop.V1.Utils;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
-using EvteTo.VimAutomation.ViCore.Util;
 using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;
 using EvteTo.Vim;
 

@@ -133,7 +133,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             {
                 // Every failure from the GET, including network and deserialization errors, is
                 // rethrown through the converter, so callers see one exception family.
-                throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, Client);
+                throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, Client);
             }
             // Runs only when the GET succeeded, so a failed reload leaves the current state
             // untouched.

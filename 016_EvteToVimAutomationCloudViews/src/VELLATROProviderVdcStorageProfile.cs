@@ -154,7 +154,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             }
             catch (System.Exception ex)
             {
-                throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(ex, Client);
+                throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(ex, Client);
             }
             PopulateFromSchemaObject(_dataInstance, Client);
         }
@@ -189,7 +189,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             }
             catch (System.Exception _exception)
             {
-                throw EvteTo.VimAutomation.Cloud.Views.Util.ExceptionUtil.ConvertException(_exception, Client);
+                throw EvteTo.VimAutomation.Cloud.Views.ExceptionUtil.ConvertException(_exception, Client);
             }
             // Returns a new view built from the server reply. This instance is not refreshed and
             // keeps the values as they were submitted.

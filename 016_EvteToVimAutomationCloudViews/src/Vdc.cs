@@ -609,7 +609,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
          CaptureVAppParamsType schemaObject = new CaptureVAppParamsType();
          schemaObject.Source = CommonUtils.ConvertSingleObjectToSchemaObject<ReferenceType>(source);
          // Sections are converted to Section_Type and stored in the request's untyped Items array.
-         schemaObject.Items = (Object[])CommonUtils.ConvertArrayToSchemaObject<OvfEnvelopeSection, Section_Type>(section);
+         schemaObject.Items = CommonUtils.ConvertArrayToSchemaObject<OvfEnvelopeSection, Section_Type>(section);
          schemaObject.VdcStorageProfile = CommonUtils.ConvertSingleObjectToSchemaObject<ReferenceType>(vdcStorageProfile);
          schemaObject.TargetCatalogItem = CommonUtils.ConvertSingleObjectToSchemaObject<ReferenceType>(targetCatalogItem);
          schemaObject.name = name;

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using EvteTo.VimAutomation.Vds.Types.V1;
 using EvteTo.VimAutomation.Vds.Types.V1.Policy;
 using EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking;
+using SecurityPolicy = EvteTo.VimAutomation.Vds.Types.V1.Policy.SecurityPolicy;
 
 namespace EvteTo.VimAutomation.Vds.Interop.V1.Service
 {

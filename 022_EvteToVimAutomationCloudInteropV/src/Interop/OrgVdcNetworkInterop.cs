@@ -1,0 +1,12 @@
+using EvteTo.VimAutomation.Cloud.Types.V1;
+using EvteTo.VimAutomation.Sdk.Interop.V1;
+
+namespace EvteTo.VimAutomation.Cloud.Interop.V1
+{
+   /// <summary>
+   /// An organization vDC network read through a client.
+   /// </summary>
+   public interface OrgVdcNetworkInterop : OrgVdcNetwork, OrgNetworkBaseInterop
+   {
+   }
+}

@@ -1,0 +1,10 @@
+using EvteTo.VimAutomation.ViCore.Interop.V1;
+using EvteTo.VimAutomation.ViCore.Types.V1.Cluster;
+
+namespace EvteTo.VimAutomation.ViCore.Interop.V1.Cluster
+{
+   public partial interface DrsRecommendationInterop : DrsRecommendation, VIObjectCoreInterop
+   {
+      string Key { get; }
+   }
+}

@@ -1,0 +1,8 @@
+using EvteTo.VimAutomation.ViCore.Types.V1.Cluster;
+
+namespace EvteTo.VimAutomation.ViCore.Interop.V1.Cluster
+{
+   public partial interface DrsVMAntiAffinityRuleInterop : DrsRuleInterop, DrsVMAntiAffinityRule
+   {
+   }
+}

@@ -1,0 +1,9 @@
+using EvteTo.VimAutomation.ViCore.Interop.V1;
+using EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement;
+
+namespace EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement
+{
+   public partial interface DatastoreItemInterop : DatastoreItem, VIObjectCoreInterop
+   {
+   }
+}

@@ -1,0 +1,6 @@
+namespace EvteTo.VimAutomation.ViCore.Interop.V1.EsxCli
+{
+   public partial interface EsxCliObjectInterop
+   {
+   }
+}

@@ -1,0 +1,10 @@
+using EvteTo.VimAutomation.ViCore.Interop.V1;
+using EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking.Nic;
+using EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking;
+
+namespace EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking
+{
+   public partial interface NicTeamingVirtualPortGroupPolicyInterop : NicTeamingVirtualPortGroupPolicy, VIObjectCoreInterop, NicTeamingPolicyInterop
+   {
+   }
+}

@@ -1,0 +1,8 @@
+using EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking;
+
+namespace EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking
+{
+   public partial interface PortGroupPortInterop : PortGroupPort
+   {
+   }
+}

@@ -1,0 +1,8 @@
+using EvteTo.VimAutomation.ViCore.Types.V1.Host.Profile;
+
+namespace EvteTo.VimAutomation.ViCore.Interop.V1.Host.Profile
+{
+   public partial interface VMHostProfileInputInterop : VMHostProfileInput
+   {
+   }
+}

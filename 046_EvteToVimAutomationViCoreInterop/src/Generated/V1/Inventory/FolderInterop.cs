@@ -1,0 +1,9 @@
+using EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement;
+using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
+
+namespace EvteTo.VimAutomation.ViCore.Interop.V1.Inventory
+{
+   public partial interface FolderInterop : InventoryItemInterop, Folder, FolderContainerInterop
+   {
+   }
+}

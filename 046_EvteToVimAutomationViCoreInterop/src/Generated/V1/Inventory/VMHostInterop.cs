@@ -1,0 +1,9 @@
+using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
+
+namespace EvteTo.VimAutomation.ViCore.Interop.V1.Inventory
+{
+   public partial interface VMHostInterop : InventoryItemInterop, VMHost, VIContainerInterop
+   {
+      string ApiVersion { get; }
+   }
+}

@@ -1,0 +1,8 @@
+using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
+
+namespace EvteTo.VimAutomation.ViCore.Interop.V1.Inventory
+{
+   public partial interface VirtualMachineInterop : InventoryItemInterop, VirtualMachine
+   {
+   }
+}

@@ -1,0 +1,8 @@
+using EvteTo.VimAutomation.ViCore.Types.V1;
+
+namespace EvteTo.VimAutomation.ViCore.Interop.V1
+{
+   public partial interface LogDescriptorInterop : LogDescriptor, VIObjectCoreInterop
+   {
+   }
+}

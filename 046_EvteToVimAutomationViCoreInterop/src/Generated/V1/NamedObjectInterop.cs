@@ -1,0 +1,8 @@
+using EvteTo.VimAutomation.Sdk.Interop.V1;
+
+namespace EvteTo.VimAutomation.ViCore.Interop.V1
+{
+   public partial interface NamedObjectInterop : VIObjectCoreInterop, global::EvteTo.VimAutomation.Sdk.Interop.V1.NamedObjectInterop
+   {
+   }
+}

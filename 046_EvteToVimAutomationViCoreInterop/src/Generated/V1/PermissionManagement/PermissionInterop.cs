@@ -1,0 +1,9 @@
+using EvteTo.VimAutomation.ViCore.Interop.V1;
+using EvteTo.VimAutomation.ViCore.Types.V1.PermissionManagement;
+
+namespace EvteTo.VimAutomation.ViCore.Interop.V1.PermissionManagement
+{
+   public partial interface PermissionInterop : Permission, VIObjectCoreInterop
+   {
+   }
+}

@@ -1,0 +1,9 @@
+namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
+{
+   public partial interface DiagnosticService
+   {
+      void RegisterSoapCaptureForErrorReport();
+
+      void UnregisterSoapCaptureForErrorReport();
+   }
+}

@@ -1,0 +1,8 @@
+using EvteTo.VimAutomation.ViCore.Types.V1.VM;
+
+namespace EvteTo.VimAutomation.ViCore.Interop.V1.VM
+{
+   public partial interface VMQuestionOptionInterop : VMQuestionOption
+   {
+   }
+}

@@ -1,0 +1,8 @@
+using EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice;
+
+namespace EvteTo.VimAutomation.ViCore.Interop.V1.VirtualDevice
+{
+   public partial interface HardDiskInterop : VirtualDeviceInterop, HardDisk
+   {
+   }
+}

@@ -1,0 +1,9 @@
+using EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice;
+
+namespace EvteTo.VimAutomation.ViCore.Interop.V1.VirtualDevice
+{
+   public partial interface ScsiControllerInterop : VirtualDeviceInterop, ScsiController
+   {
+      int Key { get; }
+   }
+}

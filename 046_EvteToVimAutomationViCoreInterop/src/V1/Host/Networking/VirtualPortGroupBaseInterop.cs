@@ -1,0 +1,14 @@
+using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
+using EvteTo.VimAutomation.ViCore.Interop.V1.VirtualDevice;
+
+namespace EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking
+{
+   public partial interface VirtualPortGroupBaseInterop
+   {
+      /// <summary>
+      /// Connects the network adapter to this port group; the returned task reconfigures the
+      /// adapter's virtual machine.
+      /// </summary>
+      TaskInterop AttachNetworkAdapter(NetworkAdapterInterop networkAdapter);
+   }
+}

@@ -1,0 +1,109 @@
+using System.Collections.Generic;
+using System.Linq;
+using EvteTo.VimAutomation.Sdk.Types.V1;
+using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
+using EvteTo.VimAutomation.ViCore.Interop.V1;
+using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
+using EvteTo.VimAutomation.ViCore.Util10;
+using SdkBaseCmdlet = EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet.BaseCmdlet;
+using SdkTaskInterop = EvteTo.VimAutomation.Sdk.Interop.V1.Task.TaskInterop;
+using SdkVIObjectCoreInterop = EvteTo.VimAutomation.Sdk.Interop.V1.VIObjectCoreInterop;
+
+namespace EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet
+{
+   /// <summary>
+   /// Base of the cmdlets that work on vCenter Server and ESX connections. The work of each
+   /// connection gets the connection's client (<see cref="VIAutomation"/>) and the ViCore
+   /// objects; without -Server the cmdlets work on the default servers of the session
+   /// ($global:DefaultVIServer or $global:DefaultVIServers, by the DefaultVIServerMode setting).
+   /// </summary>
+   public abstract class BaseCmdlet : SdkBaseCmdlet
+   {
+      protected ParameterHelper _parameterHelper;
+
+      /// <summary>
+      /// Fills the context parameters (provider location, ESX host) the user did not give.
+      /// </summary>
+      protected ParameterBinder _parameterBinder;
+
+      protected BaseCmdlet()
+      {
+         _parameterHelper = new ParameterHelper(this);
+         _parameterBinder = new ParameterBinder(_parameterHelper) { Cmdlet = this };
+      }
+
+      /// <summary>
+      /// Fills the context parameters before the record is processed.
+      /// </summary>
+      protected override void ProcessRecordErrorHandled()
+      {
+         if (_parameterBinder != null)
+         {
+            var servers = SettingsManager.AllowMultipleServerConnections
+               ? SessionStateManager.GetDefaultVISeversFromPSVariable(SessionState)
+               : SessionStateManager.GetDefaultVISeverFromPSVariableAsArray(SessionState);
+            _parameterBinder.BindContextParameters(servers);
+         }
+         base.ProcessRecordErrorHandled();
+      }
+
+      /// <summary>
+      /// Warns that the cmdlet or one of its parameters is obsolete; with warnOnce, once per
+      /// session.
+      /// </summary>
+      protected new void RegisterObsoleteWarning(string message, bool warnOnce = false)
+      {
+         base.RegisterObsoleteWarning(message, warnOnce);
+      }
+
+      /// <summary>
+      /// The work on one server's client and its objects; returns the tasks it started.
+      /// </summary>
+      protected virtual List<TaskInterop> DoWork(VIAutomation client, List<VIObjectCoreInterop> moList)
+      {
+         return null;
+      }
+
+      protected override List<SdkTaskInterop> DoWork(VIConnection connection, List<SdkVIObjectCoreInterop> moList)
+      {
+         var tasks = DoWork(GetClient(connection), ToViCoreList(moList));
+         return tasks == null ? null : tasks.Cast<SdkTaskInterop>().ToList();
+      }
+
+      /// <summary>
+      /// The default servers of the session; with none, the not-connected error ends the
+      /// operation.
+      /// </summary>
+      protected override List<VIConnection> TryGetDefaultConnectionList()
+      {
+         var servers = SettingsManager.AllowMultipleServerConnections
+            ? SessionStateManager.GetDefaultVISeversFromPSVariable(SessionState)
+            : SessionStateManager.GetDefaultVISeverFromPSVariableAsArray(SessionState);
+
+         if (servers == null || servers.Length == 0)
+         {
+            MessageHelper.ThrowNotConnectedError();
+         }
+         return servers.Cast<VIConnection>().ToList();
+      }
+
+      protected override bool DisplayObsoleteWarnings
+      {
+         get { return SettingsManager.DisplayObsoleteWarnings; }
+      }
+
+      /// <summary>
+      /// The client of a server connection; null for no connection.
+      /// </summary>
+      public static VIAutomation GetClient(VIConnection connection)
+      {
+         var server = connection as VIObjectCoreInterop;
+         return server == null ? null : server.GetClient();
+      }
+
+      internal static List<VIObjectCoreInterop> ToViCoreList(IEnumerable<SdkVIObjectCoreInterop> moList)
+      {
+         return moList == null ? null : moList.Cast<VIObjectCoreInterop>().ToList();
+      }
+   }
+}

@@ -1,0 +1,173 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Management.Automation;
+using System.Reflection;
+using EvteTo.VimAutomation.Sdk.Util10.Surrogate;
+using EvteTo.VimAutomation.ViCore.Interop.V1;
+using EvteTo.VimAutomation.ViCore.Util10Ps.Provider;
+
+namespace EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet
+{
+   /// <summary>
+   /// Fills the context parameters of a cmdlet that the user did not give: those marked
+   /// <see cref="ProviderContextAttribute"/> from the current location of a VI provider drive,
+   /// and those marked <see cref="VmHostContextParameterAttribute"/> with the ESX host the
+   /// cmdlet works on when the server is a host.
+   /// </summary>
+   public class ParameterBinder
+   {
+      private readonly ParameterHelper _parameterHelper;
+
+      public ParameterBinder(ParameterHelper parameterHelper)
+      {
+         _parameterHelper = parameterHelper;
+      }
+
+      public PSCmdlet Cmdlet { get; set; }
+
+      /// <summary>
+      /// False keeps the host context from filling the VMHost parameter.
+      /// </summary>
+      protected virtual bool ShouldBindHostContextParameter()
+      {
+         return true;
+      }
+
+      /// <summary>
+      /// True for a parameter value that only stands for "not given" (a default value placeholder,
+      /// alone or as the only element of an array).
+      /// </summary>
+      public static bool IsDefaultValue(object value)
+      {
+         if (value is DefaultValue)
+            return true;
+
+         var array = value as Array;
+         return array != null && array.Length == 1 && array.GetValue(0) is DefaultValue;
+      }
+
+      public void BindContextParameters(IList<VIServerInterop> servers)
+      {
+         var cmdlet = Cmdlet ?? _parameterHelper.Cmdlet;
+         if (cmdlet == null)
+            return;
+
+         foreach (var property in cmdlet.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
+         {
+            if (!property.CanWrite || !property.CanRead || property.GetIndexParameters().Length > 0)
+               continue;
+            if (property.GetCustomAttributes(typeof(ParameterAttribute), true).Length == 0)
+               continue;
+            if (_parameterHelper.IsParameterBound(property.Name))
+               continue;
+
+            var current = property.GetValue(cmdlet, null);
+            if (current != null && !IsDefaultValue(current))
+               continue;
+
+            var context = (ProviderContextAttribute)property.GetCustomAttributes(typeof(ProviderContextAttribute), true).FirstOrDefault();
+            if (context != null && BindFromProviderLocation(cmdlet, property, context))
+               continue;
+
+            if (property.GetCustomAttributes(typeof(VmHostContextParameterAttribute), true).Length > 0 && ShouldBindHostContextParameter())
+               BindHostContext(cmdlet, property, servers);
+         }
+      }
+
+      private static bool BindFromProviderLocation(PSCmdlet cmdlet, PropertyInfo property, ProviderContextAttribute context)
+      {
+         PathInfo location;
+         try
+         {
+            location = cmdlet.SessionState.Path.CurrentLocation;
+         }
+         catch (PSInvalidOperationException)
+         {
+            return false;
+         }
+         // Only the module's own providers (the inventory and datastore drives) give context.
+         if (location == null || location.Provider == null || location.Provider.ImplementingType == null
+             || !(location.Provider.ImplementingType.Namespace ?? String.Empty).StartsWith("EvteTo.VimAutomation", StringComparison.Ordinal))
+         {
+            return false;
+         }
+
+         var acceptable = context.AcceptableType ?? ElementType(property.PropertyType);
+         var path = location.Path;
+         while (!String.IsNullOrEmpty(path))
+         {
+            var item = GetItem(cmdlet, path);
+            if (item != null && acceptable.IsInstanceOfType(item) && ElementType(property.PropertyType).IsInstanceOfType(item))
+            {
+               property.SetValue(cmdlet, Wrap(property.PropertyType, item), null);
+               return true;
+            }
+            if (!context.SearchUp)
+               return false;
+
+            string parent;
+            try
+            {
+               parent = cmdlet.SessionState.Path.ParseParent(path, null);
+            }
+            catch (PSArgumentException)
+            {
+               return false;
+            }
+            if (parent == path)
+               return false;
+            path = parent;
+         }
+         return false;
+      }
+
+      private static object GetItem(PSCmdlet cmdlet, string path)
+      {
+         try
+         {
+            var items = cmdlet.InvokeProvider.Item.Get(path);
+            var first = items == null ? null : items.FirstOrDefault();
+            return first == null ? null : first.BaseObject;
+         }
+         catch (Exception e) when (e is ItemNotFoundException || e is ProviderInvocationException || e is PSNotSupportedException || e is PSArgumentException)
+         {
+            return null;
+         }
+      }
+
+      private static void BindHostContext(PSCmdlet cmdlet, PropertyInfo property, IList<VIServerInterop> servers)
+      {
+         if (servers == null || servers.Count != 1)
+            return;
+
+         var client = servers[0].GetClient();
+         if (client == null || client.ConnectivityService.GetApiInfo().ApiType != ApiType.HostAgent)
+            return;
+
+         var hosts = client.InventoryService.GetVMHost(null, null, null, true, null, null, null, null);
+         if (hosts == null || hosts.Count != 1)
+            return;
+
+         var host = hosts[0];
+         if (ElementType(property.PropertyType).IsInstanceOfType(host))
+            property.SetValue(cmdlet, Wrap(property.PropertyType, host), null);
+      }
+
+      private static Type ElementType(Type type)
+      {
+         return type.IsArray ? type.GetElementType() : type;
+      }
+
+      private static object Wrap(Type propertyType, object item)
+      {
+         if (!propertyType.IsArray)
+            return item;
+
+         var array = Array.CreateInstance(propertyType.GetElementType(), 1);
+         array.SetValue(item, 0);
+         return array;
+      }
+   }
+}

@@ -1,0 +1,93 @@
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+
+using evteto.vapi.bindings;
+using evteto.vapi.bindings.client;
+using evteto.vapi.bindings.type;
+using evteto.vapi.core;
+using evteto.vapi.data;
+using evteto.vapi.std;
+
+namespace evteto.cis.tagging
+{
+    /// <summary>
+    /// A tag: its name, description and the category it belongs to.
+    /// </summary>
+    public sealed class TagModel : IStaticStructure {
+        private string id_;
+        private string categoryId_;
+        private string name_;
+        private string description_;
+        private HashSet<string> usedBy_;
+        private readonly StructValue __origStructValue;
+        public TagModel() {
+            __origStructValue = CreateEmptyStructValue();
+        }
+        public string GetId() {
+            return id_;
+        }
+        public void SetId(string id) {
+            this.id_ = id;
+        }
+        public string GetCategoryId() {
+            return categoryId_;
+        }
+        public void SetCategoryId(string categoryId) {
+            this.categoryId_ = categoryId;
+        }
+        public string GetName() {
+            return name_;
+        }
+        public void SetName(string name) {
+            this.name_ = name;
+        }
+        public string GetDescription() {
+            return description_;
+        }
+        public void SetDescription(string description) {
+            this.description_ = description;
+        }
+        public HashSet<string> GetUsedBy() {
+            return usedBy_;
+        }
+        public void SetUsedBy(HashSet<string> usedBy) {
+            this.usedBy_ = usedBy;
+        }
+        public StructType _GetType() {
+            return evteto.cis.tagging.StructDefinitions.tagModel.Value;
+        }
+        /// <summary>
+        /// Writes the fields into the backing struct and returns that same instance.
+        /// </summary>
+        public StructValue _GetDataValue() {
+            __origStructValue.SetField("id", BindingsUtil.ToDataValue(id_, _GetType().GetField("id")));
+            __origStructValue.SetField("category_id", BindingsUtil.ToDataValue(categoryId_, _GetType().GetField("category_id")));
+            __origStructValue.SetField("name", BindingsUtil.ToDataValue(name_, _GetType().GetField("name")));
+            __origStructValue.SetField("description", BindingsUtil.ToDataValue(description_, _GetType().GetField("description")));
+            __origStructValue.SetField("used_by", BindingsUtil.ToDataValue(usedBy_, _GetType().GetField("used_by")));
+            return __origStructValue;
+        }
+        public void _Validate() {
+            _GetType().Validate(_GetDataValue());
+        }
+        public bool _HasTypeNameOf<T>() where T : IStructure {
+            return BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+        }
+        public T _ConvertTo<T>() where T : IStructure {
+            return BindingsUtil.ConvertTo<T>(this);
+        }
+        public override bool Equals(object obj) {
+            return BindingsUtil.AreEqual(this, obj);
+        }
+        public override int GetHashCode() {
+            return BindingsUtil.ComputeHashCode(this);
+        }
+        public override String ToString() {
+            return BindingsUtil.ConvertToString(this, __origStructValue);
+        }
+        private static StructValue CreateEmptyStructValue() {
+            return new StructValue(evteto.cis.tagging.StructDefinitions.tagModel.Value.Name);
+        }
+    }
+}
