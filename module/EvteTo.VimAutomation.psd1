@@ -48,7 +48,8 @@
         'evteto.cis.dll',
         'EvteTo.Binding.Sts.dll',
         'EvteTo.Binding.Ls2.dll',
-        'EvteTo.Util.Sspi.dll'
+        'EvteTo.Util.Sspi.dll',
+        'EvteTo.Vsan65.Views.dll'
     )
     NestedModules = @(
         'EvteTo.ImageBuilder.dll',

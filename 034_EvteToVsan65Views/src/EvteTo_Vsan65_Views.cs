@@ -54,7 +54,7 @@ namespace EvteTo.Vsan65.Views
          // The request body is wrapped in the operation's message class before the proxy call. The
          // call blocks until the reply arrives, and a service fault is raised as an exception, so
          // no return value is produced in that case.
-         VsanApi_650.VosSetVsanObjectPolicyResponse retVal = ServiceProxy.VosSetVsanObjectPolicy(new VsanApi_650.VosSetVsanObjectPolicyRequest(vosSetVsanObjectPolicyRequest));
+         VsanApi_650.VosSetVsanObjectPolicyResponse1 retVal = ServiceProxy.VosSetVsanObjectPolicy(new VsanApi_650.VosSetVsanObjectPolicyRequest(vosSetVsanObjectPolicyRequest));
          // The scalar result sits in the returnval field of the inner response.
          return (bool)(retVal.VosSetVsanObjectPolicyResponse.returnval);
       }
@@ -106,7 +106,7 @@ namespace EvteTo.Vsan65.Views
             vsanQueryObjectIdentitiesRequest.includeSpaceSummary = (bool)includeSpaceSummary;
             vsanQueryObjectIdentitiesRequest.includeSpaceSummarySpecified = true;
          }
-         VsanApi_650.VsanQueryObjectIdentitiesResponse retVal = ServiceProxy.VsanQueryObjectIdentities(new VsanApi_650.VsanQueryObjectIdentitiesRequest(vsanQueryObjectIdentitiesRequest));
+         VsanApi_650.VsanQueryObjectIdentitiesResponse1 retVal = ServiceProxy.VsanQueryObjectIdentities(new VsanApi_650.VsanQueryObjectIdentitiesRequest(vsanQueryObjectIdentitiesRequest));
          // The returned binding object is converted back into the client view type before the
          // caller sees it.
          return (Vsan.Views.VsanObjectIdentityAndHealth)ToViewType(retVal.VsanQueryObjectIdentitiesResponse.returnval);
@@ -166,7 +166,7 @@ namespace EvteTo.Vsan65.Views
          vsanPerfSetStatsObjectPolicyRequest._this = (VsanApi_650.ManagedObjectReference)ToBindingType(MoRef);
          vsanPerfSetStatsObjectPolicyRequest.cluster = (VsanApi_650.ManagedObjectReference)ToBindingType(cluster);
          vsanPerfSetStatsObjectPolicyRequest.profile = (VsanApi_650.VirtualMachineProfileSpec)ToBindingType(profile);
-         VsanApi_650.VsanPerfSetStatsObjectPolicyResponse retVal = ServiceProxy.VsanPerfSetStatsObjectPolicy(new VsanApi_650.VsanPerfSetStatsObjectPolicyRequest(vsanPerfSetStatsObjectPolicyRequest));
+         VsanApi_650.VsanPerfSetStatsObjectPolicyResponse1 retVal = ServiceProxy.VsanPerfSetStatsObjectPolicy(new VsanApi_650.VsanPerfSetStatsObjectPolicyRequest(vsanPerfSetStatsObjectPolicyRequest));
          // The bool is read from returnval. Errors arrive as exceptions rather than through this
          // value.
          return (bool)(retVal.VsanPerfSetStatsObjectPolicyResponse.returnval);
@@ -191,7 +191,7 @@ namespace EvteTo.Vsan65.Views
          VsanApi_650.VsanPerfDeleteStatsObjectRequestType vsanPerfDeleteStatsObjectRequest = new VsanApi_650.VsanPerfDeleteStatsObjectRequestType();
          vsanPerfDeleteStatsObjectRequest._this = (VsanApi_650.ManagedObjectReference)ToBindingType(MoRef);
          vsanPerfDeleteStatsObjectRequest.cluster = (VsanApi_650.ManagedObjectReference)ToBindingType(cluster);
-         VsanApi_650.VsanPerfDeleteStatsObjectResponse retVal = ServiceProxy.VsanPerfDeleteStatsObject(new VsanApi_650.VsanPerfDeleteStatsObjectRequest(vsanPerfDeleteStatsObjectRequest));
+         VsanApi_650.VsanPerfDeleteStatsObjectResponse1 retVal = ServiceProxy.VsanPerfDeleteStatsObject(new VsanApi_650.VsanPerfDeleteStatsObjectRequest(vsanPerfDeleteStatsObjectRequest));
          return (bool)(retVal.VsanPerfDeleteStatsObjectResponse.returnval);
       }
       /// <summary>
@@ -209,7 +209,7 @@ namespace EvteTo.Vsan65.Views
          vsanPerfCreateStatsObjectTaskRequest._this = (VsanApi_650.ManagedObjectReference)ToBindingType(MoRef);
          vsanPerfCreateStatsObjectTaskRequest.cluster = (VsanApi_650.ManagedObjectReference)ToBindingType(cluster);
          vsanPerfCreateStatsObjectTaskRequest.profile = (VsanApi_650.VirtualMachineProfileSpec)ToBindingType(profile);
-         VsanApi_650.VsanPerfCreateStatsObjectTaskResponse retVal = ServiceProxy.VsanPerfCreateStatsObjectTask(new VsanApi_650.VsanPerfCreateStatsObjectTaskRequest(vsanPerfCreateStatsObjectTaskRequest));
+         VsanApi_650.VsanPerfCreateStatsObjectTaskResponse1 retVal = ServiceProxy.VsanPerfCreateStatsObjectTask(new VsanApi_650.VsanPerfCreateStatsObjectTaskRequest(vsanPerfCreateStatsObjectTaskRequest));
          // The task reference is converted back to the Vim view type so the rest of the client can
          // use it to track the task.
          return (ManagedObjectReference)ToViewType(retVal.VsanPerfCreateStatsObjectTaskResponse.returnval);
@@ -226,7 +226,7 @@ namespace EvteTo.Vsan65.Views
          VsanApi_650.VsanPerfDeleteStatsObjectTaskRequestType vsanPerfDeleteStatsObjectTaskRequest = new VsanApi_650.VsanPerfDeleteStatsObjectTaskRequestType();
          vsanPerfDeleteStatsObjectTaskRequest._this = (VsanApi_650.ManagedObjectReference)ToBindingType(MoRef);
          vsanPerfDeleteStatsObjectTaskRequest.cluster = (VsanApi_650.ManagedObjectReference)ToBindingType(cluster);
-         VsanApi_650.VsanPerfDeleteStatsObjectTaskResponse retVal = ServiceProxy.VsanPerfDeleteStatsObjectTask(new VsanApi_650.VsanPerfDeleteStatsObjectTaskRequest(vsanPerfDeleteStatsObjectTaskRequest));
+         VsanApi_650.VsanPerfDeleteStatsObjectTaskResponse1 retVal = ServiceProxy.VsanPerfDeleteStatsObjectTask(new VsanApi_650.VsanPerfDeleteStatsObjectTaskRequest(vsanPerfDeleteStatsObjectTaskRequest));
          // The returned reference is a task. Completion and errors have to be read from it, not
          // from this call.
          return (ManagedObjectReference)ToViewType(retVal.VsanPerfDeleteStatsObjectTaskResponse.returnval);
@@ -261,7 +261,7 @@ namespace EvteTo.Vsan65.Views
          VsanApi_650.VsanPerfQueryStatsObjectInformationRequestType vsanPerfQueryStatsObjectInformationRequest = new VsanApi_650.VsanPerfQueryStatsObjectInformationRequestType();
          vsanPerfQueryStatsObjectInformationRequest._this = (VsanApi_650.ManagedObjectReference)ToBindingType(MoRef);
          vsanPerfQueryStatsObjectInformationRequest.cluster = (VsanApi_650.ManagedObjectReference)ToBindingType(cluster);
-         VsanApi_650.VsanPerfQueryStatsObjectInformationResponse retVal = ServiceProxy.VsanPerfQueryStatsObjectInformation(new VsanApi_650.VsanPerfQueryStatsObjectInformationRequest(vsanPerfQueryStatsObjectInformationRequest));
+         VsanApi_650.VsanPerfQueryStatsObjectInformationResponse1 retVal = ServiceProxy.VsanPerfQueryStatsObjectInformation(new VsanApi_650.VsanPerfQueryStatsObjectInformationRequest(vsanPerfQueryStatsObjectInformationRequest));
          // A single object description comes back, not an array, so it is read through returnval.
          return (Vsan.Views.VsanObjectInformation)ToViewType(retVal.VsanPerfQueryStatsObjectInformationResponse.returnval);
       }
@@ -487,7 +487,7 @@ namespace EvteTo.Vsan65.Views
          vsanPerfCreateStatsObjectRequest._this = (VsanApi_650.ManagedObjectReference)ToBindingType(MoRef);
          vsanPerfCreateStatsObjectRequest.cluster = (VsanApi_650.ManagedObjectReference)ToBindingType(cluster);
          vsanPerfCreateStatsObjectRequest.profile = (VsanApi_650.VirtualMachineProfileSpec)ToBindingType(profile);
-         VsanApi_650.VsanPerfCreateStatsObjectResponse retVal = ServiceProxy.VsanPerfCreateStatsObject(new VsanApi_650.VsanPerfCreateStatsObjectRequest(vsanPerfCreateStatsObjectRequest));
+         VsanApi_650.VsanPerfCreateStatsObjectResponse1 retVal = ServiceProxy.VsanPerfCreateStatsObject(new VsanApi_650.VsanPerfCreateStatsObjectRequest(vsanPerfCreateStatsObjectRequest));
          // The uuid is passed back unchanged, ready for use with the other stats object calls.
          return (string)(retVal.VsanPerfCreateStatsObjectResponse.returnval);
       }
@@ -507,7 +507,7 @@ namespace EvteTo.Vsan65.Views
          // The cluster is converted and sent even when it is meant as a wild card, because the
          // service expects this field to be present.
          vsanQuerySpaceUsageRequest.cluster = (VsanApi_650.ManagedObjectReference)ToBindingType(cluster);
-         VsanApi_650.VsanQuerySpaceUsageResponse retVal = ServiceProxy.VsanQuerySpaceUsage(new VsanApi_650.VsanQuerySpaceUsageRequest(vsanQuerySpaceUsageRequest));
+         VsanApi_650.VsanQuerySpaceUsageResponse1 retVal = ServiceProxy.VsanQuerySpaceUsage(new VsanApi_650.VsanQuerySpaceUsageRequest(vsanQuerySpaceUsageRequest));
          // The space usage result is converted from the binding type into the client view type.
          return (Vsan.Views.VsanSpaceUsage)ToViewType(retVal.VsanQuerySpaceUsageResponse.returnval);
       }
@@ -572,7 +572,7 @@ namespace EvteTo.Vsan65.Views
          // The spec is converted after the loose arguments but travels in the same request. Their
          // order of assignment has no effect on the message.
          performVsanUpgradeExRequest.spec = (VsanApi_650.VsanDiskFormatConversionSpec)ToBindingType(spec);
-         VsanApi_650.PerformVsanUpgradeExResponse retVal = ServiceProxy.PerformVsanUpgradeEx(new VsanApi_650.PerformVsanUpgradeExRequest(performVsanUpgradeExRequest));
+         VsanApi_650.PerformVsanUpgradeExResponse1 retVal = ServiceProxy.PerformVsanUpgradeEx(new VsanApi_650.PerformVsanUpgradeExRequest(performVsanUpgradeExRequest));
          // The returned reference is the upgrade task. The upgrade may still be running when this
          // method returns.
          return (ManagedObjectReference)ToViewType(retVal.PerformVsanUpgradeExResponse.returnval);
@@ -590,7 +590,7 @@ namespace EvteTo.Vsan65.Views
          VsanApi_650.VsanQueryUpgradeStatusExRequestType vsanQueryUpgradeStatusExRequest = new VsanApi_650.VsanQueryUpgradeStatusExRequestType();
          vsanQueryUpgradeStatusExRequest._this = (VsanApi_650.ManagedObjectReference)ToBindingType(MoRef);
          vsanQueryUpgradeStatusExRequest.cluster = (VsanApi_650.ManagedObjectReference)ToBindingType(cluster);
-         VsanApi_650.VsanQueryUpgradeStatusExResponse retVal = ServiceProxy.VsanQueryUpgradeStatusEx(new VsanApi_650.VsanQueryUpgradeStatusExRequest(vsanQueryUpgradeStatusExRequest));
+         VsanApi_650.VsanQueryUpgradeStatusExResponse1 retVal = ServiceProxy.VsanQueryUpgradeStatusEx(new VsanApi_650.VsanQueryUpgradeStatusExRequest(vsanQueryUpgradeStatusExRequest));
          return (Vsan.Views.VsanUpgradeStatusEx)ToViewType(retVal.VsanQueryUpgradeStatusExResponse.returnval);
       }
       /// <summary>
@@ -602,7 +602,7 @@ namespace EvteTo.Vsan65.Views
          VsanApi_650.RetrieveSupportedVsanFormatVersionRequestType retrieveSupportedVsanFormatVersionRequest = new VsanApi_650.RetrieveSupportedVsanFormatVersionRequestType();
          retrieveSupportedVsanFormatVersionRequest._this = (VsanApi_650.ManagedObjectReference)ToBindingType(MoRef);
          retrieveSupportedVsanFormatVersionRequest.cluster = (VsanApi_650.ManagedObjectReference)ToBindingType(cluster);
-         VsanApi_650.RetrieveSupportedVsanFormatVersionResponse retVal = ServiceProxy.RetrieveSupportedVsanFormatVersion(new VsanApi_650.RetrieveSupportedVsanFormatVersionRequest(retrieveSupportedVsanFormatVersionRequest));
+         VsanApi_650.RetrieveSupportedVsanFormatVersionResponse1 retVal = ServiceProxy.RetrieveSupportedVsanFormatVersion(new VsanApi_650.RetrieveSupportedVsanFormatVersionRequest(retrieveSupportedVsanFormatVersionRequest));
          return (int)(retVal.RetrieveSupportedVsanFormatVersionResponse.returnval);
       }
       /// <summary>
@@ -624,7 +624,7 @@ namespace EvteTo.Vsan65.Views
          // The spec is forwarded as given, and a null spec is passed through to the conversion
          // unchanged.
          performVsanUpgradePreflightCheckExRequest.spec = (VsanApi_650.VsanDiskFormatConversionSpec)ToBindingType(spec);
-         VsanApi_650.PerformVsanUpgradePreflightCheckExResponse retVal = ServiceProxy.PerformVsanUpgradePreflightCheckEx(new VsanApi_650.PerformVsanUpgradePreflightCheckExRequest(performVsanUpgradePreflightCheckExRequest));
+         VsanApi_650.PerformVsanUpgradePreflightCheckExResponse1 retVal = ServiceProxy.PerformVsanUpgradePreflightCheckEx(new VsanApi_650.PerformVsanUpgradePreflightCheckExRequest(performVsanUpgradePreflightCheckExRequest));
          return (Vsan.Views.VsanDiskFormatConversionCheckResult)ToViewType(retVal.PerformVsanUpgradePreflightCheckExResponse.returnval);
       }
       /// <summary>
@@ -651,7 +651,7 @@ namespace EvteTo.Vsan65.Views
          // The spec is sent alongside the optional downgradeFormat. Resolving the two is left to
          // the service.
          performVsanUpgradePreflightAsyncCheck_TaskRequest.spec = (VsanApi_650.VsanDiskFormatConversionSpec)ToBindingType(spec);
-         VsanApi_650.PerformVsanUpgradePreflightAsyncCheck_TaskResponse retVal = ServiceProxy.PerformVsanUpgradePreflightAsyncCheck_Task(new VsanApi_650.PerformVsanUpgradePreflightAsyncCheck_TaskRequest(performVsanUpgradePreflightAsyncCheck_TaskRequest));
+         VsanApi_650.PerformVsanUpgradePreflightAsyncCheck_TaskResponse1 retVal = ServiceProxy.PerformVsanUpgradePreflightAsyncCheck_Task(new VsanApi_650.PerformVsanUpgradePreflightAsyncCheck_TaskRequest(performVsanUpgradePreflightAsyncCheck_TaskRequest));
          // The returned reference names a task, not a check result.
          return (ManagedObjectReference)ToViewType(retVal.PerformVsanUpgradePreflightAsyncCheck_TaskResponse.returnval);
       }
@@ -729,7 +729,7 @@ namespace EvteTo.Vsan65.Views
          VsanApi_650.VsanClusterGetConfigRequestType vsanClusterGetConfigRequest = new VsanApi_650.VsanClusterGetConfigRequestType();
          vsanClusterGetConfigRequest._this = (VsanApi_650.ManagedObjectReference)ToBindingType(MoRef);
          vsanClusterGetConfigRequest.cluster = (VsanApi_650.ManagedObjectReference)ToBindingType(cluster);
-         VsanApi_650.VsanClusterGetConfigResponse retVal = ServiceProxy.VsanClusterGetConfig(new VsanApi_650.VsanClusterGetConfigRequest(vsanClusterGetConfigRequest));
+         VsanApi_650.VsanClusterGetConfigResponse1 retVal = ServiceProxy.VsanClusterGetConfig(new VsanApi_650.VsanClusterGetConfigRequest(vsanClusterGetConfigRequest));
          return (Vsan.Views.VsanConfigInfoEx)ToViewType(retVal.VsanClusterGetConfigResponse.returnval);
       }
       /// <summary>
@@ -748,7 +748,7 @@ namespace EvteTo.Vsan65.Views
          // The reconfigure spec is converted as a whole. Fields left unset in it are omitted from
          // the request by the serializer.
          vsanClusterReconfigRequest.vsanReconfigSpec = (VsanApi_650.VimVsanReconfigSpec)ToBindingType(vsanReconfigSpec);
-         VsanApi_650.VsanClusterReconfigResponse retVal = ServiceProxy.VsanClusterReconfig(new VsanApi_650.VsanClusterReconfigRequest(vsanClusterReconfigRequest));
+         VsanApi_650.VsanClusterReconfigResponse1 retVal = ServiceProxy.VsanClusterReconfig(new VsanApi_650.VsanClusterReconfigRequest(vsanClusterReconfigRequest));
          // The returned reference is a task, so disk group changes may still be under way when
          // this method returns.
          return (ManagedObjectReference)ToViewType(retVal.VsanClusterReconfigResponse.returnval);

@@ -19,6 +19,15 @@ namespace EvteTo.Vsan65.Views
         /// </summary>
         public SoapInterceptorBehavior() { }
 
+        private readonly bool _isVsanNamespace;
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        /// <param name="isVsanNamespace">True when the service speaks the urn:vsan namespace: the
+        /// requests, written in urn:vim25, are moved to it and the replies moved back.</param>
+        public SoapInterceptorBehavior(bool isVsanNamespace) { _isVsanNamespace = isVsanNamespace; }
+
         /// <summary>
         /// Validate
         /// </summary>
@@ -44,6 +53,11 @@ namespace EvteTo.Vsan65.Views
             (ServiceEndpoint endpoint, ClientRuntime clientRuntime)
         {
 
+            if (_isVsanNamespace)
+            {
+                clientRuntime.ClientMessageInspectors.Add(new VsanNamespaceInspector());
+            }
+
             // Read once, when the behaviour is applied to a client, so changing the variable later
             // does not affect channels already built.
             var logFilePath =
@@ -56,6 +70,45 @@ namespace EvteTo.Vsan65.Views
                 clientRuntime.ClientMessageInspectors.Add(
                     new SoapLogger(logFilePath, true, true));
             }
+        }
+    }
+
+    /// <summary>
+    /// Moves each request from the urn:vim25 namespace the proxy writes to urn:vsan, and each reply
+    /// back, for services that speak the vSAN namespace.
+    /// </summary>
+    internal class VsanNamespaceInspector : IClientMessageInspector
+    {
+        private const string VimNamespace = "\"urn:vim25\"";
+        private const string VsanNamespace = "\"urn:vsan\"";
+
+        public Object BeforeSendRequest(ref Message request, IClientChannel channel)
+        {
+            request = Rewrite(request, VimNamespace, VsanNamespace);
+            return null;
+        }
+
+        public void AfterReceiveReply(ref Message reply, object correlationState)
+        {
+            reply = Rewrite(reply, VsanNamespace, VimNamespace);
+        }
+
+        private static Message Rewrite(Message message, string from, string to)
+        {
+            if (message.IsEmpty)
+            {
+                return message;
+            }
+            var buffer = message.CreateBufferedCopy(int.MaxValue);
+            var xml = new System.Text.StringBuilder();
+            using (var writer = System.Xml.XmlWriter.Create(xml, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = true }))
+            {
+                buffer.CreateMessage().WriteMessage(writer);
+            }
+            var reader = System.Xml.XmlReader.Create(new StringReader(xml.ToString().Replace(from, to)));
+            var rewritten = Message.CreateMessage(reader, int.MaxValue, message.Version);
+            rewritten.Properties.CopyProperties(message.Properties);
+            return rewritten;
         }
     }
 

@@ -47,7 +47,7 @@ namespace EvteTo.Vsan65.Views
             var URI = VimClient.ServiceUrl.Replace("/sdk", serviceNamespace);
             
             var soapInterceptorBehavior =
-            new EvteTo.Vsan.Views.SoapInterceptorBehavior(false);
+            new SoapInterceptorBehavior(false);
 
             // Uses the same certificate policy as the management session, checked against the vSAN
             // URI.

@@ -3,9 +3,8 @@ using System;
 using System.ServiceModel;
 using EvteTo.Vim;
 using EvteTo.Binding.Wcf;
-using EvteTo.Binding.Wcf.Fault;
 
-   using VsanApi_650 = EvteTo.Vsan65.Bindings;
+   using VsanApi_650 = global::VsanApi_650;
    //-----------------------------------------------------------------------------
 
    public class VsanIscsiTargetSystem : VsanView {
