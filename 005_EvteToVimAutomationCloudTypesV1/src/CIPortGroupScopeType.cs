@@ -15,6 +15,15 @@ namespace EvteTo.VimAutomation.Cloud.Types.V1
       Org = 2,
 
       /// <summary>vApp scoped</summary>
-      VApp = 3
+      VApp = 3,
+
+      /// <summary>Port group scope as the port group query reports it: not shared</summary>
+      Unshared = 4,
+
+      /// <summary>Port group scope as the port group query reports it: both scopes</summary>
+      Both = 5,
+
+      /// <summary>Port group scope as the port group query reports it: any scope</summary>
+      Star = 6
    }
 }

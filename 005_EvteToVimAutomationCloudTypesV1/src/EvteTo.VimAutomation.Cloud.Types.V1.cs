@@ -503,6 +503,8 @@ namespace EvteTo.VimAutomation.Cloud.Types.V1
         Routed = 3,
         
         Isolated = 4,
+        
+        NativeVlan = 5,
     }
 
     /// <summary>

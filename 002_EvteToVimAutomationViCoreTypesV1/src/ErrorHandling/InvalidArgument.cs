@@ -30,6 +30,14 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling
             _invalidProperty = invalidProperty;
         }
 
+		/// <summary>
+		/// The standard eight-argument constructor that client-side errors use; no server fault
+		/// or property lies behind them.
+		/// </summary>
+		public InvalidArgument (string errorId, VimException.ErrorCategory errorCategory, string message, VimException.VimExceptionSeverity severity = VimException.VimExceptionSeverity.Error, object targetObject = null, Exception innerException = null, string recommendedAction = null, string connectionId = null) : this (errorId, errorCategory, message, severity, targetObject, innerException, recommendedAction, connectionId, null, null, null)
+		{
+		}
+
 		public string InvalidProperty {
 			get { return _invalidProperty; }
 			set { _invalidProperty = value; }

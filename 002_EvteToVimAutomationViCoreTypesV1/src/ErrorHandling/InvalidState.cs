@@ -31,5 +31,22 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling
             )
         {
         }
+
+        /// <summary>
+        /// The standard eight-argument constructor that client-side errors use; no server fault
+        /// lies behind them.
+        /// </summary>
+        public InvalidState(
+            string errorId,
+            VimException.ErrorCategory errorCategory,
+            string message,
+            VimException.VimExceptionSeverity severity = VimException.VimExceptionSeverity.Error,
+            object targetObject = null,
+            global::System.Exception innerException = null,
+            string recommendedAction = null,
+            string connectionId = null) : this(
+                errorId, errorCategory, message, severity, targetObject, innerException, recommendedAction, connectionId, null, null)
+        {
+        }
     }
 }
