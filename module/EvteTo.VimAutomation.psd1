@@ -49,7 +49,8 @@
         'EvteTo.Binding.Sts.dll',
         'EvteTo.Binding.Ls2.dll',
         'EvteTo.Util.Sspi.dll',
-        'EvteTo.Vsan65.Views.dll'
+        'EvteTo.Vsan65.Views.dll',
+        'EvteTo.VimAutomation.Cloud.Util10.dll'
     )
     NestedModules = @(
         'EvteTo.ImageBuilder.dll',

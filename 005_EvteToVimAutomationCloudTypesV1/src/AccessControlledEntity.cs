@@ -5,7 +5,7 @@ namespace EvteTo.VimAutomation.Cloud.Types.V1
    /// <summary>
    /// A cloud object whose access is governed by access control rules (catalogs, vApps).
    /// </summary>
-   public interface AccessControlledEntity : CIObjectCore
+   public interface AccessControlledEntity : CIObject
    {
    }
 

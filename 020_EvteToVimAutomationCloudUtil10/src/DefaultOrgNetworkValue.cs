@@ -4,7 +4,6 @@ namespace EvteTo.VimAutomation.Cloud.Util10
     using Vds = EvteTo.VimAutomation.Vds.Interop.V1;
     using ViCore = EvteTo.VimAutomation.ViCore.Types.V1;
     using EvteTo.VimAutomation.Cloud.Interop.V1;
-    using Surrogate.RelatedObject;
     using EvteTo.VimAutomation.Cloud.Types.V1;
     using EvteTo.VimAutomation.Vds.Types.V1;
     using System.Net;

@@ -18,7 +18,7 @@ namespace EvteTo.VimAutomation.Cloud.Util10
             switch (status)
             {
                 case -1:
-                    retVal = ProviderVdcStatus.Failed;
+                    retVal = ProviderVdcStatus.CreationFailed;
                     break;
                 case 0:
                     retVal = ProviderVdcStatus.NotReady;
@@ -99,7 +99,7 @@ namespace EvteTo.VimAutomation.Cloud.Util10
             string res = null;
             switch(status)
             {
-                case CIVAppStatus.Failed_Creation:
+                case CIVAppStatus.FailedCreation:
                     res = "FAILED_CREATION";
                     break;
                 case CIVAppStatus.Unresolved:
@@ -114,10 +114,10 @@ namespace EvteTo.VimAutomation.Cloud.Util10
                 case CIVAppStatus.Suspended:
                     res = "SUSPENDED";
                     break;
-                case CIVAppStatus.Powered_on:
+                case CIVAppStatus.PoweredOn:
                     res = "POWERED_ON";
                     break;
-                case CIVAppStatus.Waiting_for_input:
+                case CIVAppStatus.WaitingForInput:
                     res = "WAITING_FOR_INPUT";
                     break;
                 case CIVAppStatus.Unknown:
@@ -126,34 +126,34 @@ namespace EvteTo.VimAutomation.Cloud.Util10
                 case CIVAppStatus.Unrecognized:
                     res = "UNRECOGNIZED";
                     break;
-                case CIVAppStatus.Powered_off:
+                case CIVAppStatus.PoweredOff:
                     res = "POWERED_OFF";
                     break;
-                case CIVAppStatus.Inconsistent_state:
+                case CIVAppStatus.InconsistentState:
                     res = "INCONSISTENT_STATE";
                     break;
-                case CIVAppStatus.Mixed:
+                case CIVAppStatus.ChildrenWithDifferentStatus:
                     res = "MIXED";
                     break;
-                case CIVAppStatus.Descriptor_pending:
+                case CIVAppStatus.DescriptorPending:
                     res = "DESCRIPTOR_PENDING";
                     break;
-                case CIVAppStatus.Copying_contents:
+                case CIVAppStatus.CopyingContents:
                     res = "COPYING_CONTENTS";
                     break;
-                case CIVAppStatus.Disk_contents_pending:
+                case CIVAppStatus.DiskContentsPending:
                     res = "DISK_CONTENTS_PENDING";
                     break;
                 case CIVAppStatus.Quarantined:
                     res = "QUARANTINED";
                     break;
-                case CIVAppStatus.Quarantine_expired:
+                case CIVAppStatus.QuarantineExpired:
                     res = "QUARANTINE_EXPIRED";
                     break;
                 case CIVAppStatus.Rejected:
                     res = "REJECTED";
                     break;
-                case CIVAppStatus.Transfer_Timeout:
+                case CIVAppStatus.TransferTimeout:
                     res = "TRANSFER_TIMEOUT";
                     break;
                 default:
@@ -173,7 +173,7 @@ namespace EvteTo.VimAutomation.Cloud.Util10
             switch (allocationModel)
             {
                 case "AllocationVApp":
-                    model = OrgVdcAllocationModel.AllocationVApp;
+                    model = OrgVdcAllocationModel.PayAsYouGo;
                     break;
                 case "AllocationPool":
                     model = OrgVdcAllocationModel.AllocationPool;
@@ -199,7 +199,7 @@ namespace EvteTo.VimAutomation.Cloud.Util10
                 case OrgVdcAllocationModel.AllocationPool:
                     return "AllocationPool";
                     
-                case OrgVdcAllocationModel.AllocationVApp:
+                case OrgVdcAllocationModel.PayAsYouGo:
                     return "AllocationVApp";
 
                 case OrgVdcAllocationModel.ReservationPool:
@@ -222,16 +222,16 @@ namespace EvteTo.VimAutomation.Cloud.Util10
             {
                 case "FAILED_CREATION":
                 case "ERROR":
-                    orgVdcStatus = OrgVdcStatus.ERROR;
+                    orgVdcStatus = OrgVdcStatus.Error;
                     break;
                 case "NOT_READY":
-                    orgVdcStatus = OrgVdcStatus.NOT_READY;
+                    orgVdcStatus = OrgVdcStatus.NotReady;
                     break;
                 case "READY":
-                    orgVdcStatus = OrgVdcStatus.READY;
+                    orgVdcStatus = OrgVdcStatus.Ready;
                     break;
                 default:
-                    orgVdcStatus = OrgVdcStatus.UNRECOGNIZED;
+                    orgVdcStatus = OrgVdcStatus.Unknown;
                     break;
             }
 
@@ -244,7 +244,7 @@ namespace EvteTo.VimAutomation.Cloud.Util10
         /// </summary>
         public static VIView.VMVersion ConvertToVMVersion(string vmVersionString)
         {
-            VIView.VMVersion vMVersion = VIView.VMVersion.NONE;
+            VIView.VMVersion vMVersion = VIView.VMVersion.Unknown;
             switch (vmVersionString)
             {
                 case "vmx-04":
@@ -328,7 +328,7 @@ namespace EvteTo.VimAutomation.Cloud.Util10
         /// </summary>
         public static VIView.VMVersion ConvertVMVersionFromQueryResult(int? vmVersion)
         {
-            var result = VIView.VMVersion.NONE;
+            var result = VIView.VMVersion.Unknown;
             if (vmVersion.HasValue)
             {
                 string version = "v" + vmVersion.Value;
@@ -346,7 +346,7 @@ namespace EvteTo.VimAutomation.Cloud.Util10
 
         public static VIView.VMVersion ConvertVMVersionFromView(string systemType)
         {
-            VIView.VMVersion vmVersion = VIView.VMVersion.NONE;
+            VIView.VMVersion vmVersion = VIView.VMVersion.Unknown;
             if (systemType != null)
             {
                 switch (systemType)
@@ -364,7 +364,7 @@ namespace EvteTo.VimAutomation.Cloud.Util10
                         vmVersion = VIView.VMVersion.v9;
                         break;
                     default:
-                        vmVersion = VIView.VMVersion.NONE;
+                        vmVersion = VIView.VMVersion.Unknown;
                         break;
                 }
             }
@@ -380,9 +380,9 @@ namespace EvteTo.VimAutomation.Cloud.Util10
             bool isAggregatedStatus = false;
             switch (civAppStatus)
             {
-                case CIVAppStatus.Powered_on:
-                case CIVAppStatus.Powered_off:
-                case CIVAppStatus.Mixed:
+                case CIVAppStatus.PoweredOn:
+                case CIVAppStatus.PoweredOff:
+                case CIVAppStatus.ChildrenWithDifferentStatus:
                 case CIVAppStatus.Suspended:
                 case CIVAppStatus.Deployed:
                 case CIVAppStatus.Resolved:
@@ -394,21 +394,21 @@ namespace EvteTo.VimAutomation.Cloud.Util10
 
         public static AccessLevel ConvertToAccessLevel(string accessLevel)
         {
-            AccessLevel result = AccessLevel.UNDEFINED;
+            AccessLevel result = AccessLevel.Unknown;
             // Lower-cased with the invariant culture so API spellings like "FullControl" match. A
             // null input throws. Unmatched values give UNDEFINED.
             switch (accessLevel.ToLowerInvariant())
             {
                 case "fullcontrol":
-                    result = AccessLevel.FULL_CONTROL;
+                    result = AccessLevel.FullControl;
                     break;
 
                 case "readonly":
-                    result = AccessLevel.READ_ONLY;
+                    result = AccessLevel.Read;
                     break;
 
                 case "change":
-                    result = AccessLevel.CHANGE;
+                    result = AccessLevel.ReadWrite;
                     break;
             }
 
@@ -423,15 +423,15 @@ namespace EvteTo.VimAutomation.Cloud.Util10
             string result = "Unknown";
             switch (accessLevel)
             {
-                case AccessLevel.READ_ONLY:
+                case AccessLevel.Read:
                     result = "ReadOnly";
                     break;
 
-                case AccessLevel.CHANGE:
+                case AccessLevel.ReadWrite:
                     result = "Change";
                     break;
 
-                case AccessLevel.FULL_CONTROL:
+                case AccessLevel.FullControl:
                     result = "FullControl";
                     break;
             }
@@ -454,7 +454,7 @@ namespace EvteTo.VimAutomation.Cloud.Util10
                 }
                 catch (Exception)
                 {
-                    allocationMode = IPAddressAllocationMode.UNSET;
+                    allocationMode = IPAddressAllocationMode.Unknown;
                 }
         }
             return allocationMode;
@@ -481,14 +481,14 @@ namespace EvteTo.VimAutomation.Cloud.Util10
         public static CIVMStopAction ConvertToVAppStopAction(string stopAction)
         {
             // Defaults to powerOff for null or unrecognised values. Matching is case-sensitive.
-            CIVMStopAction actionType = CIVMStopAction.powerOff;
+            CIVMStopAction actionType = CIVMStopAction.PowerOff;
             switch (stopAction)
             {
                 case "powerOff":
-                    actionType = CIVMStopAction.powerOff;
+                    actionType = CIVMStopAction.PowerOff;
                     break;
                 case "guestShutdown":
-                    actionType = CIVMStopAction.guestShutdown;
+                    actionType = CIVMStopAction.ShutDown;
                     break;
             }
             return actionType;
@@ -500,10 +500,10 @@ namespace EvteTo.VimAutomation.Cloud.Util10
             var retValue = string.Empty;
             switch (stopAction)
             {
-                case CIVMStopAction.powerOff:
+                case CIVMStopAction.PowerOff:
                     retValue = "powerOff";
                     break;
-                case CIVMStopAction.guestShutdown:
+                case CIVMStopAction.ShutDown:
                     retValue = "guestShutdown";
                     break;
             }
@@ -533,23 +533,23 @@ namespace EvteTo.VimAutomation.Cloud.Util10
         {
             switch (status)
             {
-                case (int)CIVAppStatus.Failed_Creation: return CIVAppStatus.Failed_Creation;
+                case (int)CIVAppStatus.FailedCreation: return CIVAppStatus.FailedCreation;
                 case (int)CIVAppStatus.Unresolved: return CIVAppStatus.Unresolved;
                 case (int)CIVAppStatus.Resolved: return CIVAppStatus.Resolved;
                 case (int)CIVAppStatus.Deployed: return CIVAppStatus.Deployed;
                 case (int)CIVAppStatus.Suspended: return CIVAppStatus.Suspended;
-                case (int)CIVAppStatus.Powered_on: return CIVAppStatus.Powered_on;
-                case (int)CIVAppStatus.Waiting_for_input: return CIVAppStatus.Waiting_for_input;
+                case (int)CIVAppStatus.PoweredOn: return CIVAppStatus.PoweredOn;
+                case (int)CIVAppStatus.WaitingForInput: return CIVAppStatus.WaitingForInput;
                 case (int)CIVAppStatus.Unknown: return CIVAppStatus.Unknown;
                 case (int)CIVAppStatus.Unrecognized: return CIVAppStatus.Unrecognized;
-                case (int)CIVAppStatus.Powered_off: return CIVAppStatus.Powered_off;
-                case (int)CIVAppStatus.Inconsistent_state: return CIVAppStatus.Inconsistent_state;
-                case (int)CIVAppStatus.Mixed: return CIVAppStatus.Mixed;
-                case (int)CIVAppStatus.Descriptor_pending: return CIVAppStatus.Descriptor_pending;
-                case (int)CIVAppStatus.Copying_contents: return CIVAppStatus.Copying_contents;
-                case (int)CIVAppStatus.Disk_contents_pending: return CIVAppStatus.Disk_contents_pending;
+                case (int)CIVAppStatus.PoweredOff: return CIVAppStatus.PoweredOff;
+                case (int)CIVAppStatus.InconsistentState: return CIVAppStatus.InconsistentState;
+                case (int)CIVAppStatus.ChildrenWithDifferentStatus: return CIVAppStatus.ChildrenWithDifferentStatus;
+                case (int)CIVAppStatus.DescriptorPending: return CIVAppStatus.DescriptorPending;
+                case (int)CIVAppStatus.CopyingContents: return CIVAppStatus.CopyingContents;
+                case (int)CIVAppStatus.DiskContentsPending: return CIVAppStatus.DiskContentsPending;
                 case (int)CIVAppStatus.Quarantined: return CIVAppStatus.Quarantined;
-                case (int)CIVAppStatus.Quarantine_expired: return CIVAppStatus.Quarantine_expired;
+                case (int)CIVAppStatus.QuarantineExpired: return CIVAppStatus.QuarantineExpired;
             }
             return CIVAppStatus.Unknown;
         }

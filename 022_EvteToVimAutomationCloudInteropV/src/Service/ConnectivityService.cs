@@ -36,7 +36,7 @@ namespace EvteTo.VimAutomation.Cloud.Interop.V1.Service
 	   /// <summary>
 	   /// Null minor or revision arguments let a caller check only part of the version.
 	   /// </summary>
-	   bool IsApiVersion(int major, int? minor, int? revision);
+	   bool IsApiVersion(int major, int? minor, int? revision = null);
 	   bool IsApiVersionSupported(int major, int? minor, int? revision);
    }
 }

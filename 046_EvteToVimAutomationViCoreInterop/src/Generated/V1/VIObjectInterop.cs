@@ -1,8 +1,6 @@
-using EvteTo.VimAutomation.Sdk.Types.V1;
-
 namespace EvteTo.VimAutomation.ViCore.Interop.V1
 {
-   public partial interface VIObjectInterop : VIObjectCoreInterop, VIObject
+   public partial interface VIObjectInterop : VIObjectCoreInterop, global::EvteTo.VimAutomation.Sdk.Types.V1.VIObject
    {
    }
 }

@@ -1,8 +1,6 @@
-using EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement;
-
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement
 {
-   public partial interface DatastoreInterop : StorageResourceInterop, Datastore
+   public partial interface DatastoreInterop : StorageResourceInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement.Datastore
    {
    }
 }

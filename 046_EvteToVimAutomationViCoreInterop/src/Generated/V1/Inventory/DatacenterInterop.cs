@@ -1,9 +1,8 @@
 using EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement;
-using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.Inventory
 {
-   public partial interface DatacenterInterop : InventoryItemInterop, Datacenter, FolderContainerInterop
+   public partial interface DatacenterInterop : InventoryItemInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.Datacenter, FolderContainerInterop
    {
       FolderInterop GetHostFolder();
 

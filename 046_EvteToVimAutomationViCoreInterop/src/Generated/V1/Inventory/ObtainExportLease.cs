@@ -1,10 +1,8 @@
-using EvteTo.Vim;
-
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.Inventory
 {
    public partial interface ObtainExportLease
    {
-      ManagedObjectReference ObtainExportLease();
+      global::EvteTo.Vim.ManagedObjectReference ObtainExportLease();
 
       string Id { get; }
 

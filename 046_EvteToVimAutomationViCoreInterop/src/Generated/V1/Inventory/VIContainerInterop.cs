@@ -1,9 +1,8 @@
 using EvteTo.VimAutomation.ViCore.Interop.V1;
-using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.Inventory
 {
-   public partial interface VIContainerInterop : VIContainer, VIObjectCoreInterop, VIObjectInterop
+   public partial interface VIContainerInterop : global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VIContainer, VIObjectCoreInterop, VIObjectInterop
    {
    }
 }

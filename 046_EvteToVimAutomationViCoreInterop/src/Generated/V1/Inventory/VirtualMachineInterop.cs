@@ -1,8 +1,6 @@
-using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
-
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.Inventory
 {
-   public partial interface VirtualMachineInterop : InventoryItemInterop, VirtualMachine
+   public partial interface VirtualMachineInterop : InventoryItemInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VirtualMachine
    {
    }
 }

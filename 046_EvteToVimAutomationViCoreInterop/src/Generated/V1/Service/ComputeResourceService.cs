@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using EvteTo.Vim;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Cluster;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Host;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Host.Profile;
@@ -28,7 +27,7 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
 
       /// <inheritdoc />
       /// <returns>Dictionary with the required properties</returns>
-      Dictionary<string, object> GetComputeResourceVMHostProperties(ManagedObjectReference computeResourceMoRef);
+      Dictionary<string, object> GetComputeResourceVMHostProperties(global::EvteTo.Vim.ManagedObjectReference computeResourceMoRef);
 
       List<DrsClusterGroupInterop> GetDrsClusterGroup(string[] name, ClusterInterop cluster, DrsClusterGroupType? type, IList<InventoryItemInterop> inventoryList);
 

@@ -1,4 +1,3 @@
-using EvteTo.Vim;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
@@ -10,7 +9,7 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
       /// <summary>
       /// Adds a new entry or replaces the existing one, so a reference is never stored twice.
       /// </summary>
-      void AddToCache(ManagedObjectReference moRef, VIObjectInterop item);
+      void AddToCache(global::EvteTo.Vim.ManagedObjectReference moRef, VIObjectInterop item);
 
       void ClearCache();
 
@@ -20,7 +19,7 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
       /// Reads without the lock that writers take, so a read may run at the same time as an add
       /// or a clear. Returns null when the reference is not in the cache.
       /// </summary>
-      VIObjectInterop GetFromCache(ManagedObjectReference moRef);
+      VIObjectInterop GetFromCache(global::EvteTo.Vim.ManagedObjectReference moRef);
 
       void InvalidateCacheByType(System.Type[] types);
    }

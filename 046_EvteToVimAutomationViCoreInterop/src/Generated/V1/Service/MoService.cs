@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using EvteTo.Vim;
-using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Util10.Task;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
@@ -25,19 +23,17 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
 
       VIObjectInterop GetMoById(string id, bool retrieveFromCacheIfAvailable);
 
-      T GetMoByMoRef<T>(ManagedObjectReference moRef, bool retrieveFromCacheIfAvailable = true) where T : class, VIObject;
+      T GetMoByMoRef<T>(global::EvteTo.Vim.ManagedObjectReference moRef, bool retrieveFromCacheIfAvailable = true) where T : class, global::EvteTo.VimAutomation.Sdk.Types.V1.VIObject;
 
-      T GetMoByPath<T>(string path) where T : class, VIObject;
+      T GetMoByPath<T>(string path) where T : class, global::EvteTo.VimAutomation.Sdk.Types.V1.VIObject;
 
-      ObjectContent[] GetMoPropertyList(ManagedObjectReference moRef, string typeName, params string[] propertyNameList);
+      ObjectContent[] GetMoPropertyList(global::EvteTo.Vim.ManagedObjectReference moRef, string typeName, params string[] propertyNameList);
 
       object GetMoSingleProperty(string id, string propertyName);
 
-      object GetMoSingleProperty(ManagedObjectReference moRef, string propertyName);
+      object GetMoSingleProperty(global::EvteTo.Vim.ManagedObjectReference moRef, string propertyName);
 
-      FolderInterop GetRootFolder();
-
-      T GetSmartLazyMo<T>(string uid) where T : VIObject;
+      T GetSmartLazyMo<T>(string uid) where T : global::EvteTo.VimAutomation.Sdk.Types.V1.VIObject;
 
       IList<EntityViewBase> GetViNetEntityView(string viewType, string beginEntity, System.Collections.Specialized.NameValueCollection filter, string[] properties);
 
@@ -47,9 +43,9 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
 
       bool IsMoExisting(string id, out System.Exception exception);
 
-      string MoRefToDistingueshedName(ManagedObjectReference moRef, string dnKey);
+      string MoRefToDistingueshedName(global::EvteTo.Vim.ManagedObjectReference moRef, string dnKey);
 
-      string MoRefToUid(ManagedObjectReference moRef, string dnKey);
+      string MoRefToUid(global::EvteTo.Vim.ManagedObjectReference moRef, string dnKey);
 
       TaskInterop Remove(VIObjectInterop moRef, CmdletTaskInfoProvider cmdletTaskInfoProvider);
 

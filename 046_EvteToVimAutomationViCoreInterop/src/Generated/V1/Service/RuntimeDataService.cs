@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using EvteTo.Vim;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
-using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Stat;
@@ -75,7 +74,7 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
       /// Get a list of statistic samples for the given entity. Stats are defined as common, memory, network, disk, cpu or
       /// explicitly requested metrics.
       ///
-      SampleInterop[] GetStat(VIObject entity, bool common, bool memory, bool network, bool disk, bool cpu, string[] stat, System.DateTime? start, System.DateTime? finish, int? maxSamples, int? intervalMins, string[] instance);
+      SampleInterop[] GetStat(global::EvteTo.VimAutomation.Sdk.Types.V1.VIObject entity, bool common, bool memory, bool network, bool disk, bool cpu, string[] stat, System.DateTime? start, System.DateTime? finish, int? maxSamples, int? intervalMins, string[] instance);
 
       ///
       /// Gets list of names of statistical metrics which describe essential information of entity.

@@ -27,7 +27,7 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
 
       DatastoreInterop[] GetDatastore(IList<VIObjectCoreInterop> objectList, IList<string> nameList, string[] idList, bool refresh);
 
-      DatastoreClusterInterop[] GetDatastoreCluster(string[] idFilter, string[] nameFilter, VIContainer[] containerFilter, global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VirtualMachine[] vmFilter, Template[] templateFilter);
+      DatastoreClusterInterop[] GetDatastoreCluster(string[] idFilter, string[] nameFilter, global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VIContainer[] containerFilter, global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VirtualMachine[] vmFilter, Template[] templateFilter);
 
       /// <summary>
       /// Given an array of datastore cluster 'Id', array of container filters, array of vm filters, array of template filters and an array of datacenter filters this method
@@ -40,7 +40,7 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
       /// <param name="templateFilter">The list of template in which to search the 'datastoreClusters' for.</param>
       /// <returns></returns>
       /// <exception cref="VimException" />
-      IEnumerable<DatastoreClusterInterop> GetDatastoreClusterStream(string[] idFilter, string[] nameFilter, VIContainer[] containerFilter, global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VirtualMachine[] vmFilter, Template[] templateFilter);
+      IEnumerable<DatastoreClusterInterop> GetDatastoreClusterStream(string[] idFilter, string[] nameFilter, global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VIContainer[] containerFilter, global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VirtualMachine[] vmFilter, Template[] templateFilter);
 
       /// <summary>
       /// Given an array of related object 'VIObjectInterop', a matching filter and a tag list filter this method
@@ -149,7 +149,7 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
       /// <returns>The created datastore cluster.</returns>
       /// <exception cref="VimException.VimException" />
       /// <exception cref="System.ArgumentException" />
-      DatastoreClusterInterop NewDatastoreCluster(string name, VIContainer location);
+      DatastoreClusterInterop NewDatastoreCluster(string name, global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VIContainer location);
 
       IScsiHbaTargetInterop NewIScsiHbaTarget(IScsiHbaInterop iScsiHba, string address, int port, IScsiHbaTargetType type, string iScsiName, ChapType? chapType, string chapName, string chapPassword, bool? mutualChapEnabled, string mutualChapName, string mutualChapPassword, bool? inheritChap, bool? inheritMutualChap);
 

@@ -7,37 +7,75 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
 {
    public partial interface TaggingService
    {
+      /// <summary>
+      /// Filters the object list by tag specified
+      /// </summary>
+      /// <typeparam name="T"></typeparam>
+      /// <param name="entityStream"></param>
+      /// <param name="tagList"></param>
+      /// <returns></returns>
       IEnumerable<T> FilterStreamByTag<T>(IEnumerable<T> entityStream, IList<TagInterop> tagList) where T : VIObjectCoreInterop;
 
+      /// <summary>
+      /// Gets list of TagCategoryInterop
+      /// </summary>
+      /// <param name="name"></param>
+      /// <returns></returns>
       IEnumerable<TagCategoryInterop> GetCategory(string[] name = null);
 
+      /// <summary>
+      ///  Gets list of TagCategoryInterop given its ids
+      /// </summary>
+      /// <param name="id"></param>
+      /// <returns></returns>
       IEnumerable<TagCategoryInterop> GetCategoryById(params string[] id);
 
-      string[] GetObjectIdListByTag<T>(IList<TagInterop> tag) where T : VIObjectCoreInterop;
-
-      IEnumerable<TagInterop> GetTag(string[] name, TagCategoryInterop[] categoryList);
-
-      IEnumerable<TagAssignmentInterop> GetTagAssignment(VIObjectCoreInterop[] entityList, TagCategoryInterop[] tagCategory);
-
-      IEnumerable<TagInterop> GetTagById(params string[] id);
-
-      IEnumerable<string[]> GetVMHostIdListByParentAndTag(IList<VIObjectInterop> parentList, IList<TagInterop> tagList);
-
-      IEnumerable<string[]> GetVMIdListByDatastoreAndTag(IList<VIObjectInterop> datastoreList, IList<TagInterop> tagList);
-
-      IEnumerable<string[]> GetVMIdListByParentAndTag(IList<VIObjectInterop> parentList, IList<TagInterop> tagList);
+      /// <summary>
+      /// Gets the entity object Ids
+      /// </summary>
+      /// <typeparam name="T"></typeparam>
+      /// <param name="tags"></param>
+      /// <returns></returns>
+      string[] GetObjectIdListByTag<T>(IList<TagInterop> tags) where T : VIObjectCoreInterop;
 
       /// <summary>
-      /// Validates the name before any server call. The new category is then read back by id so
-      /// that the caller gets the server's stored values.
+      /// Gets Tag
       /// </summary>
+      /// <param name="name"></param>
+      /// <param name="category"></param>
+      /// <returns></returns>
+      IEnumerable<TagInterop> GetTag(string[] name, TagCategoryInterop[] category);
+
+      /// <summary>
+      /// Gets list of TagAssignmentInterop
+      /// </summary>
+      IEnumerable<TagAssignmentInterop> GetTagAssignment(VIObjectCoreInterop[] entities, TagCategoryInterop[] tagCategoryFilter);
+
+      /// <summary>
+      /// Gets list of TagInterop given their ids.
+      /// </summary>
+      /// <param name="id"></param>
+      /// <returns></returns>
+      IEnumerable<TagInterop> GetTagById(params string[] id);
+
+      /// <summary>
+      /// Creates TagCategory
+      /// </summary>
+      /// <param name="name"></param>
+      /// <param name="description"></param>
+      /// <param name="cardinality"></param>
+      /// <param name="entityType"></param>
+      /// <returns></returns>
       TagCategoryInterop NewCategory(string name, string description, Cardinality cardinality = global::EvteTo.VimAutomation.ViCore.Types.V1.Cardinality.Single, string[] entityType = null);
 
       /// <summary>
-      /// The tag is created under the category's query service moref. A failure is converted with
-      /// the tag name and category name for the message.
+      /// Creates the tag
       /// </summary>
-      TagInterop NewTag(TagCategoryInterop category, string name, string description = null);
+      /// <param name="category"></param>
+      /// <param name="name"></param>
+      /// <param name="description"></param>
+      /// <returns></returns>
+      TagInterop NewTag(TagCategoryInterop category, string name, string description);
 
       /// <summary>
       /// Tags on port groups are attached to the matching Network object on the port group's
@@ -45,24 +83,42 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
       /// </summary>
       TagAssignmentInterop NewTagAssignment(VIObjectCoreInterop entity, TagInterop tag);
 
+      /// <summary>
+      /// Removes the tag
+      /// </summary>
+      /// <param name="tag"></param>
       void RemoveTag(TagInterop tag);
 
       /// <summary>
-      /// Resolves the same object id as NewTagAssignment, so that detach targets exactly what
-      /// attach used.
+      /// Removes the tag assignment
       /// </summary>
+      /// <param name="tagAssignment"></param>
       void RemoveTagAssignment(TagAssignmentInterop tagAssignment);
 
+      /// <summary>
+      /// Removes the tag category
+      /// </summary>
+      /// <param name="category"></param>
       void RemoveTagCategory(TagCategoryInterop category);
 
-      TagCategoryInterop RetrieveCategoryById(string id);
-
       /// <summary>
-      /// Parameters left null keep the category's current values. At least one parameter must be
-      /// given.
+      /// Updates TagCategory
       /// </summary>
+      /// <param name="category"></param>
+      /// <param name="name"></param>
+      /// <param name="description"></param>
+      /// <param name="cardinality"></param>
+      /// <param name="addEntityType"></param>
+      /// <returns></returns>
       TagCategoryInterop SetCategory(TagCategoryInterop category, string name = null, string description = null, Cardinality? cardinality = null, string[] addEntityType = null);
 
+      /// <summary>
+      /// Updates the tag
+      /// </summary>
+      /// <param name="tag"></param>
+      /// <param name="name"></param>
+      /// <param name="description"></param>
+      /// <returns></returns>
       TagInterop SetTag(TagInterop tag, string name = null, string description = null);
    }
 }

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using EvteTo.VimAutomation.Sdk.Types.V1;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
 {
@@ -15,7 +14,7 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
       /// </summary>
       void DisableObjectTypeSupport(System.Type[] typesToDisable);
 
-      VIObjectCore GetObjectById(string id);
+      global::EvteTo.VimAutomation.Sdk.Types.V1.VIObjectCore GetObjectById(string id);
 
       List<global::EvteTo.VimAutomation.Sdk.Interop.V1.NamedObjectInterop> GetObn(IList<string> connectionIdList, IList<string> objectNameList, IList<System.Type> objectInterfaceTypeList, IList<object> contextList);
 

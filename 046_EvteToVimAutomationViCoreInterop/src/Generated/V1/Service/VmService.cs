@@ -95,8 +95,6 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
       /// </summary>
       TaskInterop NewTemplate(VirtualMachineInterop vm, string name, VIContainerInterop location, StorageResourceInterop datastore, bool isRequestedAsync);
 
-      TaskInterop NewVM(TemplateInterop template, VMHostInterop vmHost, string name, VIContainerInterop resourceContainer, FolderInterop location, StorageResourceInterop datastore, VirtualDiskStorageFormat? diskStorageFormat, OSCustomizationSpecInterop customization, bool allowNested, bool isRequestedAsync, string description, HARestartPriority? haRestartPriority, HAIsolationResponse? haIsolationResponse, DrsAutomationLevel? drsAutomationLevel, AdvancedOption[] options);
-
       TaskInterop NewVM(VMHostInterop vmHost, string name, VIContainerInterop resourceContainer, FolderInterop location, StorageResourceInterop datastore, long[] diskSizes, string[] diskPaths, VirtualDiskStorageFormat? diskStorageFormat, long memorySize, int cpuCount, bool hasFloppy, bool hasCD, string guestId, string alternateGuestName, string[] networks, OSCustomizationSpecInterop customization, bool allowNested, bool isRequestedAsync, string description, HARestartPriority? haRestartPriority, HAIsolationResponse? haIsolationResponse, DrsAutomationLevel? drsAutomationLevel, VMSwapfilePolicy? vmSwapfilePolicy, VMVersion? vmVersion, AdvancedOption[] options);
 
       TaskInterop NewVM(NewVmParameters parameters);
@@ -109,6 +107,8 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
       TaskInterop NewVM(VMHostInterop host, string name, ResourcePoolInterop resourcePool, VAppInterop vApp, FolderInterop location, StorageResourceInterop datastore, long[] diskSizes, string[] diskPaths, VirtualDiskStorageFormat? diskStorageFormat, long memorySize, int cpuCount, bool hasFloppy, bool hasCD, string guestId, string alternateGuestName, string[] networks, OSCustomizationSpecInterop customization, bool allowNested, bool isRequestedAsync, string description, HARestartPriority? haRestartPriority, HAIsolationResponse? haIsolationResponse, DrsAutomationLevel? drsAutomationLevel, VMSwapfilePolicy? vmSwapfilePolicy, VMVersion? vmVersion, AdvancedOption[] options);
 
       TaskInterop NewVM(TemplateInterop template, VMHostInterop host, string name, ResourcePoolInterop resourcePool, VAppInterop vApp, FolderInterop location, StorageResourceInterop datastore, VirtualDiskStorageFormat? diskStorageFormat, OSCustomizationSpecInterop customization, bool allowNested, bool isRequestedAsync, string description, HARestartPriority? haRestartPriority, HAIsolationResponse? haIsolationResponse, DrsAutomationLevel? drsAutomationLevel, AdvancedOption[] options);
+
+      TaskInterop NewVM(TemplateInterop template, VMHostInterop vmHost, string name, VIContainerInterop resourceContainer, FolderInterop location, StorageResourceInterop datastore, VirtualDiskStorageFormat? diskStorageFormat, OSCustomizationSpecInterop customization, bool allowNested, bool isRequestedAsync, string description, HARestartPriority? haRestartPriority, HAIsolationResponse? haIsolationResponse, DrsAutomationLevel? drsAutomationLevel, AdvancedOption[] options);
 
       TaskInterop RegisterTemplate(string templateFilePath, string name, VIContainerInterop location, VMHostInterop host, bool isRequestedAsync);
 
