@@ -50,10 +50,13 @@
         'EvteTo.Binding.Ls2.dll',
         'EvteTo.Util.Sspi.dll',
         'EvteTo.Vsan65.Views.dll',
-        'EvteTo.VimAutomation.Cloud.Util10.dll'
+        'EvteTo.VimAutomation.Cloud.Util10.dll',
+        'EvteTo.VimAutomation.PCloud.Views.dll',
+        'EvteTo.VimAutomation.PCloud.Impl.dll'
     )
     NestedModules = @(
         'EvteTo.ImageBuilder.dll',
+        'EvteTo.VimAutomation.PCloud.Commands.dll',
         'EvteTo.VimAutomation.Sdk.Util10Ps.dll'
     )
     CmdletsToExport = '*'

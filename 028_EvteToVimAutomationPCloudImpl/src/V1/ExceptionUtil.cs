@@ -1,6 +1,7 @@
 using System;
 using EvteTo.VimAutomation.PCloud.Types.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 
 namespace EvteTo.VimAutomation.PCloud.Impl.V1
 {

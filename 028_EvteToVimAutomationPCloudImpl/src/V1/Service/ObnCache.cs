@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using EvteTo.VimAutomation.PCloud.Interop.V1;
 using EvteTo.VimAutomation.PCloud.Types.V1;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
+using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
 
 namespace EvteTo.VimAutomation.PCloud.Impl.V1.Service

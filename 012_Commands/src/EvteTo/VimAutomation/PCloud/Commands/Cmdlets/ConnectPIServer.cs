@@ -19,6 +19,9 @@ using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Certificate;
 using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.ViCore.Util10Ps;
+// Both names stand in more than one imported namespace.
+using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
+using SharedParameterHelper = EvteTo.VimAutomation.ViCore.Util10Ps.SharedParameterHelper;
 
 namespace EvteTo.VimAutomation.PCloud.Commands.Cmdlets
 {
