@@ -52,7 +52,8 @@
         'EvteTo.Vsan65.Views.dll',
         'EvteTo.VimAutomation.Cloud.Util10.dll',
         'EvteTo.VimAutomation.PCloud.Views.dll',
-        'EvteTo.VimAutomation.PCloud.Impl.dll'
+        'EvteTo.VimAutomation.PCloud.Impl.dll',
+        'EvteTo.VimAutomation.Srm.Interop.dll'
     )
     NestedModules = @(
         'EvteTo.ImageBuilder.dll',

@@ -1,9 +1,6 @@
 using EvteTo.VimAutomation.Srm.Types.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.ViCore.Types.V1;
-using EvteTo.VimAutomation.ViCore.Types.V1.AlarmActions;
-using EvteTo.VimAutomation.ViCore.Types.V1.DRS;
-using EvteTo.VimAutomation.ViCore.Types.V1.High_Availability;
 
 namespace EvteTo.VimAutomation.Srm.Interop.V1
 {

@@ -11,7 +11,10 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
    using EvteTo.VimAutomation.Sdk.Interop.V1;
    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
    using EvteTo.VimAutomation.Sdk.Util10;
+   using MoHelper = EvteTo.VimAutomation.Sdk.Util10.MoHelper;
+   using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
    using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
+   using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
    using EvteTo.VimAutomation.Sdk.Util10Ps;
    using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
    using EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Framework.DefaultValue;
@@ -22,6 +25,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
    using EvteTo.VimAutomation.ViCore.Types.V1;
    using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;
    using EvteTo.VimAutomation.ViCore.Util10;
+   using SharedParameterHelper = EvteTo.VimAutomation.ViCore.Util10.SharedParameterHelper;
    using EvteTo.VimAutomation.ViCore.Util10Ps;
    using EvteTo.VimAutomation.ViCore.Util10Ps.Provider;
 

@@ -22,6 +22,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.ViCore.Util10.Certificate;
 using EvteTo.VimAutomation.ViCore.Util10Ps;
+using SharedParameterHelper = EvteTo.VimAutomation.ViCore.Util10Ps.SharedParameterHelper;
 using EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet;
 using Resources = EvteTo.VimAutomation.ViCore.Cmdlets.Resources;
 using ErrorCategory = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory;

@@ -16,6 +16,7 @@ using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Framework.DefaultValue;
 using EvteTo.VimAutomation.ViCore.Cmdlets.Resources;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
+using VIObjectCoreInterop = EvteTo.VimAutomation.Sdk.Interop.V1.VIObjectCoreInterop;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
 using EvteTo.VimAutomation.ViCore.Types.V1;
@@ -448,7 +449,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
       /// </summary>
       /// <param name="client">The client.</param>
       /// <param name="moList">The mo list.</param>
-		protected override List<TaskInterop> DoWork(VIAutomation client, List<VIObjectCoreInterop> moList)
+		protected override List<TaskInterop> DoWork(VIAutomation client, List<EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop> moList)
 		{
          // Guest credentials are checked against the live client here and not at begin-processing,
          // since this step needs a connection.

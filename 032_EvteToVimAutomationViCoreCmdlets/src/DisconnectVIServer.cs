@@ -22,6 +22,7 @@ using EvteTo.VimAutomation.ViCore.Interop;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
 using EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet;
+using BaseCmdlet = EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet.BaseCmdlet;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using Util = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
 
@@ -32,7 +33,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
    /// sessions only has its reference count lowered unless -Force is given; ConfirmImpact High asks
    /// for confirmation by default.
    /// </summary>
-   [Cmdlet(VerbsCommon.Disconnect,
+   [Cmdlet(VerbsCommunications.Disconnect,
            Utils.SingularNouns.VIServer,
            SupportsShouldProcess = true,
            ConfirmImpact = ConfirmImpact.High)]

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Tagging;
-using EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation;
+using VIAutomation = EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;

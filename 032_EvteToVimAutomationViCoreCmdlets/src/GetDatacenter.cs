@@ -49,6 +49,9 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands {
       /// </summary>
       private const string RELATED_OBJECT_PARAMETER_SET = "RelatedObject";
       private const string LOCATION_PARAMETER_SET = "Location";
+        private VirtualMachine[] _vm;
+        private Cluster[] _cluster;
+        private VMHost[] _vmHost;
 
         #endregion
 

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation;
+using VIAutomation = EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
@@ -11,6 +11,7 @@ using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet;
+using CmdletWorker = EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet.CmdletWorker;
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
 {
@@ -122,7 +123,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
    /// Runs once per connection; it writes results to the shared sink and starts no tasks, so DoWork
    /// always returns null.
    /// </summary>
-   public class GetEsxTopWorker : CmdletWorker
+   public class GetEsxTopWorker : EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet.CmdletWorker
    {
       private readonly string _parameterSetName;
       private readonly string[] _counterName;

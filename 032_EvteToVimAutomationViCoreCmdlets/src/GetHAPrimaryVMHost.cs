@@ -2,13 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
-using EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation;
+using VIAutomation = EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation;
 using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.ViCore.Util10Ps.Provider;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
+using CmdletWorker = EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet.CmdletWorker;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
 using EvteTo.VimAutomation.ViCore.Types.V1;
@@ -98,7 +99,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
       }
    }
 
-   public class GetHAPrimaryVMHostWorker : CmdletWorker
+   public class GetHAPrimaryVMHostWorker : EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet.CmdletWorker
    {
       public GetHAPrimaryVMHostWorker(ThreadSafeList outputSink, string connectionId, List<VIObjectCoreInterop> moList)
          : base(outputSink, connectionId, moList)

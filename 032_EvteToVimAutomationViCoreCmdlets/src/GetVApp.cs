@@ -92,8 +92,8 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
       /// </summary>
       [Parameter(ParameterSetName = "Default")]
       [ValidateNotNullOrEmpty]
-      [ObnArgumentTransformation(typeof(Tagging.Tag), Critical = true)]
-      public Tagging.Tag[] Tag { get; set; }
+      [ObnArgumentTransformation(typeof(ViCore.Types.V1.Tagging.Tag), Critical = true)]
+      public ViCore.Types.V1.Tagging.Tag[] Tag { get; set; }
 
       #endregion
 

@@ -13,6 +13,8 @@ using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Types.V1.VM;
 using EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet;
+using EvteTo.VimAutomation.ViCore.Util10Ps.Provider;
+using BaseCmdlet = EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet.BaseCmdlet;
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands {
 	/// <summary>
@@ -64,7 +66,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands {
 		/// Defaults to a marker value, so when VM is not bound the converted list is still non-null
 		/// and stands for all machines.
 		/// </summary>
-		private VirtualMachine[] _vm = DefaultValue.DefaultVmValue.ArrayInstance;
+		private VirtualMachine[] _vm = Framework.DefaultValue.DefaultVmValue.ArrayInstance;
 		private string _questionId;
 		private string _questionText;
 		private VIServer[] _server;

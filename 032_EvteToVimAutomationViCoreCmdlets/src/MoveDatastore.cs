@@ -8,6 +8,7 @@ using EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
+using VIObjectCoreInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Service;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.ViCore.Types.V1;
@@ -103,13 +104,13 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
          return true;
       }
 
-      protected override void GetMoListFromCmdletParameter(out IList<VIObjectCoreInterop> moList,
+      protected override void GetMoListFromCmdletParameter(out IList<EvteTo.VimAutomation.Sdk.Interop.V1.VIObjectCoreInterop> moList,
          out string parameterName, out bool isServerParameterObnOnly)
       {
          // This name must match the parameter name so errors about unresolved names point at the
          // right parameter.
          parameterName = "Datastore";
-         moList = _datastore.ConvertToVersion<VIObjectCoreInterop>();
+         moList = _datastore.ConvertToVersion<EvteTo.VimAutomation.Sdk.Interop.V1.VIObjectCoreInterop>();
          // True means the Server parameter is used only to resolve names, not to filter objects
          // passed in directly.
          isServerParameterObnOnly = true;

@@ -7,6 +7,7 @@ using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.ViCore.Util10Ps.Provider;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
+using VIObjectCoreInterop = EvteTo.VimAutomation.Sdk.Interop.V1.VIObjectCoreInterop;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
@@ -114,6 +115,30 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
          moList = Folder.ConvertToVersion<VIObjectCoreInterop>();
          parameterName = "Folder";
          isServerParameterObnOnly = true;
+      }
+
+      protected override List<TaskInterop> DoWork(VIAutomation client, List<ViCore.Interop.V1.VIObjectCoreInterop> moList)
+      {
+         var tasks = new List<TaskInterop>();
+         foreach (FolderInterop folder in Sdk.Util10.CommonUtil.DowncastList<ViCore.Interop.V1.VIObjectCoreInterop, FolderInterop>(Sdk.Util10.CommonUtil.NullToDefault(moList)))
+         {
+            if (ShouldProcess(folder.Name, _opName))
+            {
+               try
+               {
+                  TaskInterop task = client.InventoryService.MoveFolder(folder, _destination.ConvertToVersion<VIContainerInterop>(), ShouldRunAsync);
+                  if (task != null)
+                  {
+                     tasks.Add(task);
+                  }
+               }
+               catch (Sdk.Types.V1.ErrorHandling.VimException.VimException ex)
+               {
+                  _messageHelper.WriteNonTerminatingError(ex);
+               }
+            }
+         }
+         return tasks;
       }
       #endregion
    }

@@ -17,6 +17,8 @@ using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.ViCore.Cmdlets.Resources;
+using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
+using VIObjectCoreInterop = EvteTo.VimAutomation.Sdk.Interop.V1.VIObjectCoreInterop;
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
 {
@@ -117,6 +119,30 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
       protected override Type[] AffectedObjectTypes
       {
          get { return new [] { typeof(ResourcePool) }; }
+      }
+
+      protected override List<TaskInterop> DoWork(VIAutomation client, List<ViCore.Interop.V1.VIObjectCoreInterop> moList)
+      {
+         var tasks = new List<TaskInterop>();
+         foreach (ResourcePoolInterop resourcePool in Sdk.Util10.CommonUtil.DowncastList<ViCore.Interop.V1.VIObjectCoreInterop, ResourcePoolInterop>(Sdk.Util10.CommonUtil.NullToDefault(moList)))
+         {
+            if (ShouldProcess(resourcePool.Name, _opName))
+            {
+               try
+               {
+                  TaskInterop task = client.ComputeResourceService.MoveResourcePool(resourcePool, _destination.ConvertToVersion<VIContainerInterop>(), ShouldRunAsync);
+                  if (task != null)
+                  {
+                     tasks.Add(task);
+                  }
+               }
+               catch (VimException ex)
+               {
+                  _messageHelper.WriteNonTerminatingError(ex);
+               }
+            }
+         }
+         return tasks;
       }
       #endregion
    }

@@ -17,6 +17,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
    using EvteTo.VimAutomation.ViCore.Interop.V1;
    using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
    using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
+   using TaskInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop;
    using EvteTo.VimAutomation.ViCore.Types.V1;
    using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
    using EvteTo.VimAutomation.ViCore.Util10;
@@ -31,7 +32,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
    /// cluster or resource pool. Each host is confirmed on its own and only the confirmed hosts are
    /// moved.
    /// </summary>
-   [Cmdlet(VerbsData.Move, "VMHost", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Low), OutputType(typeof(VMHost))]
+   [Cmdlet(VerbsCommon.Move, "VMHost", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Low), OutputType(typeof(VMHost))]
    public class MoveVMHost : ViCore.Util10Ps.BaseCmdlet.BaseCmdlet
    {
       /// <summary>

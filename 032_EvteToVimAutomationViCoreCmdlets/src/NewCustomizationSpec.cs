@@ -104,7 +104,7 @@ ValidateSet("Windows", "Linux", IgnoreCase = true)]
       public NewCustomizationSpec()
       {
          _opName =
-             Properties.ResourceHelper.ResourceService.GetString(
+             ResourceHelper.ResourceService.GetString(
                  "Core_NewCustomizationSpec_Ctor_OperationName");
       }
 
@@ -128,7 +128,7 @@ ValidateSet("Windows", "Linux", IgnoreCase = true)]
          {
             throw ExceptionHelper.CreateClientSideException(
                 "Core_NewCustomizationSpec_TryValidateParameterList_OnProcessRecord_RequiredTypeOrName",
-                VimException.ErrorCategory.InvalidArgument, null, null, typeof(VimException.ViError), Properties.ResourceHelper.ResourceService);
+                Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidArgument, null, null, typeof(Sdk.Types.V1.ErrorHandling.VimException.ViError), ResourceHelper.ResourceService);
          }
          return true;
       }
@@ -152,12 +152,12 @@ ValidateSet("Windows", "Linux", IgnoreCase = true)]
          {
             string actionMsg =
                 string.Format(
-                    Properties.ResourceHelper.ResourceService.GetString(
+                    ResourceHelper.ResourceService.GetString(
                         "Core_NewCustomizationSpec_DoWork_ActionMessage"),
                     _opName);
 
              if (ShouldProcess(actionMsg, actionMsg,
-                 Properties.ResourceHelper.ResourceService.GetString(
+                 ResourceHelper.ResourceService.GetString(
                      "Core_NewCustomizationSpec_DoWork_ActionCaption")))
              {
                  string domainUsername;
@@ -271,8 +271,8 @@ ValidateSet("Windows", "Linux", IgnoreCase = true)]
           {
               throw ExceptionHelper.CreateClientSideException(
                   "Core_NewCustomizationSpec_DoWork_RequiredEitherDomainOrWorkgroup",
-                  VimException.ErrorCategory.InvalidArgument, null, null, typeof (VimException.ViError),
-                  Properties.ResourceHelper.ResourceService);
+                  Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidArgument, null, null, typeof (Sdk.Types.V1.ErrorHandling.VimException.ViError),
+                  ResourceHelper.ResourceService);
           }
           if (!String.IsNullOrEmpty(Workgroup))
           {
@@ -282,8 +282,8 @@ ValidateSet("Windows", "Linux", IgnoreCase = true)]
               {
                   throw ExceptionHelper.CreateClientSideException(
                   "Core_SetCustomizationSpec_TryValidateParameterList_OnProcessRecord_ConflictingDomainAndWorkgroup",
-                  VimException.ErrorCategory.InvalidArgument, null, null, typeof (VimException.ViError),
-                  Properties.ResourceHelper.ResourceService);
+                  Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidArgument, null, null, typeof (Sdk.Types.V1.ErrorHandling.VimException.ViError),
+                  ResourceHelper.ResourceService);
               }
           }
           // A domain with no credentials is allowed for Linux, which joins no domain; only Windows
@@ -297,8 +297,8 @@ ValidateSet("Windows", "Linux", IgnoreCase = true)]
               {
                   throw ExceptionHelper.CreateClientSideException(
                   "Core_NewCustomizationSpec_DoWork_RequiredDomainCredentials",
-                  VimException.ErrorCategory.InvalidArgument, null, null, typeof (VimException.ViError),
-                  Properties.ResourceHelper.ResourceService);
+                  Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidArgument, null, null, typeof (Sdk.Types.V1.ErrorHandling.VimException.ViError),
+                  ResourceHelper.ResourceService);
               }
           }
           // A prefix is required for every scheme except the VM-name scheme and rejected with it,
@@ -322,8 +322,8 @@ ValidateSet("Windows", "Linux", IgnoreCase = true)]
               if (DomainCredentials != null)
               {
                   throw ExceptionHelper.CreateClientSideException(
-                   "Core_NewCustomizationSpec_DoWork_DomainCredentials", VimException.ErrorCategory.InvalidArgument, null,
-                   null, typeof (VimException.ViError), Properties.ResourceHelper.ResourceService);
+                   "Core_NewCustomizationSpec_DoWork_DomainCredentials", Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidArgument, null,
+                   null, typeof (Sdk.Types.V1.ErrorHandling.VimException.ViError), ResourceHelper.ResourceService);
               }
           }
           // The Windows-only parameters make no sense for a Linux spec, so OSType Linux in this

@@ -13,6 +13,7 @@ using EvteTo.VimAutomation.ViCore.Cmdlets.Utilities;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.Sdk.Util10;
+using MoHelper = EvteTo.VimAutomation.Sdk.Util10.MoHelper;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.ViCore.Cmdlets.Resources;
 using SdkInterop = EvteTo.VimAutomation.Sdk.Interop.V1;

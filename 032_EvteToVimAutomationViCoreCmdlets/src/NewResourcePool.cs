@@ -11,13 +11,16 @@ using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Util10;
+using SharedParameterHelper = EvteTo.VimAutomation.ViCore.Util10.SharedParameterHelper;
 using EvteTo.VimAutomation.ViCore.Util10.Common;
+using UnitConverter = EvteTo.VimAutomation.ViCore.Util10.Common.UnitConverter;
 using EvteTo.VimAutomation.ViCore.Util10Ps;
 using EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.ViCore.Util10Ps.Provider;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
+using MoHelper = EvteTo.VimAutomation.Sdk.Util10.MoHelper;
 using BaseCmdlets = EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
@@ -104,7 +107,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
       /// The default container stands in until binding supplies a value, so Location is never null
       /// unless set to null explicitly.
       /// </summary>
-      private VIContainer _location = DefaultValue.DefaultContainerValue.Instance;
+      private VIContainer _location = Framework.DefaultValue.DefaultContainerValue.Instance;
 
       /// <summary>
       /// <para type="description">

@@ -14,7 +14,9 @@ using EvteTo.VimAutomation.ViCore.Types.V1.VM;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Sdk.Util10;
+using MoHelper = EvteTo.VimAutomation.Sdk.Util10.MoHelper;
 using EvteTo.VimAutomation.ViCore.Util10;
+using SharedParameterHelper = EvteTo.VimAutomation.ViCore.Util10.SharedParameterHelper;
 using EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.ViCore.Util10Ps.Provider;
 using EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Framework;
@@ -92,7 +94,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
       /// <summary>
       /// The default VM stands in until binding or the provider context supplies the real one.
       /// </summary>
-      private VirtualMachine _vm = DefaultValue.DefaultVmValue.Instance;
+      private VirtualMachine _vm = Framework.DefaultValue.DefaultVmValue.Instance;
 
       /// <summary>
       /// <para type="description">The name of the snaphot that is going to be created.</para>

@@ -13,6 +13,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.VimAutomation.ViCore.Types.V1.AnnotationManagement;
 using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet;
+using BaseCmdlet = EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet.BaseCmdlet;
 using SdkInterop = EvteTo.VimAutomation.Sdk.Interop.V1;
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands {

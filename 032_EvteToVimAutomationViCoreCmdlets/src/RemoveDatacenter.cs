@@ -10,6 +10,11 @@ using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.ViCore.Util10Ps.Provider;
 using SdkInterop = EvteTo.VimAutomation.Sdk.Interop.V1;
+using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
+using EvteTo.VimAutomation.ViCore.Interop.V1;
+using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
+using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
+using BaseCmdlet = EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet.BaseCmdlet;
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands {
     /// <summary>
@@ -93,6 +98,23 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands {
             // The operation name is resolved once here and used as the action text for
             // confirmation and progress.
             _opName = ResourceHelper.ResourceService.GetString("Core_RemoveDatacenter_Ctor_OperationName");
+        }
+
+        protected override List<TaskInterop> DoWork(VIAutomation client, List<VIObjectCoreInterop> moList) {
+            List<TaskInterop> tasks = new List<TaskInterop>();
+            foreach (DatacenterInterop datacenter in CommonUtil.DowncastList<VIObjectCoreInterop, DatacenterInterop>(CommonUtil.NullToDefault(moList))) {
+                if (ShouldProcess(datacenter.Name, _opName)) {
+                    try {
+                        TaskInterop task = client.InventoryService.RemoveDatacenter(datacenter, ShouldRunAsync);
+                        if (task != null) {
+                            tasks.Add(task);
+                        }
+                    } catch (VimException ex) {
+                        _messageHelper.WriteNonTerminatingError(ex);
+                    }
+                }
+            }
+            return tasks;
         }
     }
 }

@@ -10,6 +10,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
    using EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Framework.DefaultValue;
    using EvteTo.VimAutomation.ViCore.Cmdlets.Utilities;
    using EvteTo.VimAutomation.Sdk.Util10;
+   using MoHelper = EvteTo.VimAutomation.Sdk.Util10.MoHelper;
    using EvteTo.VimAutomation.Sdk.Util10.ProxyFactory;
    using EvteTo.VimAutomation.Sdk.Util10.Validation.Validator;
    using EvteTo.VimAutomation.ViCore.Types.V1;
@@ -21,6 +22,8 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
    using EvteTo.VimAutomation.ViCore.Interop.V1;
    using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
    using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
+   using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
+   using BaseCmdlet = EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet.BaseCmdlet;
 
    /// <summary>
    /// Removes mixed inventory items; no DoWork is shown here, so the removal itself comes from
@@ -84,5 +87,22 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
       /// The target connections come from Server rather than from the items alone.
       /// </summary>
       public override List<Sdk.Types.V1.VIConnection> ConnectionListFromParameter => GetConnectionListFromParameter(Server);
+
+      protected override List<TaskInterop> DoWork(VIAutomation client, List<VIObjectCoreInterop> moList) {
+         var tasks = new List<TaskInterop>();
+         foreach (InventoryItemInterop item in CommonUtil.DowncastList<VIObjectCoreInterop, InventoryItemInterop>(CommonUtil.NullToDefault(moList))) {
+            if (ShouldProcess(item.Name, _opName)) {
+               try {
+                  TaskInterop task = client.InventoryService.RemoveInventory(item, ShouldRunAsync);
+                  if (task != null) {
+                     tasks.Add(task);
+                  }
+               } catch (VimException ex) {
+                  _messageHelper.WriteNonTerminatingError(ex);
+               }
+            }
+         }
+         return tasks;
+      }
    }
 }

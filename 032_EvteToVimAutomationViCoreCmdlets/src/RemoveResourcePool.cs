@@ -4,6 +4,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
    using System.Collections.Generic;
    using System.Management.Automation;
    using EvteTo.VimAutomation.Sdk.Util10;
+   using MoHelper = EvteTo.VimAutomation.Sdk.Util10.MoHelper;
    using EvteTo.VimAutomation.Sdk.Util10.ProxyFactory;
    using EvteTo.VimAutomation.Sdk.Util10.Validation.Validator;
    using EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Validation;
@@ -22,6 +23,8 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
    using EvteTo.VimAutomation.ViCore.Interop.V1;
    using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
    using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
+   using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
+   using BaseCmdlet = EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet.BaseCmdlet;
 
    /// <summary>
    /// Removes resource pools; the removal itself comes from BaseCmdlet, as this class has no
@@ -73,6 +76,23 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
       /// Left empty so no result object is written to the pipeline, matching OutputType void.
       /// </summary>
       protected override void DoWrite(object obj, string connectionId) {
+      }
+
+      protected override List<TaskInterop> DoWork(VIAutomation client, List<VIObjectCoreInterop> moList) {
+         var tasks = new List<TaskInterop>();
+         foreach (ResourcePoolInterop resourcePool in CommonUtil.DowncastList<VIObjectCoreInterop, ResourcePoolInterop>(CommonUtil.NullToDefault(moList))) {
+            if (ShouldProcess(resourcePool.Name, _opName)) {
+               try {
+                  TaskInterop task = client.ComputeResourceService.RemoveResourcePool(resourcePool, ShouldRunAsync);
+                  if (task != null) {
+                     tasks.Add(task);
+                  }
+               } catch (VimException ex) {
+                  _messageHelper.WriteNonTerminatingError(ex);
+               }
+            }
+         }
+         return tasks;
       }
    }
 }

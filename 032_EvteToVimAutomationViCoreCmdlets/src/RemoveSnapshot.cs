@@ -4,6 +4,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
    using System.Collections.Generic;
    using System.Management.Automation;
    using EvteTo.VimAutomation.Sdk.Util10;
+   using MoHelper = EvteTo.VimAutomation.Sdk.Util10.MoHelper;
    using EvteTo.VimAutomation.Sdk.Util10.ProxyFactory;
    using EvteTo.VimAutomation.Sdk.Util10.Validation.Validator;
    using EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Validation;
@@ -19,6 +20,8 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
    using EvteTo.VimAutomation.ViCore.Interop.V1;
    using EvteTo.VimAutomation.ViCore.Interop.V1.VM;
    using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
+   using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
+   using BaseCmdlet = EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet.BaseCmdlet;
 
    /// <summary>
    /// Removes snapshots; the removal comes from BaseCmdlet.
@@ -78,5 +81,31 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
       }
       
       protected override Type[] AffectedObjectTypes => new[] { typeof(Snapshot) };
+
+      protected override List<TaskInterop> DoWork(VIAutomation client, List<VIObjectCoreInterop> moList)
+      {
+         var actionMessage = ResourceHelper.ResourceService.GetString("Core_RemoveSnapshot_DoWork_ActionMessage");
+         var tasksCreated = new List<TaskInterop>();
+         foreach (SnapshotInterop snapshot in CommonUtil.NullToDefault(moList))
+         {
+            if (ShouldProcess(snapshot.Name, actionMessage))
+            {
+               try
+               {
+                  var task = client.VmService.RemoveSnapshot(snapshot, _removeChildren, ShouldRunAsync);
+                  if (task != null)
+                  {
+                     tasksCreated.Add(task);
+                  }
+               }
+               catch (VimException e)
+               {
+                  _messageHelper.WriteNonTerminatingError(e);
+               }
+            }
+         }
+
+         return tasksCreated;
+      }
    }
 }

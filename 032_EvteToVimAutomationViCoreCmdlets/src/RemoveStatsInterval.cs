@@ -4,6 +4,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
    using System.Collections.Generic;
    using System.Management.Automation;
    using EvteTo.VimAutomation.Sdk.Util10;
+   using MoHelper = EvteTo.VimAutomation.Sdk.Util10.MoHelper;
    using EvteTo.VimAutomation.Sdk.Util10.ProxyFactory;
    using EvteTo.VimAutomation.Sdk.Util10.Validation.Validator;
    using EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Validation;
@@ -16,6 +17,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
    using EvteTo.VimAutomation.ViCore.Types.V1.Stat;
 
    using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
+   using BaseCmdlet = EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet.BaseCmdlet;
    using EvteTo.VimAutomation.ViCore.Util10;
    using EvteTo.VimAutomation.ViCore.Util10Ps.Provider;
    using EvteTo.VimAutomation.ViCore.Interop.V1;

@@ -16,6 +16,9 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
    using EvteTo.VimAutomation.Sdk.Interop.V1;
    using EvteTo.VimAutomation.Sdk.Util10;
    using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
+   using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
+   using BaseCmdlet = EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet.BaseCmdlet;
+   using VIObjectCoreInterop = EvteTo.VimAutomation.Sdk.Interop.V1.VIObjectCoreInterop;
 
    /// <summary>
    /// Remove a host or multiple hosts from their servers.
@@ -89,6 +92,30 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
          // Server names only the connection to resolve host names on, not a filter over host
          // objects passed directly.
          isServerParameterObnOnly = true;
+      }
+
+      protected override List<TaskInterop> DoWork(VIAutomation client, List<ViCore.Interop.V1.VIObjectCoreInterop> moList)
+      {
+         var tasks = new List<TaskInterop>();
+         foreach (VMHostInterop vmHost in CommonUtil.DowncastList<ViCore.Interop.V1.VIObjectCoreInterop, VMHostInterop>(CommonUtil.NullToDefault(moList)))
+         {
+            if (ShouldProcess(vmHost.Name, ResourceHelper.ResourceService.GetString("Core_RemoveVmHost_DoWork_OperationName")))
+            {
+               try
+               {
+                  TaskInterop task = client.ComputeResourceService.RemoveVmHost(vmHost, ShouldRunAsync);
+                  if (task != null)
+                  {
+                     tasks.Add(task);
+                  }
+               }
+               catch (VimException ex)
+               {
+                  _messageHelper.WriteNonTerminatingError(ex);
+               }
+            }
+         }
+         return tasks;
       }
 
       #endregion

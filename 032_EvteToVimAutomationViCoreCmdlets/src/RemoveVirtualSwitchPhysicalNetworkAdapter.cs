@@ -11,6 +11,7 @@ using EvteTo.VimAutomation.ViCore.Util10Ps;
 
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Sdk.Util10;
+using MoHelper = EvteTo.VimAutomation.Sdk.Util10.MoHelper;
 using ViCoreResources = EvteTo.VimAutomation.ViCore.Cmdlets.Resources.Strings;
 using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.Sdk.Interop.V1;

@@ -1,6 +1,7 @@
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
 {
    using System;
+   using System.Collections.Generic;
    using System.Management.Automation;
 
    using EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Framework;
@@ -69,6 +70,11 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
          {
             return RunAsync;
          }
+      }
+
+      protected override List<TaskInterop> DoWork(VIAutomation client, List<VIObjectCoreInterop> moList)
+      {
+         return DoWorkOnEachVM(moList, vm => client.VmService.RestartVM(vm, ShouldRunAsync));
       }
       #endregion
 

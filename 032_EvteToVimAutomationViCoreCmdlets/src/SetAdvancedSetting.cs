@@ -10,6 +10,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
    using EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet;
 
    using EvteTo.VimAutomation.Sdk.Interop.V1;
+   using VIObjectCoreInterop = EvteTo.VimAutomation.Sdk.Interop.V1.VIObjectCoreInterop;
    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
    using EvteTo.VimAutomation.Sdk.Util10;
 
@@ -85,7 +86,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
          isScalarCmdlet = false;
       }
 
-      protected override System.Collections.Generic.List<TaskInterop> DoWork(VIAutomation client, System.Collections.Generic.List<VIObjectCoreInterop> moList)
+      protected override System.Collections.Generic.List<TaskInterop> DoWork(VIAutomation client, System.Collections.Generic.List<EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop> moList)
       {
           string activity = Strings.Core_SetAdvancedSetting_DoWork_ActionCaption;
 

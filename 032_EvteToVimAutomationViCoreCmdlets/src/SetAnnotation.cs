@@ -5,16 +5,19 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
 
    using EvteTo.VimAutomation.ViCore.Cmdlets.Resources;
    using EvteTo.VimAutomation.ViCore.Interop.V1;
+   using NamedObjectInterop = EvteTo.VimAutomation.ViCore.Interop.V1.NamedObjectInterop;
    using EvteTo.VimAutomation.ViCore.Interop.V1.AnnotationManagement;
    using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
    using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
    using EvteTo.VimAutomation.ViCore.Types.V1.AnnotationManagement;
    using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
    using EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet;
+   using BaseCmdlet = EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet.BaseCmdlet;
 
    using EvteTo.VimAutomation.Sdk.Util10;
    using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
    using EvteTo.VimAutomation.Sdk.Interop.V1;
+   using VIObjectCoreInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop;
    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
    using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 
@@ -108,7 +111,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
          }
       }
 
-      protected override void GetMoListFromCmdletParameter(out System.Collections.Generic.IList<VIObjectCoreInterop> moList,
+      protected override void GetMoListFromCmdletParameter(out System.Collections.Generic.IList<EvteTo.VimAutomation.Sdk.Interop.V1.VIObjectCoreInterop> moList,
                                                            out string parameterName,
                                                            out bool isServerParameterObnOnly)
       {

@@ -318,13 +318,13 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
             {
                // This runs only after the settings were written without an exception, so a failed
                // save leaves the session's default servers untouched.
-               var defaultServers = BaseCmdlet.SessionStateManager.GetDefaultVISeversFromPSVariable(SessionState);
+               var defaultServers = ViCore.Util10Ps.BaseCmdlet.SessionStateManager.GetDefaultVISeversFromPSVariable(SessionState);
                if (defaultServers != null)
                {
                   // Starting at 1 keeps only the first default server, which Single mode always
                   // uses; for example, with three servers the entries at 1 and 2 are removed.
                   for (int i = 1; i < defaultServers.Length; i++)
-                     BaseCmdlet.SessionStateManager.RemoveServerFromDefaultVISeversPSVariable(defaultServers[i], SessionState, Host);
+                     ViCore.Util10Ps.BaseCmdlet.SessionStateManager.RemoveServerFromDefaultVISeversPSVariable(defaultServers[i], SessionState, Host);
                }
             }
          }

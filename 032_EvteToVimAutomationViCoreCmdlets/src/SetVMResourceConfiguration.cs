@@ -29,6 +29,7 @@ using SdkExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.Excepti
 using System.Security;
 using HelperUtil = EvteTo.VimAutomation.Sdk.Util10.MoHelper;
 using EvteTo.VimAutomation.ViCore.Util10.Common;
+using UnitConverter = EvteTo.VimAutomation.ViCore.Util10.Common.UnitConverter;
 using DataType = EvteTo.Vim.ServiceContent;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 

@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using EvteTo.VimAutomation.ViCore.Interop.V1;
+using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
 using System.Management.Automation;
 
 using EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Framework;
@@ -75,6 +78,11 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
         protected override bool ShouldRunAsync
         {
             get { return _runAsync; }
+        }
+
+        protected override List<TaskInterop> DoWork(VIAutomation client, List<VIObjectCoreInterop> moList)
+        {
+            return DoWorkOnEachVM(moList, vm => client.VmService.StartVM(vm, ShouldRunAsync));
         }
 
         #endregion

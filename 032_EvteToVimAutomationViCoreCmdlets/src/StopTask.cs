@@ -3,6 +3,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
    using System;
    using System.Management.Automation;
    using Sdk.Util10;
+   using MoHelper = EvteTo.VimAutomation.Sdk.Util10.MoHelper;
    using Sdk.Util10Ps.BaseCmdlet;
    using EvteTo.VimAutomation.Sdk.Types.V1;
    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;

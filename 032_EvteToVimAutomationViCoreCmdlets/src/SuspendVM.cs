@@ -8,6 +8,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
    using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
    using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
    using System;
+   using System.Collections.Generic;
    using System.Management.Automation;
 
    /// <summary>
@@ -63,6 +64,11 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
       protected override bool ShouldRunAsync
       {
          get { return _runAsync; }
+      }
+
+      protected override List<TaskInterop> DoWork(VIAutomation client, List<VIObjectCoreInterop> moList)
+      {
+         return DoWorkOnEachVM(moList, vm => client.VmService.SuspendVM(vm, ShouldRunAsync));
       }
 
       /// <summary>

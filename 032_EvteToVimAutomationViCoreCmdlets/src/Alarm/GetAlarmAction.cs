@@ -8,7 +8,9 @@ using EvteTo.VimAutomation.ViCore.Types.V1.Alarm;
 using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
+using MoHelper = EvteTo.VimAutomation.Sdk.Util10.MoHelper;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
+using CmdletWorker = EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet.CmdletWorker;
 using EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet;
 using SdkVIObjectCoreInterop = EvteTo.VimAutomation.Sdk.Interop.V1.VIObjectCoreInterop;
 
@@ -26,7 +28,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Alarm
    /// </example>
    [Cmdlet(VerbsCommon.Get, "AlarmAction", ConfirmImpact = ConfirmImpact.None)]
    [OutputType(typeof(AlarmAction))]
-   public class GetAlarmAction : BaseCmdlet.BaseCmdlet, ParallelConnectionExecutor
+   public class GetAlarmAction : EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet.BaseCmdlet, ParallelConnectionExecutor
    {
       private AlarmDefinition[] _alarmDefinition;
       private ActionType[] _actionType;

@@ -14,6 +14,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Alarm {
    using ViCore.Interop.V1.Task;
    using ViCore.Types.V1.Alarm;
    using ViCore.Util10Ps.BaseCmdlet;
+   using BaseCmdlet = EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet.BaseCmdlet;
    using CmdletWorker = Sdk.Util10Ps.BaseCmdlet.CmdletWorker;
    using VIObjectCoreInterop = Sdk.Interop.V1.VIObjectCoreInterop;
 

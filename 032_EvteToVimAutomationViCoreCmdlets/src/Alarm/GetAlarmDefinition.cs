@@ -6,6 +6,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Alarm {
    using Sdk.Interop.V1;
    using Sdk.Types.V1;
    using Sdk.Util10;
+   using MoHelper = EvteTo.VimAutomation.Sdk.Util10.MoHelper;
    using Sdk.Util10Ps.BaseCmdlet;
    using ViCore.Cmdlets.Utilities;
    using ViCore.Interop.V1;
@@ -18,6 +19,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Alarm {
    using ViCore.Types.V1.Inventory;
    using ViCore.Util10;
    using ViCore.Util10Ps.BaseCmdlet;
+   using BaseCmdlet = EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet.BaseCmdlet;
    using ViCore.Util10Ps.Provider;
    using CmdletWorker = Sdk.Util10Ps.BaseCmdlet.CmdletWorker;
    using VIObjectCoreInterop = Sdk.Interop.V1.VIObjectCoreInterop;

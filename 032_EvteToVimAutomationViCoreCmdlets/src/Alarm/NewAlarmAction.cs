@@ -13,6 +13,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Alarm {
    using Types.V1;
    using Types.V1.Alarm;
    using Util10Ps.BaseCmdlet;
+   using BaseCmdlet = EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet.BaseCmdlet;
    using VIObjectCoreInterop = Sdk.Interop.V1.VIObjectCoreInterop;
    using VimException = Sdk.Types.V1.ErrorHandling.VimException;
 

@@ -6,9 +6,12 @@ using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.VimAutomation.ViCore.Util10.Storage;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
+using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
 using EvteTo.VimAutomation.Sdk.Util10.Storage;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
+using UserSession = EvteTo.VimAutomation.ViCore.Interop.V1.UserSession;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
 using EvteTo.VimAutomation.ViCore.Interop.V1.VM.Guest;
 using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;
@@ -16,6 +19,7 @@ using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.ViCore.Util10.Storage.Impl;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
+using CmdletWorker = EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet.CmdletWorker;
 using EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using ErrorCategory = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory;
@@ -38,7 +42,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.DotNetInterop
    /// </example>
    [Cmdlet(VerbsCommon.Get, "VIObjectByVIView", DefaultParameterSetName = GET_BY_VIVIEW_PARAM_SET)]
    [OutputType(typeof(VIObject))]
-   public class GetVIObjectByVIViewCommand : BaseCmdlet.BaseCmdlet, ParallelConnectionExecutor
+   public class GetVIObjectByVIViewCommand : EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet.BaseCmdlet, ParallelConnectionExecutor
    {
       #region constants
       /// <summary>

@@ -6,6 +6,7 @@ using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
+using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Host.DatastoreImpl;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Host.FileTransferImpl;
 using EvteTo.VimAutomation.ViCore.Types.V1;
@@ -165,15 +166,15 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Framework
          if (!string.IsNullOrEmpty(VCApplicationArgument) &&
             (IpMode != OSCustomizationIPMode.UseVCApplication || !_ipModeSpecified))
          {
-            throw ExceptionHelper.MakeDistributedTerminatingError<VimException>(
+            throw ExceptionHelper.MakeDistributedTerminatingError<EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException>(
                ExceptionHelper.CreateClientSideException("Core_NicMappingCmdletBase_ValidateParameters_AmbiguousVCApplicationArgument",
-                  VimException.ErrorCategory.InvalidArgument, null, null, typeof(ViError), ResourceHelper.ResourceService, null));
+                  EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidArgument, null, null, typeof(ViError), ResourceHelper.ResourceService, null));
          }
 
          // Cannot specify WINS or DNS together with linux as the OS type
          if (osType == OSType.Linux && (_wins != null || _dns != null))
          {
-            _messageHelper.WriteNonTerminatingError(ExceptionHelper.CreateClientSideException("Core_NicMappingCmdletBase_ValidateParameters_LinuxAndWins", VimException.ErrorCategory.InvalidArgument, null, null, typeof(ViError), ResourceHelper.ResourceService, null));
+            _messageHelper.WriteNonTerminatingError(ExceptionHelper.CreateClientSideException("Core_NicMappingCmdletBase_ValidateParameters_LinuxAndWins", EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidArgument, null, null, typeof(ViError), ResourceHelper.ResourceService, null));
             valid = false;
          }
 
@@ -185,9 +186,9 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Framework
             if (!String.IsNullOrEmpty(_defaultGateway) || !String.IsNullOrEmpty(_ipAddress)
                || !String.IsNullOrEmpty(_alternateGateway) || !String.IsNullOrEmpty(_vcApplicationArgument) || !String.IsNullOrEmpty(_subnetMask))
             {
-               throw ExceptionHelper.MakeDistributedTerminatingError<VimException>(
+               throw ExceptionHelper.MakeDistributedTerminatingError<EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException>(
                   ExceptionHelper.CreateClientSideException("Core_NicMappingCmdletBase_ValidateParameters_DhcpConflictingParameters",
-                  VimException.ErrorCategory.InvalidArgument, null, null, typeof(ViError), ResourceHelper.ResourceService, null));
+                  EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidArgument, null, null, typeof(ViError), ResourceHelper.ResourceService, null));
             }
          }
 
@@ -195,18 +196,18 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Framework
          if (!String.IsNullOrEmpty(_ipAddress) && (IpMode == OSCustomizationIPMode.PromptUser || IpMode == OSCustomizationIPMode.UseVCApplication ||
                                                    (!_ipModeSpecified && (oldMode == OSCustomizationIPMode.PromptUser || oldMode == OSCustomizationIPMode.UseVCApplication))))
          {
-            throw ExceptionHelper.MakeDistributedTerminatingError<VimException>(
+            throw ExceptionHelper.MakeDistributedTerminatingError<EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException>(
                ExceptionHelper.CreateClientSideException("Core_NicMappingCmdletBase_ValidateParameters_RedundantIpAdressParameter",
-               VimException.ErrorCategory.InvalidArgument, null, null, typeof(ViError), ResourceHelper.ResourceService, null));
+               EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidArgument, null, null, typeof(ViError), ResourceHelper.ResourceService, null));
          }
 
          // Checks IpMode alone, so an inherited UseVCApplication mode does not require the
          // argument.
          if (String.IsNullOrEmpty(_vcApplicationArgument) && IpMode == OSCustomizationIPMode.UseVCApplication)
          {
-            throw ExceptionHelper.MakeDistributedTerminatingError<VimException>(
+            throw ExceptionHelper.MakeDistributedTerminatingError<EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException>(
             ExceptionHelper.CreateClientSideException("Core_NicMappingCmdletBase_ValidateParameters_VCAppArgument",
-               VimException.ErrorCategory.InvalidArgument, null, null, typeof(ViError), ResourceHelper.ResourceService, null));
+               EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidArgument, null, null, typeof(ViError), ResourceHelper.ResourceService, null));
          }
 
          // Using static IP, all parameters should be specified
@@ -214,9 +215,9 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Framework
          {
             if (IpMode == OSCustomizationIPMode.UseStaticIP)
             {
-               throw ExceptionHelper.MakeDistributedTerminatingError<VimException>(
+               throw ExceptionHelper.MakeDistributedTerminatingError<EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException>(
                   ExceptionHelper.CreateClientSideException("Core_NicMappingCmdletBase_ValidateParameters_RequiredParametersSaticIp",
-                  VimException.ErrorCategory.InvalidArgument, null, null, typeof(ViError), ResourceHelper.ResourceService, null));
+                  EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidArgument, null, null, typeof(ViError), ResourceHelper.ResourceService, null));
             }
          }
 
@@ -226,9 +227,9 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Framework
          {
             if (IpMode == OSCustomizationIPMode.PromptUser || IpMode == OSCustomizationIPMode.UseVCApplication)
             {
-               throw ExceptionHelper.MakeDistributedTerminatingError<VimException>(
+               throw ExceptionHelper.MakeDistributedTerminatingError<EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException>(
                   ExceptionHelper.CreateClientSideException("Core_NicMappingCmdletBase_ValidateParameters_RequiredParameters",
-                  VimException.ErrorCategory.InvalidArgument, null, null, typeof(ViError), ResourceHelper.ResourceService, null));
+                  EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidArgument, null, null, typeof(ViError), ResourceHelper.ResourceService, null));
             }
          }
 
@@ -270,9 +271,9 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Framework
             {
                // Any parse exception is rethrown as a terminating error that names the parameter;
                // the original exception is not kept.
-               throw ExceptionHelper.MakeDistributedTerminatingError<VimException>(
+               throw ExceptionHelper.MakeDistributedTerminatingError<EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException>(
                   ExceptionHelper.CreateClientSideException("Core_NicMappingCmdletBase_ValidateIpAddress_InvalidIP",
-                  VimException.ErrorCategory.InvalidArgument, null, null, typeof(ViError), ResourceHelper.ResourceService, null, parameterName));
+                  EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidArgument, null, null, typeof(ViError), ResourceHelper.ResourceService, null, parameterName));
             }
          }
       }

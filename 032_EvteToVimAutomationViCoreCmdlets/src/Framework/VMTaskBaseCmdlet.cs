@@ -10,6 +10,7 @@ using EvteTo.VimAutomation.ViCore.Util10Ps.Provider;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
+using BaseCmdlet = EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet.BaseCmdlet;
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Framework
 {
@@ -72,6 +73,36 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Framework
             // True marks the Server parameter as used only to resolve names, not to pick which
             // objects to act on.
             isServerParameterObnOnly = true;
+        }
+
+        /// <summary>
+        /// Runs the work on each virtual machine the user confirms and returns the tasks started; a
+        /// failure on one machine is reported as a non-terminating error and the rest still run.
+        /// </summary>
+        protected List<ViCore.Interop.V1.Task.TaskInterop> DoWorkOnEachVM(List<ViCore.Interop.V1.VIObjectCoreInterop> moList,
+            System.Func<VirtualMachineInterop, ViCore.Interop.V1.Task.TaskInterop> work)
+        {
+            var tasks = new List<ViCore.Interop.V1.Task.TaskInterop>();
+            foreach (VirtualMachineInterop vm in CommonUtil.DowncastList<ViCore.Interop.V1.VIObjectCoreInterop, VirtualMachineInterop>(CommonUtil.NullToDefault(moList)))
+            {
+                if (ShouldProcess(vm.Name, _opName))
+                {
+                    try
+                    {
+                        var task = work(vm);
+                        if (task != null)
+                        {
+                            tasks.Add(task);
+                        }
+                    }
+                    catch (Sdk.Types.V1.ErrorHandling.VimException.VimException e)
+                    {
+                        _messageHelper.WriteNonTerminatingError(e);
+                    }
+                }
+            }
+
+            return tasks;
         }
     }
 }

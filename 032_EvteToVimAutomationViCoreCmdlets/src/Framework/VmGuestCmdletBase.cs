@@ -21,6 +21,7 @@ using EvteTo.VimAutomation.ViCore.Interop.V1.VM.Guest;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Service.View;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
+using VirtualMachine = EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VirtualMachine;
 using EvteTo.VimAutomation.ViCore.Types.V1.VM.Guest;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.Sdk.Util10;
@@ -102,11 +103,11 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Framework
             // work.
             if (_vm == null || _vm.Length == 0)
             {
-               throw ExceptionHelper.MakeDistributedTerminatingError<VimException>(
-                  new VimException("Core_VmGuestCmdletBase_GetMoListFromCmdletParameter_InvalidArgument",
-                    VimException.ErrorCategory.InvalidArgument,
+               throw ExceptionHelper.MakeDistributedTerminatingError<EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException>(
+                  new EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException("Core_VmGuestCmdletBase_GetMoListFromCmdletParameter_InvalidArgument",
+                    EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidArgument,
                     Resources.Strings.Core_VmGuestCmdletBase_GetMoListFromCmdletParameter_InvalidArgument,
-                    VimException.VimExceptionSeverity.Recoverable,
+                    EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Recoverable,
                     null,
                     null,
                     Resources.Strings.Core_VmGuestCmdletBase_GetMoListFromCmdletParameter_RecommandedAction,
@@ -183,11 +184,11 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Framework
                      // to track.
                      if (task != null) taskList.Add(task);
                   }
-                  catch (VimException ex)
+                  catch (EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException ex)
                   {
                      // The error is rewritten so the message names the operation and the machine,
                      // and the error id and category are kept for filtering.
-                     VimException specialEx = CreateVmSpecificException(_opName, vmName, ex);
+                     EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException specialEx = CreateVmSpecificException(_opName, vmName, ex);
                      _messageHelper.WriteNonTerminatingError(specialEx);
                   }
                   catch (Exception ex)
@@ -208,10 +209,10 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Framework
       /// <param name="vmName"></param>
       /// <param name="ex"></param>
       /// <returns></returns>
-      public static VimException CreateVmSpecificException(string operationName, string vmName, VimException ex)
+      public static EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException CreateVmSpecificException(string operationName, string vmName, EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException ex)
       {
          string errorMessageWithVmInfo = string.Format(EvteTo.VimAutomation.ViCore.Cmdlets.Resources.Strings.Core_VmGuestCmdletBase_CreateVmSpecificException_VmSpecificErrorMessage, operationName, vmName, ex.Message);
-         return new VimException(ex.ErrorId, ex.ErrorCategory, errorMessageWithVmInfo, ex.Severity, ex.TargetObject, ex.InnerException, ex.RecommendedAction, ex.ConnectionId);
+         return new EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException(ex.ErrorId, ex.ErrorCategory, errorMessageWithVmInfo, ex.Severity, ex.TargetObject, ex.InnerException, ex.RecommendedAction, ex.ConnectionId);
       }
       #endregion
    }

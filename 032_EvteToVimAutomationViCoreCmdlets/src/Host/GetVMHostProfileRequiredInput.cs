@@ -22,6 +22,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
    using EvteTo.VimAutomation.ViCore.Types.V1.Host.Profile;
    using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
    using EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet;
+   using BaseCmdlet = EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet.BaseCmdlet;
    using VIObjectCoreInterop = EvteTo.VimAutomation.Sdk.Interop.V1.VIObjectCoreInterop;
    using VIObjectCoreInterop_v41 = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop;
 

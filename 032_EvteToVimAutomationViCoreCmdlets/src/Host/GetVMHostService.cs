@@ -15,6 +15,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
    using EvteTo.VimAutomation.ViCore.Types.V1.Host;
    using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
    using EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet;
+   using BaseCmdlet = EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet.BaseCmdlet;
    using EvteTo.VimAutomation.ViCore.Util10Ps.Provider;
    using EvteTo.VimAutomation.Sdk.Util10.InteropWrappers;
    using EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Framework.DefaultValue;

@@ -21,6 +21,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
    using ViCore.Types.V1;
    using ViCore.Types.V1.Inventory;
    using ViCore.Util10Ps.BaseCmdlet;
+   using BaseCmdlet = EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet.BaseCmdlet;
    using ViCore.Util10Ps.Provider;
    using ErrorCategory = Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory;
    using VIObjectCoreInterop = Sdk.Interop.V1.VIObjectCoreInterop;

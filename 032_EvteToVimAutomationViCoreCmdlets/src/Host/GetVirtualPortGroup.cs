@@ -78,7 +78,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
       // PowerCLI uses a hack regarding the default values of the VMHost parameter, in order to optimize the perfomance of the Get-VirtualPortGroup cmdlet.
       // Because WS1.0 doesn't support ViPropertyName array (ExpandParametersHack) in the cmdlet attribute, we are using DefaultValueFactory.
       // The default value is not visible in the cmdlet attribute when the parameter value is null.                  
-      private VMHost[] _vmHost = DefaultValue.DefaultVmHostValue.ArrayInstance;
+      private VMHost[] _vmHost = Framework.DefaultValue.DefaultVmHostValue.ArrayInstance;
 
       /// <summary>
       /// <para type="description">The virtual machine parent of the given port group</para>

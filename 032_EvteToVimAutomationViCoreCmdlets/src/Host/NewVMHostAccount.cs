@@ -15,6 +15,7 @@ using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
+using VIObjectCoreInterop = EvteTo.VimAutomation.Sdk.Interop.V1.VIObjectCoreInterop;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 
@@ -203,7 +204,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
          get { return null; }
       }
 
-      protected override List<TaskInterop> DoWork(VIAutomation client, List<VIObjectCoreInterop> moList)
+      protected override List<TaskInterop> DoWork(VIAutomation client, List<EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop> moList)
       {
          string actionCaption = Strings.Core_NewVmHostAccount_DoWork_ActionCaption;
          // The message names the account kind from the parameter set, so it reads "user" for the

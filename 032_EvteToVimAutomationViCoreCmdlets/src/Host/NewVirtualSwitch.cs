@@ -7,6 +7,7 @@ using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Framework.DefaultValue;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
+using VIObjectCoreInterop = EvteTo.VimAutomation.Sdk.Interop.V1.VIObjectCoreInterop;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
@@ -213,7 +214,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
          isServerParameterObnOnly = true;
       }
 
-      protected override List<TaskInterop> DoWork(VIAutomation client, List<VIObjectCoreInterop> moList)
+      protected override List<TaskInterop> DoWork(VIAutomation client, List<EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop> moList)
       {
          string actionMsg = string.Format(Strings.Core_NewVirtualSwitch_DoWork_ActionMessage, _opName, _host.Name, _name);
          string actionCaption = Strings.Core_NewVirtualSwitch_DoWork_ActionCaption;

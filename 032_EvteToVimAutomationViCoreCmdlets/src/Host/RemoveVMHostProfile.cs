@@ -6,12 +6,14 @@ using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
+using VIObjectCoreInterop = EvteTo.VimAutomation.Sdk.Interop.V1.VIObjectCoreInterop;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Host.Profile;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.VimAutomation.ViCore.Types.V1.Host.Profile;
 using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet;
+using BaseCmdlet = EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet.BaseCmdlet;
 using VMH = EvteTo.VimAutomation.ViCore.Cmdlets.Resources.Strings;
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
@@ -126,7 +128,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
       /// just that item and the loop goes on. Nothing is returned because the calls are not tracked
       /// as tasks.
       /// </summary>
-      protected override List<TaskInterop> DoWork(VIAutomation client, List<VIObjectCoreInterop> moList)
+      protected override List<TaskInterop> DoWork(VIAutomation client, List<EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop> moList)
       {
          string actionCaption = VMH.Core_RemoveVMHostProfile_DoWork_ActionCaption;
 
@@ -135,7 +137,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
             // NullToDefault lets a null list act as empty, so the loop does nothing instead of
             // throwing.
             foreach ( var p in
-               CommonUtil.DowncastList<VIObjectCoreInterop, VMHostProfileInterop>(
+               CommonUtil.DowncastList<EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop, VMHostProfileInterop>(
                  CommonUtil.NullToDefault(moList)))
             {
                string actionMessage = string.Format(VMH.Core_RemoveVMHostProfile_DoWork_ActionMessage_Profile,
@@ -159,7 +161,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
             // The Entity branch also runs when nothing was bound; a null moList then yields no
             // iterations.
             foreach (var e in
-               CommonUtil.DowncastList<VIObjectCoreInterop, VIObjectInterop>(
+               CommonUtil.DowncastList<EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop, VIObjectInterop>(
                  CommonUtil.NullToDefault(moList)))
             {
                string actionMessage = string.Format(VMH.Core_RemoveVMHostProfile_DoWork_ActionMessage_Entity,

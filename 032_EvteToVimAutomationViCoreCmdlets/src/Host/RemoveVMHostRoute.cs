@@ -7,6 +7,7 @@ using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.ViCore.Cmdlets.Util;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
+using VIObjectCoreInterop = EvteTo.VimAutomation.Sdk.Interop.V1.VIObjectCoreInterop;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Host;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
 using EvteTo.VimAutomation.ViCore.Types.V1.Host;
@@ -59,7 +60,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
       /// an InvalidCastException ends the whole run. Unlike the profile cmdlet, moList is not
       /// passed through NullToDefault here.
       /// </summary>
-      protected override List<TaskInterop> DoWork(VIAutomation client, List<VIObjectCoreInterop> moList)
+      protected override List<TaskInterop> DoWork(VIAutomation client, List<EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop> moList)
       {
          string actionCaption = VMH.Core_SetVMHostRoute_DoWork_ActionCaption;
 

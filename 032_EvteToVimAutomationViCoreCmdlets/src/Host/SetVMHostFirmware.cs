@@ -18,7 +18,9 @@ using EvteTo.VimAutomation.ViCore.Types.V1.Host;
 using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.ViCore.Util10Ps;
+using SharedParameterHelper = EvteTo.VimAutomation.ViCore.Util10Ps.SharedParameterHelper;
 using EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet;
+using BaseCmdlet = EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet.BaseCmdlet;
 using EvteTo.VimAutomation.ViCore.Util10Ps.Provider;
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
@@ -56,7 +58,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
         private VIServer[] _server;
         // Starts from the default host value so that VMHost may be omitted and a host is still
         // resolved; an explicit value replaces it.
-        private VMHost[] _vmHost = DefaultValue.DefaultVmHostValue.ArrayInstance;
+        private VMHost[] _vmHost = Framework.DefaultValue.DefaultVmHostValue.ArrayInstance;
 
         #endregion
 

@@ -8,11 +8,13 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
    
    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
    using EvteTo.VimAutomation.Sdk.Util10;
+   using MoHelper = EvteTo.VimAutomation.Sdk.Util10.MoHelper;
    using EvteTo.VimAutomation.Sdk.Util10Ps;
    using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 
    using EvteTo.VimAutomation.ViCore.Cmdlets.Resources;
    using EvteTo.VimAutomation.ViCore.Interop.V1;
+   using VIObjectCoreInterop = EvteTo.VimAutomation.Sdk.Interop.V1.VIObjectCoreInterop;
    using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
    using EvteTo.VimAutomation.ViCore.Interop.V1.Services.Inventory;
    using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
@@ -20,6 +22,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
    using EvteTo.VimAutomation.ViCore.Util10;
    using EvteTo.VimAutomation.ViCore.Util10Ps;
    using EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet;
+   using BaseCmdlet = EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet.BaseCmdlet;
    using EvteTo.VimAutomation.ViCore.Util10Ps.Provider;
    
    using EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Framework;
@@ -159,7 +162,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
          return true;
       }
 
-      protected override List<TaskInterop> DoWork(VIAutomation client, List<VIObjectCoreInterop> moList)
+      protected override List<TaskInterop> DoWork(VIAutomation client, List<EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop> moList)
       {
          var action = Strings.Core_SetVMHostSysLogServer_DoWork_ActionCaption;
 

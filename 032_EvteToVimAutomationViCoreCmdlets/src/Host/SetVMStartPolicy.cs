@@ -10,7 +10,9 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
    using EvteTo.VimAutomation.ViCore.Util10;
    using EvteTo.VimAutomation.ViCore.Util10Ps;
    using EvteTo.VimAutomation.Sdk.Interop.V1;
+   using VIObjectCoreInterop = EvteTo.VimAutomation.Sdk.Interop.V1.VIObjectCoreInterop;
    using EvteTo.VimAutomation.Sdk.Util10;
+   using MoHelper = EvteTo.VimAutomation.Sdk.Util10.MoHelper;
    using System.Linq;
    using Sdk.Types.V1.ErrorHandling.VimException;
    using EvteTo.VimAutomation.ViCore.Interop.V1.Host.VMStartPolicy;
@@ -169,7 +171,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
          isServerParameterObnOnly = false;
       }
 
-      protected override List<TaskInterop> DoWork(VIAutomation client, List<VIObjectCoreInterop> moList)
+      protected override List<TaskInterop> DoWork(VIAutomation client, List<EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop> moList)
       {
          foreach (VMStartPolicyInterop policy in moList) {
             var action = string.Format(

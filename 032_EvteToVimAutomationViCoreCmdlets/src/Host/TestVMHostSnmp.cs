@@ -14,7 +14,9 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
    using EvteTo.VimAutomation.ViCore.Util10;
 
    using EvteTo.VimAutomation.Sdk.Interop.V1;
+   using VIObjectCoreInterop = EvteTo.VimAutomation.Sdk.Interop.V1.VIObjectCoreInterop;
    using EvteTo.VimAutomation.Sdk.Util10;
+   using MoHelper = EvteTo.VimAutomation.Sdk.Util10.MoHelper;
    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 
    using EvteTo.VimAutomation.ViCore.Interop.V1.Host;
@@ -58,7 +60,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
          isServerParameterObnOnly = false;
       }
 
-      protected override List<TaskInterop> DoWork(VIAutomation client, List<VIObjectCoreInterop> moList)
+      protected override List<TaskInterop> DoWork(VIAutomation client, List<EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop> moList)
       {
          foreach (VmHostSnmpInterop vmHsInteropObject in moList) {
             try {

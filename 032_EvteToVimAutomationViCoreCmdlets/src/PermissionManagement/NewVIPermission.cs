@@ -16,7 +16,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.PermissionManagement
    using EvteTo.VimAutomation.ViCore.Util10.CommandMetadata;
    using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
    using ErrorHandlingException = Sdk.Types.V1.ErrorHandling.VimException.VimException;
-   using ValidateNotDeprecatedArrayAttribute = ViCore.Cmdlets.Utilities.ValidateNotDeprecatedArray;
+   using ValidateNotDeprecatedArrayAttribute = ViCore.Cmdlets.Utilities.ValidateNotDeprecatedArrayAttribute;
 
    /// <summary>
    /// Assigns a permission to an inventory item.

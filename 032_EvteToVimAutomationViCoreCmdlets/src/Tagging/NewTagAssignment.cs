@@ -21,6 +21,7 @@ using VIObjectCoreInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreI
 using CmdletAttribute = System.Management.Automation.CmdletAttribute;
 using ParameterAttribute = System.Management.Automation.ParameterAttribute;
 using EvteTo.VimAutomation.Sdk.Util10;
+using MoHelper = EvteTo.VimAutomation.Sdk.Util10.MoHelper;
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Tagging
 {

@@ -6,6 +6,7 @@ using System.Management.Automation;
 using EvteTo.VimAutomation.Common.Cmdlets.Commands;
 using EvteTo.VimAutomation.Common.Cmdlets.Commands.Services;
 using EvteTo.VimAutomation.Sdk.Util10;
+using MoHelper = EvteTo.VimAutomation.Sdk.Util10.MoHelper;
 using EvteTo.VimAutomation.Sdk.Reflection.V1.Extensions;
 using EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Base;
 using EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Helpers;

@@ -3,10 +3,12 @@ using EvteTo.Vim;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Types.V1;
+using SharesLevel = EvteTo.VimAutomation.ViCore.Types.V1.SharesLevel;
 using EvteTo.VimAutomation.ViCore.Types.V1.Host;
 using EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking;
 using EvteTo.VimAutomation.ViCore.Types.V1.Host.Storage;
 using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
+using Folder = EvteTo.VimAutomation.ViCore.Types.V1.Inventory.Folder;
 using EvteTo.VimAutomation.ViCore.Util10;
 using Surrogate = EvteTo.VimAutomation.Sdk.Util10.Surrogate;
 
@@ -53,6 +55,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Framework.DefaultValue
         public object ExtensionData { get { throw new NotSupportedException(); } }
         public void LockUpdates() { throw new NotSupportedException(); }
         public void UnlockUpdates() { throw new NotSupportedException(); }
+        public System.Collections.Generic.IDictionary<string, string> CustomFields { get { throw new NotSupportedException(); } }
     }
 
     /// <summary>
@@ -71,6 +74,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Framework.DefaultValue
         public object ExtensionData { get { throw new NotSupportedException(); } }
         public void LockUpdates() { throw new NotSupportedException(); }
         public void UnlockUpdates() { throw new NotSupportedException(); }
+        public System.Collections.Generic.IDictionary<string, string> CustomFields { get { throw new NotSupportedException(); } }
     }
 
     /// <summary>

@@ -21,7 +21,9 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host.Patch
    using ViCore.Interop.V1.Task.History.Collector;
    using ViCore.Types.V1;
    using ViCore.Types.V1.Inventory;
+   using ViCore.Types.V1.Host;
    using ViCore.Util10Ps.BaseCmdlet;
+   using BaseCmdlet = EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet.BaseCmdlet;
    using ViCore.Util10Ps.Provider;
 
    /// <summary>

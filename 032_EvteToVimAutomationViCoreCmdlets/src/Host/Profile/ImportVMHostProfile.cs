@@ -21,6 +21,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host.Profile
    using ViCore.Types.V1;
    using ViCore.Types.V1.Inventory;
    using ViCore.Util10Ps.BaseCmdlet;
+   using BaseCmdlet = EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet.BaseCmdlet;
    using ViCore.Util10Ps.Provider;
 
    /// <summary>

@@ -31,7 +31,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host.Storage
       /// Defaults to the placeholder host value, so the host list is resolved by the base class
       /// when no host is given.
       /// </summary>
-      private VMHost[] _vmHost = DefaultValue.DefaultVmHostValue.ArrayInstance;
+      private VMHost[] _vmHost = Framework.DefaultValue.DefaultVmHostValue.ArrayInstance;
       private string[] _device = null;
       private HbaType[] _type = null;
       private VIServer[] _server = null;

@@ -13,6 +13,8 @@ namespace EvteTo.VimAutomation.Srm.Impl.V1
    using EvteTo.VimAutomation.Srm.Views;
    using EvteTo.VimAutomation.ViCore.Impl.V1;
    using EvteTo.VimAutomation.ViCore.Interop.V1;
+   // EvteTo.Vim also declares a VimClient (the SOAP client); the name here means the ViCore client.
+   using VimClient = EvteTo.VimAutomation.ViCore.Impl.V1.VimClient;
 
    /// <summary>
    /// Service for creating connections to the Srm Server.

@@ -17,5 +17,19 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets
         {
             get { return _resourceService; }
         }
+
+        /// <summary>
+        /// The names of the Strings resource entries that callers pass to ResourceService.GetString.
+        /// </summary>
+        internal static class Strings
+        {
+            internal const string Core_StartVMHost_DoWork_ActionMessage = nameof(Core_StartVMHost_DoWork_ActionMessage);
+            internal const string Core_StopTask_DoWork_ActionMessage = nameof(Core_StopTask_DoWork_ActionMessage);
+            internal const string Core_StopTask_DoWork_NonCancellableTask = nameof(Core_StopTask_DoWork_NonCancellableTask);
+            internal const string Core_StopVm_Ctor_OperationName = nameof(Core_StopVm_Ctor_OperationName);
+            internal const string Core_StopVMHost_DoWork_ActionMessage = nameof(Core_StopVMHost_DoWork_ActionMessage);
+            internal const string Core_SuspendVm_Ctor_OperationName = nameof(Core_SuspendVm_Ctor_OperationName);
+            internal const string Core_SuspendVMHost_DoWork_ActionMessage = nameof(Core_SuspendVMHost_DoWork_ActionMessage);
+        }
     }
 }

@@ -13,6 +13,7 @@ using EvteTo.Vim;
 
 using EvteTo.VimAutomation.ViCore.Interop;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
+using VIObjectCoreInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop;
 
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 
@@ -25,6 +26,7 @@ using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
+using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
 
 using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.ViCore.Util10Ps.Provider;

@@ -21,6 +21,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Util10;
+using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Provider
@@ -233,7 +234,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Provider
          if (root == null)
          {
             throw ExceptionHelper.CreateClientSideException("Core_InventoryViewService_GetRootAsContainer_InvalidObjectId",
-                     VimException.ErrorCategory.InvalidOperation, null, null, typeof(VimException.VimException),
+                     Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidOperation, null, null, typeof(Sdk.Types.V1.ErrorHandling.VimException.VimException),
                      ResourceHelper.ResourceService, connection.ConnectionId, rootName);
          }
          return root;
@@ -319,10 +320,10 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Provider
             {
                throw ExceptionHelper.CreateClientSideException(
                   "Core_VmStoreProviderCache_TryGetVIServer_NotConnected", 
-                  VimException.ErrorCategory.ConnectionError, 
+                  Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.ConnectionError, 
                   null,
                   null, 
-                  typeof(VimException.ViServerConnectionException),
+                  typeof(Sdk.Types.V1.ErrorHandling.VimException.ViServerConnectionException),
                   ResourceHelper.ResourceService);
             }
          }
@@ -387,8 +388,8 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Provider
          {
             throw ExceptionHelper.CreateClientSideException(
                "Core_InventoryViewService_RenameItem_OperationNotSupported",
-               VimException.ErrorCategory.InvalidOperation,
-               null, null, typeof(VimException.VimException), ResourceHelper.ResourceService);
+               Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidOperation,
+               null, null, typeof(Sdk.Types.V1.ErrorHandling.VimException.VimException), ResourceHelper.ResourceService);
          }
       }
 
@@ -414,7 +415,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Provider
          {
             throw ExceptionHelper.CreateClientSideException(
                "Core_Provider_InventoryViewService_MoveItem_EmptySourceList",
-               VimException.ErrorCategory.InvalidArgument,
+               Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidArgument,
                path, null, typeof(PathException), ResourceHelper.ResourceService);
          }
 
@@ -423,8 +424,8 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Provider
          {
             throw ExceptionHelper.CreateClientSideException(
                "Core_InventoryViewService_MoveItem_OperationNotSupported",
-               VimException.ErrorCategory.InvalidOperation,
-               null, null, typeof(VimException.VimException), ResourceHelper.ResourceService);
+               Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidOperation,
+               null, null, typeof(Sdk.Types.V1.ErrorHandling.VimException.VimException), ResourceHelper.ResourceService);
          }
 
          // A move cannot span connections, because the task is issued on a single server.
@@ -432,8 +433,8 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Provider
          {
             throw ExceptionHelper.CreateClientSideException(
                "Core_InventoryViewService_MoveItem_DifferentClient",
-               VimException.ErrorCategory.InvalidOperation,
-               null, null, typeof(VimException.VimException), ResourceHelper.ResourceService);
+               Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidOperation,
+               null, null, typeof(Sdk.Types.V1.ErrorHandling.VimException.VimException), ResourceHelper.ResourceService);
          }
 
          // Now that we are moving only one InventaryItem we are able to use a scalar API
@@ -461,7 +462,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Provider
          {
             throw ExceptionHelper.CreateClientSideException(
                "Core_Provider_InventoryViewService_GetMoveDestinationList_EmptyDestination",
-               VimException.ErrorCategory.InvalidArgument,
+               Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidArgument,
                destination, null, typeof(PathException), ResourceHelper.ResourceService);
          }
 
@@ -480,8 +481,8 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Provider
          {
             throw ExceptionHelper.CreateClientSideException(
                "Core_MoBasedDriveInfo_RemoveItem_NonExistingPath",
-               VimException.ErrorCategory.InvalidOperation,
-               null, null, typeof(VimException.VimException), ResourceHelper.ResourceService);
+               Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidOperation,
+               null, null, typeof(Sdk.Types.V1.ErrorHandling.VimException.VimException), ResourceHelper.ResourceService);
          }
          else
          {
@@ -489,8 +490,8 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Provider
             {
                throw ExceptionHelper.CreateClientSideException(
                   "Core_InventoryDriveInfo_RemoveItem_InvalidItemType",
-                  VimException.ErrorCategory.InvalidOperation,
-                  null, null, typeof(VimException.VimException), ResourceHelper.ResourceService);
+                  Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidOperation,
+                  null, null, typeof(Sdk.Types.V1.ErrorHandling.VimException.VimException), ResourceHelper.ResourceService);
             }
             TaskInterop removeInvTask = itemForRemove.GetClient().InventoryService.RemoveInventory((InventoryItemInterop)itemForRemove, false);
             // Unlike MoveItem, the removal task is waited on without a null check, and the recurse

@@ -1,5 +1,6 @@
 using System;
 using System.Reflection;
+using MethodInfo = System.Reflection.MethodInfo;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using System.Management.Automation;
 using EvteTo.VimAutomation.Sdk.Util10Ps.ObjectCustomization;
