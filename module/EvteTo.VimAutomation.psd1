@@ -58,6 +58,7 @@
     NestedModules = @(
         'EvteTo.ImageBuilder.dll',
         'EvteTo.VimAutomation.PCloud.Commands.dll',
+        'EvteTo.VimAutomation.Vds.Commands.dll',
         'EvteTo.VimAutomation.Sdk.Util10Ps.dll'
     )
     CmdletsToExport = '*'

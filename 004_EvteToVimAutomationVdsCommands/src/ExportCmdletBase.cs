@@ -46,7 +46,7 @@ namespace EvteTo.VimAutomation.Vds.Commands
          {
             // The escaped h and m are literal characters in the format, and they keep colons out
             // of the file name.
-            destination = string.Format("{0} - {1:yyyy-MM-dd HH\\h mm\\m}.backup.zip", exportName, System.DateTime.Now);
+            destination = string.Format("{0} - {1:yyyy-MM-dd HH\\h mm\\m}.backup.zip", GetSafeFileName(exportName), System.DateTime.Now);
          }
          // A destination ending in a directory separator has no file name and is rejected.
          if (string.IsNullOrEmpty(Path.GetFileName(destination)))

@@ -11,6 +11,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking;
 using EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking.Nic;
 using EvteTo.VimAutomation.ViCore.Util10;
+using MoHelper = EvteTo.VimAutomation.Sdk.Util10.MoHelper;
 
 using EvteTo.VimAutomation.Vds.Commands.Util;
 using EvteTo.VimAutomation.Vds.Commands.Resources;

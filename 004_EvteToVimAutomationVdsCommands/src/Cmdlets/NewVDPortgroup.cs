@@ -186,6 +186,38 @@ namespace EvteTo.VimAutomation.Vds.Commands.Cmdlets
       #endregion
 
       /// <summary>
+      /// Creates the port group on VDSwitch from the given settings (with its VLAN ID or trunk ranges when
+      /// bound), as a clone of ReferencePortgroup, or from the backup file, depending on the parameter set.
+      /// </summary>
+      protected override List<TaskInterop> DoWork(VDClient client, List<VIObjectCoreInterop> moList)
+      {
+         var vdSwitch = (VDSwitchInterop)moList[0];
+         string message = string.Format(Strings.Vds_NewVDPortgroup_Target, Name, vdSwitch.Name);
+         if (!ShouldProcess(message, message, Strings.Vds_NewVDPortgroup_Action))
+         {
+            return null;
+         }
+         var service = client.VDPortgroupService;
+         int numPorts = MyInvocation.BoundParameters.ContainsKey("NumPorts") ? NumPorts : DefaultNumberOfPorts;
+         switch (ParameterSetName)
+         {
+            case CLONE_PARAMETER_SET:
+               return new List<TaskInterop> { service.CloneVDPortgroup((VDPortgroupInterop)ReferencePortgroup, vdSwitch, Name ?? ReferencePortgroup.Name) };
+            case FROM_BACKUP_PARAMETER_SET:
+               return new List<TaskInterop> { service.NewVDPortgroup(GetBackupPath(), vdSwitch, Name, KeepIdentifiers, WriteVerbose) };
+         }
+         if (MyInvocation.BoundParameters.ContainsKey("VlanId"))
+         {
+            return new List<TaskInterop> { service.NewVDPortgroup(vdSwitch, Name, Notes, numPorts, PortBinding, VlanId) };
+         }
+         if (VlanTrunkRange != null)
+         {
+            return new List<TaskInterop> { service.NewVDPortgroup(vdSwitch, Name, Notes, numPorts, PortBinding, VlanTrunkRange) };
+         }
+         return new List<TaskInterop> { service.NewVDPortgroup(vdSwitch, Name, Notes, numPorts, PortBinding) };
+      }
+
+      /// <summary>
       /// A relative path is resolved against the current PowerShell location, not the process
       /// working directory, so it follows Set-Location. That works only while the location is on
       /// the FileSystem provider; anywhere else the path throws. A rooted path is returned

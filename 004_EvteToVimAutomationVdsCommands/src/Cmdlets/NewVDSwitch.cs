@@ -17,7 +17,6 @@ using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Util10.ProgressReporter;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.ViCore.Util10;
-using EvteToVersion = EvteTo.VimAutomation.ViCore.Types.V1.ReleaseVersions.EvteToVersion;
 using ErrorCategory = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory;
 using ExceptionHelper = EvteTo.VimAutomation.ViCore.Util10.ExceptionHelper;
 
@@ -164,7 +163,7 @@ namespace EvteTo.VimAutomation.Vds.Commands.Cmdlets
          // operation of None, which may be given without a protocol. A protocol given without an
          // operation is always rejected.
          if ((LinkDiscoveryProtocolOperation.HasValue &&
-             LinkDiscoveryProtocolOperation != EvteTo.VimAutomation.Vds.Types.V1.LinkDiscoveryOperation.None &&
+             LinkDiscoveryProtocolOperation != EvteTo.VimAutomation.Vds.Types.V1.LinkDiscoveryOperation.Disabled &&
              !LinkDiscoveryProtocol.HasValue) ||
              (!LinkDiscoveryProtocolOperation.HasValue && LinkDiscoveryProtocol.HasValue))
          {
@@ -173,6 +172,30 @@ namespace EvteTo.VimAutomation.Vds.Commands.Cmdlets
       }
 
       #endregion
+
+      /// <summary>
+      /// Creates the switch in Location from the given settings, as a copy of ReferenceVDSwitch, or from the
+      /// backup file, depending on the parameter set.
+      /// </summary>
+      protected override List<TaskInterop> DoWork(VDClient client, List<VIObjectCoreInterop> moList)
+      {
+         var location = moList[0] as VIContainerInterop;
+         string message = string.Format(Resources.Strings.Vds_NewVDSwitch_DoWork_ActionMessage, Name, location != null ? location.Name : null);
+         if (!ShouldProcess(message, message, Resources.Strings.Vds_NewVDSwitch_DoWork_ActionCaption))
+         {
+            return null;
+         }
+         switch (ParameterSetName)
+         {
+            case COPY_PARAMETER_SET:
+               return new List<TaskInterop> { client.VDSwitchService.CopyVds((VDSwitchInterop)ReferenceVDSwitch, Name, location, !WithoutPortGroups) };
+            case FROM_BACKUP_PARAMETER_SET:
+               return new List<TaskInterop> { client.VDSwitchService.NewVds(GetBackupPath(), Name, location, !WithoutPortGroups, KeepIdentifiers, WriteVerbose) };
+            default:
+               return new List<TaskInterop> { client.VDSwitchService.NewVds(ContactDetails, ContactName, LinkDiscoveryProtocol, LinkDiscoveryProtocolOperation,
+                  location, MaxPorts, Mtu, Name, Notes, NumUplinkPorts, Version) };
+         }
+      }
 
       /// <summary>
       /// Same resolution as in New-VDPortgroup: a relative path is joined to the current FileSystem

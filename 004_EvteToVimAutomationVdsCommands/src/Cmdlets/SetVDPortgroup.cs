@@ -6,6 +6,7 @@ using System.Management.Automation;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
@@ -185,6 +186,49 @@ namespace EvteTo.VimAutomation.Vds.Commands.Cmdlets
          parameterName = "VDPortgroup";
          moList = resultMoList;
          isServerParameterObnOnly = true;
+      }
+
+      /// <summary>
+      /// Changes, rolls back or restores each port group, depending on the parameter set; settings left
+      /// unbound keep their values.
+      /// </summary>
+      protected override List<TaskInterop> DoWork(VDClient client, List<VIObjectCoreInterop> moList)
+      {
+         var bound = MyInvocation.BoundParameters;
+         var taskList = new List<TaskInterop>();
+         foreach (VDPortgroupInterop portgroup in moList)
+         {
+            if (!ShouldProcess(portgroup.Name, Strings.Vds_SetVDPortgroup_Action))
+            {
+               continue;
+            }
+            try
+            {
+               if (ParameterSetName == ROLLBACK_PARAMETER_SET)
+               {
+                  taskList.Add(client.VDPortgroupService.RollbackVDPortgroup(portgroup));
+               }
+               else if (ParameterSetName == FROM_BACKUP_PARAMETER_SET)
+               {
+                  taskList.Add(client.VDPortgroupService.SetVDPortgroup(portgroup, GetBackupPath(), WriteVerbose));
+               }
+               else
+               {
+                  taskList.Add(client.VDPortgroupService.SetVDPortgroup(portgroup, Name, Notes,
+                     bound.ContainsKey("NumPorts") ? NumPorts : (int?)null,
+                     bound.ContainsKey("PortBinding") ? PortBinding : (DistributedPortGroupPortBinding?)null,
+                     _vlanTruncRange,
+                     bound.ContainsKey("VlanId") ? _vlanId : (int?)null,
+                     bound.ContainsKey("PrivateVlanId") ? _privateVlanId : (int?)null,
+                     _disableVlan));
+               }
+            }
+            catch (VimException.VimException vimException)
+            {
+               CoreServiceFactory.CoreService.ErrorService.ProcessError(vimException);
+            }
+         }
+         return taskList;
       }
 
       // Runs once before any pipeline input is processed, so a rejected combination stops the

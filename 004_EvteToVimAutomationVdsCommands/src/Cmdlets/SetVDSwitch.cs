@@ -5,6 +5,7 @@ using System.Management.Automation;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.Vds.Commands.Util;
 using EvteTo.VimAutomation.Vds.Commands.Resources;
@@ -123,6 +124,42 @@ namespace EvteTo.VimAutomation.Vds.Commands.Cmdlets
          parameterName = "VDSwitch";
          // Any server is allowed, because the switches are passed as objects.
          isServerParameterObnOnly = false;
+      }
+
+      /// <summary>
+      /// Changes, rolls back or restores each switch, depending on the parameter set.
+      /// </summary>
+      protected override List<TaskInterop> DoWork(VDClient client, List<VIObjectCoreInterop> moList)
+      {
+         var taskList = new List<TaskInterop>();
+         foreach (VDSwitchInterop vdSwitch in moList)
+         {
+            if (!ShouldProcess(vdSwitch.Name, Strings.Vds_SetVDSwitch_DoWork_ActionCaption))
+            {
+               continue;
+            }
+            try
+            {
+               if (ParameterSetName == ROLLBACK_PARAMETER_SET)
+               {
+                  taskList.Add(client.VDSwitchService.RollbackVds(vdSwitch));
+               }
+               else if (ParameterSetName == FROM_BACKUP_PARAMETER_SET)
+               {
+                  taskList.Add(client.VDSwitchService.RestoreVDSwitch(vdSwitch, GetBackuPath(), !WithoutPortGroups, WriteVerbose));
+               }
+               else
+               {
+                  taskList.Add(client.VDSwitchService.SetVds(vdSwitch, ContactDetails, ContactName, LinkDiscoveryProtocol, LinkDiscoveryProtocolOperation,
+                     MaxPorts, Mtu, Name, Notes, NumUplinkPorts, Version));
+               }
+            }
+            catch (VimException.VimException vimException)
+            {
+               CoreServiceFactory.CoreService.ErrorService.ProcessError(vimException);
+            }
+         }
+         return taskList;
       }
 
       #endregion

@@ -18,7 +18,7 @@ namespace EvteTo.VimAutomation.Vds.Commands.Util
    {
       private readonly VDClient _client;
 
-      protected sealed override
+      protected override
       List<Sdk.Interop.V1.Task.TaskInterop>
       DoWork(
          List<Sdk.Interop.V1.VIObjectCoreInterop>  moList
@@ -38,11 +38,15 @@ namespace EvteTo.VimAutomation.Vds.Commands.Util
                >(moList)));
       }
 
-      protected abstract
+      protected virtual
       List<TaskInterop>
       DoWork(
          List<EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop>  moList
-      );
+      )
+      {
+         // Workers written against the Sdk object types override the method above instead.
+         return null;
+      }
 
       protected VDCmdletWorker(
             ThreadSafeList outputSink,

@@ -60,7 +60,7 @@ namespace EvteTo.VimAutomation.Vds.Interop.V1.Service
       /// Configures a new vlan, private vlan or vlan range 
       /// configuration in a distrubuted port group.
       /// </summary>
-      /// <param name="portgroup">The distributed port group that 
+      /// <param name="vdPortgroup">The distributed port group that 
       /// will have its vlan configuration changed.</param>
       /// <param name="disableVlan">If set to true the vlan 
       /// configuration in the distributed port group will be disabled.</param>
@@ -72,13 +72,13 @@ namespace EvteTo.VimAutomation.Vds.Interop.V1.Service
       /// <param name="privateVlanId">Selects a private vlan 
       /// that the distributed port group will use.</param>
       /// <returns>The modified distributed port group vlan configuration.</returns>
-      VDPortgroupInterop SetVDPortgroupVlanConfiguration(VDPortgroupInterop portgroup, bool disableVlan, int? vlanId, VlanRangeList vlanTrunkRange, int? privateVlanId);
+      VDPortgroupInterop SetVDPortgroupVlanConfiguration(VDPortgroupInterop vdPortgroup, bool disableVlan, int? vlanId, VlanRangeList vlanTrunkRange, int? privateVlanId);
       
       /// <summary>
       /// Configures a new vlan, private vlan or vlan range 
       /// configuration in a distrubuted port.
       /// </summary>
-      /// <param name="port">The distributed port to 
+      /// <param name="vdPort">The distributed port to 
       /// have its vlan configuration changed.</param>
       /// <param name="disableVlan">If set to true the vlan 
       /// configuration in the distributed port will be disabled.</param>
@@ -89,7 +89,7 @@ namespace EvteTo.VimAutomation.Vds.Interop.V1.Service
       /// that the distributed port will use.</param>
       /// <param name="privateVlanId">Selects a private vlan 
       /// that the distributed port will use.</param>
-      VDPortInterop SetVDPortVlanConfiguration(VDPortInterop port, bool disableVlan, int? vlanId, VlanRangeList vlanTrunkRange, int? privateVlanId);
+      VDPortInterop SetVDPortVlanConfiguration(VDPortInterop vdPort, bool disableVlan, int? vlanId, VlanRangeList vlanTrunkRange, int? privateVlanId);
 
       /// <summary>
       /// Changes the blocked policy on a distrbuted switch, distrbuted port group or ports.

@@ -96,7 +96,9 @@ namespace EvteTo.VimAutomation.ViCore.Util10.Certificate
          SslPolicyErrorsInformation.BuildErrorList(sslPolicyErrors, chain, certificate2, SslPolicyErrors.None, reasons);
          WarningMessage = reasons.ToString();
 
-         var result = Decide(SettingsManager.InvalidCertificateAction);
+         // An unset setting behaves as Prompt.
+         var action = SettingsManager.InvalidCertificateAction;
+         var result = Decide(action == BadCertificateAction.Unset ? BadCertificateAction.Prompt : action);
 
          lock (s_historyLock)
          {

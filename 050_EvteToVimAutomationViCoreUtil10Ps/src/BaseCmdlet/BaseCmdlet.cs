@@ -1,4 +1,6 @@
+using System.Collections;
 using System.Collections.Generic;
+using System.Management.Automation;
 using System.Linq;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
@@ -85,6 +87,34 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet
             MessageHelper.ThrowNotConnectedError();
          }
          return servers.Cast<VIConnection>().ToList();
+      }
+
+      /// <summary>
+      /// Writes the object with the extension properties its type has (New-VIProperty).
+      /// </summary>
+      public new void WriteObject(object sendToPipeline)
+      {
+         base.WriteObject(WrapExtended(sendToPipeline));
+      }
+
+      public new void WriteObject(object sendToPipeline, bool enumerateCollection)
+      {
+         if (enumerateCollection && sendToPipeline is IEnumerable && !(sendToPipeline is string))
+         {
+            foreach (var item in (IEnumerable)sendToPipeline)
+            {
+               base.WriteObject(WrapExtended(item));
+            }
+            return;
+         }
+         base.WriteObject(WrapExtended(sendToPipeline), enumerateCollection);
+      }
+
+      private static object WrapExtended(object obj)
+      {
+         if (obj == null || obj is PSObject || !CustomizationMetadataRepository.IsTypeExtended(obj.GetType()))
+            return obj;
+         return CustomizationMetadataRepository.WrapObject(obj);
       }
 
       protected override bool DisplayObsoleteWarnings

@@ -6,6 +6,7 @@ using System.Management.Automation;
 using System.Reflection;
 using EvteTo.VimAutomation.Sdk.Util10.Surrogate;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
+using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Util10Ps.Provider;
 
 namespace EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet
@@ -143,10 +144,19 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet
             return;
 
          var client = servers[0].GetClient();
-         if (client == null || client.ConnectivityService.GetApiInfo().ApiType != ApiType.HostAgent)
-            return;
+         List<VMHostInterop> hosts;
+         try
+         {
+            if (client == null || client.ConnectivityService.GetApiInfo().ApiType != ApiType.HostAgent)
+               return;
 
-         var hosts = client.InventoryService.GetVMHost(null, null, null, true, null, null, null, null);
+            hosts = client.InventoryService.GetVMHost(null, null, null, true, null, null, null, null);
+         }
+         catch (EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException)
+         {
+            // A host that cannot be read leaves the parameter to the cmdlet's own checks.
+            return;
+         }
          if (hosts == null || hosts.Count != 1)
             return;
 

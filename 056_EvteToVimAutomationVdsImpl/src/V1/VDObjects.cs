@@ -20,7 +20,7 @@ namespace EvteTo.VimAutomation.Vds.Impl.V1
    /// Base of the VDS objects: an id of the form "Type-value" (the managed object reference), a name and the
    /// VDClient of the connection the object was read from.
    /// </summary>
-   public abstract class VDObjectImplBase : Sdk.Util10.VIObjectImpl, VDObjectInterop
+   public abstract class VDObjectImplBase : Sdk.Util10.VIObjectImpl, VDObjectInterop, Sdk.Interop.V1.NamedObjectInterop
    {
       protected readonly VDClientImpl _client;
 
@@ -111,7 +111,8 @@ namespace EvteTo.VimAutomation.Vds.Impl.V1
          get
          {
             var ldp = EvteToConfig != null ? EvteToConfig.LinkDiscoveryProtocolConfig : null;
-            return ldp == null ? LinkDiscoveryOperation.Unknown : VDHelper.ParseEnum(ldp.Operation, LinkDiscoveryOperation.Unknown);
+            return ldp == null ? LinkDiscoveryOperation.Unknown
+               : ldp.Operation == "none" ? LinkDiscoveryOperation.Disabled : VDHelper.ParseEnum(ldp.Operation, LinkDiscoveryOperation.Unknown);
          }
       }
 

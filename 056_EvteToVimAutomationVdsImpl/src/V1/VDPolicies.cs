@@ -132,9 +132,9 @@ namespace EvteTo.VimAutomation.Vds.Impl.V1
       [Obsolete("Use EnableFailback instead")]
       public bool Failback { get { return EnableFailback; } }
 
-      // The server's reversePolicy is "do not fail back": true means failback is off.
-      public bool EnableFailback { get { return !Value(Policy.ReversePolicy); } }
-      public bool FailbackInherited { get { return Inherited(Policy.ReversePolicy); } }
+      // The server's rollingOrder means "a restored uplink stays standby": true means failback is off.
+      public bool EnableFailback { get { return !Value(Policy.RollingOrder); } }
+      public bool FailbackInherited { get { return Inherited(Policy.RollingOrder); } }
 
       /// <summary>
       /// The uplinks of the switch that are neither active nor standby.

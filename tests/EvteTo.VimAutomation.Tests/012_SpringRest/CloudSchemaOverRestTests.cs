@@ -46,9 +46,9 @@ namespace EvteTo.VimAutomation.Tests.SpringRest
                 "<ovf:StartupSection><ovf:Info>order</ovf:Info></ovf:StartupSection>" +
                 "</VApp>";
             string task = "<Task xmlns=\"" + VCloud + "\" status=\"running\" operation=\"create\"/>";
-            using (LoopbackServer server = new LoopbackServer(r => new LoopbackServer.Response { Body = r.Method == "GET" ? vApp : task }))
+            using (LoopbackServer server = new LoopbackServer((r, body) => (200, "application/xml", r.HttpMethod == "GET" ? vApp : task)))
             {
-                RestTemplate template = new RestTemplate(server.BaseAddress);
+                RestTemplate template = new RestTemplate(server.Url("/"));
                 template.MessageConverters.Add(new SchemaConverter());
 
                 VAppType read = template.GetForObject<VAppType>("vApp/1");

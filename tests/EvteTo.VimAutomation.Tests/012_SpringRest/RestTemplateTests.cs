@@ -54,7 +54,7 @@ namespace EvteTo.VimAutomation.Tests.SpringRest
 
         private static RestTemplate Template(LoopbackServer server)
         {
-            RestTemplate template = new RestTemplate(server.BaseAddress);
+            RestTemplate template = new RestTemplate(server.Url("/"));
             template.MessageConverters.Add(new XmlConverter());
             template.RequestInterceptors.Add(new VersionInterceptor());
             return template;
@@ -63,13 +63,9 @@ namespace EvteTo.VimAutomation.Tests.SpringRest
         [Fact]
         public void GetsAndPostsXmlWithTheInterceptorsHeaders()
         {
-            using (LoopbackServer server = new LoopbackServer(r => new LoopbackServer.Response
-            {
-                Status = r.Method == "POST" ? 201 : 200,
-                Body = r.Method == "POST"
-                    ? r.Body.Replace("<Name>b</Name>", "<Name>B</Name>")
-                    : "<Item xmlns=\"urn:test\"><Name>a</Name></Item>"
-            }))
+            using (LoopbackServer server = new LoopbackServer((r, body) => r.HttpMethod == "POST"
+                ? (201, "application/xml", body.Replace("<Name>b</Name>", "<Name>B</Name>"))
+                : (200, "application/xml", "<Item xmlns=\"urn:test\"><Name>a</Name></Item>")))
             {
                 RestTemplate template = Template(server);
 
@@ -80,11 +76,11 @@ namespace EvteTo.VimAutomation.Tests.SpringRest
                 Assert.Equal(HttpStatusCode.Created, posted.StatusCode);
                 Assert.Equal("B", posted.Body.Name);
 
-                LoopbackServer.Request[] requests = server.Requests.ToArray();
-                Assert.Equal(new[] { "GET /items/1", "POST /items" }, requests.Select(r => r.Method + " " + r.Path));
-                Assert.All(requests, r => Assert.Equal("abc", r.Headers["x-test-session"]));
-                Assert.All(requests, r => Assert.Equal("application/*+xml;version=5.1", r.Headers["Accept"]));
-                Assert.StartsWith("application/xml", requests[1].Headers["Content-Type"]);
+                var requests = server.Requests.ToArray();
+                Assert.Equal(new[] { "GET /items/1", "POST /items" }, requests.Select(r => r.Request.HttpMethod + " " + r.Request.Url.AbsolutePath));
+                Assert.All(requests, r => Assert.Equal("abc", r.Request.Headers["x-test-session"]));
+                Assert.All(requests, r => Assert.Equal("application/*+xml;version=5.1", r.Request.Headers["Accept"]));
+                Assert.StartsWith("application/xml", requests[1].Request.Headers["Content-Type"]);
                 Assert.Contains("<Name>b</Name>", requests[1].Body);
             }
         }
@@ -92,7 +88,7 @@ namespace EvteTo.VimAutomation.Tests.SpringRest
         [Fact]
         public void ClientErrorStatusBecomesHttpClientErrorExceptionWithTheBody()
         {
-            using (LoopbackServer server = new LoopbackServer(r => new LoopbackServer.Response { Status = 404, Body = "<Error message=\"no such item\"/>" }))
+            using (LoopbackServer server = new LoopbackServer((r, body) => (404, "application/xml", "<Error message=\"no such item\"/>")))
             {
                 RestTemplate template = Template(server);
 

@@ -1,3 +1,4 @@
+using VIObjectCoreInterop = EvteTo.VimAutomation.Sdk.Interop.V1.VIObjectCoreInterop;
 using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.VimAutomation.Vds.Types.V1;

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Vds.Commands.Interop.V1;
@@ -47,5 +48,13 @@ namespace EvteTo.VimAutomation.Vds.Commands.Cmdlets.Policies
    [OutputType(typeof(UplinkLacpPolicy))]
    public class GetVDUplinkLacpPolicy : GetVDPolicyBaseCmdlet
    {
+      /// <summary>
+      /// The worker of one connection, reading the policies through that connection's policy service.
+      /// </summary>
+      public override CmdletWorker CreateWorker(ThreadSafeList outputSink, string connectionId, List<Sdk.Interop.V1.VIObjectCoreInterop> moList)
+      {
+         var policyService = VDServiceFactory.VDCoreService.ClientManager.GetClientByConnectionId(connectionId).VDPolicyService;
+         return new GetVDPolicyWorker(moList, policyService.GetVDUplinkLacpPolicy, policyService.GetVDUplinkLacpPolicy, policyService.GetVDUplinkLacpPolicy, connectionId, outputSink);
+      }
    }
 }

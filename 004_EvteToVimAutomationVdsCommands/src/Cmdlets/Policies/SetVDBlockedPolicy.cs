@@ -1,3 +1,4 @@
+using VIObjectCoreInterop = EvteTo.VimAutomation.Sdk.Interop.V1.VIObjectCoreInterop;
 using System;
 using System.Collections;
 using System.Collections.Generic;

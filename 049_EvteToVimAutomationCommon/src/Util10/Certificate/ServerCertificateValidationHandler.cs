@@ -9,7 +9,7 @@ namespace EvteTo.VimAutomation.Common.Util10.Certificate
    /// <summary>
    /// The handler of an interactive connection: an invalid certificate with no stored exception
    /// goes to the mediator, which warns or asks the user as the action says. Once the mediator
-   /// is gone (the command ended) the action decides alone.
+   /// is gone (the command ended) the action decides alone. An unset action behaves as Prompt.
    /// </summary>
    public class ServerCertificateValidationHandler : CertificateValidationHandlerBase
    {
@@ -25,7 +25,8 @@ namespace EvteTo.VimAutomation.Common.Util10.Certificate
       {
          if (_mediator != null && _mediator.IsAvailable && requestUri != null)
          {
-            return _mediator.HandleCertificateValidation(requestUri, certificate, chain, sslPolicyErrors, BadCertificateAction);
+            var action = BadCertificateAction == BadCertificateAction.Unset ? BadCertificateAction.Prompt : BadCertificateAction;
+            return _mediator.HandleCertificateValidation(requestUri, certificate, chain, sslPolicyErrors, action);
          }
          return base.HandleInvalidCertificate(requestUri, certificate, chain, sslPolicyErrors);
       }

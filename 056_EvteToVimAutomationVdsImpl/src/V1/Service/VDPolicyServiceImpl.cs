@@ -196,7 +196,7 @@ namespace EvteTo.VimAutomation.Vds.Impl.V1.Service
             s.UplinkTeamingPolicy = new Vim.EvteToUplinkPortTeamingPolicy
             {
                Policy = String(loadBalancingPolicy.HasValue ? UplinkTeamingPolicyImpl.ToWire(loadBalancingPolicy.Value) : null, loadBalancingPolicyInherited),
-               ReversePolicy = Bool(failBack, failBackInherited),
+               RollingOrder = Bool(failBack.HasValue ? !failBack.Value : (bool?)null, failBackInherited),
                NotifySwitches = Bool(notifySwitches, notifySwitchesInherited),
                FailureCriteria = criteria,
                UplinkPortOrder = order

@@ -146,12 +146,17 @@ namespace EvteTo.VimAutomation.Vds.Impl.V1.Service
          {
             sw.View.UpdateViewData(VDHelper.SwitchProperties);
             var spec = BuildConfigSpec(sw.View.Config, contactDetails, contactName, linkDiscoveryProtocol, linkDiscoveryOperation, maxPorts, mtu, name, notes, numUplinkPorts);
-            if (!string.IsNullOrEmpty(version))
+            if (string.IsNullOrEmpty(version))
             {
-               // A version change is an upgrade of the switch's product spec.
-               return VDHelper.ToTask(_client, sw.View.PerformDvsProductSpecOperation_Task("upgrade", new Vim.DistributedVirtualSwitchProductSpec { Version = version }));
+               return VDHelper.ToTask(_client, sw.View.ReconfigureDvs_Task(spec));
             }
-            return VDHelper.ToTask(_client, sw.View.ReconfigureDvs_Task(spec));
+            // A version change is an upgrade of the switch's product spec, done after the other changes.
+            if (contactDetails != null || contactName != null || linkDiscoveryProtocol.HasValue || linkDiscoveryOperation.HasValue
+               || maxPorts.HasValue || mtu.HasValue || name != null || notes != null || numUplinkPorts.HasValue)
+            {
+               VDHelper.WaitForTask(_client, sw.View.ReconfigureDvs_Task(spec));
+            }
+            return VDHelper.ToTask(_client, sw.View.PerformDvsProductSpecOperation_Task("upgrade", new Vim.DistributedVirtualSwitchProductSpec { Version = version }));
          }
          catch (Exception ex)
          {
@@ -552,7 +557,8 @@ namespace EvteTo.VimAutomation.Vds.Impl.V1.Service
             spec.LinkDiscoveryProtocolConfig = new Vim.LinkDiscoveryProtocolConfig
             {
                Protocol = linkDiscoveryProtocol.HasValue ? linkDiscoveryProtocol.Value.ToString().ToLowerInvariant() : null,
-               Operation = linkDiscoveryOperation.HasValue ? linkDiscoveryOperation.Value.ToString().ToLowerInvariant() : null
+               Operation = !linkDiscoveryOperation.HasValue ? null
+                  : linkDiscoveryOperation.Value == LinkDiscoveryOperation.Disabled ? "none" : linkDiscoveryOperation.Value.ToString().ToLowerInvariant()
             };
          }
          if (numUplinkPorts.HasValue)
