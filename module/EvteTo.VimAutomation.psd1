@@ -53,12 +53,15 @@
         'EvteTo.VimAutomation.Cloud.Util10.dll',
         'EvteTo.VimAutomation.PCloud.Views.dll',
         'EvteTo.VimAutomation.PCloud.Impl.dll',
-        'EvteTo.VimAutomation.Srm.Interop.dll'
+        'EvteTo.VimAutomation.Srm.Interop.dll',
+        'EvteTo.VimAutomation.Cloud.Impl.dll',
+        'evteto.content.dll'
     )
     NestedModules = @(
         'EvteTo.ImageBuilder.dll',
         'EvteTo.VimAutomation.PCloud.Commands.dll',
         'EvteTo.VimAutomation.Vds.Commands.dll',
+        'EvteTo.VimAutomation.Cloud.Commands.dll',
         'EvteTo.VimAutomation.Sdk.Util10Ps.dll'
     )
     CmdletsToExport = '*'

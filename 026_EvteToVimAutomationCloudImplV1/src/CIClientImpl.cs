@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics;
 using EvteTo.VimAutomation.Cloud.Impl.V1.Service;
-using EvteTo.VimAutomation.Cloud.Impl.V1.Service.Interop;
 using EvteTo.VimAutomation.Cloud.Interop.V1;
 using EvteTo.VimAutomation.Cloud.Interop.V1.Service;
 

@@ -5,6 +5,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
    using EvteTo.VimAutomation.Cloud.Views;
    using EvteTo.VimAutomation.Cloud.Interop.V1;
    using EvteTo.VimAutomation.Cloud.Types.V1;
+   using ExternalNetwork = EvteTo.VimAutomation.Cloud.Types.V1.ExternalNetwork;
 
    internal class CIPortGroupReferenceImpl :
       CIVSphereObjectReferenceImpl, CIPortGroupReferenceInterop

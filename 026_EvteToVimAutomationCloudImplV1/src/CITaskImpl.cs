@@ -4,6 +4,7 @@ using EvteTo.VimAutomation.Cloud.Impl.V1.Tasks;
 using EvteTo.VimAutomation.Cloud.Interop.V1;
 using EvteTo.VimAutomation.Cloud.Views;
 using EvteTo.VimAutomation.Cloud.Types.V1;
+using EvteTo.VimAutomation.Cloud.Util10;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
@@ -66,6 +67,29 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
          IsInitialized = false;
       }
 
+      /// <summary>
+      /// Constructor for a task fully described by its server view. The name is the operation
+      /// name; the task can be cancelled while it has a "task:cancel" link; the result is the
+      /// owner of the task (the object it works on), converted later by the task provider.
+      /// </summary>
+      /// <param name="view">The task view read from the server.</param>
+      /// <param name="client">CIClient instance.</param>
+      public CITaskImpl(Task view, CIClientImpl client)
+         : this(view.Id,
+            view.OperationName,
+            view.Description,
+            view.Href,
+            client,
+            EnumConvertionUtil.ConvertToTaskStatus(view.Status),
+            view.Link != null && LinkUtil.GetLinkByRelation(view.Link, "task:cancel") != null,
+            view.Progress ?? 0,
+            view.StartTime ?? DateTime.Now,
+            view.EndTime,
+            view.Owner,
+            view)
+      {
+      }
+
       #region properties
 
       public CmdletTaskInfo CmdletTaskInfo { get; set; }
@@ -104,7 +128,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
       {
          if (!initializedTask.IsInitialized)
          {
-            throw new UnexpectedErrorException("A fully initalized task was expected.");
+            throw new UnexpectedErrorException(new InvalidOperationException("A fully initalized task was expected."));
          }
 
          base.Initialize(initializedTask);

@@ -1,5 +1,4 @@
 using System;
-using EvteTo.VimAutomation.Cloud.Impl.V1.RestDataMarshalling;
 using EvteTo.VimAutomation.Cloud.Interop.V1;
 using EvteTo.VimAutomation.Cloud.Views;
 using EvteTo.VimAutomation.Cloud.Types.V1;
@@ -7,6 +6,7 @@ using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.ViCore.Util10.Common;
 using Org = EvteTo.VimAutomation.Cloud.Types.V1.Org;
+using UnitConverter = EvteTo.VimAutomation.ViCore.Util10.Common.UnitConverter;
 
 namespace EvteTo.VimAutomation.Cloud.Impl.V1
 {

@@ -8,6 +8,8 @@ using EvteTo.VimAutomation.Cloud.Views;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
 using Impl = EvteTo.VimAutomation.Cloud.Impl;
+using OrgNetwork = EvteTo.VimAutomation.Cloud.Types.V1.OrgNetwork;
+using OrgVdcNetwork = EvteTo.VimAutomation.Cloud.Types.V1.OrgVdcNetwork;
 
 namespace EvteTo.VimAutomation.Cloud.Impl.V1
 {

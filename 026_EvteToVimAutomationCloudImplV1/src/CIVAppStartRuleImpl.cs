@@ -7,7 +7,6 @@ using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
-using Utils = EvteTo.VimAutomation.Cloud.Views.Utils;
 
 namespace EvteTo.VimAutomation.Cloud.Impl.V1
 {

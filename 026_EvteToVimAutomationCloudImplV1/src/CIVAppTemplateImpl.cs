@@ -6,8 +6,8 @@ using EvteTo.VimAutomation.Cloud.Views;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
-using Utils = EvteTo.VimAutomation.Cloud.Views.Utils;
 using v = EvteTo.VimAutomation.Cloud.Views;
+using Catalog = EvteTo.VimAutomation.Cloud.Types.V1.Catalog;
 
 namespace EvteTo.VimAutomation.Cloud.Impl.V1
 {

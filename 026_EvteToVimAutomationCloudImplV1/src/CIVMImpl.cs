@@ -9,7 +9,6 @@ using EvteTo.VimAutomation.Cloud.Views.Exceptions;
 using EvteTo.VimAutomation.Cloud.Views.Util;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Interop.V1.ErrorHandling;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Validation;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
@@ -18,6 +17,8 @@ using EvteTo.VimAutomation.ViCore.Interop.V1.VM;
 using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Types.V1.VM;
 using EvteTo.VimAutomation.ViCore.Util10.Common;
+using Org = EvteTo.VimAutomation.Cloud.Types.V1.Org;
+using UnitConverter = EvteTo.VimAutomation.ViCore.Util10.Common.UnitConverter;
 
 namespace EvteTo.VimAutomation.Cloud.Impl.V1
 {
@@ -371,6 +372,15 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
       #endregion
 
       #region methods Implementation of interface RemoteConsoleVMInterop
+
+      /// <summary>
+      /// A cloud virtual machine is reached through its cloud connection; there is no vCenter
+      /// client behind it, so there is none to give.
+      /// </summary>
+      EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop.GetClient()
+      {
+         return null;
+      }
 
       RemoteConsoleVMParams RemoteConsoleVMInterop.GetConnectionParameters()
       {

@@ -5,7 +5,6 @@ using EvteTo.VimAutomation.Cloud.Types.V1;
 using EvteTo.VimAutomation.Cloud.Views;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
-using Utils = EvteTo.VimAutomation.Cloud.Views.Utils;
 
 namespace EvteTo.VimAutomation.Cloud.Impl.V1
 {

@@ -1,11 +1,9 @@
 using System;
 using System.Diagnostics;
 using EvteTo.VimAutomation.Cloud.Interop.V1;
-using EvteTo.VimAutomation.Cloud.Interop.V1.RestConnection;
 using EvteTo.VimAutomation.Cloud.Interop.V1.Service;
 using EvteTo.VimAutomation.Cloud.Types.V1;
 using EvteTo.VimAutomation.Cloud.Views;
-using EvteTo.VimAutomation.Sdk.Types.V1.Interop;
 using Task = EvteTo.VimAutomation.Cloud.Views.Task;
 
 namespace EvteTo.VimAutomation.Cloud.Impl.V1

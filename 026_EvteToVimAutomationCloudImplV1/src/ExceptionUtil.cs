@@ -15,7 +15,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
 {
    internal static class ExceptionUtil
    {
-      internal static CIException ConvertException(Exception exception, String errorId, String connectionId)
+      internal static CIException ConvertException(this Exception exception, String errorId, String connectionId = null)
       {
          CIException newException = null;
          // Only a CloudException that carries an Error object becomes a server exception. Every

@@ -4,7 +4,6 @@ using EvteTo.VimAutomation.Cloud.Interop.V1;
 using EvteTo.VimAutomation.Cloud.Types.V1;
 using EvteTo.VimAutomation.Cloud.Util10;
 using EvteTo.VimAutomation.Cloud.Views;
-using Error = EvteTo.VimAutomation.Cloud.Types.V1.Error;
 using CIException = EvteTo.VimAutomation.Cloud.Types.V1.CIException;
 using Catalog = EvteTo.VimAutomation.Cloud.Types.V1.Catalog;
 using Media = EvteTo.VimAutomation.Cloud.Views.Media;

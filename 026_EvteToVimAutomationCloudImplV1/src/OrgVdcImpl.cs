@@ -444,7 +444,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
          // Copying from a half-loaded source would spread its null fields and mark this object
          // loaded, so such a source is rejected.
          if (!vdc.IsInitialized)
-            throw new SdkErrorHandling.UnexpectedErrorException("A fully initalized OrgVDC object was expected.");
+            throw new SdkErrorHandling.UnexpectedErrorException(new System.InvalidOperationException("A fully initalized OrgVDC object was expected."));
 
          base.Initialize(vdc);
          CopyData(vdc);

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using EvteTo.VimAutomation.Cloud.Interop.V1;
 using EvteTo.VimAutomation.Cloud.Types.V1;
-using EvteTo.VimAutomation.Cloud.Interop.V1.Common;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using System.Management.Automation;    
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;

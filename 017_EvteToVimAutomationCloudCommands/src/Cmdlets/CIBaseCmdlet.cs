@@ -5,7 +5,6 @@ using System.Linq;
 using System.Management.Automation;
 using System.Reflection;
 using EvteTo.VimAutomation.Cloud.Interop.V1;
-using EvteTo.VimAutomation.Cloud.Interop.V1.Common;
 using EvteTo.VimAutomation.Cloud.Shared;
 using EvteTo.VimAutomation.Cloud.Types.V1;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
@@ -161,6 +160,30 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
          // An empty objects array gives true. A null object or client throws
          // NullReferenceException rather than returning false.
          return Array.TrueForAll(objects, cloudObjectInterop => cloudObjectInterop.GetClient().ConnectionId == client.ConnectionId);
+      }
+
+      /// <summary>
+      /// Progress callback for a cmdlet that waits for its task itself: shows the progress of the
+      /// running task and, when it completes, writes the task's result to the pipeline.
+      /// </summary>
+      protected void ProgressCallback(TaskInterop task, object result, bool completed)
+      {
+         var record = new ProgressRecord(Math.Abs((task.Uid ?? string.Empty).GetHashCode() % 100000),
+            MyInvocation.MyCommand.Name, task.Description ?? task.Name ?? "Task");
+         if (completed)
+         {
+            record.RecordType = ProgressRecordType.Completed;
+            WriteProgress(record);
+            if (result != null)
+            {
+               WriteObject(result, !(result is string));
+            }
+         }
+         else
+         {
+            record.PercentComplete = Math.Max(0, Math.Min(100, (int)task.PercentComplete));
+            WriteProgress(record);
+         }
       }
 
       protected override bool DisplayObsoleteWarnings

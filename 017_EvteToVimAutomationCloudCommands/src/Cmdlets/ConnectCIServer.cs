@@ -16,6 +16,9 @@ using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.ViCore.Util10Ps;
+using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
+using ErrorCategory = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory;
+using CredentialStore = EvteTo.Security.CredentialStore;
 
 namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
 {
@@ -415,6 +418,7 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
                {
                   switch (vimEx.Severity)
                   {
+                     default:
                      case VimExceptionSeverity.Error:
                         _messageHelper.WriteNonTerminatingError(vimEx);
                         break;

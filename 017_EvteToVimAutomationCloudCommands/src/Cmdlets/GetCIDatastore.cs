@@ -11,8 +11,8 @@ using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
-using EvteTo.VimAutomation.Sdk.Util10.Formatters;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
+using ProviderVdc = EvteTo.VimAutomation.Cloud.Types.V1.ProviderVdc;
 
 namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
 {

@@ -2,23 +2,20 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Cloud.Commands.Cmdlets.Util;
 using EvteTo.VimAutomation.Cloud.Commands.Util;
-using EvteTo.VimAutomation.Cloud.Interop.TypeIntegration;
-using EvteTo.VimAutomation.Cloud.Interop.Utils;
 using EvteTo.VimAutomation.Cloud.Interop.V1;
-using EvteTo.VimAutomation.Cloud.Interop.V1.Vsphere;
 using EvteTo.VimAutomation.Cloud.Types.V1;
 using EvteTo.VimAutomation.Cloud.Views;
 using EvteTo.VimAutomation.Common.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Interop.Task;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo.VimAutomation.ViCore.Interop.Task;
 using CIUser = EvteTo.VimAutomation.Cloud.Types.V1.CIUser;
 using Org = EvteTo.VimAutomation.Cloud.Types.V1.Org;
+using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
+using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
+using BaseCmdlet = EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 
 namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
 {

@@ -3,20 +3,20 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 using System.Reflection;
-using EvteTo.VimAutomation.Cloud.Commands.Cmdlets.Util;
 using EvteTo.VimAutomation.Cloud.Commands.Util;
-using EvteTo.VimAutomation.Cloud.Interop.Utils;
 using EvteTo.VimAutomation.Cloud.Interop.V1;
 using EvteTo.VimAutomation.Cloud.Types.V1;
-using EvteTo.VimAutomation.Cloud.Util;
 using EvteTo.VimAutomation.Cloud.Views;
-using EvteTo.VimAutomation.Sdk.Interop.Task;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.VimAutomation.ViCore.Util10Ps;
+using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
+using Org = EvteTo.VimAutomation.Cloud.Types.V1.Org;
+using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
+using BaseCmdlet = EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 
 namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
 {

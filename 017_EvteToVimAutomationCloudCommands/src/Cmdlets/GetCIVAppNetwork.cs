@@ -13,6 +13,7 @@ using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 
 namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
 {
@@ -393,23 +394,23 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
                     case DefaultParamSet:
                         // Passes an explicit null parent list so the search is not limited to
                         // particular vApps.
-                        vappNetworks = Client.VAppNetworkService.GetVAppNetwork(parentVAppList: null,
+                        vappNetworks = Client.VAppNetworkService.GetVAppNetwork(vapp: null,
                                                                                 name: _name, 
-                                                                                connectionTypeList: _connectionType);
+                                                                                connectionType: _connectionType);
                         break;
                     case GetByIdParamSet:
                         vappNetworks = Client.VAppNetworkService.GetVAppNetwork(_id);
                         break;
                     case GetByParentOrgNetworkParamSet:
                         // Uses only the parent networks that belong to this worker's connection.
-                        vappNetworks = Client.VAppNetworkService.GetVAppNetwork(parentOrgNetworkList: _orgNetwork.ToArray(),
+                        vappNetworks = Client.VAppNetworkService.GetVAppNetwork(orgNetwork: _orgNetwork.ToArray(),
                                                                                 name: _name,
-                                                                                connectionTypeList: _connectionType);
+                                                                                connectionType: _connectionType);
                         break;
                     case GetByVappParamSet:
-                        vappNetworks = Client.VAppNetworkService.GetVAppNetwork(parentVAppList: _vapp.ToArray(),
+                        vappNetworks = Client.VAppNetworkService.GetVAppNetwork(vapp: _vapp.ToArray(),
                                                                                 name: _name,
-                                                                                connectionTypeList: _connectionType);
+                                                                                connectionType: _connectionType);
                         break;
                 }
                 // Output is written as it is enumerated and may interleave with output from

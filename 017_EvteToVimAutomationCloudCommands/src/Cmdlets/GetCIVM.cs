@@ -7,15 +7,16 @@ using System.Reflection;
 using EvteTo.VimAutomation.Cloud.Commands.Cmdlets;
 using EvteTo.VimAutomation.Cloud.Commands.Util;
 using EvteTo.VimAutomation.Cloud.Interop.V1;
-using EvteTo.VimAutomation.Cloud.Interop.V1.Stub;
 using EvteTo.VimAutomation.Cloud.Types.V1;
 using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10.Events;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
+using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
+using MoHelper = EvteTo.VimAutomation.Sdk.Util10.MoHelper;
+using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 
 namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
 {

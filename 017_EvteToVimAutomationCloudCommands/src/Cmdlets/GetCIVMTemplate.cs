@@ -8,7 +8,6 @@ using EvteTo.VimAutomation.Cloud.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
 using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10.Events;
 using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.VimAutomation.Cloud.Views;
@@ -16,6 +15,10 @@ using EvteTo.VimAutomation.Cloud.Types.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using System.Linq;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
+using Catalog = EvteTo.VimAutomation.Cloud.Types.V1.Catalog;
+using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
+using MoHelper = EvteTo.VimAutomation.Sdk.Util10.MoHelper;
+using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 
 namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
 {

@@ -14,6 +14,13 @@ using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using ErrorCategory = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory;
+using Catalog = EvteTo.VimAutomation.Cloud.Types.V1.Catalog;
+using ExternalNetwork = EvteTo.VimAutomation.Cloud.Types.V1.ExternalNetwork;
+using Media = EvteTo.VimAutomation.Cloud.Types.V1.Media;
+using NetworkPool = EvteTo.VimAutomation.Cloud.Types.V1.NetworkPool;
+using Org = EvteTo.VimAutomation.Cloud.Types.V1.Org;
+using OrgNetwork = EvteTo.VimAutomation.Cloud.Types.V1.OrgNetwork;
+using ProviderVdc = EvteTo.VimAutomation.Cloud.Types.V1.ProviderVdc;
 
 namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
 {
@@ -108,7 +115,7 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
         {
             // Reading the property reports Minimal when nothing was set, but workers get the
             // nullable _viewLevel so the server type can choose the default.
-            get { return _viewLevel ?? CIViewLevel.Minimal; }
+            get { return _viewLevel ?? CIViewLevel.User; }
             set { _viewLevel = value; }
         }
 
@@ -278,6 +285,27 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
                 result = id.Equals(href, StringComparison.OrdinalIgnoreCase);
             }
             return result;
+        }
+
+        /// <summary>
+        /// Check if object has a given cloud id (for example "urn:vcloud:vm:...").
+        /// </summary>
+        /// <param name="obj">The object.</param>
+        /// <param name="id">The id to be matched.</param>
+        /// <returns>true iff the object matches the id.</returns>
+        static bool IsMatchingId(SchemaConvertable obj, string id)
+        {
+            string objId;
+            if (obj is Entity)
+            {
+                objId = ((Entity) obj).Id;
+            }
+            else
+            {
+                var idProperty = obj.GetType().GetProperty("Id");
+                objId = idProperty == null ? null : (string) idProperty.GetValue(obj, null);
+            }
+            return objId != null && id.Equals(objId, StringComparison.OrdinalIgnoreCase);
         }
 
         static string GetObjHref(SchemaConvertable obj)
@@ -574,9 +602,9 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
                 CIUserType serverUserType = Client.ConnectivityService.CIUserType;
                 switch (serverUserType)
                 {
-                    case CIUserType.Org:
-                    case CIUserType.PowerVDC:
-                        viewLevelResult = CIViewLevel.Minimal;
+                    case CIUserType.User:
+                    case CIUserType.OrgAdmin:
+                        viewLevelResult = CIViewLevel.User;
                         break;
                 }
             }

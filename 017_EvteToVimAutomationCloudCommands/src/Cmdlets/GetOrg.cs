@@ -1,8 +1,8 @@
 using EvteTo.VimAutomation.Cloud.Commands.Util;
 using EvteTo.VimAutomation.Cloud.Interop.V1;
-using EvteTo.VimAutomation.Cloud.Interop.V1.Impl;
 using EvteTo.VimAutomation.Cloud.Types.V1;
 using EvteTo.VimAutomation.Sdk.Interop;
+using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
@@ -12,7 +12,6 @@ using System.Collections.Generic;
 using System.Management.Automation;
 
 using CloudResources = EvteTo.VimAutomation.Cloud.Commands.Resources.Strings;
-using VIResources = EvteTo.VimAutomation.Sdk.Resources.Resources;
 
 
 namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets

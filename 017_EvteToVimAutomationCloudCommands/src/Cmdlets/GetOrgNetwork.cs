@@ -6,10 +6,9 @@ using CloudResources = EvteTo.VimAutomation.Cloud.Commands.Resources.Strings;
 
 using EvteTo.VimAutomation.Cloud.Commands.Util;
 using EvteTo.VimAutomation.Cloud.Interop.V1;
-using EvteTo.VimAutomation.Cloud.Interop.V1.Impl;
-using EvteTo.VimAutomation.Cloud.Interop.V1.SSL;
 using EvteTo.VimAutomation.Cloud.Types.V1;
 using EvteTo.VimAutomation.Sdk.Interop;
+using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Util10;

@@ -11,11 +11,10 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
    using EvteTo.VimAutomation.Sdk.Util10;
-   using EvteTo.VimAutomation.Sdk.Util10.UnitConversion;
    using EvteTo.VimAutomation.Sdk.Util10Ps;
    using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
    using EvteTo.VimAutomation.Cloud.Commands.Util;
-   using EvteTo.VimAutomation.Cloud.Interop.V1.Helpers;
+   using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
 
    /// <summary>Gets a list of Organization VDC Networks</summary>
    [Cmdlet(

@@ -6,16 +6,15 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
    using System.Management.Automation;
    using EvteTo.VimAutomation.Cloud.Commands.Util;
    using EvteTo.VimAutomation.Cloud.Interop.V1;
-   using EvteTo.VimAutomation.Cloud.Interop.V1.Helpers;
    using EvteTo.VimAutomation.Cloud.Types.V1;
    using EvteTo.VimAutomation.Sdk.Interop.V1;
    using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
    using EvteTo.VimAutomation.Sdk.Types.V1;
    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
    using EvteTo.VimAutomation.Sdk.Util10;
-   using EvteTo.VimAutomation.Sdk.Util10.UnitConversion;
    using EvteTo.VimAutomation.Sdk.Util10Ps;
    using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
+   using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
 
    /// <summary>
    /// The Get-ProviderVdc cmdlet is used to 

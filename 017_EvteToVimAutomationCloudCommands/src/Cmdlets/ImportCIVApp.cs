@@ -5,7 +5,6 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
    using System.Management.Automation;
    using EvteTo.VimAutomation.Cloud.Commands.Resources;
    using EvteTo.VimAutomation.Cloud.Interop.V1;
-   using EvteTo.VimAutomation.Cloud.Interop.V1.Helpers;
    using EvteTo.VimAutomation.Cloud.Types.V1;
    using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
    using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
@@ -17,6 +16,7 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
    using EvteTo.VimAutomation.Sdk.Util10;
    using EvteTo.VimAutomation.Sdk.Util10Ps;
    using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
+   using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
 
    /// <summary>Imports a VM as a new vApp to the organization
 

@@ -17,6 +17,10 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
    using EvteTo.VimAutomation.Sdk.Util10Ps;
    using EvteTo.VimAutomation.Sdk.Util10;
    using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
+   using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
+   using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
+   using MoHelper = EvteTo.VimAutomation.Sdk.Util10.MoHelper;
+   using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 
    /// <summary>
    /// Imports a VM or an OVF package into an org VDC as a vApp template, or resumes an interrupted
@@ -452,9 +456,9 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
          if (!File.Exists(path))
          {
             throw ExceptionHelper.MakeDistributedTerminatingError(
-               new FileNotFoundException(string.Format(
+               new EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.UnexpectedErrorException(new FileNotFoundException(string.Format(
                   Resources.Strings.Core_ImportCloudVAppTemplate_OVF_OvfSourceNotFound,
-                  path)));
+                  path))));
          }
       }
    }

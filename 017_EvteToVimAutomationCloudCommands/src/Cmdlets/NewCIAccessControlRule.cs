@@ -10,6 +10,7 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
    using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
    using EvteTo.VimAutomation.Sdk.Util10;
    using EvteTo.VimAutomation.Sdk.Util10Ps;
+   using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 
    /// <summary>
    /// Confirm impact is High, so the user is prompted by default unless confirmation is turned off.

@@ -18,6 +18,8 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
 
     using VimErrorCategory = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory;
     using VimExceptionSeverity = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity;
+    using MoHelper = EvteTo.VimAutomation.Sdk.Util10.MoHelper;
+    using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 
     #endregion
 

@@ -12,6 +12,7 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
     using EvteTo.VimAutomation.Sdk.Interop.V1;
     using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
     using EvteTo.VimAutomation.Sdk.Util10Ps;
+    using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 
     #endregion
 

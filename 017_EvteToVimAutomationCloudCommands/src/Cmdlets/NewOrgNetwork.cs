@@ -16,6 +16,11 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
     using EvteTo.VimAutomation.Sdk.Util10;
     using EvteTo.VimAutomation.Sdk.Util10Ps;
     using EvteTo.VimAutomation.Cloud.Types.V1;
+    using ExternalNetwork = EvteTo.VimAutomation.Cloud.Types.V1.ExternalNetwork;
+    using NetworkPool = EvteTo.VimAutomation.Cloud.Types.V1.NetworkPool;
+    using Org = EvteTo.VimAutomation.Cloud.Types.V1.Org;
+    using OrgNetwork = EvteTo.VimAutomation.Cloud.Types.V1.OrgNetwork;
+    using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 
     #endregion
 

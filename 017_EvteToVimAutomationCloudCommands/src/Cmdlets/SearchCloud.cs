@@ -15,6 +15,9 @@ using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.VimAutomation.Sdk.Util10Ps.ObjectCustomization;
+using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
+using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
+using BaseCmdlet = EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 
 namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
 {

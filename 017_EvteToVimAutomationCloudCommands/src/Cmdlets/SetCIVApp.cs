@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Cloud.Commands.Utilities;
 using EvteTo.VimAutomation.Cloud.Commands.Resources;
 using EvteTo.VimAutomation.Cloud.Interop.V1;
 using EvteTo.VimAutomation.Cloud.Interop.V1.Service;
@@ -15,7 +14,6 @@ using EvteTo.VimAutomation.Sdk.Util10Ps.ParameterValidation;
 namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
 {
     using Sdk.Interop.V1;
-    using EvteTo.VimAutomation.Cloud.Interop.V1.Server;
     using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 
     /// <summary>

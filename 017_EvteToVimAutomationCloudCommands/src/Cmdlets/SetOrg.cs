@@ -3,13 +3,11 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Management.Automation;
 using System.Text;
-using EvteTo.VimAutomation.Cloud.Commands.Utilities;
 using EvteTo.VimAutomation.Cloud.Interop.V1;
 using EvteTo.VimAutomation.Cloud.Interop.V1.Service;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
 using EvteTo.VimAutomation.Cloud.Types.V1;
 using EvteTo.VimAutomation.Cloud.Commands.Resources;
-using WSP = EvteTo.VimAutomation.Cloud.Interop.V1.Server;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
@@ -21,6 +19,8 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
 using EvteTo.VimAutomation.Cloud.Types.V1.Exceptions;
 using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
+using InvalidArgument = EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.InvalidArgument;
+using MoHelper = EvteTo.VimAutomation.Sdk.Util10.MoHelper;
 
     /// <summary>
     /// Updates an organization's name, full name, description or enabled state. Only the properties
@@ -179,7 +179,7 @@ using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
             // At least one property must be given, otherwise there is nothing to change.
             if (Name == null && FullName == null && Description == null && !_enabledSpecified)
             {
-                throw EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper.MakeDistributedTerminatingError<InvalidArgument>(
+                throw EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper.MakeDistributedTerminatingError(
                     EvteTo.VimAutomation.ViCore.Util10.ExceptionHelper.NewInvalidArgument(
                         "Core_SetOrg_TryValidateParameterList_OnProcessRecord_ParameterRequired",
                         "Org"));

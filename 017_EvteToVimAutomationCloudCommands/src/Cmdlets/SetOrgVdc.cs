@@ -4,7 +4,6 @@ using System.Management.Automation;
 using EvteTo.VimAutomation.Cloud.Commands.Util;
 using EvteTo.VimAutomation.Cloud.Interop.V1;
 using EvteTo.VimAutomation.Cloud.Types.V1;
-using EvteTo.VimAutomation.Cloud.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.Cloud.Views;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
@@ -13,6 +12,7 @@ using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.Sdk.Util10Ps.ParameterValidation;
 using VimExceptionTypes = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
+using NetworkPool = EvteTo.VimAutomation.Cloud.Types.V1.NetworkPool;
 
 namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
 {

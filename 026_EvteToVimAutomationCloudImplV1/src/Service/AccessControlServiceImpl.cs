@@ -14,6 +14,9 @@ using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Sdk.Util10;
 using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
 using Org = EvteTo.VimAutomation.Cloud.Views.Org;
+using CIAccessControlRuleAlreadyExistsException = EvteTo.VimAutomation.Cloud.Impl.V1.Exceptions.CIAccessControlRuleAlreadyExistsException;
+using CIAccessControlRuleNotFoundException = EvteTo.VimAutomation.Cloud.Impl.V1.Exceptions.CIAccessControlRuleNotFoundException;
+using CIEntityNotFoundException = EvteTo.VimAutomation.Cloud.Impl.V1.Exceptions.CIEntityNotFoundException;
 
 namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
 {
@@ -279,7 +282,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          }
 
          vApps = Client.VAppService.GetCloudVApp(null,
-            userOrgs.Count == 0 ? null : userOrgs.ToArray());
+            userOrgs.Count == 0 ? null : userOrgs.ToArray(), null, null, null, null);
 
          return Cloud.Util10.CommonUtil.ConcatenateIterators<AccessControlledEntityInterop>(
             CommonUtil.UpcastStream<CatalogInterop, AccessControlledEntityInterop>(catalogs),
@@ -305,11 +308,11 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                CIObject user = null;
                // Subjects that are neither users nor groups still produce a rule, with a null
                // User.
-               if (accessSetting.Subject.Type == CIUserImpl.ApiTypeInfo.Type.Mime)
+               if (accessSetting.Subject.Type == CITypeList.User)
                {
                   user = Client.UserService.GetLazyUserById(IdUtil.GetIdFromUrl(accessSetting.Subject.Href, CIUserImpl.ApiTypeInfo.IdTypeName), null, null);
                }
-               else if(accessSetting.Subject.Type == CIGroupImpl.ApiTypeInfo.Type.Mime)
+               else if(accessSetting.Subject.Type == CITypeList.Group)
                {
                   user = new CIGroupImpl(IdUtil.GetIdFromUrl(accessSetting.Subject.Href, CIGroupImpl.ApiTypeInfo.IdTypeName), null, Client);
                }
@@ -441,9 +444,9 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          return rule;
       }
 
-      private CIObjectImpl CreateLazyAccessControlUser(bool everyoneInOrg, string orgId, CIObjectInterop user)
+      private CIObjectInterop CreateLazyAccessControlUser(bool everyoneInOrg, string orgId, CIObjectInterop user)
       {
-         CIObjectImpl userObject = null;
+         CIObjectInterop userObject = null;
          if (everyoneInOrg)
          {
             userObject = Client.OrganizationService.GetLazyOrganization(orgId);
@@ -591,10 +594,10 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          // type decides whether such a subject can ever match a user.
          switch(reference.Type)
          {
-            case CIUserImpl.ApiTypeInfo.Type.Mime:
+            case CITypeList.User:
                subjectIdType = CIUserImpl.ApiTypeInfo.IdTypeName;
                break;
-            case CIGroupImpl.ApiTypeInfo.Type.Mime:
+            case CITypeList.Group:
                subjectIdType = CIGroupImpl.ApiTypeInfo.IdTypeName;
                break;
          }

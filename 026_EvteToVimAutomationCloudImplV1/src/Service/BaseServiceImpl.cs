@@ -49,7 +49,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                 // Compared only with SystemAdministrator, so any other user type yields false. The
                 // type is read from the connectivity service on every call, never cached, so it
                 // follows the current session.
-                return _client.ConnectivityService.CIUserType == Types.CIUserType.SystemAdministrator;
+                return _client.ConnectivityService.CIUserType == Types.CIUserType.SysAdmin;
             }
         }
     }

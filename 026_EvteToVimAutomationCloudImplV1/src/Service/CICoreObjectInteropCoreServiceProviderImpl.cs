@@ -24,6 +24,13 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
     using System.Threading;
 
    using PsCommonUtil = EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil;
+   using Org = EvteTo.VimAutomation.Cloud.Types.V1.Org;
+   using Catalog = EvteTo.VimAutomation.Cloud.Types.V1.Catalog;
+   using ExternalNetwork = EvteTo.VimAutomation.Cloud.Types.V1.ExternalNetwork;
+   using ProviderVdc = EvteTo.VimAutomation.Cloud.Types.V1.ProviderVdc;
+   using OrgNetwork = EvteTo.VimAutomation.Cloud.Types.V1.OrgNetwork;
+   using NetworkPool = EvteTo.VimAutomation.Cloud.Types.V1.NetworkPool;
+   using Media = EvteTo.VimAutomation.Cloud.Types.V1.Media;
 
    /// <summary>
    /// CICoreObjectInteropCoreServiceProviderImpl provides CI specific implementation of ObjectInteropCoreServiceProvider,
@@ -456,7 +463,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          {
             result.AddRange(
                CommonUtil.UpcastList<CIVMTemplateInterop, NamedObjectInterop>(
-                   client.VmTemplateService.GetCIVMTemplate(nameFilter, null)));
+                   client.VmTemplateService.GetCIVMTemplate(nameFilter, (List<CatalogInterop>)null)));
          }
          else if (typeof(CIVM).IsAssignableFrom(interfaceType))
          {
@@ -493,7 +500,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          {
             result.AddRange(
                CommonUtil.UpcastList<CIVAppNetworkInterop, NamedObjectInterop>(
-                   client.VAppNetworkService.GetVAppNetwork(null, nameFilter, null)));
+                   client.VAppNetworkService.GetVAppNetwork((CIVAppInterop[])null, nameFilter, null)));
          }
          else if (typeof(RemoteConsoleVM).IsAssignableFrom(interfaceType))
          {

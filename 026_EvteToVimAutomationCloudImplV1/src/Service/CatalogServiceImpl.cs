@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using EvteTo.VimAutomation.Cloud.Impl.V1.Exceptions;
-using EvteTo.VimAutomation.Cloud.Impl.V1.ServiceProvider;
-using EvteTo.VimAutomation.Cloud.Impl.V2;
 using EvteTo.VimAutomation.Cloud.Interop.V1;
 using EvteTo.VimAutomation.Cloud.Interop.V1.Service;
 using EvteTo.VimAutomation.Cloud.Types.V1;
@@ -133,7 +131,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                // characters escaped. The predicate then keeps only exact matches, because the
                // server match may be looser.
                IEnumerable<QueryResultAdminCatalogRecord> records = Client.QueryService.GetHrefRecords<QueryResultAdminCatalogRecord>(
-                            "orgName==" + parentOrgName.ExpandQueryServiceChars(),
+                            "orgName==" + FilterUtil.ExpandQueryServiceChars(parentOrgName),
                             record => record.OrgName == parentOrgName);
                IEnumerable<CatalogInterop> catalogs = GetCatalogByNameFilter(nameFilter, records);
                foreach (var catalog in catalogs)
@@ -152,7 +150,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                // This is the same two-step filter as the admin branch, but on the user record
                // type, which the non-admin caller can query.
                IEnumerable<QueryResultCatalogRecord> records = Client.QueryService.GetHrefRecords<QueryResultCatalogRecord>(
-                            "orgName==" + parentOrgName.ExpandQueryServiceChars(),
+                            "orgName==" + FilterUtil.ExpandQueryServiceChars(parentOrgName),
                             record => record.OrgName == parentOrgName);
                IEnumerable<CatalogInterop> catalogs = GetCatalogByNameFilter(nameFilter, records);
                foreach (var catalog in catalogs)

@@ -15,7 +15,6 @@ using EvteTo.VimAutomation.ViCore.Types.V1;
 using CIClient = EvteTo.VimAutomation.Cloud.Interop.V1.CIClient;
 using CISession = EvteTo.VimAutomation.Cloud.Views.Session; 
 using CIUserType = EvteTo.VimAutomation.Cloud.Types.V1.CIUserType;
-using CIQuery = EvteTo.VimAutomation.Cloud.Views.Query;
 using CIQueryResult = EvteTo.VimAutomation.Cloud.Views.QueryResultRecords;
 using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using InvalidState = EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.InvalidState;
@@ -27,6 +26,7 @@ using EvteTo.VimAutomation.Cloud.Interop.V1;
 using EvteTo.VimAutomation.Cloud.Views;
 using EvteTo.VimAutomation.Cloud.Views.Exceptions;
 using EvteTo.VimAutomation.Cloud.Impl.Resources;
+using Org = EvteTo.VimAutomation.Cloud.Views.Org;
 
 namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
 {
@@ -286,7 +286,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             }
             else if (_adminLink != null)
             {
-                _ciUserType = CIUserType.ProviderUser;
+                _ciUserType = CIUserType.OrgAdmin;
             }
             else
             {
@@ -458,7 +458,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             get { return _sessionKey; }
         }
 
-        public bool IsApiVersion(int major, int? minor, int? revision)
+        public bool IsApiVersion(int major, int? minor, int? revision = null)
         {
             return ViewClient.IsApiVersion(major, minor, revision);
         }

@@ -1,9 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using EvteTo.VimAutomation.Cloud.Impl.Util;
 using EvteTo.VimAutomation.Cloud.Impl.V1.Exceptions;
-using EvteTo.VimAutomation.Cloud.Impl.V1.Util;
 using EvteTo.VimAutomation.Cloud.Interop.V1;
 using EvteTo.VimAutomation.Cloud.Interop.V1.Service;
 using EvteTo.VimAutomation.Cloud.Types.V1;
@@ -18,8 +16,9 @@ using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.ViCore.Util10.Common;
 using CmUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
 using CommonUtil = EvteTo.VimAutomation.Cloud.Util10.CommonUtil;
-using ExcUtil = EvteTo.VimAutomation.Cloud.Impl.V1.Util.ExceptionUtil;
-using IdUtil = EvteTo.VimAutomation.Cloud.Impl.V1.Util.IdUtil;
+using ExcUtil = EvteTo.VimAutomation.Cloud.Impl.V1.ExceptionUtil;
+using IdUtil = EvteTo.VimAutomation.Cloud.Impl.V1.IdUtil;
+using UnitConverter = EvteTo.VimAutomation.ViCore.Util10.Common.UnitConverter;
 
 namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
 {
@@ -231,7 +230,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          nullable = record.RequestedStorageMB;
          long? reservationValue = !nullable.HasValue?new long?():new long?((long)nullable.GetValueOrDefault());
          decimal? reservationGb = UnitConverter.ConvertMBToGB(reservationValue);
-         bool enabled = record.IsEnabled;
+         bool enabled = record.IsEnabled ?? false;
          return new CIDatastoreImpl(name, record1, client, datastoreType, capacityGB, allocatedSpaceGb, usedSpaceGB, reservationGb, enabled);
       }
 

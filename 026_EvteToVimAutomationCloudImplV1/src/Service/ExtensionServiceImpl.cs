@@ -1,6 +1,4 @@
 using System;
-using EvteTo.VimAutomation.Cloud.Impl.Util;
-using EvteTo.VimAutomation.Cloud.Impl.V1.Util;
 using EvteTo.VimAutomation.Cloud.Interop.V1;
 using EvteTo.VimAutomation.Cloud.Interop.V1.Service;
 using EvteTo.VimAutomation.Cloud.Types.V1.Exceptions;

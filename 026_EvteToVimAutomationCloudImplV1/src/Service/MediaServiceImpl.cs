@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
-using EvteTo.VimAutomation.Cloud.Impl.Util;
-using EvteTo.VimAutomation.Cloud.Impl.V1.Util;
 using EvteTo.VimAutomation.Cloud.Interop.V1;
 using EvteTo.VimAutomation.Cloud.Interop.V1.Service;
 using EvteTo.VimAutomation.Cloud.Types.V1;
-using EvteTo.VimAutomation.Cloud.Util;
 using EvteTo.VimAutomation.Cloud.Views;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
@@ -15,6 +12,7 @@ using Catalog = EvteTo.VimAutomation.Cloud.Types.V1.Catalog;
 using MediaType = EvteTo.VimAutomation.Cloud.Types.V1.MediaType;
 using OrgVdc = EvteTo.VimAutomation.Cloud.Types.V1.OrgVdc;
 using MediaView = EvteTo.VimAutomation.Cloud.Views.Media;
+using UnitConverter = EvteTo.VimAutomation.ViCore.Util10.Common.UnitConverter;
 
 namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
 {
@@ -86,13 +84,13 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                 if (!ids.IsEmpty())
                 {
                     string id = IdUtil.GetIdFromUrl(queryResultMedia.Href, MediaImpl.ApiTypeInfo.IdTypeName);
-                    if (!ids.MatchAny(id))
+                    if (!EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(ids, id))
                         continue;
                 }
 
                 // The wildcard query already narrowed the results by name. This second match also
                 // filters records that came from the id lookup when names are given as well.
-                if (names.IsEmpty() || names.MatchAny(queryResultMedia.Name))
+                if (names.IsEmpty() || EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(names, queryResultMedia.Name))
                 {
                     if (!catalogs.IsEmpty())
                     {
@@ -155,7 +153,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                                                     Client,
                                                     queryResultMedia.Status,
                                                     queryResultMedia.IsPublished ?? false,
-                                                    queryResultMedia.StorageB != null ? queryResultMedia.StorageB.Value.ConvertByteToMB() : -1,
+                                                    queryResultMedia.StorageB != null ? UnitConverter.ConvertByteToMB(queryResultMedia.StorageB.Value) : -1,
                                                     catalog,
                                                     new CIUserImpl(
                                                         IdUtil.GetIdFromUrl(queryResultMedia.Owner, CIUserImpl.ApiTypeInfo.IdTypeName), 
@@ -199,11 +197,11 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                 if (!ids.IsEmpty())
                 {
                     string id = IdUtil.GetIdFromUrl(queryResultMedia.Href, MediaImpl.ApiTypeInfo.IdTypeName);
-                    if (!ids.MatchAny(id))
+                    if (!EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(ids, id))
                         continue;
                 }
 
-                if (names.IsEmpty() || names.MatchAny(queryResultMedia.Name))
+                if (names.IsEmpty() || EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.MatchAny(names, queryResultMedia.Name))
                 {
                     if (!catalogs.IsEmpty())
                     {
@@ -255,7 +253,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                                                     Client,
                                                     queryResultMedia.Status,
                                                     queryResultMedia.IsPublished ?? false,
-                                                    queryResultMedia.StorageB != null ? queryResultMedia.StorageB.Value.ConvertByteToMB() : -1,
+                                                    queryResultMedia.StorageB != null ? UnitConverter.ConvertByteToMB(queryResultMedia.StorageB.Value) : -1,
                                                     catalog,
                                                     new CIUserImpl(
                                                         IdUtil.GetIdFromUrl(queryResultMedia.Owner, CIUserImpl.ApiTypeInfo.IdTypeName),

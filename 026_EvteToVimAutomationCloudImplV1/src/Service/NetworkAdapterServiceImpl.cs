@@ -13,6 +13,7 @@ using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 
 namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
 {
@@ -65,7 +66,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                   {
                      info = GetNetworkAdapterByNetworkConnection(vm, isPrimaryNetwork, networkConnection);
                   }
-                  catch (VimException ex)
+                  catch (VimException.VimException ex)
                   {
                      // A failure on one connection is reported and skipped so the other adapters
                      // of this VM are still returned.
@@ -273,7 +274,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                                   String.Format(Strings.CloudImpl_VMServiceImpl_SetCINetworkAdapter_NetworkAdapterNotFound, index, parentVM.Name),
                                   VimException.VimExceptionSeverity.NonRecoverable,
                                   networkAdapter,
-                                  ConnectionId: Client.ConnectionId);
+                                  connectionId: Client.ConnectionId);
          }
 
          // Determine the IPAllocation mode that will be in affect after the reconfiguration.
@@ -295,7 +296,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                                                    actualIPAddressAllocationMode),
                                      VimException.VimExceptionSeverity.NonRecoverable,
                                      networkAdapter,
-                                     ConnectionId: Client.ConnectionId);
+                                     connectionId: Client.ConnectionId);
             }
          }
 
@@ -308,7 +309,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                                   Strings.CloudImpl_VMServiceImpl_SetCINetworkAdapter_IPAddressAllocationModeRequired,
                                   VimException.VimExceptionSeverity.NonRecoverable,
                                   networkAdapter,
-                                  ConnectionId: Client.ConnectionId); 
+                                  connectionId: Client.ConnectionId); 
          }
 
          // Configure the NetworkConnectionSection
@@ -364,7 +365,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          // The adapter is looked up again by index after the update so the caller gets the
          // server's view, including any MAC or IP the server assigned. First() throws if the index
          // no longer exists.
-         return (GetNetworkAdapter(parentVm)).FilterIterator(item => index == item.Index).First();
+         return EvteTo.VimAutomation.Cloud.Util10.CommonUtil.First(EvteTo.VimAutomation.Cloud.Util10.CommonUtil.FilterIterator(GetNetworkAdapter(parentVm), item => index == item.Index));
       }
    }
 }

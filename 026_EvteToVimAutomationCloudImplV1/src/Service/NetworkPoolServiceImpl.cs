@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using EvteTo.VimAutomation.Cloud.Impl.Util;
 using EvteTo.VimAutomation.Cloud.Interop.V1;
 using EvteTo.VimAutomation.Cloud.Interop.V1.Service;
 using EvteTo.VimAutomation.Cloud.Types.V1;
@@ -13,6 +12,7 @@ using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
+using NetworkPool = EvteTo.VimAutomation.Cloud.Views.NetworkPool;
 
 namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
 {
@@ -282,7 +282,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             var recordList = Client.QueryService.GetHrefRecords<QueryResultNetworkPoolRecord>("name==" + FilterUtil.ExpandQueryServiceChars(vxlanPool.Name), record => record.Name == vxlanPool.Name);
             foreach (var record in recordList)
             {
-               foreach (var attr in record.AnyAttr)
+               foreach (System.Xml.XmlAttribute attr in record.AnyAttr)
                {
                   // The attribute name is compared case-insensitively; when it is absent the count
                   // stays null.

@@ -1,13 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using EvteTo.VimAutomation.Cloud.Impl.Util;
 using EvteTo.VimAutomation.Cloud.Interop.V1;
 using EvteTo.VimAutomation.Cloud.Types.V1;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Service;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Util10;
+using CIObjectCore = EvteTo.VimAutomation.Sdk.Types.V1.CIObjectCore;
 
 namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
 {

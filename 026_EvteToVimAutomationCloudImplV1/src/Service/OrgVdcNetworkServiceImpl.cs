@@ -9,6 +9,7 @@ using EvteTo.VimAutomation.Cloud.Views;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using VmSdkUtilCommon = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
 using VmSdkUtilCommonPs = EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil;
+using OrgVdcNetwork = EvteTo.VimAutomation.Cloud.Views.OrgVdcNetwork;
 
 
 namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
@@ -119,7 +120,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
       {
          IEnumerable<SchemaConvertable> views = Client.ViewService.GetCiView(
             id,
-            CIViewLevel.Default,
+            CIViewLevel.User,
             false);
 
          foreach (SchemaConvertable searchResult in views)
@@ -197,7 +198,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          OrgVdcNetwork orgVdcNetworkView =
             (OrgVdcNetwork) Client.ConnectivityService.ViewClient.GetView(
                orgVdcNetworkRecord.Id,
-               CIViewLevel.Default,
+               CIViewLevel.User,
                false);
 
          IPAddress defaultGateway;

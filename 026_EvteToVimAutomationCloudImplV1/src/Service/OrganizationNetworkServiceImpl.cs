@@ -11,7 +11,6 @@ using EvteTo.VimAutomation.Cloud.Types.V1.Exceptions;
 using EvteTo.VimAutomation.Cloud.Views;
 
 using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Types.V1.Interop.ExtensionData;
 
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
@@ -28,6 +27,7 @@ using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
 using PsCommonUtil = EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil;
 using OrgNetwork = EvteTo.VimAutomation.Cloud.Views.OrgNetwork;
 using Task = EvteTo.VimAutomation.Cloud.Views.Task;
+using AdminOrg = EvteTo.VimAutomation.Cloud.Views.AdminOrg;
 
 namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
 {
@@ -572,7 +572,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          // level (null) is used.
          if (!Client.ConnectivityService.IsApiVersion(1, 5, null))
          {
-            viewLevel = CIViewLevel.IdentifierOnly;
+            viewLevel = CIViewLevel.Admin;
          }
 
          var views = Client.ViewService.GetCiView(ids, viewLevel, true);
@@ -1143,7 +1143,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          try
          {
             orgNetworkView = (OrgNetwork)Client.ConnectivityService.ViewClient.GetView(
-               orgNetwork.Id, CIViewLevel.IdentifierOnly, true);
+               orgNetwork.Id, CIViewLevel.Admin, true);
          }
          catch (Exception ex)
          {
@@ -1263,7 +1263,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          try
          {
             orgNetworkView = (Network)Client.ConnectivityService.ViewClient.GetView(
-               orgNetwork.Id, CIViewLevel.IdentifierOnly, true);
+               orgNetwork.Id, CIViewLevel.Admin, true);
          }
          catch (Exception ex)
          {

@@ -13,6 +13,8 @@ using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;
 using VmSdkUtilCommon = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
 using VmSdkUtilCommonPs = EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil;
+using Org = EvteTo.VimAutomation.Cloud.Views.Org;
+using AdminOrg = EvteTo.VimAutomation.Cloud.Views.AdminOrg;
 
 namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
 {

@@ -12,6 +12,12 @@ using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.ViCore.Util10.Common;
 using CommonUtilPs = EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil;
+using Org = EvteTo.VimAutomation.Cloud.Types.V1.Org;
+using ProviderVdc = EvteTo.VimAutomation.Cloud.Types.V1.ProviderVdc;
+using NetworkPool = EvteTo.VimAutomation.Cloud.Types.V1.NetworkPool;
+using AdminOrg = EvteTo.VimAutomation.Cloud.Views.AdminOrg;
+using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
+using UnitConverter = EvteTo.VimAutomation.ViCore.Util10.Common.UnitConverter;
 
 namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
 {
@@ -160,7 +166,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          {
             // Load all org VDCs with the specified basic filters and then evaluate the predicate.
             // This allows filters such as Provider to still work even if the specified Provider VDCs don't exist.
-            var queryResultVdcRecords = GetOrgVdcRecords<QueryResultOrgVdcRecord, Vdc>(idFilter, nameFilter, CIViewLevel.Summary);
+            var queryResultVdcRecords = GetOrgVdcRecords<QueryResultOrgVdcRecord, Vdc>(idFilter, nameFilter, CIViewLevel.User);
 
             foreach (QueryResultOrgVdcRecord orgVdcRecord in queryResultVdcRecords)
             {
@@ -260,7 +266,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          {
             // Description, Href, allocation model and overheads come from the view, because the
             // query record does not carry them.
-            var orgVdcView = (Vdc)Client.ConnectivityService.ViewClient.GetView(orgVdcRecord.Id, Views.CIViewLevel.Summary, true);
+            var orgVdcView = (Vdc)Client.ConnectivityService.ViewClient.GetView(orgVdcRecord.Id, Views.CIViewLevel.User, true);
 
             string id = orgVdcRecord.Id;
             string name = orgVdcRecord.Name;
@@ -317,7 +323,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                memoryFixedOverheadGB, storageUsageGB, storageLimitGB,
                storageAllocGB, storageFixedOverheadGB, numVapps, orgVdcStatus,
                fullViewVdc, null, networkQuota, vmQuota, nicQuota,
-               resourceGuaranteedCpuPercent, resourceGuaranteedMemPercent, vmCpuCoreMHz);
+               resourceGuaranteedCpuPercent, resourceGuaranteedMemPercent, vmCpuCoreMHz, null, null);
          }
          catch (CIException ex)
          {

@@ -13,6 +13,7 @@ using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
+using CIEntityNotFoundException = EvteTo.VimAutomation.Cloud.Impl.V1.Exceptions.CIEntityNotFoundException;
 
 namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
 {
@@ -143,164 +144,164 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
 
             if (objectType == typeof (QueryResultOrgRecord))
             {
-                queryType = QueryType.ORGANIZATION;
+                queryType = QueryType.Organization;
                 defaultSortColumn = NAME_FIELD_NAME;
             }
             else if (objectType == typeof (QueryResultAdminVAppTemplateRecord))
             {
-                queryType = QueryType.ADMIN_VAPP_TEMPLATE;
+                queryType = QueryType.AdminVAppTemplate;
                 defaultSortColumn = NAME_FIELD_NAME;
             }
             else if (objectType == typeof (QueryResultVAppTemplateRecord))
             {
-                queryType = QueryType.VAPP_TEMPLATE;
+                queryType = QueryType.VAppTemplate;
                 defaultSortColumn = NAME_FIELD_NAME;
             }
             else if (objectType == typeof (QueryResultAdminMediaRecord))
             {
-                queryType = QueryType.ADMIN_MEDIA;
+                queryType = QueryType.AdminMedia;
                 defaultSortColumn = NAME_FIELD_NAME;
             }
             else if (objectType == typeof (QueryResultMediaRecord))
             {
-                queryType = QueryType.MEDIA;
+                queryType = QueryType.Media;
                 defaultSortColumn = NAME_FIELD_NAME;
             }
             else if (objectType == typeof (QueryResultAdminVMRecord))
             {
-                queryType = QueryType.ADMIN_VM;
+                queryType = QueryType.AdminVM;
                 defaultSortColumn = NAME_FIELD_NAME;
             }
             else if (objectType == typeof (QueryResultVMRecord))
             {
-                queryType = QueryType.VM;
+                queryType = QueryType.Vm;
                 defaultSortColumn = NAME_FIELD_NAME;
             }
             else if (objectType == typeof (QueryResultAdminCatalogRecord))
             {
-                queryType = QueryType.ADMIN_CATALOG;
+                queryType = QueryType.AdminCatalog;
                 defaultSortColumn = NAME_FIELD_NAME;
             }
             else if (objectType == typeof (QueryResultCatalogRecord))
             {
-                queryType = QueryType.CATALOG;
+                queryType = QueryType.Catalog;
                 defaultSortColumn = NAME_FIELD_NAME;
             }
             else if (objectType == typeof (QueryResultNetworkRecord))
             {
-                queryType = QueryType.NETWORK;
+                queryType = QueryType.ExternalNetwork;
                 defaultSortColumn = NAME_FIELD_NAME;
             }
             else if (objectType == typeof (QueryResultPortgroupRecord))
             {
-                queryType = QueryType.PORTGROUP;
+                queryType = QueryType.Portgroup;
                 defaultSortColumn = NAME_FIELD_NAME;
             }
             else if (objectType == typeof (QueryResultRoleRecord))
             {
-                queryType = QueryType.ROLE;
+                queryType = QueryType.Role;
                 defaultSortColumn = NAME_FIELD_NAME;
             }
             else if (objectType == typeof (QueryResultAdminOrgNetworkRecord))
             {
-                queryType = QueryType.ADMIN_ORG_NETWORK;
+                queryType = QueryType.AdminOrgNetwork;
                 defaultSortColumn = NAME_FIELD_NAME;
             }
             else if (objectType == typeof (QueryResultOrgNetworkRecord))
             {
-                queryType = QueryType.ORG_NETWORK;
+                queryType = QueryType.OrgNetwork;
                 defaultSortColumn = NAME_FIELD_NAME;
             }
             else if (objectType == typeof (QueryResultOrgVdcNetworkRecord))
             {
-                queryType = QueryType.ORG_VDC_NETWORK;
+                queryType = QueryType.OrgVdcNetwork;
                 defaultSortColumn = NAME_FIELD_NAME;
             }
             else if (objectType == typeof (QueryResultUserRecord))
             {
-                queryType = QueryType.USER;
+                queryType = QueryType.User;
                 defaultSortColumn = NAME_FIELD_NAME;
             }
             else if (objectType == typeof (QueryResultNetworkPoolRecord))
             {
-                queryType = QueryType.NETWORK_POOL;
+                queryType = QueryType.NetworkPool;
                 defaultSortColumn = NAME_FIELD_NAME;
             }
             else if (objectType == typeof (QueryResultAdminUserRecord))
             {
-                queryType = QueryType.ADMIN_USER;
+                queryType = QueryType.AdminUser;
                 defaultSortColumn = NAME_FIELD_NAME;
             }
             else if (objectType == typeof (QueryResultOrgVdcRecord))
             {
-                queryType = QueryType.ORG_VDC;
+                queryType = QueryType.OrgVdc;
                 defaultSortColumn = NAME_FIELD_NAME;
             } 
             else if (objectType == typeof (QueryResultAdminVdcRecord))
             {
-                queryType = QueryType.ADMIN_VDC;
+                queryType = QueryType.AdminOrgVdc;
                 defaultSortColumn = NAME_FIELD_NAME;
             }
             else if (objectType == typeof (QueryResultAdminVAppRecord))
             {
-                queryType = QueryType.ADMIN_VAPP;
+                queryType = QueryType.AdminVApp;
                 defaultSortColumn = NAME_FIELD_NAME;
             }
             else if (objectType == typeof (QueryResultVAppRecord))
             {
-                queryType = QueryType.VAPP;
+                queryType = QueryType.VApp;
                 defaultSortColumn = NAME_FIELD_NAME;
             }
             else if (objectType == typeof (QueryResultVirtualCenterRecord))
             {
-                queryType = QueryType.VIM_SERVER;
+                queryType = QueryType.VirtualCenter;
                 defaultSortColumn = NAME_FIELD_NAME;
             }
             else if (objectType == typeof(QueryResultCatalogItemRecord))
             {
-                queryType = QueryType.CATALOG_ITEM;
+                queryType = QueryType.CatalogItem;
                 defaultSortColumn = "entityName";
             }
             else if (objectType == typeof(QueryResultAdminCatalogItemRecord))
             {
-                queryType = QueryType.ADMIN_CATALOG_ITEM;
+                queryType = QueryType.AdminCatalogItem;
                 defaultSortColumn = "entityName";
             }
             else if (objectType == typeof(QueryResultAdminTaskRecord))
             {
-                queryType = QueryType.ADMIN_TASK;
+                queryType = QueryType.AdminTask;
                 defaultSortColumn = "endDate";
                 sortAscending = false;
             }
             else if (objectType == typeof(QueryResultTaskRecord))
             {
-                queryType = QueryType.TASK;
+                queryType = QueryType.Task;
                 defaultSortColumn = "endDate";
                 sortAscending = false;
             }
             else if (objectType == typeof (QueryResultDatastoreRecord))
             {
-                queryType = QueryType.DATASTORE;
+                queryType = QueryType.Datastore;
                 defaultSortColumn = NAME_FIELD_NAME;
             }
             else if (objectType == typeof (QueryResultDatastoreProviderVdcRelationRecord))
             {
-                queryType = QueryType.DATASTORE_PROVIDER_VDC_RELATION;
+                queryType = QueryType.DatastoreProviderVdcRelation;
                 defaultSortColumn = NAME_FIELD_NAME;
             }
             else if (objectType == typeof (QueryResultAdminVAppNetworkRecord))
             {
-                queryType = QueryType.ADMIN_VAPP_NETWORK;
+                queryType = QueryType.AdminVAppNetwork;
                 defaultSortColumn = NAME_FIELD_NAME;
             }
             else if (objectType == typeof (QueryResultVAppNetworkRecord))
             {
-                queryType = QueryType.VAPP_NETWORK;
+                queryType = QueryType.VAppNetwork;
                 defaultSortColumn = NAME_FIELD_NAME;
             }
             else if (objectType == typeof (QueryResultVAppOrgNetworkRelationRecord))
             {
-                queryType = QueryType.VAPP_ORG_NETWORK_RELATION;
+                queryType = QueryType.VAppOrgNetworkRelation;
                 defaultSortColumn = NAME_FIELD_NAME;
             }
             else

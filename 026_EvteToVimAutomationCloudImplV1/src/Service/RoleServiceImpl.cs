@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using EvteTo.VimAutomation.Cloud.Impl.V1.Exceptions;
-using EvteTo.VimAutomation.Cloud.Impl.V1.ServiceInterface.Common;
-using EvteTo.VimAutomation.Cloud.Impl.V1.ServiceInterface.Common.ErrorHandling;
 using EvteTo.VimAutomation.Cloud.Interop.V1;
 using EvteTo.VimAutomation.Cloud.Interop.V1.Service;
 using EvteTo.VimAutomation.Cloud.Types.V1;

@@ -11,6 +11,9 @@ using EvteTo.VimAutomation.Cloud.Types.V1.Exceptions;
 using EvteTo.VimAutomation.Cloud.Views;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
 using EvteTo.VimAutomation.Sdk.Util10.Task;
+using OrgNetwork = EvteTo.VimAutomation.Cloud.Types.V1.OrgNetwork;
+using OrgVdcNetwork = EvteTo.VimAutomation.Cloud.Types.V1.OrgVdcNetwork;
+using CIEntityNotFoundException = EvteTo.VimAutomation.Cloud.Impl.V1.Exceptions.CIEntityNotFoundException;
 
 namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
 {
@@ -223,7 +226,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                                                                            _client.VAppNetworkService
                                                                                .GetVAppNetwork(
                                                                                    new[] {vapp},
-                                                                                   new[] {networkName}));
+                                                                                   new[] {networkName}, null));
                                                                    // The server can report success while the lookup by
                                                                    // name still returns nothing. That case is raised as
                                                                    // not found rather than returning an empty result.

@@ -16,6 +16,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
     using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
     using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
     using EvteTo.VimAutomation.Sdk.Util10;
+    using ConnectionMismatchExceptionImpl = EvteTo.VimAutomation.Cloud.Impl.V1.Exceptions.ConnectionMismatchExceptionImpl;
 
     /// <summary>
     /// API level methods for working with <see cref="CIVAppNetwork"/> instances
@@ -741,7 +742,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             }
             else if (GetIpScopeFromNetworkConfig(vappNetworkConfiguration).IsInherited)
             {
-                connectionType = CIVAppNetworkConnectionType.CrossConnected;
+                connectionType = CIVAppNetworkConnectionType.DirectFenced;
             }
             else
             {

@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using EvteTo.VimAutomation.Cloud.Interop.V1;
-using EvteTo.VimAutomation.Cloud.Impl.V1.DataObjects;
 using EvteTo.VimAutomation.Cloud.Impl.V1.Exceptions;
-using EvteTo.VimAutomation.Cloud.Impl.V1.Util;
-using EvteTo.VimAutomation.Cloud.Impl.V1.Util.Types;
 using EvteTo.VimAutomation.Cloud.Interop.V1.Service;
 using EvteTo.VimAutomation.Cloud.Interop.V1.Task;
 using EvteTo.VimAutomation.Cloud.Types.V1;
@@ -24,6 +21,7 @@ using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10.Surrogate;
 using EvteTo.VimAutomation.Sdk.Util10.Task;
 using TaskInfo = EvteTo.VimAutomation.Sdk.Interop.V1.Task.TaskInfo;
+using CommonUtil = EvteTo.VimAutomation.Cloud.Util10.CommonUtil;
 
 namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
 {
@@ -386,6 +384,29 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
         /// Keeps a null address as null, so the scope field is cleared rather than set to an empty
         /// string.
         /// </summary>
+        /// <summary>
+        /// The first network service of the given kind in the configuration, or null when the
+        /// network has none.
+        /// </summary>
+        private static T GetFeature<T>(VAppNetworkConfiguration vAppNetworkConfiguration) where T : NetworkService
+        {
+            if (vAppNetworkConfiguration.Configuration == null || vAppNetworkConfiguration.Configuration.Features == null)
+            {
+                return null;
+            }
+
+            foreach (NetworkService feature in vAppNetworkConfiguration.Configuration.Features)
+            {
+                T typedFeature = feature as T;
+                if (typedFeature != null)
+                {
+                    return typedFeature;
+                }
+            }
+
+            return null;
+        }
+
         private string IpAddressToViewString(IPAddress ipAddress)
         {
             if (ipAddress != null)

@@ -1,10 +1,7 @@
 using System;
 using System.Linq;
 using System.Net;
-using EvteTo.VimAutomation.Cloud.Impl.V1.DataObjects;
 using EvteTo.VimAutomation.Cloud.Impl.V1.Exceptions;
-using EvteTo.VimAutomation.Cloud.Impl.V1.Util;
-using EvteTo.VimAutomation.Cloud.Impl.V1.Util.Types;
 using EvteTo.VimAutomation.Cloud.Interop.V1.Service;
 using EvteTo.VimAutomation.Cloud.Types;
 using EvteTo.VimAutomation.Cloud.Types.V1;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using EvteTo.VimAutomation.Cloud.Impl.V1.Exceptions;
-using EvteTo.VimAutomation.Cloud.Impl.V1.Service.Component;
 using EvteTo.VimAutomation.Cloud.Impl.V1.Service.Retrieval;
 using EvteTo.VimAutomation.Cloud.Impl.V1.Tasks;
 using EvteTo.VimAutomation.Cloud.Interop.V1;
@@ -17,11 +16,14 @@ using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10.CmdHelpers;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Util10.Common;
 using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
+using Org = EvteTo.VimAutomation.Cloud.Types.V1.Org;
+using Task = EvteTo.VimAutomation.Cloud.Views.Task;
+using UnitConverter = EvteTo.VimAutomation.ViCore.Util10.Common.UnitConverter;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 
 namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
 {
@@ -103,13 +105,13 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             new RetrievalByIdStrategy<QueryResultVAppRecord, VApp>(
                idFilter,
                Client.QueryService.ResolveLinkById,
-               Client).ToFullRetrievalStrategy();
+               Client, null).ToFullRetrievalStrategy();
          
          RetrievalStrategy<QueryResultAdminVAppRecord, VApp> sysRetrievalStrategy =
             new RetrievalByIdStrategy<QueryResultAdminVAppRecord, VApp>(
                idFilter,
                Client.QueryService.ResolveLinkById,
-               Client).ToFullRetrievalStrategy();
+               Client, null).ToFullRetrievalStrategy();
        
          // The id filter is already enforced by the strategies, so null is passed for every
          // client-side filter here.
@@ -1264,7 +1266,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             {
                // No link for UP relation - cannot get Vdc from view object. Throw an exception!
                throw new CIException("CloudImpl_VAppServiceImpl_NewVAppFromTemplate_NoVdc",
-                                     VimException.ErrorCategory.Neutral,
+                                     VimException.ErrorCategory.NotSpecified,
                                      Impl.Resources.Strings.CloudImpl_VAppServiceImpl_NewVAppFromTemplate_NoVdc,
                                      VimException.VimExceptionSeverity.Error, null, null, null, Client.ConnectionId);
             }
@@ -1463,7 +1465,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
 
          try
          {
-            Task deployTask = ((VApp) vapp.ExtensionData).Deploy_Task(true);
+            Task deployTask = ((VApp) vapp.ExtensionData).Deploy_Task(true, null, null);
             return Client.TaskService.GetTaskById(deployTask.Id);
          }
          catch (CloudException ce)
@@ -1608,7 +1610,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
              ExceptionUtil.IsAccessViolationException((CIException) error))
          {
             throw new CIException("CloudImpl_VAppServiceImpl_ModifyVApp_NoAccess",
-                                  VimException.ErrorCategory.Neutral,
+                                  VimException.ErrorCategory.NotSpecified,
                                   Impl.Resources.Strings.CloudImpl_VAppServiceImpl_ModifyVApp_NoAccess,
                                   VimException.VimExceptionSeverity.Error, null, error, null, Client.ConnectionId);
          }

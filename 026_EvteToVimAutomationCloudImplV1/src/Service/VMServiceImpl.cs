@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Cloud.Impl.V1.Util;
 using EvteTo.VimAutomation.Cloud.Interop.V1;
 using EvteTo.VimAutomation.Cloud.Interop.V1.Service;
 using EvteTo.VimAutomation.Cloud.Types.V1;
@@ -483,11 +482,11 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             {
                 // The org network check comes first; an object of both types would take this
                 // branch.
-                organizations.Add(((OrgNetworkInterop) orgNetwork).Org);
+                organizations.Add(EvteTo.VimAutomation.Sdk.Util10.MoHelper.ConvertToVersion<OrgInterop>(((OrgNetworkInterop) orgNetwork).Org));
             }
             else if (orgNetwork is OrgVdcNetworkInterop)
             {
-                organizations.Add(((OrgVdcNetworkInterop) orgNetwork).OrgVdc.Org);
+                organizations.Add(EvteTo.VimAutomation.Sdk.Util10.MoHelper.ConvertToVersion<OrgInterop>(((OrgVdcNetworkInterop) orgNetwork).OrgVdc.Org));
             }
             return organizations;
         }
@@ -775,7 +774,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
 
             // Get VM Hardware (if available, for admin views)
             OvfVirtualHardwareSection ovfHardwareSection = GetSection<OvfVirtualHardwareSection>(view);
-            var version = VMVersion.Undefined;
+            var version = VMVersion.Unknown;
             int cpuCount = -1;
             var memoryGB = -1M;
             if (ovfHardwareSection != null)
@@ -842,7 +841,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                 // A new view is built from the href for each call, so the object passed in is not
                 // changed.
                 var deployedVmView = new Vm(vm.Href, Client.ConnectivityService.ViewClient);
-                var task = deployedVmView.Deploy_Task(true);
+                var task = deployedVmView.Deploy_Task(true, null, null);
 
                 // The server's task is looked up again by id, so the caller gets a tracked task
                 // object.

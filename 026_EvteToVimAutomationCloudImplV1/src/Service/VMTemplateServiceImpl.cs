@@ -7,7 +7,6 @@ using EvteTo.VimAutomation.Cloud.Types.V1;
 using EvteTo.VimAutomation.Cloud.Util10;
 using EvteTo.VimAutomation.Cloud.Views;
 using EvteTo.VimAutomation.ViCore.Util10.Common;
-using EvteTo.VimAutomation.ViCore.Util10.Entity;
 
 namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
 {
@@ -127,18 +126,18 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                 id: IdUtil.GetIdFromUrl(record.Href, CIVMTemplateImpl.ApiTypeInfo.IdTypeName),
                 name: record.Name,
                 description: null,
-                type: "CIVMTemplate",
+                distinguishedNameKey: "CIVMTemplate",
                 href: record.Href,
-                contentType: record.Type,
+                type: record.Type,
                 client: Client,
                 status: EnumConvertionUtil.ConvertCloudVAppStatus(record.Status),
-                vAppTemplateId: record.Container,
-                isPublished: record.IsPublished ?? false,
-                vdcId: record.Vdc,
+                vAppTemplateHref: record.Container,
+                published: record.IsPublished ?? false,
+                orgVdcHref: record.Vdc,
                 cpuCount: record.NumberOfCpus ?? 0,
                 memoryGB: UnitConverter.ConvertMBToGB(record.MemoryMB) ?? 0,
-                hardwareVersion: EnumConvertionUtil.ConvertVMVersionFromQueryResult(record.HardwareVersion),
-                guestOS: record.GuestOs);
+                vmVersion: EnumConvertionUtil.ConvertVMVersionFromQueryResult(record.HardwareVersion),
+                guestOSFullName: record.GuestOs);
         }
         /// <summary>
         /// Every filter keeps only VMs inside vApp templates. A href wins over a name. A null or
@@ -172,25 +171,25 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                 id: IdUtil.GetIdFromUrl(record.Href, CIVMTemplateImpl.ApiTypeInfo.IdTypeName),
                 name: record.Name,
                 description: null,
-                type: "CIVMTemplate",
+                distinguishedNameKey: "CIVMTemplate",
                 href: record.Href,
-                contentType: record.Type,
+                type: record.Type,
                 client: Client,
                 status: EnumConvertionUtil.ConvertCloudVAppStatus(record.Status),
-                vAppTemplateId: record.Container,
-                isPublished: record.IsPublished ?? false,
-                vdcId: record.Vdc,
+                vAppTemplateHref: record.Container,
+                published: record.IsPublished ?? false,
+                orgVdcHref: record.Vdc,
                 cpuCount: record.NumberOfCpus ?? 0,
                 memoryGB: UnitConverter.ConvertMBToGB(record.MemoryMB) ?? 0,
-                hardwareVersion: EnumConvertionUtil.ConvertVMVersionFromQueryResult(record.HardwareVersion),
-                guestOS: record.GuestOs);
+                vmVersion: EnumConvertionUtil.ConvertVMVersionFromQueryResult(record.HardwareVersion),
+                guestOSFullName: record.GuestOs);
         }
 
         public IEnumerable<CIVMTemplateInterop> GetCIVMTemplate(
             string[] ids)
         {
-            // forceRefresh makes the views come from the server and not from a cache.
-            var viewList = Client.ViewService.GetCiView(ids: ids, forceRefresh: true);
+            // Only the view of the detected level is accepted.
+            var viewList = Client.ViewService.GetCiView(ids, null, true);
             foreach (SchemaConvertable view in viewList)
             {
                 // Every view here is expected to be a VAppTemplate; any other type throws an

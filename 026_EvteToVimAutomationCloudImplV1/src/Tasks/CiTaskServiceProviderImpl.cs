@@ -214,7 +214,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Tasks
       {
          Getter<TaskInterop> getter;
          // Provider user
-         if (client.ConnectivityService.CIUserType == CIUserType.Provider)
+         if (client.ConnectivityService.CIUserType == CIUserType.SysAdmin)
          {
             RetrievalStrategy<QueryResultAdminTaskRecord, Task> retrievalStrategy;
             // A null or empty id list means all tasks on the server. GetTasksForClient never
@@ -255,7 +255,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Tasks
             allTasksOnServer.Add(task);
             // Yields the cached instance, so repeated listings return the same object for the same
             // task instead of a new copy.
-            yield return client.TaskService.TaskCache.GetSetTask(task, null);
+            yield return client.TaskService.TaskCache.GetSetTask(task, (CmdletTaskInfo)null);
          }
 
          // Only a full listing shows every task alive on the server, so the cache is pruned only
@@ -272,7 +272,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Tasks
       /// </summary>
       private static TaskInterop GetTaskByRecord(CIClientImpl client, QueryResultAdminTaskRecord record)
       {
-         var state = record.Status.ConvertToTaskStatus();
+         var state = EnumConvertionUtil.ConvertToTaskStatus(record.Status);
          var id = record.Id;
          var name = record.Name;
 
@@ -284,7 +284,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Tasks
 
       private static TaskInterop GetTaskByRecord(CIClientImpl client, QueryResultTaskRecord record)
       {
-         var state = record.Status.ConvertToTaskStatus();
+         var state = EnumConvertionUtil.ConvertToTaskStatus(record.Status);
          var id = record.Id;
          var name = record.Name;
 
@@ -303,7 +303,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Tasks
          CITaskImpl result;
 
          // Provider user
-         if (client.ConnectivityService.CIUserType == CIUserType.Provider)
+         if (client.ConnectivityService.CIUserType == CIUserType.SysAdmin)
          {
             result = new CITaskImpl(EvteTo.VimAutomation.Cloud.Util10.CommonUtil.First(
                new RetrievalByIdStrategy<QueryResultAdminTaskRecord, Task>(new string[] { id }, client, null)
@@ -551,9 +551,9 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Tasks
                {
                   break;
                }
-               throw new UnexpectedErrorException(
+               throw new UnexpectedErrorException(new InvalidOperationException(
                   string.Format("The converter for the failed task {0} converted the task result to a type incompatible with VimException",
-                  task.Uid));
+                  task.Uid)));
             }
          }
 

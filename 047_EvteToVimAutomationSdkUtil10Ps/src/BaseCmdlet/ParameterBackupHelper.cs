@@ -77,7 +77,9 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
       {
          foreach (var saved in _savedValues)
          {
-            if (!_propertySkipList.Contains(saved.Key.Name))
+            // Only what the processing changed is put back: a setter is not run again with the value
+            // it has (for some, such as path parameters, that value is not valid input).
+            if (!_propertySkipList.Contains(saved.Key.Name) && !Equals(saved.Key.GetValue(_cmdlet, null), saved.Value))
             {
                saved.Key.SetValue(_cmdlet, saved.Value, null);
             }

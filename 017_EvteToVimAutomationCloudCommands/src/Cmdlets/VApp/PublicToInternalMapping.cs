@@ -24,6 +24,7 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets.VApp
    [OutputType(typeof(CIVApp))]
    public class StartCIVApp : VAppOperationBaseCmdlet
    {
+      protected override VAppOperation GetOperation(CIClient client) => client.VAppService.StartVapp;
    }
 
    /// <summary>
@@ -38,6 +39,7 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets.VApp
    [OutputType(typeof(CIVApp))]
    public class StopCIVApp : VAppOperationBaseCmdlet
    {
+      protected override VAppOperation GetOperation(CIClient client) => client.VAppService.StopVapp;
    }
 
    /// <summary>
@@ -50,6 +52,7 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets.VApp
    [OutputType(typeof(CIVApp))]
    public class StopCIVAppGuest : VAppOperationBaseCmdlet
    {
+      protected override VAppOperation GetOperation(CIClient client) => client.VAppService.StopVappGuest;
    }
 
    /// <summary>
@@ -62,6 +65,7 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets.VApp
    [OutputType(typeof(CIVApp))]
    public class SuspendCIVApp : VAppOperationBaseCmdlet
    {
+      protected override VAppOperation GetOperation(CIClient client) => client.VAppService.SuspendVapp;
    }
 
    #region abstract base cmdlet

@@ -1,4 +1,5 @@
 using System.Management.Automation;
+using EvteTo.VimAutomation.Cloud.Interop.V1;
 using EvteTo.VimAutomation.Cloud.Types.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
 
@@ -12,6 +13,7 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets.VApp
    [OutputType(typeof(CIVApp))]
    public class RestartCIVApp: VAppOperationBaseCmdlet
    {
+      protected override VAppOperation GetOperation(CIClient client) => client.VAppService.RestartVapp;
    }
    
    /// <summary>
@@ -21,5 +23,6 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets.VApp
    [OutputType(typeof(CIVApp))]
    public class RestartCIVAppGuest : VAppOperationBaseCmdlet
    {
+      protected override VAppOperation GetOperation(CIClient client) => client.VAppService.RestartVappGuest;
    }
 }

@@ -137,7 +137,7 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets.VApp
          {
             // For isolated networks with no parent given, a FirewallEnabled or NatEnabled value is
             // rejected for that network only.
-            if (network.ConnectionType == CIVAppNetworkConnectionType.ISOLATED)
+            if (network.ConnectionType == CIVAppNetworkConnectionType.Isolated)
             {
                // Null and the sentinel both mean no parent; the sentinel is the constructor
                // default.

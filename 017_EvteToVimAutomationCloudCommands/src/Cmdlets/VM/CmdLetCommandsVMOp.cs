@@ -11,6 +11,7 @@ using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
+using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
 
 namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets.VM
 {
@@ -195,6 +196,7 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets.VM
    [OutputType(typeof(CIVM))]
    public class RestartCIVM : VMOperationBaseCmdlet
    {
+      protected override VMOperation GetOperation(CIClient client) => client.VMService.RestartVM;
    }
 
    /// <summary>
@@ -204,6 +206,7 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets.VM
    [OutputType(typeof(CIVM))]
    public class RestartCIVMGuest : VMOperationBaseCmdlet
    {
+      protected override VMOperation GetOperation(CIClient client) => client.VMService.RestartVMGuest;
    }
    /// <summary>
    /// Starts a virtual machine.
@@ -212,6 +215,7 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets.VM
    [OutputType(typeof(CIVM))]
    public class StartCIVM : VMOperationBaseCmdlet
    {
+      protected override VMOperation GetOperation(CIClient client) => client.VMService.StartVM;
    }
 
    /// <summary>
@@ -221,6 +225,7 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets.VM
    [OutputType(typeof(CIVM))]
    public class StopCIVM : VMOperationBaseCmdlet
    {
+      protected override VMOperation GetOperation(CIClient client) => client.VMService.StopVM;
    }
 
    /// <summary>
@@ -230,6 +235,7 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets.VM
    [OutputType(typeof(CIVM))]
    public class StopCIVMGuest : VMOperationBaseCmdlet
    {
+      protected override VMOperation GetOperation(CIClient client) => client.VMService.StopVMGuest;
    }
 
    /// <summary>
@@ -239,6 +245,7 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets.VM
    [OutputType(typeof(CIVM))]
    public class SuspendCIVM : VMOperationBaseCmdlet
    {
+      protected override VMOperation GetOperation(CIClient client) => client.VMService.SuspendVM;
    }
 
    #endregion

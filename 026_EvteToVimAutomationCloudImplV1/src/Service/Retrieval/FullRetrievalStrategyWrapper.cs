@@ -69,8 +69,8 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service.Retrieval
                 try
                 {
                     record = _client.QueryService.GetIdRecordByView<TRecord>(
-                        viewId: cloudView.ViewObject.Id,
-                        ciEntityName: QueryServiceImpl.GetRecordNameByView(cloudView.ViewObject));
+                        id: cloudView.ViewObject.Id,
+                        name: QueryServiceImpl.GetRecordNameByView(cloudView.ViewObject));
                     // A missing record is turned into a not-found error, so it is reported and
                     // skipped like any other failure.
                     if (record == null)

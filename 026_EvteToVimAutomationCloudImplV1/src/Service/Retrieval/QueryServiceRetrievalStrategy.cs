@@ -4,6 +4,8 @@ using EvteTo.VimAutomation.Cloud.Impl.V1.Exceptions;
 using EvteTo.VimAutomation.Cloud.Interop.V1;
 using EvteTo.VimAutomation.Cloud.Types.V1.Exceptions;
 using EvteTo.VimAutomation.Cloud.Views;
+using CIEntityNotFoundException = EvteTo.VimAutomation.Cloud.Impl.V1.Exceptions.CIEntityNotFoundException;
+using CIException = EvteTo.VimAutomation.Cloud.Types.V1.CIException;
 
 namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service.Retrieval
 {

@@ -49,7 +49,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service.Retrieval
                 if (_viewFilter == null || _viewFilter(view))
                 {
                     // No query record is available here. The link is built from the href alone.
-                    var entityData = new CIObjectData<TRecord, TView>(default(TRecord), new Link(null, null, href, null), view);
+                    var entityData = new CIObjectData<TRecord, TView>(default(TRecord), new Link { Href = href }, view);
                     yield return entityData;
                 }
             }

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using EvteTo.VimAutomation.Cloud.Interop.V1.Service;
-using EvteTo.VimAutomation.Cloud.Impl.V1.Service.Client;
 using EvteTo.VimAutomation.Cloud.Views;
 
 namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service.Retrieval

@@ -1,0 +1,16 @@
+using EvteTo.VimAutomation.Cloud.Views;
+
+namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service.Retrieval
+{
+    /// <summary>
+    /// A retrieval strategy that yields views (with their link) and leaves the query record to be
+    /// fetched by the full retrieval wrapper.
+    /// </summary>
+    /// <typeparam name="TRecord">The query result record type</typeparam>
+    /// <typeparam name="TView">The type of the entity that was retrieved</typeparam>
+    internal interface ViewRetrievalStrategy<TRecord, TView> : RetrievalStrategy<TRecord, TView>
+        where TRecord : QueryResultRecord
+        where TView : Entity
+    {
+    }
+}
