@@ -114,10 +114,7 @@ namespace InternalVimApi_50
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public string name;
 
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
-        public string wsdlName;
-
-        [System.Xml.Serialization.XmlElementAttribute("property", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute("property", Order=1)]
         public DynamicTypeMgrPropertyTypeInfo[] property;
     }
 
@@ -128,9 +125,6 @@ namespace InternalVimApi_50
     {
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public string name;
-
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
-        public string wsdlName;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("dotnet-svcutil", "1.0.0")]
@@ -153,13 +147,10 @@ namespace InternalVimApi_50
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public string name;
 
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
-        public string wsdlName;
-
-        [System.Xml.Serialization.XmlElementAttribute("paramTypeInfo", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute("paramTypeInfo", Order=1)]
         public DynamicTypeMgrParamTypeInfo[] paramTypeInfo;
 
-        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public DynamicTypeMgrParamTypeInfo returnTypeInfo;
     }
 

@@ -42,34 +42,10 @@ namespace EvteTo.Binding.Sts
          }
          RawToken = rawToken;
          SigningKeyPair = signingKeyPair;
-         var conditions = rawToken.GetElementsByTagName("Conditions", Saml2Namespace);
-         if (conditions.Count > 0)
-         {
-            var c = (XmlElement)conditions[0];
-            if (c.HasAttribute("NotBefore"))
-            {
-               NotBefore = XmlConvert.ToDateTime(c.GetAttribute("NotBefore"), XmlDateTimeSerializationMode.Utc);
-            }
-            if (c.HasAttribute("NotOnOrAfter"))
-            {
-               NotOnOrAfter = XmlConvert.ToDateTime(c.GetAttribute("NotOnOrAfter"), XmlDateTimeSerializationMode.Utc);
-            }
-         }
-         var nameId = rawToken.GetElementsByTagName("NameID", Saml2Namespace);
-         Subject = nameId.Count > 0 ? nameId[0].InnerText : null;
       }
 
       public XmlElement RawToken { get; private set; }
 
       public SigningKeyPair SigningKeyPair { get; private set; }
-
-      /// <summary>
-      /// The subject the token was issued to (its NameID), or null.
-      /// </summary>
-      public string Subject { get; private set; }
-
-      public DateTime? NotBefore { get; private set; }
-
-      public DateTime? NotOnOrAfter { get; private set; }
    }
 }

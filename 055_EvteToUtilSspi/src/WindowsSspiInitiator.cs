@@ -7,7 +7,7 @@ namespace EvteTo.Util.Sspi
    /// <summary>
    /// The client side of an integrated-authentication handshake for the current logon account:
    /// each call to <see cref="GetNextToken"/> takes the server's last token (null on the first call)
-   /// and gives the token to send next, until <see cref="IsCompleted"/>.
+   /// and gives the token to send next, until the context is established.
    /// </summary>
    public class WindowsSspiInitiator : IDisposable
    {
@@ -31,17 +31,9 @@ namespace EvteTo.Util.Sspi
          });
       }
 
-      public string TargetName { get; private set; }
+      private string TargetName { get; set; }
 
-      public SspiPackageType Package { get; private set; }
-
-      /// <summary>
-      /// True once the security context is established and no more tokens need to be exchanged.
-      /// </summary>
-      public bool IsCompleted
-      {
-         get { return _context.IsAuthenticated; }
-      }
+      private SspiPackageType Package { get; set; }
 
       /// <summary>
       /// Advances the handshake with the server's token and returns the client token to send

@@ -13,9 +13,9 @@ namespace EvteTo.VimAutomation.Client20
         EvteTo.VimAutomation.Types.VIObject,
         EvteTo.VimAutomation.Types.VIObjectCore,
         EvteTo.VimAutomation.Types.NamedObject,
-        EvteTo.VimAutomation.Types.InventoryItem,
+        EvteTo.VimAutomation.ViCore.Types.V1.Inventory.InventoryItem,
         EvteTo.VimAutomation.Types.Cluster,
-        EvteTo.VimAutomation.Types.VIContainer,
+        EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VIContainer,
         ComputeResourceImpl,
         InventoryItemImpl
     {

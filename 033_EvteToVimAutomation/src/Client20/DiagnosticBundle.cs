@@ -1,6 +1,7 @@
 using System.IO;
 using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using EvteTo.Vim;
+using FileInfo = System.IO.FileInfo;
 
 namespace EvteTo.VimAutomation.Client20
 {

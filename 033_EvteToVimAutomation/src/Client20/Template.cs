@@ -12,8 +12,8 @@ namespace EvteTo.VimAutomation.Client20
         EvteTo.VimAutomation.Types.VIObject,
         EvteTo.VimAutomation.Types.VIObjectCore,
         EvteTo.VimAutomation.Types.NamedObject,
-        EvteTo.VimAutomation.Types.InventoryItem,
-        EvteTo.VimAutomation.Types.Template,
+        EvteTo.VimAutomation.ViCore.Types.V1.Inventory.InventoryItem,
+        EvteTo.VimAutomation.ViCore.Types.V1.Inventory.Template,
         EvteTo.VimAutomation.Types.DatastoreUser,
         InventoryItemImpl
     {

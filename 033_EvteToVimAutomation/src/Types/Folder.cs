@@ -1,3 +1,5 @@
+using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
+
 namespace EvteTo.VimAutomation.Types
 {
    /// <summary>

@@ -1,3 +1,4 @@
+using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 
 namespace EvteTo.VimAutomation.Types

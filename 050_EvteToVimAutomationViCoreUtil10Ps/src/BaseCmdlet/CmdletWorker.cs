@@ -25,6 +25,14 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet
       {
       }
 
+      /// <summary>
+      /// The client of the worker's connection; null when the connection is not open.
+      /// </summary>
+      protected VIAutomation Client
+      {
+         get { return ViCore.Util10.SharedParameterHelper.TryGetClient(ConnectionId); }
+      }
+
       protected abstract List<TaskInterop> DoWork(List<VIObjectCoreInterop> moList);
 
       protected override List<SdkTaskInterop> DoWork(List<SdkVIObjectCoreInterop> moList)

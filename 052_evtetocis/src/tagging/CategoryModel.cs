@@ -20,7 +20,6 @@ namespace evteto.cis.tagging
         private string description_;
         private evteto.cis.tagging.CategoryModel.Cardinality cardinality_;
         private HashSet<string> associableTypes_;
-        private HashSet<string> usedBy_;
         private readonly StructValue __origStructValue;
         public CategoryModel() {
             __origStructValue = CreateEmptyStructValue();
@@ -91,12 +90,6 @@ namespace evteto.cis.tagging
         public void SetAssociableTypes(HashSet<string> associableTypes) {
             this.associableTypes_ = associableTypes;
         }
-        public HashSet<string> GetUsedBy() {
-            return usedBy_;
-        }
-        public void SetUsedBy(HashSet<string> usedBy) {
-            this.usedBy_ = usedBy;
-        }
         public StructType _GetType() {
             return evteto.cis.tagging.StructDefinitions.categoryModel.Value;
         }
@@ -109,7 +102,6 @@ namespace evteto.cis.tagging
             __origStructValue.SetField("description", BindingsUtil.ToDataValue(description_, _GetType().GetField("description")));
             __origStructValue.SetField("cardinality", BindingsUtil.ToDataValue(cardinality_, _GetType().GetField("cardinality")));
             __origStructValue.SetField("associable_types", BindingsUtil.ToDataValue(associableTypes_, _GetType().GetField("associable_types")));
-            __origStructValue.SetField("used_by", BindingsUtil.ToDataValue(usedBy_, _GetType().GetField("used_by")));
             return __origStructValue;
         }
         public void _Validate() {

@@ -20,7 +20,6 @@ namespace evteto.cis.tagging
             private string description_;
             private evteto.cis.tagging.CategoryModel.Cardinality cardinality_;
             private HashSet<string> associableTypes_;
-            private string categoryId_;
             private readonly StructValue __origStructValue;
             public CreateSpec() {
                 __origStructValue = CreateEmptyStructValue();
@@ -49,12 +48,6 @@ namespace evteto.cis.tagging
             public void SetAssociableTypes(HashSet<string> associableTypes) {
                 this.associableTypes_ = associableTypes;
             }
-            public string GetCategoryId() {
-                return categoryId_;
-            }
-            public void SetCategoryId(string categoryId) {
-                this.categoryId_ = categoryId;
-            }
             public StructType _GetType() {
                 return evteto.cis.tagging.StructDefinitions.categoryCreateSpec.Value;
             }
@@ -66,7 +59,6 @@ namespace evteto.cis.tagging
                 __origStructValue.SetField("description", BindingsUtil.ToDataValue(description_, _GetType().GetField("description")));
                 __origStructValue.SetField("cardinality", BindingsUtil.ToDataValue(cardinality_, _GetType().GetField("cardinality")));
                 __origStructValue.SetField("associable_types", BindingsUtil.ToDataValue(associableTypes_, _GetType().GetField("associable_types")));
-                __origStructValue.SetField("category_id", BindingsUtil.ToDataValue(categoryId_, _GetType().GetField("category_id")));
                 return __origStructValue;
             }
             public void _Validate() {

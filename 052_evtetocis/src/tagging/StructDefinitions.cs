@@ -22,7 +22,6 @@ namespace evteto.cis.tagging
             fields.Add("description", new StringType());
             fields.Add("cardinality", new EnumType(typeof(evteto.cis.tagging.CategoryModel.Cardinality)));
             fields.Add("associable_types", new SetType(new StringType()));
-            fields.Add("used_by", new SetType(new StringType()));
             List<ConstraintValidator> _validators = null;
             return new StructType("com.evteto.cis.tagging.category_model", fields, typeof(evteto.cis.tagging.CategoryModel), _validators, false, null);
         });
@@ -32,7 +31,6 @@ namespace evteto.cis.tagging
             fields.Add("category_id", new IdType("com.evteto.cis.tagging.Category"));
             fields.Add("name", new StringType());
             fields.Add("description", new StringType());
-            fields.Add("used_by", new SetType(new StringType()));
             List<ConstraintValidator> _validators = null;
             return new StructType("com.evteto.cis.tagging.tag_model", fields, typeof(evteto.cis.tagging.TagModel), _validators, false, null);
         });
@@ -42,7 +40,6 @@ namespace evteto.cis.tagging
             fields.Add("description", new StringType());
             fields.Add("cardinality", new EnumType(typeof(evteto.cis.tagging.CategoryModel.Cardinality)));
             fields.Add("associable_types", new SetType(new StringType()));
-            fields.Add("category_id", new OptionalType(new IdType("com.evteto.cis.tagging.Category")));
             List<ConstraintValidator> _validators = null;
             return new StructType("com.evteto.cis.tagging.category.create_spec", fields, typeof(evteto.cis.tagging.CategoryTypes.CreateSpec), _validators, false, null);
         });
@@ -60,7 +57,6 @@ namespace evteto.cis.tagging
             fields.Add("name", new StringType());
             fields.Add("description", new StringType());
             fields.Add("category_id", new IdType("com.evteto.cis.tagging.Category"));
-            fields.Add("tag_id", new OptionalType(new IdType("com.evteto.cis.tagging.Tag")));
             List<ConstraintValidator> _validators = null;
             return new StructType("com.evteto.cis.tagging.tag.create_spec", fields, typeof(evteto.cis.tagging.TagTypes.CreateSpec), _validators, false, null);
         });

@@ -19,7 +19,6 @@ namespace evteto.cis.tagging
         private string categoryId_;
         private string name_;
         private string description_;
-        private HashSet<string> usedBy_;
         private readonly StructValue __origStructValue;
         public TagModel() {
             __origStructValue = CreateEmptyStructValue();
@@ -48,12 +47,6 @@ namespace evteto.cis.tagging
         public void SetDescription(string description) {
             this.description_ = description;
         }
-        public HashSet<string> GetUsedBy() {
-            return usedBy_;
-        }
-        public void SetUsedBy(HashSet<string> usedBy) {
-            this.usedBy_ = usedBy;
-        }
         public StructType _GetType() {
             return evteto.cis.tagging.StructDefinitions.tagModel.Value;
         }
@@ -65,7 +58,6 @@ namespace evteto.cis.tagging
             __origStructValue.SetField("category_id", BindingsUtil.ToDataValue(categoryId_, _GetType().GetField("category_id")));
             __origStructValue.SetField("name", BindingsUtil.ToDataValue(name_, _GetType().GetField("name")));
             __origStructValue.SetField("description", BindingsUtil.ToDataValue(description_, _GetType().GetField("description")));
-            __origStructValue.SetField("used_by", BindingsUtil.ToDataValue(usedBy_, _GetType().GetField("used_by")));
             return __origStructValue;
         }
         public void _Validate() {

@@ -19,7 +19,6 @@ namespace evteto.cis.tagging
             private string name_;
             private string description_;
             private string categoryId_;
-            private string tagId_;
             private readonly StructValue __origStructValue;
             public CreateSpec() {
                 __origStructValue = CreateEmptyStructValue();
@@ -42,12 +41,6 @@ namespace evteto.cis.tagging
             public void SetCategoryId(string categoryId) {
                 this.categoryId_ = categoryId;
             }
-            public string GetTagId() {
-                return tagId_;
-            }
-            public void SetTagId(string tagId) {
-                this.tagId_ = tagId;
-            }
             public StructType _GetType() {
                 return evteto.cis.tagging.StructDefinitions.tagCreateSpec.Value;
             }
@@ -58,7 +51,6 @@ namespace evteto.cis.tagging
                 __origStructValue.SetField("name", BindingsUtil.ToDataValue(name_, _GetType().GetField("name")));
                 __origStructValue.SetField("description", BindingsUtil.ToDataValue(description_, _GetType().GetField("description")));
                 __origStructValue.SetField("category_id", BindingsUtil.ToDataValue(categoryId_, _GetType().GetField("category_id")));
-                __origStructValue.SetField("tag_id", BindingsUtil.ToDataValue(tagId_, _GetType().GetField("tag_id")));
                 return __origStructValue;
             }
             public void _Validate() {

@@ -8,7 +8,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1.Host;
 using EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking;
 using EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking.Nic;
 
-using VMInternal = EvteTo.VimAutomation.ViCore.Impl.V1.Host.VMHostNetworkInfoImpl;
+using VMInternal = EvteTo.VimAutomation.ViCore.Impl.V1.Host.Networking.VMHostNetworkInfoImpl;
 using EvteTo.VimAutomation.ViCore.Impl.V1.EntityProperty;
 using EvteTo.VimAutomation.ViCore.Impl.V1.VimService;
 using EvteTo.VimAutomation.Client20;

@@ -5,7 +5,7 @@ using EvteTo.VimAutomation.ViCore.Interop.V1.VimService;
 
 using EvteTo.VimAutomation.ViCore.Types.V1.Host.Storage;
 using EvteTo.VimAutomation.ViCore.Types.V1.Host.Storage.Scsi;
-using VMInternal = EvteTo.VimAutomation.ViCore.Impl.V1.Host.VMHostStorageInfoImpl;
+using VMInternal = EvteTo.VimAutomation.ViCore.Impl.V1.Host.Storage.VMHostStorageInfoImpl;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Host.Helpers;
 using EvteTo.VimAutomation.ViCore.Impl.V1.EntityProperty;
 using EvteTo.VimAutomation.Client20;

@@ -1,4 +1,4 @@
-using VMInternal = EvteTo.VimAutomation.ViCore.Impl.V1.VirtualPortGroupImpl;
+using VMInternal = EvteTo.VimAutomation.ViCore.Impl.V1.Host.Networking.VirtualPortGroupImpl;
 
 using EvteTo.VimAutomation.ViCore.Impl.V1;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Services;

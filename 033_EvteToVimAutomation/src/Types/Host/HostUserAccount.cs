@@ -1,4 +1,5 @@
 using EvteTo.VimAutomation.Types.PermissionManagement;
+using EvteTo.VimAutomation.ViCore.Types.V1.Host.Account;
 
 namespace EvteTo.VimAutomation.Types.Host
 {

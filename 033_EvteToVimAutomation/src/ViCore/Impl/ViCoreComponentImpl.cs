@@ -16,6 +16,7 @@ using System;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.VimAutomation.Sdk.Util10.UserPreferences;
+using ViCoreObjectInteropCoreServiceProvider = EvteTo.VimAutomation.ViCore.Interop.V1.Service.ViCoreObjectInteropCoreServiceProvider;
 
 namespace EvteTo.VimAutomation.ViCore.Impl
 {

@@ -19,7 +19,6 @@ namespace evteto.cis.data.svc
             Dictionary<string, IType> fields = new Dictionary<string, IType>();
             fields.Add("property", new StringType());
             fields.Add("operator", new EnumType(typeof(evteto.cis.data.svc.ResourceModelTypes.PropertyPredicate.ComparisonOperator)));
-            fields.Add("comparable_value", new OptionalType(new OpaqueType()));
             fields.Add("comparable_list", new OptionalType(new ListType(new OpaqueType())));
             List<ConstraintValidator> _validators = null;
             return new StructType("com.evteto.cis.data.svc.resource_model.property_predicate", fields, typeof(evteto.cis.data.svc.ResourceModelTypes.PropertyPredicate), _validators, false, null);
@@ -41,7 +40,6 @@ namespace evteto.cis.data.svc
         });
         public static Lazy<StructType> resourceItem = new Lazy<StructType>(() => {
             Dictionary<string, IType> fields = new Dictionary<string, IType>();
-            fields.Add("key", new OptionalType(new OpaqueType()));
             fields.Add("property_values", new ListType(new OpaqueType()));
             List<ConstraintValidator> _validators = null;
             return new StructType("com.evteto.cis.data.svc.resource_model.resource_item", fields, typeof(evteto.cis.data.svc.ResourceModelTypes.ResourceItem), _validators, false, null);

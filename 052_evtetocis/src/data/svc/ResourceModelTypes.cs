@@ -18,7 +18,6 @@ namespace evteto.cis.data.svc
         public sealed class PropertyPredicate : IStaticStructure {
             private string property_;
             private evteto.cis.data.svc.ResourceModelTypes.PropertyPredicate.ComparisonOperator operator_;
-            private IDataValue comparableValue_;
             private List<IDataValue> comparableList_;
             private readonly StructValue __origStructValue;
             public PropertyPredicate() {
@@ -30,12 +29,10 @@ namespace evteto.cis.data.svc
             public sealed class ComparisonOperator : ApiEnumeration<evteto.cis.data.svc.ResourceModelTypes.PropertyPredicate.ComparisonOperator> {
                 public enum Values {
                     _UNKNOWN,
-                    EQUAL,
                     IN,
                 }
-                public static readonly ComparisonOperator EQUAL = new ComparisonOperator("EQUAL", ComparisonOperator.Values.EQUAL);
                 public static readonly ComparisonOperator IN = new ComparisonOperator("IN", ComparisonOperator.Values.IN);
-                private static readonly ComparisonOperator[] VALUES = new ComparisonOperator[] { EQUAL, IN };
+                private static readonly ComparisonOperator[] VALUES = new ComparisonOperator[] { IN };
                 private static readonly Dictionary<string, ComparisonOperator> NAME_TO_VALUE_MAP = BuildNameMap<ComparisonOperator>(VALUES);
                 private readonly ComparisonOperator.Values enumValue;
                 private ComparisonOperator(string name, ComparisonOperator.Values enumValue) : base(name) {
@@ -72,12 +69,6 @@ namespace evteto.cis.data.svc
             public void SetOperator(evteto.cis.data.svc.ResourceModelTypes.PropertyPredicate.ComparisonOperator @operator) {
                 this.operator_ = @operator;
             }
-            public IDataValue GetComparableValue() {
-                return comparableValue_;
-            }
-            public void SetComparableValue(IDataValue comparableValue) {
-                this.comparableValue_ = comparableValue;
-            }
             public List<IDataValue> GetComparableList() {
                 return comparableList_;
             }
@@ -93,7 +84,6 @@ namespace evteto.cis.data.svc
             public StructValue _GetDataValue() {
                 __origStructValue.SetField("property", BindingsUtil.ToDataValue(property_, _GetType().GetField("property")));
                 __origStructValue.SetField("operator", BindingsUtil.ToDataValue(operator_, _GetType().GetField("operator")));
-                __origStructValue.SetField("comparable_value", BindingsUtil.ToDataValue(comparableValue_, _GetType().GetField("comparable_value")));
                 __origStructValue.SetField("comparable_list", BindingsUtil.ToDataValue(comparableList_, _GetType().GetField("comparable_list")));
                 return __origStructValue;
             }
@@ -277,17 +267,10 @@ namespace evteto.cis.data.svc
         /// One item found: the values of the requested properties, in the order they were asked for.
         /// </summary>
         public sealed class ResourceItem : IStaticStructure {
-            private IDataValue key_;
             private List<IDataValue> propertyValues_;
             private readonly StructValue __origStructValue;
             public ResourceItem() {
                 __origStructValue = CreateEmptyStructValue();
-            }
-            public IDataValue GetKey() {
-                return key_;
-            }
-            public void SetKey(IDataValue key) {
-                this.key_ = key;
             }
             public List<IDataValue> GetPropertyValues() {
                 return propertyValues_;
@@ -302,7 +285,6 @@ namespace evteto.cis.data.svc
             /// Writes the fields into the backing struct and returns that same instance.
             /// </summary>
             public StructValue _GetDataValue() {
-                __origStructValue.SetField("key", BindingsUtil.ToDataValue(key_, _GetType().GetField("key")));
                 __origStructValue.SetField("property_values", BindingsUtil.ToDataValue(propertyValues_, _GetType().GetField("property_values")));
                 return __origStructValue;
             }

@@ -9,12 +9,13 @@ using EvteTo.VimAutomation.ViCore.Impl.V1.Services;
 
 using EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking.Nic;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Inventory.InventoryProviders;
-using NIC = EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking.Nic;
 using EvteTo.VimAutomation.ViCore.Types.V1.Host;
 using EvteTo.VimAutomation.Client20;
 
 namespace EvteTo.VimAutomation.Client20.Host.NIC
 {
+   // Declared inside the namespace: at file level the namespace of the same name would be found first.
+   using NIC = EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking.Nic;
    /// <summary>
    /// Base NIC contract shared by physical and virtual NICs.
    /// </summary>

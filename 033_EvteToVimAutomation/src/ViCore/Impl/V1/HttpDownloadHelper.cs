@@ -8,11 +8,12 @@ using System.ComponentModel;
 
 using EvteTo.VimAutomation.Common.Util10;
 
-using Http = EvteTo.Http.Handlers;
 using EvteTo.VimAutomation.Common.Interop.V1.Certificate;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1
 {
+   // Declared inside the namespace: at file level the namespace of the same name would be found first.
+   using Http = EvteTo.Http.Handlers;
    /// <summary>
    /// A helper object that holds ONE Http client object.
    /// </summary>

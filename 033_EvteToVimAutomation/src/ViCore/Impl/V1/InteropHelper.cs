@@ -11,9 +11,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
    /// <summary>
    /// Converts between string ids, UIDs and the two managed object reference types.
    /// </summary>
-   class InteropHelper
+   static class InteropHelper
    {
-      public static ManagedObjectReference ConvertToMoRef(string id)
+      public static ManagedObjectReference ConvertToMoRef(this string id)
       {
          string type;
          string value;
@@ -28,7 +28,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
       /// <summary>
       /// Keeps input order; a null array throws, and an empty array gives an empty result.
       /// </summary>
-      public static ManagedObjectReference[] ConvertToMoRef(string[] idList)
+      public static ManagedObjectReference[] ConvertToMoRef(this string[] idList)
       {
          var result = new List<ManagedObjectReference>();
          foreach (string idString in idList)
@@ -38,7 +38,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
          return result.ToArray();
       }
 
-      public static InternalVimApi_50.ManagedObjectReference ConvertToMoRef50(string id)
+      public static InternalVimApi_50.ManagedObjectReference ConvertToMoRef50(this string id)
       {
          string type;
          string value;
@@ -50,7 +50,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
          };
       }
 
-      public static ManagedObjectReference ConvertToMoRef(InternalVimApi_50.ManagedObjectReference internalMoref)
+      public static ManagedObjectReference ConvertToMoRef(this InternalVimApi_50.ManagedObjectReference internalMoref)
       {
          return new ManagedObjectReference
          {
@@ -71,7 +71,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
       /// <summary>
       /// A null reference maps to an empty string rather than throwing.
       /// </summary>
-      public static string ConvertToStringId(ManagedObjectReference moRef)
+      public static string ConvertToStringId(this ManagedObjectReference moRef)
       {
          if (moRef == null)
          {
@@ -80,7 +80,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
          return GetIdByTypeAndValue(moRef.Type, moRef.Value);
       }
 
-      public static string ConvertToStringId(InternalVimApi_50.ManagedObjectReference moRef)
+      public static string ConvertToStringId(this InternalVimApi_50.ManagedObjectReference moRef)
       {
          if (moRef == null)
          {

@@ -4,6 +4,7 @@ using EvteTo.VimAutomation.Client20;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Types.V1;
+using VersionedObjectImpl = EvteTo.VimAutomation.ViCore.Util10.VersionedObjectImpl;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1
 {

@@ -20,6 +20,8 @@ using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using EvteTo.VimAutomation.Common.Util10;
+using NotAuthenticated = EvteTo.Vim.NotAuthenticated;
+using ServerCertificateValidationManager = EvteTo.VimAutomation.ViCore.Util10.Certificate.ServerCertificateValidationManager;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1
 {

@@ -50,6 +50,7 @@ namespace EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException
       General,
       Inconsistent,
       Internal,
+      InternalError,
       InvalidState,
       Logic,
       OperationFailed,

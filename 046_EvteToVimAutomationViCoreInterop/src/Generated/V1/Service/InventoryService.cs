@@ -47,6 +47,14 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
       List<ClusterInterop> GetCluster(string[] id, string[] name, List<VIContainerInterop> containers, bool recurse, VMHostInterop[] host, VirtualMachineInterop[] vm);
 
       /// <summary>
+      /// Every cluster of the server.
+      /// </summary>
+      List<ClusterInterop> GetCluster()
+      {
+         return GetCluster(null, null, null, true, null, null);
+      }
+
+      /// <summary>
       /// <see cref="InventoryService.GetCluster(string[], string[], List{VIContainerInterop}, bool, VMHostInterop[], VirtualMachineInterop[])"/>
       /// </summary>
       IEnumerable<ClusterInterop> GetClusterStream(string[] id, string[] name, List<VIContainerInterop> containers, bool recurse, VMHostInterop[] host, VirtualMachineInterop[] vm);

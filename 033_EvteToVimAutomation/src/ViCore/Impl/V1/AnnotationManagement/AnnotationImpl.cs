@@ -3,6 +3,7 @@ using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.ViCore.Util10;
+using VIObjectCoreInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop;
 using ImplEntities = EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.AnnotationManagement

@@ -4,6 +4,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.ViCore.Util10;
+using VIObjectCoreInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.AnnotationManagement
 {
@@ -13,7 +14,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.AnnotationManagement
    public class CustomAttributeImpl : VersionedObjectImpl, EvteTo.VimAutomation.ViCore.Interop.V1.AnnotationManagement.CustomAttributeInterop
    {
       private readonly string _name;
-      private readonly Types.CustomAttributeTargetType? _targetType;
+      private readonly Types.V1.AnnotationManagement.CustomAttributeTargetType? _targetType;
       private readonly string _connectionId;
       private readonly int _key;
 
@@ -45,7 +46,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.AnnotationManagement
       /// <summary>
       /// Nullable: a null value carries no target type.
       /// </summary>
-      public Types.CustomAttributeTargetType? TargetType
+      public Types.V1.AnnotationManagement.CustomAttributeTargetType? TargetType
       {
          [System.Diagnostics.DebuggerStepThrough]
          get { return _targetType; }
@@ -53,7 +54,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.AnnotationManagement
       
 
       internal CustomAttributeImpl(
-         int key, string name, Types.CustomAttributeTargetType? targetType, VIAutomation client
+         int key, string name, Types.V1.AnnotationManagement.CustomAttributeTargetType? targetType, VIAutomation client
          )
          : base()
       {

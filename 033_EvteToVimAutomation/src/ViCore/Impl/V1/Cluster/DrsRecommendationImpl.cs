@@ -9,6 +9,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1.Cluster;
 using EvteTo.Vim;
 using System.Collections.Generic;
 using System;
+using VirtualMachine = EvteTo.Vim.VirtualMachine;
 
 using InvInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using ObjectModelInterop = EvteTo.VimAutomation.Sdk.Interop.V1;

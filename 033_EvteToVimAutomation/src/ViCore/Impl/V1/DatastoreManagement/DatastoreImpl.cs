@@ -16,13 +16,14 @@ using EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement;
 using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.ViCore.Util10.Common;
+using UnitConverter = EvteTo.VimAutomation.ViCore.Util10.Common.UnitConverter;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.DatastoreManagement
 {
    /// <summary>
    /// This class represents a datastore asset.
    /// </summary>
-   public class DatastoreImpl : StorageResourceImpl, DatastoreInterop, Datastore
+   public class DatastoreImpl : StorageResourceImpl, DatastoreInterop, Datastore, EvteTo.VimAutomation.Client20.DatastoreImpl
    {
       #region Private members
       /// <summary>

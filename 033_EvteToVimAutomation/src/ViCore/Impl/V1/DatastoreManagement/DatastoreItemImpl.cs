@@ -8,6 +8,8 @@ using EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.DatastoreManagement
 {
+   // Declared inside the namespace: the global interface Datastore (Client20/Datastore.cs) would be found first.
+   using Datastore = EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement.Datastore;
    /// <summary>
    /// Represents one file or folder on a datastore; Uid nests the item's datastore path under the
    /// datastore's distinguished name, so it is fixed at construction.

@@ -1,5 +1,4 @@
 using System;
-using VM = EvteTo.Vim;
 using VellaTro = EvteTo.Vim;
 using VimClient = EvteTo.VimAutomation.ViCore.Impl.V1.VimClient;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
@@ -9,6 +8,8 @@ using EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.DatastoreManagement
 {
+   // Declared inside the namespace: at file level the namespace Impl.V1.VM would be found first.
+   using VM = EvteTo.Vim;
    /// <summary>
    /// Block file system datastore. Instances built from a uid fill in their fields on first access
    /// through Initialize.

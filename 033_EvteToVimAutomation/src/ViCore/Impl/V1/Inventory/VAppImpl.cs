@@ -12,6 +12,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Inventory
    using EvteTo.VimAutomation.ViCore.Types.V1;
    using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
    using EvteTo.VimAutomation.ViCore.Util10.Common;
+   using UnitConverter = EvteTo.VimAutomation.ViCore.Util10.Common.UnitConverter;
 
    /// <summary>
    /// Implementation of VApp interop layer interface.

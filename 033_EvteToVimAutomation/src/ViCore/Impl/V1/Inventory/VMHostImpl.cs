@@ -17,7 +17,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.ViCore.Impl.V1.Service.Host;
+// using EvteTo.VimAutomation.ViCore.Impl.V1.Service.Host; -- no such namespace: one of that name would hide the names the code means by its last part
 using EvteTo.VimAutomation.ViCore.Impl.V1.Host;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Host.Graphics;
 using EvteTo.VimAutomation.ViCore.Types.V1.ScheduledTask;
@@ -25,6 +25,9 @@ using EvteTo.VimAutomation.ViCore.Interop.V1.Host.Firewall;
 using Vim = EvteTo.Vim;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Host.Datastore;
 using EvteTo.VimAutomation.Types.Host;
+using VMHostTimeZone = EvteTo.VimAutomation.ViCore.Types.V1.Host.VMHostTimeZone;
+using VMHostFirewallDefaultPolicy = EvteTo.VimAutomation.ViCore.Types.V1.Host.VMHostFirewallDefaultPolicy;
+using VMHostDiagnosticPartition = EvteTo.VimAutomation.ViCore.Types.V1.Host.VMHostDiagnosticPartition;
 using MessageHelper = EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet.MessageHelper;
 using DefaultPrimitiveValues = EvteTo.VimAutomation.Sdk.Util10.Surrogate.DefaultPrimitiveValues;
 using PropertyApiVersion = EvteTo.VimAutomation.ViCore.Interop.V1.ApiVersion;

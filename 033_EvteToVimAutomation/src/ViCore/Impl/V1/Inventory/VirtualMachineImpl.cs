@@ -20,6 +20,7 @@ using EvteTo.VimAutomation.Sdk.Util10Ps;
 using Folder = EvteTo.VimAutomation.ViCore.Types.V1.Inventory.Folder;
 using ResourcePool = EvteTo.VimAutomation.ViCore.Types.V1.Inventory.ResourcePool;
 using VirtualMachine = EvteTo.Vim.VirtualMachine;
+using VMVersionConverter = EvteTo.VimAutomation.ViCore.Util10.VMVersionConverter;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Inventory
 {

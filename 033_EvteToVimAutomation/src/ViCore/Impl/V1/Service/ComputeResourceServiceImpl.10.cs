@@ -13,6 +13,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    using SdkExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
    using System.Collections;
+   using ErrorCategory = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory;
 
    /// <summary>
    /// <para type="description">

@@ -6,6 +6,7 @@ using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
@@ -14,12 +15,14 @@ using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
 using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.ViCore.Util10.Task;
+using ClientSideTaskImpl = EvteTo.VimAutomation.ViCore.Util10.Task.ClientSideTaskImpl;
 using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
-using Cluster = EvteTo.VimAutomation.ViCore.Types.V1.Inventory.Cluster;
 using VApp = EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VApp;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
+   // Declared inside the namespace: at file level the namespace Impl.V1.Cluster would be found first.
+   using Cluster = EvteTo.VimAutomation.ViCore.Types.V1.Inventory.Cluster;
    public partial class ComputeResourceServiceImpl : ComputeResourceService
    {
       internal TaskInterop MoveResourcePool(VIContainerInterop source,

@@ -11,6 +11,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Types.V1.Vsan;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.ViCore.Util10;
+using ApiVersion = EvteTo.VimAutomation.ViCore.Interop.V1.ApiVersion;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {

@@ -24,6 +24,8 @@ using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Cluster;
 using EvteTo.Vim;
+using TaskInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop;
+using ClientSideTaskImpl = EvteTo.VimAutomation.ViCore.Util10.Task.ClientSideTaskImpl;
 using ClusterProfile = EvteTo.Vim.ClusterProfile;
 using ClusterGroupInfo = EvteTo.Vim.ClusterGroupInfo;
 using ClusterHostGroup = EvteTo.Vim.ClusterHostGroup;

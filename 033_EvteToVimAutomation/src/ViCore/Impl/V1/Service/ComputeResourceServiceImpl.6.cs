@@ -33,6 +33,7 @@ using EvteTo.VimAutomation.ViCore.Impl.V1.ErrorHandling.InventoryException;
 using EvteTo.VimAutomation.ViCore.Impl.V1.ErrorHandling.TaskException;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Task;
 using EvteTo.VimAutomation.ViCore.Impl.V1.View;
+using ClientSideTaskImpl = EvteTo.VimAutomation.ViCore.Util10.Task.ClientSideTaskImpl;
 
 using SdkExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
 
@@ -40,7 +41,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
     public partial class ComputeResourceServiceImpl : ComputeResourceService
     {
-        private readonly VimClient _client;
+        // _client is declared in ComputeResourceServiceImpl.cs.
 
         #region New-DrsVMHostRule
 

@@ -20,15 +20,17 @@ using EvteTo.VimAutomation.Sdk.Util10.Task;
 using PsCommonUtil = EvteTo.VimAutomation.ViCore.Util10Ps.CommonUtil;
 
 using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
-using Task = EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop;
 using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
 using EvteTo.VimAutomation.Sdk.Util10;
+using ClientSideTaskImpl = EvteTo.VimAutomation.ViCore.Util10.Task.ClientSideTaskImpl;
 using MoHelper = EvteTo.VimAutomation.ViCore.Util10.MoHelper;
 using SdkMoHelper = EvteTo.VimAutomation.Sdk.Util10.MoHelper;
 using ViCoreErrors = EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
+   // Declared inside the namespace: at file level the namespace Impl.V1.Task would be found first.
+   using Task = EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop;
    public partial class ComputeResourceServiceImpl : ComputeResourceService
    {
       private DrsRuleInterop UpdateDrsRuleData(DrsRuleInterop rule)

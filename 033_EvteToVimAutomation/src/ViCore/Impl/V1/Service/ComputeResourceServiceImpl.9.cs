@@ -16,7 +16,6 @@ using EvteTo.VimAutomation.ViCore.Util10.Task;
 using DrsRecommendation = EvteTo.VimAutomation.ViCore.Impl.V1.Cluster.DrsRecommendationImpl;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Inventory;
-using Task = EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop;
 using TaskInfoProvider = EvteTo.VimAutomation.Sdk.Util10.Task.CmdletTaskInfoProvider;
 using EvteTo.VimAutomation.ViCore.Impl.Resources;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
@@ -30,6 +29,9 @@ using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimExceptio
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
+   // Declared inside the namespace: at file level the namespace Impl.V1.Task would be found first.
+   using Task = EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop;
+   using ComputeResourceService = EvteTo.VimAutomation.ViCore.Interop.V1.Service.ComputeResourceService;
    public partial class ComputeResourceServiceImpl
       : ComputeResourceService
    {

@@ -140,11 +140,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             if (!this.IsVMHostVersionSupported(hostId, major, minor))
             {
                 throw EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper.CreateClientSideException(
-                    errorName: "Client20_ComputeResourceServiceImpl_TryValidateVMHostVersionSupported_OldVersion",
-                    category: VimErrorCategory.InvalidOperation,
+                    errorId: "Client20_ComputeResourceServiceImpl_TryValidateVMHostVersionSupported_OldVersion",
+                    errorCategory: VimErrorCategory.InvalidOperation,
                     target: hostId,
-                    exception: null,
-                    exceptionType: typeof(Sdk.Types.V1.ErrorHandling.VimException.VimException),
+                    innerException: null,
+                    errorType: typeof(Sdk.Types.V1.ErrorHandling.VimException.VimException),
                     resourceService: ResourceHelper.ResourceService,
                     connectionId: _client == null ? "" : _client.ConnectionId,
                     new object[] { major, minor ?? 0 });
@@ -173,11 +173,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             if (location == null)
             {
                 throw new Sdk.Types.V1.ErrorHandling.VimException.VimException(
-                    errorName: "Client20_VmHostServiceImpl_AddVmHost_LocationRequired",
-                    category: VimErrorCategory.InvalidArgument,
+                    errorId: "Client20_VmHostServiceImpl_AddVmHost_LocationRequired",
+                    errorCategory: VimErrorCategory.InvalidArgument,
                     message: Resources.Strings.Client20_VmHostServiceImpl_MoveVmHost_LocationRequired,
                     severity: VimExceptionSeverity.NotificationResolvableError, innerException: null, 
-                    errorDetails: null, connectionId: _client.ConnectionId);
+                    connectionId: _client.ConnectionId);
             }
 
             // Only the container inventory items supported by the vSphere API can be used as a destination
@@ -188,11 +188,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                   location is Interop.V1.Inventory.ResourcePoolInterop))
             {
                 throw new Sdk.Types.V1.ErrorHandling.VimException.VimException(
-                    errorName: "Client20_VmHostServiceImpl_AddVmHost_InvalidDestination",
-                    category: VimErrorCategory.InvalidArgument,
+                    errorId: "Client20_VmHostServiceImpl_AddVmHost_InvalidDestination",
+                    errorCategory: VimErrorCategory.InvalidArgument,
                     message: Resources.Strings.Client20_VmHostServiceImpl_MoveVmHost_InvalidDestination,
                     severity: VimExceptionSeverity.NotificationResolvableError, innerException: null,
-                    errorDetails: null, connectionId: _client.ConnectionId);
+                    connectionId: _client.ConnectionId);
             }
 
             // If the destination is a resource pool, make sure it's part of a cluster.
@@ -201,32 +201,30 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                        inventoryTypeName: Impl.V1.Inventory.ClusterImpl.ClassInfo.TypeName) == null)
             {
                 throw new Types.V1.ErrorHandling.InvalidArgument(
-                    errorName: "Client20_VmHostServiceImpl_MoveVmHost_RPNotPartOfCluster",
-                    category: VimErrorCategory.InvalidArgument,
+                    errorId: "Client20_VmHostServiceImpl_MoveVmHost_RPNotPartOfCluster",
+                    errorCategory: VimErrorCategory.InvalidArgument,
                     message: Resources.Strings.Client20_VmHostServiceImpl_MoveVmHost_RPNotPartOfCluster,
                     severity: VimExceptionSeverity.NotificationResolvableError,
-                    innerException: null, errorDetails: null, 
-                    connectionId: _client.ConnectionId,
-                    fault: null, messageList: null, reason: null);
+                    innerException: null, connectionId: _client.ConnectionId);
             }
 
             if (hostName == null)
             {
                 throw new Sdk.Types.V1.ErrorHandling.VimException.VimException(
-                    errorName: "Client20_VmHostServiceImpl_AddVmHost_HostnameRequired",
-                    category: VimErrorCategory.InvalidArgument,
+                    errorId: "Client20_VmHostServiceImpl_AddVmHost_HostnameRequired",
+                    errorCategory: VimErrorCategory.InvalidArgument,
                     message: Resources.Strings.Client20_VmHostServiceImpl_AddVmHost_HostnameRequired, severity: VimExceptionSeverity.NotificationResolvableError, innerException: null
-                    , errorDetails: null, connectionId: _client.ConnectionId);
+                    , connectionId: _client.ConnectionId);
             }
 
             if (userName == null)
             {
                 throw new Sdk.Types.V1.ErrorHandling.VimException.VimException(
-                    errorName: "Client20_VmHostServiceImpl_AddVmHost_UsernameRequired",
-                    category: VimErrorCategory.InvalidArgument,
+                    errorId: "Client20_VmHostServiceImpl_AddVmHost_UsernameRequired",
+                    errorCategory: VimErrorCategory.InvalidArgument,
                     message: Resources.Strings.Client20_VmHostServiceImpl_AddVmHost_UsernameRequired,
                     severity: VimExceptionSeverity.NotificationResolvableError, innerException: null, 
-                    errorDetails: null, connectionId: _client.ConnectionId);
+                    connectionId: _client.ConnectionId);
             }
 
             Types.V1.Inventory.Datacenter destinationDatacenter = null;
@@ -358,22 +356,22 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             if (destination == null)
             {
                 throw new Sdk.Types.V1.ErrorHandling.VimException.VimException(
-                    errorName: "Client20_VmHostServiceImpl_MoveVmHost_DestinationRequired",
-                    category: VimErrorCategory.InvalidArgument,
+                    errorId: "Client20_VmHostServiceImpl_MoveVmHost_DestinationRequired",
+                    errorCategory: VimErrorCategory.InvalidArgument,
                     message: Resources.Strings.Client20_VmHostServiceImpl_MoveVmHost_DestinationRequired,
                     severity: VimExceptionSeverity.NotificationResolvableError, 
-                    innerException: null, errorDetails: null, connectionId: _client.ConnectionId);
+                    innerException: null, connectionId: _client.ConnectionId);
             }
 
             // Both the source and destination objects should be part of the same server
             if (!destination.GetClient().Equals(hostToMove.GetClient()))
             {
                 throw EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper.CreateClientSideException(
-                    errorName: "Client20_VmHostServiceImpl_MoveVmHost_SameServerRequired",
-                    category: VimErrorCategory.InvalidArgument,
-                    target: null,
-                    exception: null,
-                    exceptionType: typeof(Sdk.Types.V1.ErrorHandling.VimException.VimException),
+                    errorId: "Client20_VmHostServiceImpl_MoveVmHost_SameServerRequired",
+                    errorCategory: VimErrorCategory.InvalidArgument,
+                    targetObject: null,
+                    innerException: null,
+                    errorType: typeof(Sdk.Types.V1.ErrorHandling.VimException.VimException),
                     resourceService: ResourceHelper.ResourceService,
                     connectionId: _client.ConnectionId);
             }
@@ -386,11 +384,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                   destination is Interop.V1.Inventory.ResourcePoolInterop))
             {
                 throw new Sdk.Types.V1.ErrorHandling.VimException.VimException(
-                    errorName: "Client20_VmHostServiceImpl_MoveVmHost_InvalidDestination",
-                    category: VimErrorCategory.InvalidArgument,
+                    errorId: "Client20_VmHostServiceImpl_MoveVmHost_InvalidDestination",
+                    errorCategory: VimErrorCategory.InvalidArgument,
                     message: Resources.Strings.Client20_VmHostServiceImpl_MoveVmHost_InvalidDestination,
                     severity: VimExceptionSeverity.NotificationResolvableError, 
-                    innerException: null, errorDetails: null, connectionId: _client.ConnectionId);
+                    innerException: null, connectionId: _client.ConnectionId);
             }
 
             // If the destination is a resource pool, make sure it's part of a cluster.
@@ -399,12 +397,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                     inventoryTypeName: Impl.V1.Inventory.ClusterImpl.ClassInfo.TypeName) == null)
             {
                 throw new Types.V1.ErrorHandling.InvalidArgument(
-                    errorName: "Client20_VmHostServiceImpl_MoveVmHost_RPNotPartOfCluster",
-                    category: VimErrorCategory.InvalidArgument,
+                    errorId: "Client20_VmHostServiceImpl_MoveVmHost_RPNotPartOfCluster",
+                    errorCategory: VimErrorCategory.InvalidArgument,
                     message: Resources.Strings.Client20_VmHostServiceImpl_MoveVmHost_RPNotPartOfCluster,
                     severity: VimExceptionSeverity.NotificationResolvableError,
-                    innerException: null, errorDetails: null, connectionId: _client.ConnectionId,
-                    fault: null, messageList: null, reason: null);
+                    innerException: null, connectionId: _client.ConnectionId);
             }
 
             EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop task;

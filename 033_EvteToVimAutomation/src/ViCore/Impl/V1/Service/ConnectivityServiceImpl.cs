@@ -23,6 +23,7 @@ using EvteTo.VimAutomation.Common.Interop.V1.Certificate;
 using EvteTo.VimAutomation.Common.Util10.Certificate;
 using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;
 using EvteTo.Binding.Sts;
+using NoPermission = EvteTo.Vim.NoPermission;
 using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
@@ -182,7 +183,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          // Configure the certificate validation for Wcf Client
          var serverUri = new Uri(_vimClient.ServiceUrl);
          var validationHandler = _client.ConnectivityService.GetValidationHandlerForCurrentServer();
-         var wcfValidation = Common.Util10.HttpClientUtil.GetWcfCertificateValidationSettings(serverUri, validationHandler);
+         var wcfValidation = EvteTo.VimAutomation.Common.Util10.HttpClientUtil.GetWcfCertificateValidationSettings(serverUri, validationHandler);
          var ignoreErrors = wcfValidation.Item1;
          var validationAction = wcfValidation.Item2;
          factory.IgnoreServerCertificateErrors = ignoreErrors;
@@ -745,7 +746,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                   var sspiHandler = new ExpectedCertificateValidationHandler(stsUri, certificateValidationCallback.BadCertificateAction,expectedServerCertificates);
 
                   // Configure the certificate validation for Wcf Client
-                  var wcfValidation = Common.Util10.HttpClientUtil.GetWcfCertificateValidationSettings(stsUri, sspiHandler);
+                  var wcfValidation = EvteTo.VimAutomation.Common.Util10.HttpClientUtil.GetWcfCertificateValidationSettings(stsUri, sspiHandler);
                   var ignoreErrors = wcfValidation.Item1;
                   var validationAction = wcfValidation.Item2;
                   // The password is converted to a SecureString only for the token request. The
@@ -813,7 +814,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                   var sspiHandler = new ExpectedCertificateValidationHandler(stsUri, certificateValidationCallback.BadCertificateAction, expectedServerCertificates);
 
                   // Configure the certificate validation for Wcf Client
-                  var wcfValidation = Common.Util10.HttpClientUtil.GetWcfCertificateValidationSettings(stsUri, sspiHandler);
+                  var wcfValidation = EvteTo.VimAutomation.Common.Util10.HttpClientUtil.GetWcfCertificateValidationSettings(stsUri, sspiHandler);
                   var ignoreErrors = wcfValidation.Item1;
                   var validationAction = wcfValidation.Item2;
                   _ssoToken = _ssoService.AuthenticateAgainstSso(stsUri, _client.ConnectionId, ignoreErrors, validationAction);

@@ -10,6 +10,7 @@ using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
 using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.ViCore.Util10.Common;
 using EvteTo.VimAutomation.ViCore.Util10Ps;
+using UnitConverter = EvteTo.VimAutomation.ViCore.Util10.Common.UnitConverter;
 using SdkCommon = EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil;
 using UtilCommon = EvteTo.VimAutomation.ViCore.Util10Ps.CommonUtil;
 

@@ -1,7 +1,6 @@
 using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
 using EvteTo.VimAutomation.ViCore.Types.V1.EsxCli;
 using EvteTo.VimAutomation.ViCore.Impl.V1.EsxCli;
-using VM = EvteTo.VimAutomation.ViCore.Impl.V1.EsxCli;
 using EvteTo.VimAutomation.ViCore.Util10;
 using System;
 using System.Collections;
@@ -30,6 +29,8 @@ using ObjectCustomizationService = EvteTo.VimAutomation.Sdk.Util10Ps.ObjectCusto
 using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
+   // Declared inside the namespace: at file level the namespace Impl.V1.VM would be found first.
+   using VM = EvteTo.VimAutomation.ViCore.Impl.V1.EsxCli;
    /// <summary>
    /// Resolves esxcli namespace trees, help text and operation calls for one host's dynamic type
    /// manager, caching type and instance metadata in _dtmCache and sending calls either as raw SOAP

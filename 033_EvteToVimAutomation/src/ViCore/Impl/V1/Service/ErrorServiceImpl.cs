@@ -11,7 +11,7 @@ using EvteTo.VimAutomation.Sdk.Interop.V1.Binding;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Impl.Resources;
-using EvteTo.VimAutomation.ViCore.Impl.V1.Service.Cis;
+// using EvteTo.VimAutomation.ViCore.Impl.V1.Service.Cis; -- no such namespace: one of that name would hide the names the code means by its last part
 using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
 using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;

@@ -61,8 +61,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    using EvteTo.VimAutomation.ViCore.Impl.V1.Host.ImageCache;
    using EvteTo.VimAutomation.ViCore.Util10.Ddrs;
    using EvteTo.VimAutomation.ViCore.Util10.Inventory;
+   using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
+   using ClientSideTaskImpl = EvteTo.VimAutomation.ViCore.Util10.Task.ClientSideTaskImpl;
 
    using FolderType = EvteTo.VimAutomation.ViCore.Types.V1.Inventory.FolderType;
+   using VIObjectInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop;
    
    /// <summary>
    /// Implementation base for inventory services.

@@ -21,6 +21,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    using EvteTo.VimAutomation.ViCore.Types.V1;
    using EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking;
    using EvteTo.VimAutomation.ViCore.Types.V1.VM;
+   using Task = System.Threading.Tasks.Task;
+   using VimClient = EvteTo.VimAutomation.ViCore.Impl.V1.VimClient;
 
    public partial class InventoryServiceImpl : Interop.V1.Service.InventoryService
    {

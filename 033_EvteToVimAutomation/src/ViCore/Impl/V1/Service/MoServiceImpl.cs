@@ -35,6 +35,7 @@ using VIType = EvteTo.VimAutomation.Sdk.Types.V1;
 using TaskId = System.String;
 using VmId = System.String;
 using System.Reflection;
+using ClientSideTaskImpl = EvteTo.VimAutomation.ViCore.Util10.Task.ClientSideTaskImpl;
 using VIObject = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop;
 using MoRef = EvteTo.Vim.ManagedObjectReference;
 

@@ -32,6 +32,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service {
     using EvteTo.VimAutomation.ViCore.Util10.Task;
     using EvteTo.VimAutomation.ViCore.Util10Ps;
     using EvteTo.Vim;
+    using VimClient = EvteTo.VimAutomation.ViCore.Impl.V1.VimClient;
     using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
     using InvalidArgument = EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.InvalidArgument;
     using VirtualMachine = EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VirtualMachine;
@@ -41,6 +42,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service {
     using Datastore = EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement.Datastore;
 
     using EvteTo.VimAutomation.ViCore.Impl.V1.Inventory;
+    using FileInfo = System.IO.FileInfo;
+    using DiagnosticManager = EvteTo.Vim.DiagnosticManager;
+    using TaskInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop;
+    using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
+    using ClientSideTaskImpl = EvteTo.VimAutomation.ViCore.Util10.Task.ClientSideTaskImpl;
 
     ///
     /// Concrete implementation of the Runtime Data Service

@@ -3,6 +3,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    using System.Collections.Generic;
 
    using EvteTo.Vim;
+   using VimClient = EvteTo.VimAutomation.ViCore.Impl.V1.VimClient;
 
 
    /// <summary>

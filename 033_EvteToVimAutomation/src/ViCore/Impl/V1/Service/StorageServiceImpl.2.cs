@@ -28,7 +28,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 	using EvteTo.VimAutomation.ViCore.Impl.V1.DatastoreManagement;
 	using EvteTo.VimAutomation.Sdk.Types.V1;
 	using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
+	using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
 	using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
+	using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
+	using CoreServiceFactory = EvteTo.VimAutomation.Sdk.Interop.V1.CoreServiceFactory;
 	#endregion
 
 	public partial class StorageServiceImpl : StorageService

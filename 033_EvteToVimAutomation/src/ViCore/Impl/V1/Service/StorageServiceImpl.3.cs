@@ -22,10 +22,13 @@ using EvteTo.Vim;
 using CmdletHelperCommon = EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil;
 using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
 using ErrorCategory = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory;
+using CustomizationMetadataHelper = EvteTo.VimAutomation.ViCore.Util10.CustomizationMetadataHelper;
 #pragma warning disable 1591
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
+   // Declared inside the namespace: the global interface Datastore (Client20/Datastore.cs) would be found first.
+   using Datastore = EvteTo.Vim.Datastore;
    public partial class StorageServiceImpl : EvteTo.VimAutomation.ViCore.Interop.V1.Service.StorageService
    {      
       /// <summary>

@@ -7,6 +7,7 @@ using EvteTo.Vim;
 using EvteTo.VimAutomation.Sdk.Interop;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10.Task;
 using EvteTo.VimAutomation.ViCore.Impl.Resources;
@@ -24,6 +25,9 @@ using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
 using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Types.V1.Host.Storage.Scsi;
+using EvteTo.VimAutomation.ViCore.Types.V1.Host.Storage;
+using ScsiLun = EvteTo.Vim.ScsiLun;
+using StorageService = EvteTo.VimAutomation.ViCore.Interop.V1.Service.StorageService;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {

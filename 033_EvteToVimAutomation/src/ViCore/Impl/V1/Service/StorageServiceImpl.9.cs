@@ -48,6 +48,8 @@ using EvteTo.Binding.Sts.ElementProxy;
 using EvteTo.VimAutomation.ViCore.Impl.Connections;
 using ICSharpCode.SharpZipLib.Zip;
 using System.IO.Compression;
+using TaskInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop;
+using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {

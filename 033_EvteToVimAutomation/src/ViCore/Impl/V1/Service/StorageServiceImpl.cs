@@ -7,6 +7,7 @@ using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
 using EvteTo.Vim;
 using EvteTo.VimAutomation.ViCore.Interop.V1.VirtualDevice;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Tagging;
@@ -16,11 +17,17 @@ using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.Host;
 using EvteTo.VimAutomation.ViCore.Services;
+using MoHelper = EvteTo.VimAutomation.ViCore.Util10.MoHelper;
+using VIObjectCoreInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop;
+using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
 using VmHost = EvteTo.VimAutomation.ViCore.Impl.V1.Inventory.VMHostImpl;
 using DatastoreState = EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement.DatastoreState;
+using CustomizationMetadataHelper = EvteTo.VimAutomation.ViCore.Util10.CustomizationMetadataHelper;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
+   // Declared inside the namespace: the global interface Datastore (Client20/Datastore.cs) would be found first.
+   using Datastore = EvteTo.Vim.Datastore;
    public partial class StorageServiceImpl : EvteTo.VimAutomation.ViCore.Interop.V1.Service.StorageService
    {
       private const string PATH_SWITCHING_COMMANDS_COUNT_FIELD = "Disk.SPCmdsToSwitch";

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Text;
 using System.Security;
 using EvteTo.Vim;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Util10;
@@ -24,17 +25,16 @@ using System.IO;
 using System.Text.RegularExpressions;
 using System.Net.Http;
 using EvteTo.VimAutomation.Common.Util10;
+using HostServicePolicy = EvteTo.VimAutomation.ViCore.Types.V1.Host.HostServicePolicy;
+using FileInfo = System.IO.FileInfo;
+using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
+using CustomizationMetadataHelper = EvteTo.VimAutomation.ViCore.Util10.CustomizationMetadataHelper;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
-    public class SystemManagementServiceImpl : SystemManagementService
+    public partial class SystemManagementServiceImpl : SystemManagementService
     {
-        private readonly VimClient _client;
-        private readonly VMHostHardwareHelper _hardwareHelper;
-        private readonly VMHostPciDeviceHelper _pciDeviceHelper;
-
-        // Take the default port number from PowerCLI cmdlet documentation
-        private const int SNMP_RECEIVER_DEFAULT_PORT = 162;
+        // _client, _hardwareHelper, _pciDeviceHelper and SNMP_RECEIVER_DEFAULT_PORT (162) are declared in SystemManagementServiceImpl.cs.
 
         public VmHostSnmpInterop GetVmHostSnmp(VMHostInterop host)
         {

@@ -55,7 +55,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                   null,
                   null,
                   typeof(ManagedObjectNotFound),
-                  ResourceService, _client.ConnectionId);
+                  ResourceHelper.ResourceService, _client.ConnectionId);
             }
 
             foreach (string filter in nameList)
@@ -94,7 +94,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                   null,
                   convertedException,
                   typeof(ManagedObjectNotFound),
-                  ResourceService, _client.ConnectionId);
+                  ResourceHelper.ResourceService, _client.ConnectionId);
             }
 
             throw convertedException;
@@ -131,7 +131,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                      null,
                      null,
                      typeof(NotFound),
-                     ResourceService,
+                     ResourceHelper.ResourceService,
                      _client.ConnectionId, filter));
                }
             }
@@ -167,7 +167,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                   null,
                   convertedException,
                   typeof(ManagedObjectNotFound),
-                  ResourceService, _client.ConnectionId);
+                  ResourceHelper.ResourceService, _client.ConnectionId);
             }
 
             // Other failures for a single module are processed as errors and not thrown, so the
@@ -199,7 +199,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                   null,
                   convertedException,
                   typeof(ManagedObjectNotFound),
-                  ResourceService, _client.ConnectionId);
+                  ResourceHelper.ResourceService, _client.ConnectionId);
             }
 
             // The same raw exception is converted again under the set-specific message, so the
@@ -243,7 +243,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                   null,
                   null,
                   typeof(VimException.ViError),
-                  ResourceService,
+                  ResourceHelper.ResourceService,
                   _client.ConnectionId);
             }
          }
@@ -321,7 +321,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                      null,
                      null,
                      typeof(VimException.VimException),
-                     ResourceService,
+                     ResourceHelper.ResourceService,
                      _client.ConnectionId, ntpServer, vmHost.Name));
             }
          }
@@ -379,7 +379,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                      null,
                      null,
                      typeof(VimException.VimException),
-                     ResourceService,
+                     ResourceHelper.ResourceService,
                      _client.ConnectionId, ntpServer, vmHost.Name));
             }
          }
@@ -678,7 +678,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             throw ExceptionHelper.CreateClientSideException(
                "Client20_SystemManagementServiceImpl_GetVmHostAdvancedConfiguration_InvalidHostState",
                VimException.ErrorCategory.InvalidArgument, null,
-               null, typeof(VimException.VimException), ResourceService, _client.ConnectionId, currentState);
+               null, typeof(VimException.VimException), ResourceHelper.ResourceService, _client.ConnectionId, currentState);
          }
       }
       #endregion

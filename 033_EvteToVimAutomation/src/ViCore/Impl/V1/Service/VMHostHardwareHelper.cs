@@ -9,15 +9,17 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    using SDK = Sdk.Types.V1;
    using Util10;
    using EvteTo.Vim;
+   using VimClient = EvteTo.VimAutomation.ViCore.Impl.V1.VimClient;
    using EvteTo.VimAutomation.ViCore.Interop.V1.Host;
    using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
    using System.Collections.Generic;
    using System.Threading;
+   using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
    using M = Microsoft.Management.Infrastructure;
    using M_O = Microsoft.Management.Infrastructure.Options;
    using VMHostState = EvteTo.VimAutomation.ViCore.Types.V1.Host.VMHostState;
    using SharedParameterHelper = EvteTo.VimAutomation.ViCore.Util10.SharedParameterHelper;
-   using InteropHelper = EvteTo.VimAutomation.ViCore.Impl.Util10.InteropHelper;
+   using InteropHelper = EvteTo.VimAutomation.ViCore.Impl.V1.InteropHelper;
    using HostSystem = Vim.HostSystem;
 
    public class VMHostHardwareHelper

@@ -5,6 +5,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Vim;
+    using VimClient = EvteTo.VimAutomation.ViCore.Impl.V1.VimClient;
 
     using Interop = EvteTo.VimAutomation.ViCore.Interop.V1;
     using CommonUtil = EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil;

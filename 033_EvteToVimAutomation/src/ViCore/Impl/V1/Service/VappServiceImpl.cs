@@ -18,6 +18,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    using EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice;
    using EvteTo.VimAutomation.ViCore.Impl.V1.Inventory;
    using EvteTo.VimAutomation.ViCore.Impl.V1.DatastoreManagement;
+   using VIObjectCoreInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop;
    using Storage = EvteTo.VimAutomation.ViCore.Impl.V1.Host.Storage;
    using Types = EvteTo.VimAutomation.ViCore.Types.V1;
    using ViCore = EvteTo.VimAutomation.ViCore.Util10;
@@ -29,6 +30,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    using CmdletTaskInfoProvider = EvteTo.VimAutomation.Sdk.Util10.Task.CmdletTaskInfoProvider;
    using ClientSideTaskImpl = EvteTo.VimAutomation.ViCore.Util10.Task.ClientSideTaskImpl;
    using MoveTaskInfoImpl = EvteTo.VimAutomation.ViCore.Impl.V1.Task.MoveTaskInfoImpl;
+   using VappService = EvteTo.VimAutomation.ViCore.Interop.V1.Service.VappService;
 
    public class VappServiceImpl : VappService
    {

@@ -19,16 +19,18 @@ using System.Management.Automation;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Data;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Certificate;
-using EvteTo.VimAutomation.ViCore.Impl.V1.Certificate;
+// using EvteTo.VimAutomation.ViCore.Impl.V1.Certificate; -- no such namespace: one of that name would hide the names the code means by its last part
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Util10.Certificate;
 using EvteTo.VimAutomation.Logging.AdapterInterfaces;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Vim.View;
-using EvteTo.VimAutomation.ViCore.Impl.V1.Vim.View;
+// using EvteTo.VimAutomation.ViCore.Impl.V1.Vim.View; -- no such namespace: one of that name would hide the names the code means by its last part
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Service.Vm;
 using EvteTo.VimAutomation.ViCore.Util10.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Util10.VersionedObjectSupport;
+using EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization;
+using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {

@@ -17,6 +17,7 @@ using EvteTo.VimAutomation.ViCore.Impl.Resources;
 using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice;
 using EvteTo.VimAutomation.ViCore.Util10;
+using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
 using VimVM = EvteTo.Vim.VirtualMachine;
 using VimEthernetCard = EvteTo.Vim.VirtualEthernetCard;
 using VimVirtualEthernetCard = EvteTo.Vim.VirtualEthernetCard;

@@ -8,6 +8,7 @@ using EvteTo.Vim;
 using EvteTo.VimAutomation.Common;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Task;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Util10.Formatters;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
@@ -36,12 +37,14 @@ using VimDiskFormat = EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice.VimDiskF
 using VmiDiskMode = EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice.VmiDiskMode;
 using VmiVideoController = EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice.VmiVideoController;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
+using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
 
-using Task = EvteTo.Vim.Task;
 using VERIFY = EvteTo.VimAutomation.Common.InternalTrace;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
+   // Declared inside the namespace: at file level the namespace of the same name would be found first.
+   using Task = EvteTo.Vim.Task;
    public partial class VirtualDeviceServiceImpl : VirtualDeviceService
    {
       #region Private members
@@ -474,7 +477,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             var taskId = DistinguishedName.AppendRdn(_client.ConnectionId, "Task", InteropHelper.ConvertToStringId(reconfigTask));
             task = _client.TaskService.GetTaskById(taskId, taskInfoProvider);
          }
-         catch (VimException ve)
+         catch (VimException.VimException ve)
          {
             CoreServiceFactory.CoreService.ErrorService.ProcessError(ve);
          }

@@ -45,6 +45,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
    using EvteTo.VimAutomation.ViCore.Nfc;
    using Types.V1.ErrorHandling;
+   using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
+   using ClientSideTaskImpl = EvteTo.VimAutomation.ViCore.Util10.Task.ClientSideTaskImpl;
    using H = EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice.Hardware;
    using HardDisk = EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice.HardDisk;
    using HardDiskImpl = EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice.HardDiskImpl;

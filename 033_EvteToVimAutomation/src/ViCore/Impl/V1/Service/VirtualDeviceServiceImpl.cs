@@ -20,6 +20,7 @@ using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
 using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.ViCore.Util10.Task;
 using System.IO.Compression;
@@ -28,18 +29,21 @@ using EvteTo.VimAutomation.Cis.Core.Interop.V1.Service;
 using EvteTo.VimAutomation.Cis.Core.Interop.V1;
 using ViErrorCategory = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory;
 using ErrorInformation = EvteTo.VimAutomation.Cis.Core.Types.V1.ErrorInformation;
-using Types = EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice;
 using Restricted = EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice;
 using ViNet = EvteTo.Vim;
 using TaskInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop;
 using EvteTo.VimAutomation.ViCore.Impl;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using System.Linq;
+using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
+using ClientSideTaskImpl = EvteTo.VimAutomation.ViCore.Util10.Task.ClientSideTaskImpl;
 
 #endregion
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
+   // Declared inside the namespace: at file level the namespace of the same name would be found first.
+   using Types = EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice;
    public partial class VirtualDeviceServiceImpl : ViInterop.Service.VirtualDeviceService
    {
       #region Constants

@@ -4,7 +4,7 @@ using System.Linq;
 using EvteTo.Vim;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.ViCore.Binding.Dispatcher;
+// using EvteTo.VimAutomation.ViCore.Binding.Dispatcher; -- no such namespace: one of that name would hide the names the code means by its last part
 using EvteTo.VimAutomation.ViCore.Interop;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking.Nic;
@@ -19,6 +19,7 @@ using PVIObj = EvteTo.VimAutomation.Sdk.Types.V1.VIObject;
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
    using EvteTo.VimAutomation.ViCore.Impl.V1.Host.Networking.Nic;
+   using MoHelper = EvteTo.VimAutomation.ViCore.Util10.MoHelper;
 
     public partial class VirtualNetworkServiceImpl : VirtualNetworkService
    {

@@ -6,7 +6,6 @@ using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
 using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
-using Host = EvteTo.VimAutomation.ViCore.Interop.V1.Host;
 using EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Host.Networking.Nic;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking;
@@ -18,13 +17,17 @@ using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.ViCore.Types.V1.Host;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Host.Networking;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
+using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
 using PhysicalNic = EvteTo.Vim.PhysicalNic;
 using HostVirtualNic = EvteTo.Vim.HostVirtualNic;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
+   // Declared inside the namespace: at file level the namespace of the same name would be found first.
+   using Host = EvteTo.VimAutomation.ViCore.Interop.V1.Host;
    /// <summary>
    /// Virtual network service implementation.
    /// </summary>

@@ -19,6 +19,8 @@ using EvteTo.VimAutomation.ViCore.Util10.Task;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Host.Storage;
 using static EvteTo.VimAutomation.ViCore.Impl.V1.Host.Storage.StorageUtil;
 using EvteTo.VimAutomation.ViCore.Types.V1.VM;
+using VMVersionConverter = EvteTo.VimAutomation.ViCore.Util10.VMVersionConverter;
+using DatastoreImpl = EvteTo.VimAutomation.ViCore.Impl.V1.DatastoreManagement.DatastoreImpl;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {

@@ -32,6 +32,8 @@ using OSCustomizationSpecInterop = EvteTo.VimAutomation.ViCore.Interop.V1.OSCust
 using OSCustomizationSpecImpl = EvteTo.VimAutomation.ViCore.Impl.V1.OSCustomization.OSCustomizationSpecImpl;
 using StoragePlacementResult = EvteTo.Vim.StoragePlacementResult;
 using System.IO;
+using TaskInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop;
+using ClientSideTaskImpl = EvteTo.VimAutomation.ViCore.Util10.Task.ClientSideTaskImpl;
 using OSCustomizationSpecType = EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSCustomizationSpecType;
 using VMSwapfilePolicy = EvteTo.VimAutomation.ViCore.Types.V1.VMSwapfilePolicy;
 using ErrorCallbackScope = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ErrorCallbackScope;

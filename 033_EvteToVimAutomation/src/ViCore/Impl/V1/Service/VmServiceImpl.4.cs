@@ -21,6 +21,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization;
 using EvteTo.VimAutomation.ViCore.Util10;
+using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
 
 using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using TaskInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop;
@@ -30,6 +31,9 @@ using VmImpl = EvteTo.VimAutomation.ViCore.Impl.V1.Inventory.VirtualMachineImpl;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
+   // Declared inside the namespace: otherwise the namespace Impl.V1.VirtualDevice is found first.
+   using VirtualDevice = EvteTo.Vim.VirtualDevice;
+   using VMVersionConverter = EvteTo.VimAutomation.ViCore.Util10.VMVersionConverter;
    public partial class VmServiceImpl : VmService
    {
       #region Private methods

@@ -19,9 +19,13 @@ using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Impl;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
+using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
+   // Declared inside the namespace: otherwise the namespace Impl.V1.VirtualDevice is found first.
+   using VirtualDevice = EvteTo.Vim.VirtualDevice;
+   using VMVersionConverter = EvteTo.VimAutomation.ViCore.Util10.VMVersionConverter;
     public partial class VmServiceImpl
     {
         /// <summary>

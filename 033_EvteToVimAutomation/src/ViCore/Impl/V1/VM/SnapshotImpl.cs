@@ -14,6 +14,7 @@ using EvteTo.VimAutomation.Client20;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.VimAutomation.ViCore.Impl.Resources;
+using VirtualMachineImpl = EvteTo.VimAutomation.ViCore.Impl.V1.Inventory.VirtualMachineImpl;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.VM
 {

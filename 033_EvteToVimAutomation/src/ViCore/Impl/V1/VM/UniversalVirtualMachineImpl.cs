@@ -20,6 +20,7 @@ using VimConstants = EvteTo.VimAutomation.ViCore.Types.V1.ViConstants;
 using ViCore59 = EvteTo.VimAutomation.Client20;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.VimAutomation.ViCore.Impl.Resources;
+using VMVersionConverter = EvteTo.VimAutomation.ViCore.Util10.VMVersionConverter;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.VM
 {

@@ -6,6 +6,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice
    using Types.V1.VirtualDevice;
    using EvteTo.VimAutomation.Client20;
    using EvteTo.Vim;
+   using VimClient = EvteTo.VimAutomation.ViCore.Impl.V1.VimClient;
 
    internal class RawHardDiskImpl : HardDiskImpl, RawHardDisk
    {

@@ -5,6 +5,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice
    using Types.V1.VirtualDevice;
    using EvteTo.VimAutomation.Client20;
    using EvteTo.Vim;
+   using VimClient = EvteTo.VimAutomation.ViCore.Impl.V1.VimClient;
 
    /// <summary>
    /// Adds nothing to the base device; the "UsbDevice" key names it in the distinguished-name path.

@@ -24,6 +24,7 @@ using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Host.Networking.Util;
 using EvteTo.VimAutomation.Types;
 using EvteTo.VimAutomation.ViCore.Impl.Resources;
+using VirtualMachine = EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VirtualMachine;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host.Networking
 {

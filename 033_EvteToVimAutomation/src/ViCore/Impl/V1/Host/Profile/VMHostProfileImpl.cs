@@ -29,6 +29,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host.Profile
    using EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking;
    using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
    using EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement;
+   using VimClient = EvteTo.VimAutomation.ViCore.Impl.V1.VimClient;
+   using VIObjectCoreInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop;
 
    #endregion Using Directives
 

@@ -17,6 +17,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host.Profile
     using EvteTo.VimAutomation.Sdk.Util10Ps;
    using EvteTo.VimAutomation.ViCore.Types.V1.Host.Profile;
    using EvteTo.VimAutomation.ViCore.Util10.Common;
+   using VIObjectCoreInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop;
 
    #endregion Using Directives
 

@@ -15,6 +15,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Types.V1.Host.Storage;
 using EvteTo.VimAutomation.ViCore.Impl.Resources;
 using EvteTo.VimAutomation.ViCore.Util10;
+using ScsiLunImpl = EvteTo.VimAutomation.ViCore.Impl.V1.Host.Storage.Scsi.ScsiLunImpl;
 using ScsiLun = EvteTo.VimAutomation.ViCore.Types.V1.Host.Storage.Scsi.ScsiLun;
 using HostFileSystemVolumeInfo = EvteTo.VimAutomation.ViCore.Types.V1.Host.Storage.HostFileSystemVolumeInfo;
 

@@ -5,6 +5,7 @@ using EvteTo.Vim;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Host.Storage;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Ovf.Hashing;
+using FileInfo = System.IO.FileInfo;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Ovf.Export
 {

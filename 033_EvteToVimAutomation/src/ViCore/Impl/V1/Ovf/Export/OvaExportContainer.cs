@@ -16,6 +16,7 @@ using EvteTo.VimAutomation.ViCore.Impl.V1.Ovf.Hashing;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Ovf.Tar;
 using EvteTo.VimAutomation.ViCore.Impl.Resources;
 using EvteTo.Vim;
+using FileInfo = System.IO.FileInfo;
 using Tcp = EvteTo.VimAutomation.ViCore.Util10.SettingsManager;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Ovf.Export

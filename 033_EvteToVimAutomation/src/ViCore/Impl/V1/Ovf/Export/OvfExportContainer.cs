@@ -10,6 +10,7 @@ using EvteTo.VimAutomation.ViCore.Impl.V1.Host.Storage;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Ovf.Hashing;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Util;
 using EvteTo.VimAutomation.ViCore.Util10;
+using FileInfo = System.IO.FileInfo;
 
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Ovf.Export

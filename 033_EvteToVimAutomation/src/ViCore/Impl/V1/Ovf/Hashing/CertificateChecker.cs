@@ -1,7 +1,7 @@
 using System;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
-using ICSharpCode.SharpZipLib.Checksums;
+using ICSharpCode.SharpZipLib.Checksum;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Ovf.Hashing
 {

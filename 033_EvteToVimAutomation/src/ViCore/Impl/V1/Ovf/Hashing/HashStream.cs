@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Security.Cryptography;
-using ICSharpCode.SharpZipLib.Checksums;
+using ICSharpCode.SharpZipLib.Checksum;
 using EvteTo.VimAutomation.ViCore.Impl.Resources;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Ovf.Hashing

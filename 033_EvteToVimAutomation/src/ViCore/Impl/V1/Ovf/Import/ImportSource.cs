@@ -27,6 +27,8 @@ using EH = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Ovf.Import
 {
    using EvteTo.Vim;
+   using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
+   using FileInfo = System.IO.FileInfo;
 
    /// <summary>
    /// Base for reading an appliance package and streaming its file items to the upload URLs of an

@@ -9,6 +9,7 @@ using EvteTo.VimAutomation.ViCore.Impl.V1.Ovf.Hashing;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Ovf.Tar;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
+using FileInfo = System.IO.FileInfo;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Ovf.Import
 {

@@ -6,6 +6,7 @@ using System.Threading;
 using EvteTo.VimAutomation.Common.Interop.V1.Certificate;
 using EvteTo.VimAutomation.Common.Util10;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Ovf.Hashing;
+using OvfFileItem = EvteTo.Vim.OvfFileItem;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Ovf.Import
 {

@@ -25,7 +25,7 @@ using EvteTo.VimAutomation.ViCore.Impl.V1.Tagging;
 using EvteTo.VimAutomation.ViCore.Impl;
 using EvteTo.VimAutomation.ViCore.Impl.V1;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Service;
-using EvteTo.VimAutomation.ViCore.Impl.V1.VIObject;
+// using EvteTo.VimAutomation.ViCore.Impl.V1.VIObject; -- no such namespace: one of that name would hide the type of the same name for the whole Impl.V1 tree
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.InventoryLocations;
 using EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking;
 using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
@@ -39,16 +39,17 @@ using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
 using ExceptionHelper = EvteTo.VimAutomation.ViCore.Util10.ExceptionHelper;
 using SdkExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
-using InventoryService_55 = EvteTo.VimAutomation.ViCore.Impl.V1.Service.InventoryServiceProxy_2013.InventoryService_55;
+// using InventoryService_55 = EvteTo.VimAutomation.ViCore.Impl.V1.Service.InventoryServiceProxy_2013.InventoryService_55; -- the inventory service client is the root namespace InventoryService_55, as the other files here name it
 using vim25 = EvteTo.Vim;
-using entity = EvteTo.VimAutomation.ViCore.Impl.V1.Service.InventoryServiceProxy_2013.InventoryService_55.entity;
-using tag = EvteTo.VimAutomation.ViCore.Impl.V1.Service.InventoryServiceProxy_2013.InventoryService_55.tag;
-using category = EvteTo.VimAutomation.ViCore.Impl.V1.Service.InventoryServiceProxy_2013.InventoryService_55.category;
-using folder = EvteTo.VimAutomation.ViCore.Impl.V1.Service.InventoryServiceProxy_2013.InventoryService_55.folder;
-using portgroup = EvteTo.VimAutomation.ViCore.Impl.V1.Service.InventoryServiceProxy_2013.InventoryService_55.portgroup;
+// using entity = EvteTo.VimAutomation.ViCore.Impl.V1.Service.InventoryServiceProxy_2013.InventoryService_55.entity; -- the XQuery result classes are declared in this namespace (XQuerySerializationHelper.cs)
+// using tag = EvteTo.VimAutomation.ViCore.Impl.V1.Service.InventoryServiceProxy_2013.InventoryService_55.tag; -- the XQuery result classes are declared in this namespace (XQuerySerializationHelper.cs)
+// using category = EvteTo.VimAutomation.ViCore.Impl.V1.Service.InventoryServiceProxy_2013.InventoryService_55.category; -- the XQuery result classes are declared in this namespace (XQuerySerializationHelper.cs)
+// using folder = EvteTo.VimAutomation.ViCore.Impl.V1.Service.InventoryServiceProxy_2013.InventoryService_55.folder; -- the XQuery result classes are declared in this namespace (XQuerySerializationHelper.cs)
+// using portgroup = EvteTo.VimAutomation.ViCore.Impl.V1.Service.InventoryServiceProxy_2013.InventoryService_55.portgroup; -- the XQuery result classes are declared in this namespace (XQuerySerializationHelper.cs)
 using EvteTo.VimAutomation.ViCore.Impl.V1.SDK;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Host;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Host;
+using VIObjectCoreInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Tagging
 {

@@ -18,6 +18,7 @@ using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Util10.Task;
@@ -25,6 +26,7 @@ using EvteTo.VimAutomation.ViCore.Impl.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Impl.Resources;
 using ResourceHelper = EvteTo.VimAutomation.ViCore.Impl.ResourceHelper;
 using EvteTo.VimAutomation.ViCore.Util10.Task;
+using ClientSideTaskImpl = EvteTo.VimAutomation.ViCore.Util10.Task.ClientSideTaskImpl;
 using TaskInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop;
 using VirtualMachine = EvteTo.Vim.VirtualMachine;
 using Folder = EvteTo.Vim.Folder;
@@ -33,6 +35,8 @@ using ViCoreExceptionHelper = EvteTo.VimAutomation.ViCore.Util10.ExceptionHelper
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Vm
 {
+   // Declared inside the namespace: otherwise the namespace Impl.V1.VirtualDevice is found first.
+   using VirtualDevice = EvteTo.Vim.VirtualDevice;
    internal class VmRelocationHelper
    {
       private readonly VimClient _client;

@@ -13,11 +13,11 @@ using EvteTo.VimAutomation.ViCore.Impl.V1.CommonServices.General;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Impl.V1.OSCustomization;
 using EvteTo.VimAutomation.ViCore.Impl.V1.ResourcePools;
-using EvteTo.VimAutomation.ViCore.Impl.V1.Service.Impl;
-using EvteTo.VimAutomation.ViCore.Impl.V1.Service.Common;
-using EvteTo.VimAutomation.ViCore.Impl.V1.Service.VirtualDevice;
+// using EvteTo.VimAutomation.ViCore.Impl.V1.Service.Impl; -- no such namespace: one of that name would hide the names the code means by its last part
+// using EvteTo.VimAutomation.ViCore.Impl.V1.Service.Common; -- no such namespace: one of that name would hide the names the code means by its last part
+// using EvteTo.VimAutomation.ViCore.Impl.V1.Service.VirtualDevice; -- no such namespace: one of that name would hide the type of the same name for the whole Impl.V1 tree
 using EvteTo.VimAutomation.ViCore.Impl.V1.Storage.Vm;
-using EvteTo.VimAutomation.ViCore.Impl.V1.Util10Ps.Task;
+// using EvteTo.VimAutomation.ViCore.Impl.V1.Util10Ps.Task; -- no such namespace: one of that name would hide the names the code means by its last part
 using EvteTo.VimAutomation.ViCore.Impl.V1.VM;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
@@ -30,14 +30,16 @@ using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Host;
 using EvteTo.VimAutomation.ViCore.Types.V1.VM.Hardware;
-using EvteTo.VimAutomation.ViCore.Impl.V1.Service.Tag;
+// using EvteTo.VimAutomation.ViCore.Impl.V1.Service.Tag; -- no such namespace: one of that name would hide the type of the same name for the whole Impl.V1 tree
 using EvteTo.VimAutomation.ViCore.Types.V1.Host;
 using EvteTo.VimAutomation.ViCore.Types.V1.VM;
 using EvteTo.VimAutomation.ViCore.Interop.V1.VM.Hardware;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Inventory.HostRelated;
-using EvteTo.VimAutomation.ViCore.Impl.V1.Service.VirtualDevice.Internal;
+using TaskInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop;
+// using EvteTo.VimAutomation.ViCore.Impl.V1.Service.VirtualDevice.Internal; -- no such namespace: one of that name would hide the type of the same name for the whole Impl.V1 tree
 using ClientSideTaskImpl = EvteTo.VimAutomation.ViCore.Util10.Task.ClientSideTaskImpl;
 using InvalidArgument = EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.InvalidArgument;
+using VMVersionConverter = EvteTo.VimAutomation.ViCore.Util10.VMVersionConverter;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Vm
 {

@@ -18,6 +18,7 @@ using System.Drawing;
 
 #if !VI_INTEROP
 using EvteTo.VimAutomation.ViCore.Common;
+using VMGuestInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VM.Guest.VMGuestInterop;
 #endif
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.VM.Guest

@@ -13,6 +13,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization;
 using EvteTo.VimAutomation.ViCore.Types.V1.VM.Guest;
 using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.ViCore.Util10.Common;
+using FileInfo = System.IO.FileInfo;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.VM.Guest
 {

@@ -23,7 +23,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.VM.Guest
                                   ViCore.Interop.V1.Inventory.VirtualMachineInterop vm,
                                   VimTypes.GuestFileManager guestFileManager,
                                   VimTypes.GuestAuthentication guestAuthentication,
-                                  OSCustomization.OSType osType)
+                                  Types.V1.OSCustomization.OSType osType)
          : base(osType, vm, client)
       {
          _guestAuthentication = guestAuthentication;

@@ -1,0 +1,9 @@
+namespace EvteTo.VimAutomation.Types.PermissionManagement
+{
+   /// <summary>
+   /// Represents a VirtualCenter group account.
+   /// </summary>
+   public interface VCGroupAccount : VCAccount
+   {
+   }
+}

@@ -1,0 +1,9 @@
+namespace EvteTo.VimAutomation.Types.PermissionManagement
+{
+   /// <summary>
+   /// Represents a VirtualCenter user account.
+   /// </summary>
+   public interface VCUserAccount : VCAccount
+   {
+   }
+}
