@@ -55,7 +55,11 @@
         'EvteTo.VimAutomation.PCloud.Impl.dll',
         'EvteTo.VimAutomation.Srm.Interop.dll',
         'EvteTo.VimAutomation.Cloud.Impl.dll',
-        'evteto.content.dll'
+        'evteto.content.dll',
+        'EvteTo.VimAutomation.Cis.Core.Interop.dll',
+        'EvteTo.VimAutomation.Cis.Nsxt.Interop.dll',
+        'EvteTo.VimAutomation.Cis.Nsxt.Impl.dll',
+        'EvteTo.VimAutomation.Cis.Core.Impl.dll'
     )
     NestedModules = @(
         'EvteTo.ImageBuilder.dll',
