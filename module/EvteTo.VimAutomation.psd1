@@ -66,6 +66,7 @@
         'EvteTo.VimAutomation.PCloud.Commands.dll',
         'EvteTo.VimAutomation.Vds.Commands.dll',
         'EvteTo.VimAutomation.Cloud.Commands.dll',
+        'EvteTo.VimAutomation.HA.Commands.dll',
         'EvteTo.VimAutomation.Sdk.Util10Ps.dll'
     )
     CmdletsToExport = '*'

@@ -3197,6 +3197,10 @@ namespace InternalVimApi_60 {
         
         private ManagedObjectReference objField;
         
+        private bool skipField;
+        
+        private bool skipFieldSpecified;
+        
         /// <remarks/>
         public ManagedObjectReference obj {
             get {
@@ -3204,6 +3208,27 @@ namespace InternalVimApi_60 {
             }
             set {
                 this.objField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool skip {
+            get {
+                return this.skipField;
+            }
+            set {
+                this.skipField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool skipSpecified {
+            get {
+                return this.skipFieldSpecified;
+            }
+            set {
+                this.skipFieldSpecified = value;
             }
         }
         

@@ -23,7 +23,7 @@ namespace EvteTo.VimAutomation.HA.Commands
       /// Created once when the class is first used; the base name must match the embedded resource
       /// name exactly, including case.
       /// </summary>
-      private static ResourceService _resourceService = new ResourceService("EvteTo.Vimautomation.HA.Commands.Resources.Strings", Assembly.GetExecutingAssembly());
+      private static ResourceService _resourceService = new ResourceService("EvteTo.HA.Resources.Strings", Assembly.GetExecutingAssembly());
 
       #endregion
    }
