@@ -59,7 +59,8 @@
         'EvteTo.VimAutomation.Cis.Core.Interop.dll',
         'EvteTo.VimAutomation.Cis.Nsxt.Interop.dll',
         'EvteTo.VimAutomation.Cis.Nsxt.Impl.dll',
-        'EvteTo.VimAutomation.Cis.Core.Impl.dll'
+        'EvteTo.VimAutomation.Cis.Core.Impl.dll',
+        'EvteTo.Http.Handlers.dll'
     )
     NestedModules = @(
         'EvteTo.ImageBuilder.dll',

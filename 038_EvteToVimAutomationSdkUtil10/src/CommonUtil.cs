@@ -95,7 +95,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10
          return source == null ? null : source.Select(i => (TTo)(object)i).ToList();
       }
 
-      public static IEnumerable<TTo> UpcastStream<TFrom, TTo>(IEnumerable<TFrom> source)
+      public static IEnumerable<TTo> UpcastStream<TFrom, TTo>(this IEnumerable<TFrom> source)
       {
          if (source == null)
          {
@@ -108,6 +108,61 @@ namespace EvteTo.VimAutomation.Sdk.Util10
       }
 
       /// <summary>
+      /// The items as another interface they implement (a derived or a sibling one), read lazily;
+      /// throws InvalidCastException when an item is not a TTo.
+      /// </summary>
+      public static IEnumerable<TTo> DowncastStream<TFrom, TTo>(this IEnumerable<TFrom> source)
+      {
+         if (source == null)
+         {
+            yield break;
+         }
+         foreach (var item in source)
+         {
+            yield return (TTo)(object)item;
+         }
+      }
+
+      /// <summary>
+      /// The items of the first array that are also in the second (the intersection), in the
+      /// first array's order. Null stays null.
+      /// </summary>
+      public static T[] Section<T>(this T[] first, IEnumerable<T> second)
+      {
+         return Section(first, second, (x, y) => EqualityComparer<T>.Default.Equals(x, y));
+      }
+
+      /// <summary>
+      /// The items of the first array for which the second holds an equal item by the given test.
+      /// </summary>
+      public static T[] Section<T>(this T[] first, IEnumerable<T> second, Func<T, T, bool> equals)
+      {
+         if (first == null)
+         {
+            return null;
+         }
+         var others = second == null ? new List<T>() : second.ToList();
+         return first.Where(x => others.Any(y => equals(x, y))).ToArray();
+      }
+
+      /// <summary>
+      /// The version number of a VI API version string ("6.7.3" gives 6.7): the major and
+      /// minor parts; 0 when there is none.
+      /// </summary>
+      public static float ParseViApiVersion(string apiVersion)
+      {
+         if (string.IsNullOrEmpty(apiVersion))
+         {
+            return 0;
+         }
+         var parts = apiVersion.Trim().Split('.');
+         var text = parts.Length > 1 ? parts[0] + "." + parts[1] : parts[0];
+         float result;
+         return float.TryParse(text, System.Globalization.NumberStyles.Float,
+            System.Globalization.CultureInfo.InvariantCulture, out result) ? result : 0;
+      }
+
+      /// <summary>
       /// The value, or a new T when it is null.
       /// </summary>
       public static T NullToDefault<T>(T value) where T : class, new()
@@ -115,7 +170,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10
          return value ?? new T();
       }
 
-      public static List<T> CollectStreamToList<T>(IEnumerable<T> stream)
+      public static List<T> CollectStreamToList<T>(this IEnumerable<T> stream)
       {
          return stream == null ? new List<T>() : stream.ToList();
       }
@@ -310,7 +365,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10
       /// <summary>
       /// Parses the XML; with ignoreWhitespace the insignificant white space is dropped.
       /// </summary>
-      public static System.Xml.XmlDocument LoadXmlDocumentFromString(string xml, bool ignoreWhitespace)
+      public static System.Xml.XmlDocument LoadXmlDocumentFromString(this string xml, bool ignoreWhitespace = false)
       {
          var doc = new System.Xml.XmlDocument { PreserveWhitespace = !ignoreWhitespace, XmlResolver = null };
          var settings = new System.Xml.XmlReaderSettings
@@ -366,7 +421,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10
          return list == null ? null : new System.Collections.ObjectModel.ReadOnlyCollection<T>(list);
       }
 
-      public static T[] CollectStreamToArray<T>(IEnumerable<T> stream)
+      public static T[] CollectStreamToArray<T>(this IEnumerable<T> stream)
       {
          return stream == null ? new T[0] : stream.ToArray();
       }
@@ -386,7 +441,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10
          return source == null ? default(T) : source.FirstOrDefault();
       }
 
-      public static List<T> Unique<T>(List<T> source)
+      public static List<T> Unique<T>(this IEnumerable<T> source)
       {
          return source == null ? null : source.Distinct().ToList();
       }
@@ -394,7 +449,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10
       /// <summary>
       /// Converts between two enums by member name.
       /// </summary>
-      public static TTo ConvertEnumNameBased<TTo>(object value) where TTo : struct
+      public static TTo ConvertEnumNameBased<TTo>(this object value) where TTo : struct
       {
          return (TTo)Enum.Parse(typeof(TTo), value.ToString(), true);
       }
@@ -414,6 +469,17 @@ namespace EvteTo.VimAutomation.Sdk.Util10
          {
             Marshal.ZeroFreeGlobalAllocUnicode(ptr);
          }
+      }
+
+      /// <summary>
+      /// The password the current user's credential store keeps for the user on the host; null
+      /// when it keeps none.
+      /// </summary>
+      public static string GetPasswordFromCredentialStore(string host, string user)
+      {
+         var store = EvteTo.Security.CredentialStore.CredentialStoreFactory.CreateCredentialStore();
+         var password = store.GetPassword(host, user);
+         return password == null ? null : new string(password);
       }
 
       /// <summary>

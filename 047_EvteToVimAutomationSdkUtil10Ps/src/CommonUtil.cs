@@ -26,9 +26,17 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps
       }
 
       /// <summary>
+      /// The matcher for one name (see <see cref="CreateMatcher(IEnumerable{string})"/>).
+      /// </summary>
+      public static List<WildcardPattern> CreateMatcher(string name)
+      {
+         return CreateMatcher(name == null ? null : new[] { name });
+      }
+
+      /// <summary>
       /// True when no matcher is given or one of them matches the value.
       /// </summary>
-      public static bool MatchAny(List<WildcardPattern> matchers, string value)
+      public static bool MatchAny(this List<WildcardPattern> matchers, string value)
       {
          if (matchers == null)
          {

@@ -24,48 +24,125 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps
       /// <summary>
       /// The items whose property <paramref name="propertyName"/> matches one of
       /// <paramref name="values"/>: as wildcard patterns (case-insensitive) when
-      /// <paramref name="useWildcards"/>, else by case-insensitive equality. No values (null or
+      /// <paramref name="wildcardSearch"/>, else by case-insensitive equality. No values (null or
       /// empty) keeps every item.
       /// </summary>
-      public static IEnumerable<T> FilterStream<T>(IEnumerable<T> stream, string propertyName, IEnumerable<string> values, bool useWildcards)
+      public static IEnumerable<T> FilterStream<T>(this IEnumerable<T> stream, string propertyName, IEnumerable<string> values, bool wildcardSearch = true)
       {
-         return FilterStream(stream, new ItemFilterField<T>(item => GetPropertyText(item, propertyName)), values, useWildcards);
+         return FilterStream(stream, new ItemFilterField<T>(item => GetPropertyText(item, propertyName)), values, wildcardSearch);
       }
 
-      public static IEnumerable<T> FilterStream<T>(IEnumerable<T> stream, ItemFilterField<T> field, IEnumerable<string> values, bool useWildcards)
+      /// <summary>
+      /// As <see cref="FilterStream{T}(IEnumerable{T}, string, IEnumerable{string}, bool)"/>; with
+      /// <paramref name="reportErrorIfNotFound"/>, a value that matches no item fails the call
+      /// with an ObjectNotFound error naming the value.
+      /// </summary>
+      public static IEnumerable<T> FilterStream<T>(this IEnumerable<T> stream, string propertyName, IEnumerable<string> values, bool reportErrorIfNotFound, bool wildcardSearch)
       {
+         var field = new ItemFilterField<T>(item => GetPropertyText(item, propertyName));
+         if (!reportErrorIfNotFound)
+            return FilterStream(stream, field, values, wildcardSearch);
+
+         return FilterStream(stream, field, values,
+            value => String.Format("Could not find an object with {0} '{1}'.", propertyName, value), wildcardSearch);
+      }
+
+      public static IEnumerable<T> FilterStream<T>(this IEnumerable<T> stream, ItemFilterField<T> field, IEnumerable<string> values, bool wildcardSearch)
+      {
+         List<string> unmatched;
+         return Filter(stream, field, values, wildcardSearch, out unmatched);
+      }
+
+      /// <summary>
+      /// The items whose field matches one of <paramref name="values"/>; a value that matches no
+      /// item fails the call with the message <paramref name="notFoundMessage"/> gives for it.
+      /// </summary>
+      public static IEnumerable<T> FilterStream<T>(this IEnumerable<T> stream, ItemFilterField<T> field, IEnumerable<string> values,
+         Func<string, string> notFoundMessage, bool wildcardSearch)
+      {
+         List<string> unmatched;
+         var result = Filter(stream, field, values, wildcardSearch, out unmatched);
+         if (unmatched.Count > 0)
+         {
+            throw new EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ViError(
+               "ViCore_CommonUtil_FilterStream_ObjectNotFound",
+               EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.ObjectNotFound,
+               String.Join(Environment.NewLine, unmatched.Select(notFoundMessage)),
+               targetObject: unmatched.ToArray());
+         }
+         return result;
+      }
+
+      /// <summary>
+      /// As <see cref="FilterStream{T}(IEnumerable{T}, ItemFilterField{T}, IEnumerable{string}, bool)"/>;
+      /// <paramref name="fieldDescription"/> (for example "&lt;Address:Port&gt;") names the
+      /// compared field in messages.
+      /// </summary>
+      public static IEnumerable<T> FilterStream<T>(this IEnumerable<T> stream, ItemFilterField<T> field, string fieldDescription,
+         IEnumerable<string> values, bool wildcardSearch)
+      {
+         return FilterStream(stream, field, values, wildcardSearch);
+      }
+
+      private static List<T> Filter<T>(IEnumerable<T> stream, ItemFilterField<T> field, IEnumerable<string> values, bool wildcardSearch,
+         out List<string> unmatched)
+      {
+         unmatched = new List<string>();
          if (stream == null)
-            return Enumerable.Empty<T>();
+            return new List<T>();
 
          var filters = values == null ? new List<string>() : values.Where(v => v != null).ToList();
          if (filters.Count == 0)
-            return stream;
+            return stream.ToList();
 
-         if (useWildcards)
+         var items = stream.Select(item => new KeyValuePair<T, string>(item, field(item))).ToList();
+         var matched = new HashSet<int>();
+         foreach (var filter in filters)
          {
-            var patterns = filters.Select(v => new WildcardPattern(v, WildcardOptions.IgnoreCase)).ToList();
-            return stream.Where(item =>
+            Func<string, bool> isMatch;
+            if (wildcardSearch)
             {
-               var text = field(item);
-               return text != null && patterns.Any(p => p.IsMatch(text));
-            }).ToList();
+               var pattern = new WildcardPattern(filter, WildcardOptions.IgnoreCase);
+               isMatch = text => pattern.IsMatch(text);
+            }
+            else
+            {
+               isMatch = text => String.Equals(text, filter, StringComparison.OrdinalIgnoreCase);
+            }
+
+            bool any = false;
+            for (int i = 0; i < items.Count; i++)
+            {
+               if (items[i].Value != null && isMatch(items[i].Value))
+               {
+                  matched.Add(i);
+                  any = true;
+               }
+            }
+            if (!any)
+               unmatched.Add(filter);
          }
 
-         var set = new HashSet<string>(filters, StringComparer.OrdinalIgnoreCase);
-         return stream.Where(item =>
-         {
-            var text = field(item);
-            return text != null && set.Contains(text);
-         }).ToList();
+         // The stream order is kept; an item matched by several values is returned once.
+         return items.Where((item, index) => matched.Contains(index)).Select(item => item.Key).ToList();
       }
 
       /// <summary>
       /// The objects whose Id is one of <paramref name="idList"/> and whose Name matches one of
       /// the wildcard patterns of <paramref name="nameList"/>; an empty list does not filter.
       /// </summary>
-      public static IEnumerable<T> FilterStream<T>(IEnumerable<T> stream, IEnumerable<string> idList, IEnumerable<string> nameList)
+      public static IEnumerable<T> FilterStream<T>(this IEnumerable<T> stream, IEnumerable<string> idList, IEnumerable<string> nameList)
       {
          return FilterStream(FilterStream(stream, "Id", idList, false), "Name", nameList, true);
+      }
+
+      /// <summary>
+      /// The items whose Name matches one of the wildcard patterns of <paramref name="names"/>
+      /// (case-insensitive); no names keeps every item.
+      /// </summary>
+      public static List<T> FilterCollection<T>(this IEnumerable<T> collection, IEnumerable<string> names)
+      {
+         return FilterStream(collection, "Name", names, true).ToList();
       }
 
       /// <summary>

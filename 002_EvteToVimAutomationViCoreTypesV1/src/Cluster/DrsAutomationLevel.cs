@@ -15,6 +15,10 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Cluster
       /// <summary>
       /// Members are numbered by declaration order; append new ones at the end.
       /// </summary>
-      AsSpecifiedByCluster
+      AsSpecifiedByCluster,
+      /// <summary>
+      /// The level could not be read; never accepted as a value to set.
+      /// </summary>
+      Unknown
    }
 }

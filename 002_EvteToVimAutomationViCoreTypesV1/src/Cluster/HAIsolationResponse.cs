@@ -11,6 +11,10 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Cluster
       AsSpecifiedByCluster,
       PowerOff,
       DoNothing,
-      Shutdown
+      Shutdown,
+      /// <summary>
+      /// The response could not be read; never accepted as a value to set.
+      /// </summary>
+      Unknown
    }
 }

@@ -15,6 +15,8 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement
       VmLogFile,
       VmNvramFile,
       VmSnapshotFile,
-      HiddenFile
+      HiddenFile,
+      Unknown,
+      All
    }
 }

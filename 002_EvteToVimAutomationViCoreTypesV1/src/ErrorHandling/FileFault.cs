@@ -213,6 +213,17 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling
          faultCause, faultMessage) 
       { }
 
+      /// <summary>
+      /// The standard eight-argument constructor that client-side errors use; no server fault
+      /// lies behind them.
+      /// </summary>
+      public HostConfigFault(string errorId, ErrorCategory errorCategory, string message,
+         VimExceptionSeverity severity = VimExceptionSeverity.Error, object targetObject = null,
+         System.Exception innerException = null, string recommendedAction = null, string connectionId = null)
+         : this(errorId, errorCategory, message, severity, targetObject, innerException, recommendedAction, connectionId,
+         null, null)
+      { }
+
       #endregion
    }
    #endregion
@@ -910,6 +921,15 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling
          MethodFault faultCause, List<LocalizableMessage> faultMessage, string file) 
          : base(errorId, errorCategory, message, severity, targetObject, innerException, recommendedAction, connectionId,
          faultCause, faultMessage, file) 
+      { }
+
+      /// <summary>
+      /// Client-side form for a local file that cannot be read or written: the category is
+      /// PermissionDenied and the path is kept as the file.
+      /// </summary>
+      public CannotAccessFile(string errorId, string message, System.Exception innerException, string path)
+         : this(errorId, ErrorCategory.PermissionDenied, message, VimExceptionSeverity.Error, path, innerException,
+         null, null, null, null, path)
       { }
 
 

@@ -10,6 +10,12 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling {
    public class NotSupported : RuntimeFault {
       public NotSupported(string errorId, EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory errorCategory, string message, EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity severity, object targetObject, System.Exception innerException, string recommendedAction, string connectionId, EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.MethodFault faultCause, System.Collections.Generic.List<EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.LocalizableMessage> faultMessage) : base(errorId, errorCategory, message, severity, targetObject, innerException, recommendedAction, connectionId, faultCause, faultMessage) {
       }
+      /// <summary>
+      /// The standard eight-argument constructor that client-side errors use; no server fault
+      /// lies behind them.
+      /// </summary>
+      public NotSupported(string errorId, EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory errorCategory, string message, EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity severity = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Error, object targetObject = null, System.Exception innerException = null, string recommendedAction = null, string connectionId = null) : this(errorId, errorCategory, message, severity, targetObject, innerException, recommendedAction, connectionId, null, null) {
+      }
    }
    /// <summary>
    /// Names the management server that limits access to the host.

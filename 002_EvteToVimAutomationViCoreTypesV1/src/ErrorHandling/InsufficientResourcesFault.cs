@@ -15,5 +15,13 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling
 		public InsufficientResourcesFault (string errorId, VimException.ErrorCategory errorCategory, string message, VimException.VimExceptionSeverity severity, object targetObject, Exception innerException, string recommendedAction, string connectionId, VimException.MethodFault faultCause, List<VimException.LocalizableMessage> faultMessage) : base (errorId, errorCategory, message, severity, targetObject, innerException, recommendedAction, connectionId, faultCause, faultMessage)
 		{
 		}
+
+		/// <summary>
+		/// The standard eight-argument constructor that client-side errors use; no server fault
+		/// lies behind them.
+		/// </summary>
+		public InsufficientResourcesFault (string errorId, VimException.ErrorCategory errorCategory, string message, VimException.VimExceptionSeverity severity = VimException.VimExceptionSeverity.Error, object targetObject = null, Exception innerException = null, string recommendedAction = null, string connectionId = null) : this (errorId, errorCategory, message, severity, targetObject, innerException, recommendedAction, connectionId, null, null)
+		{
+		}
 	}
 }

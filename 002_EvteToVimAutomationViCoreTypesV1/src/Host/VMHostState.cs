@@ -14,7 +14,11 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Host
 		Connected,   
 		Disconnected,   
 		NotResponding,    
-		Maintenance 
+		Maintenance,
+		/// <summary>
+		/// The state could not be read; never accepted as a value to set.
+		/// </summary>
+		Unknown
 	}
 	#endregion
 

@@ -9,6 +9,11 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Inventory
    public enum FolderType
    {
       /// <summary>
+      /// Contains no known inventory type
+      /// </summary>
+      Unknown = 0,
+
+      /// <summary>
       /// Contains virtual machines and templates
       /// </summary>
       VM = 7,

@@ -21,5 +21,9 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Inventory
       /// Indicates vapp is stopping
       /// </summary>
       Stopping,
+      /// <summary>
+      /// Indicates the vapp status is not known
+      /// </summary>
+      Unknown,
    }
 }

@@ -25,6 +25,11 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization
       /// This option specifies that a static IP address should be used, via
       /// the IpAddress, SubnetMask, DefaultGateway, and AlternateGateway fields.
       /// </summary>     
-      UseStaticIP
+      UseStaticIP,
+
+      /// <summary>
+      /// No IP mode is given; the adapter setting is left as it is.
+      /// </summary>
+      NotSpecified
    }
 }

@@ -41,7 +41,7 @@ namespace EvteTo.VimAutomation.Sdk.Types.V1
       /// <summary>
       /// Adds one relative name "key=value" below the given name.
       /// </summary>
-      public static string AppendRdn(string dn, string key, string value)
+      public static string AppendRdn(this string dn, string key, string value)
       {
          var sb = new StringBuilder(string.IsNullOrEmpty(dn) ? RootDn : dn);
          if (sb[sb.Length - 1] != '/')
@@ -84,7 +84,7 @@ namespace EvteTo.VimAutomation.Sdk.Types.V1
       /// <summary>
       /// The name without its last relative name; the root for a one-level name.
       /// </summary>
-      public static string GetParentDn(string dn)
+      public static string GetParentDn(this string dn)
       {
          var rdns = SplitRdns(dn);
          if (rdns.Count <= 1)
@@ -98,7 +98,7 @@ namespace EvteTo.VimAutomation.Sdk.Types.V1
       /// <summary>
       /// Key of the last relative name.
       /// </summary>
-      public static string GetRdnKey(string dn)
+      public static string GetRdnKey(this string dn)
       {
          var last = LastRdn(dn);
          return last == null ? null : DecodeToken(last.Substring(0, last.IndexOf('=')));
@@ -107,10 +107,53 @@ namespace EvteTo.VimAutomation.Sdk.Types.V1
       /// <summary>
       /// Value of the last relative name.
       /// </summary>
-      public static string GetRdnValue(string dn)
+      public static string GetRdnValue(this string dn)
       {
          var last = LastRdn(dn);
          return last == null ? null : DecodeToken(last.Substring(last.IndexOf('=') + 1));
+      }
+
+      /// <summary>
+      /// Value of the last relative name whose key is the given key; null when there is none.
+      /// </summary>
+      public static string GetRdnValue(this string dn, string key)
+      {
+         var index = LastIndexOfKey(SplitRdns(dn), key);
+         if (index < 0)
+         {
+            return null;
+         }
+         var rdn = SplitRdns(dn)[index];
+         return DecodeToken(rdn.Substring(rdn.IndexOf('=') + 1));
+      }
+
+      /// <summary>
+      /// The ancestor (or the name itself) whose last relative name has the given key; null when
+      /// there is none.
+      /// </summary>
+      public static string GetParentDn(this string dn, string parentKey)
+      {
+         var rdns = SplitRdns(dn);
+         var index = LastIndexOfKey(rdns, parentKey);
+         if (index < 0)
+         {
+            return null;
+         }
+         return RootDn + string.Join("/", rdns.GetRange(0, index + 1)) + "/";
+      }
+
+      private static int LastIndexOfKey(List<string> rdns, string key)
+      {
+         var encodedKey = EncodeToken(key);
+         for (int i = rdns.Count - 1; i >= 0; i--)
+         {
+            var eq = rdns[i].IndexOf('=');
+            if (eq > 0 && rdns[i].Substring(0, eq) == encodedKey)
+            {
+               return i;
+            }
+         }
+         return -1;
       }
 
       /// <summary>

@@ -121,6 +121,12 @@ namespace EvteTo.VimAutomation.Sdk.Util10.ErrorHandling
          return this;
       }
 
+      public StandardErrorCallback SetCollectedType(params Type[] types)
+      {
+         _collectedTypes.AddRange(types);
+         return this;
+      }
+
       public StandardErrorCallback SetCollectedVimType(string faultTypeName)
       {
          _collectedVimTypes.Add(faultTypeName);
@@ -214,6 +220,12 @@ namespace EvteTo.VimAutomation.Sdk.Util10.ErrorHandling
    /// </summary>
    public class UnexpectedErrorException : VimException
    {
+      public UnexpectedErrorException(string message)
+         : base("Core_UnexpectedError", ErrorCategory.NotSpecified, message,
+                VimExceptionSeverity.Error, null, null, null, null)
+      {
+      }
+
       public UnexpectedErrorException(Exception innerException, string connectionId = null)
          : base("Core_UnexpectedError", ErrorCategory.NotSpecified,
                 innerException == null ? "Unexpected error." : innerException.Message,
@@ -253,6 +265,24 @@ namespace EvteTo.VimAutomation.Sdk.Util10.ErrorHandling
       {
          return CreateClientSideException(errorId, ErrorCategory.NotSpecified, null, null, typeof(VimException),
             resourceService, null, messageArgs);
+      }
+
+      /// <summary>
+      /// A client-side error of the general VimException type, with no message arguments.
+      /// </summary>
+      public static VimException CreateClientSideException(string errorId, ErrorCategory errorCategory)
+      {
+         return CreateClientSideException(errorId, errorCategory, null, null, typeof(VimException), null, null);
+      }
+
+      /// <summary>
+      /// A client-side error about targetObject, with no inner exception.
+      /// </summary>
+      public static VimException CreateClientSideException(string errorId, ErrorCategory errorCategory,
+         object targetObject, ResourceService resourceSet, params object[] insertArgs)
+      {
+         return CreateClientSideException(errorId, errorCategory, targetObject, null, typeof(VimException),
+            resourceSet, null, insertArgs);
       }
 
       /// <summary>
@@ -321,10 +351,20 @@ namespace EvteTo.VimAutomation.Sdk.Util10.ErrorHandling
       /// <summary>
       /// Marks the error as ending the whole operation and returns it, for "throw".
       /// </summary>
-      public static VimException MakeDistributedTerminatingError(this VimException error)
+      public static T MakeDistributedTerminatingError<T>(this T error) where T : VimException
       {
          CoreServiceFactory.CoreService.ErrorService.SetDistributedTerminatingError(error, true);
          return error;
+      }
+
+      /// <summary>
+      /// As above for any exception; one that is not a VimException is wrapped in an
+      /// <see cref="UnexpectedErrorException"/> first.
+      /// </summary>
+      public static VimException MakeDistributedTerminatingError(this Exception error)
+      {
+         var vimError = error as VimException ?? new UnexpectedErrorException(error);
+         return MakeDistributedTerminatingError<VimException>(vimError);
       }
 
       private static string FormatMessage(ResourceService resourceService, string errorId, object[] messageArgs)

@@ -9,6 +9,12 @@ namespace EvteTo.Vim
    [XmlType(Namespace = VimNamespace.Vim25)]
    public partial class TaskInfo : DynamicData
    {
+      [XmlElement("key")]
+      public string Key { get; set; }
+
+      [XmlElement("task")]
+      public ManagedObjectReference Task { get; set; }
+
       [XmlElement("name")]
       public string Name { get; set; }
 
@@ -21,8 +27,14 @@ namespace EvteTo.Vim
       [XmlElement("entityName")]
       public string EntityName { get; set; }
 
+      [XmlElement("locked")]
+      public ManagedObjectReference[] Locked { get; set; }
+
       [XmlElement("state")]
       public TaskInfoState State { get; set; }
+
+      [XmlElement("cancelled")]
+      public bool Cancelled { get; set; }
 
       [XmlElement("cancelable")]
       public bool Cancelable { get; set; }
@@ -39,6 +51,9 @@ namespace EvteTo.Vim
       [XmlIgnore]
       public bool ProgressSpecified { get { return Progress.HasValue; } set { } }
 
+      [XmlElement("queueTime")]
+      public DateTime QueueTime { get; set; }
+
       [XmlElement("startTime")]
       public DateTime? StartTime { get; set; }
 
@@ -50,6 +65,9 @@ namespace EvteTo.Vim
 
       [XmlIgnore]
       public bool CompleteTimeSpecified { get { return CompleteTime.HasValue; } set { } }
+
+      [XmlElement("eventChainId")]
+      public int EventChainId { get; set; }
 
    }
 

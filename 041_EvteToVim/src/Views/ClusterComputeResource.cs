@@ -7,7 +7,7 @@ namespace EvteTo.Vim
 {
    public partial class ClusterComputeResource : ComputeResource
    {
-      public ClusterComputeResource(VimClient client, ManagedObjectReference moRef) : base(client, moRef)
+      public ClusterComputeResource(VimClient client, ManagedObjectReference moref) : base(client, moref)
       {
       }
 

@@ -263,6 +263,25 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
          base.WriteObject(sendToPipeline, enumerateCollection);
       }
 
+      /// <summary>
+      /// Writes one result of the cmdlet's work (a task when the cmdlet runs async, else a task's
+      /// result) that came from the given connection; a collection is written item by item.
+      /// </summary>
+      protected virtual void DoWrite(object obj, string connectionId)
+      {
+         WriteObject(obj, !(obj is string));
+      }
+
+      /// <summary>
+      /// The connection a task belongs to, read from its Uid; null when the Uid names none.
+      /// </summary>
+      private static string GetConnectionId(TaskInterop task)
+      {
+         return task != null && Types.V1.DistinguishedName.IsDistinguishedName(task.Uid)
+            ? Types.V1.DistinguishedName.GetConnectionDn(task.Uid)
+            : null;
+      }
+
       #endregion
 
       #region Pipeline
@@ -454,7 +473,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
          {
             foreach (var task in tasks)
             {
-               WriteObject(task);
+               DoWrite(task, GetConnectionId(task));
             }
             return;
          }
@@ -469,7 +488,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
                WriteProgress(record);
                if (result != null)
                {
-                  WriteObject(result, !(result is string));
+                  DoWrite(result, GetConnectionId(task));
                }
             }
             else

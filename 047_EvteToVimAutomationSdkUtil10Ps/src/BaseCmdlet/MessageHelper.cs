@@ -109,7 +109,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
       /// Warns that something used is obsolete, unless the running cmdlet turns obsolete warnings
       /// off; with warnOnce the warning is shown only the first time in the process.
       /// </summary>
-      public static void WriteObsoleteWarning(string message, bool warnOnce)
+      public static void WriteObsoleteWarning(string message, bool warnOnce = false)
       {
          var cmdlet = ErrorCallbackCmdletBase.ActiveCmdlet;
          if (cmdlet != null && !cmdlet.DisplayObsoleteWarningsInternal)

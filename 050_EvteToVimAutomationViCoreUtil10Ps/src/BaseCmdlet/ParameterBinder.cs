@@ -68,8 +68,10 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet
             if (current != null && !IsDefaultValue(current))
                continue;
 
-            var context = (ProviderContextAttribute)property.GetCustomAttributes(typeof(ProviderContextAttribute), true).FirstOrDefault();
-            if (context != null && BindFromProviderLocation(cmdlet, property, context))
+            // A parameter may accept several kinds of location (one attribute each); the first
+            // that gives an object binds it.
+            var contexts = property.GetCustomAttributes(typeof(ProviderContextAttribute), true).Cast<ProviderContextAttribute>();
+            if (contexts.Any(context => BindFromProviderLocation(cmdlet, property, context)))
                continue;
 
             if (property.GetCustomAttributes(typeof(VmHostContextParameterAttribute), true).Length > 0 && ShouldBindHostContextParameter())

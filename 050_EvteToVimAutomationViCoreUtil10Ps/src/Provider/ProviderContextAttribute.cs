@@ -7,7 +7,7 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps.Provider
    /// of a VI provider drive (for example after "cd vi:\Datacenter\host"). With
    /// <see cref="SearchUp"/> the nearest suitable object up the path is taken.
    /// </summary>
-   [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field, AllowMultiple = false, Inherited = true)]
+   [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field, AllowMultiple = true, Inherited = true)]
    public class ProviderContextAttribute : Attribute
    {
       /// <summary>

@@ -3,7 +3,7 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking
    /// <summary>
    /// Base class that represents a virtual port group.
    /// </summary>
-   public interface VirtualPortGroupBase : EvteTo.VimAutomation.Sdk.Types.V1.VIObjectCore, EvteTo.VimAutomation.Sdk.Types.V1.NamedObject, ExtensionData
+   public interface VirtualPortGroupBase : EvteTo.VimAutomation.Sdk.Types.V1.VIObjectCore, EvteTo.VimAutomation.Sdk.Types.V1.NamedObject, ExtensionData, EvteTo.VimAutomation.Sdk.Types.V1.VIObject
    {
       /// <summary>
       /// Network identifier.

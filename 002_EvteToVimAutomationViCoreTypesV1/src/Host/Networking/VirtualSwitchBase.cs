@@ -9,7 +9,7 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking
 	/// Base interface for virtual switches that corresponds to the vSphere network switch.
 	/// A vSwitch forwards traffic internally between virtual machines and link to external networks.
 	/// </summary>
-	public interface VirtualSwitchBase : EvteTo.VimAutomation.Sdk.Types.V1.VIObjectCore, EvteTo.VimAutomation.Sdk.Types.V1.NamedObject, ExtensionData
+	public interface VirtualSwitchBase : EvteTo.VimAutomation.Sdk.Types.V1.VIObjectCore, EvteTo.VimAutomation.Sdk.Types.V1.NamedObject, ExtensionData, EvteTo.VimAutomation.Sdk.Types.V1.VIObject
     {
 		/// <summary>
 		/// Number of ports on the vSwitch.

@@ -14,5 +14,10 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Host.VMStartPolicy
       /// Power On the virtual machine.
       /// </summary>
       PowerOn,
+
+      /// <summary>
+      /// The host's default start action is used.
+      /// </summary>
+      VmDefault,
    }
 }

@@ -83,5 +83,10 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.VM.Guest
       /// Gets the version of the tools installed in the guest.
       /// </summary>
       string ToolsVersion { get; }
+
+      /// <summary>
+      /// Gets the guest OS family reported by the server.
+      /// </summary>
+      string GuestFamily { get; }
    }
 }

@@ -41,6 +41,8 @@ namespace EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException
       NotEnabled,
       NotFound,
       NotEnoughInformation,
+      NotSupported,
+      NotSet,
 
       // Further names the callers use.
       ArgumentException,

@@ -2,7 +2,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1.Cluster;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.Cluster
 {
-   public partial interface DrsRuleInterop : DrsRule
+   public partial interface DrsRuleInterop : DrsRule, VIObjectCoreInterop
    {
    }
 }

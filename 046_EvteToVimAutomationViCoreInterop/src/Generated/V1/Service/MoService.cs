@@ -23,9 +23,9 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
 
       VIObjectInterop GetMoById(string id, bool retrieveFromCacheIfAvailable);
 
-      T GetMoByMoRef<T>(global::EvteTo.Vim.ManagedObjectReference moRef, bool retrieveFromCacheIfAvailable = true) where T : class, global::EvteTo.VimAutomation.Sdk.Types.V1.VIObject;
+      T GetMoByMoRef<T>(global::EvteTo.Vim.ManagedObjectReference moRef, bool retrieveFromCacheIfAvailable = true) where T : class, global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop;
 
-      T GetMoByPath<T>(string path) where T : class, global::EvteTo.VimAutomation.Sdk.Types.V1.VIObject;
+      T GetMoByPath<T>(string path) where T : class, global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop;
 
       ObjectContent[] GetMoPropertyList(global::EvteTo.Vim.ManagedObjectReference moRef, string typeName, params string[] propertyNameList);
 
@@ -33,7 +33,7 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
 
       object GetMoSingleProperty(global::EvteTo.Vim.ManagedObjectReference moRef, string propertyName);
 
-      T GetSmartLazyMo<T>(string uid) where T : global::EvteTo.VimAutomation.Sdk.Types.V1.VIObject;
+      T GetSmartLazyMo<T>(string uid) where T : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop;
 
       IList<EntityViewBase> GetViNetEntityView(string viewType, string beginEntity, System.Collections.Specialized.NameValueCollection filter, string[] properties);
 

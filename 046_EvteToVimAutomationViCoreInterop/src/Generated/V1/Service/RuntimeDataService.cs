@@ -23,7 +23,8 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
       ///
       /// Create a dynamic data OM.
       ///
-      DynamicData CreateDynamicDataObject();
+      // Qualified: the EsxTop object model (Types.V1.EsxTop, imported above) may hold a DynamicData of its own.
+      global::EvteTo.Vim.DynamicData CreateDynamicDataObject();
 
       ///
       /// Create a topology info OM.

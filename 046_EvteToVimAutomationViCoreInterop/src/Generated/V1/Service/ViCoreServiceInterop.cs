@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using EvteTo.VimAutomation.Sdk.Interop.V1.ComponentManagement;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
+using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Certificate;
 using EvteTo.VimAutomation.ViCore.Interop.V1.OSCustomization;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
@@ -8,7 +9,7 @@ using EvteTo.VimAutomation.ViCore.Interop.V1.VM;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization;
 
-namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
+namespace EvteTo.VimAutomation.ViCore.Interop.V1
 {
    public partial interface ViCoreServiceInterop : ComponentServiceInterop
    {
