@@ -1023,7 +1023,8 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
                   password,
                   _sessionId,
                   certificateValidator,
-                  SharedParameterHelper.InInteractiveMode(Host.UI) ? new CredentialPromptCallback(PromptForCredentialCallback) : null);
+                  SharedParameterHelper.InInteractiveMode(Host.UI) ? new CredentialPromptCallback(PromptForCredentialCallback) : null,
+                  null);
 
                connectExceptions.AddRange(exceptions);
             }
@@ -1059,7 +1060,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
          // set it.
          password = null;
 
-         Common.Util10Ps.CommonUtil.PromptForCredential(ref user,
+         EvteTo.VimAutomation.Common.Util10Ps.CommonUtil.PromptForCredential(ref user,
             out password, "server", Host.UI);
       }
       #endregion

@@ -271,7 +271,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
               SessionStateManager.ClearDefaultVISeverPSVariable(base.SessionState);
           }
 
-          SessionStateManager.RemoveServerFromDefaultVISeversPSVariable(server, base.SessionState, base.Host);
+          SessionStateManager.RemoveServerFromDefaultVISeversPSVariable((VIServerInterop)server, base.SessionState, base.Host);
       }
 
       #endregion

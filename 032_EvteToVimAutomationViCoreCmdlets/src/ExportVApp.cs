@@ -244,7 +244,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
                      // it.
                      if (!Force)
                      {
-                        Exception ex = Util10.ExceptionHelper.NewInvalidArgument(
+                        var ex = Util10.ExceptionHelper.NewInvalidArgument(
                            "ViCore_ExportVApp_DoWork_DirectoryDoesNotExists", "Destination", fullpath);
 
                         CoreServiceFactory.CoreService.ErrorService.SetDistributedTerminatingError(ex, true);
@@ -264,7 +264,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
                      {
                         if (!CommonUtil.IsEmpty(_name))
                         {
-                           Exception ex = Util10.ExceptionHelper.NewInvalidArgument(
+                           var ex = Util10.ExceptionHelper.NewInvalidArgument(
                               "ViCore_ExportVApp_DoWork_DirectoryAlreadyExists", "Destination");
 
                            CoreServiceFactory.CoreService.ErrorService.SetDistributedTerminatingError(ex, true);

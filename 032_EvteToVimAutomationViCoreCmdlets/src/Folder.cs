@@ -17,6 +17,8 @@ using EvteTo.VimAutomation.ViCore.Types.V1.RelatedObject;
 using EvteTo.VimAutomation.ViCore.Types.V1.Tagging;
 using EvteTo.VimAutomation.ViCore.Util10Ps.Provider;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
+using ViCoreObjectInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop;
+using Task = EvteTo.VimAutomation.ViCore.Interop.V1.Task;
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
 {
@@ -150,7 +152,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
          base.ProcessRecordErrorHandled();
       }
 
-      protected override List<Task.TaskInterop> DoWork(VIAutomation client, List<VIObjectCoreInterop> refs)
+      protected override List<Task.TaskInterop> DoWork(VIAutomation client, List<ViCoreObjectInterop> refs)
       {
          throw new NotImplementedException("The cmdlet logic is implemented in GetFolderWorker class");         
       }
@@ -169,7 +171,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
       }
    }
 
-   public class GetFolderWorker : CmdletWorker
+   public class GetFolderWorker : EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet.CmdletWorker
    {
       private readonly string[] _name;
       private readonly bool _noRecursion;
@@ -185,7 +187,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
          _noRecursion = noRecursion;
       }
 
-      protected override List<Task.TaskInterop> DoWork(List<VIObjectCoreInterop> moList)
+      protected override List<Task.TaskInterop> DoWork(List<ViCoreObjectInterop> moList)
       {
          // Call the Service.
          var containers = new List<VIContainerInterop>();

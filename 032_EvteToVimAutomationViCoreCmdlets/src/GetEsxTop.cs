@@ -12,6 +12,8 @@ using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet;
 using CmdletWorker = EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet.CmdletWorker;
+using ViCoreObjectInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop;
+using ApiType = EvteTo.VimAutomation.ViCore.Interop.V1.ApiType;
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
 {
@@ -78,7 +80,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
 
       // Never reached: the parallel executor does the work through CreateWorker, and each
       // connection gets its own GetEsxTopWorker.
-      protected override List<TaskInterop> DoWork(VIAutomation client, List<VIObjectCoreInterop> moList)
+      protected override List<TaskInterop> DoWork(VIAutomation client, List<ViCoreObjectInterop> moList)
       {
          throw new NotImplementedException("The cmdlet logic is implemented in GetEsxTopWorker class");
       }
@@ -137,7 +139,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
          _parameterSetName = parameterSetName;
       }
 
-      protected override List<TaskInterop> DoWork(List<VIObjectCoreInterop> moList)
+      protected override List<TaskInterop> DoWork(List<ViCoreObjectInterop> moList)
       {
          if (_parameterSetName == GetEsxTop.COUNTER_PARAMETER_SET)
          {

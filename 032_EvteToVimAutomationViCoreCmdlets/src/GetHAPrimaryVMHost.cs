@@ -13,6 +13,7 @@ using CmdletWorker = EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet.CmdletWorker;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
 using EvteTo.VimAutomation.ViCore.Types.V1;
+using ViCoreObjectInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop;
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
 {
@@ -83,7 +84,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
       }
 
 
-      protected override List<TaskInterop> DoWork(VIAutomation client, List<VIObjectCoreInterop> moList)
+      protected override List<TaskInterop> DoWork(VIAutomation client, List<ViCoreObjectInterop> moList)
       {
          throw new NotImplementedException("The cmdlet logic is implemented in GetHAPrimaryVMHostWorker class");
       }
@@ -109,7 +110,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
       /// <summary>
       /// Returns null without creating tasks; hosts stream to the output sink as they arrive.
       /// </summary>
-      protected override List<Task.TaskInterop> DoWork(List<VIObjectCoreInterop> moList)
+      protected override List<TaskInterop> DoWork(List<ViCoreObjectInterop> moList)
       {  // Call the Service.
          ClusterInterop[] clusters = null;
          // When no clusters are given, null is passed to the service instead of an empty array, so
@@ -117,7 +118,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
          if (moList != null)
          {
             // Throws at this point if moList holds anything that is not a ClusterInterop.
-            clusters = CommonUtil.DowncastList<VIObjectCoreInterop, ClusterInterop>(moList).ToArray();
+            clusters = CommonUtil.DowncastList<ViCoreObjectInterop, ClusterInterop>(moList).ToArray();
          }
          foreach (var activeHost in Client.InventoryService.GetHAPrimaryVMHostStream(clusters))
          {

@@ -44,7 +44,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
          {
             // Only the name property is fetched; the loop needs nothing but the managed object
             // reference to build each VM's name.
-            EntityViewBase[] vmEntityViews = 
+            var vmEntityViews = 
                Client.MoService.GetViNetEntityView(typeof (VirtualMachine).Name, null, null, new[] { "name" });
             foreach (EntityViewBase vmView in vmEntityViews)
             {

@@ -244,7 +244,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
          if (extension != ".ova" && extension != ".ovf")
          {
             throw ExceptionHelper.CreateClientSideException(
-               "ViCore_ImportVApp_UnsupporedFormat", VimException.ErrorCategory.InvalidArgument, null, null, typeof(VimException.ViError), ResourceHelper.ResourceService, null);
+               "ViCore_ImportVApp_UnsupporedFormat", EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidArgument, null, null, typeof(EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ViError), ResourceHelper.ResourceService, null);
          }
 
          // Each optional object must share a client with VMHost; any one on another server stops
@@ -255,7 +255,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
          {
             // throw exception if the parameters are connected to different servers explicitly.
             throw new Types.ErrorHandling.InvalidArgument("Core_ImportVApp_TryValidateParameterList_OnProcessRecord_DifferentServer",
-                                                                     VimException.ErrorCategory.InvalidArgument,
+                                                                     EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidArgument,
                                                                      EvteTo.VimAutomation.ViCore.Cmdlets.Resources.Strings.Core_ImportVApp_TryValidateParameterList_OnProcessRecord_DifferentServer);
          }
 
@@ -374,10 +374,10 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
          // available.
          return new VimException(
             "ViCore_ImportVApp_UnsupportedDiskProvisioningException",
-            VimException.ErrorCategory.InvalidOperation,
+            EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidOperation,
             string.Format(Resources.Strings.ViCore_ImportVApp_UnsupportedDiskProvisioningException,
             specifiedProvisioningString, string.Join(", ", supportedDiskProvisioningsStrings.ToArray())),
-            VimException.VimExceptionSeverity.Error,
+            EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Error,
             innerException: ovfUnsupportedDiskProvisioning,
             connectionId: connectionId);
       }

@@ -22,7 +22,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
       }
 
       protected override TaskInterop ExecuteCmdlet(string vmUid) {
-         IViCoreService viService = EvteTo.VimAutomation.ViCore.Interop.V1.ViCoreServiceFactory.ViCoreService;
+         EvteTo.VimAutomation.ViCore.Interop.V1.ViCoreServiceInterop viService = EvteTo.VimAutomation.ViCore.Interop.V1.ViCoreServiceFactory.ViCoreService;
 
          // The client is found through the connection part of the machine's distinguished name, so
          // the call goes to the server that owns the machine.

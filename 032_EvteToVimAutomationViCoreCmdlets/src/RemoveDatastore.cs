@@ -16,6 +16,7 @@ using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
 using EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement;
 using VIObjectCoreInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop;
+using VmHostContextParameterAttribute = EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet.VmHostContextParameterAttribute;
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
 {

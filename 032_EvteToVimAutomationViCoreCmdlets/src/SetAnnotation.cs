@@ -20,6 +20,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
    using VIObjectCoreInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop;
    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
    using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
+   using VIServer = EvteTo.VimAutomation.ViCore.Types.V1.VIServer;
 
    /// <summary>
    ///   <para type="synopsis">Allows you set an Annotation with a new value.</para>
@@ -207,7 +208,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
          // The name cache is created before GetObn, which the lookup relies on.
          EvteTo.VimAutomation.Sdk.Interop.V1.CoreServiceFactory.CoreService.CreateObnCache();
 
-         System.Collections.Generic.List<NamedObjectInterop> result = EvteTo.VimAutomation.Sdk.Interop.V1.CoreServiceFactory.CoreService.GetObn(connectionIDs,
+         System.Collections.Generic.List<EvteTo.VimAutomation.Sdk.Interop.V1.NamedObjectInterop> result = EvteTo.VimAutomation.Sdk.Interop.V1.CoreServiceFactory.CoreService.GetObn(connectionIDs,
              new string[] { name },
              new Type[] { typeof(CustomAttribute) },
              null);

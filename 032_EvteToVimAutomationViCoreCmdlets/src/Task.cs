@@ -214,9 +214,12 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
          {
             // Each worker asks only for its own connection, so a given ID is resolved once per
             // connected server.
-            foreach (var task in CoreServiceFactory.CoreService.TaskService.GetTasksByLocators(_id, new[] { _connectionId }))
+            foreach (var locator in _id)
             {
-               WriteOutput(task);
+               foreach (var task in CoreServiceFactory.CoreService.TaskService.GetTasksByLocators(new[] { locator }, new[] { _connectionId }))
+               {
+                  WriteOutput(new TracedTask(task, locator));
+               }
             }
          }
          else
@@ -227,7 +230,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
             {
                // Without the specified flag, the default enum value would silently filter every
                // listing.
-               if (_statusSpecified == false || ((EvteTo.VimAutomation.Sdk.Types.V1.Task)task.Task).State == _status)
+               if (_statusSpecified == false || ((EvteTo.VimAutomation.Sdk.Types.V1.Task)task).State == _status)
                {
                   WriteOutput(task);
                }

@@ -11,7 +11,7 @@ using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
 using EvteTo.VimAutomation.Sdk.Util10.Storage;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
-using UserSession = EvteTo.VimAutomation.ViCore.Interop.V1.UserSession;
+using UserSession = EvteTo.Vim.UserSession;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
 using EvteTo.VimAutomation.ViCore.Interop.V1.VM.Guest;
 using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;

@@ -23,6 +23,7 @@ using EvteTo.VimAutomation.ViCore.Interop.V1.VM.Guest;
 using EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet;
 using ErrorCategory = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory;
 using CoreServiceFactory = EvteTo.VimAutomation.Sdk.Interop.V1.CoreServiceFactory;
+using ThreadSafeList = EvteTo.VimAutomation.Sdk.Util10.ThreadSafeList;
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.DotNetInterop
 {

@@ -24,6 +24,7 @@ using EvteTo.VimAutomation.Sdk.Interop.V1.Host.Storage;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Datastore;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Datastore;
 using VIObjectCoreInterop = EvteTo.VimAutomation.Sdk.Interop.V1.VIObjectCoreInterop;
+using VIServer = EvteTo.VimAutomation.ViCore.Types.V1.VIServer;
 
 using Resources = EvteTo.VimAutomation.ViCore.Cmdlets.Resources;
 

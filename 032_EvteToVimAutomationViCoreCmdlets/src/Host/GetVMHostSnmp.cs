@@ -21,6 +21,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
    using VIObjectCoreInterop = EvteTo.VimAutomation.Sdk.Interop.V1.VIObjectCoreInterop;
    using VIObjectCoreInterop_v41 = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop;
    using CmdletWorker = EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet.CmdletWorker;
+   using VIConnection = EvteTo.VimAutomation.Sdk.Types.V1.VIConnection;
    
    /// <summary>
    ///    <para type="synopsis">Gets the SNMP agent of an ESX host or of a set of hosts.</para>
