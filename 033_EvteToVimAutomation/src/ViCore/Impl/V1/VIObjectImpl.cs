@@ -42,7 +42,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
 		{
 		}
 
-		VIAutomation VIObjectCoreInterop.GetClient()
+		public VIAutomation GetClient()
 		{
 			return ViCoreServiceFactory.ViCoreService.ClientManager.TryGetClientByConnectionId(_connectionId);
 		}

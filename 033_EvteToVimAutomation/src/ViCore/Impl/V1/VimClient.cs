@@ -114,7 +114,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
         #endregion
 
         #region  VIAutomation properties
-        int VIAutomation.RefCount
+        public int RefCount
         {
             [DebuggerStepThrough]
             get { return _refCount; }

@@ -7,7 +7,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Cis
    /// <summary>
    /// The base implementation of the CIS VI objects.
    /// </summary>
-   internal class VIObjectCisImpl : VIObjectImpl, VIObjectInterop
+   internal class VIObjectCisImpl : EvteTo.VimAutomation.Sdk.Util10.VIObjectImpl, VIObjectInterop
    {
       /// <summary>
       /// Creates new instance of the <see cref="VIObjectCisImpl"/> class.

@@ -94,5 +94,24 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.EsxCli
          get { return _typeManager; }
       }
       #endregion
+
+      #region VIObjectCoreInterop implementation
+
+      VIAutomation VIObjectCoreInterop.GetClient()
+      {
+         return VimClient;
+      }
+
+      T Sdk.Interop.VersionedObjectInterop.ConvertToVersion<T>()
+      {
+         return (T)(object)this;
+      }
+
+      bool Sdk.Interop.VersionedObjectInterop.IsConvertableTo(System.Type toType)
+      {
+         return toType.IsInstanceOfType(this);
+      }
+
+      #endregion
    }
 }

@@ -129,7 +129,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host
          if (_hostFirmwareSystemMoRef != null)
          {
             var service = (EvteTo.VimAutomation.ViCore.Impl.V1.Service.ConnectivityServiceImpl)
-                          ((VIObjectCoreInterop) ((VIObjectInterop) _host).GetClient()).ConnectivityService;
+                          ((VIObjectInterop) _host).GetClient().ConnectivityService;
             view = new EvteTo.Vim.HostFirmwareSystem(service.ViNetClient, _hostFirmwareSystemMoRef);
             try
             {
@@ -139,7 +139,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host
             {
                // Any failure from the server call is rethrown as the client's converted error
                // under this resource key, and the flag stays unset.
-               throw ((VIObjectCoreInterop) ((VIObjectInterop) _host).GetClient()).ErrorService.ConvertRawServerException("Client20_HostFirmwareImpl_UpdateExtensionData_ViError", e);
+               throw ((VIObjectInterop) _host).GetClient().ErrorService.ConvertRawServerException("Client20_HostFirmwareImpl_UpdateExtensionData_ViError", e);
             }
          }
          return view;

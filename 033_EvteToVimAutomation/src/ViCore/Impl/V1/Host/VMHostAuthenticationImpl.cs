@@ -19,7 +19,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host
    /// </summary>
    public class VMHostAuthenticationImpl : VIObjectImpl,
                                            VMHostAuthenticationInterop,
-                                           EvteTo.VimAutomation.ViCore.Types.V1.Host.VMHostAuthentication
+                                           EvteTo.VimAutomation.ViCore.Types.V1.Host.VMHostAuthentication, EvteTo.VimAutomation.ViCore.Types.V1.ExtensionData
    {
       #region Members
 

@@ -12,7 +12,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host
    /// <summary>
    /// Host time zone. The host object is loaded on demand through the connection id.
    /// </summary>
-   public class VMHostTimeZoneImpl : VersionedObjectImpl, VMHostTimeZoneInterop
+   public class VMHostTimeZoneImpl : VersionedObjectImpl, VMHostTimeZoneInterop, EvteTo.VimAutomation.Types.VIObjectCore
    {
       private readonly string _vmHostId;
       private readonly string _description;

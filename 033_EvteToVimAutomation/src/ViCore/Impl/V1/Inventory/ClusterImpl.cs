@@ -484,8 +484,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Inventory
                      if (autoClaimStorage != null)
                      {
                         vsanDiskClaimMode = autoClaimStorage.Value
-                           ? VsanDiskClaimMode.Automatic
-                           : VsanDiskClaimMode.Manual;
+                           ? EvteTo.VimAutomation.ViCore.Types.V1.Vsan.VsanDiskClaimMode.Automatic
+                           : EvteTo.VimAutomation.ViCore.Types.V1.Vsan.VsanDiskClaimMode.Manual;
                      }
                   }
                   break;

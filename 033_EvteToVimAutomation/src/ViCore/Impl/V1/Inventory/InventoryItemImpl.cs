@@ -103,9 +103,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Inventory
             }
         }
 
-        internal T GetNearestParentOfType<T>(string typeName, params string[] additionalTypeNameList) where T : class, InventoryItemInterop
+        internal T GetNearestParentOfType<T>(string inventoryTypeName, params string[] additionalTypeNameList) where T : class, InventoryItemInterop
         {
-            return VimClient.InventoryService.GetNearestParentOfType<T>(this, typeName, additionalTypeNameList);
+            return VimClient.InventoryService.GetNearestParentOfType<T>(this, inventoryTypeName, additionalTypeNameList);
         }
 
         public virtual Object ExtensionData

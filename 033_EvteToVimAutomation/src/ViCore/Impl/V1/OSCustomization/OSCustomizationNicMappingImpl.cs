@@ -15,7 +15,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.OSCustomization
     /// Describes how one network adapter of a customization spec is configured. Every value is
     /// fixed at construction except the version, the lazily loaded spec and the cached Uid.
     /// </summary>
-    internal class OSCustomizationNicMappingImpl : VersionedObjectImpl, OSCustomizationNicMappingInterop
+    internal class OSCustomizationNicMappingImpl : VersionedObjectImpl, OSCustomizationNicMappingInterop, EvteTo.VimAutomation.ViCore.Types.V1.Versionable, EvteTo.VimAutomation.Types.VIObjectCore
     {
         private readonly string _specName;
         private readonly string _specId;

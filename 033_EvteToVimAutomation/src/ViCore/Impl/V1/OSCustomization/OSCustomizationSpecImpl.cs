@@ -270,6 +270,22 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.OSCustomization
          internal set { this._description = value; }
       }
 
+      /// <summary>
+      /// The same fields as the interface's AdminPassword and DomainPassword, for the service that
+      /// fills a spec read from the server.
+      /// </summary>
+      internal string AdminPassword
+      {
+         get { return this._adminPassword; }
+         set { this._adminPassword = value; }
+      }
+
+      internal string DomainPassword
+      {
+         get { return this._domainPassword; }
+         set { this._domainPassword = value; }
+      }
+
       string OSCustomizationSpec.AdminPassword
       {
          [DebuggerStepThrough]

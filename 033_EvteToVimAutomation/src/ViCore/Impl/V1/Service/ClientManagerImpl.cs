@@ -156,7 +156,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       {
          if (clientToUse == null)
          {
-            clientToUse = new VimClient(true);
+            clientToUse = new EvteTo.VimAutomation.ViCore.Impl.V1.VimClient(true);
          }
 
          VIServerInterop viServer;
@@ -394,7 +394,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       {
          get
          {
-            return typeof(VimClient);
+            return typeof(EvteTo.VimAutomation.ViCore.Impl.V1.VimClient);
          }
       }
 

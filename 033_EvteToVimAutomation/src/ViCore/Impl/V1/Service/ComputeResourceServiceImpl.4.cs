@@ -12,6 +12,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1.Vsan;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.ViCore.Util10;
 using ApiVersion = EvteTo.VimAutomation.ViCore.Interop.V1.ApiVersion;
+using ClientSideTaskImpl = EvteTo.VimAutomation.ViCore.Util10.Task.ClientSideTaskImpl;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {

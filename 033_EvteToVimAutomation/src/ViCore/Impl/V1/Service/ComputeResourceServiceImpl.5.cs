@@ -195,7 +195,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       /// <param name="vmHostGroups">The list of virtual machine host cluster groups to search rules for</param>
       /// <param name="type">The list of rule types</param>
       /// <returns>A list of DrsVMHostRuleInterop</returns>
-      public IEnumerable<DrsVMHostRuleInterop> GetDrsVMHostRule(ClusterInterop cluster, string[] nameList, IList<DrsClusterVMGroupInterop> vmGroups, IList<DrsClusterVMHostGroupInterop> vmHostGroups, DrsVMHostRuleType[] type)
+      public IEnumerable<DrsVMHostRuleInterop> GetDrsVMHostRule(ClusterInterop cluster, string[] nameList, IList<DrsClusterVMGroupInterop> vmGroups = null, IList<DrsClusterVMHostGroupInterop> vmHostGroups = null, DrsVMHostRuleType[] type = null)
       {
          var clusterRules = GetClusterRuleInfo(cluster.Id);
          // All groups of the cluster are fetched once and shared by every rule returned. Because

@@ -14,7 +14,6 @@ using EvteTo.VimAutomation.ViCore.Interop.V1.View;
 using EvteTo.VimAutomation.ViCore.Interop.V1.VICollection;
 using EvteTo.VimAutomation.ViCore.Types.V1.Cluster;
 using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;
-using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.InvalidArgument;
 using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Types.V1.View;
 using EvteTo.VimAutomation.ViCore.Types.V1.VICollection;

@@ -68,7 +68,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                     item.GetCreationTime().GetValueOrDefault().DateTime,
                     item.GetLastModifiedTime().GetValueOrDefault().DateTime,
                     item.Get_Type(),
-                    new ContentLibraryImpl(library.GetName())
+                    new ContentLibraryImpl(library.GetName(), library.GetId(), _client)
                 );
         }
 

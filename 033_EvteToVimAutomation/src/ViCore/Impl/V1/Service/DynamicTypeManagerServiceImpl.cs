@@ -140,7 +140,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          return esxCli;
       }
 
-      public EsxCliObject CreateEmptyEsxCliObject()
+      public EvteTo.VimAutomation.ViCore.Interop.V1.EsxCli.EsxCliObjectInterop CreateEmptyEsxCliObject()
       {
           return new EsxCliObjectImpl();
       }

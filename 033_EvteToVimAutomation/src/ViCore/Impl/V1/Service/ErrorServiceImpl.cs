@@ -123,9 +123,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          string errorId,
          Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory errorCategory,
          string message,
-         Object targetObject,
-         string recommendedAction,
-         Exception innerException)
+         Object targetObject = null,
+         string recommendedAction = null,
+         Exception innerException = null)
       {
          ViErrorException result = null;
          if (methodFault != null)

@@ -616,7 +616,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                                          string[] name,
                                          List<VIContainerInterop> containers,
                                          bool recurse,
-                                         VirtualMachineInterop[] _vmList)
+                                         VirtualMachineInterop[] _vmList = null)
       {
         // The stream is fully materialized, so every filter runs before this returns.
         return GetResourcePoolStream(id, name, containers, recurse, _vmList).CollectStreamToList();
@@ -825,9 +825,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       public List<VirtualMachineInterop> GetVM(string[] id,
                                                string[] persistentIdList,
                                                string[] name,
-                                               List<VIContainerInterop> containers,
-                                               bool recurse,
-                                               DatastoreInterop[] datastoreList)
+                                               List<VIContainerInterop> containers = null,
+                                               bool recurse = true,
+                                               DatastoreInterop[] datastoreList = null)
       {
          // No distributed switch filter is applied by this overload.
          return GetVM(id, persistentIdList, name, containers, recurse, datastoreList, null);

@@ -51,7 +51,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          // The same array of references is shared by both background queries, so they cover
          // exactly the machines that the loop below yields.
          var vmMoRefList = allVmObjectContents.Select(objectContet => objectContet.Obj).ToArray();
-         var printLayerTask = Task.Run(() => ApiVirtualMachine.GetVMPropertiesWithPropertyCollector(
+         var printLayerTask = System.Threading.Tasks.Task.Run(() => ApiVirtualMachine.GetVMPropertiesWithPropertyCollector(
             vmMoRefList, ApiVirtualMachine.GetPrintProperties(ApiVirtualMachine.Name),
             clientGetter().ConnectivityService.ViNetClient));
          // The non-print query runs only after the print query finishes, so the properties shown

@@ -165,8 +165,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       [SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", Justification = "Client-side latency/performance.")]
       public List<ClusterInterop> GetCluster(string[] id, string[] name,
                                              List<VIContainerInterop> containers, bool recurse,
-                                             VMHostInterop[] host,
-                                             VirtualMachineInterop[] vm)
+                                             VMHostInterop[] host = null,
+                                             VirtualMachineInterop[] vm = null)
       {
          return GetClusterStream(id, name, containers, recurse, host, vm).CollectStreamToList();
       }

@@ -382,7 +382,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                     null,
                     new ViInterop.Inventory.VIContainerInterop[] { cluster },
                     true,
-                    null,
+                    (IList<EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement.DatastoreInterop>)null,
                     null,
                     null,
                     null);
@@ -433,7 +433,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             additionalTypeNameList.CopyTo(allTypes, 1);
 
             T result = default(T);
-            List<ManagedObjectReference> hierarchyList = GetParentHierarchy((VIObjectImpl)sourceItem);
+            List<ManagedObjectReference> hierarchyList = GetParentHierarchy((EvteTo.VimAutomation.ViCore.Impl.V1.VIObjectImpl)sourceItem);
             if (hierarchyList != null)
             {
                 foreach (ManagedObjectReference tmpMoRef in hierarchyList)
@@ -495,7 +495,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
         /// Collects the "parent" reference of each object the property collector returns, starting
         /// from obj and following parent links. An object without a parent property adds nothing.
         /// </summary>
-        private List<ManagedObjectReference> GetParentHierarchy(VIObjectImpl obj)
+        private List<ManagedObjectReference> GetParentHierarchy(EvteTo.VimAutomation.ViCore.Impl.V1.VIObjectImpl obj)
         {
             List<ManagedObjectReference> parentList = new List<ManagedObjectReference>();
 

@@ -376,14 +376,14 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service {
       /// <param name="recurse">Searches child folders of passed in containers when true</param>
       /// <returns>List of VMHostInterop</returns>
       public List<Inventory.VMHostInterop> GetVMHost(
-         IList<string> id,
-         IList<string> name,
-         IList<Inventory.VIContainerInterop> containers,
-         bool recurse,
-         IList<Interop1V1.DatastoreManagement.DatastoreInterop> datastoreList,
-         IList<VMHostState> hostStateList,
-         IList<Inventory.ResourcePoolInterop> poolList,
-         IList<Inventory.VirtualMachineInterop> vmList) {
+         IList<string> id = null,
+         IList<string> name = null,
+         IList<Inventory.VIContainerInterop> containers = null,
+         bool recurse = true,
+         IList<Interop1V1.DatastoreManagement.DatastoreInterop> datastoreList = null,
+         IList<VMHostState> hostStateList = null,
+         IList<Inventory.ResourcePoolInterop> poolList = null,
+         IList<Inventory.VirtualMachineInterop> vmList = null) {
          // Passes null for the distributed switches, so no switch restriction is applied.
          return GetVMHost(id, name, containers, recurse, datastoreList, hostStateList, poolList, vmList, null);
       }

@@ -67,7 +67,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             return result;
         }
 
-        public void InvalidateCacheByType(System.Type[] types)
+        public void InvalidateCacheByType(params System.Type[] types)
         {
             if (types != null)
             {

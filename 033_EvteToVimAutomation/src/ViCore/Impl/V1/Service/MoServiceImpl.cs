@@ -266,7 +266,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 	               {
 	                  throw Sdk.Util10.ErrorHandling.ExceptionHelper.CreateClientSideException(
 		                  "ViCore_MoServiceImpl_GetMoById_ObjectNotFound",
-		                  VIType.ErrorHandling.VimException.VimException.ErrorCategory.ObjectNotFound,
+		                  VIType.ErrorHandling.VimException.ErrorCategory.ObjectNotFound,
 		                  null, null, typeof (Types.V1.ErrorHandling.ManagedObjectNotFound),
 		                  ResourceHelper.ResourceService, null, null);
 	               }
@@ -577,7 +577,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                         ? "Client20_MoServiceImpl_TryValidateItemsExist_MissingItem_KnownType"
                         : "Client20_MoServiceImpl_TryValidateItemsExist_MissingItem_UnknownType";
 
-                     var exceptionToProcess = Sdk.Util10.ErrorHandling.ExceptionHelper.CreateServerWrapperException(errorID, VIType.ErrorHandling.VimException.VimException.ErrorCategory.ObjectNotFound,
+                     var exceptionToProcess = Sdk.Util10.ErrorHandling.ExceptionHelper.CreateServerWrapperException(errorID, VIType.ErrorHandling.VimException.ErrorCategory.ObjectNotFound,
                            id, exception, typeof(Types.V1.ErrorHandling.ManagedObjectNotFound),
                            ResourceHelper.ResourceService, _client.ConnectionId, id, moType
                         );
@@ -873,7 +873,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          return default(T);
       }
 
-      public T GetViNetView<T>(string id, string[] propertyList) where T : ViewBase
+      public T GetViNetView<T>(string id, params string[] propertyList) where T : ViewBase
       {
          try
          {
@@ -1244,8 +1244,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                // The first failure aborts the loop. Tasks already started for earlier objects are
                // not returned to the caller.
                throw new ViError("Client20_MoServiceImpl_Remove_MultipleObject_ViError",
-                  VIType.ErrorHandling.VimException.VimException.ErrorCategory.InvalidArgument, ex.Message,
-                  VIType.ErrorHandling.VimException.VimException.VimExceptionSeverity.Error, viObj, ex, null, _client.ConnectionId);
+                  VIType.ErrorHandling.VimException.ErrorCategory.InvalidArgument, ex.Message,
+                  VIType.ErrorHandling.VimException.VimExceptionSeverity.Error, viObj, ex, null, _client.ConnectionId);
             }
          }
 
@@ -1488,7 +1488,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                   // the new list.
                   var error = Sdk.Util10.ErrorHandling.ExceptionHelper.CreateClientSideException(
                               "Client20_MoServiceImpl_RemoveInvalidObjectIdsFromList_ObjectNotFound",
-                              VIType.ErrorHandling.VimException.VimException.ErrorCategory.ObjectNotFound,
+                              VIType.ErrorHandling.VimException.ErrorCategory.ObjectNotFound,
                               id, exception, typeof(ViError), ResourceHelper.ResourceService,
                               _client.ConnectionId, id);
 

@@ -168,7 +168,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          return result;
       }
 
-      internal IEnumerable<EvteTo.Vim.ObjectContent> RetrieveContent(string typeName, Dictionary<string, EvteTo.VimAutomation.ViCore.Interop.V1.ApiVersion> properties, List<VIObjectInterop> rootList)
+      internal IEnumerable<EvteTo.Vim.ObjectContent> RetrieveContent(string typeName, Dictionary<string, EvteTo.VimAutomation.ViCore.Interop.V1.ApiVersion> properties, List<VIObjectInterop> rootList = null)
       {
          var typeList = new Dictionary<string, Dictionary<string, EvteTo.VimAutomation.ViCore.Interop.V1.ApiVersion>>();
          typeList[typeName] = properties;
@@ -603,6 +603,37 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          CheckForNotAuthenticatedException(objectContents);
 
          return objectContents;
+      }
+
+      /// <summary>
+      /// The property collector reports a lost session as a NotAuthenticated fault on the missing
+      /// properties instead of failing the call; such a reply is turned into an error here.
+      /// </summary>
+      private void CheckForNotAuthenticatedException(IEnumerable<EvteTo.Vim.ObjectContent> objectContents)
+      {
+         if (objectContents == null)
+         {
+            return;
+         }
+
+         foreach (var objectContent in objectContents)
+         {
+            if (objectContent == null || objectContent.MissingSet == null)
+            {
+               continue;
+            }
+
+            foreach (var missingProperty in objectContent.MissingSet)
+            {
+               if (missingProperty.Fault != null && missingProperty.Fault.Fault is EvteTo.Vim.NotAuthenticated)
+               {
+                  throw _client.ErrorService.CreateException(
+                     "Client20_QueryServiceImpl_RetrieveProperties_NotAuthenticated",
+                     EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.AuthenticationError,
+                     missingProperty.Fault);
+               }
+            }
+         }
       }
 
       private IEnumerable<EvteTo.Vim.ObjectContent> RetrievePropertiesByChunks(params EvteTo.Vim.PropertyFilterSpec[] filterSpec)

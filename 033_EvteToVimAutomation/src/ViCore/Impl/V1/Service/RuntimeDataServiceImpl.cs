@@ -1469,7 +1469,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service {
         /// 
         /// Create a dynamic data OM.
         /// 
-        public EvteTo.VimAutomation.ViCore.Types.V1.EsxTop.DynamicData CreateDynamicDataObject() {
+        public global::EvteTo.Vim.DynamicData CreateDynamicDataObject() {
             return new DynamicDataImpl();
         }
 

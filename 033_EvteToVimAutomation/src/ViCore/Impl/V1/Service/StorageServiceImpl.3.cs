@@ -293,7 +293,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
 
          // Apply eventual Filters
-         return this.ApplyDatastoreNameFilter(datastoreList, new string[] { name });
+         return ApplyDatastoreNameFilter(datastoreList, new string[] { name });
       }
 
       /// <summary>

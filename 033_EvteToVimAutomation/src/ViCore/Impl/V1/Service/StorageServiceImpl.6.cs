@@ -293,9 +293,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          // multipath entry, so disabling a path needs some other listed path of the same LUN.
          if (missingActivePaths)
          {
-            throw new HostConfigFault("Client20_StorageServiceImpl_AssertOtherActivePathsExist_DifferentLun",VimException.ErrorCategory.InvalidArgument,
+            throw new HostConfigFault("Client20_StorageServiceImpl_AssertOtherActivePathsExist_DifferentLun",EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidArgument,
                                       Strings.Client20_StorageServiceImpl_AssertOtherActivePathsExist_DifferentLun,
-                                      VimException.VimExceptionSeverity.Critical,
+                                      EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Critical,
                                       null,null,null,_client.ConnectionId);
          }
       }
@@ -553,8 +553,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          {
             throw ExceptionHelper.CreateClientSideException(
                                                             "Client20_StorageServiceImpl_GetVMHostHba_InvalidHost",
-                                                            VimException.ErrorCategory.InvalidArgument,
-                                                            host, null, typeof(VimException.ViError),
+                                                            EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidArgument,
+                                                            host, null, typeof(EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ViError),
                                                             ResourceHelper.ResourceService,
                                                             _client.ConnectionId, host.Name
                                                             );

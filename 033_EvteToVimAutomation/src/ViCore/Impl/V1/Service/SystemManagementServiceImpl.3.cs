@@ -461,7 +461,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
       #region Advanced configuration options related operations
 
-      public Hashtable GetVmHostAdvancedConfiguration(string vmHostId, string[] name)
+      public Hashtable GetVmHostAdvancedConfiguration(string vmHostId, params string[] name)
       {
          var moRef = vmHostId.ConvertToMoRef();
 

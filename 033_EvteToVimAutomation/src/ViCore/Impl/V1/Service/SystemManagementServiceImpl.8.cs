@@ -422,7 +422,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          return ClientSideTaskImpl.Run(null, task, null, new TaskCompletedCallback((clientSideTask, arg) =>
          {
             _client.MoCacheService.ClearCache();
-            return _client.MoService.GetMoById<VMHostAuthenticationInterop>(hostAuthentication.Id, update: true);
+            return _client.MoService.GetMoById<VMHostAuthenticationInterop>(hostAuthentication.Id, retrieveFromCacheIfAvailable: false);
          }));
       }
 
@@ -500,7 +500,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          return ClientSideTaskImpl.Run(null, task, null, new TaskCompletedCallback((clientSideTask, arg) =>
          {
             _client.MoCacheService.ClearCache();
-            return _client.MoService.GetMoById<VMHostAuthenticationInterop>(hostAuthentication.Id, update: true);
+            return _client.MoService.GetMoById<VMHostAuthenticationInterop>(hostAuthentication.Id, retrieveFromCacheIfAvailable: false);
          }));
       }
 
@@ -517,7 +517,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          var hostMoRef = vimClient.FindEntityViews(typeof(HostSystem), null, filterCollection,
             new[] { "configManager.authenticationManager" })[0].MoRef;
 
-         return _client.MoService.GetMoByMoRef<VMHostInterop>(hostMoRef, update: true);
+         return _client.MoService.GetMoByMoRef<VMHostInterop>(hostMoRef, retrieveFromCacheIfAvailable: false);
       }
 
       #endregion

@@ -110,6 +110,15 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       }
 
       /// <summary>
+      /// Get a task instance by an unique identifier, without cmdlet task information.
+      /// </summary>
+      /// <param name="uid">Unique ID of the task instance we want to retrieve.</param>
+      public TaskInterop GetTaskById(string uid)
+      {
+         return GetTaskById(uid, (CmdletTaskInfoProvider)null);
+      }
+
+      /// <summary>
       /// Get a task instance by an unique identifier.
       /// </summary>
       /// <param name="uid">Unique ID of the task instance we want to retrieve.</param>

@@ -33,9 +33,6 @@ using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement;
 using EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice;
 using EvteTo.VimAutomation.ViCore.Util10.Storage.VDisk;
-using VimDiskFormat = EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice.VimDiskFormat;
-using VmiDiskMode = EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice.VmiDiskMode;
-using VmiVideoController = EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice.VmiVideoController;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
 

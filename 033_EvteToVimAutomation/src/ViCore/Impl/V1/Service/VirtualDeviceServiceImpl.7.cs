@@ -153,7 +153,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
          // The disk is read again from its VM after the move, so the returned object shows the new
          // datastore and file name.
-         VirtualMachineInterop associatedVm = this.TryGetAssociatedVm(disk);
+         VirtualMachineInterop associatedVm = TryGetAssociatedVm(disk);
 
          // Return the refreshed disk associated with this datastore file, if available.
          return this.RefreshVirtualHardDisk(associatedVm.Uid, disk);
@@ -573,7 +573,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          // This path is used only for exactly one datastore with one regular path. Every other
          // input is matched by wildcard against whole datastores.
          if (datastore.Count == 1 && datastorePath != null && datastorePath.Count == 1 &&
-             this.IsDatastoreRegularPath(datastore[0], datastorePath[0]))
+             IsDatastoreRegularPath(datastore[0], datastorePath[0]))
          {
             // Extract the path specified by the user - can contain any wildcard chars
             string datastoreNameFromPath, path;
@@ -626,7 +626,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             // these are the Disk (flat + sparse) parts of a disk and the descriptor file
             // the result is a collection of particular datastore files, which we can match with the specified wildcard
             List<System.Management.Automation.WildcardPattern> patterns =
-               EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(this.EscapeDatastorePath(datastorePath ?? datastorePath));
+               EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil.CreateMatcher(EscapeDatastorePath(datastorePath ?? datastorePath));
 
             foreach (var ds in datastore)
             {

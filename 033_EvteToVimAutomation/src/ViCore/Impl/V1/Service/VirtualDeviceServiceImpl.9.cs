@@ -120,7 +120,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             if (pciDeviceCount >= 2)
             {
                throw ExceptionHelper.CreateClientSideException("Client20_VirtualDeviceServiceImpl_AddRemovePassthroughDevice_ReachedMaxPciDeviceCount",
-                  VimException.ErrorCategory.InvalidOperation, null, null, typeof(VimException), ResourceHelper.ResourceService,
+                  EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidOperation, null, null, typeof(VimException), ResourceHelper.ResourceService,
                   _client.ConnectionId, new object[] { vmId });
             }
          }
@@ -532,7 +532,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             if (!diskExists)
             {
                // The disk was deleted concurrently. Report an error
-               var vimException = new VimException("Client20_VirtualDeviceServiceImpl_ValidateDisks_HardDiskDoesntExist", VimException.ErrorCategory.ObjectNotFound,
+               var vimException = new VimException("Client20_VirtualDeviceServiceImpl_ValidateDisks_HardDiskDoesntExist", EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.ObjectNotFound,
                   string.Format(EvteTo.VimAutomation.ViCore.Impl.Resources.Strings.Client20_VirtualDeviceServiceImpl_ValidateDisks_HardDiskDoesntExist,
                   disk.Uid, disk.CapacityKB),
                   VimExceptionSeverity.Error, null, null, null, _client.ConnectionId);

@@ -65,7 +65,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          if(portGroupVMHostId == null)
          {
             throw ExceptionHelper.CreateClientSideException("Client20_VirtualNetworkService_GetNetworkAdapterByStandardPortgroup_PortgroupNotFound",
-                                                                  VimException.ErrorCategory.WrongCommand,
+                                                                  EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.WrongCommand,
                                                                   null,
                                                                   null,
                                                                   typeof(ManagedObjectNotFound),
@@ -153,7 +153,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          if (portGroupVMHostId == null)
          {
             throw ExceptionHelper.CreateClientSideException("Client20_VirtualNetworkService_GetVirtualMachineByStandardPortgroup_PortgroupNotFound", 
-                                                            VimException.ErrorCategory.WrongCommand, null, null, typeof(ManagedObjectNotFound),
+                                                            EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.WrongCommand, null, null, typeof(ManagedObjectNotFound),
                                                             ResourceHelper.ResourceService, _client.ConnectionId);
          }
 
@@ -349,7 +349,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                   {
                      CoreServiceFactory.CoreService.ErrorService.ProcessError(ExceptionHelper.CreateServerWrapperException(
                         "Client20_VirtualNetworkServiceImpl_GetVirtualSwitch_ContainerNotFound",
-                        VimException.ErrorCategory.NotFound, null, exception, typeof(VimException),
+                        EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.NotFound, null, exception, typeof(VimException),
                         ResourceHelper.ResourceService, _client.ConnectionId, container.Name));
                   }
                   else
@@ -385,7 +385,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          if (!(container is VMHostInterop) && !(container is DatacenterInterop) && !(container is VirtualMachineInterop))
          {
             CoreServiceFactory.CoreService.ErrorService.ProcessError(ExceptionHelper.CreateClientSideException(
-               "Client20_VirtualNetworkServiceImpl_GetVirtualSwitch_InvalidContainerType", VimException.ErrorCategory.NotFound,
+               "Client20_VirtualNetworkServiceImpl_GetVirtualSwitch_InvalidContainerType", EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.NotFound,
                null, null, typeof(VimException), ResourceHelper.ResourceService, _client.ConnectionId, container.GetType().Name));
             return false;
          }

@@ -368,7 +368,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          _client.ConnectivityService.TryVerifyIsConnected();
          new VmRelocationHelper(_client).CheckMoveVmParameters(
             destination: uiDestination,
-            templateToMove: template);
+            storageResource: null,
+            objectToMove: template);
 
          TaskInterop task = null;
 
@@ -378,18 +379,22 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          if (uiDestination == null)
          {
             task = new VmRelocationHelper(_client).RelocateVm(
-                  movingTemplate: template,
-                  relocationTask: CmdletTaskNameListViCore.MOVE_TEMPLATE,
-                  runAsync: isRequestedAsync);
+                  objectToMove: template,
+                  host: null, storageResource: null, pool: null, diskStorageFormat: null,
+                  cmdletTaskName: CmdletTaskNameListViCore.MOVE_TEMPLATE,
+                  isRequestedAsync: isRequestedAsync,
+                  advancedOptions: null, priority: null, networkAdapters: null, portGroups: null);
          }
          else if (uiDestination is DatacenterInterop ||
                   uiDestination is FolderInterop)
          {
             task = new VmRelocationHelper(_client).MoveVmInDatacenterOrFolder(
                objectToMove: template,
-               destination: uiDestination,
-               relocationTask: CmdletTaskNameListViCore.MOVE_TEMPLATE,
-               isRequestedAsync: isRequestedAsync);
+               uiDestination: uiDestination,
+               destinationStorage: null, diskStorageFormat: null,
+               cmdletTaskName: CmdletTaskNameListViCore.MOVE_TEMPLATE,
+               isRequestedAsync: isRequestedAsync,
+               advancedOptions: null, priority: null);
          }
 
          return task;
@@ -409,7 +414,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          // cache.
          if (host == null)
          {
-            host = _client.MoService.GetMoById<VMHostInterop>(template.HostId, useCache: true);
+            host = _client.MoService.GetMoById<VMHostInterop>(template.HostId, retrieveFromCacheIfAvailable: true);
          }
 
          FolderInterop folder;

@@ -17,7 +17,6 @@ using System;
 using System.Collections.Generic;
 using EvteTo.VimAutomation.ViCore.Util10.Task;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Host.Storage;
-using static EvteTo.VimAutomation.ViCore.Impl.V1.Host.Storage.StorageUtil;
 using EvteTo.VimAutomation.ViCore.Types.V1.VM;
 using VMVersionConverter = EvteTo.VimAutomation.ViCore.Util10.VMVersionConverter;
 using DatastoreImpl = EvteTo.VimAutomation.ViCore.Impl.V1.DatastoreManagement.DatastoreImpl;

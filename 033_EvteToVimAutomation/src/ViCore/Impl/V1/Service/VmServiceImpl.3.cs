@@ -161,7 +161,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             throw _client.ErrorService.ConvertRawServerException("Client20_VMServiceImpl_NewVM_ViError", e);
          }
 
-         taskInterop = _client.TaskService.GetTaskById(_client.MoService.MoRefToUid(taskMoRef, "Task"), null);
+         taskInterop = _client.TaskService.GetTaskById(_client.MoService.MoRefToUid(taskMoRef, "Task"));
 
          // When no HA or DRS option is given, the server task is returned unchanged.
          if (haRestartPriority.HasValue || haIsolationResponse.HasValue || drsAutomationLevel.HasValue)
@@ -356,7 +356,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                                                        null,
                                                        false,
                                                        null,
-                                                       null);
+                                                       (string)null);
                                                  }
 
                                                  using (ErrorCallbackScope.CreateTerminatingScope())
@@ -561,7 +561,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          StoragePlacementSpec placementSpec = new StoragePlacementSpec
          {
             PodSelectionSpec = storageDrsPodSelectionSpec,
-            Type = StoragePlacementType.clone.ToString(),
+            Type = StoragePlacementSpecPlacementType.clone.ToString(),
             Vm = InteropHelper.ConvertToMoRef(vmId),
             CloneName = name,
             CloneSpec = cloneSpec,

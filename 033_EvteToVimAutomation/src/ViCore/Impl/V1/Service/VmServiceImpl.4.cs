@@ -426,7 +426,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             // started.
             virtualMach.CheckCustomizationSpec(spec);
             var taskMoRef = virtualMach.CustomizeVM_Task(spec);
-            taskInterop = _client.TaskService.GetTaskById(_client.MoService.MoRefToUid(taskMoRef, "Task"), null);
+            taskInterop = _client.TaskService.GetTaskById(_client.MoService.MoRefToUid(taskMoRef, "Task"));
          }
          catch (Vim.VimException virtualMachineCustomizationFault)
          {

@@ -286,7 +286,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       /// or Uid. Every filter that is given must match.
       /// </summary>
       internal List<ViCore.Interop.V1.VM.SnapshotInterop> GetSnapshot(string vmId, string[] dnFilterList,
-         string[] nameFilterList, string[] idFilterList)
+         string[] nameFilterList = null, string[] idFilterList = null)
       {
          List<ViCore.Interop.V1.VM.SnapshotInterop> output = new List<ViCore.Interop.V1.VM.SnapshotInterop>();
 

@@ -96,7 +96,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             // Inside this scope, any exception raised during the rename is terminating.
             using (new ErrorCallbackScope(new StandardErrorCallback(null).SetTerminatingType(new Type[]{typeof(global::System.Exception)})))
             {
-               return this.UpdateVM(vm, name, null, null, null, null, null, null, false, isRequestedAsync, null, null, null, false, null, null, null);
+               return this.UpdateVM(vm, name, null, null, null, null, null, null, false, isRequestedAsync, null, null, null, false, null, (string)null, null);
             }
          }
          return ClientSideTaskImpl.Run(null, null, (_1, _2) => vm);

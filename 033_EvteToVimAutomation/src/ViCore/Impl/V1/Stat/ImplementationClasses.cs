@@ -181,6 +181,26 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Stat
 
         #endregion
 
+        #region VIObjectCore implementation
+
+        VIAutomation VIObjectCoreInterop.GetClient()
+        {
+            // The sample's Uid starts with the connection it was read from.
+            return ViCoreServiceFactory.ViCoreService.ClientManager.TryGetClientByConnectionId(DistinguishedName.GetConnectionDn(_uid));
+        }
+
+        T Sdk.Interop.VersionedObjectInterop.ConvertToVersion<T>()
+        {
+            return (T)(object)this;
+        }
+
+        bool Sdk.Interop.VersionedObjectInterop.IsConvertableTo(Type toType)
+        {
+            return toType.IsInstanceOfType(this);
+        }
+
+        #endregion
+
         public string Uid
         {
             get { return _uid; }

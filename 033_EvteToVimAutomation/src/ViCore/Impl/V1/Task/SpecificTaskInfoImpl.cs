@@ -65,4 +65,25 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Task
          _virtualDeviceType = virtualDeviceType;
       }
    }
+
+   /// <summary>
+   /// Task info of a move: the objects being moved and the container they go to.
+   /// </summary>
+   public class MoveTaskInfoImpl : CmdletTaskInfoImpl
+   {
+      private readonly EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop[] _movedObjects;
+      public EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop[] MovedObjects { [DebuggerStepThrough] get { return _movedObjects; } }
+
+      private readonly EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VIContainerInterop _destination;
+      public EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VIContainerInterop Destination { [DebuggerStepThrough] get { return _destination; } }
+
+      public MoveTaskInfoImpl(CmdletTaskName name, Boolean isRequestedAsync,
+                              EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop[] movedObjects,
+                              EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VIContainerInterop destination)
+         : base(name, isRequestedAsync)
+      {
+         _movedObjects = movedObjects;
+         _destination = destination;
+      }
+   }
 }

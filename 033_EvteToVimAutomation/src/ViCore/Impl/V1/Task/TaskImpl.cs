@@ -14,7 +14,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Task
    /// Immutable snapshot of a server task built from a property set; only the extension data view
    /// and the cmdlet task info change after construction.
    /// </summary>
-   public class TaskImpl : VIObjectImpl, EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop
+   public class TaskImpl : EvteTo.VimAutomation.ViCore.Impl.V1.VIObjectImpl, EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop, EvteTo.VimAutomation.ViCore.Types.V1.ExtensionData
    {
       
       private readonly DateTime? _finishTime;
@@ -128,7 +128,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Task
       /// Explicit interface member, so the cmdlet task info is visible only through TaskInterop and
       /// can be replaced after construction.
       /// </summary>
-      CmdletTaskInfo EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop.CmdletTaskInfo
+      public CmdletTaskInfo CmdletTaskInfo
       {
          [System.Diagnostics.DebuggerStepThrough]
          get

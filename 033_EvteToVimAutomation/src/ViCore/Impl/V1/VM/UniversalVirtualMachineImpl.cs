@@ -12,7 +12,6 @@ using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Types.V1.VM;
 using EvteTo.VimAutomation.ViCore.Types.V1.VM.Guest;
 using EvteTo.VimAutomation.ViCore.Util10;
-using InventoryService = EvteTo.VimAutomation.ViCore.Impl.V1.Service.InventoryService;
 using VimInventoryInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using ViTypes = EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using Uuid = EvteTo.Vim.Uuid;

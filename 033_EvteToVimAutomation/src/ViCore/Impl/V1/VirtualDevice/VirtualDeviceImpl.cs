@@ -111,6 +111,28 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice
       }
 
       /// <summary>
+      /// This constructor is for a device read from its parent's configuration: the device key
+      /// makes the id ("parentId/key") and the Uid, and the label is the name.
+      /// </summary>
+      internal VirtualDeviceImpl(EvteTo.Vim.VirtualDevice device, string parentId,
+                                 string distinguishedNameKey, VIAutomation client)
+         : base(GetDeviceId(parentId, device.Key.ToString()),
+                device.DeviceInfo != null ? device.DeviceInfo.Label : null,
+                distinguishedNameKey, client)
+      {
+         _client = client;
+         _key = device.Key;
+         _controllerKey = device.ControllerKey ?? 0;
+         _unitNumber = device.UnitNumber ?? 0;
+         _connectionState = device.Connectable != null
+            ? new ConnectInfoImpl(device.Connectable.AllowGuestControl, device.Connectable.Connected, device.Connectable.StartConnected)
+            : null;
+         _parentId = parentId;
+         _vimConfig = device;
+         _uid = GetDeviceUId((VimClient)client, parentId, device.Key.ToString(), distinguishedNameKey);
+      }
+
+      /// <summary>
       /// Example: parent "vm-12" and key "2000" give "vm-12/2000".
       /// </summary>
       internal static string GetDeviceId(string parentId, string deviceKey)

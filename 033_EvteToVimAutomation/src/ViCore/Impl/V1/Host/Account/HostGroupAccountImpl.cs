@@ -10,7 +10,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host.Account
    /// </summary>
    [System.Obsolete("The type will be renamed to VMHostHostGroupAccount in a future release.")]
    public class HostGroupAccountImpl : EvteTo.VimAutomation.ViCore.Util10.VersionedObjectImpl,
-      EvteTo.VimAutomation.ViCore.Interop.V1.Host.Account.HostGroupAccountInterop
+      EvteTo.VimAutomation.ViCore.Interop.V1.Host.Account.HostGroupAccountInterop,
+      EvteTo.VimAutomation.ViCore.Interop.V1.PermissionManagement.VIGroupAccountInterop,
+      EvteTo.VimAutomation.ViCore.Interop.V1.PermissionManagement.VIAccountInterop
    {
       private readonly string _id;
       private readonly string[] _users;

@@ -25,7 +25,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host.Networking
    /// Distributed port group. Built fully loaded by Create, or as a stub holding only uid and name
    /// that loads the remaining fields from the server on first use.
    /// </summary>
-   public class DistributedPortGroupImpl : VIObjectImpl, DistributedPortGroupInterop
+   public class DistributedPortGroupImpl : EvteTo.VimAutomation.ViCore.Impl.V1.VIObjectImpl, DistributedPortGroupInterop, VmRelatedObject, NetworkAdapterRelatedObject
    {
       #region Class Info
 

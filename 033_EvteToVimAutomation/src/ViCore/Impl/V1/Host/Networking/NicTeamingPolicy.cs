@@ -19,7 +19,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host.Networking
    /// <summary>
    /// Represents a nic-teaming policy.
    /// </summary>
-   public class NicTeamingVirtualPortGroupPolicyImpl : VersionedObjectImpl, NicTeamingVirtualPortGroupPolicyInterop
+   public class NicTeamingVirtualPortGroupPolicyImpl : VersionedObjectImpl, NicTeamingVirtualPortGroupPolicyInterop, EvteTo.VimAutomation.Types.VIObjectCore
    {
       private readonly String _virtualPortGroupId;
       private readonly String _virtualPortGroupUid;
@@ -366,7 +366,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host.Networking
    /// <summary>
    /// Represents the implementation of a NIC teaming policy applied on a virtual switch.
    /// </summary>
-   internal class NicTeamingVirtualSwitchPolicyImpl : VersionedObjectImpl, NicTeamingVirtualSwitchPolicyInterop
+   internal class NicTeamingVirtualSwitchPolicyImpl : VersionedObjectImpl, NicTeamingVirtualSwitchPolicyInterop, EvteTo.VimAutomation.Types.VIObjectCore
    {
       private readonly String _virtualSwitchId;
       private readonly String _virtualSwitchUId;

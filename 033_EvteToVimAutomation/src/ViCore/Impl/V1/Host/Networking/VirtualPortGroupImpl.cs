@@ -66,6 +66,15 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host.Networking
       }
 
       /// <summary>
+      /// The port group's key on its host, for example "key-vim.host.PortGroup-VM Network".
+      /// </summary>
+      public string Id
+      {
+         [DebuggerStepThrough]
+         get { return _key; }
+      }
+
+      /// <summary>
       /// Represents the ID of the virtual switch which the port group is part of.
       /// </summary>
       public string VirtualSwitchId

@@ -17,7 +17,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host.Networking
    /// </summary>
    internal class VirtualPortgroupSecurityPolicyImpl : VersionedObjectImpl,
                                                        VmHostNetworkingInterop.VirtualPortGroupSecurityPolicyInterop,
-                                                       VmHostNetworkingTypes.VirtualPortgroupSecurityPolicy
+                                                       VmHostNetworkingTypes.VirtualPortgroupSecurityPolicy,
+                                                       VIObjectCoreInterop
    {
       #region Fields
 

@@ -37,7 +37,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host.Profile
    /// <summary>
    /// Class for Host Profiles.
    /// </summary>
-   public class VMHostProfileImpl : VIObjectImpl, VMHostProfileInterop
+   public class VMHostProfileImpl : VIObjectImpl, VMHostProfileInterop, EvteTo.VimAutomation.ViCore.Types.V1.ExtensionData
    {
       // Is the HostProfile object initialized
       private bool _isInitialized;

@@ -24,7 +24,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host.Profile
    /// <summary>
    /// Class for VMHostProfileIncomplianceElement.
    /// </summary>
-   public class VMHostProfileIncomplianceElementImpl : VersionedObjectImpl, VMHostProfileIncomplianceElementInterop
+   public class VMHostProfileIncomplianceElementImpl : VersionedObjectImpl, VMHostProfileIncomplianceElementInterop, EvteTo.VimAutomation.Types.VIObjectCore
    {
       /// <summary>
       /// Constructor for VMHostProfileIncomplianceElement

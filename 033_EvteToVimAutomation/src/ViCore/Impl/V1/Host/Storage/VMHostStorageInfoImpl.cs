@@ -25,7 +25,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host.Storage
     /// Storage summary of one host: mounted volumes, SCSI LUNs and software iSCSI state. Live
     /// server data is loaded only when ExtensionData is first read.
     /// </summary>
-    public class VMHostStorageInfoImpl : VersionedObjectImpl, VMHostStorageInfoInterop, EvteTo.VimAutomation.Client20.Host.VMHostStorageInfoImpl
+    public class VMHostStorageInfoImpl : VersionedObjectImpl, VMHostStorageInfoInterop, EvteTo.VimAutomation.Client20.Host.VMHostStorageInfoImpl, EvteTo.VimAutomation.ViCore.Types.V1.ExtensionData
     {
         private readonly string _connectionId;
         private readonly ManagedObjectReference _moRef;
@@ -41,8 +41,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host.Storage
         {
             // Only these two server properties are fetched; Create reads them from the props
             // dictionary by these keys.
-            s_classInfo.Properties.Add("fileSystemVolumeInfo");
-            s_classInfo.Properties.Add("storageDeviceInfo");
+            s_classInfo.Properties.Add("fileSystemVolumeInfo", ApiVersion.v2_5);
+            s_classInfo.Properties.Add("storageDeviceInfo", ApiVersion.v2_5);
         }
 
         internal VMHostStorageInfoImpl(ManagedObjectReference moRef, HostFileSystemVolumeInfo[] fileSystemVolumeInfo, bool softwareInternetScsiEnabled, ScsiLun[] scsiLun,

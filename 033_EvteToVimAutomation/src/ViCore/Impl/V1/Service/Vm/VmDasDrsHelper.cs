@@ -151,7 +151,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Vm {
             catch (VimException ex) {
                throw _client.ErrorService.ConvertRawServerException("Client20_VMServiceImpl_ConfigureVmDasAndDrs25_ViError", ex);
             }
-            var vimTask = _client.TaskService.GetTaskById(_client.MoService.MoRefToUid(reconfigTask, "Task"), null);
+            var vimTask = _client.TaskService.GetTaskById(_client.MoService.MoRefToUid(reconfigTask, "Task"));
             // Inside this scope, a task failure reported through the progress callback ends the
             // operation instead of being collected as a non-terminating error.
             using (ErrorCallbackScope.CreateTerminatingScope()) {

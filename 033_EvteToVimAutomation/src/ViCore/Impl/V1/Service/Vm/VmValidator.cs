@@ -22,8 +22,6 @@ using EvteTo.VimAutomation.ViCore.Types.V1.Host;
 using EvteTo.VimAutomation.ViCore.Types.V1.Licensing;
 using EvteTo.VimAutomation.ViCore.Types.V1.Storage.Trim;
 using EvteTo.VimAutomation.ViCore.Util10;
-using VmConfigContentPropertyCollector = EvteTo.VimAutomation.ViCore.Impl.V1.Service.Vm.VmConfigContentPropertyCollector;
-using VmConfigContentPropertyCollectorFactory = EvteTo.VimAutomation.ViCore.Impl.V1.Service.Vm.VmConfigContentPropertyCollectorFactory;
 using EvteTo.VimAutomation.ViCore.Permissions.Interop.V1.Cmdlet;
 using EvteTo.VimAutomation.ViCore.Permissions.Impl.V1.Cmdlet;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Storage;

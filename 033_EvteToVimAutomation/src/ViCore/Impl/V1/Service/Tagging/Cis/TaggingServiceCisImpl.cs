@@ -390,6 +390,23 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Tagging.Cis
         }
 
         /// <summary>
+        /// Gets the entity types stored at the TagCategoryCisImpl.AssociableTypesPropertyIndex, as
+        /// cmdlet types; an empty list means the category applies to every type
+        /// </summary>
+        /// <param name="categoryModel"></param>
+        /// <returns></returns>
+        private static string[] GetAssociableTypes(ResourceItem categoryModel)
+        {
+            var associableTypes = categoryModel.GetPropertyValues()[TagCategoryCisImpl.AssociableTypesPropertyIndex] as ListValue;
+            if (associableTypes == null)
+            {
+                return new string[0];
+            }
+            // Two API types can map to one cmdlet type, so the result is made distinct.
+            return associableTypes.OfType<StringValue>().Select(type => ConvertToCmdletType(type.Value)).Distinct().ToArray();
+        }
+
+        /// <summary>
         /// Converts value received api as input to the value of cmdlet
         /// </summary>
         /// <param name="apiType"></param>
@@ -1090,7 +1107,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Tagging.Cis
             // The assignments are read again after attaching, and Single expects exactly one
             // assignment of this tag on the vDisk.
             return
-                GetVDiskTagAssignments(new VIObjectCoreInterop[] { vDisk }).Single(
+                GetVDiskTagAssignments(new VIObjectCoreInterop[] { (VIObjectCoreInterop)vDisk }).Single(
                     assignment => assignment.Tag.Id == tag.Id);
         }
 
@@ -1112,6 +1129,48 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Tagging.Cis
             var vso = (VcenterVStorageObjectManager)VimClient.ConnectivityService.ViNetClient.GetView(VimClient.ConnectivityService.ViNetClient.ServiceContent.VStorageObjectManager, null);
             var vsoView = (VStorageObject)((Types.V1.Storage.VDisk.VDisk)tagAssignment.Entity).ExtensionData;
             vso.DetachTagFromVStorageObject(vsoView.Config.Id, tagAssignment.Tag.Category.Name, tagAssignment.Tag.Name);
+        }
+
+        /// <summary>
+        /// Assigns the tag to the entity and returns the new assignment
+        /// </summary>
+        /// <param name="entity"></param>
+        /// <param name="tag"></param>
+        /// <returns></returns>
+        public TagAssignmentInterop NewTagAssignment(VIObjectCoreInterop entity, TagInterop tag)
+        {
+            if (entity == null)
+            {
+                throw new ArgumentNullException("entity");
+            }
+            if (tag == null)
+            {
+                throw new ArgumentNullException("tag");
+            }
+            try
+            {
+                // VDisk tags are attached by category and tag name through the storage object
+                // manager, not by tag id through the tag association API.
+                if (entity is VDiskInterop)
+                {
+                    return NewVDiskTagAssignment((Types.V1.Storage.VDisk.VDisk)entity, tag);
+                }
+
+                // A standard port group is attached through its host network reference, the same
+                // id used when querying and detaching.
+                var objectId = entity is VirtualPortGroupInterop ? GetNetworkRefByPortGroup((VirtualPortGroupInterop)entity) : InteropHelper.ConvertToMoRef(DistinguishedName.GetRdnValue(entity.Uid));
+                var objectId2 = new DynamicID();
+                objectId2.SetType(objectId.Type);
+                objectId2.SetId(objectId.Value);
+                Api.TagAssociation.Value.Attach(tag.Id, objectId2);
+
+                // The assignments of the entity are read again and the one of this tag is returned.
+                return GetTagAssignment(new[] { entity }, null).Single(assignment => assignment.Tag.Id == tag.Id);
+            }
+            catch (Exception e)
+            {
+                throw ToCisException(e, "ViCore.Impl.V1.Service.Tagging.Cis.TaggingServiceCisImpl.NewTagAssignment.Error");
+            }
         }
 
         /// <summary>
