@@ -11,7 +11,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10
    public class VIObjectImpl : VIObjectCoreInterop, VIObject
    {
       protected readonly string _id;
-      protected readonly string _name;
+      protected string _name;
       protected readonly string _distinguishedNameKey;
       protected readonly string _connectionId;
 
