@@ -29,7 +29,7 @@ namespace EvteTo.VimAutomation.ViCore.Util10
       /// An invalid-argument error for the parameter <paramref name="parameterName"/>.
       /// </summary>
       [MethodImpl(MethodImplOptions.NoInlining)]
-      public static VimException NewInvalidArgument(string errorId, string parameterName, params object[] messageArgs)
+      public static InvalidArgument NewInvalidArgument(string errorId, string parameterName, params object[] messageArgs)
       {
          var message = FormatMessage(Assembly.GetCallingAssembly(), errorId, messageArgs);
          return new InvalidArgument(errorId, ErrorCategory.InvalidArgument, message, VimExceptionSeverity.Error,

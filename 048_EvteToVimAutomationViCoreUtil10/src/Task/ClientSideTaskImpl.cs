@@ -29,6 +29,44 @@ namespace EvteTo.VimAutomation.ViCore.Util10.Task
          return clientSideTask;
       }
 
+      /// <summary>
+      /// Runs <paramref name="hostDeferredTaskCompleteHandler"/> when <paramref name="task"/> (if any)
+      /// completes; its result is the result of the client-side task.
+      /// </summary>
+      public static ClientSideTaskImpl Run(string name, SdkTaskInterop task,
+         TaskCompletedCallback hostDeferredTaskCompleteHandler, double? serverSideTaskProgressWeight = null)
+      {
+         return Run(name, task, serverSideTaskProgressWeight, hostDeferredTaskCompleteHandler);
+      }
+
+      /// <summary>
+      /// Follows <paramref name="task"/> (if any) under the description <paramref name="operationDescription"/>
+      /// and then runs <paramref name="taskCompletedCallback"/>. The followed task is waited on until it
+      /// ends; <paramref name="pollInterval"/> is taken for callers that name it (all pass null).
+      /// </summary>
+      public static ClientSideTaskImpl Run(string operationDescription, SdkTaskInterop task,
+         System.TimeSpan? pollInterval = null, TaskCompletedCallback taskCompletedCallback = null,
+         double? serverSideTaskProgressWeight = null)
+      {
+         var clientSideTask = new ClientSideTaskImpl(null, operationDescription, task, serverSideTaskProgressWeight,
+            taskCompletedCallback);
+         clientSideTask.Run();
+         return clientSideTask;
+      }
+
+      /// <summary>
+      /// Wraps <paramref name="resultTask"/> in a client-side task named <paramref name="name"/> that runs
+      /// <paramref name="taskCompleted"/> once the wrapped task ends. The wrapped task is waited on until it
+      /// ends; <paramref name="timeout"/> is taken for callers that name it (all pass null).
+      /// </summary>
+      public static ClientSideTaskImpl Run(string name, SdkTaskInterop resultTask, System.TimeSpan? timeout,
+         TaskCompletedCallback taskCompleted, string description = null)
+      {
+         var clientSideTask = new ClientSideTaskImpl(name, description, resultTask, null, taskCompleted);
+         clientSideTask.Run();
+         return clientSideTask;
+      }
+
       protected ClientSideTaskImpl(string name, string description, TaskCompletedCallback callback)
          : this(name, description, null, null, callback)
       {

@@ -23,6 +23,8 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
 
       VIObjectInterop GetMoById(string id, bool retrieveFromCacheIfAvailable);
 
+      T GetMoById<T>(string id, bool retrieveFromCacheIfAvailable = true) where T : class, global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop;
+
       T GetMoByMoRef<T>(global::EvteTo.Vim.ManagedObjectReference moRef, bool retrieveFromCacheIfAvailable = true) where T : class, global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop;
 
       T GetMoByPath<T>(string path) where T : class, global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop;
