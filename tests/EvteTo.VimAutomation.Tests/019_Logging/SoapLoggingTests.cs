@@ -9,6 +9,12 @@ namespace EvteTo.VimAutomation.Tests.Logging
 {
     public class SoapLoggingTests
     {
+        // Extensions are set up per proxy type at its first call; a type of this test's own is first called here,
+        // after it is registered, whatever other tests did with InternalVimService before.
+        private class LoggedInternalVimService : InternalVimService
+        {
+        }
+
         [Fact]
         public void CallsOfARegisteredProxyAreLoggedWithPasswordsMasked()
         {
@@ -18,7 +24,7 @@ namespace EvteTo.VimAutomation.Tests.Logging
                 "</s:Body></s:Envelope>";
             using var server = new LoopbackServer((req, body) => (200, "text/xml; charset=utf-8", reply));
             WebServicesSection.Current.SoapExtensionTypes.Add(new SoapExtensionTypeElement(typeof(SoapInterceptor), 1, PriorityGroup.High));
-            SoapInterceptor.LogCallsFromType(typeof(InternalVimService));
+            SoapInterceptor.LogCallsFromType(typeof(LoggedInternalVimService));
             var logged = new List<string>();
             SoapInterceptor.SoapMessageEventHandler handler = (sender, e) =>
             {
@@ -28,13 +34,13 @@ namespace EvteTo.VimAutomation.Tests.Logging
             SoapInterceptor.SoapMessage += handler;
             try
             {
-                var service = new InternalVimService { Url = server.Url("/sdk"), Timeout = 10000 };
+                var service = new LoggedInternalVimService { Url = server.Url("/sdk"), Timeout = 10000 };
                 service.QueryConnectionInfo(new ManagedObjectReference { type = "Datacenter", Value = "dc-1" }, "esx1", 443, "root", "s3cret", null);
             }
             finally
             {
                 SoapInterceptor.SoapMessage -= handler;
-                SoapInterceptor.StopLoggingCallsFromType(typeof(InternalVimService));
+                SoapInterceptor.StopLoggingCallsFromType(typeof(LoggedInternalVimService));
             }
 
             Assert.Equal(2, logged.Count);
