@@ -4,7 +4,7 @@ using EvteTo.VimAutomation.Sdk.Types.V1;
 namespace EvteTo.VimAutomation.ViCore.Types.V1.Inventory
 {
    /// <summary>
-   /// Represents an item in the vSphere inventory.
+   /// Represents an item in the VI inventory.
    /// </summary>
    public interface InventoryItem : VIObject, ExtensionData
    {

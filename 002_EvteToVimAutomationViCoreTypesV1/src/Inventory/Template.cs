@@ -3,7 +3,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement;
 namespace EvteTo.VimAutomation.ViCore.Types.V1.Inventory
 {
    /// <summary>
-   /// Represents a virtual machine template in the vSphere inventory.
+   /// Represents a virtual machine template in the VI inventory.
    /// </summary>
    public interface Template : InventoryItem, DatastoreUser
    {

@@ -1,7 +1,7 @@
 namespace EvteTo.VimAutomation.ViCore.Types.V1.Task
 {
    /// <summary>
-   /// Represents a task on a vSphere server.
+   /// Represents a task on a VI server.
    /// </summary>
    public interface Task : EvteTo.VimAutomation.Sdk.Types.V1.Task
    {

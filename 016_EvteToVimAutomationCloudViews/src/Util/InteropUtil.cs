@@ -8,13 +8,13 @@ using EvteTo.VimAutomation.ViCore.Interop.V1;
 namespace EvteTo.VimAutomation.Cloud.Views.Util
 {
    /// <summary>
-   /// Reaches the vSphere side of cloud objects through the VI connections of the session: a
-   /// VimObjectRef names a vCenter server (VimServerRef), an object type and a managed object id.
+   /// Reaches the VI side of cloud objects through the VI connections of the session: a
+   /// VimObjectRef names a VC server (VimServerRef), an object type and a managed object id.
    /// </summary>
    public static class InteropUtil
    {
       /// <summary>
-      /// The cloud object types of VimObjectRef.VimObjectType and the vSphere managed object type
+      /// The cloud object types of VimObjectRef.VimObjectType and the VI managed object type
       /// each stands for.
       /// </summary>
       private static readonly Dictionary<string, string> VimObjectTypeToMoType =
@@ -35,7 +35,7 @@ namespace EvteTo.VimAutomation.Cloud.Views.Util
          };
 
       /// <summary>
-      /// The connected VI client whose server is the vCenter server the view stands for (same host
+      /// The connected VI client whose server is the VC server the view stands for (same host
       /// name). No such connection throws a CloudException.
       /// </summary>
       public static VIAutomation GetViClient(VimServer vimServer)
@@ -56,7 +56,7 @@ namespace EvteTo.VimAutomation.Cloud.Views.Util
       }
 
       /// <summary>
-      /// The vSphere view of the object a VimObjectRef names, with the given properties. Anything
+      /// The VI view of the object a VimObjectRef names, with the given properties. Anything
       /// but a VimObjectRef throws ArgumentException; a failed lookup comes back as CloudException.
       /// </summary>
       public static ViewBase GetViewByRef(object vimObjectRef, CloudClient client, string[] properties)
@@ -81,7 +81,7 @@ namespace EvteTo.VimAutomation.Cloud.Views.Util
       }
 
       /// <summary>
-      /// The vSphere view for the reference, its managed object type taken from VimObjectType (an
+      /// The VI view for the reference, its managed object type taken from VimObjectType (an
       /// unknown type is passed on as written).
       /// </summary>
       public static ViewBase GetViewByType(VimObjectRef vimObjectRef, CloudClient client, string[] properties)

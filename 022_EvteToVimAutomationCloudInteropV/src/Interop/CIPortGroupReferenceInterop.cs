@@ -4,7 +4,7 @@ using EvteTo.VimAutomation.Sdk.Interop.V1;
 namespace EvteTo.VimAutomation.Cloud.Interop.V1
 {
    /// <summary>
-   /// A reference from the cloud to a vSphere port group, read through a client.
+   /// A reference from the cloud to a VI port group, read through a client.
    /// </summary>
    public interface CIPortGroupReferenceInterop : CIPortGroupReference, CIVSphereObjectReferenceInterop
    {

@@ -4,7 +4,7 @@ using EvteTo.VimAutomation.Sdk.Interop.V1;
 namespace EvteTo.VimAutomation.Cloud.Interop.V1
 {
    /// <summary>
-   /// A reference from the cloud to a vSphere object, read through a client.
+   /// A reference from the cloud to a VI object, read through a client.
    /// </summary>
    public interface CIVSphereObjectReferenceInterop : CIVSphereObjectReference, CIObjectCoreInterop
    {

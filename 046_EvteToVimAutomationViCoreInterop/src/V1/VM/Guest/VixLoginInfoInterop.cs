@@ -4,7 +4,7 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.VM.Guest
 {
    /// <summary>
    /// The credentials for running a guest operation: the host's and the guest's, and how long to
-   /// wait for the VMware Tools of the guest to answer.
+   /// wait for the guest tools to answer.
    /// </summary>
    public class VixLoginInfoInterop
    {
