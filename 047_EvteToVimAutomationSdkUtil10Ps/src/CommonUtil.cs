@@ -19,10 +19,8 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps
          {
             return null;
          }
-         var result = names.Where(n => n != null)
-            .Select(n => new WildcardPattern(n, WildcardOptions.IgnoreCase))
-            .ToList();
-         return result.Count == 0 ? null : result;
+         var result = Sdk.Util10.CommonUtil.CreateMatcher(names.ToList())?.ToList();
+         return result == null || result.Count == 0 ? null : result;
       }
 
       /// <summary>
@@ -38,11 +36,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps
       /// </summary>
       public static bool MatchAny(this List<WildcardPattern> matchers, string value)
       {
-         if (matchers == null)
-         {
-            return true;
-         }
-         return value != null && matchers.Any(m => m.IsMatch(value));
+         return Sdk.Util10.CommonUtil.MatchAny(matchers?.ToArray(), value);
       }
 
       /// <summary>
