@@ -60,7 +60,8 @@
         'EvteTo.VimAutomation.Cis.Nsxt.Interop.dll',
         'EvteTo.VimAutomation.Cis.Nsxt.Impl.dll',
         'EvteTo.VimAutomation.Cis.Core.Impl.dll',
-        'EvteTo.Http.Handlers.dll'
+        'EvteTo.Http.Handlers.dll',
+        'EvteTo.VimAutomation.ViCore.Impl.dll'
     )
     NestedModules = @(
         'EvteTo.ImageBuilder.dll',

@@ -82,7 +82,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10
       /// The items of a list as a list of another interface they implement (a derived or a
       /// sibling one); throws InvalidCastException when an item is not a TTo. Null stays null.
       /// </summary>
-      public static List<TTo> DowncastList<TFrom, TTo>(this IList<TFrom> source)
+      public static List<TTo> DowncastList<TFrom, TTo>(this IEnumerable<TFrom> source)
       {
          return source == null ? null : source.Select(i => (TTo)(object)i).ToList();
       }

@@ -12,19 +12,20 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps
       /// <summary>
       /// One case-insensitive wildcard pattern per name; null when no name is given, which
       /// <see cref="MatchAny(List{WildcardPattern}, string)"/> reads as "match everything".
+      /// With <paramref name="escape"/> the names match literally, wildcard characters included.
       /// </summary>
-      public static List<WildcardPattern> CreateMatcher(this IEnumerable<string> names)
+      public static List<WildcardPattern> CreateMatcher(this IEnumerable<string> names, bool escape = false)
       {
          if (names == null)
          {
             return null;
          }
-         var result = Sdk.Util10.CommonUtil.CreateMatcher(names.ToList())?.ToList();
+         var result = Sdk.Util10.CommonUtil.CreateMatcher(names.ToList(), escape)?.ToList();
          return result == null || result.Count == 0 ? null : result;
       }
 
       /// <summary>
-      /// The matcher for one name (see <see cref="CreateMatcher(IEnumerable{string})"/>).
+      /// The matcher for one name (see <see cref="CreateMatcher(IEnumerable{string}, bool)"/>).
       /// </summary>
       public static List<WildcardPattern> CreateMatcher(string name)
       {

@@ -143,9 +143,9 @@ namespace EvteTo.VimAutomation.Sdk.Util10.ErrorHandling
          return this;
       }
 
-      public StandardErrorCallback SetTerminatingType(Type type)
+      public StandardErrorCallback SetTerminatingType(params Type[] types)
       {
-         _terminatingTypes.Add(type);
+         _terminatingTypes.AddRange(types);
          return this;
       }
 
@@ -249,7 +249,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10.ErrorHandling
       /// constructor) whose message is the resource string errorId formatted with messageArgs.
       /// </summary>
       public static VimException CreateClientSideException(string errorId, ErrorCategory errorCategory,
-         object targetObject, Exception innerException, Type errorType, ResourceService resourceService,
+         object targetObject = null, Exception innerException = null, Type errorType = null, ResourceService resourceService = null,
          string connectionId = null, params object[] messageArgs)
       {
          var message = FormatMessage(resourceService, errorId, messageArgs);

@@ -50,6 +50,11 @@ namespace EvteTo.Vim
    }
 
    [XmlType(Namespace = VimNamespace.Vim25)]
+   public partial class InvalidArgument : RuntimeFault
+   {
+   }
+
+   [XmlType(Namespace = VimNamespace.Vim25)]
    public partial class InvalidLogin : VimFault
    {
    }

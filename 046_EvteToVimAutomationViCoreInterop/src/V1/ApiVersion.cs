@@ -80,7 +80,7 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1
    /// <summary>
    /// High level information about a server API: its type, version and namespace.
    /// </summary>
-   public class ApiInfo
+   public struct ApiInfo
    {
       public ApiType ApiType { get; set; }
 

@@ -12,13 +12,20 @@ using evteto.vapi.std;
 namespace evteto.content
 {
     /// <summary>
-    /// A content library: its name.
+    /// A content library: its id and name.
     /// </summary>
     public sealed class LibraryModel : IStaticStructure {
+        private string id_;
         private string name_;
         private readonly StructValue __origStructValue;
         public LibraryModel() {
             __origStructValue = CreateEmptyStructValue();
+        }
+        public string GetId() {
+            return id_;
+        }
+        public void SetId(string id) {
+            this.id_ = id;
         }
         public string GetName() {
             return name_;
@@ -33,6 +40,7 @@ namespace evteto.content
         /// Writes the fields into the backing struct and returns that same instance.
         /// </summary>
         public StructValue _GetDataValue() {
+            __origStructValue.SetField("id", BindingsUtil.ToDataValue(id_, _GetType().GetField("id")));
             __origStructValue.SetField("name", BindingsUtil.ToDataValue(name_, _GetType().GetField("name")));
             return __origStructValue;
         }

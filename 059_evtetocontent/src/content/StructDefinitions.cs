@@ -17,6 +17,7 @@ namespace evteto.content
     public class StructDefinitions {
         public static Lazy<StructType> libraryModel = new Lazy<StructType>(() => {
             Dictionary<string, IType> fields = new Dictionary<string, IType>();
+            fields.Add("id", new OptionalType(new IdType("com.evteto.content.Library")));
             fields.Add("name", new OptionalType(new StringType()));
             List<ConstraintValidator> _validators = null;
             return new StructType("com.evteto.content.library_model", fields, typeof(evteto.content.LibraryModel), _validators, false, null);

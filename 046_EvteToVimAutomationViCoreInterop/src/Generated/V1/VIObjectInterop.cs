@@ -1,6 +1,6 @@
 namespace EvteTo.VimAutomation.ViCore.Interop.V1
 {
-   public partial interface VIObjectInterop : VIObjectCoreInterop, global::EvteTo.VimAutomation.Sdk.Types.V1.VIObject
+   public partial interface VIObjectInterop : VIObjectCoreInterop, NamedObjectInterop, global::EvteTo.VimAutomation.Sdk.Types.V1.VIObject
    {
    }
 }

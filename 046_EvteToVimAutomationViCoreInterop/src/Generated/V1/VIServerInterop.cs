@@ -2,7 +2,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1
 {
-   public partial interface VIServerInterop : VIServer, VIObjectCoreInterop
+   public partial interface VIServerInterop : VIServer, VIObjectCoreInterop, VIObjectInterop
    {
    }
 }

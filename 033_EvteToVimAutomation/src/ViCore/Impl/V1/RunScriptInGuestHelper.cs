@@ -53,7 +53,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
                 }
                 else if (System.IO.Path.GetExtension(scriptFile).ToLower() == ".ps1")
                 {
-                    scriptType = ScriptType.PowerShell;
+                    scriptType = ScriptType.Powershell;
                 }
                 else
                 {
@@ -93,7 +93,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
         internal static string GetScriptInterpreterPath(ScriptType scriptType)
         {
             string interpreterPath = "";
-            if (scriptType == ScriptType.PowerShell)
+            if (scriptType == ScriptType.Powershell)
             {
                 interpreterPath = "cmd.exe";
             }
@@ -116,7 +116,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
         internal static string GetCommandText(ScriptType scriptType, string commandText, string tempFilePathGuest)
         {
             string commandLineStr = string.Empty;
-            if (scriptType == ScriptType.PowerShell)
+            if (scriptType == ScriptType.Powershell)
             {
                 // Single quotes are doubled for the single-quoted PowerShell string, and double
                 // quotes are backslash-escaped. Already escaped \" sequences are handled first so

@@ -60,6 +60,7 @@ namespace EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException
       ResourceNotFound,
       System,
       Unknown,
+      WrongCommand,
       WrongInput
    }
 

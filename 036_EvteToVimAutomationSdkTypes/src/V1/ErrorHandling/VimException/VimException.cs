@@ -15,7 +15,7 @@ namespace EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException
       private VimExceptionSeverity _severity;
       private readonly object _targetObject;
       private readonly string _recommendedAction;
-      private readonly string _connectionId;
+      private string _connectionId;
       private string _message;
 
       public VimException(
@@ -85,6 +85,7 @@ namespace EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException
       public string ConnectionId
       {
          get { return _connectionId; }
+         set { _connectionId = value; }
       }
    }
 

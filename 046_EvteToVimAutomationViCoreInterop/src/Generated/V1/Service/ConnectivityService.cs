@@ -223,6 +223,14 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
 
       void TryValidateApiVersionSupported(int majorVersion, int minorVersion, string parameterName);
 
+      /// <summary>
+      /// Fails unless the server supports the earlier of the two versions; an ApiVersion value
+      /// is its version times ten (56 is 5.6).
+      /// </summary>
+      void TryValidateApiVersionSupported(ApiVersion version, ApiVersion otherVersion, string parameterName);
+
+      bool IsApiVersionSupported(ApiVersion version);
+
       void TryValidateEsxConnection();
 
       void TryValidateVCConnection();

@@ -63,6 +63,11 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1
 
       PowerCLIConfigurationInterop[] SetVIToolkitConfiguration(ProxyPolicy? proxyPolicy, DefaultVIServerMode? defaultServerMode, bool? participateInCEIP, ProxyPolicy? ceipProxyPolicy, bool? displayDeprecationWarnings, BadCertificateAction? invalidCertificateAction, int? webOperationTimeoutSeconds, ConfigurationScope? scope);
 
+      /// <summary>
+      /// Applies the two proxy policies to this session only (as the module does at load).
+      /// </summary>
+      PowerCLIConfigurationInterop[] SetVIToolkitConfiguration(ProxyPolicy? ProxyPolicy, ProxyPolicy? CEIPDataTransferProxyPolicy);
+
       PowerCLIConfigurationInterop[] SetVIToolkitConfiguration(ProxyPolicy? proxyPolicy, DefaultVIServerMode? defaultServerMode, bool? participateInCEIP, ProxyPolicy? ceipProxyPolicy, bool? displayDeprecationWarnings, BadCertificateAction? invalidCertificateAction, int? webOperationTimeoutSeconds, string vmConsoleWindowBrowser, bool vmConsoleWindowBrowserSpecified, ConfigurationScope? scope);
 
       ViCoreTaskCoreServiceProvider TaskProvider { get; set; }

@@ -13,8 +13,6 @@ using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using InvInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using ObjectModelInterop = EvteTo.VimAutomation.Sdk.Interop.V1;
 using HostNetworkingInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking;
-using HostManagementInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Host.Management;
-using HostProfileInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VMHost.Profile;
 using DatastoreInterop = EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Cluster
@@ -30,7 +28,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Cluster
 
       public DrsClusterVMHostGroupImpl(string name, ClusterImpl cluster, 
                                        ClusterHostGroup extensionData, VimClient client)
-         : base(name, DrsClusterGroupType.VMHost, cluster, extensionData, client)
+         : base(name, DrsClusterGroupType.VMHostGroup, cluster, extensionData, client)
       {
          // The base constructor already receives extensionData; it is stored again here so
          // InitializeVMHosts can cast it back to ClusterHostGroup.

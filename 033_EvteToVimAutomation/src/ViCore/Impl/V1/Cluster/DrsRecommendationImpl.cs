@@ -14,8 +14,6 @@ using VirtualMachine = EvteTo.Vim.VirtualMachine;
 using InvInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using ObjectModelInterop = EvteTo.VimAutomation.Sdk.Interop.V1;
 using HostNetworkingInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking;
-using HostManagementInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Host.Management;
-using HostProfileInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VMHost.Profile;
 using DatastoreInterop = EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement;
 using ResourcesHelper = EvteTo.VimAutomation.ViCore.Impl.ResourceHelper;
 

@@ -1,3 +1,4 @@
+using BaseCmdlet = EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using System;
 using System.Diagnostics;
 using EvteTo.VimAutomation.Common.Impl;
@@ -47,7 +48,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Cluster
       /// obsolete property.
       /// </summary>
       internal DrsVMAffinityRuleImpl(VimClient client, int key, string name, bool enabled, bool mandatory, string clusterID, string clusterUid, bool keepTogether, string[] vmIdList, ClusterRuleInfo extensionData)
-         : base(key, name, enabled, mandatory, clusterID, clusterUid, ResourceSchedulingRuleType.VmAffinity, extensionData, client, "DrsVMAffinityRule")
+         : base(key, name, enabled, mandatory, clusterID, clusterUid, ResourceSchedulingRuleType.VMAffinity, extensionData, client, "DrsVMAffinityRule")
       {
          _vmIdList = vmIdList;
          _keepTogether = keepTogether;

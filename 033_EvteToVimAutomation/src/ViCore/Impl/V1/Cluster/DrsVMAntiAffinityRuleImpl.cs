@@ -1,3 +1,4 @@
+using BaseCmdlet = EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using System;
 using System.Diagnostics;
 using EvteTo.VimAutomation.Common.Impl;
@@ -43,7 +44,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Cluster
       /// </summary>
       internal DrsVMAntiAffinityRuleImpl(VimClient client, int key, string name, bool enabled, bool mandatory, ClusterRuleInfo extensionData, string uid, string clusterId, 
                                          string[] vmIds)
-         : base(key, name, enabled, mandatory, clusterId, uid, ResourceSchedulingRuleType.VmAntiAffinity, extensionData, client, "DrsVMAntiAffinityRule")
+         : base(key, name, enabled, mandatory, clusterId, uid, ResourceSchedulingRuleType.VMAntiAffinity, extensionData, client, "DrsVMAntiAffinityRule")
       {
          _vmIds = vmIds;
       }

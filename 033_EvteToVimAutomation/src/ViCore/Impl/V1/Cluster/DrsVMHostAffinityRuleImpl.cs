@@ -43,7 +43,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Cluster
       /// </summary>
       internal DrsVMHostAffinityRuleImpl(int key, string name, bool enabled, bool mandatory, ClusterRuleInfo extensionData, VimClient client, string uid, 
                                          string clusterId, string[] vmIds, string[] affineHostIds, string[] antiAffineHostIds) 
-         : base(key, name, enabled, mandatory, clusterId, uid, ResourceSchedulingRuleType.VmHostAffinity, extensionData, client, "DrsVMHostAffinityRule")
+         : base(key, name, enabled, mandatory, clusterId, uid, ResourceSchedulingRuleType.VMHostAffinity, extensionData, client, "DrsVMHostAffinityRule")
       {
          _vmIds = vmIds;
          _affineHostIds = affineHostIds;

@@ -11,8 +11,6 @@ using EvteTo.Vim;
 using InvInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using ObjectModelInterop = EvteTo.VimAutomation.Sdk.Interop.V1;
 using HostNetworkingInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking;
-using HostManagementInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Host.Management;
-using HostProfileInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VMHost.Profile;
 using DatastoreInterop = EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Cluster

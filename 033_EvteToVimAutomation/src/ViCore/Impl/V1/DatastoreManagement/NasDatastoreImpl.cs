@@ -184,16 +184,16 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.DatastoreManagement
          // arrays populate SecurityType.
          if (_fileSystemVersion == "3.0" || securityType == "AUTH_SYS") // Not all arrays populate SecurityType.
          {
-            authenticationMethod = AuthenticationMethod.NFSv3;
+            authenticationMethod = AuthenticationMethod.AUTH_SYS;
          }
 
          else if (securityType == "SEC_KRB5")
          {
-            authenticationMethod = AuthenticationMethod.NFSKerberosv41;
+            authenticationMethod = AuthenticationMethod.Kerberos;
          }
          else
          {
-            authenticationMethod = AuthenticationMethod.Undefined; 
+            authenticationMethod = AuthenticationMethod.NotSpecified; 
          }
          return authenticationMethod;
       }

@@ -18,7 +18,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Inventory
    ///   Resource pool
    ///
    /////////////////////////////////////////////////////////////////////////
-   public class ResourcePoolImpl : InventoryItemImpl, ResourcePoolInterop
+   public class ResourcePoolImpl : InventoryItemImpl, ResourcePoolInterop, EvteTo.VimAutomation.Client20.ResourcePoolImpl
    {
       #region Fields
       

@@ -164,7 +164,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Inventory
       {
          // These defaults stand for any property the server didn't return. Shares levels start as
          // Normal, so a missing level with a zero count gets the Normal default count below.
-         VAppStatus status = VAppStatus.UNKNOWN;
+         VAppStatus status = VAppStatus.Unknown;
          string name = null;
          ManagedObjectReference parent = null;
          long cpuLimitMhz = 0;

@@ -39,7 +39,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Inventory
    /// by Initialize, which copies them from a freshly fetched instance; the scalar getters call
    /// Initialize first.
    /// </summary>
-   public class VMHostImpl : InventoryItemImpl, VMHostInterop
+   public class VMHostImpl : InventoryItemImpl, VMHostInterop, EvteTo.VimAutomation.Client20.VMHostImpl
    {
       /// <summary>
       /// Informs if the current VMHost object is initialized.

@@ -1,5 +1,6 @@
 #region Usings
 
+using BaseCmdlet = EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

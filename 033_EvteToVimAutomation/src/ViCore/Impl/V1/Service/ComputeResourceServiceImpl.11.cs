@@ -557,10 +557,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          // Values outside the four handled members give null.
          switch (response)
          {
-            case Types.V1.Cluster.HAIsolationResponse.UseClusterSettings:
+            case Types.V1.Cluster.HAIsolationResponse.AsSpecifiedByCluster:
                haIsolationResponse = "clusterIsolationResponse";
                break;
-            case Types.V1.Cluster.HAIsolationResponse.Disabled:
+            case Types.V1.Cluster.HAIsolationResponse.DoNothing:
                haIsolationResponse = "none";
                break;
             case Types.V1.Cluster.HAIsolationResponse.PowerOff:

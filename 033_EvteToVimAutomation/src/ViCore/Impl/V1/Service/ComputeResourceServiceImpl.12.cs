@@ -18,17 +18,17 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       internal static bool? HAIsolationResponseToApiType20(HAIsolationResponse response)
       {
          // Shutdown has no case and, like any value not listed, maps to null, the same as
-         // DoNothing.
+         // AsSpecifiedByCluster.
          bool? retVal = null;
          switch (response)
          {
-            case HAIsolationResponse.DoNothing:
+            case HAIsolationResponse.AsSpecifiedByCluster:
                retVal = null;
                break;
             case HAIsolationResponse.PowerOff:
                retVal = true;
                break;
-            case HAIsolationResponse.LeaveOn:
+            case HAIsolationResponse.DoNothing:
                retVal = false;
                break;
          }
@@ -42,17 +42,16 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       /// <returns>VimPowerCLI isolation response value</returns>
       internal static HAIsolationResponse HAIsolationResponseFromApiType(string response)
       {
-         // Any string not matched below, including null, falls back to LeaveOn.
-         HAIsolationResponse retVal = HAIsolationResponse.LeaveOn;
+         // Any string not matched below, including null, falls back to DoNothing.
+         HAIsolationResponse retVal = HAIsolationResponse.DoNothing;
          if (response == "clusterIsolationResponse")
          {
-            // "clusterIsolationResponse" means the VM follows the cluster default, which this type
-            // calls DoNothing.
-            retVal = HAIsolationResponse.DoNothing;
+            // "clusterIsolationResponse" means the VM follows the cluster default.
+            retVal = HAIsolationResponse.AsSpecifiedByCluster;
          }
          else if (response == "none")
          {
-            retVal = HAIsolationResponse.LeaveOn;
+            retVal = HAIsolationResponse.DoNothing;
          }
          else if (response == "powerOff")
          {
@@ -72,10 +71,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       /// <returns>VimPowerCLI isolation response value</returns>
       internal static HAIsolationResponse HAIsolationResponseFromApiType20(bool? response)
       {
-         // A null API value means the VM uses the cluster setting, so it reads back as DoNothing.
-         HAIsolationResponse retVal = HAIsolationResponse.DoNothing;
+         // A null API value means the VM uses the cluster setting.
+         HAIsolationResponse retVal = HAIsolationResponse.AsSpecifiedByCluster;
          if(response != null)
-            retVal = response.Value ? HAIsolationResponse.PowerOff : HAIsolationResponse.LeaveOn;
+            retVal = response.Value ? HAIsolationResponse.PowerOff : HAIsolationResponse.DoNothing;
          return retVal;
       }
 
@@ -90,7 +89,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          string retVal = null;
          switch (swapPolicy)
          {
-            case VMSwapfilePolicy.HostLocal:
+            case VMSwapfilePolicy.InHostDatastore:
                retVal = "hostLocal";
                break;
             case VMSwapfilePolicy.WithVM:

@@ -4,7 +4,6 @@ using Vim = EvteTo.Vim;
 using Impl = EvteTo.VimAutomation.ViCore.Impl;
 using Interop = EvteTo.VimAutomation.ViCore.Interop;
 using Types = EvteTo.VimAutomation.ViCore.Types;
-using InteropUtil = EvteTo.VimAutomation.ViCore.Interop.Util;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;

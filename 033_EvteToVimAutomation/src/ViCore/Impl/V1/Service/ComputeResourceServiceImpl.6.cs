@@ -109,19 +109,19 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             // Mandatory unset.
             switch (type)
             {
-                case DrsVMHostRuleType.MustNotRunOnHosts:
+                case DrsVMHostRuleType.MustNotRunOn:
                     drsClusterVMHostRule.AntiAffineHostGroupName = vmHostGroup.Name;
                     drsClusterVMHostRule.Mandatory = true;
                     break;
-                case DrsVMHostRuleType.MustRunOnHosts:
+                case DrsVMHostRuleType.MustRunOn:
                     drsClusterVMHostRule.AffineHostGroupName = vmHostGroup.Name;
                     drsClusterVMHostRule.Mandatory = true;
                     break;
-                case DrsVMHostRuleType.ShouldNotRunOnHosts:
+                case DrsVMHostRuleType.ShouldNotRunOn:
                     drsClusterVMHostRule.AntiAffineHostGroupName = vmHostGroup.Name;
                     drsClusterVMHostRule.Mandatory = false;
                     break;
-                case DrsVMHostRuleType.ShouldRunOnHosts:
+                case DrsVMHostRuleType.ShouldRunOn:
                     drsClusterVMHostRule.AffineHostGroupName = vmHostGroup.Name;
                     drsClusterVMHostRule.Mandatory = false;
                     break;
@@ -217,13 +217,13 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             var drsClusterAffinityRule = new Vim.ClusterAffinityRuleSpec();
             var drsClusterAntiAffinityRule = new Vim.ClusterAntiAffinityRuleSpec();
 
-            if (rule.Type == ResourceSchedulingRuleType.DrsAffinityRule)
+            if (rule.Type == ResourceSchedulingRuleType.VMAffinity)
             {
                 var drsVMAffinityRuleInterop = (DrsVMAffinityRuleInterop) rule;
                 ruleSpec.Info = drsClusterAffinityRule;
                 drsClusterAffinityRule.Vm = ((DrsVMAffinityRule) drsVMAffinityRuleInterop).VMIds.ConvertToMoRef();
             }
-            else if (rule.Type == ResourceSchedulingRuleType.DrsAntiAffinityRule)
+            else if (rule.Type == ResourceSchedulingRuleType.VMAntiAffinity)
             {
                 var drsVMAntiAffinityRuleInterop = (DrsVMAntiAffinityRuleInterop) rule;
                 ruleSpec.Info = drsClusterAntiAffinityRule;
@@ -416,22 +416,22 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                 // anti-affine side and sets Mandatory to false.
                 switch ((DrsVMHostRuleType)type)
                 {
-                    case DrsVMHostRuleType.MustNotRunOnHosts:
+                    case DrsVMHostRuleType.MustNotRunOn:
                         drsClusterVMHostRule.AntiAffineHostGroupName =
                         vmHostGroup != null ? vmHostGroup.Name : rule.VMHostGroup.Name;
                         drsClusterVMHostRule.Mandatory = true;
                         break;
-                    case DrsVMHostRuleType.MustRunOnHosts:
+                    case DrsVMHostRuleType.MustRunOn:
                         drsClusterVMHostRule.AffineHostGroupName =
                             vmHostGroup != null ? vmHostGroup.Name : rule.VMHostGroup.Name;
                         drsClusterVMHostRule.Mandatory = true;
                         break;
-                    case DrsVMHostRuleType.ShouldNotRunOnHosts:
+                    case DrsVMHostRuleType.ShouldNotRunOn:
                         drsClusterVMHostRule.AntiAffineHostGroupName =
                             vmHostGroup != null ? vmHostGroup.Name : rule.VMHostGroup.Name;
                         drsClusterVMHostRule.Mandatory = false;
                         break;
-                    case DrsVMHostRuleType.ShouldRunOnHosts:
+                    case DrsVMHostRuleType.ShouldRunOn:
                         drsClusterVMHostRule.AffineHostGroupName =
                             vmHostGroup != null ? vmHostGroup.Name : rule.VMHostGroup.Name;
                         drsClusterVMHostRule.Mandatory = false;

@@ -133,7 +133,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                if (groupInfo is ClusterVmGroup && 
                   (CommonUtil.IsEmpty(inventoryList) || CheckInvetoryInClusterGroup(inventoryList, groupInfo)))
                {
-                  if (CommonUtil.IsEmpty(type) || type == DrsClusterGroupType.VmGroup || type == DrsClusterGroupType.All)
+                  if (CommonUtil.IsEmpty(type) || type == DrsClusterGroupType.VMGroup || type == DrsClusterGroupType.All)
                   {
                      var drsClusterGroupVmImpl = new DrsClusterVMGroupImpl(groupInfo.Name,
                         (ClusterImpl)cluster, (ClusterVmGroup)groupInfo, _client);
@@ -244,13 +244,13 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       {
          List<ManagedObjectReference> inventoryItemsMoRefList = invenntoryItemList.Select(el => InteropHelper.ConvertToMoRef(el.Id)).ToList();
          
-         if (operationType == SetDrsClusterGroupOperationType.add)
+         if (operationType == SetDrsClusterGroupOperationType.AddItems)
          {
             // Adding does not check for duplicates; an item already in the group is appended
             // again.
             moRefList.AddRange(inventoryItemsMoRefList);
          }
-         else if (operationType == SetDrsClusterGroupOperationType.remove)
+         else if (operationType == SetDrsClusterGroupOperationType.RemoveItems)
          {
             // Removal relies on equality of the reference objects; items that are not members are
             // ignored without error.

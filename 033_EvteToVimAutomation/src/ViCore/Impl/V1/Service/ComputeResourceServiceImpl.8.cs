@@ -459,13 +459,13 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                bool match = false;
                switch (type)
                {
-                  case ResourceSchedulingRuleType.VM_Affinity:
+                  case ResourceSchedulingRuleType.VMAffinity:
                      match = ruleInfo is ClusterAffinityRuleSpec;
                      break;
-                  case ResourceSchedulingRuleType.VM_Anti_Affinity:
+                  case ResourceSchedulingRuleType.VMAntiAffinity:
                      match = ruleInfo is ClusterAntiAffinityRuleSpec;
                      break;
-                  case ResourceSchedulingRuleType.VM_Host_Affinity:
+                  case ResourceSchedulingRuleType.VMHostAffinity:
                      match = ruleInfo is ClusterVmHostRuleInfo;
                      break;
                }
@@ -505,7 +505,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                      // Against an affinity spec, an affinity rule conflicts if it shares any VM.
                      // Any other rule type is cast to an anti-affinity rule and conflicts if both
                      // of its first two VMs are in the spec.
-                     if (rule.Type == ResourceSchedulingRuleType.VM_Affinity)
+                     if (rule.Type == ResourceSchedulingRuleType.VMAffinity)
                      {
                         bConflict =
                            CheckAffinityDrsRuleForConflict((DrsVMAffinityRule)rule, drsRuleVmList);
@@ -526,7 +526,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                      // Against an anti-affinity spec, the rule is cast to an anti-affinity rule
                      // even when its type is affinity. Any other type is never reported as a
                      // conflict.
-                     if (rule.Type == ResourceSchedulingRuleType.VM_Affinity)
+                     if (rule.Type == ResourceSchedulingRuleType.VMAffinity)
                      {
                         bConflict =
                            CheckAntiAffinityDrsRuleForConflict((DrsVMAntiAffinityRule)rule, drsRuleVmList);

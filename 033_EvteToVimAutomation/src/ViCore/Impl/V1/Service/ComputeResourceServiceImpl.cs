@@ -142,7 +142,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                 throw EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper.CreateClientSideException(
                     errorId: "Client20_ComputeResourceServiceImpl_TryValidateVMHostVersionSupported_OldVersion",
                     errorCategory: VimErrorCategory.InvalidOperation,
-                    target: hostId,
+                    targetObject: hostId,
                     innerException: null,
                     errorType: typeof(Sdk.Types.V1.ErrorHandling.VimException.VimException),
                     resourceService: ResourceHelper.ResourceService,
@@ -320,10 +320,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                     location = Sdk.Util10.CommonUtil.CollectStreamToList(
                         new ContainerGetter<Interop.V1.Inventory.FolderInterop>().Get(
                             client: _client,
-                            inventoryItems: new List<Interop.V1.VIObjectInterop>
-                                                {location}, force: false, connection: null,
-                            ignoreProperties: new[] {"host"}, 
-                            userSpecifiedPropertyMap: hostFolderPropertySpec))[0];
+                            containers: new List<Interop.V1.VIObjectInterop>
+                                                {location}, recurse: false, idList: null,
+                            nameList: new[] {"host"}, 
+                            typeMapping: hostFolderPropertySpec))[0];
                 }
 
                 ViNet.Folder hostFolderMoRef = new ViNet.Folder(viClient, InteropHelper.ConvertToMoRef(location.Id));
@@ -475,10 +475,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                     destination = Sdk.Util10.CommonUtil.CollectStreamToList(
                             new ContainerGetter<Interop.V1.Inventory.FolderInterop>().Get(
                                 client: _client,
-                                inventoryItems: new List<Interop.V1.VIObjectInterop> { destination },
-                                force: false, connection: null,
-                                ignoreProperties: new[] { "host" },
-                                userSpecifiedPropertyMap: hostFolderPropertySpec))[0];
+                                containers: new List<Interop.V1.VIObjectInterop> { destination },
+                                recurse: false, idList: null,
+                                nameList: new[] { "host" },
+                                typeMapping: hostFolderPropertySpec))[0];
                 }
 
                 // Get the actual ESX moref to call MoveIntoFolder_Task

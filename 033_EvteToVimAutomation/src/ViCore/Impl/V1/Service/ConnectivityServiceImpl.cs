@@ -1192,6 +1192,17 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
       }
 
+      public void TryValidateApiVersionSupported(ApiVersion version, ApiVersion otherVersion, string parameterName)
+      {
+         int earlier = Math.Min((int)version, (int)otherVersion);
+         TryValidateApiVersionSupported(earlier / 10, earlier % 10, parameterName);
+      }
+
+      public bool IsApiVersionSupported(ApiVersion version)
+      {
+         return IsApiVersionSupported((int)version / 10, (int)version % 10);
+      }
+
       public void TryValidateEsxConnection()
       {
          if (!IsEsxSession())

@@ -270,7 +270,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                 DistinguishedName.GetRdnValue(datastoreBrowserId),
                 searchPath,
                 recurse,
-                new DatastoreItemType[] { DatastoreItemType.VMDisk },
+                new DatastoreItemType[] { DatastoreItemType.VmDiskFile },
                 true,
                 null);
             ProcessSearchResult(result, searchResult);
@@ -765,15 +765,15 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                                 queries.Add(new FolderFileQuery());
                                 break;
 
-                            case DatastoreItemType.FloppyImage:
+                            case DatastoreItemType.FloppyImageFile:
                                 queries.Add(new FloppyImageFileQuery());
                                 break;
 
-                            case DatastoreItemType.IsoImage:
+                            case DatastoreItemType.IsoImageFile:
                                 queries.Add(new IsoImageFileQuery());
                                 break;
 
-                            case DatastoreItemType.VMDisk:
+                            case DatastoreItemType.VmDiskFile:
 
                                 VmDiskFileQuery vmDiskSearch = new VmDiskFileQuery();
                                 if (includeVmdkDetails)
@@ -789,19 +789,19 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                                 queries.Add(vmDiskSearch);
                                 break;
 
-                            case DatastoreItemType.VMLog:
+                            case DatastoreItemType.VmLogFile:
                                 queries.Add(new VmLogFileQuery());
                                 break;
 
-                            case DatastoreItemType.VMSnapshot:
+                            case DatastoreItemType.VmSnapshotFile:
                                 queries.Add(new VmSnapshotFileQuery());
                                 break;
 
-                            case DatastoreItemType.VMNVRAM:
+                            case DatastoreItemType.VmNvramFile:
                                 queries.Add(new VmNvramFileQuery());
                                 break;
 
-                            case DatastoreItemType.VMConfig:
+                            case DatastoreItemType.VmConfigFile:
                                 queries.Add(new VmConfigFileQuery());
                                 break;
                         }
@@ -842,31 +842,31 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                         }
                         else if (file is FloppyImageFileInfo)
                         {
-                            itemType = DatastoreItemType.FloppyImage;
+                            itemType = DatastoreItemType.FloppyImageFile;
                         }
                         else if (file is IsoImageFileInfo)
                         {
-                            itemType = DatastoreItemType.IsoImage;
+                            itemType = DatastoreItemType.IsoImageFile;
                         }
                         else if (file is VmConfigFileInfo)
                         {
-                            itemType = DatastoreItemType.VMConfig;
+                            itemType = DatastoreItemType.VmConfigFile;
                         }
                         else if (file is VmDiskFileInfo)
                         {
-                            itemType = DatastoreItemType.VMDisk;
+                            itemType = DatastoreItemType.VmDiskFile;
                         }
                         else if (file is VmLogFileInfo)
                         {
-                            itemType = DatastoreItemType.VMLog;
+                            itemType = DatastoreItemType.VmLogFile;
                         }
                         else if (file is VmNvramFileInfo)
                         {
-                            itemType = DatastoreItemType.VMNVRAM;
+                            itemType = DatastoreItemType.VmNvramFile;
                         }
                         else if (file is VmSnapshotFileInfo)
                         {
-                            itemType = DatastoreItemType.VMSnapshot;
+                            itemType = DatastoreItemType.VmSnapshotFile;
                         }
 
                         DatastoreItemInterop item;
@@ -893,7 +893,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                         // searches or within the same search. When a VMDisk entry already exists
                         // for this full path, the current entry keeps the VMDisk type so it cannot
                         // demote it.
-                        if (result.ContainsKey(DatastoreFullPath) && result[DatastoreFullPath].ItemType == DatastoreItemType.VMDisk)
+                        if (result.ContainsKey(DatastoreFullPath) && result[DatastoreFullPath].ItemType == DatastoreItemType.VmDiskFile)
                         {
                             itemType = result[DatastoreFullPath].ItemType;
                             forceMarkVmdkFlag = true;
@@ -906,7 +906,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                                                             file.Path, shortenDatastorePath, DatastoreFullPath,
                                                             itemType, modifiedTime, InteropHelper.ConvertToStringId(hostSearchResult.Datastore));
                         }
-                        else if (itemType == DatastoreItemType.VMDisk && (file is VmDiskFileInfo))
+                        else if (itemType == DatastoreItemType.VmDiskFile && (file is VmDiskFileInfo))
                         {
                             VmDiskFileInfo t = (VmDiskFileInfo)file;
                             bool? Thin = t.Thin;

@@ -315,7 +315,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
          TaskInterop tsk;
          // Only VM folders that are kept on disk get unregistered instead of destroyed.
-         if (deleteFromDisk || folder.Type != FolderType.Vm)
+         if (deleteFromDisk || folder.Type != FolderType.VM)
          {
             // Every folder other than a VM folder kept on disk goes through the generic remove
             // path, which destroys it.
@@ -425,8 +425,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          // A folder is only treated like a movable item when it is a VM or host folder. The cast
          // assumes that when moType implements FolderInterop, mo is a FolderInterop too.
          var isFolder = moType.GetInterface(typeof(FolderInterop).FullName) != null &&
-                        (((FolderInterop)mo).Type == FolderType.Vm ||
-                         ((FolderInterop)mo).Type == FolderType.Host);
+                        (((FolderInterop)mo).Type == FolderType.VM ||
+                         ((FolderInterop)mo).Type == FolderType.HostAndCluster);
 
          // Virtual machines, datastores and VM or host folders all sit in a per-datacenter system
          // folder, so they need their destination redirected.
@@ -492,12 +492,12 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          {
             if (mo is FolderInterop)
             {
-               if (((FolderInterop)mo).Type == FolderType.Vm)
+               if (((FolderInterop)mo).Type == FolderType.VM)
                {
                   // VM folders belong under the datacenter's "vm" child folder.
                   systemFolders = GetChildFolderByName("vm", parent);
                }
-               else if (((FolderInterop)mo).Type == FolderType.Host)
+               else if (((FolderInterop)mo).Type == FolderType.HostAndCluster)
                {
                   // Host folders belong under the datacenter's "host" child folder.
                   systemFolders = GetChildFolderByName("host", parent);

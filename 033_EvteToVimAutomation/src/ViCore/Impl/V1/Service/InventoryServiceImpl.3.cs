@@ -93,7 +93,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             {
                // Each switch is fetched first. The result is not used here, so a switch that
                // cannot be found fails before any host is queried.
-               _client.VirtualNetworkService.GetVirtualSwitch(vswitch.Id, vswitch.VMHostId, InteropHelper.ConvertToStringId(vswitch.VMHost.ExtensionData.ConfigManager.NetworkSystem));
+               _client.VirtualNetworkService.GetVirtualSwitch(vswitch.Id, vswitch.VMHostId, InteropHelper.ConvertToStringId(((EvteTo.Vim.HostSystem)vswitch.VMHost.ExtensionData).ConfigManager.NetworkSystem));
             }
 
             var vmHostIdList = new List<string>();

@@ -287,7 +287,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          
          // Ids come back in batches, and each non-empty batch becomes its own query, so machines
          // stream out batch by batch.
-         IEnumerable<string[]> vmIdListList = containerType == VMContainerType.ParentContainer ? taggingServiceImpl.GetVMIdListByParentAndTag(containerList, tagList) : taggingServiceImpl.GetVMIdListByDatastoreAndTag(containerList, tagList);
+         IEnumerable<string[]> vmIdListList = containerType == VMContainerType.Parent ? taggingServiceImpl.GetVMIdListByParentAndTag(containerList, tagList) : taggingServiceImpl.GetVMIdListByDatastoreAndTag(containerList, tagList);
          
          foreach (string[] vmIdList in vmIdListList)
          {

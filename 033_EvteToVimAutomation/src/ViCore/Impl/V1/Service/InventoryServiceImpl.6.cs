@@ -85,9 +85,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             item,
             null,
             typeof(VimException),
-            resourceManager: ResourceHelper.ResourceService,
-            serverConnectionId: _client.ConnectionId,
-            values: new object[] { item.Name, item.GetType().Name.Replace("Impl", "") });
+            resourceService: ResourceHelper.ResourceService,
+            connectionId: _client.ConnectionId,
+            messageArgs: new object[] { item.Name, item.GetType().Name.Replace("Impl", "") });
       }
 
       public void RemoveAnnotation(CustomAttributeInterop customAttribute)
@@ -102,8 +102,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                null,
                null,
                typeof(ViError),
-               resourceManager: ResourceHelper.ResourceService,
-               serverConnectionId: _client.ConnectionId);
+               resourceService: ResourceHelper.ResourceService,
+               connectionId: _client.ConnectionId);
          }
 
          RemoveAnnotationApiNot20(customAttribute.Key);
@@ -124,8 +124,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                null,
                null,
                typeof(VimException),
-               resourceManager: ResourceHelper.ResourceService,
-               serverConnectionId: _client.ConnectionId);
+               resourceService: ResourceHelper.ResourceService,
+               connectionId: _client.ConnectionId);
          }
 
          manager.RemoveCustomFieldDef(key);
@@ -143,8 +143,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                null,
                null,
                typeof(ViError),
-               resourceManager: ResourceHelper.ResourceService,
-               serverConnectionId: _client.ConnectionId);
+               resourceService: ResourceHelper.ResourceService,
+               connectionId: _client.ConnectionId);
          }
 
          var customFieldsManager = new CustomFieldsManager(_client.ConnectivityService.ViNetClient, _client.ConnectivityService.ViNetClient.ServiceContent.CustomFieldsManager);
@@ -242,8 +242,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                null,
                null,
                typeof(ViError),
-               resourceManager: ResourceHelper.ResourceService,
-               serverConnectionId: _client.ConnectionId);
+               resourceService: ResourceHelper.ResourceService,
+               connectionId: _client.ConnectionId);
          }
 
          var customFieldDefinitions = _client.MoService.GetCustomFieldDefinitions();
@@ -383,8 +383,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                null,
                null,
                typeof(ViError),
-               resourceManager: ResourceHelper.ResourceService,
-               serverConnectionId: _client.ConnectionId);
+               resourceService: ResourceHelper.ResourceService,
+               connectionId: _client.ConnectionId);
          }
 
          var cfm = new CustomFieldsManager(_client.ConnectivityService.ViNetClient, _client.ConnectivityService.ViNetClient.ServiceContent.CustomFieldsManager);
@@ -408,9 +408,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                null,
                null,
                typeof(ViError),
-               resourceManager: ResourceHelper.ResourceService,
-               serverConnectionId: _client.ConnectionId,
-               values: new object[] { name });
+               resourceService: ResourceHelper.ResourceService,
+               connectionId: _client.ConnectionId,
+               messageArgs: new object[] { name });
          }
 
          var itemtype = entity.Id.ConvertToMoRef().Type;
@@ -439,9 +439,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                null,
                null,
                typeof(ViError),
-               resourceManager: ResourceHelper.ResourceService,
-               serverConnectionId: _client.ConnectionId,
-               values: new object[] { name });
+               resourceService: ResourceHelper.ResourceService,
+               connectionId: _client.ConnectionId,
+               messageArgs: new object[] { name });
          }
 
          try

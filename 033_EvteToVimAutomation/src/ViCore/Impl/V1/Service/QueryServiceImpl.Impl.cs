@@ -1242,13 +1242,13 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
          for (int i = 0; i < rootList.Count; i++)
          {
-            if (rootList[i] is FolderInterop && ((Folder)(rootList[i])).Type == FolderType.ClusterComputeResource)
+            if (rootList[i] is FolderInterop && ((Folder)(rootList[i])).Type == FolderType.HostAndCluster)
             {
                oSpecs = new EvteTo.Vim.ObjectSpec[1];
                oSpecs[0] = this.CreateRootDrsDasObjectSpec();
                break;
             }
-            else if (rootList[i] is DatacenterInterop || (rootList[i] is FolderInterop && ((Folder)(rootList[i])).Type != FolderType.ClusterComputeResource))
+            else if (rootList[i] is DatacenterInterop || (rootList[i] is FolderInterop && ((Folder)(rootList[i])).Type != FolderType.HostAndCluster))
             {
                oSpecs[i] = this.CreateObjectSpec(rootList[i].Id.ConvertToMoRef(), true);
             }

@@ -986,7 +986,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service {
             if(entity is EvteTo.VimAutomation.ViCore.Types.V1.VIServer) {
                 entity = _client.MoService.GetRootFolder();
             }
-            SharedParameterHelper.AssertObjectExistsServerSide(entity);
+            ViCore.Util10.SharedParameterHelper.AssertObjectExistsServerSide(entity);
             List<PerfMetricId> perfMetricIdList = new List<PerfMetricId>();
             var performanceManager = new PerformanceManager(_client.ConnectivityService.ViNetClient, _client.ConnectivityService.ViNetClient.ServiceContent.PerfManager);
             try {

@@ -752,7 +752,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             // A folder location is accepted only if it is a storage pod folder; a datacenter is
             // mapped to its datastore folder.
             if (((EvteTo.VimAutomation.ViCore.Types.V1.Inventory.Folder)((EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.FolderInterop)location)).Type !=
-                EvteTo.VimAutomation.ViCore.Types.V1.Inventory.FolderType.StoragePodFolder)
+                EvteTo.VimAutomation.ViCore.Types.V1.Inventory.FolderType.Datastore)
             {
                throw EvteTo.VimAutomation.ViCore.Util10.ExceptionHelper.NewInvalidArgument("Client20_StorageServiceImpl_NewDatastoreCluster_InvalidFolder",
                   "location", location.GetType().Name);

@@ -46,7 +46,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          if (podConfigInfo.Enabled)
          {
             if (podConfigInfo.DefaultVmBehavior == StorageDrsPodConfigInfoBehavior.automated.ToString())
-               result = DrsAutomationLevel.Automated;
+               result = DrsAutomationLevel.FullyAutomated;
             else if (podConfigInfo.DefaultVmBehavior == StorageDrsPodConfigInfoBehavior.manual.ToString())
                result = DrsAutomationLevel.Manual;
             else
@@ -141,7 +141,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
             switch (sdrsAutomationLevel)
             {
-               case DrsAutomationLevel.Automated:
+               case DrsAutomationLevel.FullyAutomated:
                   spec.PodConfigSpec.DefaultVmBehavior = StorageDrsPodConfigInfoBehavior.automated.ToString();
                   break;
                case DrsAutomationLevel.Manual:

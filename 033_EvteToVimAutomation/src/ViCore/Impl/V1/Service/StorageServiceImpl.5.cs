@@ -1,5 +1,6 @@
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
+   using InvalidArgument = EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.InvalidArgument;
    using System;
    using System.Collections;
    using System.Collections.Generic;

@@ -146,7 +146,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             string morefType = null;
             string vIObjectId = null;
 
-            vIObjectId = vIObjectCore.Id;
+            vIObjectId = ((VIObjectInterop)vIObjectCore).Id;
 
             if (vIObjectCore is VirtualMachineInterop)
             {

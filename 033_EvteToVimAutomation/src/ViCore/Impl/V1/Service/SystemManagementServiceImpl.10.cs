@@ -131,7 +131,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
          // Setting types other than ClusterDAS and ClusterDRS return null. Retrieving the
          // configuration throws if HA or DRS is disabled on the cluster.
-         if (settingType == AdvancedSettingType.ClusterDAS)
+         if (settingType == AdvancedSettingType.ClusterHA)
          {
             var clusterHaConfig = GetClusterDasConfig(entity);
 
@@ -229,7 +229,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          Vim.ClusterConfigSpecEx clusterSpec = new Vim.ClusterConfigSpecEx();
 
          // Check what type of configuration is going to be modified
-         if (type == AdvancedSettingType.ClusterDAS)
+         if (type == AdvancedSettingType.ClusterHA)
          {
             // Create HA configuration, containing the new option
             clusterSpec.DasConfig = new Vim.ClusterDasConfigInfo();
@@ -298,7 +298,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                   option.Value,
                   entity.Id,
                   entity.Uid,
-                  AdvancedSettingType.VIServerSetting,
+                  AdvancedSettingType.VIServer,
                   _client);
 
                outputSettings.Add(setting);

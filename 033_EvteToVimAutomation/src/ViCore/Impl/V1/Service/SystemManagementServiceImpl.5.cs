@@ -80,7 +80,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             // the host.
             if (requredVariable.Count == 0)
             {
-               CmdletTaskInfoProvider createTaskInfo = delegate(Sdk.Types.V1.Task.Task vimTask) { return new CmdletTaskInfoImpl(CmdletTaskNameListViCore.APPLY_VMHOST_PROFILE, isRequestedAsync); };
+               CmdletTaskInfoProvider createTaskInfo = delegate(Sdk.Types.V1.Task vimTask) { return new CmdletTaskInfoImpl(CmdletTaskNameListViCore.APPLY_VMHOST_PROFILE, isRequestedAsync); };
 
                TaskInterop task;
                var hostProfileManager = TryGetHostProfileManager();
@@ -161,7 +161,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                result.Add(new VMHostProfileInputImpl(vmHost.Uid,
                                                      hostProfile.Uid,
                                                      variableName,
-                                                     VMHostProfileInputType.Inappplicable));
+                                                     VMHostProfileInputType.Inapplicable));
             }
          }
 
@@ -689,7 +689,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                if (!vmHostStateLookupTable.ContainsKey(entityId))
                {
                   vmHostStateLookupTable.Add(complianceResult.Entity.ToString(), complianceResult.Entity);
-                  if (CommonUtil.ConvertEnumNameBased<VMHostProfileComplianceStatus>(complianceResult.ComplianceStatus) == VMHostProfileComplianceStatus.UNKNOWN)
+                  if (CommonUtil.ConvertEnumNameBased<VMHostProfileComplianceStatus>(complianceResult.ComplianceStatus) == VMHostProfileComplianceStatus.Unknown)
                   {
                      result.Add(complianceResult.Entity);
                   }

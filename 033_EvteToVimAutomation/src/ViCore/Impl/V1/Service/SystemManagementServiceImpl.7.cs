@@ -115,10 +115,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                     throw ExceptionHelper.CreateClientSideException(
                         "Client20_SystemManagementServiceImpl_InstallVMHostPatch40_InstallError",
                         ErrorCategory.InvalidArgument,
-                        targetType: typeof(VimException),
-                        resourceHelper: ResourceHelper.ResourceService,
+                        errorType: typeof(VimException),
+                        resourceService: ResourceHelper.ResourceService,
                         connectionId: _client.ConnectionId,
-                        args: new[] { host.Name, error });
+                        messageArgs: new[] { host.Name, error });
                 }
             }
             return resultList;
@@ -336,10 +336,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                         "Client20_SystemManagementServiceImpl_TryValidateUpdateLocation40_InvalidArchive",
                         ErrorCategory.InvalidArgument,
                         targetObject: location,
-                        targetType: typeof(VimException),
-                        resourceHelper: ResourceHelper.ResourceService,
+                        errorType: typeof(VimException),
+                        resourceService: ResourceHelper.ResourceService,
                         connectionId: _client.ConnectionId,
-                        args: new object[] { location });
+                        messageArgs: new object[] { location });
                 }
             }
             else if (!IsPatchLocationPointingToBinary(location))
@@ -348,10 +348,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                         "Client20_SystemManagementServiceImpl_TryValidateUpdateLocation40_InvalidLocation",
                         ErrorCategory.InvalidArgument,
                         targetObject: location,
-                        targetType: typeof(VimException),
-                        resourceHelper: ResourceHelper.ResourceService,
+                        errorType: typeof(VimException),
+                        resourceService: ResourceHelper.ResourceService,
                         connectionId: _client.ConnectionId,
-                        args: new object[] { location });
+                        messageArgs: new object[] { location });
             }
         }
 
@@ -369,10 +369,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                             "Client20_SystemManagementServiceImpl_TryValidateUpdateLocation25_InvalidArchive",
                             ErrorCategory.InvalidArgument,
                             targetObject: location,
-                            targetType: typeof(VimException),
-                            resourceHelper: ResourceHelper.ResourceService,
+                            errorType: typeof(VimException),
+                            resourceService: ResourceHelper.ResourceService,
                             connectionId: _client.ConnectionId,
-                            args: new object[] { location });
+                            messageArgs: new object[] { location });
                     }
                 }
                 else
@@ -393,10 +393,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                         "Client20_SystemManagementServiceImpl_TryValidateUpdateLocation25_PartialPatchingNotSupported",
                         ErrorCategory.NotImplemented,
                         targetObject: location,
-                        targetType: typeof(VimException),
-                        resourceHelper: ResourceHelper.ResourceService,
+                        errorType: typeof(VimException),
+                        resourceService: ResourceHelper.ResourceService,
                         connectionId: _client.ConnectionId,
-                        args: new object[] { location });
+                        messageArgs: new object[] { location });
                 }
 
                 invalidLocation = true;
@@ -408,10 +408,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                     "Client20_SystemManagementServiceImpl_TryValidateUpdateLocation25_InvalidLocation",
                     ErrorCategory.InvalidArgument,
                     targetObject: location,
-                    targetType: typeof(VimException),
-                    resourceHelper: ResourceHelper.ResourceService,
+                    errorType: typeof(VimException),
+                    resourceService: ResourceHelper.ResourceService,
                     connectionId: _client.ConnectionId,
-                    args: new object[] { location });
+                    messageArgs: new object[] { location });
             }
         }
 
@@ -559,10 +559,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                         "Client20_SystemManagementServiceImpl_UploadFilesAndGetUpdateLocation_MissingFile",
                         ErrorCategory.InvalidArgument,
                         targetObject: localFilePath,
-                        targetType: typeof(VimException),
-                        resourceHelper: ResourceHelper.ResourceService,
+                        errorType: typeof(VimException),
+                        resourceService: ResourceHelper.ResourceService,
                         connectionId: _client.ConnectionId,
-                        args: new object[] { localFilePath, metadataPath });
+                        messageArgs: new object[] { localFilePath, metadataPath });
                 }
 
                 // Duplicate references are listed only once, so a shared file is uploaded a single
@@ -712,10 +712,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                         "Client20_SystemManagementServiceImpl_UploadFilesAndGetUpdateId_MissingMetadata",
                         ErrorCategory.InvalidArgument,
                         targetObject: updateFilePath,
-                        targetType: typeof(VimException),
-                        resourceHelper: ResourceHelper.ResourceService,
+                        errorType: typeof(VimException),
+                        resourceService: ResourceHelper.ResourceService,
                         connectionId: _client.ConnectionId,
-                        args: new object[] { updateFilePath });
+                        messageArgs: new object[] { updateFilePath });
                 }
 
                 var hostThumbprints = _client.ConnectivityService.GetVMHostThumbprints(host.Uid);

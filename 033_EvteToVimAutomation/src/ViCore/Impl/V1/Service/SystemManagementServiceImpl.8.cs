@@ -179,7 +179,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
          // The route table is read again from the host, so the returned object reflects what the
          // host actually stored.
-         var routeList = GetVMHostRoute(vmhostRoute.VMHost);
+         var routeList = GetVMHostRoute((VMHostInterop)vmhostRoute.VMHost);
 
          foreach (var item in routeList)
          {
@@ -318,7 +318,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          // Domain is not an entity - no uid support in the cmdlets package
          String domain = null;
 
-         return new VMHostAuthenticationImpl(hostUid, joinedDomain, trustedDomain, domainMembershipStatus, domain,
+         return new VMHostAuthenticationImpl(hostUid, joinedDomain, trustedDomain, domainMembershipStatus, authenticationManager,
              managerMoRef, _client);
       }
 

@@ -35,8 +35,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                 // On a cluster, a setting must be either a DRS or an HA setting. This is checked
                 // before the server is contacted.
                 if (!type.HasValue ||
-                    (type.Value != AdvancedSettingType.Cluster_EvteTo_DRS &&
-                     type.Value != AdvancedSettingType.Cluster_EvteTo_HA))
+                    (type.Value != AdvancedSettingType.ClusterDRS &&
+                     type.Value != AdvancedSettingType.ClusterHA))
                 {
                     throw ExceptionHelper.CreateClientSideException("Client20_SystemManagementServiceImpl_NewAdvancedSetting_InvalidSettingType",
                     ErrorCategory.InvalidArgument, entity, null,
@@ -88,7 +88,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             string creationVersion = null;
             // Only settings on the management server get an empty creation version rather than
             // null.
-            if (supposedSettingType == AdvancedSettingType.VIServer_Advanced)
+            if (supposedSettingType == AdvancedSettingType.VIServer)
             {
                 creationVersion = string.Empty;
             }
@@ -101,7 +101,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
         private AdvancedSettingType GetSupposedSettingType(VIObjectInterop entity, AdvancedSettingType? type)
         {
             // This is the default for any entity kind not matched below.
-            AdvancedSettingType supposedType = AdvancedSettingType.VIServer_Advanced;
+            AdvancedSettingType supposedType = AdvancedSettingType.VIServer;
 
             if (entity is ClusterInterop)
             {
@@ -112,15 +112,15 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             }
             else if (entity is VirtualMachineInterop)
             {
-                supposedType = AdvancedSettingType.VirtualMachine_EvteTo_Extension;
+                supposedType = AdvancedSettingType.VM;
             }
             else if (entity is DatastoreClusterInterop)
             {
-                supposedType = AdvancedSettingType.DatastoreCluster_EvteTo_SDRS;
+                supposedType = AdvancedSettingType.DatastoreClusterSDRS;
             }
             else if (entity is VIServerInterop)
             {
-                supposedType = AdvancedSettingType.VIServer_Advanced;
+                supposedType = AdvancedSettingType.VIServer;
             }
             return supposedType;
         }
@@ -332,7 +332,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             if (vmConfig.ExtraConfig != null)
             {
                 vmsettings.AddRange(ConvertOptionsToAdvancedSettings(entity, vmConfig.ExtraConfig,
-                AdvancedSettingType.VirtualMachine_EvteTo_Extension));
+                AdvancedSettingType.VM));
             }
 
             return vmsettings;
@@ -450,7 +450,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             foreach (DictionaryEntry entry in advancedSettingHashtable)
             {
                 vmHostSetting.Add(new AdvancedSettingImpl(entry.Key.ToString(), null,
-                    entry.Value, entity.Id, entity.Uid, AdvancedSettingType.VMHost_Software_Advanced, _client));
+                    entry.Value, entity.Id, entity.Uid, AdvancedSettingType.VMHost, _client));
             }
 
             return vmHostSetting;
@@ -495,7 +495,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                 foreach (OptionValue option in sdrsConfig.StorageDrsConfig.PodConfig.Option)
                 {
                     AdvancedSettingImpl tempAdvancedSetting =
-                        new AdvancedSettingImpl(option.Key, null, option.Value, entity.Id, entity.Uid, AdvancedSettingType.DatastoreCluster_EvteTo_SDRS, _client);
+                        new AdvancedSettingImpl(option.Key, null, option.Value, entity.Id, entity.Uid, AdvancedSettingType.DatastoreClusterSDRS, _client);
 
                     datastoreClusterSettings.Add(tempAdvancedSetting);
                 }
@@ -657,7 +657,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                     if (clusterConfigEx.DasConfig.Enabled != null && (bool) clusterConfigEx.DasConfig.Enabled)
                     {
                         clusterSettings.AddRange(ConvertOptionsToAdvancedSettings(entity,
-                            clusterConfigEx.DasConfig.Option, AdvancedSettingType.Cluster_EvteTo_HA));
+                            clusterConfigEx.DasConfig.Option, AdvancedSettingType.ClusterHA));
                     }
                 }
 
@@ -669,7 +669,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                     if (clusterConfigEx.DrsConfig.Enabled != null && (bool) clusterConfigEx.DrsConfig.Enabled)
                     {
                         clusterSettings.AddRange(ConvertOptionsToAdvancedSettings(entity,
-                            clusterConfigEx.DrsConfig.Option, AdvancedSettingType.Cluster_EvteTo_DRS));
+                            clusterConfigEx.DrsConfig.Option, AdvancedSettingType.ClusterDRS));
                     }
                 }
             }

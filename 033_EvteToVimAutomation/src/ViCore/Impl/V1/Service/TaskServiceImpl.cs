@@ -11,7 +11,6 @@ using EvteTo.VimAutomation.ViCore.Types.V1.Task.Version1Adapter;
 using EvteTo.VimAutomation.Sdk.Util10.Task;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Types.V1;
-using InventoryManagement = EvteTo.VimAutomation.ViCore.Util10.InventoryManagement;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Services;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;

@@ -190,12 +190,12 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             {
                 try
                 {
-                    // An excluded state (powered off or not responding) makes the check throw. The
+                    // An excluded state (disconnected or not responding) makes the check throw. The
                     // host is then reported and left out, and the remaining hosts are still
                     // checked.
                     SharedParameterHelper.VerifyVmHostState(
                         SharedParameterHelper.GetVMHostState(currentHostView),
-                        excludes: new[] { VMHostState.PoweredOff, VMHostState.NotResponding });
+                        excludes: new[] { VMHostState.Disconnected, VMHostState.NotResponding });
 
                     generatePciDevices.Add(currentHostView);
                 }

@@ -57,7 +57,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          name = name != null ? GetSafeFileName(name) : GetSafeFileName(exportLease.Name);
          switch (appStorageFormat)
          {
-            case ViType.VAppStorageFormat.ovf:
+            case ViType.VAppStorageFormat.Ovf:
                // With no path, the current directory is used.
                DirectoryInfo destination = new DirectoryInfo(path ?? ".");
                if (!destination.Exists)
@@ -76,7 +76,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                      }   
                }
                return ExportVAppToOvf(exportLease, destination: destination, exportName: name, description: description, force: force);
-            case ViType.VAppStorageFormat.ova:
+            case ViType.VAppStorageFormat.Ova:
                // A path with no extension is treated as a folder, and "<name>.ova" is appended
                // inside it.
                if (Path.GetExtension(path) == "")

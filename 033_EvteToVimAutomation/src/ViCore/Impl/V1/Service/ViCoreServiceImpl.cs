@@ -119,6 +119,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
           return this.SetVIToolkitConfiguration(proxyPolicy, defaultServerMode, participateInCEIP, ceipProxyPolicy, displayDeprecationWarnings, invalidCertificateAction, webOperationTimeoutSeconds, null, false, scope);
       }
 
+      public PowerCLIConfigurationInterop[] SetVIToolkitConfiguration(ProxyPolicy? ProxyPolicy, ProxyPolicy? CEIPDataTransferProxyPolicy)
+      {
+         return SetVIToolkitConfiguration(ProxyPolicy, null, null, CEIPDataTransferProxyPolicy, null, null, null, ConfigurationScope.Session);
+      }
+
       public PowerCLIConfigurationInterop[] SetVIToolkitConfiguration(ProxyPolicy? proxyPolicy, DefaultVIServerMode? defaultServerMode, bool? participateInCEIP, ProxyPolicy? ceipProxyPolicy, bool? displayDeprecationWarnings, BadCertificateAction? invalidCertificateAction, int? webOperationTimeoutSeconds, string vmConsoleWindowBrowser, bool vmConsoleWindowBrowserSpecified, ConfigurationScope? scope)
       {
          lock (lockObject)

@@ -1,3 +1,4 @@
+using BaseCmdlet = EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using System;
 using System.Collections.Generic;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
@@ -634,7 +635,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
             // The returned connection names the exact port, unlike port group backing where the
             // server chooses the port.
-            VimDistributedVirtualSwitchPortConnection connection = _client.VirtualNetworkService.TryValidateDVPort(
+            EvteTo.Vim.DistributedVirtualPort connection = _client.VirtualNetworkService.TryValidateDVPort(
                InteropHelper.ConvertToMoRef(virtualSwitch.Id), portKey);
 
             result = CreateNicSpecByDVPortKey(connection, adapterType);

@@ -14,7 +14,6 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    using EvteTo.VimAutomation.Sdk.Types.V1;
    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
    using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
-   using Task = EvteTo.VimAutomation.Sdk.Interop.V1.Task.Task;
    using ViServiceBehavior = EvteTo.VimAutomation.Sdk.Types.V1.ViServiceBehavior;
    using PersistencePolicyType = EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice.PersistencePolicy;
    using VirtualDevice = EvteTo.VimAutomation.ViCore.Interop.V1.VirtualDevice;
@@ -47,7 +46,6 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    using Types.V1.ErrorHandling;
    using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
    using ClientSideTaskImpl = EvteTo.VimAutomation.ViCore.Util10.Task.ClientSideTaskImpl;
-   using H = EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice.Hardware;
    using HardDisk = EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice.HardDisk;
    using HardDiskImpl = EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice.HardDiskImpl;
    using Datastore = EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement.Datastore;

@@ -39,7 +39,6 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    using EvteTo.VimAutomation.ViCore.Impl.V1.DatastoreManagement;
    using EvteTo.VimAutomation.ViCore.Impl.V1.Vm;
    using EvteTo.VimAutomation.ViCore.Impl.V1.Cis.SdkcInterop.V1.Model;
-   using VirtualDeviceServiceApi = EvteTo.VimAutomation.Cis.Core.Impl.V1.VirtualDeviceServiceApi;
    using EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice;
    using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
 

@@ -618,6 +618,21 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
         }
 
         /// <summary>
+        /// A spec for a disk on its existing file: with a device key the attached disk is edited in
+        /// place, without one it is added as a new device on that file. No file is created and the
+        /// storage format, write-through and shares are left out, so the disk keeps its own; that is
+        /// what the callers ask for with <paramref name="retainExtendedConfigSpecSettings"/> and
+        /// <paramref name="isFileOperation"/>.
+        /// </summary>
+        internal static VirtualDeviceConfigSpec CreateDiskSpec(int? deviceKey, int controllerKey, int unitNumber,
+            long? diskSizeKB, PersistencePolicy? persistence, DiskType diskType, string backingFileName,
+            bool retainExtendedConfigSpecSettings = false, bool isFileOperation = false)
+        {
+            return CreateDiskSpec(deviceKey, controllerKey, unitNumber, diskSizeKB, persistence, diskType,
+                backingFileName, null, null, null, null, null, null, null, deviceKey.HasValue);
+        }
+
+        /// <summary>
         ///     Creates a virtual disk specification for adding or editing the given disk.
         /// </summary>
         /// <param name="deviceKey">The key of the device to add/edit.</param>

@@ -28,7 +28,6 @@ using evteto.vcenter.iso;
 using EvteTo.VimAutomation.Cis.Core.Interop.V1.Service;
 using EvteTo.VimAutomation.Cis.Core.Interop.V1;
 using ViErrorCategory = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory;
-using ErrorInformation = EvteTo.VimAutomation.Cis.Core.Types.V1.ErrorInformation;
 using Restricted = EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice;
 using ViNet = EvteTo.Vim;
 using TaskInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop;

@@ -41,7 +41,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          switch (nicTeamingPolicy.Policy.ToLower())
          {
             case "loadbalance_ip":
-               loadBalancingPolicy = LoadBalancingPolicy.LoadBalanceIp;
+               loadBalancingPolicy = LoadBalancingPolicy.LoadBalanceIP;
                break;
             case "loadbalance_srcmac":
                loadBalancingPolicy = LoadBalancingPolicy.LoadBalanceSrcMac;
@@ -51,7 +51,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                break;
             case "failover_explicit":
                {
-                  loadBalancingPolicy = LoadBalancingPolicy.FailoverExplicit;
+                  loadBalancingPolicy = LoadBalancingPolicy.ExplicitFailover;
                   break;
                }
             default:
@@ -62,7 +62,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          // A null CheckBeacon counts as false, so only an explicit true selects beacon probing.
          failoverDetectionPolicy = (nicTeamingPolicy.FailureCriteria.CheckBeacon == true)
                                       ? NetworkFailoverDetectionPolicy.BeaconProbing
-                                      : NetworkFailoverDetectionPolicy.LinkStatusOnly;
+                                      : NetworkFailoverDetectionPolicy.LinkStatus;
          // Unused NICs are the switch's NICs minus the active and standby lists. For example, NICs
          // {a, b, c} with active {a} and standby {b} leave {c}.
          var unusedNicList = new List<string>();

@@ -60,7 +60,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       {
          // The host ID comes from the portgroup's virtual switch. A portgroup with no switch or no
          // host is reported as not found, and nothing is queried.
-         string portGroupVMHostId = portgroup.VirtualSwitch?.VMHostId;
+         string portGroupVMHostId = (portgroup.VirtualSwitch as Types.V1.Host.Networking.VirtualSwitch)?.VMHostId;
 
          if(portGroupVMHostId == null)
          {
@@ -148,7 +148,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       public IEnumerable<VirtualMachineInterop> GetVirtualMachineByStandardPortgroup(VirtualPortGroupInterop portgroup)
       {
          List<string> networkVMIds = new List<string>();
-         string portGroupVMHostId = portgroup.VirtualSwitch?.VMHostId;
+         string portGroupVMHostId = (portgroup.VirtualSwitch as Types.V1.Host.Networking.VirtualSwitch)?.VMHostId;
 
          if (portGroupVMHostId == null)
          {

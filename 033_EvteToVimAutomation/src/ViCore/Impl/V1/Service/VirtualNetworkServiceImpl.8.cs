@@ -1,3 +1,4 @@
+using InvalidArgument = EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.InvalidArgument;
 using System;
 using System.Collections.Generic;
 using EvteTo.Vim;
@@ -396,7 +397,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
             if (virtualSwitch == null)
             {
-               throw new NotFound("Client20_VirtualNetworkServiceImpl_GetSecurityPolicySwitch_SwitchDoesNotExist", VimException.ErrorCategory.NotFound, string.Format("Virtual switch '{0}' does not exist.", vswitchName), VimException.VimExceptionSeverity.Error, null, null, null, _client.ConnectionId);
+               throw new NotFound("Client20_VirtualNetworkServiceImpl_GetSecurityPolicySwitch_SwitchDoesNotExist", VimException.ErrorCategory.NotFound, string.Format("Virtual switch '{0}' does not exist.", vswitchName), VimException.VimExceptionSeverity.Error, null, null, null, _client.ConnectionId, null, null);
             }
 
             // The raw server object carries the security settings that the wrapper does not
@@ -435,7 +436,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
             if (virtualPortGroup == null)
             {
-               throw new NotFound("Client20_VirtualNetworkServiceImpl_GetSecurityPolicyPortGroup_PortGroupDoesNotExist", VimException.ErrorCategory.NotFound, string.Format("Virtual PortGroup '{0}' does not exist.", vPortGroupName), VimException.VimExceptionSeverity.Error, null, null, null, _client.ConnectionId);
+               throw new NotFound("Client20_VirtualNetworkServiceImpl_GetSecurityPolicyPortGroup_PortGroupDoesNotExist", VimException.ErrorCategory.NotFound, string.Format("Virtual PortGroup '{0}' does not exist.", vPortGroupName), VimException.VimExceptionSeverity.Error, null, null, null, _client.ConnectionId, null, null);
             }
 
             var vPortGroup = (HostPortGroup)virtualPortGroup.ExtensionData;

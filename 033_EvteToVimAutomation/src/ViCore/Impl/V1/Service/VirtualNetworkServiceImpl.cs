@@ -358,7 +358,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                         // of an adapter's backing. Adapters with any other backing type are
                         // skipped.
                         var backing =
-                            adapter.ExtensionData.Backing as VirtualEthernetCardNetworkBackingInfo;
+                            ((EvteTo.Vim.VirtualDevice)adapter.ExtensionData).Backing as VirtualEthernetCardNetworkBackingInfo;
                         if (backing != null
                             && group.Key.EndsWith(backing.DeviceName))
                         {

@@ -1,3 +1,4 @@
+using BaseCmdlet = EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -261,11 +262,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          if (scriptType == null)
          {
             // default script type depends on the guest OS
-            result = vmOSType == OSType.Linux ? ScriptType.Bash : ScriptType.PowerShell;
+            result = vmOSType == OSType.Linux ? ScriptType.Bash : ScriptType.Powershell;
          }
          else
          {
-            if ((vmOSType == OSType.Linux && (scriptType == ScriptType.PowerShell || scriptType == ScriptType.Bat)) ||
+            if ((vmOSType == OSType.Linux && (scriptType == ScriptType.Powershell || scriptType == ScriptType.Bat)) ||
                 (vmOSType == OSType.Windows && scriptType == ScriptType.Bash))
             {
                throw EvteTo.VimAutomation.ViCore.Util10.ExceptionHelper.NewInvalidArgument(
@@ -795,7 +796,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             {
                // A new client-side spec without mappings gets one DHCP mapping, matching the
                // default mapping of a new server-side spec.
-               NewOSCustomizationNicMapping(newSpecifications, null, null, OSCustomizationIPMode.UseDHCP, null, null, null, null, null, null, null);
+               NewOSCustomizationNicMapping(newSpecifications, null, null, OSCustomizationIPMode.UseDhcp, null, null, null, null, null, null, null);
             }
          }
 
@@ -1715,9 +1716,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       {
          OSCustomizationIPMode ipType = OSCustomizationIPMode.NotSpecified;
          if (ip is CustomizationCustomIpGenerator)
-            ipType = OSCustomizationIPMode.VC_ApplicationArgument;
+            ipType = OSCustomizationIPMode.UseVCApplication;
          else if (ip is CustomizationDhcpIpGenerator)
-            ipType = OSCustomizationIPMode.UseDHCP;
+            ipType = OSCustomizationIPMode.UseDhcp;
          else if (ip is CustomizationFixedIp)
             ipType = OSCustomizationIPMode.UseStaticIP;
          else if (ip is CustomizationUnknownIpGenerator)
@@ -1731,11 +1732,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
          switch (ipMode)
          {
-            case OSCustomizationIPMode.VC_ApplicationArgument:
+            case OSCustomizationIPMode.UseVCApplication:
                ip = new CustomizationCustomIpGenerator { Argument = vcApplicationArgument };
                break;
 
-            case OSCustomizationIPMode.UseDHCP:
+            case OSCustomizationIPMode.UseDhcp:
                ip = new CustomizationDhcpIpGenerator();
                break;
 
@@ -1776,7 +1777,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          {
             result.Adapter.SubnetMask = subnetMask;
          }
-         else if (ipConfiguration == OSCustomizationIPMode.UseDHCP)
+         else if (ipConfiguration == OSCustomizationIPMode.UseDhcp)
          {
             result.Adapter.SubnetMask = null;
          }
@@ -1794,7 +1795,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          {
             result.Adapter.Gateway = gateway.ToArray();
          }
-         else if (ipConfiguration == OSCustomizationIPMode.UseDHCP)
+         else if (ipConfiguration == OSCustomizationIPMode.UseDhcp)
          {
             result.Adapter.Gateway = null;
          }
@@ -2035,7 +2036,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                errorType: typeof(VimException),
                resourceService: ResourceHelper.ResourceService,
                connectionId: null,
-               position);
+               messageArgs: new object[] { position });
          }
 
          return list.ToArray();
@@ -2698,7 +2699,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                   errorType: typeof(VimException),
                   resourceService: ResourceHelper.ResourceService,
                   connectionId: _client.ConnectionId,
-                  localTempFile, vm.Name);
+                  messageArgs: new object[] { localTempFile, vm.Name });
             }
          }
          finally

@@ -234,7 +234,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             targetDatastoreId = datastore.Id;
          }
 
-         var libraryItemService = ((Cis.Core.Interop.V1.Service.CisConnectionServiceBase)_client.CisService
+         var libraryItemService = ((global::EvteTo.VimAutomation.Cis.Core.Interop.V1.Service.CisConnectionServiceBase)_client.CisService
             .GetCisClient("https")
             .ConnectionService)
             .GetService<evteto.vcenter.ovf.LibraryItem>();
@@ -264,17 +264,17 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             var diskProvisioningType = evteto.vcenter.ovf.DiskProvisioningType.thick;
             switch (diskStorageFormat)
             {
-               case VirtualDiskStorageFormat.eagerZeroedThick:
+               case VirtualDiskStorageFormat.EagerZeroedThick:
                   diskProvisioningType = evteto.vcenter.ovf.DiskProvisioningType.eagerZeroedThick;
                   break;
-               case VirtualDiskStorageFormat.flat:
+               case VirtualDiskStorageFormat.Thick:
                // Flat and preallocated both map to thick provisioning, and sparse and thin both
                // map to thin.
-               case VirtualDiskStorageFormat.preallocated:
+               case VirtualDiskStorageFormat.Thick2GB:
                   diskProvisioningType = evteto.vcenter.ovf.DiskProvisioningType.thick;
                   break;
-               case VirtualDiskStorageFormat.sparse:
-               case VirtualDiskStorageFormat.thin:
+               case VirtualDiskStorageFormat.Thin2GB:
+               case VirtualDiskStorageFormat.Thin:
                   diskProvisioningType = evteto.vcenter.ovf.DiskProvisioningType.thin;
                   break;
             }

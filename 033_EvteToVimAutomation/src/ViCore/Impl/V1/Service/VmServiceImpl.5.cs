@@ -476,7 +476,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             (CommonUtil.ConvertEnumNameBased<SharesLevel>(vmProperties["config.memoryAllocation.shares.level"])),
             diskResourceConfiguration,
             (CommonUtil.ConvertEnumNameBased<HTCoreSharing>(vmProperties["config.flags.htSharing"])),
-            (vmProperties.ContainsKey("config.cpuAffinity") ? (CpuAffinity)CpuAffinityFromApiType((global::EvteTo.Vim.VirtualMachineAffinityInfo)vmProperties["config.cpuAffinity"]) : CpuAffinity.None),
+            (vmProperties.ContainsKey("config.cpuAffinity") ? (CpuAffinity)CpuAffinityFromApiType((global::EvteTo.Vim.VirtualMachineAffinityInfo)vmProperties["config.cpuAffinity"]) : CpuAffinity.NoAffinity),
             (vmProperties.ContainsKey("config.cpuAffinity") ? ((global::EvteTo.Vim.VirtualMachineAffinityInfo)vmProperties["config.cpuAffinity"]).AffinitySet : null)
             );
       }

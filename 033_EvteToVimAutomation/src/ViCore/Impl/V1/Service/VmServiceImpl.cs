@@ -180,11 +180,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                VimExceptionSeverity.Severe,
                targetObject: null,
                innerException: null,
-               errorId: null,
-               serviceUuid: _client.ConnectionId,
-               methodFault: null,
-               messageCatalog: null,
-               param: question.VMId);
+               recommendedAction: null,
+               connectionId: _client.ConnectionId,
+               faultCause: null,
+               faultMessage: null,
+               obj: question.VMId);
          }
 
          // Check if the question exists for this VM.
@@ -203,11 +203,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                   VimExceptionSeverity.Severe,
                   targetObject: null,
                   innerException: null,
-                  errorId: null,
-                  serviceUuid: _client.ConnectionId,
-                  methodFault: null,
-                  messageCatalog: null,
-                  param: question.QuestionId);
+                  recommendedAction: null,
+                  connectionId: _client.ConnectionId,
+                  faultCause: null,
+                  faultMessage: null,
+                  obj: question.QuestionId);
             }
 
             // Answer the VM question in the VI API.
@@ -332,9 +332,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                   Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidArgument,
                   targetObject: null,
                   innerException: null,
-                  exceptionType: typeof(Sdk.Types.V1.ErrorHandling.VimException.VimException),
+                  errorType: typeof(Sdk.Types.V1.ErrorHandling.VimException.VimException),
                   resourceService: ResourceHelper.ResourceService,
-                  serviceUuid: _client.ConnectionId,
+                  connectionId: _client.ConnectionId,
                   osName);
             }
 

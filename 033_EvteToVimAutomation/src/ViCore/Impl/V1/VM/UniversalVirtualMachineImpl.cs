@@ -1,3 +1,4 @@
+using BaseCmdlet = EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using System;
 using EvteTo.Vim;
 using EvteTo.VimAutomation.Sdk.Types.V1;
@@ -14,8 +15,6 @@ using EvteTo.VimAutomation.ViCore.Types.V1.VM.Guest;
 using EvteTo.VimAutomation.ViCore.Util10;
 using VimInventoryInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using ViTypes = EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
-using Uuid = EvteTo.Vim.Uuid;
-using VimConstants = EvteTo.VimAutomation.ViCore.Types.V1.ViConstants;
 using ViCore59 = EvteTo.VimAutomation.Client20;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.VimAutomation.ViCore.Impl.Resources;
@@ -29,7 +28,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.VM
    /// </summary>
    public class UniversalVirtualMachineImpl : InventoryItemImpl,
       ViCore.Types.V1.Inventory.VirtualMachine, VimInventoryInterop.VirtualMachineInterop,
-      ViCore.Interop.V1.VM.RemoteConsoleVMInterop
+      ViCore.Interop.V1.VM.RemoteConsoleVMInterop, VimInventoryInterop.ObtainExportLease, ViCore59.VirtualMachineImpl
    {
       #region fields and properties
 

@@ -29,7 +29,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host.Networking
    /// Network configuration of one host (gateways, DNS, IPv6, adapters), bound to the host's
    /// network system managed object.
    /// </summary>
-   public class VMHostNetworkInfoImpl : VersionedObjectImpl, VMHostNetworkInfoInterop
+   public class VMHostNetworkInfoImpl : VersionedObjectImpl, VMHostNetworkInfoInterop, EvteTo.VimAutomation.Client20.Host.VMHostNetworkInfoImpl, EvteTo.VimAutomation.ViCore.Types.V1.ExtensionData
    {
       #region Fields
 

@@ -1,3 +1,4 @@
+using BaseCmdlet = EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

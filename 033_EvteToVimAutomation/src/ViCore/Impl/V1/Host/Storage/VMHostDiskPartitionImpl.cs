@@ -67,13 +67,13 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host.Storage
                     _type = VMHostDiskPartitionType.LinuxSwap;
                     break;
                 case "ntfs":
-                    _type = VMHostDiskPartitionType.NTFS;
+                    _type = VMHostDiskPartitionType.Ntfs;
                     break;
                 case "vmfs":
-                    _type = VMHostDiskPartitionType.VMFS;
+                    _type = VMHostDiskPartitionType.Vmfs;
                     break;
                 case "vmkDiagnostic":
-                    _type = VMHostDiskPartitionType.VMKDiagnostic;
+                    _type = VMHostDiskPartitionType.VmkDiagnostic;
                     break;
                 default:
                     _type = VMHostDiskPartitionType.Unknown;

@@ -1,3 +1,4 @@
+using InvalidArgument = EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.InvalidArgument;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -143,10 +144,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Vm
          var result = VirtualMachineMovePriority.defaultPriority;
          switch (value)
          {
-            case VMotionPriority.DefaultPriority:
+            case VMotionPriority.Standard:
                result = VirtualMachineMovePriority.defaultPriority;
                break;
-            case VMotionPriority.HighPriority:
+            case VMotionPriority.High:
                result = VirtualMachineMovePriority.highPriority;
                break;
          }

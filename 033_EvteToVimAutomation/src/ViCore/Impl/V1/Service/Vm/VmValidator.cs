@@ -207,7 +207,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Vm
             foreach (DatastoreItem datastoreItem in datastoreItems)
             {
                if (datastoreItem.DatastoreFullPath == diskPath &&
-                  datastoreItem.ItemType == DatastoreItemType.HardDiskItem)
+                  datastoreItem.ItemType == DatastoreItemType.VmDiskFile)
                {
                   isDatastorePathFound = true;
                   break;

@@ -22,7 +22,7 @@ using VMGuestInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VM.Guest.VMGuestIn
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.VM.Guest
 {
-   public class VMGuestImpl : VersionedObjectImpl, VMGuestInterop, VMGuest
+   public class VMGuestImpl : VersionedObjectImpl, VMGuestInterop, VMGuest, EvteTo.VimAutomation.Client20.VMGuestImpl
    {
       private readonly string _connectionId;
       private readonly string _guestFamily;

@@ -2,6 +2,7 @@ using EvteTo.VimAutomation.Cis.Core.Interop.V1;
 using System;
 using evteto.vapi.std;
 using EvteTo.Vim;
+using EvteTo.VimAutomation.ViCore.Interop.V1.Cis.Api;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Cis.ApiFacade.Impl
 {

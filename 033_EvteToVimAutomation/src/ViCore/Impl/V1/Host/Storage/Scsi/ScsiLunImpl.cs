@@ -307,7 +307,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host.Storage.Scsi
                }
                else
                {
-                  _vsanStatus = ScsiDiskVsanStatus.None;
+                  _vsanStatus = ScsiDiskVsanStatus.Unknown;
                }
             }
             // Always set by this point, so Value cannot throw.
@@ -332,7 +332,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host.Storage.Scsi
                return ScsiDiskVsanStatus.Ineligible;
             // Any state string not listed, including null, maps to None instead of failing.
             default:
-               return ScsiDiskVsanStatus.None;
+               return ScsiDiskVsanStatus.Unknown;
          }
       }
 

@@ -1115,7 +1115,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Tagging.Cis
         {
             // A port group belongs to a host, so its network reference is looked up by name among
             // that host's networks; Single throws unless exactly one network has that name.
-            var hostSystem = new HostSystem(VimClient.ConnectivityService.ViNetClient, InteropHelper.ConvertToMoRef(portGroup.VirtualSwitch.VMHostId));
+            var hostSystem = new HostSystem(VimClient.ConnectivityService.ViNetClient, InteropHelper.ConvertToMoRef(((Types.V1.Host.Networking.VirtualSwitch)portGroup.VirtualSwitch).VMHostId));
             hostSystem.UpdateViewData("network.*");
             return hostSystem.LinkedView.Network.Single(network => network.Name == portGroup.Name).MoRef;
         }

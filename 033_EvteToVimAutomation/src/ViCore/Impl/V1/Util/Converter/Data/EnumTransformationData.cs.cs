@@ -30,16 +30,16 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Util.Converter.Data
          //Add enum mapping here
          MappingDictionary.Add(typeof(VMSwapfilePolicy), new TwoWayDictionary<Enum, string>
          {
-            { VMSwapfilePolicy.VMDirectory, "vmDirectory" },
-            { VMSwapfilePolicy.InheritFromHost, "inherit" },
-            { VMSwapfilePolicy.HostLocal, "hostLocal" }
+            { VMSwapfilePolicy.WithVM, "vmDirectory" },
+            { VMSwapfilePolicy.Inherit, "inherit" },
+            { VMSwapfilePolicy.InHostDatastore, "hostLocal" }
          });
-         // The server strings must match the server's own values exactly: Disabled is sent as
-         // "none", not "disabled".
+         // The server strings must match the server's own values exactly: DoNothing is sent as
+         // "none".
          MappingDictionary.Add(typeof(HAIsolationResponse), new TwoWayDictionary<Enum, string>
          {
-            { HAIsolationResponse.UseClusterSetting, "clusterIsolationResponse" },
-            { HAIsolationResponse.Disabled, "none" },
+            { HAIsolationResponse.AsSpecifiedByCluster, "clusterIsolationResponse" },
+            { HAIsolationResponse.DoNothing, "none" },
             { HAIsolationResponse.PowerOff, "powerOff" },
             { HAIsolationResponse.Shutdown, "shutdown" }
          });
