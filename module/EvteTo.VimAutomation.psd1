@@ -61,7 +61,8 @@
         'EvteTo.VimAutomation.Cis.Nsxt.Impl.dll',
         'EvteTo.VimAutomation.Cis.Core.Impl.dll',
         'EvteTo.Http.Handlers.dll',
-        'EvteTo.VimAutomation.ViCore.Impl.dll'
+        'EvteTo.VimAutomation.ViCore.Impl.dll',
+        'EvteTo.VimAutomation.Srm.Impl.dll'
     )
     NestedModules = @(
         'EvteTo.ImageBuilder.dll',

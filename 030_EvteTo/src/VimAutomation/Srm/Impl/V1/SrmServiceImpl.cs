@@ -13,6 +13,7 @@ namespace EvteTo.VimAutomation.Srm.Impl.V1
    using EvteTo.VimAutomation.Srm.Views;
    using EvteTo.VimAutomation.ViCore.Impl.V1;
    using EvteTo.VimAutomation.ViCore.Interop.V1;
+   using EvteTo.VimAutomation.ViCore.Util10.Certificate;
    // EvteTo.Vim also declares a VimClient (the SOAP client); the name here means the ViCore client.
    using VimClient = EvteTo.VimAutomation.ViCore.Impl.V1.VimClient;
 
