@@ -70,6 +70,7 @@
         'EvteTo.VimAutomation.Vds.Commands.dll',
         'EvteTo.VimAutomation.Cloud.Commands.dll',
         'EvteTo.VimAutomation.HA.Commands.dll',
+        'EvteTo.VimAutomation.ViCore.Cmdlets.dll',
         'EvteTo.VimAutomation.Sdk.Util10Ps.dll'
     )
     CmdletsToExport = '*'

@@ -235,7 +235,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
 
                // Only the OVF format with separate folders builds a per-object subfolder; OVA
                // writes straight into the destination path.
-               if (Format == VAppStorageFormat.OVF && CreateSeparateFolder)
+               if (Format == VAppStorageFormat.Ovf && CreateSeparateFolder)
                {
                   // Check only once if the destination folder doesn't exists. 
                   if (!Directory.Exists(fullFilePath))

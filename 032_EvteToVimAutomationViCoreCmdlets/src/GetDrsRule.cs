@@ -89,7 +89,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
             MessageHelper.WriteObsoleteWarning(Strings.Core_GetDrsRule_TryValidateParameterList_OnBeginProcessing_VMHostObsolete);
          }
 
-         if (Type != null && Array.Exists(Type, e => e == Types.V1.Cluster.ResourceSchedulingRuleType.DrsAffinityRuleVmHost))
+         if (Type != null && Array.Exists(Type, e => e == Types.V1.Cluster.ResourceSchedulingRuleType.VMHostAffinity))
          {
             MessageHelper.WriteObsoleteWarning(Strings.Core_GetDrsRule_TryValidateParameterList_OnBeginProcessing_VMHostRuleRetrievalObsolete);
          }

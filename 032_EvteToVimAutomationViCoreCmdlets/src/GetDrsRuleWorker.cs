@@ -52,8 +52,8 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
          if (_vmHost.IsEmpty() && _type.IsEmpty())
          {
             //retrieve only the VM affinity and VM anti-affinity rules
-            _type = new[] { Types.V1.Cluster.ResourceSchedulingRuleType.DrsAffinityRuleVm,
-                        Types.V1.Cluster.ResourceSchedulingRuleType.DrsAntiAffinityRuleVm};
+            _type = new[] { Types.V1.Cluster.ResourceSchedulingRuleType.VMAffinity,
+                        Types.V1.Cluster.ResourceSchedulingRuleType.VMAntiAffinity};
          }
 
          // No clusters means no output, since the cmdlet requires Cluster.

@@ -148,7 +148,7 @@ ValidateSet("Windows", "Linux", IgnoreCase = true)]
          // A spec already created client-side under this name in this command instance is skipped,
          // so repeated pipeline records or servers do not emit it twice; the skip applies only
          // when Type was given explicitly as ClientSide.
-         if (!_clientSideCreatedSpecs.Contains(Name) || !_typeSpecified || Type != OSCustomizationSpecType.ClientSide)
+         if (!_clientSideCreatedSpecs.Contains(Name) || !_typeSpecified || Type != OSCustomizationSpecType.NonPersistent)
          {
             string actionMsg =
                 string.Format(
@@ -172,7 +172,7 @@ ValidateSet("Windows", "Linux", IgnoreCase = true)]
                      // An explicit Type overrides the source spec's own type, so a server-side
                      // spec can be cloned into a client-side one and back.
                      OSCustomizationSpecType tempType = _typeSpecified ? Type : _spec.Type;
-                     if (tempType == OSCustomizationSpecType.ServerSide)
+                     if (tempType == OSCustomizationSpecType.Persistent)
                      {
                          if (client == null)
                          {
@@ -225,7 +225,7 @@ ValidateSet("Windows", "Linux", IgnoreCase = true)]
                      // client-side spec does not depend on the connection.
                      if (!_isCreatedClientside)
                      {
-                         if (_type == OSCustomizationSpecType.ClientSide || Name == null)
+                         if (_type == OSCustomizationSpecType.NonPersistent || Name == null)
                          {
                              _isCreatedClientside = true;
                          }
@@ -234,7 +234,7 @@ ValidateSet("Windows", "Linux", IgnoreCase = true)]
 
                  // Only client-side results are remembered, since server-side specs are kept on
                  // the server.
-                 if (_typeSpecified && Type == OSCustomizationSpecType.ClientSide && colSpec.Count > 0)
+                 if (_typeSpecified && Type == OSCustomizationSpecType.NonPersistent && colSpec.Count > 0)
                  {
                      _clientSideCreatedSpecs.AddRange(colSpec.Keys);
                  }
@@ -335,7 +335,7 @@ ValidateSet("Windows", "Linux", IgnoreCase = true)]
           }
           // A server-side spec is stored by name on the server, so Name is required there; unnamed
           // specs can only be client-side.
-          if (string.IsNullOrEmpty(Name) && _typeSpecified && Type == OSCustomizationSpecType.ServerSide)
+          if (string.IsNullOrEmpty(Name) && _typeSpecified && Type == OSCustomizationSpecType.Persistent)
           {
              throw global::EvteTo.VimAutomation.ViCore.Util10.ExceptionHelper.NewInvalidArgument(
                       "Core_NewCustomizationSpec_DoWork_RequiredNameWhenServerSide", "Name");

@@ -141,7 +141,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
          OSCustomizationSpecInterop specInterop = (OSCustomizationSpecInterop)moList.Single();
          // Validation depends on the spec's OS type, so it can only happen after the spec is
          // resolved; on failure nothing is written and an empty task list is returned.
-         if (ValidateParameters(specInterop.OSType))
+         if (ValidateParameters(specInterop.OSType, null))
          {
             string opTarget = string.Format(Strings.Core_NewOSCustomizationNicMapping_DoWork_ActionMessage, specInterop.Name);
             if (ShouldProcess(opTarget, opTarget, opName))

@@ -196,12 +196,12 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
       [Obsolete("Use 'DrsAutomationLevel' instead.")]
       public DrsMode DrsMode
       {
-         get { return _DRSAutomationLevel; }
+         get { return _DRSAutomationLevel.ConvertEnumNameBased<DrsMode>(); }
          set
          {
             // The warning is registered only when the obsolete parameter is actually bound.
             RegisterObsoleteWarning(Resources.Strings.Core_SetCluster_DrsMode_Obsolete);
-            _DRSAutomationLevel = value;
+            _DRSAutomationLevel = value.ConvertEnumNameBased<DrsAutomationLevel>();
             _drsAutomationLevelSpecified = true;
          }
       }
@@ -338,9 +338,8 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
 
          if (_drsAutomationLevelSpecified)
          {
-            // Besides Unknown, the lowercase "manual" member is also rejected.
-            if (_DRSAutomationLevel == DrsAutomationLevel.Unknown ||
-                _DRSAutomationLevel == DrsAutomationLevel.manual)
+            // Unknown is rejected.
+            if (_DRSAutomationLevel == DrsAutomationLevel.Unknown)
             {
                throw Util10.ExceptionHelper.NewInvalidArgument("Core_SetCluster_TryValidateParameterList_Invalid_DRSAutomationLevel",
                                                         "DRSAutomationLevel",

@@ -145,7 +145,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
                TaskInterop task = null;
 
                // Determine the type of group operation
-               SetDrsClusterGroupOperationType cgOperationType = Add.IsPresent ? SetDrsClusterGroupOperationType.add : SetDrsClusterGroupOperationType.remove;               
+               SetDrsClusterGroupOperationType cgOperationType = Add.IsPresent ? SetDrsClusterGroupOperationType.AddItems : SetDrsClusterGroupOperationType.RemoveItems;               
 
                // Only one of VM and VMHost can be bound because they are in different parameter
                // sets; when neither has a value no task is made and the result list stays empty.

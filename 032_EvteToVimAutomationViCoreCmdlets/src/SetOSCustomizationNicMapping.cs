@@ -152,7 +152,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
                   throw error;
                })))
                {
-                 specs = service.GetOSCustomizationSpec(new[] {osCustomizationNicMappingInterop.SpecId}, null, null, client);
+                 specs = service.GetOSCustomizationSpec(new[] {osCustomizationNicMappingInterop.SpecId}, null, null, client).ToArray();
                   
                }
 

@@ -67,6 +67,14 @@ namespace EvteTo.VimAutomation.Sdk.Util10
       }
 
       /// <summary>
+      /// True when no pattern is given or one of the patterns (wildcards allowed) matches the value.
+      /// </summary>
+      public static bool MatchAny(IList<string> patterns, string value)
+      {
+         return MatchAny(CreateMatcher(patterns), value);
+      }
+
+      /// <summary>
       /// True when no matcher is given or one of them matches the value.
       /// </summary>
       public static bool MatchAny(WildcardPattern[] matcher, string value)
@@ -165,7 +173,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10
       /// <summary>
       /// The value, or a new T when it is null.
       /// </summary>
-      public static T NullToDefault<T>(T value) where T : class, new()
+      public static T NullToDefault<T>(this T value) where T : class, new()
       {
          return value ?? new T();
       }
@@ -187,7 +195,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10
       /// Puts each item into the first of the lists whose item type it has; items that fit none
       /// are left out.
       /// </summary>
-      public static void DispatchItemsByType(IEnumerable items, params IList[] lists)
+      public static void DispatchItemsByType(this IEnumerable items, params IList[] lists)
       {
          if (items == null)
          {

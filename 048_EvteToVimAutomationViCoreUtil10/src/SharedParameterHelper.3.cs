@@ -28,7 +28,7 @@ namespace EvteTo.VimAutomation.ViCore.Util10
       /// backed by a server entity (folders, datacenters, clusters, hosts, pools, vApps, VMs,
       /// datastores and networks) carry alarms.
       /// </summary>
-      public static void AssertPowerCliObjectSupportsAlarms(VIObjectCoreInterop obj)
+      public static void AssertPowerCliObjectSupportsAlarms(Sdk.Interop.V1.VIObjectCoreInterop obj)
       {
          if (obj == null)
             return;
@@ -54,7 +54,7 @@ namespace EvteTo.VimAutomation.ViCore.Util10
       /// removing the remaining ones removes each object once. The parents are read from the
       /// server, up to the root.
       /// </summary>
-      public static List<T> ExcludeChildInventoryItems<T>(List<T> items) where T : VIObjectInterop
+      public static List<T> ExcludeChildInventoryItems<T>(this List<T> items) where T : VIObjectInterop
       {
          var result = new List<T>();
          if (items == null)

@@ -32,9 +32,9 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling
 
 		/// <summary>
 		/// The standard eight-argument constructor that client-side errors use; no server fault
-		/// or property lies behind them.
+		/// or property lies behind them. inputObject is the object the error is about.
 		/// </summary>
-		public InvalidArgument (string errorId, VimException.ErrorCategory errorCategory, string message, VimException.VimExceptionSeverity severity = VimException.VimExceptionSeverity.Error, object targetObject = null, Exception innerException = null, string recommendedAction = null, string connectionId = null) : this (errorId, errorCategory, message, severity, targetObject, innerException, recommendedAction, connectionId, null, null, null)
+		public InvalidArgument (string errorId, VimException.ErrorCategory errorCategory, string message = null, VimException.VimExceptionSeverity severity = VimException.VimExceptionSeverity.Error, object inputObject = null, Exception innerException = null, string recommendedAction = null, string connectionId = null) : this (errorId, errorCategory, message, severity, inputObject, innerException, recommendedAction, connectionId, null, null, null)
 		{
 		}
 

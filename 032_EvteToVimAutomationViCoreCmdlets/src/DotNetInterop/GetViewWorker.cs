@@ -1,3 +1,4 @@
+using InvalidArgument = EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.InvalidArgument;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -277,7 +277,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Framework
          // An unspecified LicenseMode passes even if its default value is Perserver, because only
          // values the caller set are checked.
          if (_licenseModeSpecified &&
-            _licenseMode == LicenseMode.Perserver &&
+            _licenseMode == LicenseMode.PerServer &&
             !_licenseMaxConnectionsSpecified)
          {
             throw ExceptionHelper.CreateClientSideException(

@@ -54,7 +54,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
                System.Exception invalidTypeException;
                // A machine that no longer exists on the server is reported as not found, with its
                // name, and skipped instead of being passed to the policy lookup.
-               if (!Client.MoService.IsMoExisting(mo.Id, out invalidTypeException))
+               if (!Client.MoService.IsMoExisting(((VIObjectInterop)mo).Id, out invalidTypeException))
                {
                   VimException e = ExceptionHelper.CreateServerWrapperException(
                      "Core_GetVmStartPolicy_TryValidateParameterList_NotExistingVm",
@@ -64,7 +64,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
                      typeof(ViCore.Types.V1.ErrorHandling.InvalidArgument),
                      ResourceHelper.ResourceService,
                      mo.GetClient().ConnectionId,
-                     mo.Name);
+                     ((VIObjectInterop)mo).Name);
 
                   CoreServiceFactory.CoreService.ErrorService.ProcessError(e);
                   continue;

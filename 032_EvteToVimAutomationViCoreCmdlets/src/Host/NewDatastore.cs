@@ -305,7 +305,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
          {
             V1Types.DatastoreManagement.AuthenticationMethod authenticationMethod =
                _kerberos ? V1Types.DatastoreManagement.AuthenticationMethod.Kerberos :
-                           V1Types.DatastoreManagement.AuthenticationMethod.Default;
+                           V1Types.DatastoreManagement.AuthenticationMethod.AUTH_SYS;
 
             // Kerberos support depends on the NFS version, so the authentication method is checked
             // together with fsVersion, which may be null.

@@ -220,7 +220,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
                if (_sysLogServerPortSpecified) {
                   sysLogServers[0] = new NamedIPEndPoint(_sysLogServers[0].Host, _sysLogServerPort);
                } else {
-                  sysLogServers[0] = new NamedIPEndPoint(_sysLogServers[0].Host);
+                  sysLogServers[0] = new NamedIPEndPoint(_sysLogServers[0].Host, null);
                }
             }
          }

@@ -218,9 +218,9 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.PermissionManagement
                Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.ConnectionError,
                targetObject: this._principal,
                innerException: null,
-               exceptionType: typeof(ErrorHandlingException),
-               resService: ResourceHelper.ResourceService,
-               conId: client.ConnectionId,
+               errorType: typeof(ErrorHandlingException),
+               resourceService: ResourceHelper.ResourceService,
+               connectionId: client.ConnectionId,
                messageArgs: this._principal.Name));
             }
          }
@@ -242,9 +242,9 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.PermissionManagement
                Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.ConnectionError,
                targetObject: this._role,
                innerException: null,
-               exceptionType: typeof(ErrorHandlingException),
-               resService: ResourceHelper.ResourceService,
-               conId: client.ConnectionId));
+               errorType: typeof(ErrorHandlingException),
+               resourceService: ResourceHelper.ResourceService,
+               connectionId: client.ConnectionId));
          }
 
          return result;

@@ -2,6 +2,8 @@ using System;
 using EvteTo.VimAutomation.ViCore.Types.V1.Datacenter;
 using EvteTo.Vim;
 
+namespace EvteTo.VimAutomation.Client20
+{
 /// <summary>
 /// Client20 interface for datastore data object.
 /// </summary>
@@ -39,6 +41,7 @@ public interface Datastore :
     /// </summary>
     string Type { get; }
 }
+}
 
 namespace EvteTo.VimAutomation.Client20
 {
@@ -49,7 +52,7 @@ namespace EvteTo.VimAutomation.Client20
         EvteTo.VimAutomation.Types.VIObject,
         EvteTo.VimAutomation.Types.VIObjectCore,
         EvteTo.VimAutomation.Types.NamedObject,
-        global::Datastore
+        Datastore
     {
         /// <summary>
         /// Value of the "DatacenterId" property of the native data object.

@@ -71,7 +71,7 @@ namespace EvteTo.VimAutomation.Sdk.Types.V1
       /// <summary>
       /// The first relative name, which names the connection the object was read through.
       /// </summary>
-      public static string GetConnectionDn(string dn)
+      public static string GetConnectionDn(this string dn)
       {
          var rdns = SplitRdns(dn);
          if (rdns.Count == 0)

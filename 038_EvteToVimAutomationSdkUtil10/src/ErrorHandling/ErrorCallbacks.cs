@@ -349,11 +349,16 @@ namespace EvteTo.VimAutomation.Sdk.Util10.ErrorHandling
       }
 
       /// <summary>
-      /// Marks the error as ending the whole operation and returns it, for "throw".
+      /// Marks the error as ending the whole operation and returns it, for "throw". An exception
+      /// that is not a VimException is returned as it is; thrown, it ends the operation anyway.
       /// </summary>
-      public static T MakeDistributedTerminatingError<T>(this T error) where T : VimException
+      public static T MakeDistributedTerminatingError<T>(this T error) where T : Exception
       {
-         CoreServiceFactory.CoreService.ErrorService.SetDistributedTerminatingError(error, true);
+         var vimError = error as VimException;
+         if (vimError != null)
+         {
+            CoreServiceFactory.CoreService.ErrorService.SetDistributedTerminatingError(vimError, true);
+         }
          return error;
       }
 

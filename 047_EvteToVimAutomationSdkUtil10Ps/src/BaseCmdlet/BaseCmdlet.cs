@@ -56,8 +56,6 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
 
       protected UidDispatchHelper _uidDispatchHelper;
 
-      private readonly List<string> _registeredObsoleteWarnings = new List<string>();
-      private static readonly HashSet<string> _obsoleteWarningsShownOnce = new HashSet<string>(StringComparer.Ordinal);
       private bool _beginValidationFailed;
 
       protected BaseCmdlet()
@@ -154,6 +152,21 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
       }
 
       /// <summary>
+      /// Called on the pipeline thread after the work on each connection succeeded.
+      /// </summary>
+      protected virtual void AfterDoWork(VIConnection connection, List<VIObjectCoreInterop> moList)
+      {
+      }
+
+      /// <summary>
+      /// Replaces the object-by-name parameter values by the objects they name.
+      /// </summary>
+      protected void SelectObjectsByName()
+      {
+         _obnSelector.ResolveParameters();
+      }
+
+      /// <summary>
       /// The work on one connection (null when the cmdlet needs none) and its objects; returns
       /// the tasks it started.
       /// </summary>
@@ -182,30 +195,6 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
       public static List<VIConnection> GetConnectionListFromParameter(VIConnection server)
       {
          return server == null ? null : new List<VIConnection> { server };
-      }
-
-      /// <summary>
-      /// Warns that the cmdlet or one of its parameters is obsolete, once per run of the cmdlet;
-      /// with firstTimeOnly, once per session. Nothing is written when obsolete warnings are off.
-      /// </summary>
-      protected void RegisterObsoleteWarning(string message, bool firstTimeOnly = false)
-      {
-         if (!DisplayObsoleteWarnings || string.IsNullOrEmpty(message) || _registeredObsoleteWarnings.Contains(message))
-         {
-            return;
-         }
-         _registeredObsoleteWarnings.Add(message);
-         if (firstTimeOnly)
-         {
-            lock (_obsoleteWarningsShownOnce)
-            {
-               if (!_obsoleteWarningsShownOnce.Add(message))
-               {
-                  return;
-               }
-            }
-         }
-         _messageHelper.WriteWarningMessage(message);
       }
 
       /// <summary>
@@ -312,7 +301,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
          _parameterBackupHelper.SaveParameters();
          try
          {
-            _obnSelector.ResolveParameters();
+            SelectObjectsByName();
             _uidDispatchHelper.SimplifyIdParameter();
             CheckMandatoryViParameters();
             if (!TryValidateParameterListEx_OnProcessRecord())
@@ -383,6 +372,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
                {
                   tasks.AddRange(started.Where(t => t != null));
                }
+               AfterDoWork(entry.Key, entry.Value);
             }
             catch (Exception e)
             {
@@ -442,9 +432,13 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
             {
                dispatchHelper.ReportConnectionError(run.Error, run.Connection, dispatch.Count);
             }
-            else if (run.Tasks != null)
+            else
             {
-               tasks.AddRange(run.Tasks.Where(t => t != null));
+               if (run.Tasks != null)
+               {
+                  tasks.AddRange(run.Tasks.Where(t => t != null));
+               }
+               AfterDoWork(run.Connection, dispatch.First(entry => entry.Key == run.Connection).Value);
             }
          }
          return tasks;

@@ -79,17 +79,19 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
       }
 
       /// <summary>
-      /// Writes a stream: with enumerate each item separately, else the stream as one object.
+      /// Writes an object; a collection with enumerate is written item by item, as
+      /// WriteObject(object, bool) does.
       /// </summary>
-      public void WriteOutput(IEnumerable stream, bool enumerate)
+      public void WriteOutput(object obj, bool enumerate)
       {
-         if (stream == null)
+         if (obj == null)
          {
             return;
          }
-         if (!enumerate || stream is string)
+         var stream = obj as IEnumerable;
+         if (!enumerate || stream == null || stream is string)
          {
-            _outputSink.Add(stream);
+            _outputSink.Add(obj);
             return;
          }
          foreach (var item in stream)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.Management.Automation;
 using System.Threading;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
@@ -80,6 +81,33 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
       protected virtual bool DisplayObsoleteWarnings
       {
          get { return true; }
+      }
+
+      private readonly List<string> _registeredObsoleteWarnings = new List<string>();
+      private static readonly HashSet<string> _obsoleteWarningsShownOnce = new HashSet<string>(StringComparer.Ordinal);
+
+      /// <summary>
+      /// Warns that the cmdlet or one of its parameters is obsolete, once per run of the cmdlet;
+      /// with firstTimeOnly, once per session. Nothing is written when obsolete warnings are off.
+      /// </summary>
+      protected void RegisterObsoleteWarning(string message, bool firstTimeOnly = false)
+      {
+         if (!DisplayObsoleteWarnings || string.IsNullOrEmpty(message) || _registeredObsoleteWarnings.Contains(message))
+         {
+            return;
+         }
+         _registeredObsoleteWarnings.Add(message);
+         if (firstTimeOnly)
+         {
+            lock (_obsoleteWarningsShownOnce)
+            {
+               if (!_obsoleteWarningsShownOnce.Add(message))
+               {
+                  return;
+               }
+            }
+         }
+         InvokeOnPipelineThread(() => WriteWarning(message));
       }
 
       internal bool DisplayObsoleteWarningsInternal

@@ -51,7 +51,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
       /// <summary>
       /// Reports each value that no written object has as its Name.
       /// </summary>
-      public void ReportErrorIfNotFound<T>(T[] values)
+      public void ReportErrorIfNotFound<T>(IList<T> values)
       {
          ReportErrorIfNotFound(values, (PropertyInfo)null);
       }
@@ -59,7 +59,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
       /// <summary>
       /// Reports each value that no written object has in the property (Name when null).
       /// </summary>
-      public void ReportErrorIfNotFound<T>(T[] values, PropertyInfo property)
+      public void ReportErrorIfNotFound<T>(IList<T> values, PropertyInfo property)
       {
          ReportErrorIfNotFound(values, property, _outputCache.Values);
       }
@@ -69,7 +69,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
       /// String values may hold wildcards; a value with wildcards that matches nothing is not an
       /// error.
       /// </summary>
-      public void ReportErrorIfNotFound<T>(T[] values, PropertyInfo property, IEnumerable objects)
+      public void ReportErrorIfNotFound<T>(IList<T> values, PropertyInfo property, IEnumerable objects)
       {
          var propertyName = property == null ? "Name" : property.Name;
          ReportErrorIfNotFound(values, propertyName, obj => GetPropertyValue(obj, property), objects);
@@ -79,12 +79,12 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
       /// Reports each value that no written object gives through valueGetter; propertyName names
       /// what was compared, in the error.
       /// </summary>
-      public void ReportErrorIfNotFound<T>(T[] values, string propertyName, Func<object, string> valueGetter)
+      public void ReportErrorIfNotFound<T>(IList<T> values, string propertyName, Func<object, string> valueGetter)
       {
          ReportErrorIfNotFound(values, propertyName, valueGetter, _outputCache.Values);
       }
 
-      private void ReportErrorIfNotFound<T>(T[] values, string propertyName, Func<object, string> valueGetter,
+      private void ReportErrorIfNotFound<T>(IList<T> values, string propertyName, Func<object, string> valueGetter,
          IEnumerable objects)
       {
          if (values == null)

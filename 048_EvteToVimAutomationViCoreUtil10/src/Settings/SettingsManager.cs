@@ -50,10 +50,10 @@ namespace EvteTo.VimAutomation.ViCore.Util10
       private static SettingsStore s_allUsersSettings;
 
       internal static string UserDirectory =
-         Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), FolderName);
+         Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData, Environment.SpecialFolderOption.DoNotVerify), FolderName);
 
       internal static string AllUsersDirectory =
-         Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), FolderName);
+         Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData, Environment.SpecialFolderOption.DoNotVerify), FolderName);
 
       public static SettingsStore SessionSettings
       {

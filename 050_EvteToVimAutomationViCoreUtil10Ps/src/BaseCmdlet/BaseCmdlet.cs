@@ -35,6 +35,20 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet
       }
 
       /// <summary>
+      /// For a cmdlet that processes its records itself: saves the parameters (restored with
+      /// _parameterBackupHelper.RestoreParameters after the record) and fills the context
+      /// parameters from the default servers.
+      /// </summary>
+      protected void BindParameters()
+      {
+         _parameterBackupHelper.SaveParameters();
+         var servers = SettingsManager.AllowMultipleServerConnections
+            ? SessionStateManager.GetDefaultVISeversFromPSVariable(SessionState)
+            : SessionStateManager.GetDefaultVISeverFromPSVariableAsArray(SessionState);
+         _parameterBinder.BindContextParameters(servers);
+      }
+
+      /// <summary>
       /// Fills the context parameters before the record is processed.
       /// </summary>
       protected override void ProcessRecordErrorHandled()
@@ -70,6 +84,20 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet
       {
          var tasks = DoWork(GetClient(connection), ToViCoreList(moList));
          return tasks == null ? null : tasks.Cast<SdkTaskInterop>().ToList();
+      }
+
+      /// <summary>
+      /// The clients of the session's default servers; empty when there are none.
+      /// </summary>
+      protected VIAutomation[] DefaultClientList
+      {
+         get
+         {
+            var servers = SettingsManager.AllowMultipleServerConnections
+               ? SessionStateManager.GetDefaultVISeversFromPSVariable(SessionState)
+               : SessionStateManager.GetDefaultVISeverFromPSVariableAsArray(SessionState);
+            return servers == null ? new VIAutomation[0] : servers.Select(server => server.GetClient()).ToArray();
+         }
       }
 
       /// <summary>

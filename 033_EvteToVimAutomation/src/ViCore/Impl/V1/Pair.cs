@@ -4,7 +4,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
    /// Two values kept together, e.g. a host and its server-side view, or a guest file and the
    /// local directory it goes to.
    /// </summary>
-   internal class Pair<TLeft, TRight>
+   public class Pair<TLeft, TRight>
    {
       public Pair(TLeft left, TRight right)
       {

@@ -224,8 +224,7 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
       void TryValidateApiVersionSupported(int majorVersion, int minorVersion, string parameterName);
 
       /// <summary>
-      /// Fails unless the server supports the earlier of the two versions; an ApiVersion value
-      /// is its version times ten (56 is 5.6).
+      /// Fails unless the server supports the earliest version the two values name.
       /// </summary>
       void TryValidateApiVersionSupported(ApiVersion version, ApiVersion otherVersion, string parameterName);
 

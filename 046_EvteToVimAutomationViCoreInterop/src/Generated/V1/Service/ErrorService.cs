@@ -12,5 +12,10 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
       ViError CreateException(string errorId, ErrorCategory errorCategory, LocalizedMethodFault methodFault);
 
       ViError CreateException(string errorId, ErrorCategory errorCategory, LocalizedMethodFault methodFault, string message);
+
+      /// <summary>
+      /// Reports the error through the module's error service (written, or thrown when terminating).
+      /// </summary>
+      void ProcessError(EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException error);
    }
 }

@@ -271,12 +271,12 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
       /// <param name="name">list of object names to search, pass null or empty to disable</param>
       /// <param name="containers">list of containers to restrict search to (list of VMHosts must also be a child of these container(s), pass null or empty to disable</param>
       /// <param name="datastoreList">list of datastores that all found hosts must have visibility to. pass null or empty to disable</param>
-      /// <param name="hostStateList">list of states that Host can be in to be returned </param>
+      /// <param name="hostStates">list of states that Host can be in to be returned </param>
       /// <param name="poolList">list of parent resource pools of the hosts. pass null or empty to disable</param>
       /// <param name="vmList">list of virtual machines that the hosts must have child vms of. pass null or empty to disable</param>
       /// <param name="recurse">Searches child folders of passed in containers when true</param>
       /// <returns>List of VMHostInterop</returns>
-      List<VMHostInterop> GetVMHost(IList<string> id, IList<string> name, IList<VIContainerInterop> containers, bool recurse, IList<DatastoreInterop> datastoreList, IList<VMHostState> hostStateList, IList<ResourcePoolInterop> poolList, IList<VirtualMachineInterop> vmList);
+      List<VMHostInterop> GetVMHost(IList<string> id = null, IList<string> name = null, IList<VIContainerInterop> containers = null, bool recurse = true, IList<DatastoreInterop> datastoreList = null, IList<VMHostState> hostStates = null, IList<ResourcePoolInterop> poolList = null, IList<VirtualMachineInterop> vmList = null);
 
       /// <summary>
       /// Using the containers collection of Datacenters/Pools/Folders it adds their child VMs to the retrieve search.
@@ -294,22 +294,6 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
       /// <param name="recurse">Searches child folders of passed in containers when true</param>
       /// <returns>List of VMHostInterop</returns>
       List<VMHostInterop> GetVMHost(IList<string> id, IList<string> name, IList<VIContainerInterop> containers, bool recurse, IList<DatastoreInterop> datastoreList, IList<VMHostState> hostStateList, IList<ResourcePoolInterop> poolList, IList<VirtualMachineInterop> vmList, List<DistributedSwitchInterop> distributedSwitchList);
-
-      /// <summary>
-      /// Using the containers collection of Datacenters/Pools/Folders it adds their child VMs to the retrieve search.
-      /// Retrieves VMHostStream matching search criteria.  If all containers or null search on 'all' root pools and host folders, and 'all' datacenters
-      /// All parameters are optional
-      /// </summary>
-      /// <param name="id">list of Ids to search, pass null or empty to disable</param>
-      /// <param name="name">list of object names to search, pass null or empty to disable</param>
-      /// <param name="containers">list of containers to restrict search to (list of VMHosts must also be a child of these container(s), pass null or empty to disable</param>
-      /// <param name="recurse">Searches child folders of passed in containers when true</param>
-      /// <param name="datastoreList">list of datastores that all found hosts must have visibility to. pass null or empty to disable</param>
-      /// <param name="hostStateList">list of states that Host can be in to be returned </param>
-      /// <param name="poolList">list of parent resource pools of the hosts. pass null or empty to disable</param>
-      /// <param name="vmList">list of virtual machines that the hosts must have child vms of. pass null or empty to disable</param>
-      /// <returns>List of VMHostInterop</returns>
-      IEnumerable<VMHostInterop> GetVMHostStream(IList<string> id, IList<string> name, IList<VIObjectInterop> containers, bool recurse, IList<DatastoreInterop> datastoreList, IList<VMHostState> hostStateList, IList<ResourcePoolInterop> poolList, IList<VirtualMachineInterop> vmList);
 
       /// <summary>
       /// Using the containers collection of Datacenters/Pools/Folders it adds their child VMs to the retrieve search.

@@ -203,8 +203,6 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
 
       TaskInterop SuspendVM(VirtualMachineInterop vm, bool isRequestedAsync);
 
-      TaskInterop UpdateVM(VirtualMachineInterop vm, string name, string description, long? memorySize, int? cpuCount, string guestId, string alternateGuestName, OSCustomizationSpecInterop customization, bool allowNested, bool isRequestedAsync, HARestartPriority? haRestartPriority, HAIsolationResponse? haIsolationResponse, DrsAutomationLevel? drsAutomationLevel, bool toTemplate, VMSwapfilePolicy? vmSwapfilePolicy, VMVersion? version, int? coresPerSocket = null);
-
       TaskInterop UpdateVM(VirtualMachineInterop vm, string name, string description, long? memorySize, int? cpuCount, string guestId, string alternateGuestName, OSCustomizationSpecInterop customization, bool allowNested, bool isRequestedAsync, HARestartPriority? haRestartPriority, HAIsolationResponse? haIsolationResponse, DrsAutomationLevel? drsAutomationLevel, bool toTemplate, VMSwapfilePolicy? vmSwapfilePolicy, string hardwareVersion, int? coresPerSocket = null);
 
       TaskInterop UpdateVM(SnapshotInterop snapshot, bool isRequestedAsync);

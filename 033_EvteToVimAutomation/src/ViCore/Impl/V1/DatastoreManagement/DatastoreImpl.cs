@@ -18,6 +18,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.ViCore.Util10.Common;
 using UnitConverter = EvteTo.VimAutomation.ViCore.Util10.Common.UnitConverter;
+using Datastore = EvteTo.VimAutomation.Client20.Datastore;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.DatastoreManagement
 {

@@ -8,7 +8,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.DatastoreManagement
 {
-   // Declared inside the namespace: the global interface Datastore (Client20/Datastore.cs) would be found first.
+   // Names which of the imported namespaces' Datastore types is meant.
    using Datastore = EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement.Datastore;
    /// <summary>
    /// Represents one file or folder on a datastore; Uid nests the item's datastore path under the

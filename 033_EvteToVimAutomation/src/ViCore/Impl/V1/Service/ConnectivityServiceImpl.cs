@@ -1192,15 +1192,49 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
       }
 
+      /// <summary>
+      /// The server version each ApiVersion flag stands for, in flag order.
+      /// </summary>
+      private static readonly KeyValuePair<ApiVersion, Version>[] s_flagVersions =
+      {
+         new KeyValuePair<ApiVersion, Version>(Interop.V1.ApiVersion.V2, new Version(2, 0)),
+         new KeyValuePair<ApiVersion, Version>(Interop.V1.ApiVersion.V25, new Version(2, 5)),
+         new KeyValuePair<ApiVersion, Version>(Interop.V1.ApiVersion.Vi25Rel5, new Version(2, 5)),
+         new KeyValuePair<ApiVersion, Version>(Interop.V1.ApiVersion.Vim25Update9Version, new Version(2, 5)),
+         new KeyValuePair<ApiVersion, Version>(Interop.V1.ApiVersion.Beta5, new Version(4, 0)),
+         new KeyValuePair<ApiVersion, Version>(Interop.V1.ApiVersion.V40, new Version(4, 0)),
+         new KeyValuePair<ApiVersion, Version>(Interop.V1.ApiVersion.Vim41Version, new Version(4, 1)),
+         new KeyValuePair<ApiVersion, Version>(Interop.V1.ApiVersion.V50, new Version(5, 0)),
+         new KeyValuePair<ApiVersion, Version>(Interop.V1.ApiVersion.Vim55Version, new Version(5, 5)),
+         new KeyValuePair<ApiVersion, Version>(Interop.V1.ApiVersion.Update01_ApiVersion55, new Version(5, 5)),
+         new KeyValuePair<ApiVersion, Version>(Interop.V1.ApiVersion.Nimbus, new Version(6, 0))
+      };
+
+      /// <summary>
+      /// The version of the lowest flag set in <paramref name="version"/>; 0.0 for none.
+      /// </summary>
+      private static Version EarliestVersion(ApiVersion version)
+      {
+         foreach (var flagVersion in s_flagVersions)
+         {
+            if ((version & flagVersion.Key) != Interop.V1.ApiVersion.None)
+            {
+               return flagVersion.Value;
+            }
+         }
+         return new Version(0, 0);
+      }
+
       public void TryValidateApiVersionSupported(ApiVersion version, ApiVersion otherVersion, string parameterName)
       {
-         int earlier = Math.Min((int)version, (int)otherVersion);
-         TryValidateApiVersionSupported(earlier / 10, earlier % 10, parameterName);
+         Version earliest = EarliestVersion(version | otherVersion);
+         TryValidateApiVersionSupported(earliest.Major, earliest.Minor, parameterName);
       }
 
       public bool IsApiVersionSupported(ApiVersion version)
       {
-         return IsApiVersionSupported((int)version / 10, (int)version % 10);
+         Version earliest = EarliestVersion(version);
+         return IsApiVersionSupported(earliest.Major, earliest.Minor);
       }
 
       public void TryValidateEsxConnection()

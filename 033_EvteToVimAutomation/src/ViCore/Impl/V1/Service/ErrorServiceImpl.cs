@@ -33,6 +33,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          _client = client;
       }
 
+      public void ProcessError(Sdk.Types.V1.ErrorHandling.VimException.VimException error)
+      {
+         Sdk.Interop.V1.CoreServiceFactory.CoreService.ErrorService.ProcessError(error);
+      }
+
       public ViErrorException ConvertRawServerException(string errorId, Exception ex)
       {
          return ConvertRawServerException(

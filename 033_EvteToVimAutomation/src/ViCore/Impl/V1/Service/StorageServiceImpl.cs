@@ -26,7 +26,7 @@ using CustomizationMetadataHelper = EvteTo.VimAutomation.ViCore.Util10.Customiza
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
-   // Declared inside the namespace: the global interface Datastore (Client20/Datastore.cs) would be found first.
+   // Names which of the imported namespaces' Datastore types is meant.
    using Datastore = EvteTo.Vim.Datastore;
    public partial class StorageServiceImpl : EvteTo.VimAutomation.ViCore.Interop.V1.Service.StorageService
    {

@@ -9,12 +9,12 @@ using EvteTo.VimAutomation.ViCore.Types.V1;
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Utilities
 {
-   public class WrappingFactory
+   public static class WrappingFactory
    {
       /// <summary>
       /// Returns null for any FormattingWrapper other than Datastore or Inventory.
       /// </summary>
-      public static object Wrap(VIObjectCoreInterop sourceObject, FormattingWrapper formattingWrapper)
+      public static object Wrap(this VIObjectCoreInterop sourceObject, FormattingWrapper formattingWrapper)
       {
           object newObject = null;
 

@@ -41,7 +41,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Provider.DatastoreProvider
    /// </summary>
    [CmdletProvider(ProviderName, ProviderCapabilities.Filter | 
 	ProviderCapabilities.ShouldProcess)]
-   public class VmStoreProvider : VimBaseNavigationProvider
+   public partial class VmStoreProvider : VimBaseNavigationProvider
    {
       #region Constants
 
