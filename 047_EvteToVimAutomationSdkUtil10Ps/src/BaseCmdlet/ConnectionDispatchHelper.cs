@@ -30,7 +30,8 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
       /// <param name="needGlobalConnection">False when the cmdlet may run with no connection at
       /// all: it then runs once with a null connection when there are no default servers.</param>
       /// <param name="throwOriginalErrorWhenSingle">True to throw the error of the only
-      /// connection as it is, instead of writing it.</param>
+      /// connection as it is, instead of writing it. False also lets the cmdlet run with no
+      /// connection when there are no default servers, instead of throwing that error.</param>
       public ConnectionDispatchHelper(WriteNonTerminatingErrorDelegate writeNonTerminatingError,
          bool needGlobalConnection = true, bool throwOriginalErrorWhenSingle = true)
       {
@@ -66,7 +67,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
             var connections = serverList;
             if (connections == null)
             {
-               if (_needGlobalConnection)
+               if (_needGlobalConnection && _throwOriginalErrorWhenSingle)
                {
                   connections = getDefaultConnectionList();
                }
