@@ -119,7 +119,8 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps
                   any = true;
                }
             }
-            if (!any)
+            // A wildcard pattern that matches nothing is not a missing object.
+            if (!any && !(wildcardSearch && WildcardPattern.ContainsWildcardCharacters(filter)))
                unmatched.Add(filter);
          }
 

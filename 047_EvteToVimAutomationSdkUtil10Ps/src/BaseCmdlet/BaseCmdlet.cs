@@ -336,8 +336,8 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
       }
 
       /// <summary>
-      /// Each parameter that a ViParameter attribute of the current parameter set marks
-      /// mandatory must hold a value (not null, not an empty string or collection).
+      /// Each parameter of the current parameter set that a ViParameter attribute of that set
+      /// marks mandatory must hold a value (not null, not an empty string or collection).
       /// </summary>
       private void CheckMandatoryViParameters()
       {
@@ -347,7 +347,10 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
             {
                continue;
             }
-            var mandatory = property.GetCustomAttributes<ViParameterAttribute>(true)
+            var inParameterSet = property.GetCustomAttributes<ParameterAttribute>(true)
+               .Any(p => p.ParameterSetName == ParameterAttribute.AllParameterSets ||
+                         string.Equals(p.ParameterSetName, ParameterSetName, StringComparison.OrdinalIgnoreCase));
+            var mandatory = inParameterSet && property.GetCustomAttributes<ViParameterAttribute>(true)
                .Any(a => a.Mandatory && a.AppliesTo(ParameterSetName));
             if (mandatory && property.GetValue(this, null).IsEmpty())
             {
