@@ -29,11 +29,12 @@ namespace EvteTo.VimAutomation.ViCore.Util10
 
       /// <summary>
       /// The public interfaces of the ViCore types whose name (or full name) matches one of the
-      /// wildcard patterns; no match is an invalid-argument error.
+      /// wildcard patterns, all of them for none; no match is an invalid-argument error.
       /// </summary>
       public static List<Type> GetTypeListValidForExtending(IEnumerable<string> objectTypes)
       {
-         var patterns = (objectTypes ?? Enumerable.Empty<string>()).Select(n => new WildcardPattern(n, WildcardOptions.IgnoreCase)).ToList();
+         var patterns = (objectTypes == null || !objectTypes.Any() ? new[] { "*" } : objectTypes)
+            .Select(n => new WildcardPattern(n, WildcardOptions.IgnoreCase)).ToList();
          var result = typeof(VIProperty).Assembly.GetExportedTypes()
             .Where(t => t.IsInterface && patterns.Any(p => p.IsMatch(t.Name) || p.IsMatch(t.FullName)))
             .ToList();
