@@ -27,7 +27,7 @@ namespace EvteTo.Security.CredentialStore
         {
             var folder = Environment.GetFolderPath(perUserDir
                 ? Environment.SpecialFolder.LocalApplicationData
-                : Environment.SpecialFolder.ApplicationData);
+                : Environment.SpecialFolder.ApplicationData, Environment.SpecialFolderOption.DoNotVerify);
             return CreateCredentialStore(new FileInfo(Path.Combine(folder, StoreFolder, StoreFileName)));
         }
 

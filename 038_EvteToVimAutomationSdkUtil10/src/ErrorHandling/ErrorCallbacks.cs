@@ -389,6 +389,13 @@ namespace EvteTo.VimAutomation.Sdk.Util10.ErrorHandling
          {
             throw new ArgumentException(string.Format("{0} is not a VimException type.", errorType.FullName), "errorType");
          }
+         // Error types whose severity is fixed have the standard constructor without it.
+         if (errorType.GetConstructor(new[] { typeof(string), typeof(ErrorCategory), typeof(string), typeof(VimExceptionSeverity),
+               typeof(object), typeof(Exception), typeof(string), typeof(string) }) == null)
+         {
+            return (VimException)Activator.CreateInstance(errorType, errorId, errorCategory, message,
+               targetObject, innerException, null, connectionId);
+         }
          return (VimException)Activator.CreateInstance(errorType, errorId, errorCategory, message, severity,
             targetObject, innerException, null, connectionId);
       }

@@ -53,7 +53,8 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
       /// <summary>
       /// The connections to work on, each with its objects, in the order first met.
       /// moList null: no object parameter was given; each connection of serverList (or of the
-      /// default ones) gets an empty list. Otherwise each object goes to its own connection; with
+      /// default ones) gets a null list, as the cmdlets' DoWork expects for "no objects".
+      /// Otherwise each object goes to its own connection; with
       /// a server list that is not for name lookups only, objects of other servers are reported
       /// and left out. Objects of the local (client-side) root go to the null connection.
       /// </summary>
@@ -91,7 +92,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
             {
                if (!result.Exists(r => SameConnection(r.Key, connection)))
                {
-                  result.Add(new KeyValuePair<VIConnection, List<VIObjectCoreInterop>>(connection, new List<VIObjectCoreInterop>()));
+                  result.Add(new KeyValuePair<VIConnection, List<VIObjectCoreInterop>>(connection, null));
                }
             }
             return result;

@@ -38,11 +38,13 @@ namespace EvteTo.VimAutomation.Tests.ViCoreUtil10Ps
       [Fact]
       public void ValueMatchingNothingIsReportedWhenAsked()
       {
-         Assert.Single(Items.FilterStream("Name", new[] { "db01", "mail*" }, false, true));
+         Assert.Single(Items.FilterStream("Name", new[] { "db01", "mail01" }, false, true));
 
-         var error = Assert.ThrowsAny<VimException>(() => Items.FilterStream("Name", new[] { "db01", "mail*" }, true, true).ToList());
-         Assert.Contains("mail*", error.Message);
+         var error = Assert.ThrowsAny<VimException>(() => Items.FilterStream("Name", new[] { "db01", "mail01" }, true, true).ToList());
+         Assert.Contains("mail01", error.Message);
          Assert.DoesNotContain("db01", error.Message);
+         // A wildcard pattern that matches nothing is not a missing object.
+         Assert.Empty(Items.FilterStream("Name", new[] { "mail*" }, true, true));
       }
    }
 }

@@ -1,0 +1,66 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Management.Automation;
+using System.Management.Automation.Runspaces;
+using CiServer;
+using EvteTo.VimAutomation.Cloud.Commands;
+using EvteTo.VimAutomation.Cloud.Commands.Cmdlets;
+using EvteTo.VimAutomation.Cloud.Impl.V1;
+using EvteTo.VimAutomation.Sdk.Util10Ps.ComponentManagement;
+using EvteTo.VimAutomation.ViCore.Types.V1;
+using EvteTo.VimAutomation.ViCore.Util10;
+using Xunit;
+
+namespace EvteTo.VimAutomation.Tests.CiServerJobs
+{
+   /// <summary>
+   /// The cloud cmdlets against the cloud server stand-in hosted in process on a free port.
+   /// </summary>
+   [Collection("SdkCoreService")]
+   public class CiServerJobTests
+   {
+      [Fact]
+      public void ConnectListsTheInventorysOrgsAndDisconnectEndsTheSession()
+      {
+         var inventory = Inventory.Load(Path.Combine(AppContext.BaseDirectory, CiServer.Program.DataFileName));
+         var user = inventory.Users[0];
+         using var server = new CloudApiServer(inventory);
+         server.Start(LoopbackServer.FreePort());
+
+         // Connect-CIServer always speaks https and the stand-in's certificate is self-signed: the session's
+         // InvalidCertificateAction is Ignore here, as Set-PowerCLIConfiguration -Scope Session would set it.
+         const string setting = nameof(SettingsManager.InvalidCertificateAction);
+         string previous = SettingsManager.SessionSettings.GetSetting<string>(setting);
+         SettingsManager.InvalidCertificateAction = BadCertificateAction.Ignore;
+         try
+         {
+            ComponentManager.StartComponents(new[] { typeof(CIComponentImpl), typeof(CICmdletsComponentImpl) });
+            using var ps = PowerShell.Create(InitialSessionState.CreateDefault2());
+            ps.AddCommand("Import-Module").AddParameter("Name", typeof(ConnectCIServer).Assembly.Location).Invoke();
+
+            ps.Commands.Clear();
+            var connected = ps.AddCommand("Connect-CIServer").AddParameter("Server", new[] { "127.0.0.1" })
+               .AddParameter("Port", server.Port).AddParameter("User", user.Name)
+               .AddParameter("Password", user.Password).AddParameter("Org", user.Org).Invoke();
+            Assert.Empty(ps.Streams.Error);
+            var ciServer = Assert.Single(connected);
+            Assert.Equal(1, server.Api.OpenSessions);
+
+            ps.Commands.Clear();
+            var orgs = ps.AddCommand("Get-Org").Invoke().Select(o => (string)o.Properties["Name"].Value).ToArray();
+            Assert.Empty(ps.Streams.Error);
+            Assert.Equal(inventory.Orgs.Select(o => o.Name), orgs);
+
+            ps.Commands.Clear();
+            ps.AddCommand("Disconnect-CIServer").AddParameter("Server", ciServer).AddParameter("Confirm", false).Invoke();
+            Assert.Empty(ps.Streams.Error);
+            Assert.Equal(0, server.Api.OpenSessions);
+         }
+         finally
+         {
+            SettingsManager.SessionSettings.AddSetting(setting, previous);
+         }
+      }
+   }
+}
