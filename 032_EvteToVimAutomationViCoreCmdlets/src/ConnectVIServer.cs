@@ -960,6 +960,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
                   // debug stream, in the order the exceptions were collected.
                   switch(exc.Severity)
                   {
+                     default:
                      case VimExceptionSeverity.NonTerminating:
                         _messageHelper.WriteNonTerminatingError(exc);
                         break;

@@ -153,7 +153,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Framework
             _server = validServers.ToArray();
          }
         
-         if (_containers != null && _containers.Length > 0)
+         if (_containers != null && _containers.Length > 0 && !ParameterBinder.IsDefaultValue(_containers))
          {
             // Invalid locations are each reported and dropped; the cmdlet stops only when none are
             // valid.

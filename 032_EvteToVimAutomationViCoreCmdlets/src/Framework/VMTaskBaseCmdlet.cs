@@ -31,7 +31,6 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Framework
         {
         }
         [Parameter(Position = 0, ValueFromPipeline = true)]
-        [Alias("VM")]
         [ProviderContext(SearchUp = false, AcceptableType = typeof(VirtualMachine))]
         [ViParameter(Mandatory = true)]
         [ObnArgumentTransformation(typeof(VirtualMachine))]

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 using System.Reflection;
 using EvteTo.VimAutomation.Sdk.Interop.V1.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
@@ -259,8 +260,11 @@ namespace EvteTo.VimAutomation.Sdk.Interop.V1
          }
       }
 
+      private int _obnCacheRuns;
+
       public void CreateObnCache()
       {
+         Interlocked.Increment(ref _obnCacheRuns);
          foreach (var provider in ObjectProviders)
          {
             provider.CreateObjectCache();
@@ -269,6 +273,7 @@ namespace EvteTo.VimAutomation.Sdk.Interop.V1
 
       public void DestroyObnCache()
       {
+         Interlocked.Decrement(ref _obnCacheRuns);
          foreach (var provider in ObjectProviders)
          {
             provider.DestroyObjectCache();
@@ -284,6 +289,25 @@ namespace EvteTo.VimAutomation.Sdk.Interop.V1
       public List<NamedObjectInterop> GetObn(IList<string> connectionIdList, IList<string> objectNameList,
          IList<Type> objectInterfaceTypeList, IList<object> contextList, string contextRelationName)
       {
+         // A lookup outside a run of lookups (CreateObnCache) starts the providers' caches for
+         // itself, as the providers keep what they read there.
+         if (Volatile.Read(ref _obnCacheRuns) == 0)
+         {
+            CreateObnCache();
+            try
+            {
+               return GetObn(connectionIdList, objectNameList, objectInterfaceTypeList, contextList, contextRelationName);
+            }
+            finally
+            {
+               DestroyObnCache();
+            }
+         }
+         // No connection list means every open connection.
+         if (connectionIdList == null)
+         {
+            connectionIdList = ConnectionService.ConnectionList.Select(c => c.Id).ToList();
+         }
          var result = new List<NamedObjectInterop>();
          foreach (var provider in ObjectProviders)
          {

@@ -14,7 +14,6 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1
       ApiUnset = None,
       VI_EMPTY = None,
       NotAvailable = None,
-      Unknown = None,
       Unsupported = None,
 
       V2 = 1 << 0,
@@ -54,6 +53,11 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1
       /// </summary>
       All = (1 << 11) - 1,
       AllVersions = All,
+
+      /// <summary>
+      /// A property whose first version is not known is taken to be on every version.
+      /// </summary>
+      Unknown = All,
       All_Api_Versions = All,
       Any = All,
       Latest = All

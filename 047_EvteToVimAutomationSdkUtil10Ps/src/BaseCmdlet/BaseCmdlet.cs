@@ -478,7 +478,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
          CoreServiceFactory.CoreService.TaskService.WaitForTask(tasks, (task, result, completed) =>
          {
             var record = new ProgressRecord(Math.Abs((task.Uid ?? string.Empty).GetHashCode() % 100000), activity,
-               task.Description ?? task.Name ?? task.Id ?? "Task");
+               new[] { task.Description, task.Name, task.Id, "Task" }.First(text => !string.IsNullOrEmpty(text)));
             if (completed)
             {
                record.RecordType = ProgressRecordType.Completed;

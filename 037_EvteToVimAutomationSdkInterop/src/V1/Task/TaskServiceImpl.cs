@@ -96,7 +96,7 @@ namespace EvteTo.VimAutomation.Sdk.Interop.V1
       public List<TaskInterop> GetTaskList(IEnumerable<string> uids, IEnumerable<string> connectionUids)
       {
          var uidList = uids == null ? null : uids.ToList();
-         var connectionList = connectionUids == null ? null : connectionUids.ToList();
+         var connectionList = connectionUids == null ? AllConnectionUids() : connectionUids.ToList();
          var result = new List<TaskInterop>();
          foreach (var provider in AllProviders)
          {
@@ -111,7 +111,7 @@ namespace EvteTo.VimAutomation.Sdk.Interop.V1
 
       public List<TaskInterop> GetTasksByLocators(IEnumerable<string> locators, IEnumerable<string> connectionUids)
       {
-         var connectionList = connectionUids == null ? null : connectionUids.ToList();
+         var connectionList = connectionUids == null ? AllConnectionUids() : connectionUids.ToList();
          if (locators == null)
          {
             return GetTaskList(null, connectionList);
@@ -139,6 +139,14 @@ namespace EvteTo.VimAutomation.Sdk.Interop.V1
             return new List<TaskInterop>();
          }
          return GetTaskList(uids, connectionList);
+      }
+
+      /// <summary>
+      /// No connection list means every open connection; the providers get them listed.
+      /// </summary>
+      private static List<string> AllConnectionUids()
+      {
+         return CoreServiceFactory.CoreService.ConnectionService.ConnectionList.Select(c => c.Uid).ToList();
       }
 
       public void WaitForTask(IEnumerable<TaskInterop> tasks, ProgressCallback progressCallback)

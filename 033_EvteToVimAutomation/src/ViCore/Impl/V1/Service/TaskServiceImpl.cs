@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Collections.Generic;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Task;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
@@ -177,7 +178,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          List<TaskImpl> result = new List<TaskImpl>();
 
          // iterate through the tasks from view
-         foreach (TaskImpl currentTask in aliveTasks)
+         foreach (TaskImpl currentTask in aliveTasks.OfType<TaskImpl>())
          {
             // if there are no filtering options return all of the preffered
             // other-way check for state filter

@@ -88,7 +88,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                // The lambda captures objectInterfaceTypeList after ProcessViServers has replaced
                // it through ref, so each worker gets the list without VIServer. The AsReadOnly
                // wrappers keep the workers from changing the shared lists.
-               ThreadWorker<List<NamedObjectInterop>> threadWorker = new BasicThreadWorker<List<NamedObjectInterop>>(() => GetObjectsByName(viCoreService, objectNameList.AsReadOnly(), objectInterfaceTypeList.AsReadOnly(), contextList.AsReadOnly()), "OBN for connection id: " + text);
+               ThreadWorker<List<NamedObjectInterop>> threadWorker = new BasicThreadWorker<List<NamedObjectInterop>>(() => GetObjectsByName(viCoreService, objectNameList.AsReadOnly(), objectInterfaceTypeList.AsReadOnly(), contextList == null ? null : contextList.AsReadOnly()), "OBN for connection id: " + text);
                list3.Add(threadWorker);
                // One worker per known connection runs at the same time as the others. Connection
                // ids with no client are skipped without an error.

@@ -1,0 +1,581 @@
+// Stands in for the VI server's SOAP endpoint (/sdk, urn:vim25): its inventory, read from inventory.json
+// (a standalone host: its datacenter and folders, the host's compute resource and root pool, its
+// datastores and virtual machines), the managed objects' properties built from it, and the tasks the
+// power operations run.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text.Json;
+
+namespace ViServer
+{
+   public sealed class InventoryData
+   {
+      public string User { get; set; }
+      public string Password { get; set; }
+      public AboutData About { get; set; }
+      public EntityData Datacenter { get; set; }
+      public EntityData ComputeResource { get; set; }
+      public EntityData ResourcePool { get; set; }
+      public List<HostData> Hosts { get; set; } = new List<HostData>();
+      public List<DatastoreData> Datastores { get; set; } = new List<DatastoreData>();
+      public List<VmData> Vms { get; set; } = new List<VmData>();
+   }
+
+   public sealed class AboutData
+   {
+      public string Name { get; set; }
+      public string FullName { get; set; }
+      public string Vendor { get; set; }
+      public string Version { get; set; }
+      public string Build { get; set; }
+      public string OsType { get; set; }
+      public string ProductLineId { get; set; }
+      public string ApiType { get; set; }
+      public string ApiVersion { get; set; }
+      public string InstanceUuid { get; set; }
+   }
+
+   public class EntityData
+   {
+      public string Id { get; set; }
+      public string Name { get; set; }
+   }
+
+   public sealed class HostData : EntityData
+   {
+      public string Vendor { get; set; }
+      public string Model { get; set; }
+      public string CpuModel { get; set; }
+      public int NumCpuPkgs { get; set; }
+      public int NumCpuCores { get; set; }
+      public int NumCpuThreads { get; set; }
+      public int CpuMhz { get; set; }
+      public long MemoryMB { get; set; }
+   }
+
+   public sealed class DatastoreData : EntityData
+   {
+      public string Type { get; set; }
+      public string Url { get; set; }
+      public long CapacityGB { get; set; }
+      public long FreeGB { get; set; }
+   }
+
+   public sealed class VmData : EntityData
+   {
+      public string PowerState { get; set; }
+      public int NumCpu { get; set; }
+      public int CoresPerSocket { get; set; }
+      public int MemoryMB { get; set; }
+      public string GuestId { get; set; }
+      public string GuestFullName { get; set; }
+      public string Version { get; set; }
+      public string Uuid { get; set; }
+      public string Host { get; set; }
+      public string Datastore { get; set; }
+      public long DiskGB { get; set; }
+      public DateTime? BootTime { get; set; }
+   }
+
+   /// <summary>A task the server ran: its TaskInfo fields.</summary>
+   public sealed class TaskRecord
+   {
+      public string Id;
+      public string Name;
+      public string DescriptionId;
+      public Ref Entity;
+      public string EntityName;
+      public string State;
+      public string ErrorFault;
+      public string ErrorMessage;
+      public string UserName;
+      public DateTime QueueTime;
+      public DateTime? StartTime;
+      public DateTime? CompleteTime;
+      public int EventChainId;
+   }
+
+   /// <summary>
+   /// The server's managed objects and their properties. All reads and changes go through the one lock.
+   /// </summary>
+   public sealed class Inventory
+   {
+      public const string RootFolder = "ha-folder-root";
+      public const string VmFolder = "ha-folder-vm";
+      public const string HostFolder = "ha-folder-host";
+      public const string DatastoreFolder = "ha-folder-datastore";
+      public const string NetworkFolder = "ha-folder-network";
+
+      private readonly Dictionary<string, TaskRecord> _tasks = new Dictionary<string, TaskRecord>();
+      private int _nextTask = 1;
+
+      public Inventory(InventoryData data)
+      {
+         Data = data;
+      }
+
+      public InventoryData Data { get; }
+
+      public object Lock { get; } = new object();
+
+      /// <summary>Reads the data file (JSON, property names in camel case).</summary>
+      public static Inventory Load(string path)
+      {
+         var options = new JsonSerializerOptions { PropertyNameCaseInsensitive = true, ReadCommentHandling = JsonCommentHandling.Skip };
+         return new Inventory(JsonSerializer.Deserialize<InventoryData>(File.ReadAllText(path), options));
+      }
+
+      public VmData FindVm(string id)
+      {
+         return Data.Vms.FirstOrDefault(v => v.Id == id);
+      }
+
+      // ---- tasks -----------------------------------------------------------------------------------
+
+      /// <summary>
+      /// Records a task on <paramref name="entity"/>: run at once, it ends in success or, when
+      /// <paramref name="run"/> returns a fault name, in error with that fault.
+      /// </summary>
+      public Ref RunTask(string name, string descriptionId, Ref entity, string entityName, string userName, Func<(string Fault, string Message)> run)
+      {
+         var record = new TaskRecord
+         {
+            Id = "haTask-" + entity.Value + "-" + name + "-" + _nextTask,
+            Name = name,
+            DescriptionId = descriptionId,
+            Entity = entity,
+            EntityName = entityName,
+            UserName = userName,
+            QueueTime = DateTime.UtcNow,
+            EventChainId = _nextTask
+         };
+         _nextTask++;
+         record.StartTime = DateTime.UtcNow;
+         var outcome = run();
+         record.State = outcome.Fault == null ? "success" : "error";
+         record.ErrorFault = outcome.Fault;
+         record.ErrorMessage = outcome.Message;
+         record.CompleteTime = DateTime.UtcNow;
+         _tasks[record.Id] = record;
+         return new Ref("Task", record.Id);
+      }
+
+      // ---- objects ---------------------------------------------------------------------------------
+
+      /// <summary>Whether the reference names an object of the inventory.</summary>
+      public bool Exists(Ref obj)
+      {
+         return Properties(obj) != null;
+      }
+
+      /// <summary>
+      /// The top-level properties of an object, in the server's order; null for an unknown object.
+      /// </summary>
+      public List<(string Name, WireValue Value)> Properties(Ref obj)
+      {
+         switch (obj.Type)
+         {
+            case "ServiceInstance":
+               return obj.Value == "ServiceInstance" ? ServiceInstanceProperties() : null;
+            case "Folder":
+               return FolderProperties(obj.Value);
+            case "Datacenter":
+               return obj.Value == Data.Datacenter.Id ? DatacenterProperties() : null;
+            case "ComputeResource":
+               return obj.Value == Data.ComputeResource.Id ? ComputeResourceProperties() : null;
+            case "ResourcePool":
+               return obj.Value == Data.ResourcePool.Id ? ResourcePoolProperties() : null;
+            case "HostSystem":
+               var host = Data.Hosts.FirstOrDefault(h => h.Id == obj.Value);
+               return host == null ? null : HostProperties(host);
+            case "Datastore":
+               var datastore = Data.Datastores.FirstOrDefault(d => d.Id == obj.Value);
+               return datastore == null ? null : DatastoreProperties(datastore);
+            case "VirtualMachine":
+               var vm = FindVm(obj.Value);
+               return vm == null ? null : VmProperties(vm);
+            case "Task":
+               return _tasks.TryGetValue(obj.Value, out var task) ? TaskProperties(task) : null;
+            case "TaskManager":
+               return obj.Value == "ha-taskmgr" ? TaskManagerProperties() : null;
+            case "SessionManager":
+            case "PropertyCollector":
+            case "SearchIndex":
+            case "AuthorizationManager":
+            case "EventManager":
+            case "OptionManager":
+            case "UserDirectory":
+               return ServiceContent().Member(ContentKey(obj)) is Ref known && known.Equals(obj) ? new List<(string, WireValue)>() : null;
+            default:
+               return null;
+         }
+      }
+
+      private static string ContentKey(Ref obj)
+      {
+         switch (obj.Type)
+         {
+            case "OptionManager":
+               return "setting";
+            default:
+               return char.ToLowerInvariant(obj.Type[0]) + obj.Type.Substring(1);
+         }
+      }
+
+      public Data ServiceContent()
+      {
+         var about = Data.About;
+         return new Data("ServiceContent")
+            .Set("rootFolder", new Ref("Folder", RootFolder))
+            .Set("propertyCollector", new Ref("PropertyCollector", "ha-property-collector"))
+            .Set("about", new Data("AboutInfo")
+               .Set("name", WireValue.Str(about.Name))
+               .Set("fullName", WireValue.Str(about.FullName))
+               .Set("vendor", WireValue.Str(about.Vendor))
+               .Set("version", WireValue.Str(about.Version))
+               .Set("build", WireValue.Str(about.Build))
+               .Set("osType", WireValue.Str(about.OsType))
+               .Set("productLineId", WireValue.Str(about.ProductLineId))
+               .Set("apiType", WireValue.Str(about.ApiType))
+               .Set("apiVersion", WireValue.Str(about.ApiVersion))
+               .Set("instanceUuid", WireValue.Str(about.InstanceUuid)))
+            .Set("setting", new Ref("OptionManager", "HostAgentSettings"))
+            .Set("userDirectory", new Ref("UserDirectory", "ha-user-directory"))
+            .Set("sessionManager", new Ref("SessionManager", "ha-sessionmgr"))
+            .Set("authorizationManager", new Ref("AuthorizationManager", "ha-authmgr"))
+            .Set("eventManager", new Ref("EventManager", "ha-eventmgr"))
+            .Set("taskManager", new Ref("TaskManager", "ha-taskmgr"))
+            .Set("searchIndex", new Ref("SearchIndex", "ha-searchindex"));
+      }
+
+      private List<(string, WireValue)> ServiceInstanceProperties()
+      {
+         return new List<(string, WireValue)>
+         {
+            ("content", ServiceContent()),
+            ("serverClock", WireValue.Time(DateTime.UtcNow))
+         };
+      }
+
+      private static Arr Refs(string type, IEnumerable<string> ids)
+      {
+         return new Arr("ManagedObjectReference", ids.Select(id => (WireValue)new Ref(type, id)));
+      }
+
+      private static Arr Refs(IEnumerable<Ref> refs)
+      {
+         return new Arr("ManagedObjectReference", refs);
+      }
+
+      private static Arr Strings(params string[] items)
+      {
+         return new Arr("string", items.Select(s => (WireValue)WireValue.Str(s)));
+      }
+
+      private List<(string, WireValue)> Entity(string name, Ref parent, Ref self)
+      {
+         return new List<(string, WireValue)>
+         {
+            ("name", WireValue.Str(name)),
+            ("parent", parent),
+            ("overallStatus", WireValue.Enum("ManagedEntityStatus", "green")),
+            ("customValue", new Arr("CustomFieldValue", new WireValue[0])),
+            ("recentTask", Refs("Task", RecentTasks().Where(t => t.Entity.Equals(self)).Select(t => t.Id)))
+         };
+      }
+
+      private List<(string, WireValue)> FolderProperties(string id)
+      {
+         var datacenter = new Ref("Datacenter", Data.Datacenter.Id);
+         switch (id)
+         {
+            case RootFolder:
+               return With(Entity("ha-folder-root", null, new Ref("Folder", id)), ("childEntity", Refs(new[] { datacenter })),
+                  ("childType", Strings("Datacenter")));
+            case VmFolder:
+               return With(Entity("vm", datacenter, new Ref("Folder", id)), ("childEntity", Refs("VirtualMachine", Data.Vms.Select(v => v.Id))),
+                  ("childType", Strings("VirtualMachine", "VirtualApp")));
+            case HostFolder:
+               return With(Entity("host", datacenter, new Ref("Folder", id)), ("childEntity", Refs("ComputeResource", new[] { Data.ComputeResource.Id })),
+                  ("childType", Strings("ComputeResource")));
+            case DatastoreFolder:
+               return With(Entity("datastore", datacenter, new Ref("Folder", id)), ("childEntity", Refs("Datastore", Data.Datastores.Select(d => d.Id))),
+                  ("childType", Strings("Datastore")));
+            case NetworkFolder:
+               return With(Entity("network", datacenter, new Ref("Folder", id)), ("childEntity", Refs("Network", new string[0])),
+                  ("childType", Strings("Network")));
+            default:
+               return null;
+         }
+      }
+
+      private static List<(string, WireValue)> With(List<(string, WireValue)> list, params (string, WireValue)[] more)
+      {
+         list.AddRange(more);
+         return list;
+      }
+
+      private List<(string, WireValue)> DatacenterProperties()
+      {
+         return With(Entity(Data.Datacenter.Name, new Ref("Folder", RootFolder), new Ref("Datacenter", Data.Datacenter.Id)),
+            ("vmFolder", new Ref("Folder", VmFolder)),
+            ("hostFolder", new Ref("Folder", HostFolder)),
+            ("datastoreFolder", new Ref("Folder", DatastoreFolder)),
+            ("networkFolder", new Ref("Folder", NetworkFolder)),
+            ("datastore", Refs("Datastore", Data.Datastores.Select(d => d.Id))),
+            ("network", Refs("Network", new string[0])));
+      }
+
+      private List<(string, WireValue)> ComputeResourceProperties()
+      {
+         var cpu = Data.Hosts.Sum(h => (long)h.CpuMhz * h.NumCpuCores);
+         var memory = Data.Hosts.Sum(h => h.MemoryMB) * 1024 * 1024;
+         return With(Entity(Data.ComputeResource.Name, new Ref("Folder", HostFolder), new Ref("ComputeResource", Data.ComputeResource.Id)),
+            ("resourcePool", new Ref("ResourcePool", Data.ResourcePool.Id)),
+            ("host", Refs("HostSystem", Data.Hosts.Select(h => h.Id))),
+            ("datastore", Refs("Datastore", Data.Datastores.Select(d => d.Id))),
+            ("network", Refs("Network", new string[0])),
+            ("summary", new Data("ComputeResourceSummary")
+               .Set("totalCpu", WireValue.Int(cpu))
+               .Set("totalMemory", WireValue.Long(memory))
+               .Set("numCpuCores", WireValue.Short(Data.Hosts.Sum(h => h.NumCpuCores)))
+               .Set("numCpuThreads", WireValue.Short(Data.Hosts.Sum(h => h.NumCpuThreads)))
+               .Set("effectiveCpu", WireValue.Int(cpu))
+               .Set("effectiveMemory", WireValue.Long(memory / 1024 / 1024))
+               .Set("numHosts", WireValue.Int(Data.Hosts.Count))
+               .Set("numEffectiveHosts", WireValue.Int(Data.Hosts.Count))
+               .Set("overallStatus", WireValue.Enum("ManagedEntityStatus", "green"))));
+      }
+
+      private List<(string, WireValue)> ResourcePoolProperties()
+      {
+         var owner = new Ref("ComputeResource", Data.ComputeResource.Id);
+         return With(Entity(Data.ResourcePool.Name, owner, new Ref("ResourcePool", Data.ResourcePool.Id)),
+            ("owner", owner),
+            ("resourcePool", Refs("ResourcePool", new string[0])),
+            ("vm", Refs("VirtualMachine", Data.Vms.Select(v => v.Id))));
+      }
+
+      private List<(string, WireValue)> HostProperties(HostData host)
+      {
+         var self = new Ref("HostSystem", host.Id);
+         var vms = Data.Vms.Where(v => v.Host == host.Id).ToList();
+         var hardware = new Data("HostHardwareSummary")
+            .Set("vendor", WireValue.Str(host.Vendor))
+            .Set("model", WireValue.Str(host.Model))
+            .Set("uuid", WireValue.Str(host.Id))
+            .Set("memorySize", WireValue.Long(host.MemoryMB * 1024 * 1024))
+            .Set("cpuModel", WireValue.Str(host.CpuModel))
+            .Set("cpuMhz", WireValue.Int(host.CpuMhz))
+            .Set("numCpuPkgs", WireValue.Short(host.NumCpuPkgs))
+            .Set("numCpuCores", WireValue.Short(host.NumCpuCores))
+            .Set("numCpuThreads", WireValue.Short(host.NumCpuThreads))
+            .Set("numNics", WireValue.Int(0))
+            .Set("numHBAs", WireValue.Int(0));
+         var runtime = new Data("HostRuntimeInfo")
+            .Set("connectionState", WireValue.Enum("HostSystemConnectionState", "connected"))
+            .Set("powerState", WireValue.Enum("HostSystemPowerState", "poweredOn"))
+            .Set("inMaintenanceMode", WireValue.Bool(false));
+         var usedMemory = vms.Where(v => v.PowerState == "poweredOn").Sum(v => (long)v.MemoryMB);
+         return With(Entity(host.Name, new Ref("ComputeResource", Data.ComputeResource.Id), self),
+            ("runtime", runtime),
+            ("summary", new Data("HostListSummary")
+               .Set("host", self)
+               .Set("hardware", hardware)
+               .Set("runtime", runtime)
+               .Set("config", new Data("HostConfigSummary")
+                  .Set("name", WireValue.Str(host.Name))
+                  .Set("port", WireValue.Int(443))
+                  .Set("product", new Data("AboutInfo")
+                     .Set("name", WireValue.Str(Data.About.Name))
+                     .Set("fullName", WireValue.Str(Data.About.FullName))
+                     .Set("vendor", WireValue.Str(Data.About.Vendor))
+                     .Set("version", WireValue.Str(Data.About.Version))
+                     .Set("build", WireValue.Str(Data.About.Build))
+                     .Set("osType", WireValue.Str(Data.About.OsType))
+                     .Set("productLineId", WireValue.Str(Data.About.ProductLineId))
+                     .Set("apiType", WireValue.Str(Data.About.ApiType))
+                     .Set("apiVersion", WireValue.Str(Data.About.ApiVersion))))
+               .Set("quickStats", new Data("HostListSummaryQuickStats")
+                  .Set("overallCpuUsage", WireValue.Int(0))
+                  .Set("overallMemoryUsage", WireValue.Int(usedMemory)))
+               .Set("overallStatus", WireValue.Enum("ManagedEntityStatus", "green"))),
+            ("vm", Refs("VirtualMachine", vms.Select(v => v.Id))),
+            ("datastore", Refs("Datastore", Data.Datastores.Select(d => d.Id))),
+            ("network", Refs("Network", new string[0])));
+      }
+
+      private List<(string, WireValue)> DatastoreProperties(DatastoreData datastore)
+      {
+         var self = new Ref("Datastore", datastore.Id);
+         const long gb = 1024L * 1024 * 1024;
+         var provisioned = Data.Vms.Where(v => v.Datastore == datastore.Id).Sum(v => v.DiskGB) * gb;
+         return With(Entity(datastore.Name, new Ref("Folder", DatastoreFolder), self),
+            ("summary", new Data("DatastoreSummary")
+               .Set("datastore", self)
+               .Set("name", WireValue.Str(datastore.Name))
+               .Set("url", WireValue.Str(datastore.Url))
+               .Set("capacity", WireValue.Long(datastore.CapacityGB * gb))
+               .Set("freeSpace", WireValue.Long(datastore.FreeGB * gb))
+               .Set("uncommitted", WireValue.Long(provisioned))
+               .Set("accessible", WireValue.Bool(true))
+               .Set("multipleHostAccess", WireValue.Bool(false))
+               .Set("type", WireValue.Str(datastore.Type))),
+            ("host", new Arr("DatastoreHostMount", Data.Hosts.Select(h => (WireValue)new Data("DatastoreHostMount")
+               .Set("key", new Ref("HostSystem", h.Id))
+               .Set("mountInfo", new Data("HostMountInfo")
+                  .Set("accessMode", WireValue.Str("readWrite"))
+                  .Set("mounted", WireValue.Bool(true))
+                  .Set("accessible", WireValue.Bool(true)))))),
+            ("vm", Refs("VirtualMachine", Data.Vms.Where(v => v.Datastore == datastore.Id).Select(v => v.Id))));
+      }
+
+      private List<(string, WireValue)> VmProperties(VmData vm)
+      {
+         var self = new Ref("VirtualMachine", vm.Id);
+         var datastore = Data.Datastores.FirstOrDefault(d => d.Id == vm.Datastore);
+         var vmPath = "[" + (datastore != null ? datastore.Name : "") + "] " + vm.Name + "/" + vm.Name + ".vmx";
+         var poweredOn = vm.PowerState == "poweredOn";
+         var runtime = new Data("VirtualMachineRuntimeInfo")
+            .Set("host", vm.Host == null ? null : new Ref("HostSystem", vm.Host))
+            .Set("connectionState", WireValue.Enum("VirtualMachineConnectionState", "connected"))
+            .Set("powerState", WireValue.Enum("VirtualMachinePowerState", vm.PowerState))
+            .Set("toolsInstallerMounted", WireValue.Bool(false))
+            .Set("bootTime", poweredOn && vm.BootTime.HasValue ? WireValue.Time(vm.BootTime.Value) : null)
+            .Set("maxCpuUsage", WireValue.Int(vm.NumCpu * (Data.Hosts.FirstOrDefault(h => h.Id == vm.Host)?.CpuMhz ?? 0)))
+            .Set("maxMemoryUsage", WireValue.Int(vm.MemoryMB))
+            .Set("numMksConnections", WireValue.Int(0));
+         var coresPerSocket = vm.CoresPerSocket > 0 ? vm.CoresPerSocket : 1;
+         var disk = new Data("VirtualDisk")
+            .Set("key", WireValue.Int(2000))
+            .Set("deviceInfo", new Data("Description").Set("label", WireValue.Str("Hard disk 1")).Set("summary", WireValue.Str(vm.DiskGB * 1024 * 1024 + " KB")))
+            .Set("backing", new Data("VirtualDiskFlatVer2BackingInfo")
+               .Set("fileName", WireValue.Str("[" + (datastore != null ? datastore.Name : "") + "] " + vm.Name + "/" + vm.Name + ".vmdk"))
+               .Set("datastore", datastore == null ? null : new Ref("Datastore", datastore.Id))
+               .Set("diskMode", WireValue.Str("persistent"))
+               .Set("thinProvisioned", WireValue.Bool(true)))
+            .Set("controllerKey", WireValue.Int(1000))
+            .Set("unitNumber", WireValue.Int(0))
+            .Set("capacityInKB", WireValue.Long(vm.DiskGB * 1024 * 1024))
+            .Set("capacityInBytes", WireValue.Long(vm.DiskGB * 1024 * 1024 * 1024));
+         var config = new Data("VirtualMachineConfigInfo")
+            .Set("changeVersion", WireValue.Str("1"))
+            .Set("modified", WireValue.Time(new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)))
+            .Set("name", WireValue.Str(vm.Name))
+            .Set("guestFullName", WireValue.Str(vm.GuestFullName))
+            .Set("version", WireValue.Str(vm.Version))
+            .Set("uuid", WireValue.Str(vm.Uuid))
+            .Set("instanceUuid", WireValue.Str(vm.Uuid))
+            .Set("template", WireValue.Bool(false))
+            .Set("guestId", WireValue.Str(vm.GuestId))
+            .Set("files", new Data("VirtualMachineFileInfo")
+               .Set("vmPathName", WireValue.Str(vmPath))
+               .Set("snapshotDirectory", WireValue.Str(vmPath.Substring(0, vmPath.LastIndexOf('/') + 1))))
+            .Set("hardware", new Data("VirtualHardware")
+               .Set("numCPU", WireValue.Int(vm.NumCpu))
+               .Set("numCoresPerSocket", WireValue.Int(coresPerSocket))
+               .Set("memoryMB", WireValue.Int(vm.MemoryMB))
+               .Set("device", new Arr("VirtualDevice", new WireValue[] { disk })));
+         var guest = new Data("GuestInfo")
+            .Set("toolsStatus", WireValue.Enum("VirtualMachineToolsStatus", "toolsNotInstalled"))
+            .Set("guestId", WireValue.Str(vm.GuestId))
+            .Set("guestFullName", WireValue.Str(vm.GuestFullName))
+            .Set("guestState", WireValue.Str(poweredOn ? "running" : "notRunning"));
+         var summary = new Data("VirtualMachineSummary")
+            .Set("vm", self)
+            .Set("runtime", runtime)
+            .Set("guest", new Data("VirtualMachineGuestSummary")
+               .Set("guestId", WireValue.Str(vm.GuestId))
+               .Set("guestFullName", WireValue.Str(vm.GuestFullName))
+               .Set("toolsStatus", WireValue.Enum("VirtualMachineToolsStatus", "toolsNotInstalled")))
+            .Set("config", new Data("VirtualMachineConfigSummary")
+               .Set("name", WireValue.Str(vm.Name))
+               .Set("template", WireValue.Bool(false))
+               .Set("vmPathName", WireValue.Str(vmPath))
+               .Set("memorySizeMB", WireValue.Int(vm.MemoryMB))
+               .Set("numCpu", WireValue.Int(vm.NumCpu))
+               .Set("numVirtualDisks", WireValue.Int(1))
+               .Set("uuid", WireValue.Str(vm.Uuid))
+               .Set("instanceUuid", WireValue.Str(vm.Uuid))
+               .Set("guestId", WireValue.Str(vm.GuestId))
+               .Set("guestFullName", WireValue.Str(vm.GuestFullName)))
+            .Set("storage", new Data("VirtualMachineStorageSummary")
+               .Set("committed", WireValue.Long(vm.DiskGB * 1024 * 1024 * 1024))
+               .Set("uncommitted", WireValue.Long(0))
+               .Set("unshared", WireValue.Long(vm.DiskGB * 1024 * 1024 * 1024))
+               .Set("timestamp", WireValue.Time(DateTime.UtcNow)))
+            .Set("quickStats", new Data("VirtualMachineQuickStats")
+               .Set("overallCpuUsage", WireValue.Int(0))
+               .Set("guestMemoryUsage", WireValue.Int(0))
+               .Set("hostMemoryUsage", WireValue.Int(poweredOn ? vm.MemoryMB : 0)))
+            .Set("overallStatus", WireValue.Enum("ManagedEntityStatus", "green"));
+         return With(Entity(vm.Name, new Ref("Folder", VmFolder), self),
+            ("config", config),
+            ("runtime", runtime),
+            ("guest", guest),
+            ("summary", summary),
+            ("resourcePool", new Ref("ResourcePool", Data.ResourcePool.Id)),
+            ("datastore", Refs("Datastore", datastore == null ? new string[0] : new[] { datastore.Id })),
+            ("network", Refs("Network", new string[0])));
+      }
+
+      /// <summary>The operations this server runs as tasks: their description ids and labels.</summary>
+      public static readonly (string Key, string Label)[] TaskMethods =
+      {
+         ("VirtualMachine.powerOn", "Power On virtual machine"),
+         ("VirtualMachine.powerOff", "Power Off virtual machine")
+      };
+
+      private static Data Element(string key, string label)
+      {
+         return new Data("ElementDescription")
+            .Set("label", WireValue.Str(label))
+            .Set("summary", WireValue.Str(label))
+            .Set("key", WireValue.Str(key));
+      }
+
+      /// <summary>The tasks of the last ten minutes, as the task manager lists them.</summary>
+      private IEnumerable<TaskRecord> RecentTasks()
+      {
+         return _tasks.Values.Where(t => t.QueueTime > DateTime.UtcNow.AddMinutes(-10));
+      }
+
+      private List<(string, WireValue)> TaskManagerProperties()
+      {
+         return new List<(string, WireValue)>
+         {
+            ("recentTask", Refs("Task", RecentTasks().Select(t => t.Id))),
+            ("description", new Data("TaskDescription")
+               .Set("methodInfo", new Arr("ElementDescription", TaskMethods.Select(m => (WireValue)Element(m.Key, m.Label))))
+               .Set("state", new Arr("ElementDescription", new[] { ("queued", "Queued"), ("running", "Running"), ("success", "Success"), ("error", "Error") }
+                  .Select(m => (WireValue)Element(m.Item1, m.Item2))))),
+            ("maxCollector", WireValue.Int(32))
+         };
+      }
+
+      private List<(string, WireValue)> TaskProperties(TaskRecord task)
+      {
+         var info = new Data("TaskInfo")
+            .Set("key", WireValue.Str(task.Id))
+            .Set("task", new Ref("Task", task.Id))
+            .Set("name", WireValue.Str(task.Name))
+            .Set("descriptionId", WireValue.Str(task.DescriptionId))
+            .Set("entity", task.Entity)
+            .Set("entityName", WireValue.Str(task.EntityName))
+            .Set("state", WireValue.Enum("TaskInfoState", task.State))
+            .Set("cancelled", WireValue.Bool(false))
+            .Set("cancelable", WireValue.Bool(false))
+            .Set("error", task.ErrorFault == null ? null : new Data("LocalizedMethodFault")
+               .Set("fault", new Data(task.ErrorFault))
+               .Set("localizedMessage", WireValue.Str(task.ErrorMessage)))
+            .Set("reason", new Data("TaskReasonUser").Set("userName", WireValue.Str(task.UserName)))
+            .Set("queueTime", WireValue.Time(task.QueueTime))
+            .Set("startTime", task.StartTime.HasValue ? WireValue.Time(task.StartTime.Value) : null)
+            .Set("completeTime", task.CompleteTime.HasValue ? WireValue.Time(task.CompleteTime.Value) : null)
+            .Set("eventChainId", WireValue.Int(task.EventChainId));
+         return new List<(string, WireValue)> { ("info", info) };
+      }
+   }
+}

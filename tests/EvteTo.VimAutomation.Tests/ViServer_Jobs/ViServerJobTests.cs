@@ -1,0 +1,64 @@
+using System.IO;
+using System.Linq;
+using System.Management.Automation;
+using System.Management.Automation.Runspaces;
+using EvteTo.VimAutomation.Sdk.Util10Ps.ComponentManagement;
+using EvteTo.VimAutomation.Tests.ViCoreHelpers;
+using EvteTo.VimAutomation.ViCore.Cmdlets;
+using EvteTo.VimAutomation.ViCore.Impl;
+using EvteTo.VimAutomation.ViCore.Cmdlets.Commands;
+using ViServer;
+using Xunit;
+
+namespace EvteTo.VimAutomation.Tests.ViServerJobs
+{
+   // Settings go to a temp dir (ScratchFolders), in the collection that runs alone.
+   [Collection("ViCoreHelpers")]
+   public class ViServerJobTests : ScratchFolders
+   {
+      /// <summary>
+      /// The VI jobs against the stand-in on a free port: connect, list the machines, power one on, see the
+      /// stand-in's inventory changed, disconnect.
+      /// </summary>
+      [Fact]
+      public void ConnectListStartAndDisconnect()
+      {
+         var inventory = Inventory.Load(Path.Combine(Path.GetDirectoryName(typeof(ViServerHost).Assembly.Location), "inventory.json"));
+         using var server = new ViServerHost(inventory);
+         server.Start(LoopbackServer.FreePort());
+
+         // What the module's start does on import: the ViCore component (its object and task providers) and the
+         // ViCore cmdlets component.
+         ComponentManager.StartComponents(new[] { typeof(ViCoreComponentImpl), typeof(ViCoreCmdletsComponentImpl) });
+
+         using var ps = PowerShell.Create(InitialSessionState.CreateDefault2());
+         // The providers' drives may exist already from another test's import in this process.
+         ps.AddCommand("Import-Module").AddParameter("Name", typeof(GetViToolkitVersion).Assembly.Location).Invoke();
+         PSObject[] Run(string script)
+         {
+            ps.Commands.Clear();
+            ps.Streams.ClearStreams();
+            var output = ps.AddScript(script).Invoke().ToArray();
+            Assert.True(ps.Streams.Error.Count == 0, script + ": " + string.Join("\n", ps.Streams.Error.Select(e => e.ToString())));
+            return output;
+         }
+
+         var connected = Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
+         Assert.Equal("127.0.0.1", Assert.Single(connected).Properties["Name"].Value);
+         Assert.NotNull(ps.Runspace.SessionStateProxy.GetVariable("DefaultVIServer"));
+
+         var vms = Run("Get-VM | Sort-Object Name | ForEach-Object { '{0}|{1}|{2}|{3}' -f $_.Name, $_.PowerState, $_.NumCpu, $_.MemoryMB }");
+         Assert.Equal(new[] { "db01|PoweredOn|4|8192", "web01|PoweredOff|2|4096" }, vms.Select(v => v.ToString()).ToArray());
+
+         var started = Run("Start-VM -VM web01 | ForEach-Object { $_.Name }");
+         Assert.Equal("web01", Assert.Single(started).ToString());
+         Assert.Equal("poweredOn", inventory.FindVm("1").PowerState);
+         Assert.Contains("PowerOnVM_Task", server.Operations);
+         Assert.Equal("PoweredOn", Run("(Get-VM -Name web01).PowerState.ToString()").Single().ToString());
+
+         Run("Disconnect-VIServer -Confirm:$false");
+         Assert.Equal("Logout", server.Operations.Last());
+         Assert.Null(ps.Runspace.SessionStateProxy.GetVariable("DefaultVIServer"));
+      }
+   }
+}
