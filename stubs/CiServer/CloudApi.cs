@@ -1,7 +1,9 @@
 // Stands in for the cloud (CI) server's REST API at /api: the versions list, the login (POST /api/sessions with
 // Basic user@org:password, answered with the x-vcloud-authorization session key), the current session
-// (GET/DELETE /api/session), the organization list and organizations, the entity resolver, vApps and the query
-// service (organization and vApp records), all built from the inventory.
+// (GET/DELETE /api/session), the organization list and organizations, VDCs, catalogs and their items, vApp
+// templates, vApps and their VMs (with the deploy/undeploy actions, answered with tasks), users, organization
+// networks, tasks, the entity resolver and the query service (records of each of these), all built from the
+// inventory and, for the power actions, changing it.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -79,6 +81,14 @@ namespace CiServer
       private const string OrgListMedia = MediaPrefix + "orgList+xml";
       private const string OrgMedia = MediaPrefix + "org+xml";
       private const string VAppMedia = MediaPrefix + "vApp+xml";
+      private const string VdcMedia = MediaPrefix + "vdc+xml";
+      private const string VmMedia = MediaPrefix + "vm+xml";
+      private const string TaskMedia = MediaPrefix + "task+xml";
+      private const string NetworkMedia = MediaPrefix + "network+xml";
+      private const string TemplateMedia = MediaPrefix + "vAppTemplate+xml";
+      private const string CatalogMedia = MediaPrefix + "catalog+xml";
+      private const string CatalogItemMedia = MediaPrefix + "catalogItem+xml";
+      private const string UserMedia = "application/vnd.evteto.admin.user+xml";
       private const string EntityMedia = MediaPrefix + "entity+xml";
       private const string QueryListMedia = MediaPrefix + "query.queryList+xml";
       private const string ErrorMedia = MediaPrefix + "error+xml";
@@ -88,6 +98,7 @@ namespace CiServer
 
       private readonly Inventory _inventory;
       private readonly Dictionary<string, UserEntry> _sessions = new Dictionary<string, UserEntry>();
+      private readonly Dictionary<string, TaskEntry> _tasks = new Dictionary<string, TaskEntry>(StringComparer.OrdinalIgnoreCase);
 
       public CloudApi(Inventory inventory)
       {
@@ -146,6 +157,10 @@ namespace CiServer
                return Ok(SessionMedia, SessionElement(user, api));
             }
          }
+         if (request.Method == "POST" && (path.StartsWith("vApp/vapp-", StringComparison.Ordinal) || path.StartsWith("vApp/vm-", StringComparison.Ordinal)))
+         {
+            return PowerAction(request, user, path.Substring("vApp/".Length), api);
+         }
          if (request.Method != "GET")
          {
             return Error(405, "METHOD_NOT_ALLOWED", "The operation " + request.Method + " is not supported on " + request.Path + ".");
@@ -159,6 +174,11 @@ namespace CiServer
             OrgEntry org = _inventory.Orgs.FirstOrDefault(o => string.Equals(o.Id, path.Substring(4), StringComparison.OrdinalIgnoreCase));
             return org == null ? NotFound(request) : Ok(OrgMedia, OrgElement(org, api));
          }
+         if (path.StartsWith("vApp/vm-", StringComparison.Ordinal))
+         {
+            var (parent, vm) = _inventory.FindVm(path.Substring("vApp/vm-".Length));
+            return vm == null || !InOrg(user, parent.Org) ? NotFound(request) : Ok(VmMedia, VmElement(parent, vm, api));
+         }
          if (path.StartsWith("vApp/vapp-", StringComparison.Ordinal))
          {
             string[] segments = path.Substring("vApp/vapp-".Length).Split('/');
@@ -169,6 +189,47 @@ namespace CiServer
             }
             return segments.Length == 1 ? Ok(VAppMedia, VAppElement(vApp, api)) : Ok(ControlAccessMedia, ControlAccess(vApp, api));
          }
+         if (path.StartsWith("vdc/", StringComparison.Ordinal))
+         {
+            VdcEntry vdc = _inventory.FindVdc(path.Substring(4));
+            return vdc == null || !InOrg(user, vdc.Org) ? NotFound(request) : Ok(VdcMedia, VdcElement(vdc, api));
+         }
+         if (path.StartsWith("catalog/", StringComparison.Ordinal))
+         {
+            CatalogEntry catalog = _inventory.FindCatalog(path.Substring(8));
+            return catalog == null || !CanSee(user, catalog) ? NotFound(request) : Ok(CatalogMedia, CatalogElement(catalog, api));
+         }
+         if (path.StartsWith("catalogItem/", StringComparison.Ordinal))
+         {
+            string itemId = path.Substring("catalogItem/".Length);
+            CatalogEntry holder = _inventory.Catalogs.FirstOrDefault(c => c.Items.Any(i => SameName(i.Id, itemId)));
+            return holder == null || !CanSee(user, holder) ? NotFound(request)
+               : Ok(CatalogItemMedia, CatalogItemElement(holder, holder.Items.First(i => SameName(i.Id, itemId)), api));
+         }
+         if (path.StartsWith("vAppTemplate/vappTemplate-", StringComparison.Ordinal))
+         {
+            var (catalog, item) = _inventory.FindTemplate(path.Substring("vAppTemplate/vappTemplate-".Length));
+            return item == null || !CanSee(user, catalog) ? NotFound(request) : Ok(TemplateMedia, TemplateElement(catalog, item, api));
+         }
+         if (path.StartsWith("network/", StringComparison.Ordinal))
+         {
+            OrgNetworkEntry network = _inventory.FindOrgNetwork(path.Substring("network/".Length));
+            return network == null || !InOrg(user, network.Org) ? NotFound(request) : Ok(NetworkMedia, NetworkElement(network, api));
+         }
+         if (path.StartsWith("admin/user/", StringComparison.Ordinal))
+         {
+            UserEntry seen = _inventory.FindUserById(path.Substring("admin/user/".Length));
+            return seen == null || !InOrg(user, seen.Org) ? NotFound(request) : Ok(UserMedia, UserElement(seen, api));
+         }
+         if (path.StartsWith("task/", StringComparison.Ordinal))
+         {
+            TaskEntry task;
+            lock (_tasks)
+            {
+               _tasks.TryGetValue(path.Substring(5), out task);
+            }
+            return task == null ? NotFound(request) : Ok(TaskMedia, TaskElement(task, api));
+         }
          if (path.StartsWith("entity/", StringComparison.Ordinal))
          {
             XElement entity = EntityElement(path.Substring("entity/".Length), api);
@@ -176,7 +237,7 @@ namespace CiServer
          }
          if (path == "query")
          {
-            return Query(request, api);
+            return Query(request, user, api);
          }
          if (path == "admin")
          {
@@ -276,6 +337,14 @@ namespace CiServer
             new XAttribute("id", "urn:vcloud:org:" + org.Id),
             new XAttribute("type", OrgMedia),
             new XAttribute("href", api + "org/" + org.Id));
+         foreach (VdcEntry vdc in _inventory.Vdcs.Where(d => SameName(d.Org, org.Name)))
+         {
+            element.Add(Link("down", VdcMedia, api + "vdc/" + vdc.Id, vdc.Name));
+         }
+         foreach (CatalogEntry catalog in _inventory.Catalogs.Where(c => SameName(c.Org, org.Name)))
+         {
+            element.Add(Link("down", CatalogMedia, api + "catalog/" + catalog.Id, catalog.Name));
+         }
          foreach (VAppEntry vApp in VAppsOf(org))
          {
             element.Add(Link("down", VAppMedia, api + "vApp/vapp-" + vApp.Id, vApp.Name));
@@ -296,12 +365,33 @@ namespace CiServer
             new XAttribute("href", api + "vApp/vapp-" + vApp.Id),
             new XAttribute("status", vApp.Status.ToString(CultureInfo.InvariantCulture)),
             new XAttribute("deployed", vApp.Deployed ? "true" : "false"));
-         if (org != null)
+         VdcEntry vdc = _inventory.Vdcs.FirstOrDefault(d => SameName(d.Name, vApp.Vdc) && SameName(d.Org, vApp.Org));
+         if (vdc != null)
+         {
+            element.Add(Link("up", VdcMedia, api + "vdc/" + vdc.Id, vdc.Name));
+         }
+         else if (org != null)
          {
             element.Add(Link("up", OrgMedia, api + "org/" + org.Id, org.Name));
          }
          element.Add(new XElement(VCloud + "Description", vApp.Description ?? ""));
+         element.Add(new XElement(VCloud + "Children", vApp.Vms.Select(m => VmElement(vApp, m, api))));
          return element;
+      }
+
+      private XElement VmElement(VAppEntry vApp, VmEntry vm, string api)
+      {
+         return new XElement(VCloud + "Vm",
+            new XAttribute("needsCustomization", "false"),
+            new XAttribute("deployed", vm.Status == 4 ? "true" : "false"),
+            new XAttribute("status", vm.Status.ToString(CultureInfo.InvariantCulture)),
+            new XAttribute("name", vm.Name),
+            new XAttribute("id", "urn:vcloud:vm:" + vm.Id),
+            new XAttribute("type", VmMedia),
+            new XAttribute("href", api + "vApp/vm-" + vm.Id),
+            Link("up", VAppMedia, api + "vApp/vapp-" + vApp.Id, vApp.Name),
+            new XElement(VCloud + "Description", ""),
+            new XElement(VCloud + "VAppScopedLocalId", vm.Name));
       }
 
       /// <summary>The vApp's sharing: shared to everyone (read access) or to no one.</summary>
@@ -318,37 +408,284 @@ namespace CiServer
          return element;
       }
 
+      private XElement VdcElement(VdcEntry vdc, string api)
+      {
+         OrgEntry org = _inventory.FindOrg(vdc.Org);
+         var element = new XElement(VCloud + "Vdc",
+            new XAttribute("status", "1"),
+            new XAttribute("name", vdc.Name),
+            new XAttribute("id", "urn:vcloud:vdc:" + vdc.Id),
+            new XAttribute("type", VdcMedia),
+            new XAttribute("href", api + "vdc/" + vdc.Id));
+         if (org != null)
+         {
+            element.Add(Link("up", OrgMedia, api + "org/" + org.Id, org.Name));
+         }
+         element.Add(new XElement(VCloud + "Description", vdc.Description ?? ""),
+            new XElement(VCloud + "AllocationModel", vdc.AllocationModel ?? "AllocationVApp"),
+            Capacity("StorageCapacity", "MB", vdc.Storage),
+            new XElement(VCloud + "ComputeCapacity", Capacity("Cpu", "MHz", vdc.Cpu), Capacity("Memory", "MB", vdc.Memory)),
+            new XElement(VCloud + "ResourceEntities",
+               _inventory.VApps.Where(v => SameName(v.Vdc, vdc.Name) && SameName(v.Org, vdc.Org))
+                  .Select(v => new XElement(VCloud + "ResourceEntity", new XAttribute("type", VAppMedia),
+                     new XAttribute("name", v.Name), new XAttribute("href", api + "vApp/vapp-" + v.Id)))),
+            new XElement(VCloud + "AvailableNetworks"),
+            new XElement(VCloud + "NicQuota", vdc.NicQuota),
+            new XElement(VCloud + "NetworkQuota", vdc.NetworkQuota),
+            new XElement(VCloud + "VmQuota", vdc.VmQuota),
+            new XElement(VCloud + "IsEnabled", vdc.Enabled ? "true" : "false"));
+         return element;
+      }
+
+      private XElement CatalogElement(CatalogEntry catalog, string api)
+      {
+         OrgEntry org = _inventory.FindOrg(catalog.Org);
+         var element = new XElement(VCloud + "Catalog",
+            new XAttribute("name", catalog.Name),
+            new XAttribute("id", "urn:vcloud:catalog:" + catalog.Id),
+            new XAttribute("type", CatalogMedia),
+            new XAttribute("href", api + "catalog/" + catalog.Id));
+         if (org != null)
+         {
+            element.Add(Link("up", OrgMedia, api + "org/" + org.Id, org.Name));
+         }
+         element.Add(new XElement(VCloud + "Description", catalog.Description ?? ""));
+         UserEntry owner = _inventory.FindUserByName(catalog.Owner, catalog.Org);
+         if (owner != null)
+         {
+            element.Add(new XElement(VCloud + "Owner", new XAttribute("type", MediaPrefix + "owner+xml"),
+               new XElement(VCloud + "User", new XAttribute("type", UserMedia), new XAttribute("name", owner.Name),
+                  new XAttribute("href", api + "admin/user/" + owner.Id))));
+         }
+         element.Add(new XElement(VCloud + "CatalogItems",
+               catalog.Items.Select(i => new XElement(VCloud + "CatalogItem", new XAttribute("type", CatalogItemMedia),
+                  new XAttribute("id", "urn:vcloud:catalogitem:" + i.Id), new XAttribute("name", i.Name),
+                  new XAttribute("href", api + "catalogItem/" + i.Id)))),
+            new XElement(VCloud + "IsPublished", catalog.Published ? "true" : "false"),
+            new XElement(VCloud + "DateCreated", catalog.Created.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ss.fffZ", CultureInfo.InvariantCulture)));
+         return element;
+      }
+
+      private static XElement CatalogItemElement(CatalogEntry catalog, CatalogItemEntry item, string api)
+      {
+         var element = new XElement(VCloud + "CatalogItem",
+            new XAttribute("size", item.StorageKB * 1024),
+            new XAttribute("name", item.Name),
+            new XAttribute("id", "urn:vcloud:catalogitem:" + item.Id),
+            new XAttribute("type", CatalogItemMedia),
+            new XAttribute("href", api + "catalogItem/" + item.Id),
+            Link("up", CatalogMedia, api + "catalog/" + catalog.Id, catalog.Name),
+            new XElement(VCloud + "Description", item.Description ?? ""));
+         if (item.TemplateId != null)
+         {
+            element.Add(new XElement(VCloud + "Entity", new XAttribute("type", TemplateMedia), new XAttribute("name", item.Name),
+               new XAttribute("href", api + "vAppTemplate/vappTemplate-" + item.TemplateId)));
+         }
+         element.Add(new XElement(VCloud + "DateCreated", Timestamp(catalog.Created)));
+         return element;
+      }
+
+      private XElement TemplateElement(CatalogEntry catalog, CatalogItemEntry item, string api)
+      {
+         var element = new XElement(VCloud + "VAppTemplate",
+            new XAttribute("goldMaster", "false"),
+            new XAttribute("ovfDescriptorUploaded", "true"),
+            new XAttribute("status", "8"),
+            new XAttribute("name", item.Name),
+            new XAttribute("id", "urn:vcloud:vapptemplate:" + item.TemplateId),
+            new XAttribute("type", TemplateMedia),
+            new XAttribute("href", api + "vAppTemplate/vappTemplate-" + item.TemplateId));
+         VdcEntry vdc = _inventory.Vdcs.FirstOrDefault(d => SameName(d.Name, item.Vdc) && SameName(d.Org, catalog.Org));
+         if (vdc != null)
+         {
+            element.Add(Link("up", VdcMedia, api + "vdc/" + vdc.Id, vdc.Name));
+         }
+         element.Add(Link("up", CatalogItemMedia, api + "catalogItem/" + item.Id, item.Name));
+         element.Add(new XElement(VCloud + "Description", item.Description ?? ""));
+         UserEntry owner = _inventory.FindUserByName(catalog.Owner, catalog.Org);
+         if (owner != null)
+         {
+            element.Add(new XElement(VCloud + "Owner", new XAttribute("type", MediaPrefix + "owner+xml"),
+               new XElement(VCloud + "User", new XAttribute("type", UserMedia), new XAttribute("name", owner.Name),
+                  new XAttribute("href", api + "admin/user/" + owner.Id))));
+         }
+         element.Add(new XElement(VCloud + "DateCreated", Timestamp(catalog.Created)));
+         return element;
+      }
+
+      private XElement NetworkElement(OrgNetworkEntry network, string api)
+      {
+         OrgEntry org = _inventory.FindOrg(network.Org);
+         var element = new XElement(VCloud + "OrgNetwork",
+            new XAttribute("name", network.Name),
+            new XAttribute("id", "urn:vcloud:network:" + network.Id),
+            new XAttribute("type", NetworkMedia),
+            new XAttribute("href", api + "network/" + network.Id));
+         if (org != null)
+         {
+            element.Add(Link("up", OrgMedia, api + "org/" + org.Id, org.Name));
+         }
+         var scope = new XElement(VCloud + "IpScope",
+            new XElement(VCloud + "IsInherited", "false"),
+            new XElement(VCloud + "Gateway", network.Gateway ?? ""),
+            new XElement(VCloud + "Netmask", network.Netmask ?? ""));
+         if (network.Dns1 != null)
+         {
+            scope.Add(new XElement(VCloud + "Dns1", network.Dns1));
+         }
+         if (network.Dns2 != null)
+         {
+            scope.Add(new XElement(VCloud + "Dns2", network.Dns2));
+         }
+         if (network.DnsSuffix != null)
+         {
+            scope.Add(new XElement(VCloud + "DnsSuffix", network.DnsSuffix));
+         }
+         element.Add(new XElement(VCloud + "Description", network.Description ?? ""),
+            new XElement(VCloud + "Configuration",
+               new XElement(VCloud + "IpScopes", scope),
+               new XElement(VCloud + "FenceMode", network.IsLinked ? "bridged" : "isolated")));
+         return element;
+      }
+
+      private XElement UserElement(UserEntry user, string api)
+      {
+         OrgEntry org = _inventory.FindOrg(user.Org);
+         var element = new XElement(VCloud + "User",
+            new XAttribute("name", user.Name),
+            new XAttribute("id", "urn:vcloud:user:" + user.Id),
+            new XAttribute("type", UserMedia),
+            new XAttribute("href", api + "admin/user/" + user.Id));
+         if (org != null)
+         {
+            element.Add(Link("up", OrgMedia, api + "org/" + org.Id, org.Name));
+         }
+         element.Add(new XElement(VCloud + "Description", ""),
+            new XElement(VCloud + "FullName", user.FullName ?? ""),
+            new XElement(VCloud + "EmailAddress", user.Email ?? ""),
+            new XElement(VCloud + "IsEnabled", user.Enabled ? "true" : "false"),
+            new XElement(VCloud + "IsLocked", "false"),
+            new XElement(VCloud + "NameInSource", user.Name),
+            new XElement(VCloud + "IsExternal", "false"),
+            new XElement(VCloud + "IsGroupRole", "false"),
+            new XElement(VCloud + "StoredVmQuota", user.StoredVmQuota),
+            new XElement(VCloud + "DeployedVmQuota", user.DeployedVmQuota));
+         return element;
+      }
+
+      private static XElement Capacity(string name, string units, CapacityEntry capacity)
+      {
+         capacity = capacity ?? new CapacityEntry();
+         return new XElement(VCloud + name,
+            new XElement(VCloud + "Units", units),
+            new XElement(VCloud + "Allocated", capacity.Allocated),
+            new XElement(VCloud + "Limit", capacity.Limit),
+            new XElement(VCloud + "Reserved", capacity.Reserved),
+            new XElement(VCloud + "Used", capacity.Used),
+            new XElement(VCloud + "Overhead", capacity.Overhead));
+      }
+
       /// <summary>An entity urn (urn:vcloud:org:&lt;id&gt;, urn:vcloud:vapp:&lt;id&gt;) with the alternate link to its view.</summary>
       private XElement EntityElement(string urn, string api)
       {
-         string name, media, href;
-         Match match = Regex.Match(urn, "^urn:vcloud:(org|vapp):(.+)$", RegexOptions.IgnoreCase);
+         Match match = Regex.Match(urn, "^urn:vcloud:(\\w+):(.+)$", RegexOptions.IgnoreCase);
          if (!match.Success)
          {
             return null;
          }
          string id = match.Groups[2].Value;
-         if (match.Groups[1].Value.Equals("org", StringComparison.OrdinalIgnoreCase))
+         string name = null, media = null, href = null;
+         switch (match.Groups[1].Value.ToLowerInvariant())
          {
-            OrgEntry org = _inventory.Orgs.FirstOrDefault(o => string.Equals(o.Id, id, StringComparison.OrdinalIgnoreCase));
-            if (org == null)
-            {
-               return null;
-            }
-            name = org.Name;
-            media = OrgMedia;
-            href = api + "org/" + org.Id;
+            case "org":
+               OrgEntry org = _inventory.Orgs.FirstOrDefault(o => SameName(o.Id, id));
+               if (org != null)
+               {
+                  name = org.Name;
+                  media = OrgMedia;
+                  href = api + "org/" + org.Id;
+               }
+               break;
+            case "vapp":
+               VAppEntry vApp = _inventory.FindVApp(id);
+               if (vApp != null)
+               {
+                  name = vApp.Name;
+                  media = VAppMedia;
+                  href = api + "vApp/vapp-" + vApp.Id;
+               }
+               break;
+            case "catalog":
+               CatalogEntry catalog = _inventory.FindCatalog(id);
+               if (catalog != null)
+               {
+                  name = catalog.Name;
+                  media = CatalogMedia;
+                  href = api + "catalog/" + catalog.Id;
+               }
+               break;
+            case "vm":
+               var (parent, vm) = _inventory.FindVm(id);
+               if (vm != null)
+               {
+                  name = vm.Name;
+                  media = VmMedia;
+                  href = api + "vApp/vm-" + vm.Id;
+               }
+               break;
+            case "task":
+               TaskEntry task;
+               lock (_tasks)
+               {
+                  _tasks.TryGetValue(id, out task);
+               }
+               if (task != null)
+               {
+                  name = "task";
+                  media = TaskMedia;
+                  href = api + "task/" + task.Id;
+               }
+               break;
+            case "user":
+               UserEntry seen = _inventory.FindUserById(id);
+               if (seen != null)
+               {
+                  name = seen.Name;
+                  media = UserMedia;
+                  href = api + "admin/user/" + seen.Id;
+               }
+               break;
+            case "vapptemplate":
+               var (holder, item) = _inventory.FindTemplate(id);
+               if (item != null)
+               {
+                  name = item.Name;
+                  media = TemplateMedia;
+                  href = api + "vAppTemplate/vappTemplate-" + item.TemplateId;
+               }
+               break;
+            case "network":
+               OrgNetworkEntry network = _inventory.FindOrgNetwork(id);
+               if (network != null)
+               {
+                  name = network.Name;
+                  media = NetworkMedia;
+                  href = api + "network/" + network.Id;
+               }
+               break;
+            case "vdc":
+               VdcEntry vdc = _inventory.FindVdc(id);
+               if (vdc != null)
+               {
+                  name = vdc.Name;
+                  media = VdcMedia;
+                  href = api + "vdc/" + vdc.Id;
+               }
+               break;
          }
-         else
+         if (href == null)
          {
-            VAppEntry vApp = _inventory.FindVApp(id);
-            if (vApp == null)
-            {
-               return null;
-            }
-            name = vApp.Name;
-            media = VAppMedia;
-            href = api + "vApp/vapp-" + vApp.Id;
+            return null;
          }
          return new XElement(VCloud + "Entity",
             new XAttribute("name", name),
@@ -358,9 +695,178 @@ namespace CiServer
             Link("alternate", media, href));
       }
 
+      private static bool SameName(string a, string b)
+      {
+         return string.Equals(a, b, StringComparison.OrdinalIgnoreCase);
+      }
+
+      /// <summary>A catalog is seen in its own organization, and in every other one once published.</summary>
+      private static bool CanSee(UserEntry user, CatalogEntry catalog)
+      {
+         return InOrg(user, catalog.Org) || catalog.Published;
+      }
+
+      /// <summary>Whether an organization user may see what the named organization holds.</summary>
+      private static bool InOrg(UserEntry user, string org)
+      {
+         return SameName(user.Org, org);
+      }
+
       private IEnumerable<VAppEntry> VAppsOf(OrgEntry org)
       {
          return _inventory.VApps.Where(v => string.Equals(v.Org, org.Name, StringComparison.OrdinalIgnoreCase));
+      }
+
+      #endregion
+
+      #region vApp power actions and tasks
+
+      /// <summary>
+      /// POST /api/vApp/vapp-&lt;id&gt;/action/deploy (DeployVAppParams, powerOn="true" powers the VMs on) and
+      /// /action/undeploy (UndeployVAppParams: the VMs are powered off), and the same on a VM (vm-&lt;id&gt;), after
+      /// which its vApp is powered on, off or mixed as its VMs are: the change is made at once and answered with a
+      /// task that has already succeeded.
+      /// </summary>
+      private ApiResponse PowerAction(ApiRequest request, UserEntry user, string rest, string api)
+      {
+         string[] segments = rest.Split('/');
+         bool onVm = segments[0].StartsWith("vm-", StringComparison.Ordinal);
+         string id = segments[0].Substring(segments[0].IndexOf('-') + 1);
+         VAppEntry vApp;
+         VmEntry vm = null;
+         if (onVm)
+         {
+            (vApp, vm) = _inventory.FindVm(id);
+         }
+         else
+         {
+            vApp = _inventory.FindVApp(id);
+         }
+         if (vApp == null || !InOrg(user, vApp.Org) || segments.Length != 3 || segments[1] != "action")
+         {
+            return NotFound(request);
+         }
+         XElement body = null;
+         if (!string.IsNullOrWhiteSpace(request.Body))
+         {
+            try
+            {
+               body = XElement.Parse(request.Body);
+            }
+            catch (System.Xml.XmlException e)
+            {
+               return Error(400, "BAD_REQUEST", "The request body is not valid: " + e.Message);
+            }
+         }
+         IEnumerable<VmEntry> vms = onVm ? new[] { vm } : (IEnumerable<VmEntry>)vApp.Vms;
+         string operation;
+         lock (_inventory)
+         {
+            switch (segments[2])
+            {
+               case "deploy":
+                  bool powerOn = body != null && "true".Equals((string)body.Attribute("powerOn"), StringComparison.OrdinalIgnoreCase);
+                  vApp.Deployed = true;
+                  if (powerOn)
+                  {
+                     SetPower(vApp, vms, 4);
+                  }
+                  operation = onVm ? "vappDeployVm" : "vappDeploy";
+                  break;
+               case "undeploy":
+                  SetPower(vApp, vms, 8);
+                  vApp.Deployed = vApp.Vms.Any(m => m.Status == 4);
+                  operation = onVm ? "vappUndeployVm" : "vappUndeployPowerOff";
+                  break;
+               default:
+                  return NotFound(request);
+            }
+         }
+         TaskEntry task = new TaskEntry
+         {
+            Id = Guid.NewGuid().ToString(),
+            Operation = operation,
+            Description = segments[2] + " of " + (onVm ? "VM " + vm.Name : "vApp " + vApp.Name),
+            OwnerName = onVm ? vm.Name : vApp.Name,
+            OwnerHref = api + "vApp/" + segments[0],
+            OwnerMedia = onVm ? VmMedia : VAppMedia,
+            User = user,
+            Started = DateTime.UtcNow,
+            Ended = DateTime.UtcNow,
+         };
+         lock (_tasks)
+         {
+            _tasks[task.Id] = task;
+         }
+         return new ApiResponse(202, TaskMedia, TaskElement(task, api).ToString(SaveOptions.DisableFormatting));
+      }
+
+      /// <summary>
+      /// Sets the VMs' status (4 powered on, 8 powered off); the vApp is then powered on or off as all its VMs
+      /// are, else mixed (10). A vApp without VMs takes the status itself.
+      /// </summary>
+      private static void SetPower(VAppEntry vApp, IEnumerable<VmEntry> vms, int status)
+      {
+         foreach (VmEntry vm in vms)
+         {
+            vm.Status = status;
+         }
+         if (vApp.Vms.Count == 0)
+         {
+            vApp.Status = status;
+         }
+         else
+         {
+            vApp.Status = vApp.Vms.All(m => m.Status == 4) ? 4 : vApp.Vms.All(m => m.Status == 8) ? 8 : 10;
+         }
+      }
+
+      private XElement TaskElement(TaskEntry task, string api)
+      {
+         OrgEntry org = _inventory.FindOrg(task.User.Org);
+         var element = new XElement(VCloud + "Task",
+            new XAttribute("status", "success"),
+            new XAttribute("startTime", Timestamp(task.Started)),
+            new XAttribute("operationName", task.Operation),
+            new XAttribute("operation", task.Description),
+            new XAttribute("expiryTime", Timestamp(task.Started.AddDays(30))),
+            new XAttribute("endTime", Timestamp(task.Ended)),
+            new XAttribute("cancelRequested", "false"),
+            new XAttribute("name", "task"),
+            new XAttribute("id", "urn:vcloud:task:" + task.Id),
+            new XAttribute("type", TaskMedia),
+            new XAttribute("href", api + "task/" + task.Id),
+            new XElement(VCloud + "Owner", new XAttribute("type", task.OwnerMedia), new XAttribute("name", task.OwnerName), new XAttribute("href", task.OwnerHref)));
+         if (task.User.Id != null)
+         {
+            element.Add(new XElement(VCloud + "User", new XAttribute("type", UserMedia), new XAttribute("name", task.User.Name),
+               new XAttribute("href", api + "admin/user/" + task.User.Id)));
+         }
+         if (org != null)
+         {
+            element.Add(new XElement(VCloud + "Organization", new XAttribute("type", OrgMedia), new XAttribute("name", org.Name),
+               new XAttribute("href", api + "org/" + org.Id)));
+         }
+         element.Add(new XElement(VCloud + "Progress", 100));
+         return element;
+      }
+
+      private static string Timestamp(DateTime time)
+      {
+         return time.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ss.fffZ", CultureInfo.InvariantCulture);
+      }
+
+      private sealed class TaskEntry
+      {
+         public string Id;
+         public string Operation;
+         public string Description;
+         public string OwnerName;
+         public string OwnerHref;
+         public string OwnerMedia;
+         public UserEntry User;
+         public DateTime Started;
+         public DateTime Ended;
       }
 
       #endregion
@@ -371,7 +877,7 @@ namespace CiServer
       /// GET /api/query?type=organization|vApp[&amp;format=records|idrecords][&amp;filter=a==b;c==d,e==f]
       /// [&amp;sortAsc=f|sortDesc=f][&amp;page=n][&amp;pageSize=n]: the records, one page of them, with the paging links.
       /// </summary>
-      private ApiResponse Query(ApiRequest request, string api)
+      private ApiResponse Query(ApiRequest request, UserEntry user, string api)
       {
          request.Query.TryGetValue("type", out string type);
          string format = request.Query.TryGetValue("format", out string f) && f.Length > 0 ? f : "idrecords";
@@ -388,6 +894,38 @@ namespace CiServer
             recordType = "QueryResultVAppRecordType";
             records = _inventory.VApps.Select(v => VAppRecord(v, api, ids)).ToList();
          }
+         else if ("orgVdc".Equals(type, StringComparison.OrdinalIgnoreCase))
+         {
+            // An organization user sees the VDCs of the own organization only.
+            recordType = "QueryResultOrgVdcRecordType";
+            records = _inventory.Vdcs.Where(d => InOrg(user, d.Org)).Select(d => VdcRecord(d, api, ids)).ToList();
+         }
+         else if ("vm".Equals(type, StringComparison.OrdinalIgnoreCase))
+         {
+            recordType = "QueryResultVMRecordType";
+            records = _inventory.VApps.Where(v => InOrg(user, v.Org)).SelectMany(v => v.Vms.Select(m => VmRecord(v, m, api, ids))).ToList();
+         }
+         else if ("user".Equals(type, StringComparison.OrdinalIgnoreCase))
+         {
+            recordType = "QueryResultUserRecordType";
+            records = _inventory.Users.Where(u => InOrg(user, u.Org)).Select(u => UserRecord(u, api, ids)).ToList();
+         }
+         else if ("orgNetwork".Equals(type, StringComparison.OrdinalIgnoreCase))
+         {
+            recordType = "QueryResultOrgNetworkRecordType";
+            records = _inventory.OrgNetworks.Where(n => InOrg(user, n.Org)).Select(n => NetworkRecord(n, api, ids)).ToList();
+         }
+         else if ("vAppTemplate".Equals(type, StringComparison.OrdinalIgnoreCase))
+         {
+            recordType = "QueryResultVAppTemplateRecordType";
+            records = _inventory.Catalogs.Where(c => CanSee(user, c))
+               .SelectMany(c => c.Items.Where(i => i.TemplateId != null).Select(i => TemplateRecord(c, i, api, ids))).ToList();
+         }
+         else if ("catalog".Equals(type, StringComparison.OrdinalIgnoreCase))
+         {
+            recordType = "QueryResultCatalogRecordType";
+            records = _inventory.Catalogs.Where(c => CanSee(user, c)).Select(c => CatalogRecord(c, api, ids)).ToList();
+         }
          else
          {
             return Error(400, "BAD_REQUEST", "The query type '" + type + "' is not supported.");
@@ -397,6 +935,21 @@ namespace CiServer
             return Error(400, "BAD_REQUEST", "The query format '" + format + "' is not supported.");
          }
 
+         if (ids)
+         {
+            // In the idrecords format the references to other entities are their ids, not their hrefs.
+            foreach (Dictionary<string, string> record in records)
+            {
+               foreach (string reference in record.Keys.Where(k => k != "href").ToList())
+               {
+                  string urn = HrefToUrn(record[reference], api);
+                  if (urn != null)
+                  {
+                     record[reference] = urn;
+                  }
+               }
+            }
+         }
          if (request.Query.TryGetValue("filter", out string filter) && filter.Length > 0)
          {
             records = records.Where(r => Matches(r, filter)).ToList();
@@ -479,7 +1032,15 @@ namespace CiServer
             { "isExpired", "false" },
             { "isInMaintenanceMode", "false" },
             { "href", api + "vApp/vapp-" + vApp.Id },
+            { "numberOfVMs", vApp.Vms.Count.ToString(CultureInfo.InvariantCulture) },
+            { "memoryAllocationMB", vApp.Vms.Sum(m => m.MemoryMB).ToString(CultureInfo.InvariantCulture) },
          };
+         VdcEntry vdc = _inventory.Vdcs.FirstOrDefault(d => SameName(d.Name, vApp.Vdc) && SameName(d.Org, vApp.Org));
+         if (vdc != null)
+         {
+            record["vdc"] = api + "vdc/" + vdc.Id;
+            record["vdcName"] = vdc.Name;
+         }
          if (ids)
          {
             record["id"] = "urn:vcloud:vapp:" + vApp.Id;
@@ -489,6 +1050,194 @@ namespace CiServer
             record["org"] = api + "org/" + org.Id;
          }
          return record;
+      }
+
+      private Dictionary<string, string> VdcRecord(VdcEntry vdc, string api, bool ids)
+      {
+         OrgEntry org = _inventory.FindOrg(vdc.Org);
+         var record = new Dictionary<string, string>
+         {
+            { "name", vdc.Name },
+            { "isEnabled", vdc.Enabled ? "true" : "false" },
+            { "isSystemVdc", "false" },
+            { "isBusy", "false" },
+            { "status", "READY" },
+            { "orgName", org != null ? org.Name : vdc.Org },
+            { "numberOfVApps", _inventory.VApps.Count(v => SameName(v.Vdc, vdc.Name) && SameName(v.Org, vdc.Org)).ToString(CultureInfo.InvariantCulture) },
+            { "href", api + "vdc/" + vdc.Id },
+         };
+         AddCapacity(record, "cpu", "Mhz", vdc.Cpu);
+         AddCapacity(record, "memory", "MB", vdc.Memory);
+         AddCapacity(record, "storage", "MB", vdc.Storage);
+         if (ids)
+         {
+            record["id"] = "urn:vcloud:vdc:" + vdc.Id;
+         }
+         return record;
+      }
+
+      private Dictionary<string, string> VmRecord(VAppEntry vApp, VmEntry vm, string api, bool ids)
+      {
+         var record = new Dictionary<string, string>
+         {
+            { "name", vm.Name },
+            { "containerName", vApp.Name },
+            { "container", api + "vApp/vapp-" + vApp.Id },
+            { "ownerName", vApp.Owner ?? "" },
+            { "isVAppTemplate", "false" },
+            { "isDeleted", "false" },
+            { "guestOs", vm.GuestOs ?? "" },
+            { "numberOfCpus", vm.Cpus.ToString(CultureInfo.InvariantCulture) },
+            { "memoryMB", vm.MemoryMB.ToString(CultureInfo.InvariantCulture) },
+            { "status", StatusName(vm.Status) },
+            { "ipAddress", vm.IpAddress ?? "" },
+            { "isBusy", "false" },
+            { "isDeployed", vm.Status == 4 ? "true" : "false" },
+            { "isPublished", "false" },
+            { "hardwareVersion", vm.HardwareVersion.ToString(CultureInfo.InvariantCulture) },
+            { "isInMaintenanceMode", "false" },
+            { "href", api + "vApp/vm-" + vm.Id },
+         };
+         VdcEntry vdc = _inventory.Vdcs.FirstOrDefault(d => SameName(d.Name, vApp.Vdc) && SameName(d.Org, vApp.Org));
+         if (vdc != null)
+         {
+            record["vdc"] = api + "vdc/" + vdc.Id;
+         }
+         if (ids)
+         {
+            record["id"] = "urn:vcloud:vm:" + vm.Id;
+         }
+         return record;
+      }
+
+      /// <summary>A user's record: the VMs counted are those of the vApps the user owns.</summary>
+      private Dictionary<string, string> UserRecord(UserEntry user, string api, bool ids)
+      {
+         List<VmEntry> vms = _inventory.VApps.Where(v => SameName(v.Org, user.Org) && SameName(v.Owner, user.Name)).SelectMany(v => v.Vms).ToList();
+         var record = new Dictionary<string, string>
+         {
+            { "name", user.Name },
+            { "fullName", user.FullName ?? "" },
+            { "isEnabled", user.Enabled ? "true" : "false" },
+            { "numberOfDeployedVMs", vms.Count(m => m.Status == 4).ToString(CultureInfo.InvariantCulture) },
+            { "deployedVMQuota", user.DeployedVmQuota.ToString(CultureInfo.InvariantCulture) },
+            { "numberOfStoredVMs", vms.Count.ToString(CultureInfo.InvariantCulture) },
+            { "storedVMQuota", user.StoredVmQuota.ToString(CultureInfo.InvariantCulture) },
+            { "isLdapUser", "false" },
+            { "href", api + "admin/user/" + user.Id },
+         };
+         if (ids)
+         {
+            record["id"] = "urn:vcloud:user:" + user.Id;
+         }
+         return record;
+      }
+
+      private Dictionary<string, string> NetworkRecord(OrgNetworkEntry network, string api, bool ids)
+      {
+         OrgEntry org = _inventory.FindOrg(network.Org);
+         var record = new Dictionary<string, string>
+         {
+            { "name", network.Name },
+            { "isIpScopeInherited", "false" },
+            { "gateway", network.Gateway ?? "" },
+            { "netmask", network.Netmask ?? "" },
+            { "dns1", network.Dns1 ?? "" },
+            { "dns2", network.Dns2 ?? "" },
+            { "dnsSuffix", network.DnsSuffix ?? "" },
+            { "isBusy", "false" },
+            { "linkType", network.LinkType.ToString(CultureInfo.InvariantCulture) },
+            { "isLinked", network.IsLinked ? "true" : "false" },
+            { "href", api + "network/" + network.Id },
+         };
+         if (org != null)
+         {
+            record["org"] = api + "org/" + org.Id;
+         }
+         if (ids)
+         {
+            record["id"] = "urn:vcloud:network:" + network.Id;
+         }
+         return record;
+      }
+
+      /// <summary>The record of the vApp template a catalog item holds.</summary>
+      private Dictionary<string, string> TemplateRecord(CatalogEntry catalog, CatalogItemEntry item, string api, bool ids)
+      {
+         OrgEntry org = _inventory.FindOrg(catalog.Org);
+         UserEntry owner = _inventory.FindUserByName(catalog.Owner, catalog.Org);
+         var record = new Dictionary<string, string>
+         {
+            { "name", item.Name },
+            { "description", item.Description ?? "" },
+            { "catalogName", catalog.Name },
+            { "catalog", api + "catalog/" + catalog.Id },
+            { "ownerName", catalog.Owner ?? "" },
+            { "isPublished", catalog.Published ? "true" : "false" },
+            { "creationDate", Timestamp(catalog.Created) },
+            { "isBusy", "false" },
+            { "isGoldMaster", "false" },
+            { "isEnabled", "true" },
+            { "status", StatusName(8) },
+            { "isDeployed", "false" },
+            { "isExpired", "false" },
+            { "storageKB", item.StorageKB.ToString(CultureInfo.InvariantCulture) },
+            { "href", api + "vAppTemplate/vappTemplate-" + item.TemplateId },
+         };
+         if (owner != null)
+         {
+            record["owner"] = api + "admin/user/" + owner.Id;
+         }
+         if (org != null)
+         {
+            record["org"] = api + "org/" + org.Id;
+         }
+         VdcEntry vdc = _inventory.Vdcs.FirstOrDefault(d => SameName(d.Name, item.Vdc) && SameName(d.Org, catalog.Org));
+         if (vdc != null)
+         {
+            record["vdc"] = api + "vdc/" + vdc.Id;
+            record["vdcName"] = vdc.Name;
+         }
+         if (ids)
+         {
+            record["id"] = "urn:vcloud:vapptemplate:" + item.TemplateId;
+         }
+         return record;
+      }
+
+      private Dictionary<string, string> CatalogRecord(CatalogEntry catalog, string api, bool ids)
+      {
+         UserEntry owner = _inventory.FindUserByName(catalog.Owner, catalog.Org);
+         var record = new Dictionary<string, string>
+         {
+            { "name", catalog.Name },
+            { "description", catalog.Description ?? "" },
+            { "orgName", catalog.Org },
+            { "ownerName", catalog.Owner ?? "" },
+            { "isPublished", catalog.Published ? "true" : "false" },
+            { "isShared", catalog.Shared ? "true" : "false" },
+            { "creationDate", catalog.Created.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ss.fffZ", CultureInfo.InvariantCulture) },
+            { "numberOfVAppTemplates", catalog.Items.Count.ToString(CultureInfo.InvariantCulture) },
+            { "numberOfMedia", "0" },
+            { "href", api + "catalog/" + catalog.Id },
+         };
+         if (owner != null)
+         {
+            record["owner"] = api + "admin/user/" + owner.Id;
+         }
+         if (ids)
+         {
+            record["id"] = "urn:vcloud:catalog:" + catalog.Id;
+         }
+         return record;
+      }
+
+      private static void AddCapacity(Dictionary<string, string> record, string prefix, string unit, CapacityEntry capacity)
+      {
+         capacity = capacity ?? new CapacityEntry();
+         record[prefix + "Allocation" + unit] = capacity.Allocated.ToString(CultureInfo.InvariantCulture);
+         record[prefix + "Limit" + unit] = capacity.Limit.ToString(CultureInfo.InvariantCulture);
+         record[prefix + "Used" + unit] = capacity.Used.ToString(CultureInfo.InvariantCulture);
       }
 
       private static string StatusName(int status)
@@ -508,21 +1257,93 @@ namespace CiServer
 
       /// <summary>
       /// The filter language: terms attribute==value (value may hold * wildcards, compared ignoring case),
-      /// joined by ';' (and) and ',' (or); ',' binds loosest.
+      /// joined by ';' (and) and ',' (or), ',' binding loosest, grouped by parentheses.
       /// </summary>
       private static bool Matches(Dictionary<string, string> record, string filter)
       {
-         return filter.Split(',').Any(all => all.Split(';').All(term =>
+         int position = 0;
+         bool result = MatchAny(record, filter, ref position);
+         return result && position == filter.Length;
+      }
+
+      private static bool MatchAny(Dictionary<string, string> record, string filter, ref int position)
+      {
+         bool result = MatchAll(record, filter, ref position);
+         while (position < filter.Length && filter[position] == ',')
          {
-            int eq = term.IndexOf("==", StringComparison.Ordinal);
-            if (eq <= 0)
+            position++;
+            result |= MatchAll(record, filter, ref position);
+         }
+         return result;
+      }
+
+      private static bool MatchAll(Dictionary<string, string> record, string filter, ref int position)
+      {
+         bool result = MatchTerm(record, filter, ref position);
+         while (position < filter.Length && filter[position] == ';')
+         {
+            position++;
+            result &= MatchTerm(record, filter, ref position);
+         }
+         return result;
+      }
+
+      private static bool MatchTerm(Dictionary<string, string> record, string filter, ref int position)
+      {
+         if (position < filter.Length && filter[position] == '(')
+         {
+            position++;
+            bool inner = MatchAny(record, filter, ref position);
+            if (position < filter.Length && filter[position] == ')')
             {
-               return false;
+               position++;
             }
-            string attribute = term.Substring(0, eq).Trim();
-            string pattern = "^" + Regex.Escape(term.Substring(eq + 2).Trim()).Replace("\\*", ".*") + "$";
-            return record.TryGetValue(attribute, out string value) && Regex.IsMatch(value, pattern, RegexOptions.IgnoreCase);
-         }));
+            return inner;
+         }
+         int end = position;
+         while (end < filter.Length && filter[end] != ',' && filter[end] != ';' && filter[end] != ')')
+         {
+            end++;
+         }
+         string term = filter.Substring(position, end - position);
+         position = end;
+         int eq = term.IndexOf("==", StringComparison.Ordinal);
+         if (eq <= 0)
+         {
+            return false;
+         }
+         string attribute = term.Substring(0, eq).Trim();
+         string wanted = term.Substring(eq + 2).Trim();
+         if (!record.TryGetValue(attribute, out string value))
+         {
+            return false;
+         }
+         // A reference attribute (an href) is matched by the id (urn:vcloud:type:guid) of what it refers to.
+         Match urn = Regex.Match(wanted, "^urn:vcloud:\\w+:(.+)$", RegexOptions.IgnoreCase);
+         if (urn.Success && value.StartsWith("http", StringComparison.OrdinalIgnoreCase))
+         {
+            return value.EndsWith("/" + urn.Groups[1].Value, StringComparison.OrdinalIgnoreCase)
+                   || value.EndsWith("-" + urn.Groups[1].Value, StringComparison.OrdinalIgnoreCase);
+         }
+         string pattern = "^" + Regex.Escape(wanted).Replace("\\*", ".*") + "$";
+         return Regex.IsMatch(value, pattern, RegexOptions.IgnoreCase);
+      }
+
+      /// <summary>The id (urn:vcloud:type:guid) of the entity at an href this API serves, or null.</summary>
+      private static string HrefToUrn(string href, string api)
+      {
+         if (href == null || !href.StartsWith(api, StringComparison.Ordinal))
+         {
+            return null;
+         }
+         Match match = Regex.Match(href.Substring(api.Length), "^(org|vdc|catalog|network|admin/user|vApp/vapp|vApp/vm|task)[/-]([^/]+)$");
+         if (!match.Success)
+         {
+            return null;
+         }
+         string kind = match.Groups[1].Value;
+         kind = kind.Substring(kind.LastIndexOf('/') + 1).ToLowerInvariant();
+         return "urn:vcloud:" + kind + ":" + match.Groups[2].Value;
       }
 
       private static int Number(Dictionary<string, string> query, string name, int fallback)

@@ -253,6 +253,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Tasks
          foreach (CITaskImpl task in taskList)
          {
             allTasksOnServer.Add(task);
+            CoreServiceFactory.CoreService.TaskService.AssociateTaskWithProvider(task, Instance);
             // Yields the cached instance, so repeated listings return the same object for the same
             // task instead of a new copy.
             yield return client.TaskService.TaskCache.GetSetTask(task, (CmdletTaskInfo)null);
