@@ -108,15 +108,11 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Util
          // lost when TEMP is cleaned.
          if (string.IsNullOrEmpty(appData))
          {
-            _serversFilePath =
-             Environment.ExpandEnvironmentVariables(@"%TEMP%\EvteTo\PowerCLI\" +
-                                                    _serversFileName);
+            _serversFilePath = Path.Combine(Path.GetTempPath(), "EvteTo", "PowerCLI", _serversFileName);
          }
          else
          {
-            _serversFilePath =
-             Environment.ExpandEnvironmentVariables(@"%APPDATA%\EvteTo\PowerCLI\" +
-                                                    _serversFileName);
+            _serversFilePath = Path.Combine(appData, "EvteTo", "PowerCLI", _serversFileName);
          }
       }
 
