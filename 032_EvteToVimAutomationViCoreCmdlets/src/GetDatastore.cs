@@ -270,6 +270,8 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
          bool canOperate = true;
 
          List<DatastoreRelatedObjectBase> relatedObjList = new List<DatastoreRelatedObjectBase>();
+         if (ParameterBinder.IsDefaultValue(_relatedObject))
+            _relatedObject = null;
          // Unsupported related objects are reported one by one and dropped; the cmdlet can still
          // run if at least one valid entry remains.
          if (!CommonUtil.IsEmpty(_relatedObject))

@@ -15,11 +15,17 @@ namespace EvteTo.VimAutomation.Sdk.Util10
    public static class CommonUtil
    {
       /// <summary>
-      /// True for null, an empty string and an empty collection.
+      /// True for null, an empty string, an empty collection and a "parameter not given"
+      /// placeholder (alone or as the only element of an array).
       /// </summary>
       public static bool IsEmpty(this object value)
       {
-         if (value == null)
+         if (value == null || value is Surrogate.DefaultValue)
+         {
+            return true;
+         }
+         var array = value as Array;
+         if (array != null && array.Length == 1 && array.GetValue(0) is Surrogate.DefaultValue)
          {
             return true;
          }

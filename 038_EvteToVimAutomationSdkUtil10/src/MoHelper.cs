@@ -28,11 +28,12 @@ namespace EvteTo.VimAutomation.Sdk.Util10
       }
 
       /// <summary>
-      /// Each item converted as by <see cref="ConvertToVersion{T}(object)"/>; null stays null.
+      /// Each item converted as by <see cref="ConvertToVersion{T}(object)"/>; null, and a list holding
+      /// a "parameter not given" placeholder, give null.
       /// </summary>
       public static List<T> ConvertToVersion<T>(this IEnumerable items)
       {
-         if (items == null)
+         if (items == null || items.Cast<object>().Any(i => i is Surrogate.DefaultValue))
          {
             return null;
          }

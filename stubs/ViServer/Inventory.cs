@@ -1,7 +1,7 @@
 // Stands in for the VI server's SOAP endpoint (/sdk, urn:vim25): its inventory, read from inventory.json
 // (a standalone host: its datacenter and folders, the host's compute resource and root pool, its
-// datastores and virtual machines), the managed objects' properties built from it, and the tasks the
-// power operations run.
+// datastores, networks, distributed switches and virtual machines with their disks and network cards),
+// the managed objects' properties built from it, and the tasks the power operations run.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -21,6 +21,8 @@ namespace ViServer
       public List<HostData> Hosts { get; set; } = new List<HostData>();
       public List<DatastoreData> Datastores { get; set; } = new List<DatastoreData>();
       public List<VmData> Vms { get; set; } = new List<VmData>();
+      public List<EntityData> Networks { get; set; } = new List<EntityData>();
+      public List<SwitchData> DistributedSwitches { get; set; } = new List<SwitchData>();
    }
 
    public sealed class AboutData
@@ -41,6 +43,7 @@ namespace ViServer
    {
       public string Id { get; set; }
       public string Name { get; set; }
+      public string VmSwapPlacement { get; set; }
    }
 
    public sealed class HostData : EntityData
@@ -48,6 +51,9 @@ namespace ViServer
       public string Vendor { get; set; }
       public string Model { get; set; }
       public string CpuModel { get; set; }
+      public string CpuVendor { get; set; }
+      public string TimeZone { get; set; }
+      public string LocalSwapDatastore { get; set; }
       public int NumCpuPkgs { get; set; }
       public int NumCpuCores { get; set; }
       public int NumCpuThreads { get; set; }
@@ -61,6 +67,7 @@ namespace ViServer
       public string Url { get; set; }
       public long CapacityGB { get; set; }
       public long FreeGB { get; set; }
+      public string VmfsVersion { get; set; }
    }
 
    public sealed class VmData : EntityData
@@ -77,6 +84,31 @@ namespace ViServer
       public string Datastore { get; set; }
       public long DiskGB { get; set; }
       public DateTime? BootTime { get; set; }
+      public List<NicData> Nics { get; set; } = new List<NicData>();
+   }
+
+   public sealed class SwitchData : EntityData
+   {
+      public string Uuid { get; set; }
+      public string Version { get; set; }
+      public int NumPorts { get; set; }
+      public int MaxPorts { get; set; }
+      public int Mtu { get; set; }
+      public int VlanId { get; set; }
+      public List<string> Uplinks { get; set; } = new List<string>();
+      public string Description { get; set; }
+      public string ContactName { get; set; }
+      public string ContactDetails { get; set; }
+      public string LinkDiscoveryProtocol { get; set; }
+      public string LinkDiscoveryOperation { get; set; }
+   }
+
+   public sealed class NicData
+   {
+      public string Type { get; set; }
+      public string Network { get; set; }
+      public string MacAddress { get; set; }
+      public bool StartConnected { get; set; }
    }
 
    /// <summary>A task the server ran: its TaskInfo fields.</summary>
@@ -107,6 +139,8 @@ namespace ViServer
       public const string HostFolder = "ha-folder-host";
       public const string DatastoreFolder = "ha-folder-datastore";
       public const string NetworkFolder = "ha-folder-network";
+      /// <summary>The managed object type of a distributed switch.</summary>
+      public const string SwitchType = "EvtetoDistributedVirtualSwitch";
 
       private readonly Dictionary<string, TaskRecord> _tasks = new Dictionary<string, TaskRecord>();
       private int _nextTask = 1;
@@ -193,6 +227,12 @@ namespace ViServer
             case "Datastore":
                var datastore = Data.Datastores.FirstOrDefault(d => d.Id == obj.Value);
                return datastore == null ? null : DatastoreProperties(datastore);
+            case SwitchType:
+               var distributedSwitch = Data.DistributedSwitches.FirstOrDefault(d => d.Id == obj.Value);
+               return distributedSwitch == null ? null : SwitchProperties(distributedSwitch);
+            case "Network":
+               var network = Data.Networks.FirstOrDefault(n => n.Id == obj.Value);
+               return network == null ? null : NetworkProperties(network);
             case "VirtualMachine":
                var vm = FindVm(obj.Value);
                return vm == null ? null : VmProperties(vm);
@@ -226,21 +266,10 @@ namespace ViServer
 
       public Data ServiceContent()
       {
-         var about = Data.About;
          return new Data("ServiceContent")
             .Set("rootFolder", new Ref("Folder", RootFolder))
             .Set("propertyCollector", new Ref("PropertyCollector", "ha-property-collector"))
-            .Set("about", new Data("AboutInfo")
-               .Set("name", WireValue.Str(about.Name))
-               .Set("fullName", WireValue.Str(about.FullName))
-               .Set("vendor", WireValue.Str(about.Vendor))
-               .Set("version", WireValue.Str(about.Version))
-               .Set("build", WireValue.Str(about.Build))
-               .Set("osType", WireValue.Str(about.OsType))
-               .Set("productLineId", WireValue.Str(about.ProductLineId))
-               .Set("apiType", WireValue.Str(about.ApiType))
-               .Set("apiVersion", WireValue.Str(about.ApiVersion))
-               .Set("instanceUuid", WireValue.Str(about.InstanceUuid)))
+            .Set("about", About())
             .Set("setting", new Ref("OptionManager", "HostAgentSettings"))
             .Set("userDirectory", new Ref("UserDirectory", "ha-user-directory"))
             .Set("sessionManager", new Ref("SessionManager", "ha-sessionmgr"))
@@ -248,6 +277,22 @@ namespace ViServer
             .Set("eventManager", new Ref("EventManager", "ha-eventmgr"))
             .Set("taskManager", new Ref("TaskManager", "ha-taskmgr"))
             .Set("searchIndex", new Ref("SearchIndex", "ha-searchindex"));
+      }
+
+      private Data About()
+      {
+         var about = Data.About;
+         return new Data("AboutInfo")
+            .Set("name", WireValue.Str(about.Name))
+            .Set("fullName", WireValue.Str(about.FullName))
+            .Set("vendor", WireValue.Str(about.Vendor))
+            .Set("version", WireValue.Str(about.Version))
+            .Set("build", WireValue.Str(about.Build))
+            .Set("osType", WireValue.Str(about.OsType))
+            .Set("productLineId", WireValue.Str(about.ProductLineId))
+            .Set("apiType", WireValue.Str(about.ApiType))
+            .Set("apiVersion", WireValue.Str(about.ApiVersion))
+            .Set("instanceUuid", WireValue.Str(about.InstanceUuid));
       }
 
       private List<(string, WireValue)> ServiceInstanceProperties()
@@ -304,8 +349,8 @@ namespace ViServer
                return With(Entity("datastore", datacenter, new Ref("Folder", id)), ("childEntity", Refs("Datastore", Data.Datastores.Select(d => d.Id))),
                   ("childType", Strings("Datastore")));
             case NetworkFolder:
-               return With(Entity("network", datacenter, new Ref("Folder", id)), ("childEntity", Refs("Network", new string[0])),
-                  ("childType", Strings("Network")));
+               return With(Entity("network", datacenter, new Ref("Folder", id)), ("childEntity", Refs(Data.Networks.Select(n => new Ref("Network", n.Id)).Concat(Data.DistributedSwitches.Select(d => new Ref(SwitchType, d.Id))))),
+                  ("childType", Strings("Network", "DistributedVirtualSwitch")));
             default:
                return null;
          }
@@ -325,7 +370,7 @@ namespace ViServer
             ("datastoreFolder", new Ref("Folder", DatastoreFolder)),
             ("networkFolder", new Ref("Folder", NetworkFolder)),
             ("datastore", Refs("Datastore", Data.Datastores.Select(d => d.Id))),
-            ("network", Refs("Network", new string[0])));
+            ("network", Refs("Network", Data.Networks.Select(n => n.Id))));
       }
 
       private List<(string, WireValue)> ComputeResourceProperties()
@@ -336,7 +381,8 @@ namespace ViServer
             ("resourcePool", new Ref("ResourcePool", Data.ResourcePool.Id)),
             ("host", Refs("HostSystem", Data.Hosts.Select(h => h.Id))),
             ("datastore", Refs("Datastore", Data.Datastores.Select(d => d.Id))),
-            ("network", Refs("Network", new string[0])),
+            ("network", Refs("Network", Data.Networks.Select(n => n.Id))),
+            ("configurationEx", new Data("ComputeResourceConfigInfo").Set("vmSwapPlacement", WireValue.Str(Data.ComputeResource.VmSwapPlacement))),
             ("summary", new Data("ComputeResourceSummary")
                .Set("totalCpu", WireValue.Int(cpu))
                .Set("totalMemory", WireValue.Long(memory))
@@ -379,8 +425,45 @@ namespace ViServer
             .Set("powerState", WireValue.Enum("HostSystemPowerState", "poweredOn"))
             .Set("inMaintenanceMode", WireValue.Bool(false));
          var usedMemory = vms.Where(v => v.PowerState == "poweredOn").Sum(v => (long)v.MemoryMB);
+         var hz = (long)host.CpuMhz * 1000 * 1000;
+         var packages = Math.Max(host.NumCpuPkgs, 1);
+         var threadsPerPackage = host.NumCpuThreads / packages;
+         var hardwareInfo = new Data("HostHardwareInfo")
+            .Set("cpuInfo", new Data("HostCpuInfo")
+               .Set("numCpuPackages", WireValue.Short(host.NumCpuPkgs))
+               .Set("numCpuCores", WireValue.Short(host.NumCpuCores))
+               .Set("numCpuThreads", WireValue.Short(host.NumCpuThreads))
+               .Set("hz", WireValue.Long(hz)))
+            .Set("cpuPkg", new Arr("HostCpuPackage", Enumerable.Range(0, host.NumCpuPkgs).Select(i => (WireValue)new Data("HostCpuPackage")
+               .Set("index", WireValue.Short(i))
+               .Set("vendor", WireValue.Str(host.CpuVendor))
+               .Set("hz", WireValue.Long(hz))
+               .Set("busHz", WireValue.Long(0))
+               .Set("description", WireValue.Str(host.CpuModel))
+               .Set("threadId", new Arr("short", Enumerable.Range(i * threadsPerPackage, threadsPerPackage).Select(t => (WireValue)WireValue.Short(t)))))))
+            .Set("memorySize", WireValue.Long(host.MemoryMB * 1024 * 1024));
+         var config = new Data("HostConfigInfo")
+            .Set("host", self)
+            .Set("product", About())
+            .Set("hyperThread", new Data("HostHyperThreadScheduleInfo")
+               .Set("available", WireValue.Bool(host.NumCpuThreads > host.NumCpuCores))
+               .Set("active", WireValue.Bool(host.NumCpuThreads > host.NumCpuCores))
+               .Set("config", WireValue.Bool(host.NumCpuThreads > host.NumCpuCores)))
+            .Set("dateTimeInfo", new Data("HostDateTimeInfo")
+               .Set("timeZone", new Data("HostDateTimeSystemTimeZone")
+                  .Set("key", WireValue.Str(host.TimeZone))
+                  .Set("name", WireValue.Str(host.TimeZone))
+                  .Set("description", WireValue.Str(host.TimeZone))
+                  .Set("gmtOffset", WireValue.Int(0))))
+            .Set("localSwapDatastore", host.LocalSwapDatastore == null ? null : new Ref("Datastore", host.LocalSwapDatastore));
+         var configManager = new Data("HostConfigManager")
+            .Set("datastoreSystem", new Ref("HostDatastoreSystem", "datastoreSystem-" + host.Id))
+            .Set("storageSystem", new Ref("HostStorageSystem", "storageSystem-" + host.Id));
          return With(Entity(host.Name, new Ref("ComputeResource", Data.ComputeResource.Id), self),
             ("runtime", runtime),
+            ("hardware", hardwareInfo),
+            ("config", config),
+            ("configManager", configManager),
             ("summary", new Data("HostListSummary")
                .Set("host", self)
                .Set("hardware", hardware)
@@ -388,23 +471,14 @@ namespace ViServer
                .Set("config", new Data("HostConfigSummary")
                   .Set("name", WireValue.Str(host.Name))
                   .Set("port", WireValue.Int(443))
-                  .Set("product", new Data("AboutInfo")
-                     .Set("name", WireValue.Str(Data.About.Name))
-                     .Set("fullName", WireValue.Str(Data.About.FullName))
-                     .Set("vendor", WireValue.Str(Data.About.Vendor))
-                     .Set("version", WireValue.Str(Data.About.Version))
-                     .Set("build", WireValue.Str(Data.About.Build))
-                     .Set("osType", WireValue.Str(Data.About.OsType))
-                     .Set("productLineId", WireValue.Str(Data.About.ProductLineId))
-                     .Set("apiType", WireValue.Str(Data.About.ApiType))
-                     .Set("apiVersion", WireValue.Str(Data.About.ApiVersion))))
+                  .Set("product", About()))
                .Set("quickStats", new Data("HostListSummaryQuickStats")
                   .Set("overallCpuUsage", WireValue.Int(0))
                   .Set("overallMemoryUsage", WireValue.Int(usedMemory)))
                .Set("overallStatus", WireValue.Enum("ManagedEntityStatus", "green"))),
             ("vm", Refs("VirtualMachine", vms.Select(v => v.Id))),
             ("datastore", Refs("Datastore", Data.Datastores.Select(d => d.Id))),
-            ("network", Refs("Network", new string[0])));
+            ("network", Refs("Network", Data.Networks.Select(n => n.Id))));
       }
 
       private List<(string, WireValue)> DatastoreProperties(DatastoreData datastore)
@@ -412,7 +486,35 @@ namespace ViServer
          var self = new Ref("Datastore", datastore.Id);
          const long gb = 1024L * 1024 * 1024;
          var provisioned = Data.Vms.Where(v => v.Datastore == datastore.Id).Sum(v => v.DiskGB) * gb;
+         var info = (datastore.Type == "NFS" ? new Data("NasDatastoreInfo") : new Data("VmfsDatastoreInfo"))
+            .Set("name", WireValue.Str(datastore.Name))
+            .Set("url", WireValue.Str(datastore.Url))
+            .Set("freeSpace", WireValue.Long(datastore.FreeGB * gb))
+            .Set("maxFileSize", WireValue.Long(62L * 1024 * gb))
+            .Set("vmfs", datastore.Type == "NFS" ? null : new Data("HostVmfsVolume")
+               .Set("type", WireValue.Str(datastore.Type))
+               .Set("name", WireValue.Str(datastore.Name))
+               .Set("capacity", WireValue.Long(datastore.CapacityGB * gb))
+               .Set("blockSizeMb", WireValue.Int(1))
+               .Set("maxBlocks", WireValue.Int((int)(datastore.CapacityGB * 1024)))
+               .Set("majorVersion", WireValue.Int(datastore.VmfsVersion == null ? 6 : int.Parse(datastore.VmfsVersion.Split('.')[0])))
+               .Set("version", WireValue.Str(datastore.VmfsVersion))
+               .Set("uuid", WireValue.Str(datastore.Id))
+               .Set("ssd", WireValue.Bool(false))
+               .Set("local", WireValue.Bool(true)))
+            .Set("nas", datastore.Type != "NFS" ? null : new Data("HostNasVolume")
+               .Set("type", WireValue.Str(datastore.Type))
+               .Set("name", WireValue.Str(datastore.Name))
+               .Set("capacity", WireValue.Long(datastore.CapacityGB * gb))
+               .Set("remoteHost", WireValue.Str(new Uri(datastore.Url).Host))
+               .Set("remotePath", WireValue.Str(new Uri(datastore.Url).AbsolutePath)));
          return With(Entity(datastore.Name, new Ref("Folder", DatastoreFolder), self),
+            ("info", info),
+            ("capability", new Data("DatastoreCapability")
+               .Set("directoryHierarchySupported", WireValue.Bool(true))
+               .Set("rawDiskMappingsSupported", WireValue.Bool(datastore.Type != "NFS"))
+               .Set("perFileThinProvisioningSupported", WireValue.Bool(true))
+               .Set("storageIORMSupported", WireValue.Bool(false))),
             ("summary", new Data("DatastoreSummary")
                .Set("datastore", self)
                .Set("name", WireValue.Str(datastore.Name))
@@ -422,7 +524,8 @@ namespace ViServer
                .Set("uncommitted", WireValue.Long(provisioned))
                .Set("accessible", WireValue.Bool(true))
                .Set("multipleHostAccess", WireValue.Bool(false))
-               .Set("type", WireValue.Str(datastore.Type))),
+               .Set("type", WireValue.Str(datastore.Type))
+               .Set("maintenanceMode", WireValue.Str("normal"))),
             ("host", new Arr("DatastoreHostMount", Data.Hosts.Select(h => (WireValue)new Data("DatastoreHostMount")
                .Set("key", new Ref("HostSystem", h.Id))
                .Set("mountInfo", new Data("HostMountInfo")
@@ -430,6 +533,72 @@ namespace ViServer
                   .Set("mounted", WireValue.Bool(true))
                   .Set("accessible", WireValue.Bool(true)))))),
             ("vm", Refs("VirtualMachine", Data.Vms.Where(v => v.Datastore == datastore.Id).Select(v => v.Id))));
+      }
+
+      private List<(string, WireValue)> SwitchProperties(SwitchData data)
+      {
+         var self = new Ref(SwitchType, data.Id);
+         var config = new Data("EvteToDVSConfigInfo")
+            .Set("uuid", WireValue.Str(data.Uuid))
+            .Set("name", WireValue.Str(data.Name))
+            .Set("numStandalonePorts", WireValue.Int(0))
+            .Set("numPorts", WireValue.Int(data.NumPorts))
+            .Set("maxPorts", WireValue.Int(data.MaxPorts))
+            .Set("uplinkPortPolicy", new Data("DVSNameArrayUplinkPortPolicy").Set("uplinkPortName", Strings(data.Uplinks.ToArray())))
+            .Set("defaultPortConfig", new Data("EvteToDVSPortSetting")
+               .Set("vlan", new Data("EvteToDistributedVirtualSwitchVlanIdSpec").Set("inherited", WireValue.Bool(false)).Set("vlanId", WireValue.Int(data.VlanId))))
+            .Set("host", new Arr("DistributedVirtualSwitchHostMember", Data.Hosts.Select(h => (WireValue)new Data("DistributedVirtualSwitchHostMember")
+               .Set("config", new Data("DistributedVirtualSwitchHostMemberConfigInfo").Set("host", new Ref("HostSystem", h.Id))))))
+            .Set("productInfo", new Data("DistributedVirtualSwitchProductSpec")
+               .Set("name", WireValue.Str(Data.About.Name))
+               .Set("vendor", WireValue.Str(Data.About.Vendor))
+               .Set("version", WireValue.Str(data.Version)))
+            .Set("description", WireValue.Str(data.Description))
+            .Set("configVersion", WireValue.Str("1"))
+            .Set("contact", new Data("DVSContactInfo").Set("name", WireValue.Str(data.ContactName)).Set("contact", WireValue.Str(data.ContactDetails)))
+            .Set("createTime", WireValue.Time(new DateTime(2026, 1, 1, 0, 0, 0, DateTimeKind.Utc)))
+            .Set("maxMtu", WireValue.Int(data.Mtu))
+            .Set("linkDiscoveryProtocolConfig", new Data("LinkDiscoveryProtocolConfig")
+               .Set("protocol", WireValue.Str(data.LinkDiscoveryProtocol))
+               .Set("operation", WireValue.Str(data.LinkDiscoveryOperation)));
+         return With(Entity(data.Name, new Ref("Folder", NetworkFolder), self),
+            ("uuid", WireValue.Str(data.Uuid)),
+            ("config", config),
+            ("portgroup", Refs("DistributedVirtualPortgroup", new string[0])));
+      }
+
+      private List<(string, WireValue)> NetworkProperties(EntityData network)
+      {
+         var self = new Ref("Network", network.Id);
+         return With(Entity(network.Name, new Ref("Folder", NetworkFolder), self),
+            ("summary", new Data("NetworkSummary")
+               .Set("network", self)
+               .Set("name", WireValue.Str(network.Name))
+               .Set("accessible", WireValue.Bool(true))),
+            ("host", Refs("HostSystem", Data.Hosts.Select(h => h.Id))),
+            ("vm", Refs("VirtualMachine", Data.Vms.Where(v => v.Nics.Any(n => n.Network == network.Id)).Select(v => v.Id))));
+      }
+
+      /// <summary>A network card of the machine: its device in the machine's configuration.</summary>
+      private Data Nic(VmData vm, NicData nic, int index)
+      {
+         var network = Data.Networks.FirstOrDefault(n => n.Id == nic.Network);
+         var connected = vm.PowerState == "poweredOn" && nic.StartConnected;
+         return new Data(nic.Type == "e1000" ? "VirtualE1000" : "VirtualVmxnet3")
+            .Set("key", WireValue.Int(4000 + index))
+            .Set("deviceInfo", new Data("Description").Set("label", WireValue.Str("Network adapter " + (index + 1))).Set("summary", WireValue.Str(network?.Name)))
+            .Set("backing", new Data("VirtualEthernetCardNetworkBackingInfo")
+               .Set("deviceName", WireValue.Str(network?.Name))
+               .Set("network", network == null ? null : new Ref("Network", network.Id)))
+            .Set("connectable", new Data("VirtualDeviceConnectInfo")
+               .Set("startConnected", WireValue.Bool(nic.StartConnected))
+               .Set("allowGuestControl", WireValue.Bool(true))
+               .Set("connected", WireValue.Bool(connected)))
+            .Set("controllerKey", WireValue.Int(100))
+            .Set("unitNumber", WireValue.Int(7 + index))
+            .Set("addressType", WireValue.Str("assigned"))
+            .Set("macAddress", WireValue.Str(nic.MacAddress))
+            .Set("wakeOnLanEnabled", WireValue.Bool(true));
       }
 
       private List<(string, WireValue)> VmProperties(VmData vm)
@@ -477,7 +646,7 @@ namespace ViServer
                .Set("numCPU", WireValue.Int(vm.NumCpu))
                .Set("numCoresPerSocket", WireValue.Int(coresPerSocket))
                .Set("memoryMB", WireValue.Int(vm.MemoryMB))
-               .Set("device", new Arr("VirtualDevice", new WireValue[] { disk })));
+               .Set("device", new Arr("VirtualDevice", new WireValue[] { disk }.Concat(vm.Nics.Select((n, i) => (WireValue)Nic(vm, n, i))))));
          var guest = new Data("GuestInfo")
             .Set("toolsStatus", WireValue.Enum("VirtualMachineToolsStatus", "toolsNotInstalled"))
             .Set("guestId", WireValue.Str(vm.GuestId))
@@ -518,14 +687,16 @@ namespace ViServer
             ("summary", summary),
             ("resourcePool", new Ref("ResourcePool", Data.ResourcePool.Id)),
             ("datastore", Refs("Datastore", datastore == null ? new string[0] : new[] { datastore.Id })),
-            ("network", Refs("Network", new string[0])));
+            ("network", Refs("Network", vm.Nics.Select(n => n.Network).Distinct())));
       }
 
       /// <summary>The operations this server runs as tasks: their description ids and labels.</summary>
       public static readonly (string Key, string Label)[] TaskMethods =
       {
          ("VirtualMachine.powerOn", "Power On virtual machine"),
-         ("VirtualMachine.powerOff", "Power Off virtual machine")
+         ("VirtualMachine.powerOff", "Power Off virtual machine"),
+         ("VirtualMachine.suspend", "Suspend virtual machine"),
+         ("VirtualMachine.reset", "Reset virtual machine")
       };
 
       private static Data Element(string key, string label)

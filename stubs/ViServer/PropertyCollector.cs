@@ -69,6 +69,8 @@ namespace ViServer
          { "VirtualMachine", "ManagedEntity" },
          { "Datastore", "ManagedEntity" },
          { "Network", "ManagedEntity" },
+         { "DistributedVirtualSwitch", "ManagedEntity" },
+         { Inventory.SwitchType, "DistributedVirtualSwitch" },
       };
 
       private readonly Inventory _inventory;

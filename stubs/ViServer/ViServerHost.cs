@@ -1,6 +1,7 @@
 // Stands in for the VI server's SOAP endpoint (/sdk, urn:vim25): an HttpListener on 127.0.0.1 answering
-// the SOAP 1.1 operations the VI client sends for connecting, listing and powering virtual machines and
-// disconnecting, with the session in the evteto_soap_session cookie.
+// the SOAP 1.1 operations the VI client sends for connecting, reading the inventory, powering virtual
+// machines on, off, suspending and resetting them, and disconnecting, with the session in the
+// evteto_soap_session cookie.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -252,9 +253,13 @@ namespace ViServer
                   session.Filters.RemoveAll(f => f.Id == self.Value);
                   return Enumerable.Empty<XElement>();
                case "PowerOnVM_Task":
-                  return Returnval(PowerTask(self, session, "PowerOnVM_Task", "VirtualMachine.powerOn", "poweredOn")).ToList();
+                  return Returnval(PowerTask(self, session, "PowerOnVM_Task", "VirtualMachine.powerOn", "poweredOn", "poweredOff", "suspended")).ToList();
                case "PowerOffVM_Task":
-                  return Returnval(PowerTask(self, session, "PowerOffVM_Task", "VirtualMachine.powerOff", "poweredOff")).ToList();
+                  return Returnval(PowerTask(self, session, "PowerOffVM_Task", "VirtualMachine.powerOff", "poweredOff", "poweredOn", "suspended")).ToList();
+               case "SuspendVM_Task":
+                  return Returnval(PowerTask(self, session, "SuspendVM_Task", "VirtualMachine.suspend", "suspended", "poweredOn")).ToList();
+               case "ResetVM_Task":
+                  return Returnval(PowerTask(self, session, "ResetVM_Task", "VirtualMachine.reset", "poweredOn", "poweredOn")).ToList();
             }
          }
          switch (name)
@@ -311,10 +316,11 @@ namespace ViServer
       }
 
       /// <summary>
-      /// Powers the virtual machine on or off through a task. A machine already in that state is
+      /// Powers the virtual machine on, off, suspends or resets it through a task, bringing it to
+      /// <paramref name="state"/>. A machine in none of the states <paramref name="from"/> is
       /// refused with InvalidPowerState, as the operation's faults say.
       /// </summary>
-      private Ref PowerTask(Ref self, Session session, string taskName, string descriptionId, string state)
+      private Ref PowerTask(Ref self, Session session, string taskName, string descriptionId, string state, params string[] from)
       {
          var vm = self == null || self.Type != "VirtualMachine" ? null : Inventory.FindVm(self.Value);
          if (vm == null)
@@ -322,16 +328,19 @@ namespace ViServer
             throw new VimFaultException("ManagedObjectNotFound",
                "The object '" + self + "' has already been deleted or has not been completely created", ("obj", self));
          }
-         if (vm.PowerState == state)
+         if (!from.Contains(vm.PowerState))
          {
-            throw new VimFaultException("InvalidPowerState", "The attempted operation cannot be performed in the current state (" + (state == "poweredOn" ? "Powered on" : "Powered off") + ").",
+            var current = vm.PowerState == "poweredOn" ? "Powered on" : vm.PowerState == "suspended" ? "Suspended" : "Powered off";
+            throw new VimFaultException("InvalidPowerState", "The attempted operation cannot be performed in the current state (" + current + ").",
                ("requestedState", WireValue.Enum("VirtualMachinePowerState", state)),
                ("existingState", WireValue.Enum("VirtualMachinePowerState", vm.PowerState)));
          }
          return Inventory.RunTask(taskName, descriptionId, self, vm.Name, session.UserName, () =>
          {
+            // a resumed machine keeps its boot time; one powered on or reset boots anew
+            var resumed = vm.PowerState == "suspended";
             vm.PowerState = state;
-            if (state == "poweredOn")
+            if (state == "poweredOn" && !resumed)
             {
                vm.BootTime = DateTime.UtcNow;
             }

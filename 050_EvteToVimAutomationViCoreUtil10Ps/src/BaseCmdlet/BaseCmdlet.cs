@@ -82,7 +82,13 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet
 
       protected override List<SdkTaskInterop> DoWork(VIConnection connection, List<SdkVIObjectCoreInterop> moList)
       {
-         var tasks = DoWork(GetClient(connection), ToViCoreList(moList));
+         var client = GetClient(connection);
+         var tasks = DoWork(client, ToViCoreList(moList));
+         // The objects the cmdlet changes are read again from the server from now on.
+         if (client != null && AffectedObjectTypes != null)
+         {
+            client.MoCacheService.InvalidateCacheByType(AffectedObjectTypes);
+         }
          return tasks == null ? null : tasks.Cast<SdkTaskInterop>().ToList();
       }
 

@@ -42,7 +42,8 @@ namespace EvteTo.VimAutomation.Tests.Sdk
             public bool Ended;
 
             public IEnumerable<TaskInterop> GetTaskList(IEnumerable<string> uids, IEnumerable<string> connectionUids) =>
-                Tasks.Where(t => uids == null || uids.Contains(t.Uid));
+                Tasks.Where(t => (uids == null || uids.Contains(t.Uid)) &&
+                                 (connectionUids == null || connectionUids.Any(c => t.Uid.StartsWith(c))));
             public void BeginTaskCompletionPoll(List<TaskInterop> taskList) { }
             public void EndTaskCompletionPoll() => Ended = true;
             public void CheckTaskCompletion(List<TaskInterop> remaining, out List<TaskInterop> completed, ProgressCallback progress)
@@ -102,7 +103,7 @@ namespace EvteTo.VimAutomation.Tests.Sdk
             Assert.True(provider.Ended);
             // The task service lists the client-side task and finds the server task by its id.
             Assert.Contains(clientTask, Tasks.GetTaskList(new[] { clientTask.Uid }, null));
-            Assert.Same(serverTask, Assert.Single(Tasks.GetTasksByLocators(new[] { serverTask.Id }, null)));
+            Assert.Same(serverTask, Assert.Single(Tasks.GetTasksByLocators(new[] { serverTask.Id }, new[] { "/CIServer=x/" })));
         }
 
         [Fact]

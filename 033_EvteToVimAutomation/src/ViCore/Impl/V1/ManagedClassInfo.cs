@@ -95,8 +95,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
       }
 
       /// <summary>
-      /// A property is included if its flags share any bit with version, so a combined version
-      /// value matches properties from any of its members.
+      /// A property is included if it names no version or its flags share any bit with version,
+      /// so a combined version value matches properties from any of its members.
       /// </summary>
       public string[] GetPropertiesByApiVersion(ApiVersion version)
       {
@@ -104,7 +104,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
 
          foreach (var kvp in _properties)
          {
-            if ((kvp.Value & version) != ApiVersion.None)
+            if (kvp.Value == ApiVersion.None || (kvp.Value & version) != ApiVersion.None)
             {
                ret.Add(kvp.Key);
             }
@@ -114,8 +114,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
       }
 
       /// <summary>
-      /// True only if every property shares at least one bit with version; an empty property set
-      /// gives true.
+      /// True only if every property names no version or shares at least one bit with version; an
+      /// empty property set gives true.
       /// </summary>
       public bool AllPropertiesSupportVersion(ApiVersion version)
       {
@@ -123,7 +123,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
 
          foreach (var propVersion in _properties.Values)
          {
-            if ((propVersion & version) == ApiVersion.None)
+            if (propVersion != ApiVersion.None && (propVersion & version) == ApiVersion.None)
             {
                supported = false;
                break;
@@ -139,7 +139,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
       public bool IsPropertySupportedInApiVersion(string name, ApiVersion version)
       {
          ApiVersion propVersion;
-         return _properties.TryGetValue(name, out propVersion) && (propVersion & version) != ApiVersion.None;
+         return _properties.TryGetValue(name, out propVersion) && (propVersion == ApiVersion.None || (propVersion & version) != ApiVersion.None);
       }
    }
 }

@@ -1947,10 +1947,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             List<string> propList = new List<string>();
             foreach (KeyValuePair<string, EvteTo.VimAutomation.ViCore.Interop.V1.ApiVersion> pair in properties)
             {
-               // ApiVersion works as a flag set. A property is requested only when its supported
-               // versions overlap the session's version, so properties the server does not know
-               // are never asked for.
-               if ((pair.Value & ContentApiVersion) != EvteTo.VimAutomation.ViCore.Interop.V1.ApiVersion.None)
+               // ApiVersion works as a flag set. A property is requested when it names no version
+               // or its supported versions overlap the session's version, so properties the server
+               // does not know are never asked for.
+               if (pair.Value == EvteTo.VimAutomation.ViCore.Interop.V1.ApiVersion.None || (pair.Value & ContentApiVersion) != EvteTo.VimAutomation.ViCore.Interop.V1.ApiVersion.None)
                   propList.Add(pair.Key);
             }
 
@@ -2102,7 +2102,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          var propList = new List<string>();
          foreach (var pair in properties)
          {
-            if ((pair.Value & ContentApiVersion) != EvteTo.VimAutomation.ViCore.Interop.V1.ApiVersion.None)
+            if (pair.Value == EvteTo.VimAutomation.ViCore.Interop.V1.ApiVersion.None || (pair.Value & ContentApiVersion) != EvteTo.VimAutomation.ViCore.Interop.V1.ApiVersion.None)
                propList.Add(pair.Key);
          }
          propertySpec.PathSet = propList.ToArray();

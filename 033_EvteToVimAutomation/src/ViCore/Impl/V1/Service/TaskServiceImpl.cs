@@ -168,7 +168,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          Sdk.Types.V1.TaskState? state,
          IList<string> connectionUidList)
       {
-         IList<TaskInterop> aliveTasks = CommonUtil.DowncastList<Sdk.Interop.V1.Task.TaskInterop, TaskInterop>(CoreServiceFactory.CoreService.TaskService.GetTaskList(null, connectionUidList));
+         IList<TaskInterop> aliveTasks = CoreServiceFactory.CoreService.TaskService.GetTaskList(null, connectionUidList).OfType<TaskInterop>().ToList();
 
          // Cleanup the cached entries when no state filter is applied.
          if (state == null)
