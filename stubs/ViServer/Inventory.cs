@@ -1,7 +1,8 @@
 // Stands in for the VI server's SOAP endpoint (/sdk, urn:vim25): its inventory, read from inventory.json
 // (a standalone host: its datacenter and folders, the host's compute resource and root pool, its
-// datastores, networks, distributed switches and virtual machines with their disks and network cards),
-// the managed objects' properties built from it, and the tasks the power operations run.
+// datastores, networks, distributed switches and virtual machines with their disks, network cards and
+// snapshots; pools and vApps below the root pool, user folders, more datacenters and standalone hosts),
+// the managed objects' properties built from it, and the tasks the operations run.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -23,6 +24,40 @@ namespace ViServer
       public List<VmData> Vms { get; set; } = new List<VmData>();
       public List<EntityData> Networks { get; set; } = new List<EntityData>();
       public List<SwitchData> DistributedSwitches { get; set; } = new List<SwitchData>();
+      /// <summary>The pools and vApps below the root pool, each naming its parent pool.</summary>
+      public List<PoolData> ResourcePools { get; set; } = new List<PoolData>();
+      /// <summary>Folders the user made, below the root folder or one another.</summary>
+      public List<PlacedData> Folders { get; set; } = new List<PlacedData>();
+      /// <summary>More (empty) datacenters, in the root folder or a user folder.</summary>
+      public List<PlacedData> Datacenters { get; set; } = new List<PlacedData>();
+      /// <summary>More standalone hosts' compute resources in the host folder (each with its own empty root pool).</summary>
+      public List<EntityData> ComputeResources { get; set; } = new List<EntityData>();
+   }
+
+   /// <summary>An entity with the folder holding it.</summary>
+   public sealed class PlacedData : EntityData
+   {
+      public string Parent { get; set; }
+   }
+
+   public sealed class PoolData : EntityData
+   {
+      public string Parent { get; set; }
+      /// <summary>True for a vApp (a VirtualApp object, also a pool).</summary>
+      public bool VApp { get; set; }
+      /// <summary>A vApp's state: started or stopped.</summary>
+      public string State { get; set; }
+      public AllocationData Cpu { get; set; } = new AllocationData();
+      public AllocationData Memory { get; set; } = new AllocationData();
+   }
+
+   public sealed class AllocationData
+   {
+      public long Reservation { get; set; }
+      public bool ExpandableReservation { get; set; } = true;
+      public long Limit { get; set; } = -1;
+      public int Shares { get; set; }
+      public string Level { get; set; } = "normal";
    }
 
    public sealed class AboutData
@@ -59,6 +94,8 @@ namespace ViServer
       public int NumCpuThreads { get; set; }
       public int CpuMhz { get; set; }
       public long MemoryMB { get; set; }
+      /// <summary>The compute resource of Data.ComputeResources holding the host; null for the main one.</summary>
+      public string ComputeResource { get; set; }
    }
 
    public sealed class DatastoreData : EntityData
@@ -85,6 +122,25 @@ namespace ViServer
       public long DiskGB { get; set; }
       public DateTime? BootTime { get; set; }
       public List<NicData> Nics { get; set; } = new List<NicData>();
+      /// <summary>The machine's snapshots, each naming its parent (null for a root one).</summary>
+      public List<SnapshotData> Snapshots { get; set; } = new List<SnapshotData>();
+      public string CurrentSnapshot { get; set; }
+      /// <summary>The pool or vApp holding the machine; null for the root pool.</summary>
+      public string ResourcePool { get; set; }
+      /// <summary>Whether the guest has tools (they run while the machine is on); reboots need them.</summary>
+      public bool Tools { get; set; }
+      /// <summary>How many times the guest was rebooted through its tools.</summary>
+      public int GuestReboots { get; set; }
+   }
+
+   public sealed class SnapshotData : EntityData
+   {
+      public string Parent { get; set; }
+      public int Key { get; set; }
+      public string Description { get; set; }
+      public DateTime CreateTime { get; set; }
+      public string PowerState { get; set; }
+      public bool Quiesced { get; set; }
    }
 
    public sealed class SwitchData : EntityData
@@ -127,6 +183,7 @@ namespace ViServer
       public DateTime? StartTime;
       public DateTime? CompleteTime;
       public int EventChainId;
+      public WireValue Result;
    }
 
    /// <summary>
@@ -159,6 +216,27 @@ namespace ViServer
       {
          var options = new JsonSerializerOptions { PropertyNameCaseInsensitive = true, ReadCommentHandling = JsonCommentHandling.Skip };
          return new Inventory(JsonSerializer.Deserialize<InventoryData>(File.ReadAllText(path), options));
+      }
+
+      /// <summary>The id ending of the root pool of a compute resource of Data.ComputeResources.</summary>
+      public const string RootPoolSuffix = "-pool";
+
+      /// <summary>A compute resource of Data.ComputeResources, or null.</summary>
+      public EntityData FindComputeResource(string id)
+      {
+         return Data.ComputeResources.FirstOrDefault(c => c.Id == id);
+      }
+
+      /// <summary>A pool or vApp below the root pool, or null.</summary>
+      public PoolData FindPool(string id)
+      {
+         return Data.ResourcePools.FirstOrDefault(p => p.Id == id);
+      }
+
+      /// <summary>The reference of a pool or vApp id (the root pool's too).</summary>
+      public Ref PoolRef(string id)
+      {
+         return new Ref(FindPool(id ?? "")?.VApp == true ? "VirtualApp" : "ResourcePool", id ?? Data.ResourcePool.Id);
       }
 
       public VmData FindVm(string id)
@@ -196,6 +274,18 @@ namespace ViServer
          return new Ref("Task", record.Id);
       }
 
+      /// <summary>Sets the result a task's info carries (for example the snapshot it created).</summary>
+      public void SetTaskResult(Ref task, WireValue result)
+      {
+         _tasks[task.Value].Result = result;
+      }
+
+      /// <summary>The machine holding the snapshot, or null.</summary>
+      public VmData FindSnapshotVm(string snapshotId)
+      {
+         return Data.Vms.FirstOrDefault(v => v.Snapshots.Any(s => s.Id == snapshotId));
+      }
+
       // ---- objects ---------------------------------------------------------------------------------
 
       /// <summary>Whether the reference names an object of the inventory.</summary>
@@ -216,11 +306,21 @@ namespace ViServer
             case "Folder":
                return FolderProperties(obj.Value);
             case "Datacenter":
-               return obj.Value == Data.Datacenter.Id ? DatacenterProperties() : null;
+               return obj.Value == Data.Datacenter.Id ? DatacenterProperties()
+                  : Data.Datacenters.FirstOrDefault(d => d.Id == obj.Value) is PlacedData datacenter ? EmptyDatacenterProperties(datacenter) : null;
             case "ComputeResource":
-               return obj.Value == Data.ComputeResource.Id ? ComputeResourceProperties() : null;
+               return obj.Value == Data.ComputeResource.Id ? ComputeResourceProperties(Data.ComputeResource, null)
+                  : FindComputeResource(obj.Value) is EntityData compute ? ComputeResourceProperties(compute, compute.Id) : null;
             case "ResourcePool":
-               return obj.Value == Data.ResourcePool.Id ? ResourcePoolProperties() : null;
+               if (obj.Value.EndsWith(RootPoolSuffix) && FindComputeResource(obj.Value.Substring(0, obj.Value.Length - RootPoolSuffix.Length)) is EntityData poolOwner)
+               {
+                  var ownerRef = new Ref("ComputeResource", poolOwner.Id);
+                  return With(Entity(Data.ResourcePool.Name, ownerRef, obj), ("owner", ownerRef), ("resourcePool", Refs(new Ref[0])), ("vm", Refs(new Ref[0])));
+               }
+               return obj.Value == Data.ResourcePool.Id ? ResourcePoolProperties(null)
+                  : FindPool(obj.Value) is PoolData pool && !pool.VApp ? ResourcePoolProperties(pool) : null;
+            case "VirtualApp":
+               return FindPool(obj.Value) is PoolData vapp && vapp.VApp ? ResourcePoolProperties(vapp) : null;
             case "HostSystem":
                var host = Data.Hosts.FirstOrDefault(h => h.Id == obj.Value);
                return host == null ? null : HostProperties(host);
@@ -236,6 +336,9 @@ namespace ViServer
             case "VirtualMachine":
                var vm = FindVm(obj.Value);
                return vm == null ? null : VmProperties(vm);
+            case "VirtualMachineSnapshot":
+               var owner = FindSnapshotVm(obj.Value);
+               return owner == null ? null : SnapshotProperties(owner, owner.Snapshots.First(x => x.Id == obj.Value));
             case "Task":
                return _tasks.TryGetValue(obj.Value, out var task) ? TaskProperties(task) : null;
             case "TaskManager":
@@ -337,13 +440,13 @@ namespace ViServer
          switch (id)
          {
             case RootFolder:
-               return With(Entity("ha-folder-root", null, new Ref("Folder", id)), ("childEntity", Refs(new[] { datacenter })),
-                  ("childType", Strings("Datacenter")));
+               return With(Entity("ha-folder-root", null, new Ref("Folder", id)), ("childEntity", Refs(new[] { datacenter }.Concat(FolderChildren(id)))),
+                  ("childType", Strings("Datacenter", "Folder")));
             case VmFolder:
-               return With(Entity("vm", datacenter, new Ref("Folder", id)), ("childEntity", Refs("VirtualMachine", Data.Vms.Select(v => v.Id))),
+               return With(Entity("vm", datacenter, new Ref("Folder", id)), ("childEntity", Refs(Data.Vms.Select(v => new Ref("VirtualMachine", v.Id)).Concat(Data.ResourcePools.Where(p => p.VApp).Select(p => new Ref("VirtualApp", p.Id))))),
                   ("childType", Strings("VirtualMachine", "VirtualApp")));
             case HostFolder:
-               return With(Entity("host", datacenter, new Ref("Folder", id)), ("childEntity", Refs("ComputeResource", new[] { Data.ComputeResource.Id })),
+               return With(Entity("host", datacenter, new Ref("Folder", id)), ("childEntity", Refs("ComputeResource", new[] { Data.ComputeResource.Id }.Concat(Data.ComputeResources.Select(c => c.Id)))),
                   ("childType", Strings("ComputeResource")));
             case DatastoreFolder:
                return With(Entity("datastore", datacenter, new Ref("Folder", id)), ("childEntity", Refs("Datastore", Data.Datastores.Select(d => d.Id))),
@@ -352,8 +455,37 @@ namespace ViServer
                return With(Entity("network", datacenter, new Ref("Folder", id)), ("childEntity", Refs(Data.Networks.Select(n => new Ref("Network", n.Id)).Concat(Data.DistributedSwitches.Select(d => new Ref(SwitchType, d.Id))))),
                   ("childType", Strings("Network", "DistributedVirtualSwitch")));
             default:
-               return null;
+               var folder = Data.Folders.FirstOrDefault(f => f.Id == id);
+               if (folder != null)
+               {
+                  return With(Entity(folder.Name, new Ref("Folder", folder.Parent), new Ref("Folder", id)), ("childEntity", Refs(FolderChildren(id))),
+                     ("childType", Strings("Datacenter", "Folder")));
+               }
+               // the (empty) folders of a datacenter of Data.Datacenters: "<datacenter>-vm" and so on
+               var dc = Data.Datacenters.FirstOrDefault(d => id.StartsWith(d.Id + "-") && DatacenterFolders.Contains(id.Substring(d.Id.Length + 1)));
+               return dc == null ? null : With(Entity(id.Substring(dc.Id.Length + 1), new Ref("Datacenter", dc.Id), new Ref("Folder", id)),
+                  ("childEntity", Refs(new Ref[0])), ("childType", Strings()));
          }
+      }
+
+      private static readonly string[] DatacenterFolders = { "vm", "host", "datastore", "network" };
+
+      /// <summary>The user folders and extra datacenters a folder holds.</summary>
+      private IEnumerable<Ref> FolderChildren(string folder)
+      {
+         return Data.Folders.Where(f => f.Parent == folder).Select(f => new Ref("Folder", f.Id))
+            .Concat(Data.Datacenters.Where(d => d.Parent == folder).Select(d => new Ref("Datacenter", d.Id)));
+      }
+
+      private List<(string, WireValue)> EmptyDatacenterProperties(PlacedData datacenter)
+      {
+         return With(Entity(datacenter.Name, new Ref("Folder", datacenter.Parent), new Ref("Datacenter", datacenter.Id)),
+            ("vmFolder", new Ref("Folder", datacenter.Id + "-vm")),
+            ("hostFolder", new Ref("Folder", datacenter.Id + "-host")),
+            ("datastoreFolder", new Ref("Folder", datacenter.Id + "-datastore")),
+            ("networkFolder", new Ref("Folder", datacenter.Id + "-network")),
+            ("datastore", Refs("Datastore", new string[0])),
+            ("network", Refs("Network", new string[0])));
       }
 
       private static List<(string, WireValue)> With(List<(string, WireValue)> list, params (string, WireValue)[] more)
@@ -373,35 +505,66 @@ namespace ViServer
             ("network", Refs("Network", Data.Networks.Select(n => n.Id))));
       }
 
-      private List<(string, WireValue)> ComputeResourceProperties()
+      /// <summary>A compute resource's properties: the main one (<paramref name="key"/> null) or one of Data.ComputeResources.</summary>
+      private List<(string, WireValue)> ComputeResourceProperties(EntityData compute, string key)
       {
-         var cpu = Data.Hosts.Sum(h => (long)h.CpuMhz * h.NumCpuCores);
-         var memory = Data.Hosts.Sum(h => h.MemoryMB) * 1024 * 1024;
-         return With(Entity(Data.ComputeResource.Name, new Ref("Folder", HostFolder), new Ref("ComputeResource", Data.ComputeResource.Id)),
-            ("resourcePool", new Ref("ResourcePool", Data.ResourcePool.Id)),
-            ("host", Refs("HostSystem", Data.Hosts.Select(h => h.Id))),
+         var hosts = Data.Hosts.Where(h => h.ComputeResource == key).ToList();
+         var cpu = hosts.Sum(h => (long)h.CpuMhz * h.NumCpuCores);
+         var memory = hosts.Sum(h => h.MemoryMB) * 1024 * 1024;
+         return With(Entity(compute.Name, new Ref("Folder", HostFolder), new Ref("ComputeResource", compute.Id)),
+            ("resourcePool", new Ref("ResourcePool", key == null ? Data.ResourcePool.Id : key + RootPoolSuffix)),
+            ("host", Refs("HostSystem", hosts.Select(h => h.Id))),
             ("datastore", Refs("Datastore", Data.Datastores.Select(d => d.Id))),
             ("network", Refs("Network", Data.Networks.Select(n => n.Id))),
-            ("configurationEx", new Data("ComputeResourceConfigInfo").Set("vmSwapPlacement", WireValue.Str(Data.ComputeResource.VmSwapPlacement))),
+            ("configurationEx", new Data("ComputeResourceConfigInfo").Set("vmSwapPlacement", WireValue.Str(compute.VmSwapPlacement))),
             ("summary", new Data("ComputeResourceSummary")
                .Set("totalCpu", WireValue.Int(cpu))
                .Set("totalMemory", WireValue.Long(memory))
-               .Set("numCpuCores", WireValue.Short(Data.Hosts.Sum(h => h.NumCpuCores)))
-               .Set("numCpuThreads", WireValue.Short(Data.Hosts.Sum(h => h.NumCpuThreads)))
+               .Set("numCpuCores", WireValue.Short(hosts.Sum(h => h.NumCpuCores)))
+               .Set("numCpuThreads", WireValue.Short(hosts.Sum(h => h.NumCpuThreads)))
                .Set("effectiveCpu", WireValue.Int(cpu))
                .Set("effectiveMemory", WireValue.Long(memory / 1024 / 1024))
-               .Set("numHosts", WireValue.Int(Data.Hosts.Count))
-               .Set("numEffectiveHosts", WireValue.Int(Data.Hosts.Count))
+               .Set("numHosts", WireValue.Int(hosts.Count))
+               .Set("numEffectiveHosts", WireValue.Int(hosts.Count))
                .Set("overallStatus", WireValue.Enum("ManagedEntityStatus", "green"))));
       }
 
-      private List<(string, WireValue)> ResourcePoolProperties()
+      /// <summary>The hosts of the main compute resource.</summary>
+      private IEnumerable<HostData> MainHosts => Data.Hosts.Where(h => h.ComputeResource == null);
+
+      /// <summary>The root pool's properties (for null) or those of a pool or vApp below it.</summary>
+      private List<(string, WireValue)> ResourcePoolProperties(PoolData pool)
       {
          var owner = new Ref("ComputeResource", Data.ComputeResource.Id);
-         return With(Entity(Data.ResourcePool.Name, owner, new Ref("ResourcePool", Data.ResourcePool.Id)),
+         var id = pool?.Id;
+         var self = pool == null ? new Ref("ResourcePool", Data.ResourcePool.Id) : PoolRef(id);
+         var list = With(Entity(pool == null ? Data.ResourcePool.Name : pool.Name, pool == null ? owner : PoolRef(pool.Parent), self),
             ("owner", owner),
-            ("resourcePool", Refs("ResourcePool", new string[0])),
-            ("vm", Refs("VirtualMachine", Data.Vms.Select(v => v.Id))));
+            ("resourcePool", Refs(Data.ResourcePools.Where(p => p.Parent == id).Select(p => PoolRef(p.Id)))),
+            ("vm", Refs("VirtualMachine", Data.Vms.Where(v => v.ResourcePool == id).Select(v => v.Id))),
+            ("config", new Data("ResourceConfigSpec")
+               .Set("entity", self)
+               .Set("cpuAllocation", Allocation(pool?.Cpu ?? new AllocationData { ExpandableReservation = false, Limit = MainHosts.Sum(h => (long)h.CpuMhz * h.NumCpuCores), Reservation = MainHosts.Sum(h => (long)h.CpuMhz * h.NumCpuCores), Level = "high" }))
+               .Set("memoryAllocation", Allocation(pool?.Memory ?? new AllocationData { ExpandableReservation = false, Limit = MainHosts.Sum(h => h.MemoryMB), Reservation = MainHosts.Sum(h => h.MemoryMB), Level = "high" }))));
+         if (pool != null && pool.VApp)
+         {
+            list.Add(("parentFolder", new Ref("Folder", VmFolder)));
+            list.Add(("summary", new Data("VirtualAppSummary")
+               .Set("name", WireValue.Str(pool.Name))
+               .Set("config", new Data("ResourceConfigSpec").Set("cpuAllocation", Allocation(pool.Cpu)).Set("memoryAllocation", Allocation(pool.Memory)))
+               .Set("vAppState", WireValue.Enum("VirtualAppVAppState", pool.State ?? "stopped"))));
+         }
+         return list;
+      }
+
+      private static Data Allocation(AllocationData a)
+      {
+         var shares = a.Level == "custom" ? a.Shares : a.Level == "high" ? 8000 : a.Level == "low" ? 2000 : 4000;
+         return new Data("ResourceAllocationInfo")
+            .Set("reservation", WireValue.Long(a.Reservation))
+            .Set("expandableReservation", WireValue.Bool(a.ExpandableReservation))
+            .Set("limit", WireValue.Long(a.Limit))
+            .Set("shares", new Data("SharesInfo").Set("shares", WireValue.Int(shares)).Set("level", WireValue.Enum("SharesLevel", a.Level)));
       }
 
       private List<(string, WireValue)> HostProperties(HostData host)
@@ -459,7 +622,7 @@ namespace ViServer
          var configManager = new Data("HostConfigManager")
             .Set("datastoreSystem", new Ref("HostDatastoreSystem", "datastoreSystem-" + host.Id))
             .Set("storageSystem", new Ref("HostStorageSystem", "storageSystem-" + host.Id));
-         return With(Entity(host.Name, new Ref("ComputeResource", Data.ComputeResource.Id), self),
+         return With(Entity(host.Name, new Ref("ComputeResource", host.ComputeResource ?? Data.ComputeResource.Id), self),
             ("runtime", runtime),
             ("hardware", hardwareInfo),
             ("config", config),
@@ -601,6 +764,11 @@ namespace ViServer
             .Set("wakeOnLanEnabled", WireValue.Bool(true));
       }
 
+      private static string ToolsStatus(VmData vm)
+      {
+         return !vm.Tools ? "toolsNotInstalled" : vm.PowerState == "poweredOn" ? "toolsOk" : "toolsNotRunning";
+      }
+
       private List<(string, WireValue)> VmProperties(VmData vm)
       {
          var self = new Ref("VirtualMachine", vm.Id);
@@ -648,7 +816,8 @@ namespace ViServer
                .Set("memoryMB", WireValue.Int(vm.MemoryMB))
                .Set("device", new Arr("VirtualDevice", new WireValue[] { disk }.Concat(vm.Nics.Select((n, i) => (WireValue)Nic(vm, n, i))))));
          var guest = new Data("GuestInfo")
-            .Set("toolsStatus", WireValue.Enum("VirtualMachineToolsStatus", "toolsNotInstalled"))
+            .Set("toolsStatus", WireValue.Enum("VirtualMachineToolsStatus", ToolsStatus(vm)))
+            .Set("toolsRunningStatus", WireValue.Str(vm.Tools && poweredOn ? "guestToolsRunning" : "guestToolsNotRunning"))
             .Set("guestId", WireValue.Str(vm.GuestId))
             .Set("guestFullName", WireValue.Str(vm.GuestFullName))
             .Set("guestState", WireValue.Str(poweredOn ? "running" : "notRunning"));
@@ -658,7 +827,7 @@ namespace ViServer
             .Set("guest", new Data("VirtualMachineGuestSummary")
                .Set("guestId", WireValue.Str(vm.GuestId))
                .Set("guestFullName", WireValue.Str(vm.GuestFullName))
-               .Set("toolsStatus", WireValue.Enum("VirtualMachineToolsStatus", "toolsNotInstalled")))
+               .Set("toolsStatus", WireValue.Enum("VirtualMachineToolsStatus", ToolsStatus(vm))))
             .Set("config", new Data("VirtualMachineConfigSummary")
                .Set("name", WireValue.Str(vm.Name))
                .Set("template", WireValue.Bool(false))
@@ -685,9 +854,37 @@ namespace ViServer
             ("runtime", runtime),
             ("guest", guest),
             ("summary", summary),
-            ("resourcePool", new Ref("ResourcePool", Data.ResourcePool.Id)),
+            ("resourcePool", PoolRef(vm.ResourcePool)),
             ("datastore", Refs("Datastore", datastore == null ? new string[0] : new[] { datastore.Id })),
-            ("network", Refs("Network", vm.Nics.Select(n => n.Network).Distinct())));
+            ("network", Refs("Network", vm.Nics.Select(n => n.Network).Distinct())),
+            ("snapshot", vm.Snapshots.Count == 0 ? null : new Data("VirtualMachineSnapshotInfo")
+               .Set("currentSnapshot", vm.CurrentSnapshot == null ? null : new Ref("VirtualMachineSnapshot", vm.CurrentSnapshot))
+               .Set("rootSnapshotList", SnapshotTrees(vm, null))),
+            ("rootSnapshot", Refs("VirtualMachineSnapshot", vm.Snapshots.Where(x => x.Parent == null).Select(x => x.Id))));
+      }
+
+      /// <summary>The snapshot trees under <paramref name="parent"/> (the roots for null).</summary>
+      private Arr SnapshotTrees(VmData vm, string parent)
+      {
+         return new Arr("VirtualMachineSnapshotTree", vm.Snapshots.Where(x => x.Parent == parent).Select(x => (WireValue)new Data("VirtualMachineSnapshotTree")
+            .Set("snapshot", new Ref("VirtualMachineSnapshot", x.Id))
+            .Set("vm", new Ref("VirtualMachine", vm.Id))
+            .Set("name", WireValue.Str(x.Name))
+            .Set("description", WireValue.Str(x.Description ?? ""))
+            .Set("id", WireValue.Int(x.Key))
+            .Set("createTime", WireValue.Time(x.CreateTime))
+            .Set("state", WireValue.Enum("VirtualMachinePowerState", x.PowerState))
+            .Set("quiesced", WireValue.Bool(x.Quiesced))
+            .Set("childSnapshotList", vm.Snapshots.Any(c => c.Parent == x.Id) ? SnapshotTrees(vm, x.Id) : null)));
+      }
+
+      private List<(string, WireValue)> SnapshotProperties(VmData vm, SnapshotData snapshot)
+      {
+         return new List<(string, WireValue)>
+         {
+            ("vm", new Ref("VirtualMachine", vm.Id)),
+            ("childSnapshot", Refs("VirtualMachineSnapshot", vm.Snapshots.Where(c => c.Parent == snapshot.Id).Select(c => c.Id)))
+         };
       }
 
       /// <summary>The operations this server runs as tasks: their description ids and labels.</summary>
@@ -696,7 +893,15 @@ namespace ViServer
          ("VirtualMachine.powerOn", "Power On virtual machine"),
          ("VirtualMachine.powerOff", "Power Off virtual machine"),
          ("VirtualMachine.suspend", "Suspend virtual machine"),
-         ("VirtualMachine.reset", "Reset virtual machine")
+         ("VirtualMachine.reset", "Reset virtual machine"),
+         ("VirtualMachine.createSnapshot", "Create virtual machine snapshot"),
+         ("vm.Snapshot.remove", "Remove snapshot"),
+         ("VirtualApp.powerOn", "Power On vApp"),
+         ("ResourcePool.destroy", "Delete resource pool"),
+         ("VirtualApp.destroy", "Delete vApp"),
+         ("Datacenter.destroy", "Delete datacenter"),
+         ("Folder.destroy", "Delete folder"),
+         ("ComputeResource.destroy", "Remove host")
       };
 
       private static Data Element(string key, string label)
@@ -741,6 +946,7 @@ namespace ViServer
             .Set("error", task.ErrorFault == null ? null : new Data("LocalizedMethodFault")
                .Set("fault", new Data(task.ErrorFault))
                .Set("localizedMessage", WireValue.Str(task.ErrorMessage)))
+            .Set("result", task.Result, true)
             .Set("reason", new Data("TaskReasonUser").Set("userName", WireValue.Str(task.UserName)))
             .Set("queueTime", WireValue.Time(task.QueueTime))
             .Set("startTime", task.StartTime.HasValue ? WireValue.Time(task.StartTime.Value) : null)

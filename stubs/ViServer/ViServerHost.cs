@@ -1,7 +1,8 @@
 // Stands in for the VI server's SOAP endpoint (/sdk, urn:vim25): an HttpListener on 127.0.0.1 answering
 // the SOAP 1.1 operations the VI client sends for connecting, reading the inventory, powering virtual
 // machines on, off, suspending and resetting them, and disconnecting, with the session in the
-// evteto_soap_session cookie.
+// evteto_soap_session cookie; the other changes are in ViServerHost.Changes.cs, the internal
+// (urn:internalvim25) operations in InternalVim.cs.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -13,7 +14,7 @@ using System.Xml.Linq;
 
 namespace ViServer
 {
-   public sealed class ViServerHost : IDisposable
+   public sealed partial class ViServerHost : IDisposable
    {
       private const string SessionCookieName = "evteto_soap_session";
       private static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
@@ -145,7 +146,7 @@ namespace ViServer
                      ("object", FilterSpec.ParseRef(operation.Element(Vim + "_this"))), ("privilegeId", WireValue.Str("System.View")));
                }
                var result = Invoke(name, operation, session, context.Response);
-               response = Envelope(new XElement(Vim + (name + "Response"), result));
+               response = Envelope(new XElement(operation.Name.Namespace + (name + "Response"), result));
             }
             catch (VimFaultException fault)
             {
@@ -223,6 +224,10 @@ namespace ViServer
          var self = FilterSpec.ParseRef(operation.Element(Vim + "_this"));
          lock (Inventory.Lock)
          {
+            if (operation.Name.Namespace == InternalVim.Ns)
+            {
+               return InternalVim.Invoke(name, operation, Inventory).ToList();
+            }
             switch (name)
             {
                case "RetrieveServiceContent":
@@ -260,6 +265,19 @@ namespace ViServer
                   return Returnval(PowerTask(self, session, "SuspendVM_Task", "VirtualMachine.suspend", "suspended", "poweredOn")).ToList();
                case "ResetVM_Task":
                   return Returnval(PowerTask(self, session, "ResetVM_Task", "VirtualMachine.reset", "poweredOn", "poweredOn")).ToList();
+               case "RebootGuest":
+                  RebootGuest(self);
+                  return Enumerable.Empty<XElement>();
+               case "MoveIntoResourcePool":
+                  MoveIntoResourcePool(self, operation.Elements(Vim + "list").Select(FilterSpec.ParseRef).ToList());
+                  return Enumerable.Empty<XElement>();
+               default:
+                  var changed = InvokeChange(name, self, operation, session);
+                  if (changed != null)
+                  {
+                     return Returnval(changed).ToList();
+                  }
+                  break;
             }
          }
          switch (name)

@@ -26,27 +26,10 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
       [Fact]
       public void ConnectListStartAndDisconnect()
       {
-         var inventory = Inventory.Load(Path.Combine(Path.GetDirectoryName(typeof(ViServerHost).Assembly.Location), "inventory.json"));
-         using var server = new ViServerHost(inventory);
-         server.Start(LoopbackServer.FreePort());
-
-         // What the module's start does on import: the ViCore component (its object and task providers) and the
-         // ViCore cmdlets component.
-         ComponentManager.StartComponents(new[] { typeof(ViCoreComponentImpl), typeof(ViCoreCmdletsComponentImpl), typeof(VDComponentImpl), typeof(VDCommandsComponentImpl) });
-
-         using var ps = PowerShell.Create(InitialSessionState.CreateDefault2());
-         // The providers' drives may exist already from another test's import in this process.
-         ps.AddCommand("Import-Module").AddParameter("Name", typeof(GetViToolkitVersion).Assembly.Location).Invoke();
-         ps.Commands.Clear();
-         ps.AddCommand("Import-Module").AddParameter("Name", typeof(VDCommandsComponentImpl).Assembly.Location).Invoke();
-         PSObject[] Run(string script)
-         {
-            ps.Commands.Clear();
-            ps.Streams.ClearStreams();
-            var output = ps.AddScript(script).Invoke().ToArray();
-            Assert.True(ps.Streams.Error.Count == 0, script + ": " + string.Join("\n", ps.Streams.Error.Select(e => e.ToString())));
-            return output;
-         }
+         var (inventory, server, ps) = Start();
+         using var _ = server;
+         using var __ = ps;
+         PSObject[] Run(string script) => RunScript(ps, script);
 
          var connected = Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
          Assert.Equal("127.0.0.1", Assert.Single(connected).Properties["Name"].Value);
@@ -64,14 +47,14 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
 
          // The inventory cmdlets read the host, its machines, their network cards and the distributed switch from the
          // stand-in's inventory; Suspend-VM changes it.
-         var host = Run("Get-VMHost | ForEach-Object { '{0}|{1}|{2}|{3}' -f $_.NumCpu, $_.CpuTotalMhz, $_.MemoryTotalGB, $_.ProcessorType }");
+         var host = Run("Get-VMHost -Id HostSystem-ha-host | ForEach-Object { '{0}|{1}|{2}|{3}' -f $_.NumCpu, $_.CpuTotalMhz, $_.MemoryTotalGB, $_.ProcessorType }");
          Assert.Equal("8|19200|64|Generic x86-64 CPU", Assert.Single(host).ToString());
          Assert.Equal(new[] { "db01", "web01" }, Run("Get-VM -Location (Get-VMHost) | Sort-Object Name | ForEach-Object { $_.Name }").Select(v => v.ToString()).ToArray());
          var nics = Run("Get-VM -Name db01 | Get-NetworkAdapter | ForEach-Object { '{0}|{1}|{2}' -f $_.Name, $_.NetworkName, $_.MacAddress }");
          Assert.Equal(new[] { "Network adapter 1|VM Network|00:0c:29:aa:00:21", "Network adapter 2|Backend|00:0c:29:aa:00:22" }, nics.Select(n => n.ToString()).ToArray());
          var switches = Run("Get-VDSwitch | ForEach-Object { '{0}|{1}|{2}|{3}' -f $_.Name, $_.NumPorts, $_.Mtu, $_.NumUplinkPorts }");
          Assert.Equal("DSwitch-Lab|24|9000|2", Assert.Single(switches).ToString());
-         Assert.Equal("ha-datacenter", Run("(Get-Datacenter).Name").Single().ToString());
+         Assert.Equal(new[] { "ha-datacenter", "Lab", "Old" }, Run("Get-Datacenter | Sort-Object Name | ForEach-Object { $_.Name }").Select(d => d.ToString()).ToArray());
          Assert.Equal("datastore1|380|500", Run("Get-Datastore | ForEach-Object { '{0}|{1}|{2}' -f $_.Name, $_.FreeSpaceGB, $_.CapacityGB }").Single().ToString());
          Assert.Equal("Hard disk 1|40", Run("Get-VM web01 | Get-HardDisk | ForEach-Object { '{0}|{1}' -f $_.Name, $_.CapacityGB }").Single().ToString());
          Run("Suspend-VM -VM db01 -Confirm:$false");
@@ -81,6 +64,90 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Run("Disconnect-VIServer -Confirm:$false");
          Assert.Equal("Logout", server.Operations.Last());
          Assert.Null(ps.Runspace.SessionStateProxy.GetVariable("DefaultVIServer"));
+      }
+
+      /// <summary>
+      /// The jobs that change the stand-in's inventory: reboot a guest, kill a machine through the host's
+      /// process handler, take, list and remove snapshots, create, move and remove a pool, remove a
+      /// datacenter and a folder with its datacenter, start a vApp, remove a host.
+      /// </summary>
+      [Fact]
+      public void ChangeTheInventory()
+      {
+         var (inventory, server, ps) = Start();
+         using var _ = server;
+         using var __ = ps;
+         PSObject[] Run(string script) => RunScript(ps, script);
+         Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
+         var db01 = inventory.FindVm("2");
+
+         var bootTime = db01.BootTime;
+         Run("Restart-VMGuest -VM db01 -Confirm:$false");
+         Assert.Equal(1, db01.GuestReboots);
+         Assert.NotEqual(bootTime, db01.BootTime);
+         // -Kill ends the machine's process found by its uuid, not through the power-off task.
+         Assert.Equal("PoweredOff", Run("Stop-VM -VM db01 -Kill -Confirm:$false | ForEach-Object { $_.PowerState.ToString() }").Single().ToString());
+         Assert.Equal("poweredOff", db01.PowerState);
+         Assert.Contains("ExecuteSoap", server.Operations);
+         Assert.DoesNotContain("PowerOffVM_Task", server.Operations);
+
+         // Removing the first of two snapshots leaves the second, now a root one, current.
+         Run("New-Snapshot -VM web01 -Name s1; New-Snapshot -VM web01 -Name s2 -Description two");
+         Assert.Equal(new[] { "s1|False", "s2|True" }, Run("Get-Snapshot -VM web01 | ForEach-Object { '{0}|{1}' -f $_.Name, $_.IsCurrent }").Select(o => o.ToString()).ToArray());
+         Run("Get-Snapshot -VM web01 -Name s1 | Remove-Snapshot -Confirm:$false");
+         var s2 = Assert.Single(inventory.FindVm("1").Snapshots);
+         Assert.Equal(("s2", null, s2.Id), (s2.Name, s2.Parent, inventory.FindVm("1").CurrentSnapshot));
+
+         Run("New-ResourcePool -Location (Get-ResourcePool -Id ResourcePool-ha-root-pool) -Name Test -CpuSharesLevel High");
+         var pool = inventory.Data.ResourcePools.Single(p => p.Name == "Test");
+         Assert.Equal((null, "high"), (pool.Parent, pool.Cpu.Level));
+         Run("Move-ResourcePool -ResourcePool Test -Destination (Get-ResourcePool Dev)");
+         Assert.Equal("pool-dev", pool.Parent);
+         Run("Remove-ResourcePool -ResourcePool Test -Confirm:$false");
+         Assert.DoesNotContain(pool, inventory.Data.ResourcePools);
+
+         Run("Remove-Datacenter -Datacenter Lab -Confirm:$false");
+         Assert.Equal("Old", Assert.Single(inventory.Data.Datacenters).Name);
+         Run("Get-Folder Archive | Remove-Inventory -Confirm:$false");
+         Assert.Empty(inventory.Data.Folders);
+         Assert.Empty(inventory.Data.Datacenters);
+
+         Assert.Equal("Started", Run("Start-VApp -VApp Shop | ForEach-Object { $_.Status.ToString() }").Single().ToString());
+         Assert.Equal("started", inventory.FindPool("vapp-shop").State);
+         Run("Get-VMHost -Id HostSystem-host-2 | Remove-VMHost -Confirm:$false");
+         Assert.Equal("ha-host", Assert.Single(inventory.Data.Hosts).Id);
+         Run("Disconnect-VIServer -Confirm:$false");
+      }
+
+      /// <summary>
+      /// The stand-in on a free port with a fresh inventory, and a PowerShell with the module's ViCore and
+      /// distributed switch cmdlets imported (started as the module's import starts them).
+      /// </summary>
+      private static (Inventory, ViServerHost, PowerShell) Start()
+      {
+         var inventory = Inventory.Load(Path.Combine(Path.GetDirectoryName(typeof(ViServerHost).Assembly.Location), "inventory.json"));
+         var server = new ViServerHost(inventory);
+         server.Start(LoopbackServer.FreePort());
+
+         // What the module's start does on import: the ViCore component (its object and task providers) and the
+         // ViCore cmdlets component.
+         ComponentManager.StartComponents(new[] { typeof(ViCoreComponentImpl), typeof(ViCoreCmdletsComponentImpl), typeof(VDComponentImpl), typeof(VDCommandsComponentImpl) });
+
+         var ps = PowerShell.Create(InitialSessionState.CreateDefault2());
+         // The providers' drives may exist already from another test's import in this process.
+         ps.AddCommand("Import-Module").AddParameter("Name", typeof(GetViToolkitVersion).Assembly.Location).Invoke();
+         ps.Commands.Clear();
+         ps.AddCommand("Import-Module").AddParameter("Name", typeof(VDCommandsComponentImpl).Assembly.Location).Invoke();
+         return (inventory, server, ps);
+      }
+
+      private static PSObject[] RunScript(PowerShell ps, string script)
+      {
+         ps.Commands.Clear();
+         ps.Streams.ClearStreams();
+         var output = ps.AddScript(script).Invoke().ToArray();
+         Assert.True(ps.Streams.Error.Count == 0, script + ": " + string.Join("\n", ps.Streams.Error.Select(e => e.ToString())));
+         return output;
       }
    }
 }
