@@ -1,10 +1,14 @@
 using System;
+using System.Reflection;
+
+// The module's version (ModuleVersion in EvteTo.VimAutomation.psd1), which ProductInfo reports.
+[assembly: AssemblyVersion("1.0.0.0")]
 
 namespace EvteTo.VimAutomation.ViCore
 {
    /// <summary>
    /// The module's name and version, as the version cmdlet, the configuration prompts and the
-   /// error report show them. The version is the assembly version of the module's libraries.
+   /// error report show them. The version is this assembly's, the module's version.
    /// </summary>
    public static class ProductInfo
    {
