@@ -1212,6 +1212,12 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
       /// </summary>
       protected override Boolean TryValidateParameterListEx_OnProcessRecord()
       {
+         // Placement parameters not given still hold their "not given" placeholders; the checks
+         // below test them for null.
+         if (ParameterBinder.IsDefaultValue(_resourceContainer)) _resourceContainer = null;
+         if (ParameterBinder.IsDefaultValue(_host)) _host = null;
+         if (ParameterBinder.IsDefaultValue(_vApp)) _vApp = null;
+         if (ParameterBinder.IsDefaultValue(_location)) _location = null;
          // DiskMB and DiskGB both write _diskMB, and MemoryMB and MemoryGB both write _memoryMB.
          // The unit check runs on the Specified flags, because the stored values cannot show which
          // parameter set them.

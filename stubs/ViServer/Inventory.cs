@@ -1,7 +1,7 @@
 // Stands in for the VI server's SOAP endpoint (/sdk, urn:vim25): its inventory, read from inventory.json
 // (a standalone host: its datacenter and folders, the host's compute resource and root pool, its
-// datastores, networks, distributed switches and virtual machines with their disks, network cards and
-// snapshots; pools and vApps below the root pool, user folders, more datacenters and standalone hosts),
+// datastores, networks, distributed switches with their port groups and virtual machines with their
+// disks, network cards and snapshots, the guest systems and devices new machines get (environment browser); pools and vApps below the root pool, user folders, more datacenters and standalone hosts),
 // the managed objects' properties built from it, and the tasks the operations run.
 using System;
 using System.Collections.Generic;
@@ -24,6 +24,10 @@ namespace ViServer
       public List<VmData> Vms { get; set; } = new List<VmData>();
       public List<EntityData> Networks { get; set; } = new List<EntityData>();
       public List<SwitchData> DistributedSwitches { get; set; } = new List<SwitchData>();
+      /// <summary>The guest systems the hosts run machines of (the config option's guest descriptors).</summary>
+      public List<GuestOsData> GuestOs { get; set; } = new List<GuestOsData>();
+      /// <summary>The distributed switches' port groups, each naming its switch.</summary>
+      public List<PortgroupData> Portgroups { get; set; } = new List<PortgroupData>();
       /// <summary>The pools and vApps below the root pool, each naming its parent pool.</summary>
       public List<PoolData> ResourcePools { get; set; } = new List<PoolData>();
       /// <summary>Folders the user made, below the root folder or one another.</summary>
@@ -159,6 +163,30 @@ namespace ViServer
       public string LinkDiscoveryOperation { get; set; }
    }
 
+   public sealed class GuestOsData
+   {
+      public string Id { get; set; }
+      public string FullName { get; set; }
+      public string Family { get; set; }
+      public int SupportedMaxCpus { get; set; }
+      public int RecommendedMemMB { get; set; }
+      public int RecommendedDiskSizeMB { get; set; }
+      public string RecommendedScsiController { get; set; }
+      public string RecommendedEthernetCard { get; set; }
+   }
+
+   /// <summary>A port group of a distributed switch (its uplink port group has Uplink set).</summary>
+   public sealed class PortgroupData : EntityData
+   {
+      public string Switch { get; set; }
+      public int NumPorts { get; set; }
+      public int VlanId { get; set; }
+      /// <summary>The port binding: earlyBinding, lateBinding or ephemeral.</summary>
+      public string Type { get; set; } = "earlyBinding";
+      public string Description { get; set; }
+      public bool Uplink { get; set; }
+   }
+
    public sealed class NicData
    {
       public string Type { get; set; }
@@ -198,6 +226,8 @@ namespace ViServer
       public const string NetworkFolder = "ha-folder-network";
       /// <summary>The managed object type of a distributed switch.</summary>
       public const string SwitchType = "EvtetoDistributedVirtualSwitch";
+      /// <summary>The managed object type of a distributed switch's port group.</summary>
+      public const string PortgroupType = "DistributedVirtualPortgroup";
 
       private readonly Dictionary<string, TaskRecord> _tasks = new Dictionary<string, TaskRecord>();
       private int _nextTask = 1;
@@ -330,6 +360,9 @@ namespace ViServer
             case SwitchType:
                var distributedSwitch = Data.DistributedSwitches.FirstOrDefault(d => d.Id == obj.Value);
                return distributedSwitch == null ? null : SwitchProperties(distributedSwitch);
+            case PortgroupType:
+               var portgroup = Data.Portgroups.FirstOrDefault(g => g.Id == obj.Value);
+               return portgroup == null ? null : PortgroupProperties(portgroup);
             case "Network":
                var network = Data.Networks.FirstOrDefault(n => n.Id == obj.Value);
                return network == null ? null : NetworkProperties(network);
@@ -339,6 +372,9 @@ namespace ViServer
             case "VirtualMachineSnapshot":
                var owner = FindSnapshotVm(obj.Value);
                return owner == null ? null : SnapshotProperties(owner, owner.Snapshots.First(x => x.Id == obj.Value));
+            case "EnvironmentBrowser":
+               return EnvironmentBrowserCompute(obj.Value) == null ? null
+                  : new List<(string, WireValue)> { ("datastoreBrowser", new Ref("HostDatastoreBrowser", "ha-host-datastorebrowser")) };
             case "Task":
                return _tasks.TryGetValue(obj.Value, out var task) ? TaskProperties(task) : null;
             case "TaskManager":
@@ -452,8 +488,9 @@ namespace ViServer
                return With(Entity("datastore", datacenter, new Ref("Folder", id)), ("childEntity", Refs("Datastore", Data.Datastores.Select(d => d.Id))),
                   ("childType", Strings("Datastore")));
             case NetworkFolder:
-               return With(Entity("network", datacenter, new Ref("Folder", id)), ("childEntity", Refs(Data.Networks.Select(n => new Ref("Network", n.Id)).Concat(Data.DistributedSwitches.Select(d => new Ref(SwitchType, d.Id))))),
-                  ("childType", Strings("Network", "DistributedVirtualSwitch")));
+               return With(Entity("network", datacenter, new Ref("Folder", id)), ("childEntity", Refs(Data.Networks.Select(n => new Ref("Network", n.Id)).Concat(Data.DistributedSwitches.Select(d => new Ref(SwitchType, d.Id)))
+                  .Concat(Data.Portgroups.Select(g => new Ref(PortgroupType, g.Id))))),
+                  ("childType", Strings("Network", "DistributedVirtualSwitch", "DistributedVirtualPortgroup")));
             default:
                var folder = Data.Folders.FirstOrDefault(f => f.Id == id);
                if (folder != null)
@@ -516,6 +553,7 @@ namespace ViServer
             ("host", Refs("HostSystem", hosts.Select(h => h.Id))),
             ("datastore", Refs("Datastore", Data.Datastores.Select(d => d.Id))),
             ("network", Refs("Network", Data.Networks.Select(n => n.Id))),
+            ("environmentBrowser", new Ref("EnvironmentBrowser", EnvironmentBrowserPrefix + compute.Id)),
             ("configurationEx", new Data("ComputeResourceConfigInfo").Set("vmSwapPlacement", WireValue.Str(compute.VmSwapPlacement))),
             ("summary", new Data("ComputeResourceSummary")
                .Set("totalCpu", WireValue.Int(cpu))
@@ -527,6 +565,91 @@ namespace ViServer
                .Set("numHosts", WireValue.Int(hosts.Count))
                .Set("numEffectiveHosts", WireValue.Int(hosts.Count))
                .Set("overallStatus", WireValue.Enum("ManagedEntityStatus", "green"))));
+      }
+
+      /// <summary>The id beginning of a compute resource's environment browser (followed by the compute resource's id).</summary>
+      public const string EnvironmentBrowserPrefix = "envbrowser-";
+
+      /// <summary>The compute resource id of an environment browser, or null.</summary>
+      public string EnvironmentBrowserCompute(string id)
+      {
+         var compute = id.StartsWith(EnvironmentBrowserPrefix) ? id.Substring(EnvironmentBrowserPrefix.Length) : null;
+         return compute != null && (compute == Data.ComputeResource.Id || FindComputeResource(compute) != null) ? compute : null;
+      }
+
+      /// <summary>The hosts of a compute resource (null key: the main one).</summary>
+      private List<HostData> ComputeHosts(string compute)
+      {
+         var key = compute == Data.ComputeResource.Id ? null : compute;
+         return Data.Hosts.Where(h => h.ComputeResource == key).ToList();
+      }
+
+      /// <summary>What machines of the compute resource (on the host, when given) can use: processors, memory, datastores, networks.</summary>
+      public Data ConfigTarget(string compute, string host)
+      {
+         var hosts = ComputeHosts(compute).Where(h => host == null || h.Id == host).ToList();
+         const long gb = 1024L * 1024 * 1024;
+         return new Data("ConfigTarget")
+            .Set("numCpus", WireValue.Int(hosts.Select(h => h.NumCpuThreads).DefaultIfEmpty(0).Max()))
+            .Set("numCpuCores", WireValue.Int(hosts.Select(h => h.NumCpuCores).DefaultIfEmpty(0).Max()))
+            .Set("numNumaNodes", WireValue.Int(1))
+            .Set("datastore", new Arr("VirtualMachineDatastoreInfo", Data.Datastores.Select(d => (WireValue)new Data("VirtualMachineDatastoreInfo")
+               .Set("name", WireValue.Str(d.Name))
+               .Set("datastore", new Data("DatastoreSummary")
+                  .Set("datastore", new Ref("Datastore", d.Id))
+                  .Set("name", WireValue.Str(d.Name))
+                  .Set("url", WireValue.Str(d.Url))
+                  .Set("capacity", WireValue.Long(d.CapacityGB * gb))
+                  .Set("freeSpace", WireValue.Long(d.FreeGB * gb))
+                  .Set("accessible", WireValue.Bool(true))
+                  .Set("multipleHostAccess", WireValue.Bool(false))
+                  .Set("type", WireValue.Str(d.Type)))
+               .Set("capability", new Data("DatastoreCapability")
+                  .Set("directoryHierarchySupported", WireValue.Bool(true))
+                  .Set("rawDiskMappingsSupported", WireValue.Bool(d.Type != "NFS"))
+                  .Set("perFileThinProvisioningSupported", WireValue.Bool(true)))
+               .Set("maxFileSize", WireValue.Long(62L * 1024 * gb))
+               .Set("mode", WireValue.Str("readWrite")))))
+            .Set("network", new Arr("VirtualMachineNetworkInfo", Data.Networks.Select(n => (WireValue)new Data("VirtualMachineNetworkInfo")
+               .Set("name", WireValue.Str(n.Name))
+               .Set("network", new Data("NetworkSummary")
+                  .Set("network", new Ref("Network", n.Id))
+                  .Set("name", WireValue.Str(n.Name))
+                  .Set("accessible", WireValue.Bool(true))))))
+            .Set("maxMemMB", WireValue.Int(hosts.Select(h => h.MemoryMB).DefaultIfEmpty(0).Max()))
+            .Set("smcPresent", WireValue.Bool(false));
+      }
+
+      /// <summary>The machine options of the compute resource: the guest systems, the default devices and the SCSI controller option.</summary>
+      public Data ConfigOption(string compute)
+      {
+         var maxCpus = ComputeHosts(compute).Select(h => h.NumCpuThreads).DefaultIfEmpty(1).Max();
+         return new Data("VirtualMachineConfigOption")
+            .Set("version", WireValue.Str("vmx-21"))
+            .Set("description", WireValue.Str("Hardware version 21"))
+            .Set("guestOSDescriptor", new Arr("GuestOsDescriptor", Data.GuestOs.Select(g => (WireValue)new Data("GuestOsDescriptor")
+               .Set("id", WireValue.Str(g.Id))
+               .Set("family", WireValue.Str(g.Family))
+               .Set("fullName", WireValue.Str(g.FullName))
+               .Set("supportedMaxCPUs", WireValue.Int(Math.Min(g.SupportedMaxCpus, maxCpus)))
+               .Set("supportedMinMemMB", WireValue.Int(4))
+               .Set("supportedMaxMemMB", WireValue.Int(ComputeHosts(compute).Select(h => h.MemoryMB).DefaultIfEmpty(0).Max()))
+               .Set("recommendedMemMB", WireValue.Int(g.RecommendedMemMB))
+               .Set("recommendedDiskSizeMB", WireValue.Int(g.RecommendedDiskSizeMB))
+               .Set("recommendedSCSIController", WireValue.Str(g.RecommendedScsiController))
+               .Set("recommendedEthernetCard", WireValue.Str(g.RecommendedEthernetCard))
+               .Set("numRecommendedPhysicalSockets", WireValue.Int(1))
+               .Set("numRecommendedCoresPerSocket", WireValue.Int(1)))))
+            .Set("guestOSDefaultIndex", WireValue.Int(0))
+            .Set("hardwareOptions", new Data("VirtualHardwareOption")
+               .Set("virtualDeviceOption", new Arr("VirtualDeviceOption", new WireValue[]
+               {
+                  new Data("VirtualSCSIControllerOption").Set("type", WireValue.Str("VirtualLsiLogicController")).Set("scsiCtlrUnitNumber", WireValue.Int(7))
+               })))
+            .Set("defaultDevice", new Arr("VirtualDevice", new[] { 200, 201 }.Select(key => (WireValue)new Data("VirtualIDEController")
+               .Set("key", WireValue.Int(key))
+               .Set("deviceInfo", new Data("Description").Set("label", WireValue.Str("IDE " + (key - 200))).Set("summary", WireValue.Str("IDE " + (key - 200))))
+               .Set("busNumber", WireValue.Int(key - 200)))));
       }
 
       /// <summary>The hosts of the main compute resource.</summary>
@@ -727,7 +850,32 @@ namespace ViServer
          return With(Entity(data.Name, new Ref("Folder", NetworkFolder), self),
             ("uuid", WireValue.Str(data.Uuid)),
             ("config", config),
-            ("portgroup", Refs("DistributedVirtualPortgroup", new string[0])));
+            ("portgroup", Refs(PortgroupType, Data.Portgroups.Where(g => g.Switch == data.Id).Select(g => g.Id))));
+      }
+
+      private List<(string, WireValue)> PortgroupProperties(PortgroupData portgroup)
+      {
+         var self = new Ref(PortgroupType, portgroup.Id);
+         var config = new Data("DVPortgroupConfigInfo")
+            .Set("key", WireValue.Str(portgroup.Id))
+            .Set("name", WireValue.Str(portgroup.Name))
+            .Set("numPorts", WireValue.Int(portgroup.NumPorts))
+            .Set("distributedVirtualSwitch", new Ref(SwitchType, portgroup.Switch))
+            .Set("defaultPortConfig", new Data("EvteToDVSPortSetting")
+               .Set("vlan", new Data("EvteToDistributedVirtualSwitchVlanIdSpec").Set("inherited", WireValue.Bool(false)).Set("vlanId", WireValue.Int(portgroup.VlanId))))
+            .Set("description", WireValue.Str(portgroup.Description))
+            .Set("type", WireValue.Str(portgroup.Type))
+            .Set("configVersion", WireValue.Str("1"))
+            .Set("uplink", WireValue.Bool(portgroup.Uplink));
+         return With(Entity(portgroup.Name, new Ref("Folder", NetworkFolder), self),
+            ("summary", new Data("NetworkSummary")
+               .Set("network", self)
+               .Set("name", WireValue.Str(portgroup.Name))
+               .Set("accessible", WireValue.Bool(true))),
+            ("host", Refs("HostSystem", Data.Hosts.Select(h => h.Id))),
+            ("vm", Refs("VirtualMachine", new string[0])),
+            ("key", WireValue.Str(portgroup.Id)),
+            ("config", config));
       }
 
       private List<(string, WireValue)> NetworkProperties(EntityData network)
@@ -900,6 +1048,14 @@ namespace ViServer
          ("ResourcePool.destroy", "Delete resource pool"),
          ("VirtualApp.destroy", "Delete vApp"),
          ("Datacenter.destroy", "Delete datacenter"),
+         ("VirtualMachine.destroy", "Delete virtual machine"),
+         ("VirtualMachine.reconfigure", "Reconfigure virtual machine"),
+         ("VirtualMachine.rename", "Rename virtual entity"),
+         ("Folder.createVm", "Create virtual machine"),
+         ("DistributedVirtualSwitch.addPortgroups", "Add port groups"),
+         ("DistributedVirtualSwitch.destroy", "Delete distributed switch"),
+         ("DistributedVirtualPortgroup.destroy", "Delete port group"),
+         ("Folder.createDistributedVirtualSwitch", "Create distributed switch"),
          ("Folder.destroy", "Delete folder"),
          ("ComputeResource.destroy", "Remove host")
       };

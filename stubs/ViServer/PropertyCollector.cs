@@ -71,6 +71,7 @@ namespace ViServer
          { "Network", "ManagedEntity" },
          { "DistributedVirtualSwitch", "ManagedEntity" },
          { Inventory.SwitchType, "DistributedVirtualSwitch" },
+         { Inventory.PortgroupType, "Network" },
       };
 
       private readonly Inventory _inventory;

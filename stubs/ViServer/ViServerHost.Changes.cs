@@ -1,6 +1,7 @@
 // Stands in for the VI server's SOAP endpoint (/sdk, urn:vim25): the operations that change the
 // inventory beyond powering machines (snapshots, resource pools, destroying entities, guest reboot,
-// vApps, hosts), each answered from and applied to the inventory.
+// vApps, hosts, creating datacenters, folders and machines, reconfiguring and renaming, distributed
+// switches and their port groups), each answered from and applied to the inventory.
 using System;
 using System.Linq;
 using System.Xml.Linq;
@@ -25,9 +26,273 @@ namespace ViServer
                return PowerOnVApp(self, session);
             case "Destroy_Task":
                return Destroy(self, session);
+            case "ReconfigVM_Task":
+               return Reconfigure(self, session, operation.Element(Vim + "spec"));
+            case "Rename_Task":
+               return Rename(self, session, (string)operation.Element(Vim + "newName"));
+            case "CreateVM_Task":
+               return CreateVm(self, session, operation.Element(Vim + "config"), FilterSpec.ParseRef(operation.Element(Vim + "pool")),
+                  operation.Element(Vim + "host") == null ? null : FilterSpec.ParseRef(operation.Element(Vim + "host")));
+            case "CreateDVS_Task":
+               return CreateSwitch(self, session, operation.Element(Vim + "spec"));
+            case "AddDVPortgroup_Task":
+               return AddPortgroups(self, session, operation.Elements(Vim + "spec").ToList());
+            case "CreateDatacenter":
+               return CreateInFolder(self, (string)operation.Element(Vim + "name"), "Datacenter", "datacenter-", Inventory.Data.Datacenters);
+            case "CreateFolder":
+               return CreateInFolder(self, (string)operation.Element(Vim + "name"), "Folder", "group-", Inventory.Data.Folders);
             default:
                return null;
          }
+      }
+
+      private VmData FindVm(Ref self)
+      {
+         var vm = self == null || self.Type != "VirtualMachine" ? null : Inventory.FindVm(self.Value);
+         return vm ?? throw NotFound(self);
+      }
+
+      /// <summary>
+      /// Reconfigures the machine in a task: its name, processors, cores per socket, memory and guest. More
+      /// processors or memory than the host has are refused; a running machine's processors and memory cannot change.
+      /// </summary>
+      private Ref Reconfigure(Ref self, Session session, XElement spec)
+      {
+         var vm = FindVm(self);
+         var newName = (string)spec?.Element(Vim + "name");
+         var numCpu = (int?)spec?.Element(Vim + "numCPUs");
+         var cores = (int?)spec?.Element(Vim + "numCoresPerSocket");
+         var memory = (long?)spec?.Element(Vim + "memoryMB");
+         var guestId = (string)spec?.Element(Vim + "guestId");
+         var host = Inventory.Data.Hosts.FirstOrDefault(h => h.Id == vm.Host);
+         if (vm.PowerState != "poweredOff" && (numCpu.HasValue || cores.HasValue || memory.HasValue))
+         {
+            throw new VimFaultException("InvalidPowerState", "The attempted operation cannot be performed in the current state.",
+               ("requestedState", WireValue.Enum("VirtualMachinePowerState", "poweredOff")),
+               ("existingState", WireValue.Enum("VirtualMachinePowerState", vm.PowerState)));
+         }
+         if (numCpu <= 0 || (host != null && numCpu > host.NumCpuThreads) || (numCpu.HasValue && cores.HasValue && numCpu % cores != 0))
+         {
+            throw new VimFaultException("InvalidArgument", "A specified parameter was not correct: numCPUs", ("invalidProperty", WireValue.Str("numCPUs")));
+         }
+         if (memory <= 0 || (host != null && memory > host.MemoryMB))
+         {
+            throw new VimFaultException("InvalidArgument", "A specified parameter was not correct: memoryMB", ("invalidProperty", WireValue.Str("memoryMB")));
+         }
+         return Inventory.RunTask("ReconfigVM_Task", "VirtualMachine.reconfigure", self, vm.Name, session.UserName, () =>
+         {
+            vm.Name = newName ?? vm.Name;
+            vm.NumCpu = numCpu ?? vm.NumCpu;
+            vm.CoresPerSocket = cores ?? (numCpu.HasValue && numCpu % Math.Max(vm.CoresPerSocket, 1) != 0 ? 1 : vm.CoresPerSocket);
+            vm.MemoryMB = (int)(memory ?? vm.MemoryMB);
+            vm.GuestId = guestId ?? vm.GuestId;
+            return (null, null);
+         });
+      }
+
+      /// <summary>Renames a machine, pool, vApp, folder or datacenter in a task.</summary>
+      private Ref Rename(Ref self, Session session, string newName)
+      {
+         EntityData entity = self?.Type switch
+         {
+            "VirtualMachine" => Inventory.FindVm(self.Value),
+            "ResourcePool" or "VirtualApp" => Inventory.FindPool(self.Value),
+            "Folder" => Inventory.Data.Folders.FirstOrDefault(f => f.Id == self.Value),
+            "Datacenter" => Inventory.Data.Datacenters.FirstOrDefault(d => d.Id == self.Value),
+            Inventory.SwitchType => Inventory.Data.DistributedSwitches.FirstOrDefault(d => d.Id == self.Value),
+            _ => null
+         };
+         if (entity == null)
+         {
+            throw Inventory.Exists(self) ? new VimFaultException("NotSupported", "Renaming '" + self.Value + "' is not supported by this server.") : NotFound(self);
+         }
+         if (string.IsNullOrEmpty(newName))
+         {
+            throw new VimFaultException("InvalidName", "The name '' is not valid.", ("name", WireValue.Str(newName ?? "")));
+         }
+         return Inventory.RunTask("Rename_Task", self.Type + ".rename", self, entity.Name, session.UserName, () =>
+         {
+            entity.Name = newName;
+            return (null, null);
+         });
+      }
+
+      /// <summary>
+      /// Creates a machine in the host's vm folder, in the pool (and on the host, else the pool's host) from
+      /// the config spec: its name, guest, processors, memory, the datastore of its files, its disks and network
+      /// cards; the task's result is the machine. A machine of the same name is refused with DuplicateName.
+      /// </summary>
+      private Ref CreateVm(Ref self, Session session, XElement config, Ref pool, Ref hostRef)
+      {
+         if (self == null || self.Type != "Folder" || self.Value != Inventory.VmFolder)
+         {
+            throw Inventory.Exists(self) ? new VimFaultException("NotSupported", "The folder '" + self.Value + "' cannot hold virtual machines.") : NotFound(self);
+         }
+         var poolId = PoolId(pool);
+         var host = hostRef == null ? Inventory.Data.Hosts.First(h => h.ComputeResource == null) : Inventory.Data.Hosts.FirstOrDefault(h => h.Id == hostRef.Value);
+         if (host == null || host.ComputeResource != null)
+         {
+            throw hostRef != null && host == null ? NotFound(hostRef) : new VimFaultException("InvalidArgument", "The host is not in the pool's compute resource.", ("invalidProperty", WireValue.Str("host")));
+         }
+         var vmName = (string)config?.Element(Vim + "name");
+         if (string.IsNullOrEmpty(vmName))
+         {
+            throw new VimFaultException("InvalidArgument", "A specified parameter was not correct: config.name", ("invalidProperty", WireValue.Str("config.name")));
+         }
+         if (Inventory.Data.Vms.Any(v => v.Name == vmName))
+         {
+            throw new VimFaultException("DuplicateName", "The name '" + vmName + "' already exists.", ("name", WireValue.Str(vmName)), ("object", self));
+         }
+         // the files' datastore: "[name] ..." of files.vmPathName
+         var path = (string)config.Element(Vim + "files")?.Element(Vim + "vmPathName") ?? "";
+         var dsName = path.StartsWith("[") && path.IndexOf(']') > 0 ? path.Substring(1, path.IndexOf(']') - 1) : null;
+         var datastore = Inventory.Data.Datastores.FirstOrDefault(d => d.Name == dsName);
+         if (datastore == null)
+         {
+            throw new VimFaultException("InvalidDatastore", "The datastore '" + dsName + "' is not valid.", ("name", WireValue.Str(dsName)));
+         }
+         var devices = config.Elements(Vim + "deviceChange").Select(c => c.Element(Vim + "device")).Where(d => d != null).ToList();
+         var diskKB = devices.Select(d => (long?)d.Element(Vim + "capacityInKB")).Where(k => k.HasValue).Sum(k => k.Value);
+         var nics = devices.Where(d => ((string)d.Element(Vim + "backing")?.Attribute(Xsi + "type") ?? "").Contains("EthernetCard"))
+            .Select(d => new NicData
+            {
+               Type = ((string)d.Attribute(Xsi + "type") ?? "").Contains("E1000") ? "e1000" : "vmxnet3",
+               Network = Inventory.Data.Networks.FirstOrDefault(n => n.Name == (string)d.Element(Vim + "backing")?.Element(Vim + "deviceName"))?.Id,
+               StartConnected = (bool?)d.Element(Vim + "connectable")?.Element(Vim + "startConnected") ?? true
+            }).ToList();
+         var id = (Inventory.Data.Vms.Select(v => int.TryParse(v.Id, out var n) ? n : 0).DefaultIfEmpty(0).Max() + 1).ToString();
+         for (var i = 0; i < nics.Count; i++)
+         {
+            nics[i].MacAddress = "00:0c:29:aa:" + int.Parse(id).ToString("x2") + ":" + (i + 1).ToString("x2");
+         }
+         var guestId = (string)config.Element(Vim + "guestId") ?? "otherGuest";
+         var vm = new VmData
+         {
+            Id = id, Name = vmName, PowerState = "poweredOff",
+            NumCpu = (int?)config.Element(Vim + "numCPUs") ?? 1, CoresPerSocket = (int?)config.Element(Vim + "numCoresPerSocket") ?? 1,
+            MemoryMB = (int?)config.Element(Vim + "memoryMB") ?? 32,
+            GuestId = guestId, GuestFullName = guestId, Version = (string)config.Element(Vim + "version") ?? "vmx-21",
+            Uuid = Guid.NewGuid().ToString(), Host = host.Id, Datastore = datastore.Id, DiskGB = diskKB / 1024 / 1024,
+            ResourcePool = poolId, Nics = nics
+         };
+         var task = Inventory.RunTask("CreateVM_Task", "Folder.createVm", self, "vm", session.UserName, () =>
+         {
+            Inventory.Data.Vms.Add(vm);
+            return (null, null);
+         });
+         Inventory.SetTaskResult(task, new Ref("VirtualMachine", vm.Id));
+         return task;
+      }
+
+      /// <summary>
+      /// Creates a distributed switch in the network folder from the spec's config: its name, ports, uplink names
+      /// (four when none are given), MTU, description, contact and link discovery, and the product version; the
+      /// task's result is the switch. A switch of the same name is refused with DuplicateName.
+      /// </summary>
+      private Ref CreateSwitch(Ref self, Session session, XElement spec)
+      {
+         if (self == null || self.Type != "Folder" || self.Value != Inventory.NetworkFolder)
+         {
+            throw Inventory.Exists(self) ? new VimFaultException("NotSupported", "The folder '" + self.Value + "' cannot hold distributed switches.") : NotFound(self);
+         }
+         var config = spec?.Element(Vim + "configSpec");
+         var switchName = (string)config?.Element(Vim + "name");
+         if (string.IsNullOrEmpty(switchName))
+         {
+            throw new VimFaultException("InvalidArgument", "A specified parameter was not correct: spec.configSpec.name", ("invalidProperty", WireValue.Str("spec.configSpec.name")));
+         }
+         if (Inventory.Data.DistributedSwitches.Any(d => d.Name == switchName))
+         {
+            throw new VimFaultException("DuplicateName", "The name '" + switchName + "' already exists.", ("name", WireValue.Str(switchName)), ("object", self));
+         }
+         var uplinks = config.Element(Vim + "uplinkPortPolicy")?.Elements(Vim + "uplinkPortName").Select(u => (string)u).ToList();
+         if (uplinks == null || uplinks.Count == 0)
+         {
+            uplinks = Enumerable.Range(1, 4).Select(i => "Uplink " + i).ToList();
+         }
+         var contact = config.Element(Vim + "contact");
+         var discovery = config.Element(Vim + "linkDiscoveryProtocolConfig");
+         var bytes = Guid.NewGuid().ToByteArray();
+         var uuid = string.Join(" ", bytes.Take(8).Select(b => b.ToString("x2"))) + "-" + string.Join(" ", bytes.Skip(8).Select(b => b.ToString("x2")));
+         var created = new SwitchData
+         {
+            Id = "dvs-" + Guid.NewGuid().ToString("N").Substring(0, 8), Name = switchName, Uuid = uuid,
+            Version = (string)spec.Element(Vim + "productInfo")?.Element(Vim + "version") ?? Inventory.Data.About.Version,
+            NumPorts = (int?)config.Element(Vim + "numStandalonePorts") ?? uplinks.Count, MaxPorts = (int?)config.Element(Vim + "maxPorts") ?? 2147483647,
+            Mtu = (int?)config.Element(Vim + "maxMtu") ?? 1500, Uplinks = uplinks,
+            Description = (string)config.Element(Vim + "description"),
+            ContactName = (string)contact?.Element(Vim + "name"), ContactDetails = (string)contact?.Element(Vim + "contact"),
+            LinkDiscoveryProtocol = (string)discovery?.Element(Vim + "protocol") ?? "cdp", LinkDiscoveryOperation = (string)discovery?.Element(Vim + "operation") ?? "listen"
+         };
+         var task = Inventory.RunTask("CreateDVS_Task", "Folder.createDistributedVirtualSwitch", self, "network", session.UserName, () =>
+         {
+            Inventory.Data.DistributedSwitches.Add(created);
+            Inventory.Data.Portgroups.Add(new PortgroupData
+            {
+               Id = "dvportgroup-" + Guid.NewGuid().ToString("N").Substring(0, 8), Name = switchName + "-DVUplinks", Switch = created.Id,
+               NumPorts = uplinks.Count, Uplink = true
+            });
+            return (null, null);
+         });
+         Inventory.SetTaskResult(task, new Ref(Inventory.SwitchType, created.Id));
+         return task;
+      }
+
+      /// <summary>
+      /// Adds port groups to the distributed switch in a task, each with its name, ports, VLAN, binding and
+      /// description. A name some network or port group has already is refused with DuplicateName.
+      /// </summary>
+      private Ref AddPortgroups(Ref self, Session session, System.Collections.Generic.List<XElement> specs)
+      {
+         var owner = self == null || self.Type != Inventory.SwitchType ? null : Inventory.Data.DistributedSwitches.FirstOrDefault(d => d.Id == self.Value);
+         if (owner == null)
+         {
+            throw NotFound(self);
+         }
+         var added = specs.Select(spec => new PortgroupData
+         {
+            Id = "dvportgroup-" + Guid.NewGuid().ToString("N").Substring(0, 8), Name = (string)spec.Element(Vim + "name"), Switch = owner.Id,
+            NumPorts = (int?)spec.Element(Vim + "numPorts") ?? 8,
+            VlanId = (int?)spec.Element(Vim + "defaultPortConfig")?.Element(Vim + "vlan")?.Element(Vim + "vlanId") ?? 0,
+            Type = (string)spec.Element(Vim + "type") ?? "earlyBinding", Description = (string)spec.Element(Vim + "description")
+         }).ToList();
+         foreach (var portgroup in added)
+         {
+            if (string.IsNullOrEmpty(portgroup.Name))
+            {
+               throw new VimFaultException("InvalidArgument", "A specified parameter was not correct: spec.name", ("invalidProperty", WireValue.Str("spec.name")));
+            }
+            if (Inventory.Data.Networks.Concat(Inventory.Data.Portgroups).Concat(added.Where(a => a != portgroup)).Any(n => n.Name == portgroup.Name))
+            {
+               throw new VimFaultException("DuplicateName", "The name '" + portgroup.Name + "' already exists.", ("name", WireValue.Str(portgroup.Name)), ("object", self));
+            }
+         }
+         return Inventory.RunTask("AddDVPortgroup_Task", "DistributedVirtualSwitch.addPortgroups", self, owner.Name, session.UserName, () =>
+         {
+            Inventory.Data.Portgroups.AddRange(added);
+            owner.NumPorts += added.Sum(g => g.NumPorts);
+            return (null, null);
+         });
+      }
+
+      /// <summary>
+      /// Creates a datacenter or folder in the root folder or a user folder; a child of the same name is refused
+      /// with DuplicateName.
+      /// </summary>
+      private Ref CreateInFolder(Ref self, string entityName, string type, string idPrefix, System.Collections.Generic.List<PlacedData> list)
+      {
+         if (self == null || self.Type != "Folder" || (self.Value != Inventory.RootFolder && !Inventory.Data.Folders.Any(f => f.Id == self.Value)))
+         {
+            throw Inventory.Exists(self) ? new VimFaultException("NotSupported", "The folder '" + self.Value + "' cannot hold a " + type + ".") : NotFound(self);
+         }
+         if (Inventory.Data.Folders.Concat(Inventory.Data.Datacenters).Any(e => e.Parent == self.Value && e.Name == entityName)
+            || (self.Value == Inventory.RootFolder && Inventory.Data.Datacenter.Name == entityName))
+         {
+            throw new VimFaultException("DuplicateName", "The name '" + entityName + "' already exists.", ("name", WireValue.Str(entityName)), ("object", self));
+         }
+         var created = new PlacedData { Id = idPrefix + Guid.NewGuid().ToString("N").Substring(0, 8), Name = entityName, Parent = self.Value };
+         list.Add(created);
+         return new Ref(type, created.Id);
       }
 
       /// <summary>Starts a stopped vApp in a task, powering on the machines it holds.</summary>
@@ -167,6 +432,39 @@ namespace ViServer
                   Inventory.Data.ResourcePools.Remove(pool);
                };
                break;
+            case "VirtualMachine":
+               var vm = FindVm(self);
+               if (vm.PowerState != "poweredOff")
+               {
+                  throw new VimFaultException("InvalidPowerState", "The attempted operation cannot be performed in the current state.",
+                     ("requestedState", WireValue.Enum("VirtualMachinePowerState", "poweredOff")),
+                     ("existingState", WireValue.Enum("VirtualMachinePowerState", vm.PowerState)));
+               }
+               entityName = vm.Name;
+               remove = () => Inventory.Data.Vms.Remove(vm);
+               break;
+            case Inventory.SwitchType:
+               var dvs = Inventory.Data.DistributedSwitches.FirstOrDefault(d => d.Id == self.Value) ?? throw NotFound(self);
+               entityName = dvs.Name;
+               remove = () =>
+               {
+                  Inventory.Data.Portgroups.RemoveAll(g => g.Switch == dvs.Id);
+                  Inventory.Data.DistributedSwitches.Remove(dvs);
+               };
+               break;
+            case Inventory.PortgroupType:
+               var portgroup = Inventory.Data.Portgroups.FirstOrDefault(g => g.Id == self.Value) ?? throw NotFound(self);
+               if (portgroup.Uplink)
+               {
+                  throw new VimFaultException("NotSupported", "The uplink port group of a switch cannot be removed.");
+               }
+               entityName = portgroup.Name;
+               remove = () =>
+               {
+                  Inventory.Data.Portgroups.Remove(portgroup);
+                  Inventory.Data.DistributedSwitches.First(d => d.Id == portgroup.Switch).NumPorts -= portgroup.NumPorts;
+               };
+               break;
             case "Datacenter":
                var datacenter = Inventory.Data.Datacenters.FirstOrDefault(d => d.Id == self.Value);
                if (datacenter == null)
@@ -203,7 +501,7 @@ namespace ViServer
             default:
                throw new VimFaultException("NotSupported", "Destroying the object '" + self + "' is not supported by this server.");
          }
-         return Inventory.RunTask("Destroy_Task", self.Type + ".destroy", self, entityName, session.UserName, () =>
+         return Inventory.RunTask("Destroy_Task", (self.Type == Inventory.SwitchType ? "DistributedVirtualSwitch" : self.Type) + ".destroy", self, entityName, session.UserName, () =>
          {
             remove();
             return (null, null);

@@ -268,6 +268,20 @@ namespace ViServer
                case "RebootGuest":
                   RebootGuest(self);
                   return Enumerable.Empty<XElement>();
+               case "QueryConfigTarget":
+               case "QueryConfigOption":
+                  var compute = self?.Type == "EnvironmentBrowser" ? Inventory.EnvironmentBrowserCompute(self.Value) : null;
+                  if (compute == null)
+                  {
+                     throw new VimFaultException("ManagedObjectNotFound", "The object '" + self + "' has already been deleted or has not been completely created", ("obj", self));
+                  }
+                  var host = operation.Element(Vim + "host");
+                  return Returnval(name == "QueryConfigTarget" ? Inventory.ConfigTarget(compute, host == null ? null : (string)host)
+                     : Inventory.ConfigOption(compute)).ToList();
+               case "UnregisterVM":
+                  var unregistered = Inventory.FindVm(self?.Type == "VirtualMachine" ? self.Value : "") ?? throw NotFound(self);
+                  Inventory.Data.Vms.Remove(unregistered);
+                  return Enumerable.Empty<XElement>();
                case "MoveIntoResourcePool":
                   MoveIntoResourcePool(self, operation.Elements(Vim + "list").Select(FilterSpec.ParseRef).ToList());
                   return Enumerable.Empty<XElement>();

@@ -79,7 +79,10 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
          {
             // Only what the processing changed is put back: a setter is not run again with the value
             // it has (for some, such as path parameters, that value is not valid input).
-            if (!_propertySkipList.Contains(saved.Key.Name) && !Equals(saved.Key.GetValue(_cmdlet, null), saved.Value))
+            // A "not given" placeholder the processing turned into null means the same and stays.
+            var current = saved.Key.GetValue(_cmdlet, null);
+            if (!_propertySkipList.Contains(saved.Key.Name) && !Equals(current, saved.Value) &&
+                !(current == null && Sdk.Util10.CommonUtil.IsEmpty(saved.Value)))
             {
                saved.Key.SetValue(_cmdlet, saved.Value, null);
             }

@@ -120,6 +120,53 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
       }
 
       /// <summary>
+      /// The jobs that create, reconfigure and remove: a datacenter and a folder, a machine renamed with less
+      /// memory and processors, machines unregistered and deleted, a distributed switch created and removed,
+      /// a port group added and one removed; each changes the stand-in's inventory.
+      /// </summary>
+      [Fact]
+      public void CreateReconfigureAndRemove()
+      {
+         var (inventory, server, ps) = Start();
+         using var _ = server;
+         using var __ = ps;
+         PSObject[] Run(string script) => RunScript(ps, script);
+         Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
+
+         Assert.Equal("NewDC", Run("New-Datacenter -Location (Get-Folder -NoRecursion) -Name NewDC | ForEach-Object { $_.Name }").Single().ToString());
+         Assert.Equal("ha-folder-root", inventory.Data.Datacenters.Single(d => d.Name == "NewDC").Parent);
+         Run("New-Folder -Location (Get-Folder Archive) -Name Sub");
+         Assert.Equal("group-archive", inventory.Data.Folders.Single(f => f.Name == "Sub").Parent);
+         Assert.Equal("vm9|PoweredOff", Run("New-VM -Name vm9 -VMHost (Get-VMHost -Id HostSystem-ha-host) -Datastore datastore1 | ForEach-Object { '{0}|{1}' -f $_.Name, $_.PowerState }").Single().ToString());
+         Assert.Contains("CreateVM_Task", server.Operations);
+         Assert.Equal(new[] { "db01", "vm9", "web01" }, Run("Get-VM | Sort-Object Name | ForEach-Object { $_.Name }").Select(v => v.ToString()).ToArray());
+
+         var web = inventory.FindVm("1");
+         Assert.Equal("web02|1|2048", Run("Set-VM -VM web01 -Name web02 -MemoryMB 2048 -NumCpu 1 -Confirm:$false | ForEach-Object { '{0}|{1}|{2}' -f $_.Name, $_.NumCpu, $_.MemoryMB }").Single().ToString());
+         Assert.Equal(("web02", 1, 2048), (web.Name, web.NumCpu, web.MemoryMB));
+         // Without -DeletePermanently the machine is only unregistered; with it, a powered-off one is destroyed.
+         Run("Remove-VM -VM web02 -Confirm:$false; Stop-VM -VM db01 -Confirm:$false; Remove-VM -VM db01 -DeletePermanently -Confirm:$false");
+         Assert.Equal("vm9", Assert.Single(inventory.Data.Vms).Name);
+         Assert.Equal(new[] { "UnregisterVM", "Destroy_Task" }, server.Operations.Where(o => o == "UnregisterVM" || o == "Destroy_Task").ToArray());
+
+         Run("New-VDSwitch -Name DS2 -Location (Get-Datacenter ha-datacenter) -NumUplinkPorts 2 -Mtu 1600");
+         var ds2 = inventory.Data.DistributedSwitches.Single(d => d.Name == "DS2");
+         Assert.Equal((1600, 2), (ds2.Mtu, ds2.Uplinks.Count));
+         Run("New-VDPortgroup -VDSwitch DSwitch-Lab -Name PG1 -VlanId 10 -NumPorts 16");
+         var pg1 = inventory.Data.Portgroups.Single(g => g.Name == "PG1");
+         Assert.Equal(("dvs-1", 10, 16), (pg1.Switch, pg1.VlanId, pg1.NumPorts));
+         Run("Remove-VDPortGroup -VDPortGroup Lab-VLAN20 -Confirm:$false");
+         Assert.DoesNotContain(inventory.Data.Portgroups, g => g.Name == "Lab-VLAN20");
+         // The switch goes with its uplink port group.
+         Run("Remove-VDSwitch -VDSwitch DS2 -Confirm:$false");
+         Assert.Equal("DSwitch-Lab", Assert.Single(inventory.Data.DistributedSwitches).Name);
+         Assert.All(inventory.Data.Portgroups, g => Assert.Equal("dvs-1", g.Switch));
+
+         Run("Disconnect-VIServer -Confirm:$false");
+         Assert.Equal("Logout", server.Operations.Last());
+      }
+
+      /// <summary>
       /// The stand-in on a free port with a fresh inventory, and a PowerShell with the module's ViCore and
       /// distributed switch cmdlets imported (started as the module's import starts them).
       /// </summary>
