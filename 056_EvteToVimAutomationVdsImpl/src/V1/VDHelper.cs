@@ -86,6 +86,21 @@ namespace EvteTo.VimAutomation.Vds.Impl.V1
       }
 
       /// <summary>
+      /// The task of creating a switch: a client-side task over the server's whose result is the new
+      /// switch (the server task's result is only its reference).
+      /// </summary>
+      internal static Sdk.Interop.V1.Task.TaskInterop ToNewSwitchTask(VDClientImpl client, Vim.ManagedObjectReference taskRef)
+      {
+         var serverTask = ToTask(client, taskRef);
+         return Sdk.Util10.Task.ClientSideTaskImpl.Run(serverTask.Name, serverTask, 1.0, (task, serverResult) =>
+         {
+            var view = new Vim.Task(client.VdsVimClient, taskRef);
+            view.UpdateViewData("info");
+            return GetSwitch(client, (Vim.ManagedObjectReference)view.Info.Result);
+         });
+      }
+
+      /// <summary>
       /// Polls the task until it ends; returns its result or throws the task's fault.
       /// </summary>
       internal static object WaitForTask(VDClientImpl client, Vim.ManagedObjectReference taskRef)

@@ -149,7 +149,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Equal("vm9", Assert.Single(inventory.Data.Vms).Name);
          Assert.Equal(new[] { "UnregisterVM", "Destroy_Task" }, server.Operations.Where(o => o == "UnregisterVM" || o == "Destroy_Task").ToArray());
 
-         Run("New-VDSwitch -Name DS2 -Location (Get-Datacenter ha-datacenter) -NumUplinkPorts 2 -Mtu 1600");
+         Assert.Equal("DS2|1600", Run("New-VDSwitch -Name DS2 -Location (Get-Datacenter ha-datacenter) -NumUplinkPorts 2 -Mtu 1600 | ForEach-Object { '{0}|{1}' -f $_.Name, $_.Mtu }").Single().ToString());
          var ds2 = inventory.Data.DistributedSwitches.Single(d => d.Name == "DS2");
          Assert.Equal((1600, 2), (ds2.Mtu, ds2.Uplinks.Count));
          Run("New-VDPortgroup -VDSwitch DSwitch-Lab -Name PG1 -VlanId 10 -NumPorts 16");

@@ -130,7 +130,7 @@ namespace EvteTo.VimAutomation.Vds.Impl.V1.Service
          try
          {
             var folder = new Vim.Folder(_client.VdsVimClient, GetNetworkFolder(location));
-            return VDHelper.ToTask(_client, folder.CreateDVS_Task(createSpec));
+            return VDHelper.ToNewSwitchTask(_client, folder.CreateDVS_Task(createSpec));
          }
          catch (Exception ex)
          {
