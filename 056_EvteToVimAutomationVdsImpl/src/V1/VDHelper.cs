@@ -86,15 +86,24 @@ namespace EvteTo.VimAutomation.Vds.Impl.V1
       }
 
       /// <summary>
-      /// The task of creating a switch: a client-side task over the server's whose result is the new
-      /// switch (the server task's result is only its reference).
+      /// The task of creating an object: a client-side task over the server's whose result is the new
+      /// object, read when the server task has ended (the server task's result is at most a reference).
+      /// </summary>
+      internal static Sdk.Interop.V1.Task.TaskInterop ToCreateTask(VDClientImpl client, Vim.ManagedObjectReference taskRef,
+         Func<Vim.ManagedObjectReference, object> createdObject)
+      {
+         var serverTask = ToTask(client, taskRef);
+         return Sdk.Util10.Task.ClientSideTaskImpl.Run(serverTask.Name, serverTask, 1.0, (task, serverResult) => createdObject(taskRef));
+      }
+
+      /// <summary>
+      /// The task of creating a switch, whose result is the new switch.
       /// </summary>
       internal static Sdk.Interop.V1.Task.TaskInterop ToNewSwitchTask(VDClientImpl client, Vim.ManagedObjectReference taskRef)
       {
-         var serverTask = ToTask(client, taskRef);
-         return Sdk.Util10.Task.ClientSideTaskImpl.Run(serverTask.Name, serverTask, 1.0, (task, serverResult) =>
+         return ToCreateTask(client, taskRef, createTask =>
          {
-            var view = new Vim.Task(client.VdsVimClient, taskRef);
+            var view = new Vim.Task(client.VdsVimClient, createTask);
             view.UpdateViewData("info");
             return GetSwitch(client, (Vim.ManagedObjectReference)view.Info.Result);
          });

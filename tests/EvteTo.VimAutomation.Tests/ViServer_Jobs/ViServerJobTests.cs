@@ -152,7 +152,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Equal("DS2|1600", Run("New-VDSwitch -Name DS2 -Location (Get-Datacenter ha-datacenter) -NumUplinkPorts 2 -Mtu 1600 | ForEach-Object { '{0}|{1}' -f $_.Name, $_.Mtu }").Single().ToString());
          var ds2 = inventory.Data.DistributedSwitches.Single(d => d.Name == "DS2");
          Assert.Equal((1600, 2), (ds2.Mtu, ds2.Uplinks.Count));
-         Run("New-VDPortgroup -VDSwitch DSwitch-Lab -Name PG1 -VlanId 10 -NumPorts 16");
+         Assert.Equal("PG1|16", Run("New-VDPortgroup -VDSwitch DSwitch-Lab -Name PG1 -VlanId 10 -NumPorts 16 | ForEach-Object { '{0}|{1}' -f $_.Name, $_.NumPorts }").Single().ToString());
          var pg1 = inventory.Data.Portgroups.Single(g => g.Name == "PG1");
          Assert.Equal(("dvs-1", 10, 16), (pg1.Switch, pg1.VlanId, pg1.NumPorts));
          Run("Remove-VDPortGroup -VDPortGroup Lab-VLAN20 -Confirm:$false");

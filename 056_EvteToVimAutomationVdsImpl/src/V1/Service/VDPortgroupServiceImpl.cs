@@ -130,7 +130,20 @@ namespace EvteTo.VimAutomation.Vds.Impl.V1.Service
             Type = ToBindingType(portBinding),
             DefaultPortConfig = vlan != null ? new Vim.EvteToDVSPortSetting { Vlan = vlan } : null
          };
-         return Run("VdsImpl_VDPortgroupServiceImpl_NewVDPortgroup", () => ((VDSwitchImpl)targetSwitch).View.AddDVPortgroup_Task(new[] { spec }));
+         var switchView = ((VDSwitchImpl)targetSwitch).View;
+         try
+         {
+            // The new port group is found by its name on the switch once the task has ended.
+            return VDHelper.ToCreateTask(_client, switchView.AddDVPortgroup_Task(new[] { spec }), createTask =>
+            {
+               switchView.UpdateViewData("portgroup");
+               return switchView.Portgroup.Select(moRef => VDHelper.GetPortgroup(_client, moRef)).First(portgroup => portgroup.Name == name);
+            });
+         }
+         catch (Exception ex)
+         {
+            throw VDHelper.ServerError(_client, "VdsImpl_VDPortgroupServiceImpl_NewVDPortgroup", ex);
+         }
       }
 
       public TaskInterop SetVDPortgroup(VDPortgroupInterop portGroup, string name, string notes, int? numPorts, DistributedPortGroupPortBinding? portBinding,
