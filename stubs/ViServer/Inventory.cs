@@ -98,8 +98,29 @@ namespace ViServer
       public int NumCpuThreads { get; set; }
       public int CpuMhz { get; set; }
       public long MemoryMB { get; set; }
+      /// <summary>The host's standard virtual switches with their port groups.</summary>
+      public List<VirtualSwitchData> VirtualSwitches { get; set; } = new List<VirtualSwitchData>();
+      /// <summary>Whether the host is in maintenance mode (it then runs no machines).</summary>
+      public bool InMaintenanceMode { get; set; }
       /// <summary>The compute resource of Data.ComputeResources holding the host; null for the main one.</summary>
       public string ComputeResource { get; set; }
+   }
+
+   /// <summary>A standard virtual switch of a host.</summary>
+   public sealed class VirtualSwitchData
+   {
+      public string Name { get; set; }
+      public int NumPorts { get; set; }
+      public int Mtu { get; set; }
+      public List<string> Nics { get; set; } = new List<string>();
+      public List<HostPortgroupData> Portgroups { get; set; } = new List<HostPortgroupData>();
+   }
+
+   /// <summary>A port group of a standard virtual switch.</summary>
+   public sealed class HostPortgroupData
+   {
+      public string Name { get; set; }
+      public int VlanId { get; set; }
    }
 
    public sealed class DatastoreData : EntityData
@@ -133,6 +154,8 @@ namespace ViServer
       public string ResourcePool { get; set; }
       /// <summary>Whether the guest has tools (they run while the machine is on); reboots need them.</summary>
       public bool Tools { get; set; }
+      /// <summary>Whether the machine is a template (it then has no resource pool and cannot power on).</summary>
+      public bool Template { get; set; }
       /// <summary>How many times the guest was rebooted through its tools.</summary>
       public int GuestReboots { get; set; }
    }
@@ -372,6 +395,9 @@ namespace ViServer
             case "VirtualMachineSnapshot":
                var owner = FindSnapshotVm(obj.Value);
                return owner == null ? null : SnapshotProperties(owner, owner.Snapshots.First(x => x.Id == obj.Value));
+            case "HostNetworkSystem":
+               var networkHost = Data.Hosts.FirstOrDefault(h => "networkSystem-" + h.Id == obj.Value);
+               return networkHost == null ? null : new List<(string, WireValue)> { ("networkInfo", HostNetworkInfo(networkHost)) };
             case "EnvironmentBrowser":
                return EnvironmentBrowserCompute(obj.Value) == null ? null
                   : new List<(string, WireValue)> { ("datastoreBrowser", new Ref("HostDatastoreBrowser", "ha-host-datastorebrowser")) };
@@ -709,7 +735,7 @@ namespace ViServer
          var runtime = new Data("HostRuntimeInfo")
             .Set("connectionState", WireValue.Enum("HostSystemConnectionState", "connected"))
             .Set("powerState", WireValue.Enum("HostSystemPowerState", "poweredOn"))
-            .Set("inMaintenanceMode", WireValue.Bool(false));
+            .Set("inMaintenanceMode", WireValue.Bool(host.InMaintenanceMode));
          var usedMemory = vms.Where(v => v.PowerState == "poweredOn").Sum(v => (long)v.MemoryMB);
          var hz = (long)host.CpuMhz * 1000 * 1000;
          var packages = Math.Max(host.NumCpuPkgs, 1);
@@ -741,10 +767,12 @@ namespace ViServer
                   .Set("name", WireValue.Str(host.TimeZone))
                   .Set("description", WireValue.Str(host.TimeZone))
                   .Set("gmtOffset", WireValue.Int(0))))
-            .Set("localSwapDatastore", host.LocalSwapDatastore == null ? null : new Ref("Datastore", host.LocalSwapDatastore));
+            .Set("localSwapDatastore", host.LocalSwapDatastore == null ? null : new Ref("Datastore", host.LocalSwapDatastore))
+            .Set("network", HostNetworkInfo(host));
          var configManager = new Data("HostConfigManager")
             .Set("datastoreSystem", new Ref("HostDatastoreSystem", "datastoreSystem-" + host.Id))
-            .Set("storageSystem", new Ref("HostStorageSystem", "storageSystem-" + host.Id));
+            .Set("storageSystem", new Ref("HostStorageSystem", "storageSystem-" + host.Id))
+            .Set("networkSystem", new Ref("HostNetworkSystem", "networkSystem-" + host.Id));
          return With(Entity(host.Name, new Ref("ComputeResource", host.ComputeResource ?? Data.ComputeResource.Id), self),
             ("runtime", runtime),
             ("hardware", hardwareInfo),
@@ -765,6 +793,31 @@ namespace ViServer
             ("vm", Refs("VirtualMachine", vms.Select(v => v.Id))),
             ("datastore", Refs("Datastore", Data.Datastores.Select(d => d.Id))),
             ("network", Refs("Network", Data.Networks.Select(n => n.Id))));
+      }
+
+      /// <summary>The host's standard switches and their port groups (its network system's networkInfo).</summary>
+      private Data HostNetworkInfo(HostData host)
+      {
+         var switches = host.VirtualSwitches.Select(v => (WireValue)new Data("HostVirtualSwitch")
+            .Set("name", WireValue.Str(v.Name))
+            .Set("key", WireValue.Str("key-vim.host.VirtualSwitch-" + v.Name))
+            .Set("numPorts", WireValue.Int(v.NumPorts))
+            .Set("numPortsAvailable", WireValue.Int(v.NumPorts - 8))
+            .Set("mtu", WireValue.Int(v.Mtu))
+            .Set("portgroup", new Arr("string", v.Portgroups.Select(g => (WireValue)WireValue.Str("key-vim.host.PortGroup-" + g.Name))))
+            .Set("pnic", new Arr("string", v.Nics.Select(n => (WireValue)WireValue.Str("key-vim.host.PhysicalNic-" + n))))
+            .Set("spec", new Data("HostVirtualSwitchSpec").Set("numPorts", WireValue.Int(v.NumPorts)).Set("mtu", WireValue.Int(v.Mtu))));
+         var portgroups = host.VirtualSwitches.SelectMany(v => v.Portgroups.Select(g => (WireValue)new Data("HostPortGroup")
+            .Set("key", WireValue.Str("key-vim.host.PortGroup-" + g.Name))
+            .Set("vswitch", WireValue.Str("key-vim.host.VirtualSwitch-" + v.Name))
+            .Set("spec", new Data("HostPortGroupSpec")
+               .Set("name", WireValue.Str(g.Name))
+               .Set("vlanId", WireValue.Int(g.VlanId))
+               .Set("vswitchName", WireValue.Str(v.Name))
+               .Set("policy", new Data("HostNetworkPolicy")))));
+         return new Data("HostNetworkInfo")
+            .Set("vswitch", new Arr("HostVirtualSwitch", switches))
+            .Set("portgroup", new Arr("HostPortGroup", portgroups));
       }
 
       private List<(string, WireValue)> DatastoreProperties(DatastoreData datastore)
@@ -953,7 +1006,7 @@ namespace ViServer
             .Set("version", WireValue.Str(vm.Version))
             .Set("uuid", WireValue.Str(vm.Uuid))
             .Set("instanceUuid", WireValue.Str(vm.Uuid))
-            .Set("template", WireValue.Bool(false))
+            .Set("template", WireValue.Bool(vm.Template))
             .Set("guestId", WireValue.Str(vm.GuestId))
             .Set("files", new Data("VirtualMachineFileInfo")
                .Set("vmPathName", WireValue.Str(vmPath))
@@ -978,7 +1031,7 @@ namespace ViServer
                .Set("toolsStatus", WireValue.Enum("VirtualMachineToolsStatus", ToolsStatus(vm))))
             .Set("config", new Data("VirtualMachineConfigSummary")
                .Set("name", WireValue.Str(vm.Name))
-               .Set("template", WireValue.Bool(false))
+               .Set("template", WireValue.Bool(vm.Template))
                .Set("vmPathName", WireValue.Str(vmPath))
                .Set("memorySizeMB", WireValue.Int(vm.MemoryMB))
                .Set("numCpu", WireValue.Int(vm.NumCpu))
@@ -1002,7 +1055,7 @@ namespace ViServer
             ("runtime", runtime),
             ("guest", guest),
             ("summary", summary),
-            ("resourcePool", PoolRef(vm.ResourcePool)),
+            ("resourcePool", vm.Template ? null : PoolRef(vm.ResourcePool)),
             ("datastore", Refs("Datastore", datastore == null ? new string[0] : new[] { datastore.Id })),
             ("network", Refs("Network", vm.Nics.Select(n => n.Network).Distinct())),
             ("snapshot", vm.Snapshots.Count == 0 ? null : new Data("VirtualMachineSnapshotInfo")

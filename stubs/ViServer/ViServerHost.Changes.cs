@@ -1,7 +1,8 @@
 // Stands in for the VI server's SOAP endpoint (/sdk, urn:vim25): the operations that change the
 // inventory beyond powering machines (snapshots, resource pools, destroying entities, guest reboot,
-// vApps, hosts, creating datacenters, folders and machines, reconfiguring and renaming, distributed
-// switches and their port groups), each answered from and applied to the inventory.
+// vApps, hosts and their maintenance mode, creating datacenters, folders and machines, moving into
+// folders, reconfiguring (network cards added and removed) and renaming, distributed switches and their
+// port groups), each answered from and applied to the inventory.
 using System;
 using System.Linq;
 using System.Xml.Linq;
@@ -41,9 +42,114 @@ namespace ViServer
                return CreateInFolder(self, (string)operation.Element(Vim + "name"), "Datacenter", "datacenter-", Inventory.Data.Datacenters);
             case "CreateFolder":
                return CreateInFolder(self, (string)operation.Element(Vim + "name"), "Folder", "group-", Inventory.Data.Folders);
+            case "MoveIntoFolder_Task":
+               return MoveIntoFolder(self, session, operation.Elements(Vim + "list").Select(FilterSpec.ParseRef).ToList());
+            case "EnterMaintenanceMode_Task":
+               return MaintenanceMode(self, session, true);
+            case "ExitMaintenanceMode_Task":
+               return MaintenanceMode(self, session, false);
             default:
                return null;
          }
+      }
+
+      /// <summary>
+      /// Moves machines, folders and datacenters into a folder, in a task. Machines live in the vm folder of the
+      /// host's datacenter only, folders and datacenters in the root folder or a folder below it; a folder cannot
+      /// go into itself.
+      /// </summary>
+      private Ref MoveIntoFolder(Ref self, Session session, System.Collections.Generic.List<Ref> list)
+      {
+         var userFolder = self?.Type == "Folder" ? Inventory.Data.Folders.FirstOrDefault(f => f.Id == self.Value) : null;
+         if (self?.Type != "Folder" || (self.Value != Inventory.RootFolder && self.Value != Inventory.VmFolder && userFolder == null))
+         {
+            throw self != null && Inventory.Exists(self) ? new VimFaultException("NotSupported", "The folder '" + self.Value + "' cannot hold these objects.") : NotFound(self);
+         }
+         foreach (var item in list)
+         {
+            var placed = item.Type == "Folder" ? Inventory.Data.Folders.FirstOrDefault(f => f.Id == item.Value)
+               : item.Type == "Datacenter" ? Inventory.Data.Datacenters.FirstOrDefault(d => d.Id == item.Value) : null;
+            var fits = item.Type == "VirtualMachine" ? Inventory.FindVm(item.Value) != null && self.Value == Inventory.VmFolder
+               : placed != null && self.Value != Inventory.VmFolder && placed.Id != self.Value;
+            if (!fits)
+            {
+               throw Inventory.Exists(item) ? new VimFaultException("InvalidArgument", "The object '" + item.Value + "' cannot be moved into '" + self.Value + "'.",
+                  ("invalidProperty", WireValue.Str("list"))) : NotFound(item);
+            }
+         }
+         return Inventory.RunTask("MoveIntoFolder_Task", "Folder.moveInto", self, self.Value, session.UserName, () =>
+         {
+            foreach (var item in list.Where(i => i.Type != "VirtualMachine"))
+            {
+               (Inventory.Data.Folders.FirstOrDefault(f => f.Id == item.Value) ?? Inventory.Data.Datacenters.First(d => d.Id == item.Value)).Parent = self.Value;
+            }
+            return (null, null);
+         });
+      }
+
+      /// <summary>Makes a powered-off machine a template; a template or a running machine is refused.</summary>
+      private void MarkAsTemplate(Ref self)
+      {
+         var vm = FindVm(self);
+         if (vm.Template)
+         {
+            throw new VimFaultException("NotSupported", "The operation is not supported on a template.");
+         }
+         if (vm.PowerState != "poweredOff")
+         {
+            throw new VimFaultException("InvalidPowerState", "The attempted operation cannot be performed in the current state.",
+               ("requestedState", WireValue.Enum("VirtualMachinePowerState", "poweredOff")),
+               ("existingState", WireValue.Enum("VirtualMachinePowerState", vm.PowerState)));
+         }
+         vm.Template = true;
+      }
+
+      /// <summary>
+      /// Makes a template a machine again, in the pool (the root pool or one below it) and on the host given, else
+      /// the host it had; a machine that is no template is refused.
+      /// </summary>
+      private void MarkAsVirtualMachine(Ref self, Ref pool, Ref hostRef)
+      {
+         var vm = FindVm(self);
+         if (!vm.Template)
+         {
+            throw new VimFaultException("NotSupported", "The machine '" + vm.Name + "' is not a template.");
+         }
+         var poolId = PoolId(pool);
+         if (hostRef != null && Inventory.Data.Hosts.All(h => h.Id != hostRef.Value))
+         {
+            throw NotFound(hostRef);
+         }
+         vm.Template = false;
+         vm.ResourcePool = poolId;
+         vm.Host = hostRef?.Value ?? vm.Host;
+      }
+
+      /// <summary>
+      /// Puts the host into maintenance mode or takes it out, in a task. A host with a powered-on or suspended
+      /// machine cannot enter it, and one already in (or out of) the mode is refused with InvalidState.
+      /// </summary>
+      private Ref MaintenanceMode(Ref self, Session session, bool enter)
+      {
+         var host = self?.Type == "HostSystem" ? Inventory.Data.Hosts.FirstOrDefault(h => h.Id == self.Value) : null;
+         if (host == null)
+         {
+            throw NotFound(self);
+         }
+         if (host.InMaintenanceMode == enter)
+         {
+            throw new VimFaultException("InvalidState", "The operation is not allowed in the current state.");
+         }
+         var taskName = enter ? "EnterMaintenanceMode_Task" : "ExitMaintenanceMode_Task";
+         return Inventory.RunTask(taskName, enter ? "HostSystem.enterMaintenanceMode" : "HostSystem.exitMaintenanceMode", self, host.Name, session.UserName, () =>
+         {
+            if (enter && Inventory.Data.Vms.Any(v => v.Host == host.Id && v.PowerState != "poweredOff"))
+            {
+               return ("InvalidState", "The host has machines that are not powered off.");
+            }
+            host.InMaintenanceMode = enter;
+            return (null, null);
+         });
       }
 
       private VmData FindVm(Ref self)
@@ -79,8 +185,51 @@ namespace ViServer
          {
             throw new VimFaultException("InvalidArgument", "A specified parameter was not correct: memoryMB", ("invalidProperty", WireValue.Str("memoryMB")));
          }
+         // network cards added and removed (by their key: 4000 + their place)
+         var changes = spec?.Elements(Vim + "deviceChange").Where(c => ((string)c.Element(Vim + "device")?.Element(Vim + "backing")?.Attribute(Xsi + "type") ?? "").Contains("EthernetCard")).ToList()
+            ?? new System.Collections.Generic.List<XElement>();
+         var removed = new System.Collections.Generic.List<NicData>();
+         var added = new System.Collections.Generic.List<NicData>();
+         foreach (var change in changes)
+         {
+            var device = change.Element(Vim + "device");
+            var operationName = (string)change.Element(Vim + "operation");
+            if (operationName == "remove")
+            {
+               var index = ((int?)device.Element(Vim + "key") ?? 0) - 4000;
+               if (index < 0 || index >= vm.Nics.Count)
+               {
+                  throw new VimFaultException("InvalidDeviceSpec", "Invalid configuration for device '" + index + "'.", ("property", WireValue.Str("virtualDeviceSpec.device.key")));
+               }
+               removed.Add(vm.Nics[index]);
+            }
+            else if (operationName == "add")
+            {
+               var backing = device.Element(Vim + "backing");
+               var network = Inventory.Data.Networks.FirstOrDefault(n => n.Id == (string)backing.Element(Vim + "network") || n.Name == (string)backing.Element(Vim + "deviceName"));
+               if (network == null)
+               {
+                  throw new VimFaultException("InvalidDeviceSpec", "Invalid configuration for device '0'.", ("property", WireValue.Str("virtualDeviceSpec.device.backing")));
+               }
+               added.Add(new NicData
+               {
+                  Type = ((string)device.Attribute(Xsi + "type") ?? "").Contains("E1000") ? "e1000" : "vmxnet3",
+                  Network = network.Id,
+                  MacAddress = (string)device.Element(Vim + "macAddress"),
+                  StartConnected = (bool?)device.Element(Vim + "connectable")?.Element(Vim + "startConnected") ?? true
+               });
+            }
+         }
          return Inventory.RunTask("ReconfigVM_Task", "VirtualMachine.reconfigure", self, vm.Name, session.UserName, () =>
          {
+            vm.Nics.RemoveAll(removed.Contains);
+            foreach (var nic in added)
+            {
+               // a generated address: the machine's id and the first number none of its cards has
+               var prefix = "00:0c:29:aa:" + (int.TryParse(vm.Id, out var n) ? n : 0).ToString("x2") + ":";
+               nic.MacAddress ??= prefix + Enumerable.Range(1, 255).First(i => vm.Nics.All(c => c.MacAddress != prefix + i.ToString("x2"))).ToString("x2");
+               vm.Nics.Add(nic);
+            }
             vm.Name = newName ?? vm.Name;
             vm.NumCpu = numCpu ?? vm.NumCpu;
             vm.CoresPerSocket = cores ?? (numCpu.HasValue && numCpu % Math.Max(vm.CoresPerSocket, 1) != 0 ? 1 : vm.CoresPerSocket);

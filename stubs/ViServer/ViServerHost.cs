@@ -1,6 +1,6 @@
 // Stands in for the VI server's SOAP endpoint (/sdk, urn:vim25): an HttpListener on 127.0.0.1 answering
 // the SOAP 1.1 operations the VI client sends for connecting, reading the inventory, powering virtual
-// machines on, off, suspending and resetting them, and disconnecting, with the session in the
+// machines on, off, suspending and resetting them, marking them templates and machines again, and disconnecting, with the session in the
 // evteto_soap_session cookie; the other changes are in ViServerHost.Changes.cs, the internal
 // (urn:internalvim25) operations in InternalVim.cs.
 using System;
@@ -282,6 +282,13 @@ namespace ViServer
                   var unregistered = Inventory.FindVm(self?.Type == "VirtualMachine" ? self.Value : "") ?? throw NotFound(self);
                   Inventory.Data.Vms.Remove(unregistered);
                   return Enumerable.Empty<XElement>();
+            case "MarkAsTemplate":
+               MarkAsTemplate(self);
+               return Enumerable.Empty<XElement>();
+            case "MarkAsVirtualMachine":
+               MarkAsVirtualMachine(self, FilterSpec.ParseRef(operation.Element(Vim + "pool")),
+                  operation.Element(Vim + "host") == null ? null : FilterSpec.ParseRef(operation.Element(Vim + "host")));
+               return Enumerable.Empty<XElement>();
                case "MoveIntoResourcePool":
                   MoveIntoResourcePool(self, operation.Elements(Vim + "list").Select(FilterSpec.ParseRef).ToList());
                   return Enumerable.Empty<XElement>();

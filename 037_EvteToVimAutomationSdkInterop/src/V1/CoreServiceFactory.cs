@@ -591,15 +591,33 @@ namespace EvteTo.VimAutomation.Sdk.Interop.V1
          }
       }
 
+      /// <summary>
+      /// The index of the callback that is handling an error on this thread, if one is.
+      /// </summary>
+      [ThreadStatic]
+      private static int? s_runningCallback;
+
       private static bool OfferToCallbacks(VimException error)
       {
          // A copy, so a callback may push or pop callbacks while the error is offered.
          var callbacks = Callbacks.ToArray();
-         for (int i = callbacks.Length - 1; i >= 0; i--)
+         // An error a callback reports while it handles one goes to the callbacks beneath it only, so
+         // a callback that writes the error it was given does not get it back.
+         int top = Math.Min(s_runningCallback ?? callbacks.Length, callbacks.Length);
+         for (int i = top - 1; i >= 0; i--)
          {
-            if (callbacks[i].ProcessError(error))
+            var outer = s_runningCallback;
+            s_runningCallback = i;
+            try
             {
-               return true;
+               if (callbacks[i].ProcessError(error))
+               {
+                  return true;
+               }
+            }
+            finally
+            {
+               s_runningCallback = outer;
             }
          }
          return false;

@@ -67,6 +67,19 @@ namespace EvteTo.VimAutomation.Tests.Sdk
         }
 
         [Fact]
+        public void AnErrorACallbackReportsGoesToTheCallbacksBeneathIt()
+        {
+            var bottom = new StandardErrorCallback().SetCollectedType(typeof(VimException));
+            var writer = new CustomErrorCallback(e => { Errors.ProcessError(e); return true; });
+            using (new ErrorCallbackScope(bottom))
+            using (new ErrorCallbackScope(writer))
+            {
+                Errors.ProcessError(NewError());
+            }
+            Assert.Single(bottom.CollectedErrors);
+        }
+
+        [Fact]
         public void ClientSideExceptionGetsTheRequestedTypeAndFallsBackToTheIdAsText()
         {
             var error = ExceptionHelper.CreateClientSideException("Test_NoSuchText", ErrorCategory.ObjectNotFound,

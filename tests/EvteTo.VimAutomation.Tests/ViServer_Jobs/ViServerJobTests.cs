@@ -167,6 +167,53 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
       }
 
       /// <summary>
+      /// The jobs on hosts, templates and network cards: a host with its machines off into maintenance mode and
+      /// out again, a machine moved into a pool and into its folder, made a template and a machine
+      /// again, a network card added and one removed, the host's standard switch and port groups read.
+      /// </summary>
+      [Fact]
+      public void HostsTemplatesAndNetworkCards()
+      {
+         var (inventory, server, ps) = Start();
+         using var _ = server;
+         using var __ = ps;
+         PSObject[] Run(string script) => RunScript(ps, script);
+         Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
+         var host = inventory.Data.Hosts.Single(h => h.Id == "ha-host");
+
+         Run("Stop-VM -VM db01 -Confirm:$false");
+         Assert.Equal("Maintenance", Run("Get-VMHost -Id HostSystem-ha-host | Set-VMHost -State Maintenance -Confirm:$false | ForEach-Object { $_.ConnectionState.ToString() }").Single().ToString());
+         Assert.True(host.InMaintenanceMode);
+         Assert.Equal("Connected", Run("Get-VMHost -Id HostSystem-ha-host | Set-VMHost -State Connected -Confirm:$false | ForEach-Object { $_.ConnectionState.ToString() }").Single().ToString());
+         Assert.False(host.InMaintenanceMode);
+         Assert.Equal(new[] { "EnterMaintenanceMode_Task", "ExitMaintenanceMode_Task" }, server.Operations.Where(o => o.EndsWith("MaintenanceMode_Task")).ToArray());
+
+         var web = inventory.FindVm("1");
+         Assert.Equal("Dev", Run("Move-VM -VM web01 -Destination (Get-ResourcePool Dev) | ForEach-Object { $_.ResourcePool.Name }").Single().ToString());
+         Assert.Equal("pool-dev", web.ResourcePool);
+         Assert.Equal("vm", Run("Move-VM -VM web01 -Destination (Get-Folder -Id Folder-ha-folder-vm) -WarningAction SilentlyContinue | ForEach-Object { $_.Folder.Name }").Single().ToString());
+         Assert.Contains("MoveIntoFolder_Task", server.Operations);
+
+         Run("Get-VM web01 | Set-VM -ToTemplate -Confirm:$false");
+         Assert.True(web.Template);
+         Assert.Equal("web01", Run("Get-Template | ForEach-Object { $_.Name }").Single().ToString());
+         Assert.Equal("Resources", Run("Get-Template web01 | Set-Template -ToVM -Confirm:$false | ForEach-Object { $_.ResourcePool.Name }").Single().ToString());
+         Assert.False(web.Template);
+         Assert.Empty(Run("Get-Template"));
+
+         Assert.Equal("Network adapter 2|Backend", Run("Get-VM web01 | New-NetworkAdapter -NetworkName Backend -Type e1000 -StartConnected -Confirm:$false | ForEach-Object { '{0}|{1}' -f $_.Name, $_.NetworkName }").Single().ToString());
+         Run("Get-VM web01 | Get-NetworkAdapter -Name 'Network adapter 1' | Remove-NetworkAdapter -Confirm:$false");
+         var nic = Assert.Single(web.Nics);
+         Assert.Equal(("e1000", "HaNetwork-Backend"), (nic.Type, nic.Network));
+
+         Assert.Equal("vSwitch0|128|1500", Run("Get-VirtualSwitch -VMHost (Get-VMHost -Id HostSystem-ha-host) | ForEach-Object { '{0}|{1}|{2}' -f $_.Name, $_.NumPorts, $_.Mtu }").Single().ToString());
+         Assert.Equal(new[] { "Backend|30", "VM Network|0" }, Run("Get-VirtualPortGroup -VMHost (Get-VMHost -Id HostSystem-ha-host) | Sort-Object Name | ForEach-Object { '{0}|{1}' -f $_.Name, $_.VLanId }").Select(o => o.ToString()).ToArray());
+
+         Run("Disconnect-VIServer -Confirm:$false");
+         Assert.Equal("Logout", server.Operations.Last());
+      }
+
+      /// <summary>
       /// The stand-in on a free port with a fresh inventory, and a PowerShell with the module's ViCore and
       /// distributed switch cmdlets imported (started as the module's import starts them).
       /// </summary>
