@@ -20,12 +20,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10
       /// </summary>
       public static bool IsEmpty(this object value)
       {
-         if (value == null || value is Surrogate.DefaultValue)
-         {
-            return true;
-         }
-         var array = value as Array;
-         if (array != null && array.Length == 1 && array.GetValue(0) is Surrogate.DefaultValue)
+         if (value == null || IsDefaultValue(value))
          {
             return true;
          }
@@ -45,6 +40,20 @@ namespace EvteTo.VimAutomation.Sdk.Util10
             return !enumerable.GetEnumerator().MoveNext();
          }
          return false;
+      }
+
+      /// <summary>
+      /// True for a parameter value that only stands for "not given" (a default value placeholder,
+      /// alone or as the only element of an array).
+      /// </summary>
+      public static bool IsDefaultValue(object value)
+      {
+         if (value is Surrogate.DefaultValue)
+         {
+            return true;
+         }
+         var array = value as Array;
+         return array != null && array.Length == 1 && array.GetValue(0) is Surrogate.DefaultValue;
       }
 
       public static bool HasValue(this object value)

@@ -46,7 +46,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps
       /// </summary>
       public static bool MatchAny(IEnumerable<string> patterns, string value)
       {
-         return MatchAny(CreateMatcher(patterns), value);
+         return Sdk.Util10.CommonUtil.MatchAny(patterns == null ? null : patterns.ToList(), value);
       }
    }
 }

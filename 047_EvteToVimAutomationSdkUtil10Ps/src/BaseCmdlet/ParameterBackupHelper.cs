@@ -79,7 +79,8 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
          {
             // Only what the processing changed is put back: a setter is not run again with the value
             // it has (for some, such as path parameters, that value is not valid input).
-            // A "not given" placeholder the processing turned into null means the same and stays.
+            // A "not given" placeholder (or an empty value) the processing turned into null means the
+            // same and stays.
             var current = saved.Key.GetValue(_cmdlet, null);
             if (!_propertySkipList.Contains(saved.Key.Name) && !Equals(current, saved.Value) &&
                 !(current == null && Sdk.Util10.CommonUtil.IsEmpty(saved.Value)))

@@ -35,6 +35,20 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet
       }
 
       /// <summary>
+      /// The session's default servers: all of them, or only the first when multiple server
+      /// connections are off.
+      /// </summary>
+      private VIServerInterop[] DefaultServers
+      {
+         get
+         {
+            return SettingsManager.AllowMultipleServerConnections
+               ? SessionStateManager.GetDefaultVISeversFromPSVariable(SessionState)
+               : SessionStateManager.GetDefaultVISeverFromPSVariableAsArray(SessionState);
+         }
+      }
+
+      /// <summary>
       /// For a cmdlet that processes its records itself: saves the parameters (restored with
       /// _parameterBackupHelper.RestoreParameters after the record) and fills the context
       /// parameters from the default servers.
@@ -42,10 +56,7 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet
       protected void BindParameters()
       {
          _parameterBackupHelper.SaveParameters();
-         var servers = SettingsManager.AllowMultipleServerConnections
-            ? SessionStateManager.GetDefaultVISeversFromPSVariable(SessionState)
-            : SessionStateManager.GetDefaultVISeverFromPSVariableAsArray(SessionState);
-         _parameterBinder.BindContextParameters(servers);
+         _parameterBinder.BindContextParameters(DefaultServers);
       }
 
       /// <summary>
@@ -55,10 +66,7 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet
       {
          if (_parameterBinder != null)
          {
-            var servers = SettingsManager.AllowMultipleServerConnections
-               ? SessionStateManager.GetDefaultVISeversFromPSVariable(SessionState)
-               : SessionStateManager.GetDefaultVISeverFromPSVariableAsArray(SessionState);
-            _parameterBinder.BindContextParameters(servers);
+            _parameterBinder.BindContextParameters(DefaultServers);
          }
          base.ProcessRecordErrorHandled();
       }
@@ -99,9 +107,7 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet
       {
          get
          {
-            var servers = SettingsManager.AllowMultipleServerConnections
-               ? SessionStateManager.GetDefaultVISeversFromPSVariable(SessionState)
-               : SessionStateManager.GetDefaultVISeverFromPSVariableAsArray(SessionState);
+            var servers = DefaultServers;
             return servers == null ? new VIAutomation[0] : servers.Select(server => server.GetClient()).ToArray();
          }
       }
@@ -112,9 +118,7 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet
       /// </summary>
       protected override List<VIConnection> TryGetDefaultConnectionList()
       {
-         var servers = SettingsManager.AllowMultipleServerConnections
-            ? SessionStateManager.GetDefaultVISeversFromPSVariable(SessionState)
-            : SessionStateManager.GetDefaultVISeverFromPSVariableAsArray(SessionState);
+         var servers = DefaultServers;
 
          if (servers == null || servers.Length == 0)
          {

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 using System.Reflection;
-using EvteTo.VimAutomation.Sdk.Util10.Surrogate;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Util10Ps.Provider;
@@ -42,11 +41,7 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet
       /// </summary>
       public static bool IsDefaultValue(object value)
       {
-         if (value is DefaultValue)
-            return true;
-
-         var array = value as Array;
-         return array != null && array.Length == 1 && array.GetValue(0) is DefaultValue;
+         return Sdk.Util10.CommonUtil.IsDefaultValue(value);
       }
 
       public void BindContextParameters(IList<VIServerInterop> servers)
