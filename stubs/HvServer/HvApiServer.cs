@@ -11,6 +11,7 @@ using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Threading.Tasks;
+using static StandInHttp.HttpWire;
 
 namespace HvServer
 {
@@ -177,75 +178,6 @@ namespace HvServer
          Write(stream, Encoding.ASCII.GetBytes(head.ToString()));
          Write(stream, content);
          return !close;
-      }
-
-      private static byte[] ReadBody(Stream stream, Dictionary<string, string> headers)
-      {
-         var body = new MemoryStream();
-         if (headers.TryGetValue("Transfer-Encoding", out string encoding) && encoding.Equals("chunked", StringComparison.OrdinalIgnoreCase))
-         {
-            int size;
-            while ((size = Convert.ToInt32(ReadLine(stream).Split(';')[0].Trim(), 16)) > 0)
-            {
-               Copy(stream, body, size);
-               ReadLine(stream);
-            }
-            while (!string.IsNullOrEmpty(ReadLine(stream)))
-            {
-            }
-         }
-         else if (headers.TryGetValue("Content-Length", out string length))
-         {
-            Copy(stream, body, int.Parse(length));
-         }
-         return body.ToArray();
-      }
-
-      private static void Copy(Stream from, Stream to, int count)
-      {
-         var buffer = new byte[8192];
-         while (count > 0)
-         {
-            int read = from.Read(buffer, 0, Math.Min(buffer.Length, count));
-            if (read <= 0)
-            {
-               throw new EndOfStreamException();
-            }
-            to.Write(buffer, 0, read);
-            count -= read;
-         }
-      }
-
-      private static string ReadLine(Stream stream)
-      {
-         var line = new StringBuilder();
-         int b;
-         while ((b = stream.ReadByte()) >= 0)
-         {
-            if (b == '\n')
-            {
-               return line.ToString().TrimEnd('\r');
-            }
-            line.Append((char)b);
-         }
-         return line.Length > 0 ? line.ToString() : null;
-      }
-
-      private static void Write(Stream stream, byte[] bytes)
-      {
-         stream.Write(bytes, 0, bytes.Length);
-         stream.Flush();
-      }
-
-      private static string Reason(int status)
-      {
-         switch (status)
-         {
-            case 200: return "OK";
-            case 404: return "Not Found";
-            case 500: return "Internal Server Error";
-            default: return "Status";
-         }
       }
    }
 }
