@@ -11,7 +11,7 @@ using System.Text.Json;
 
 namespace ViServer
 {
-   public sealed class InventoryData
+   public sealed partial class InventoryData
    {
       public string User { get; set; }
       public string Password { get; set; }
@@ -78,7 +78,7 @@ namespace ViServer
       public string InstanceUuid { get; set; }
    }
 
-   public class EntityData
+   public partial class EntityData
    {
       public string Id { get; set; }
       public string Name { get; set; }
@@ -240,7 +240,7 @@ namespace ViServer
    /// <summary>
    /// The server's managed objects and their properties. All reads and changes go through the one lock.
    /// </summary>
-   public sealed class Inventory
+   public sealed partial class Inventory
    {
       public const string RootFolder = "ha-folder-root";
       public const string VmFolder = "ha-folder-vm";
@@ -348,9 +348,9 @@ namespace ViServer
       }
 
       /// <summary>
-      /// The top-level properties of an object, in the server's order; null for an unknown object.
+      /// The top-level properties built for an object, in the server's order; null for an unknown object.
       /// </summary>
-      public List<(string Name, WireValue Value)> Properties(Ref obj)
+      private List<(string Name, WireValue Value)> BuiltProperties(Ref obj)
       {
          switch (obj.Type)
          {
@@ -431,7 +431,7 @@ namespace ViServer
 
       public Data ServiceContent()
       {
-         return new Data("ServiceContent")
+         var content = new Data("ServiceContent")
             .Set("rootFolder", new Ref("Folder", RootFolder))
             .Set("propertyCollector", new Ref("PropertyCollector", "ha-property-collector"))
             .Set("about", About())
@@ -442,6 +442,11 @@ namespace ViServer
             .Set("eventManager", new Ref("EventManager", "ha-eventmgr"))
             .Set("taskManager", new Ref("TaskManager", "ha-taskmgr"))
             .Set("searchIndex", new Ref("SearchIndex", "ha-searchindex"));
+         foreach (var member in Data.ServiceContent)
+         {
+            content.Set(member.Key, Json.ToWire(member.Value));
+         }
+         return content;
       }
 
       private Data About()

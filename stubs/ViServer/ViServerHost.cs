@@ -109,6 +109,10 @@ namespace ViServer
          try
          {
             var request = context.Request;
+            if (HandlePath(context))
+            {
+               return;
+            }
             if (request.HttpMethod != "POST" || !request.Url.AbsolutePath.TrimEnd('/').Equals("/sdk", StringComparison.OrdinalIgnoreCase))
             {
                Reply(context, 404, "text/plain", "Not found");
@@ -297,6 +301,10 @@ namespace ViServer
                   if (changed != null)
                   {
                      return Returnval(changed).ToList();
+                  }
+                  if (InvokeOperation(name, self, operation, session, out var answer))
+                  {
+                     return Returnval(answer).ToList();
                   }
                   break;
             }

@@ -26,10 +26,10 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
       [Fact]
       public void ConnectListStartAndDisconnect()
       {
-         var (inventory, server, ps) = Start();
+         var (inventory, server, ps) = ViServerJob.Start();
          using var _ = server;
          using var __ = ps;
-         PSObject[] Run(string script) => RunScript(ps, script);
+         PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
 
          var connected = Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
          Assert.Equal("127.0.0.1", Assert.Single(connected).Properties["Name"].Value);
@@ -74,10 +74,10 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
       [Fact]
       public void ChangeTheInventory()
       {
-         var (inventory, server, ps) = Start();
+         var (inventory, server, ps) = ViServerJob.Start();
          using var _ = server;
          using var __ = ps;
-         PSObject[] Run(string script) => RunScript(ps, script);
+         PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
          Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
          var db01 = inventory.FindVm("2");
 
@@ -127,10 +127,10 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
       [Fact]
       public void CreateReconfigureAndRemove()
       {
-         var (inventory, server, ps) = Start();
+         var (inventory, server, ps) = ViServerJob.Start();
          using var _ = server;
          using var __ = ps;
-         PSObject[] Run(string script) => RunScript(ps, script);
+         PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
          Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
 
          Assert.Equal("NewDC", Run("New-Datacenter -Location (Get-Folder -NoRecursion) -Name NewDC | ForEach-Object { $_.Name }").Single().ToString());
@@ -174,10 +174,10 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
       [Fact]
       public void HostsTemplatesAndNetworkCards()
       {
-         var (inventory, server, ps) = Start();
+         var (inventory, server, ps) = ViServerJob.Start();
          using var _ = server;
          using var __ = ps;
-         PSObject[] Run(string script) => RunScript(ps, script);
+         PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
          Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
          var host = inventory.Data.Hosts.Single(h => h.Id == "ha-host");
 
@@ -211,37 +211,6 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
 
          Run("Disconnect-VIServer -Confirm:$false");
          Assert.Equal("Logout", server.Operations.Last());
-      }
-
-      /// <summary>
-      /// The stand-in on a free port with a fresh inventory, and a PowerShell with the module's ViCore and
-      /// distributed switch cmdlets imported (started as the module's import starts them).
-      /// </summary>
-      private static (Inventory, ViServerHost, PowerShell) Start()
-      {
-         var inventory = Inventory.Load(Path.Combine(Path.GetDirectoryName(typeof(ViServerHost).Assembly.Location), "inventory.json"));
-         var server = new ViServerHost(inventory);
-         server.Start(LoopbackServer.FreePort());
-
-         // What the module's start does on import: the ViCore component (its object and task providers) and the
-         // ViCore cmdlets component.
-         ComponentManager.StartComponents(new[] { typeof(ViCoreComponentImpl), typeof(ViCoreCmdletsComponentImpl), typeof(VDComponentImpl), typeof(VDCommandsComponentImpl) });
-
-         var ps = PowerShell.Create(InitialSessionState.CreateDefault2());
-         // The providers' drives may exist already from another test's import in this process.
-         ps.AddCommand("Import-Module").AddParameter("Name", typeof(GetViToolkitVersion).Assembly.Location).Invoke();
-         ps.Commands.Clear();
-         ps.AddCommand("Import-Module").AddParameter("Name", typeof(VDCommandsComponentImpl).Assembly.Location).Invoke();
-         return (inventory, server, ps);
-      }
-
-      private static PSObject[] RunScript(PowerShell ps, string script)
-      {
-         ps.Commands.Clear();
-         ps.Streams.ClearStreams();
-         var output = ps.AddScript(script).Invoke().ToArray();
-         Assert.True(ps.Streams.Error.Count == 0, script + ": " + string.Join("\n", ps.Streams.Error.Select(e => e.ToString())));
-         return output;
       }
    }
 }

@@ -1,0 +1,51 @@
+using System.IO;
+using System.Linq;
+using System.Management.Automation;
+using System.Management.Automation.Runspaces;
+using EvteTo.VimAutomation.Sdk.Util10Ps.ComponentManagement;
+using EvteTo.VimAutomation.Tests.ViCoreHelpers;
+using EvteTo.VimAutomation.ViCore.Cmdlets;
+using EvteTo.VimAutomation.ViCore.Impl;
+using EvteTo.VimAutomation.ViCore.Cmdlets.Commands;
+using EvteTo.VimAutomation.Vds.Commands;
+using EvteTo.VimAutomation.Vds.Impl.V1;
+using ViServer;
+using Xunit;
+
+namespace EvteTo.VimAutomation.Tests.ViServerJobs
+{
+   /// <summary>What the VI job tests share: the stand-in hosted in process and a PowerShell with the module's cmdlets.</summary>
+   internal static class ViServerJob
+   {
+      /// <summary>
+      /// The stand-in on a free port with a fresh inventory (the host data, or the data file named), and a PowerShell with the module's ViCore and
+      /// distributed switch cmdlets imported (started as the module's import starts them).
+      /// </summary>
+      internal static (Inventory, ViServerHost, PowerShell) Start(string dataFile = "inventory.json")
+      {
+         var inventory = Inventory.Load(Path.Combine(Path.GetDirectoryName(typeof(ViServerHost).Assembly.Location), dataFile));
+         var server = new ViServerHost(inventory);
+         server.Start(LoopbackServer.FreePort());
+
+         // What the module's start does on import: the ViCore component (its object and task providers) and the
+         // ViCore cmdlets component.
+         ComponentManager.StartComponents(new[] { typeof(ViCoreComponentImpl), typeof(ViCoreCmdletsComponentImpl), typeof(VDComponentImpl), typeof(VDCommandsComponentImpl) });
+
+         var ps = PowerShell.Create(InitialSessionState.CreateDefault2());
+         // The providers' drives may exist already from another test's import in this process.
+         ps.AddCommand("Import-Module").AddParameter("Name", typeof(GetViToolkitVersion).Assembly.Location).Invoke();
+         ps.Commands.Clear();
+         ps.AddCommand("Import-Module").AddParameter("Name", typeof(VDCommandsComponentImpl).Assembly.Location).Invoke();
+         return (inventory, server, ps);
+      }
+
+      internal static PSObject[] RunScript(PowerShell ps, string script)
+      {
+         ps.Commands.Clear();
+         ps.Streams.ClearStreams();
+         var output = ps.AddScript(script).Invoke().ToArray();
+         Assert.True(ps.Streams.Error.Count == 0, script + ": " + string.Join("\n", ps.Streams.Error.Select(e => e.ToString())));
+         return output;
+      }
+   }
+}
