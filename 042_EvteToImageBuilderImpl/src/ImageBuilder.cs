@@ -15,10 +15,10 @@ namespace EvteTo.ImageBuilder.Impl {
       }
 
       /// <summary>
-      /// Starts writing the profile as an ISO image to <paramref name="filepath"/>.
+      /// Starts making the profile's ISO image; waiting for the task writes it to <paramref name="filepath"/>.
       /// </summary>
       public Task CreateIso (ImagefactoryPkgImageProfile profile, string filepath, ImageBuilderIsoCustomisationSpec options) {
-         return new Task (service, service.CreateIso (moRef, profile, filepath, options));
+         return new Task (service, service.CreateIso (moRef, profile, filepath, options), filepath);
       }
    }
 }

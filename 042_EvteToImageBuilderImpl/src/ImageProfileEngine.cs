@@ -27,10 +27,10 @@ namespace EvteTo.ImageBuilder.Impl {
       }
 
       /// <summary>
-      /// Starts writing the profile as an offline bundle to <paramref name="filepath"/>.
+      /// Starts making the profile's offline bundle; waiting for the task writes it to <paramref name="filepath"/>.
       /// </summary>
       public Task ExportProfile (ImagefactoryPkgImageProfile profile, string filepath, ImageBuilderBundleExportCustomisationSpec options) {
-         return new Task (service, service.ImageFactoryExportProfile (moRef, profile, filepath, options));
+         return new Task (service, service.ImageFactoryExportProfile (moRef, profile, filepath, options), filepath);
       }
 
       /// <summary>

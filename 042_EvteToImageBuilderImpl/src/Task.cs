@@ -13,14 +13,24 @@ namespace EvteTo.ImageBuilder.Impl {
 
       private readonly ImagefactoryPortTypeClient service;
       private readonly ManagedObjectReference moRef;
+      private readonly string filepath;
 
-      public Task (ImagefactoryPortTypeClient service, ManagedObjectReference moRef) {
-         this.service = service;
-         this.moRef = moRef;
+      public Task (ImagefactoryPortTypeClient service, ManagedObjectReference moRef) : this (service, moRef, null) {
       }
 
       /// <summary>
-      /// Blocks until the job has finished; a job that failed throws with the server's message.
+      /// A job that makes a file (an export): when it hands back the file's bytes as its result,
+      /// <see cref="WaitUntilDone"/> writes them to <paramref name="filepath"/>.
+      /// </summary>
+      public Task (ImagefactoryPortTypeClient service, ManagedObjectReference moRef, string filepath) {
+         this.service = service;
+         this.moRef = moRef;
+         this.filepath = filepath;
+      }
+
+      /// <summary>
+      /// Blocks until the job has finished; a job that failed throws with the server's message. A
+      /// job that makes a file writes the bytes it handed back there.
       /// </summary>
       public void WaitUntilDone () {
          while (!service.WaitUntilDone (moRef, WaitSeconds)) {
@@ -28,6 +38,10 @@ namespace EvteTo.ImageBuilder.Impl {
          LocalizedMethodFault error = service.QueryError (moRef);
          if (error != null) {
             throw new InvalidOperationException (error.localizedMessage);
+         }
+         byte[] content = filepath == null ? null : Result as byte[];
+         if (content != null) {
+            System.IO.File.WriteAllBytes (filepath, content);
          }
       }
 

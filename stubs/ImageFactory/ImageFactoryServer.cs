@@ -1,7 +1,8 @@
 // Stands in for the image factory server: its urn:imagefactory SOAP 1.1 port (document/literal, each call
 // acting on the managed object in _this, each reply wrapping its result as returnval), holding the depots
 // of depot.json. It answers the calls the image builder cmdlets make to add, list and remove depots, list
-// packages and profiles, and check, store and remove profiles in the user channel.
+// packages and profiles, and check, store and remove profiles in the user channel (the engine's other calls
+// are in ProfileEngine.cs).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -14,7 +15,7 @@ using System.Xml.Linq;
 
 namespace ImageFactory
 {
-    public class ImageFactoryServer
+    public partial class ImageFactoryServer
     {
         public const int DefaultPort = 8099;
         public const string Path = "/imagefactory";
@@ -172,7 +173,7 @@ namespace ImageFactory
                 case "RemoveProfile": On(target, "DepotManager"); RemoveProfile((string)call.Element(If + "profileId"), (string)call.Element(If + "channelName")); return Reply(call);
                 case "Validate": On(target, "ImageProfileEngine"); return Reply(call, Validate(call));
                 default:
-                    throw new InvalidOperationException("The stand-in does not implement " + op + ".");
+                    return EngineCall(call, op, target) ?? throw new InvalidOperationException("The stand-in does not implement " + op + ".");
             }
         }
 
@@ -417,8 +418,8 @@ namespace ImageFactory
 
         /// <summary>
         /// The profile's problems: packages not in any connected depot, packages less trusted than the
-        /// profile's acceptance level, and dependencies no package of the profile meets (each unless the
-        /// options allow it).
+        /// profile's acceptance level, dependencies no package of the profile meets and packages that
+        /// conflict with another of the profile (each unless the options allow it).
         /// </summary>
         private IEnumerable<XElement> Validate(XElement call)
         {
@@ -458,6 +459,7 @@ namespace ImageFactory
                     }
                 }
             }
+            if (!Bool(options, "allowPackageConflicts")) problems.AddRange(Conflicts(packages));
             return problems;
         }
 
