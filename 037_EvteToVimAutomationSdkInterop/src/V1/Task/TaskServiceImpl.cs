@@ -268,6 +268,11 @@ namespace EvteTo.VimAutomation.Sdk.Interop.V1
             foreach (var task in completedTaskList)
             {
                remainingTaskList.Remove(task);
+               // the errors the task collected are reported as a server task's are, before its result
+               foreach (var error in ((ClientSideTask)task).NonTerminatingErrorList)
+               {
+                  CoreServiceFactory.CoreService.ErrorService.ProcessError(error);
+               }
                progressCallback(task, ConvertResult(task, null), true);
             }
          }
