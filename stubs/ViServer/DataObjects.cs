@@ -2,7 +2,7 @@
 // data file holds as they are. "objects" maps "Type:id" to an object's properties; an entity's "props" add to
 // (or replace, by dotted path) the properties built for it. Values are JSON: strings, numbers and booleans are
 // xsd values, {"_type": "T", ...} a data object of type T, {"_ref": "Type:id"} a reference, {"_prim": "T",
-// "value": v} a value of xsd or enum type T (written with its xsi:type), {"_arrayOf": "T", "items": [...]} an
+// "value": v} a value of xsd or enum type T (written with its xsi:type), an object without _type a data object of its field's declared type, {"_arrayOf": "T", "items": [...]} an
 // array of T (a plain array takes its first item's type). The operations of each area are methods marked
 // [Operation], found here by name; a request to another path than /sdk goes to the [HttpPath] method of its
 // path's beginning.
@@ -83,8 +83,7 @@ namespace ViServer
                {
                   return new Arr((string)itemType, (obj["items"] as JsonArray ?? new JsonArray()).Select(ToWire).Where(i => i != null));
                }
-               var type = (string)obj["_type"] ?? throw new InvalidOperationException("A data object of the data file has no _type: " + obj.ToJsonString());
-               var data = new Data(type);
+               var data = new Data((string)obj["_type"]);
                foreach (var field in obj.Where(f => !f.Key.StartsWith("_")))
                {
                   data.Set(field.Key, ToWire(field.Value), field.Value is JsonObject typed && typed["_prim"] != null);

@@ -104,6 +104,8 @@ namespace ViServer
       public bool InMaintenanceMode { get; set; }
       /// <summary>The compute resource of Data.ComputeResources holding the host; null for the main one.</summary>
       public string ComputeResource { get; set; }
+      /// <summary>What the host adds to its machines' config target (its CD/DVD drives, passthrough devices), as data.</summary>
+      public System.Text.Json.Nodes.JsonObject ConfigTarget { get; set; } = new System.Text.Json.Nodes.JsonObject();
    }
 
    /// <summary>A standard virtual switch of a host.</summary>
@@ -132,7 +134,7 @@ namespace ViServer
       public string VmfsVersion { get; set; }
    }
 
-   public sealed class VmData : EntityData
+   public sealed partial class VmData : EntityData
    {
       public string PowerState { get; set; }
       public int NumCpu { get; set; }
@@ -620,7 +622,7 @@ namespace ViServer
       {
          var hosts = ComputeHosts(compute).Where(h => host == null || h.Id == host).ToList();
          const long gb = 1024L * 1024 * 1024;
-         return new Data("ConfigTarget")
+         var target = new Data("ConfigTarget")
             .Set("numCpus", WireValue.Int(hosts.Select(h => h.NumCpuThreads).DefaultIfEmpty(0).Max()))
             .Set("numCpuCores", WireValue.Int(hosts.Select(h => h.NumCpuCores).DefaultIfEmpty(0).Max()))
             .Set("numNumaNodes", WireValue.Int(1))
@@ -649,6 +651,11 @@ namespace ViServer
                   .Set("accessible", WireValue.Bool(true))))))
             .Set("maxMemMB", WireValue.Int(hosts.Select(h => h.MemoryMB).DefaultIfEmpty(0).Max()))
             .Set("smcPresent", WireValue.Bool(false));
+         foreach (var field in hosts.SelectMany(h => h.ConfigTarget))
+         {
+            target.Set(field.Key, Json.ToWire(field.Value));
+         }
+         return target;
       }
 
       /// <summary>The machine options of the compute resource: the guest systems, the default devices and the SCSI controller option.</summary>
@@ -675,12 +682,21 @@ namespace ViServer
             .Set("hardwareOptions", new Data("VirtualHardwareOption")
                .Set("virtualDeviceOption", new Arr("VirtualDeviceOption", new WireValue[]
                {
-                  new Data("VirtualSCSIControllerOption").Set("type", WireValue.Str("VirtualLsiLogicController")).Set("scsiCtlrUnitNumber", WireValue.Int(7))
+                  new Data("VirtualSCSIControllerOption").Set("type", WireValue.Str("VirtualLsiLogicController")).Set("scsiCtlrUnitNumber", WireValue.Int(7)),
+                  // disks on SCSI and IDE controllers, whose flat backing grows (also while the machine runs)
+                  DiskOption("VirtualSCSIController"), DiskOption("VirtualIDEController")
                })))
             .Set("defaultDevice", new Arr("VirtualDevice", new[] { 200, 201 }.Select(key => (WireValue)new Data("VirtualIDEController")
                .Set("key", WireValue.Int(key))
                .Set("deviceInfo", new Data("Description").Set("label", WireValue.Str("IDE " + (key - 200))).Set("summary", WireValue.Str("IDE " + (key - 200))))
                .Set("busNumber", WireValue.Int(key - 200)))));
+      }
+
+      private static Data DiskOption(string controllerType)
+      {
+         return new Data("VirtualDiskOption").Set("type", WireValue.Str("VirtualDisk")).Set("controllerType", WireValue.Str(controllerType))
+            .Set("backingOption", new Arr("VirtualDeviceBackingOption", new WireValue[] { new Data("VirtualDiskFlatVer2BackingOption").Set("type", WireValue.Str("VirtualDiskFlatVer2BackingInfo"))
+               .Set("growable", WireValue.Bool(true)).Set("hotGrowable", WireValue.Bool(true)) }));
       }
 
       /// <summary>The hosts of the main compute resource.</summary>
@@ -1020,7 +1036,8 @@ namespace ViServer
                .Set("numCPU", WireValue.Int(vm.NumCpu))
                .Set("numCoresPerSocket", WireValue.Int(coresPerSocket))
                .Set("memoryMB", WireValue.Int(vm.MemoryMB))
-               .Set("device", new Arr("VirtualDevice", new WireValue[] { disk }.Concat(vm.Nics.Select((n, i) => (WireValue)Nic(vm, n, i))))));
+               .Set("device", new Arr("VirtualDevice", (vm.DiskGB > 0 && vm.Devices.All(d => d["key"]?.ToString() != "2000") ? new WireValue[] { disk } : new WireValue[0])
+                  .Concat(vm.Nics.Select((n, i) => (WireValue)Nic(vm, n, i))).Concat(vm.Devices.Select(Json.ToWire)))));
          var guest = new Data("GuestInfo")
             .Set("toolsStatus", WireValue.Enum("VirtualMachineToolsStatus", ToolsStatus(vm)))
             .Set("toolsRunningStatus", WireValue.Str(vm.Tools && poweredOn ? "guestToolsRunning" : "guestToolsNotRunning"))
@@ -1040,7 +1057,7 @@ namespace ViServer
                .Set("vmPathName", WireValue.Str(vmPath))
                .Set("memorySizeMB", WireValue.Int(vm.MemoryMB))
                .Set("numCpu", WireValue.Int(vm.NumCpu))
-               .Set("numVirtualDisks", WireValue.Int(1))
+               .Set("numVirtualDisks", WireValue.Int((vm.DiskGB > 0 ? 1 : 0) + vm.Devices.Count(d => d["_type"]?.ToString() == "VirtualDisk" && d["key"]?.ToString() != "2000")))
                .Set("uuid", WireValue.Str(vm.Uuid))
                .Set("instanceUuid", WireValue.Str(vm.Uuid))
                .Set("guestId", WireValue.Str(vm.GuestId))
@@ -1056,6 +1073,7 @@ namespace ViServer
                .Set("hostMemoryUsage", WireValue.Int(poweredOn ? vm.MemoryMB : 0)))
             .Set("overallStatus", WireValue.Enum("ManagedEntityStatus", "green"));
          return With(Entity(vm.Name, new Ref("Folder", VmFolder), self),
+            ("environmentBrowser", new Ref("EnvironmentBrowser", EnvironmentBrowserPrefix + (Data.Hosts.FirstOrDefault(h => h.Id == vm.Host)?.ComputeResource ?? Data.ComputeResource.Id))),
             ("config", config),
             ("runtime", runtime),
             ("guest", guest),

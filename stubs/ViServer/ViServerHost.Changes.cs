@@ -220,8 +220,10 @@ namespace ViServer
                });
             }
          }
+         var deviceChanges = DeviceChanges(vm, spec);
          return Inventory.RunTask("ReconfigVM_Task", "VirtualMachine.reconfigure", self, vm.Name, session.UserName, () =>
          {
+            ApplyDeviceChanges(vm, deviceChanges);
             vm.Nics.RemoveAll(removed.Contains);
             foreach (var nic in added)
             {

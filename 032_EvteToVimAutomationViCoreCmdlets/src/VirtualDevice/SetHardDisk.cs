@@ -1,4 +1,5 @@
 using System;
+using EvteTo.VimAutomation.Sdk.Util10;
 using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
@@ -489,6 +490,36 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.VirtualDevice
 
          // Every failure above throws, so reaching here always means the parameters passed.
          return true;
+      }
+
+      protected override List<EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop> DoWork(
+         EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation client, List<EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop> moList)
+      {
+         var tasks = new List<EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop>();
+         var actionMessage = ResourceHelper.ResourceService.GetString(
+            ParameterSetName == ZEROOUT_PARAMSET ? "Core_SetHardDisk_DoWork_ZeroOutMessage" : "Core_SetHardDisk_DoWork_ActionMessage");
+         using (new EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ErrorCallbackScope(new EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.CustomErrorCallback(ErrorCallback)))
+         {
+            foreach (var disk in moList.NullToDefault().DowncastList<EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop, Interop.V1.VirtualDevice.HardDiskInterop>())
+            {
+               if (ShouldProcess(disk.Name, actionMessage + " " + JoinPassedParameters(", ")))
+               {
+                  var task = client.VirtualDeviceService.SetVirtualHardDisk(disk,
+                     _capacityKBSpecified || _capacityGBSpecified ? (long?)_capacityKB : null, _persistence,
+                     EvteTo.VimAutomation.Sdk.Util10.MoHelper.ConvertToVersion<Interop.V1.Inventory.VirtualMachineInterop>(_helperVM), _partition,
+                     _hostUser, _hostPassword, _guestUser, _guestPassword, _toolsWaitSecs, _inflate,
+                     EvteTo.VimAutomation.Sdk.Util10.MoHelper.ConvertToVersion<Interop.V1.DatastoreManagement.DatastoreInterop>(_datastore),
+                     _storageFormatSpecified ? (VirtualDevice.VirtualDiskStorageFormat?)_storageFormat : null,
+                     EvteTo.VimAutomation.Sdk.Util10.MoHelper.ConvertToVersion<Interop.V1.VirtualDevice.ScsiControllerInterop>(_controller),
+                     _zeroOut, _resizeGuestPartition, ShouldRunAsync);
+                  if (task != null)
+                  {
+                     tasks.Add(task);
+                  }
+               }
+            }
+         }
+         return tasks;
       }
 
       #region ErrorCallback

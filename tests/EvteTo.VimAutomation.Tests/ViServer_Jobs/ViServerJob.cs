@@ -47,5 +47,21 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.True(ps.Streams.Error.Count == 0, script + ": " + string.Join("\n", ps.Streams.Error.Select(e => e.ToString())));
          return output;
       }
+
+      /// <summary>Runs a script that should fail; the text of its errors (or of the exception that stopped it).</summary>
+      internal static string Fails(PowerShell ps, string script)
+      {
+         ps.Commands.Clear();
+         ps.Streams.ClearStreams();
+         try
+         {
+            ps.AddScript(script).Invoke();
+         }
+         catch (RuntimeException e)
+         {
+            return e.Message;
+         }
+         return string.Join("\n", ps.Streams.Error.Select(e => e.ToString()));
+      }
    }
 }

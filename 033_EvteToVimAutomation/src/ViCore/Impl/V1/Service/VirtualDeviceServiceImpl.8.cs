@@ -230,9 +230,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                 var vmHostApiVersion = vmHost.Config.Product.ApiVersion;
 
                 // The check runs against the API version reported by the host that runs the VM,
-                // not by the server the client is connected to.
+                // not by the server the client is connected to: hosts before 2.5 lack these modes.
                 if (
-                    ConnectivityServiceImpl.IsApiVersionSupported(2, 5, 0, vmHostApiVersion))
+                    !ConnectivityServiceImpl.IsApiVersionSupported(2, 5, 0, vmHostApiVersion))
                 {
                     throw Sdk.Util10.ErrorHandling.ExceptionHelper.CreateClientSideException(
                         "Client20_VirtualDeviceServiceImpl_ValidatePersistencePolicySupportForVm_Unsupported",
