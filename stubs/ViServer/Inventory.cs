@@ -362,13 +362,19 @@ namespace ViServer
                return obj.Value == Data.Datacenter.Id ? DatacenterProperties()
                   : Data.Datacenters.FirstOrDefault(d => d.Id == obj.Value) is PlacedData datacenter ? EmptyDatacenterProperties(datacenter) : null;
             case "ComputeResource":
+            case "ClusterComputeResource":
+               if (ComputeRef(obj.Value).Type != obj.Type)
+               {
+                  return null;
+               }
                return obj.Value == Data.ComputeResource.Id ? ComputeResourceProperties(Data.ComputeResource, null)
                   : FindComputeResource(obj.Value) is EntityData compute ? ComputeResourceProperties(compute, compute.Id) : null;
             case "ResourcePool":
                if (obj.Value.EndsWith(RootPoolSuffix) && FindComputeResource(obj.Value.Substring(0, obj.Value.Length - RootPoolSuffix.Length)) is EntityData poolOwner)
                {
-                  var ownerRef = new Ref("ComputeResource", poolOwner.Id);
-                  return With(Entity(Data.ResourcePool.Name, ownerRef, obj), ("owner", ownerRef), ("resourcePool", Refs(new Ref[0])), ("vm", Refs(new Ref[0])));
+                  var ownerRef = ComputeRef(poolOwner.Id);
+                  return With(Entity(Data.ResourcePool.Name, ownerRef, obj), ("owner", ownerRef), ("resourcePool", Refs(new Ref[0])),
+                     ("vm", Refs("VirtualMachine", Data.Vms.Where(v => v.ResourcePool == obj.Value).Select(v => v.Id))));
                }
                return obj.Value == Data.ResourcePool.Id ? ResourcePoolProperties(null)
                   : FindPool(obj.Value) is PoolData pool && !pool.VApp ? ResourcePoolProperties(pool) : null;
@@ -510,10 +516,10 @@ namespace ViServer
                return With(Entity("ha-folder-root", null, new Ref("Folder", id)), ("childEntity", Refs(new[] { datacenter }.Concat(FolderChildren(id)))),
                   ("childType", Strings("Datacenter", "Folder")));
             case VmFolder:
-               return With(Entity("vm", datacenter, new Ref("Folder", id)), ("childEntity", Refs(Data.Vms.Select(v => new Ref("VirtualMachine", v.Id)).Concat(Data.ResourcePools.Where(p => p.VApp).Select(p => new Ref("VirtualApp", p.Id))))),
+               return With(Entity("vm", datacenter, new Ref("Folder", id)), ("childEntity", Refs(FolderChildren(id))),
                   ("childType", Strings("VirtualMachine", "VirtualApp")));
             case HostFolder:
-               return With(Entity("host", datacenter, new Ref("Folder", id)), ("childEntity", Refs("ComputeResource", new[] { Data.ComputeResource.Id }.Concat(Data.ComputeResources.Select(c => c.Id)))),
+               return With(Entity("host", datacenter, new Ref("Folder", id)), ("childEntity", Refs(FolderChildren(id))),
                   ("childType", Strings("ComputeResource")));
             case DatastoreFolder:
                return With(Entity("datastore", datacenter, new Ref("Folder", id)), ("childEntity", Refs("Datastore", Data.Datastores.Select(d => d.Id))),
@@ -527,7 +533,8 @@ namespace ViServer
                if (folder != null)
                {
                   return With(Entity(folder.Name, new Ref("Folder", folder.Parent), new Ref("Folder", id)), ("childEntity", Refs(FolderChildren(id))),
-                     ("childType", Strings("Datacenter", "Folder")));
+                     ("childType", Strings(FolderKind(id) == VmFolder ? new[] { "Folder", "VirtualMachine", "VirtualApp" }
+                        : FolderKind(id) == HostFolder ? new[] { "Folder", "ComputeResource" } : new[] { "Datacenter", "Folder" })));
                }
                // the (empty) folders of a datacenter of Data.Datacenters: "<datacenter>-vm" and so on
                var dc = Data.Datacenters.FirstOrDefault(d => id.StartsWith(d.Id + "-") && DatacenterFolders.Contains(id.Substring(d.Id.Length + 1)));
@@ -538,11 +545,14 @@ namespace ViServer
 
       private static readonly string[] DatacenterFolders = { "vm", "host", "datastore", "network" };
 
-      /// <summary>The user folders and extra datacenters a folder holds.</summary>
+      /// <summary>The user folders, extra datacenters, machines (but those of vApps), vApps and compute resources a folder holds (those naming no folder are in their kind's folder).</summary>
       private IEnumerable<Ref> FolderChildren(string folder)
       {
          return Data.Folders.Where(f => f.Parent == folder).Select(f => new Ref("Folder", f.Id))
-            .Concat(Data.Datacenters.Where(d => d.Parent == folder).Select(d => new Ref("Datacenter", d.Id)));
+            .Concat(Data.Datacenters.Where(d => d.Parent == folder).Select(d => new Ref("Datacenter", d.Id)))
+            .Concat(Data.Vms.Where(v => (v.Folder ?? VmFolder) == folder && FindPool(v.ResourcePool ?? "")?.VApp != true).Select(v => new Ref("VirtualMachine", v.Id)))
+            .Concat(Data.ResourcePools.Where(p => p.VApp && (p.Folder ?? VmFolder) == folder).Select(p => new Ref("VirtualApp", p.Id)))
+            .Concat(new[] { Data.ComputeResource }.Concat(Data.ComputeResources).Where(c => (c.Folder ?? HostFolder) == folder).Select(c => ComputeRef(c.Id)));
       }
 
       private List<(string, WireValue)> EmptyDatacenterProperties(PlacedData datacenter)
@@ -579,14 +589,14 @@ namespace ViServer
          var hosts = Data.Hosts.Where(h => h.ComputeResource == key).ToList();
          var cpu = hosts.Sum(h => (long)h.CpuMhz * h.NumCpuCores);
          var memory = hosts.Sum(h => h.MemoryMB) * 1024 * 1024;
-         return With(Entity(compute.Name, new Ref("Folder", HostFolder), new Ref("ComputeResource", compute.Id)),
+         var list = With(Entity(compute.Name, new Ref("Folder", compute.Folder ?? HostFolder), ComputeRef(compute.Id)),
             ("resourcePool", new Ref("ResourcePool", key == null ? Data.ResourcePool.Id : key + RootPoolSuffix)),
             ("host", Refs("HostSystem", hosts.Select(h => h.Id))),
             ("datastore", Refs("Datastore", Data.Datastores.Select(d => d.Id))),
             ("network", Refs("Network", Data.Networks.Select(n => n.Id))),
             ("environmentBrowser", new Ref("EnvironmentBrowser", EnvironmentBrowserPrefix + compute.Id)),
             ("configurationEx", new Data("ComputeResourceConfigInfo").Set("vmSwapPlacement", WireValue.Str(compute.VmSwapPlacement))),
-            ("summary", new Data("ComputeResourceSummary")
+            ("summary", new Data(compute.Cluster ? "ClusterComputeResourceSummary" : "ComputeResourceSummary")
                .Set("totalCpu", WireValue.Int(cpu))
                .Set("totalMemory", WireValue.Long(memory))
                .Set("numCpuCores", WireValue.Short(hosts.Sum(h => h.NumCpuCores)))
@@ -596,6 +606,7 @@ namespace ViServer
                .Set("numHosts", WireValue.Int(hosts.Count))
                .Set("numEffectiveHosts", WireValue.Int(hosts.Count))
                .Set("overallStatus", WireValue.Enum("ManagedEntityStatus", "green"))));
+         return compute.Cluster ? With(list, ClusterProperties(compute)) : list;
       }
 
       /// <summary>The id beginning of a compute resource's environment browser (followed by the compute resource's id).</summary>
@@ -689,7 +700,7 @@ namespace ViServer
       /// <summary>The root pool's properties (for null) or those of a pool or vApp below it.</summary>
       private List<(string, WireValue)> ResourcePoolProperties(PoolData pool)
       {
-         var owner = new Ref("ComputeResource", Data.ComputeResource.Id);
+         var owner = ComputeRef(Data.ComputeResource.Id);
          var id = pool?.Id;
          var self = pool == null ? new Ref("ResourcePool", Data.ResourcePool.Id) : PoolRef(id);
          var list = With(Entity(pool == null ? Data.ResourcePool.Name : pool.Name, pool == null ? owner : PoolRef(pool.Parent), self),
@@ -702,7 +713,7 @@ namespace ViServer
                .Set("memoryAllocation", Allocation(pool?.Memory ?? new AllocationData { ExpandableReservation = false, Limit = MainHosts.Sum(h => h.MemoryMB), Reservation = MainHosts.Sum(h => h.MemoryMB), Level = "high" }))));
          if (pool != null && pool.VApp)
          {
-            list.Add(("parentFolder", new Ref("Folder", VmFolder)));
+            list.Add(("parentFolder", new Ref("Folder", pool.Folder ?? VmFolder)));
             list.Add(("summary", new Data("VirtualAppSummary")
                .Set("name", WireValue.Str(pool.Name))
                .Set("config", new Data("ResourceConfigSpec").Set("cpuAllocation", Allocation(pool.Cpu)).Set("memoryAllocation", Allocation(pool.Memory)))
@@ -778,7 +789,7 @@ namespace ViServer
             .Set("datastoreSystem", new Ref("HostDatastoreSystem", "datastoreSystem-" + host.Id))
             .Set("storageSystem", new Ref("HostStorageSystem", "storageSystem-" + host.Id))
             .Set("networkSystem", new Ref("HostNetworkSystem", "networkSystem-" + host.Id));
-         return With(Entity(host.Name, new Ref("ComputeResource", host.ComputeResource ?? Data.ComputeResource.Id), self),
+         return With(Entity(host.Name, ComputeRef(host.ComputeResource ?? Data.ComputeResource.Id), self),
             ("runtime", runtime),
             ("hardware", hardwareInfo),
             ("config", config),
@@ -1055,7 +1066,7 @@ namespace ViServer
                .Set("guestMemoryUsage", WireValue.Int(0))
                .Set("hostMemoryUsage", WireValue.Int(poweredOn ? vm.MemoryMB : 0)))
             .Set("overallStatus", WireValue.Enum("ManagedEntityStatus", "green"));
-         return With(Entity(vm.Name, new Ref("Folder", VmFolder), self),
+         return With(Entity(vm.Name, new Ref("Folder", vm.Folder ?? VmFolder), self),
             ("config", config),
             ("runtime", runtime),
             ("guest", guest),

@@ -1,0 +1,38 @@
+using System.Linq;
+using System.Management.Automation;
+using EvteTo.VimAutomation.Tests.ViCoreHelpers;
+using Xunit;
+
+namespace EvteTo.VimAutomation.Tests.ViServerJobs
+{
+   // The VI jobs against the stand-in answering as a VC (vc.json); settings go to a temp dir.
+   [Collection("ViCoreHelpers")]
+   public class VcJobTests : ScratchFolders
+   {
+      private static PSObject[] Start(out ViServer.Inventory inventory, out ViServer.ViServerHost server, out PowerShell ps)
+      {
+         (inventory, server, ps) = ViServerJob.Start("vc.json");
+         return ViServerJob.RunScript(ps, $"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
+      }
+
+      private static string[] Lines(PowerShell ps, string script) => ViServerJob.RunScript(ps, script).Select(o => o.ToString()).ToArray();
+
+      /// <summary>Connects to the VC and reads its machines, hosts (in the cluster and standalone), datastores and inventory.</summary>
+      [Fact]
+      public void ConnectAndRead()
+      {
+         Start(out var inventory, out var server, out var ps);
+         using var _ = server;
+         using var __ = ps;
+         Assert.Equal("vpx", Lines(ps, "$DefaultVIServer.ProductLine").Single());
+         Assert.Equal(new[] { "app01|esx3.lab.local", "db01|esx2.lab.local", "shop01|esx1.lab.local", "web01|esx1.lab.local" },
+            Lines(ps, "Get-VM | Where-Object Name -ne linux-tmpl | Sort-Object Name | ForEach-Object { '{0}|{1}' -f $_.Name, $_.VMHost.Name }"));
+         Assert.Equal(new[] { "esx1.lab.local|Cluster01", "esx2.lab.local|Cluster01", "esx3.lab.local|host" },
+            Lines(ps, "Get-VMHost | Sort-Object Name | ForEach-Object { '{0}|{1}' -f $_.Name, $_.Parent.Name }"));
+         Assert.Equal(new[] { "nfs01|900", "shared01|1500" }, Lines(ps, "Get-Datastore | Sort-Object Name | ForEach-Object { '{0}|{1}' -f $_.Name, $_.FreeSpaceGB }"));
+         Assert.Equal("True|FullyAutomated", Lines(ps, "Get-Inventory -Name Cluster01 | ForEach-Object { '{0}|{1}' -f $_.HAEnabled, $_.DrsAutomationLevel }").Single());
+         Assert.Equal(new[] { "Production", "Templates" }, Lines(ps, "Get-Inventory -Location (Get-Folder vm) -NoRecursion | Where-Object { $_ -is [EvteTo.VimAutomation.ViCore.Types.V1.Inventory.Folder] } | Sort-Object Name | ForEach-Object Name"));
+         Assert.Single(Lines(ps, "Get-Inventory -Name nothing-such -ErrorAction SilentlyContinue; $Error[0].ToString()"), e => e.Contains("nothing-such"));
+      }
+   }
+}
