@@ -22,27 +22,28 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
 
          Assert.Equal(new[] { "Hard disk 2|2|[datastore1] web01/web01_1.vmdk" },
-            Run("New-HardDisk -VM web01 -CapacityGB 2 | ForEach-Object { '{0}|{1}|{2}' -f $_.Name, $_.CapacityGB, $_.Filename }"));
-         Assert.Equal(new[] { "Hard disk 1|50|IndependentPersistent" }, Run("Get-HardDisk -VM web01 -Name 'Hard disk 1' | Set-HardDisk -CapacityGB 50 -Confirm:$false | " +
+            Run("New-HardDisk -VM (Get-VM web01) -CapacityGB 2 | ForEach-Object { '{0}|{1}|{2}' -f $_.Name, $_.CapacityGB, $_.Filename }"));
+         Assert.Equal(new[] { "Hard disk 1|50|IndependentPersistent" }, Run("Get-VM web01 | Get-HardDisk -Name 'Hard disk 1' | Set-HardDisk -CapacityGB 50 -Confirm:$false | " +
             "Set-HardDisk -Persistence IndependentPersistent -Confirm:$false | ForEach-Object { '{0}|{1}|{2}' -f $_.Name, $_.CapacityGB, $_.Persistence }"));
          Assert.Equal(50, inventory.FindVm("1").DiskGB);
          // a disk does not shrink
-         Assert.Contains("Invalid size.", ViServerJob.Fails(ps, "Get-HardDisk -VM web01 -Name 'Hard disk 1' | Set-HardDisk -CapacityGB 10 -Confirm:$false"));
-         Run("Get-HardDisk -VM web01 -Name 'Hard disk 2' | Remove-HardDisk -DeletePermanently -Confirm:$false");
-         Assert.Equal(new[] { "Hard disk 1" }, Run("Get-HardDisk -VM web01 | ForEach-Object { $_.Name }"));
+         Assert.Contains("Invalid size.", ViServerJob.Fails(ps, "Get-VM web01 | Get-HardDisk -Name 'Hard disk 1' | Set-HardDisk -CapacityGB 10 -Confirm:$false"));
+         Run("Get-VM web01 | Get-HardDisk -Name 'Hard disk 2' | Remove-HardDisk -DeletePermanently -Confirm:$false");
+         Assert.Equal(new[] { "Hard disk 1" }, Run("Get-VM web01 | Get-HardDisk | ForEach-Object { $_.Name }"));
 
          // a new controller for a new disk, and another type for the first controller (the machine is off)
-         Assert.Equal(new[] { "SCSI controller 1|ParaVirtual" }, Run("New-HardDisk -VM web01 -CapacityGB 1 | New-ScsiController -Type ParaVirtual | ForEach-Object { '{0}|{1}' -f $_.Name, $_.Type }"));
-         Assert.Equal(new[] { "SCSI controller 0|VirtualLsiLogicSAS|Virtual" }, Run("Get-ScsiController -VM web01 -Name 'SCSI controller 0' | " +
+         Assert.Equal(new[] { "SCSI controller 1|ParaVirtual" }, Run("$disk = New-HardDisk -VM (Get-VM web01) -CapacityGB 1; New-ScsiController -HardDisk $disk -Type ParaVirtual | ForEach-Object { '{0}|{1}' -f $_.Name, $_.Type }"));
+         Assert.Equal(new[] { "SCSI controller 0|VirtualLsiLogicSAS|Virtual" }, Run("Get-VM web01 | Get-ScsiController -Name 'SCSI controller 0' | " +
             "Set-ScsiController -Type VirtualLsiLogicSAS -BusSharingMode Virtual -Confirm:$false -WarningAction SilentlyContinue | ForEach-Object { '{0}|{1}|{2}' -f $_.Name, $_.Type, $_.BusSharingMode }"));
-         Assert.Equal(new[] { "Hard disk 1|1000", "Hard disk 2|1001" }, Run("Get-HardDisk -VM web01 | ForEach-Object { '{0}|{1}' -f $_.Name, $_.ExtensionData.ControllerKey }"));
-         Assert.Contains("must be PoweredOff", ViServerJob.Fails(ps, "Get-ScsiController -VM db01 | Set-ScsiController -BusSharingMode Physical -Confirm:$false -WarningAction SilentlyContinue"));
+         Assert.Equal(new[] { "Hard disk 1|1000", "Hard disk 2|1001" }, Run("Get-VM web01 | Get-HardDisk | Sort-Object Name | ForEach-Object { '{0}|{1}' -f $_.Name, $_.ExtensionData.ControllerKey }"));
+         Assert.Contains("must be PoweredOff", ViServerJob.Fails(ps, "Get-VM db01 | Get-ScsiController | Set-ScsiController -BusSharingMode Physical -Confirm:$false -WarningAction SilentlyContinue"));
 
          Assert.Equal(new[] { "Network adapter 2|VM Network|True|E1000" }, Run("Get-VM db01 | Get-NetworkAdapter -Name 'Network adapter 2' | " +
             "Set-NetworkAdapter -NetworkName 'VM Network' -StartConnected:$true -Confirm:$false | ForEach-Object { '{0}|{1}|{2}|{3}' -f $_.Name, $_.NetworkName, $_.ConnectionState.StartConnected, $_.Type }"));
-         Assert.Equal(new[] { "00:50:56:00:00:42|E1000" }, Run("Get-VM web01 | Get-NetworkAdapter | Set-NetworkAdapter -MacAddress '00:50:56:00:00:42' -Confirm:$false | " +
-            "Set-NetworkAdapter -Type e1000 -Confirm:$false | ForEach-Object { '{0}|{1}' -f $_.MacAddress, $_.Type }"));
+         Assert.Equal(new[] { "00:50:56:00:00:42|E1000" }, Run("Get-VM web01 | Get-NetworkAdapter | Set-NetworkAdapter -MacAddress '00:50:56:00:00:42' -Confirm:$false | Out-Null; " +
+            "Get-VM web01 | Get-NetworkAdapter | Set-NetworkAdapter -Type e1000 -Confirm:$false | ForEach-Object { '{0}|{1}' -f $_.MacAddress, $_.Type }"));
          Assert.Contains("Nonexistent network.", ViServerJob.Fails(ps, "Get-VM web01 | Get-NetworkAdapter | Set-NetworkAdapter -NetworkName Nowhere -Confirm:$false"));
+         Run("Disconnect-VIServer -Confirm:$false");
       }
 
       [Fact]
@@ -54,18 +55,19 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          string[] Run(string script) => ViServerJob.RunScript(ps, script).Select(o => o.ToString()).ToArray();
          Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
 
-         Assert.Equal(new[] { "CD/DVD drive 2|[datastore1] iso/tools.iso" }, Run("New-CDDrive -VM web01 -IsoPath '[datastore1] iso/tools.iso' -StartConnected | ForEach-Object { '{0}|{1}' -f $_.Name, $_.IsoPath }"));
-         Assert.Equal(new[] { "CD/DVD drive 1|/vmfs/devices/cdrom/mpx.vmhba0:C0:T1:L0" }, Run("Get-CDDrive -VM web01 -Name 'CD/DVD drive 1' | " +
+         Assert.Equal(new[] { "CD/DVD drive 2|[datastore1] iso/tools.iso" }, Run("New-CDDrive -VM (Get-VM web01) -IsoPath '[datastore1] iso/tools.iso' -StartConnected | ForEach-Object { '{0}|{1}' -f $_.Name, $_.IsoPath }"));
+         Assert.Equal(new[] { "CD/DVD drive 1|/vmfs/devices/cdrom/mpx.vmhba0:C0:T1:L0" }, Run("Get-VM web01 | Get-CDDrive -Name 'CD/DVD drive 1' | " +
             "Set-CDDrive -HostDevice '/vmfs/devices/cdrom/mpx.vmhba0:C0:T1:L0' -Confirm:$false | ForEach-Object { '{0}|{1}' -f $_.Name, $_.HostDevice }"));
-         Assert.Equal(new[] { "CD/DVD drive 1|" }, Run("Get-CDDrive -VM db01 | Set-CDDrive -NoMedia -Confirm:$false | ForEach-Object { '{0}|{1}' -f $_.Name, $_.IsoPath }"));
-         Assert.Contains("Invalid host device.", ViServerJob.Fails(ps, "Get-CDDrive -VM web01 -Name 'CD/DVD drive 1' | Set-CDDrive -HostDevice /dev/nothing -Confirm:$false"));
-         Run("Get-CDDrive -VM web01 -Name 'CD/DVD drive 2' | Remove-CDDrive -Confirm:$false");
-         Assert.Equal(new[] { "CD/DVD drive 1" }, Run("Get-CDDrive -VM web01 | ForEach-Object { $_.Name }"));
+         Assert.Equal(new[] { "CD/DVD drive 1|" }, Run("Get-VM db01 | Get-CDDrive | Set-CDDrive -NoMedia -Confirm:$false | ForEach-Object { '{0}|{1}' -f $_.Name, $_.IsoPath }"));
+         Assert.Contains("Invalid host device.", ViServerJob.Fails(ps, "Get-VM web01 | Get-CDDrive -Name 'CD/DVD drive 1' | Set-CDDrive -HostDevice /dev/nothing -Confirm:$false"));
+         Run("Get-VM web01 | Get-CDDrive -Name 'CD/DVD drive 2' | Remove-CDDrive -Confirm:$false");
+         Assert.Equal(new[] { "CD/DVD drive 1" }, Run("Get-VM web01 | Get-CDDrive | ForEach-Object { $_.Name }"));
 
-         Assert.Equal(new[] { "Floppy drive 1|[datastore1] web01/a.flp" }, Run("New-FloppyDrive -VM web01 -FloppyImagePath '[datastore1] web01/a.flp' | ForEach-Object { '{0}|{1}' -f $_.Name, $_.FloppyImagePath }"));
-         Assert.Equal(new[] { "Floppy drive 1|" }, Run("Get-FloppyDrive -VM db01 | Set-FloppyDrive -NoMedia -Confirm:$false | ForEach-Object { '{0}|{1}' -f $_.Name, $_.FloppyImagePath }"));
-         Run("Get-VM web01, db01 | Get-FloppyDrive | Remove-FloppyDrive -Confirm:$false");
-         Assert.Empty(Run("Get-VM web01, db01 | Get-FloppyDrive"));
+         Assert.Equal(new[] { "Floppy drive 1|[datastore1] web01/a.flp" }, Run("New-FloppyDrive -VM (Get-VM web01) -FloppyImagePath '[datastore1] web01/a.flp' | ForEach-Object { '{0}|{1}' -f $_.Name, $_.FloppyImagePath }"));
+         Assert.Equal(new[] { "Floppy drive 1|" }, Run("Get-VM db01 | Get-FloppyDrive | Set-FloppyDrive -NoMedia -Confirm:$false | ForEach-Object { '{0}|{1}' -f $_.Name, $_.FloppyImagePath }"));
+         Run("Get-VM web01 | Get-FloppyDrive | Remove-FloppyDrive -Confirm:$false");
+         Assert.Empty(Run("Get-VM web01 | Get-FloppyDrive"));
+         Assert.Contains("must be PoweredOff", ViServerJob.Fails(ps, "Get-VM db01 | Get-FloppyDrive | Remove-FloppyDrive -Confirm:$false"));
 
          // a USB device leaves with its controller
          Assert.Equal(new[] { "USB 1" }, Run("Get-VM db01 | Get-UsbDevice | ForEach-Object { $_.Name }"));
@@ -74,11 +76,12 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
 
          Assert.Equal(new[] { "/vmfs/devices/genscsi/mpx.vmhba1:C0:T3:L0", "Acme 10G Ethernet", "Acme Graphics" },
             Run("Get-VMHost -Id HostSystem-ha-host | Get-PassthroughDevice | ForEach-Object { $_.Name }"));
-         Assert.Equal(new[] { "Acme Graphics|web01" }, Run("Add-PassthroughDevice -VM web01 -PassthroughDevice (Get-VMHost -Id HostSystem-ha-host | " +
+         Assert.Equal(new[] { "Acme Graphics|web01" }, Run("Add-PassthroughDevice -VM (Get-VM web01) -PassthroughDevice (Get-VMHost -Id HostSystem-ha-host | " +
             "Get-PassthroughDevice -Type Pci -Name 'Acme G*') -Confirm:$false | ForEach-Object { '{0}|{1}' -f $_.Name, $_.VM }"));
          Assert.Equal(new[] { "Acme Graphics" }, Run("Get-VM web01 | Get-PassthroughDevice | ForEach-Object { $_.Name }"));
          Run("Get-VM web01 | Get-PassthroughDevice | Remove-PassthroughDevice -Confirm:$false");
          Assert.Empty(Run("Get-VM web01 | Get-PassthroughDevice"));
+         Run("Disconnect-VIServer -Confirm:$false");
       }
    }
 }
