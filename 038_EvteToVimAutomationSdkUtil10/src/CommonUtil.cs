@@ -382,7 +382,8 @@ namespace EvteTo.VimAutomation.Sdk.Util10
 
       public static bool IsNullable(Type type)
       {
-         return type != null && (!type.IsValueType || Nullable.GetUnderlyingType(type) != null);
+         // Nullable<T> alone: callers build a NullableConverter for it, which takes no reference type
+         return type != null && Nullable.GetUnderlyingType(type) != null;
       }
 
       /// <summary>

@@ -135,7 +135,8 @@ namespace EvteTo.Vim
          {
             return views;
          }
-         var all = properties == null || properties.Length == 0;
+         // a path "*" (the rest of "configManager.storageSystem.*", "network.*") reads all properties
+         var all = properties == null || properties.Length == 0 || properties.All(p => p == "*");
          var plans = all ? null : views.Select(v => v.GetType()).Distinct()
             .ToDictionary(t => t, t => properties.Where(p => !string.IsNullOrEmpty(p)).Select(p => ViewData.Plan(t, p)).ToList());
          if (!all && plans.Values.Any(list => list.Any(p => p.IsLinked)))

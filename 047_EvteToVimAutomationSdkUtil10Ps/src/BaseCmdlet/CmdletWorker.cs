@@ -39,7 +39,8 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
       {
          _outputSink = outputSink;
          _connectionId = connectionId;
-         _moList = moList ?? new List<VIObjectCoreInterop>();
+         // null stays null: it tells the worker no objects were given (all of them are meant), as DoWork is told on one thread
+         _moList = moList;
       }
 
       /// <summary>

@@ -135,14 +135,19 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
       public static void WriteWarning(string message)
       {
          var cmdlet = ErrorCallbackCmdletBase.ActiveCmdlet;
-         if (cmdlet != null)
+         try
          {
-            cmdlet.InvokeOnPipelineThread(() => cmdlet.WriteWarning(message));
+            if (cmdlet != null)
+            {
+               cmdlet.InvokeOnPipelineThread(() => cmdlet.WriteWarning(message));
+               return;
+            }
          }
-         else
+         catch (System.Management.Automation.PSInvalidOperationException)
          {
-            System.Diagnostics.Trace.TraceWarning(message);
+            // a later command of the cmdlet's pipeline reads a property that warns: the cmdlet may not write then
          }
+         System.Diagnostics.Trace.TraceWarning(message);
       }
 
       /// <summary>

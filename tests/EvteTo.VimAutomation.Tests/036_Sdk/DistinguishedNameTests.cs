@@ -28,5 +28,14 @@ namespace EvteTo.VimAutomation.Tests.Sdk
             Assert.Equal(new[] { "NTP1" }, servers.Section(new[] { "ntp1" }, (x, y) => x.ToLowerInvariant() == y));
             Assert.Equal(6.7f, CommonUtil.ParseViApiVersion("6.7.3"));
         }
+
+        [Fact]
+        public void IsNullableMeansNullableOfAValueType()
+        {
+            // the error service builds a NullableConverter for these, which takes no reference type
+            Assert.True(CommonUtil.IsNullable(typeof(int?)));
+            Assert.False(CommonUtil.IsNullable(typeof(string)));
+            Assert.False(CommonUtil.IsNullable(typeof(int)));
+        }
     }
 }
