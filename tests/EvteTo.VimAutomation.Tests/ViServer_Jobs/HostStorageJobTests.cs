@@ -38,7 +38,9 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Equal(new[] { "mpx.vmhba0:C0:T0:L0|vmhba0:C0:T0:L0|Fixed|True", "naa.6000eb3a1b2c3d4e0000000000000011|vmhba1:C0:T0:L1|MostRecentlyUsed|False",
             "naa.6000eb3a1b2c3d4e0000000000000022|vmhba64:C0:T0:L0|RoundRobin|False" },
             Lines(Run("Get-ScsiLun -VmHost $h -LunType disk | % { '{0}|{1}|{2}|{3}' -f $_.CanonicalName, $_.RuntimeName, $_.MultipathPolicy, $_.IsLocal }")));
-         Assert.Single(Run("Get-VMHost | Get-ScsiLun -CanonicalName mpx.vmhba0:C0:T0:L0 | ? VMHostId -eq HostSystem-host-2"));
+         Assert.Equal("t10.ATA_Local_Disk_LD0002", Run("(Get-VMHost -Id HostSystem-host-2 | Get-ScsiLun).CanonicalName").Single().ToString());
+         Assert.Equal("mpx.vmhba0:C0:T0:L0", Run("(Get-ScsiLun -Datastore (Get-Datastore datastore1)).CanonicalName").Single().ToString());
+         Assert.Equal("naa.6000eb3a1b2c3d4e0000000000000011", Run("(Get-VMHostHba -VMHost $h -Device vmhba1 | Get-ScsiLun).CanonicalName").Single().ToString());
          Run("$l = Get-ScsiLun -VmHost $h -CanonicalName naa*11; Set-ScsiLun -ScsiLun $l -MultipathPolicy RoundRobin -Confirm:$false");
          Assert.Equal("RoundRobin", Run("(Get-ScsiLun -VmHost $h -CanonicalName naa*11).MultipathPolicy").Single().ToString());
          Run("$l = Get-ScsiLun -VmHost $h -CanonicalName naa*11; Set-ScsiLun -ScsiLun $l -PreferredPath ($l | Get-ScsiLunPath -Name vmhba1:C0:T1:L1) -Confirm:$false");
