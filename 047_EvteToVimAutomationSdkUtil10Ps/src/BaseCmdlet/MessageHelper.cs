@@ -143,7 +143,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
                return;
             }
          }
-         catch (System.Management.Automation.PSInvalidOperationException)
+         catch (PSInvalidOperationException)
          {
             // a later command of the cmdlet's pipeline reads a property that warns: the cmdlet may not write then
          }
