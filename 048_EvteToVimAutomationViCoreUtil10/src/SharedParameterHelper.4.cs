@@ -84,10 +84,12 @@ namespace EvteTo.VimAutomation.ViCore.Util10
                continue;
             foreach (var nic in role.Item2.Where(n => n != null))
             {
-               var key = nic.Uid ?? nic.Id ?? nic.DeviceName;
+               // A NIC given by name is still its name here (a string wrapper, whose members throw):
+               // the NICs of one host are told apart by their device names.
+               var key = nic is EvteTo.VimAutomation.Sdk.Interop.V1.StringWrapper wrapper ? wrapper.String : nic.DeviceName;
                string other;
                if (key != null && seen.TryGetValue(key, out other) && other != role.Item1)
-                  throw PolicyConflict(role.Item1, String.Format("The physical NIC '{0}' is given to both {1} and {2}.", nic.DeviceName, other, role.Item1));
+                  throw PolicyConflict(role.Item1, String.Format("The physical NIC '{0}' is given to both {1} and {2}.", key, other, role.Item1));
                if (key != null)
                   seen[key] = role.Item1;
             }

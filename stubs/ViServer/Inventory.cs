@@ -8,6 +8,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text.Json;
+using System.Text.Json.Nodes;
 
 namespace ViServer
 {
@@ -397,7 +398,10 @@ namespace ViServer
                return owner == null ? null : SnapshotProperties(owner, owner.Snapshots.First(x => x.Id == obj.Value));
             case "HostNetworkSystem":
                var networkHost = Data.Hosts.FirstOrDefault(h => "networkSystem-" + h.Id == obj.Value);
-               return networkHost == null ? null : new List<(string, WireValue)> { ("networkInfo", HostNetworkInfo(networkHost)) };
+               // the host's config.network: held in its data (props) or built from its typed switches
+               var networkInfo = networkHost == null ? null : networkHost.Props["config.network"] is JsonNode held ? Json.ToWire(held) : HostNetworkInfo(networkHost);
+               return networkHost == null ? null : new List<(string, WireValue)> { ("networkInfo", networkInfo), ("dnsConfig", networkInfo.Member("dnsConfig")),
+                  ("ipRouteConfig", networkInfo.Member("ipRouteConfig")), ("consoleIpRouteConfig", networkInfo.Member("consoleIpRouteConfig")) };
             case "EnvironmentBrowser":
                return EnvironmentBrowserCompute(obj.Value) == null ? null
                   : new List<(string, WireValue)> { ("datastoreBrowser", new Ref("HostDatastoreBrowser", "ha-host-datastorebrowser")) };

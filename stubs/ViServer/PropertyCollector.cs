@@ -130,14 +130,18 @@ namespace ViServer
          return result;
       }
 
-      /// <summary>The value at a dotted path; null when unset.</summary>
+      /// <summary>The value at a dotted path; null when unset. A step <c>name["k"]</c> takes the item of the array whose key is k.</summary>
       private static WireValue Read(List<(string Name, WireValue Value)> properties, string path)
       {
-         var steps = path.Split('.');
-         var value = properties.Where(p => p.Name == steps[0]).Select(p => p.Value).FirstOrDefault();
-         for (var i = 1; i < steps.Length && value != null; i++)
+         var steps = System.Text.RegularExpressions.Regex.Matches(path, @"(\w+)(?:\[""([^""]*)""\])?").Cast<System.Text.RegularExpressions.Match>().ToList();
+         var value = properties.Where(p => p.Name == steps[0].Groups[1].Value).Select(p => p.Value).FirstOrDefault();
+         for (var i = 0; i < steps.Count && value != null; i++)
          {
-            value = value.Member(steps[i]);
+            value = i == 0 ? value : value.Member(steps[i].Groups[1].Value);
+            if (steps[i].Groups[2].Success)
+            {
+               value = (value as Arr)?.Items.FirstOrDefault(item => (item.Member("key") as Prim)?.Text == steps[i].Groups[2].Value);
+            }
          }
          return value;
       }

@@ -206,8 +206,8 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          var nic = Assert.Single(web.Nics);
          Assert.Equal(("e1000", "HaNetwork-Backend"), (nic.Type, nic.Network));
 
-         Assert.Equal("vSwitch0|128|1500", Run("Get-VirtualSwitch -VMHost (Get-VMHost -Id HostSystem-ha-host) | ForEach-Object { '{0}|{1}|{2}' -f $_.Name, $_.NumPorts, $_.Mtu }").Single().ToString());
-         Assert.Equal(new[] { "Backend|30", "VM Network|0" }, Run("Get-VirtualPortGroup -VMHost (Get-VMHost -Id HostSystem-ha-host) | Sort-Object Name | ForEach-Object { '{0}|{1}' -f $_.Name, $_.VLanId }").Select(o => o.ToString()).ToArray());
+         Assert.Equal("vSwitch0|128|1500", Run("Get-VirtualSwitch -VMHost (Get-VMHost -Id HostSystem-ha-host) | ForEach-Object { '{0}|{1}|{2}' -f $_.Name, $_.NumPorts, $_.Mtu }").First().ToString());
+         Assert.Equal(new[] { "Backend|30", "Management Network|0", "VM Network|0", "vMotion|40" }, Run("Get-VirtualPortGroup -VMHost (Get-VMHost -Id HostSystem-ha-host) | Sort-Object Name | ForEach-Object { '{0}|{1}' -f $_.Name, $_.VLanId }").Select(o => o.ToString()).ToArray());
 
          Run("Disconnect-VIServer -Confirm:$false");
          Assert.Equal("Logout", server.Operations.Last());

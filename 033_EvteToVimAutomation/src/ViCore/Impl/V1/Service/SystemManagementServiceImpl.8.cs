@@ -116,7 +116,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             collection.Add(item);
          }
 
-         foreach (var ipv6 in vmHostView.Config.Network.RouteTableInfo.Ipv6Route)
+         // A host without IPv6 routes leaves the list unset.
+         foreach (var ipv6 in vmHostView.Config.Network.RouteTableInfo.Ipv6Route ?? new HostIpRouteEntry[0])
          {
             var item = new VMHostRouteImpl(IPAddress.Parse(ipv6.Network), IPAddress.Parse(ipv6.Gateway),
                IPVersion.IPv6, ipv6.PrefixLength, vmHostInterop.Id, _client,

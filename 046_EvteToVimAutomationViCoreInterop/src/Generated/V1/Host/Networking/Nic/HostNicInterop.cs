@@ -3,7 +3,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking.Nic;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking.Nic
 {
-   public partial interface HostNicInterop : HostNic, VIObjectCoreInterop
+   public partial interface HostNicInterop : HostNic, VIObjectCoreInterop, NamedObjectInterop
    {
    }
 }
