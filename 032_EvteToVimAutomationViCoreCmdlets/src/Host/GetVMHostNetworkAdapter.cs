@@ -212,7 +212,8 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
              parameterName = "VirtualSwitch";
          }
 
-         if (VMHost != null)
+         // VMHost starts as the "not given" placeholder, which would make the whole list null.
+         if (VMHost != null && !ParameterBinder.IsDefaultValue(VMHost))
          {
              moListTmp.AddRange(VMHost);
              parameterName = parameterName + (parameterName == "" ? "VMHost" : ", VMHost");

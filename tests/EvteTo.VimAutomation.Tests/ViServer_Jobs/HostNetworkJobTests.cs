@@ -100,6 +100,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
             const string Nic = " | ForEach-Object { '{0}|{1}|{2}|{3}|{4}' -f $_.Name, $_.IP, $_.PortGroupName, $_.VMotionEnabled, $_.ManagementTrafficEnabled }";
             Assert.Equal(new[] { "vmnic0||||", "vmnic1||||", "vmnic2||||", "vmnic3||||", "vmk0|192.0.2.11|Management Network|False|True", "vmk1|198.51.100.11|vMotion|True|False" },
                run("Get-VMHostNetworkAdapter -VMHost $h" + Nic));
+            Assert.Equal(new[] { "vmnic0", "vmnic1", "vmk0" }, run("Get-VMHostNetworkAdapter -VirtualSwitch (Get-VirtualSwitch -VMHost $h -Name vSwitch0) | ForEach-Object Name"));
             Assert.Equal("vmk2|198.51.100.21|NFS|True|False", run("New-VMHostNetworkAdapter -VMHost $h -VirtualSwitch vSwitch1 -PortGroup NFS -IP 198.51.100.21 -SubnetMask 255.255.255.0 -VMotionEnabled $true" + Nic).Single());
             Assert.Equal("vmk2|198.51.100.22|NFS|True|True", run("Get-VMHostNetworkAdapter -VMHost $h -Name vmk2 | Set-VMHostNetworkAdapter -IP 198.51.100.22 -SubnetMask 255.255.255.0 -ManagementTrafficEnabled $true -Confirm:$false" + Nic).Single());
             run("Get-VMHostNetworkAdapter -VMHost $h -Name vmk1 | Remove-VMHostNetworkAdapter -Confirm:$false");

@@ -62,8 +62,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                  foreach (HostVirtualNic consoleNic in networkInfo.ConsoleVnic)
                  {
                      // A console NIC with no port group name, or whose port group is not on this
-                     // switch, is skipped before the port group filter applies.
-                     if (string.IsNullOrEmpty(consoleNic.Portgroup) || GetVirtualPortGroup(virtualSwitch, consoleNic.Portgroup) == null)
+                     // switch (the lookup lists no port group), is skipped before the port group filter applies.
+                     if (string.IsNullOrEmpty(consoleNic.Portgroup) || !GetVirtualPortGroup(virtualSwitch, consoleNic.Portgroup).Any())
                      {
                          continue;
                      }
@@ -82,7 +82,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
              {
                  foreach (HostVirtualNic virtualNic in networkInfo.Vnic)
                  {
-                     if (string.IsNullOrEmpty(virtualNic.Portgroup) || GetVirtualPortGroup(virtualSwitch, virtualNic.Portgroup) == null)
+                     if (string.IsNullOrEmpty(virtualNic.Portgroup) || !GetVirtualPortGroup(virtualSwitch, virtualNic.Portgroup).Any())
                      {
                          continue;
                      }
