@@ -23,6 +23,11 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
       /// </summary>
       internal static (Inventory, ViServerHost, PowerShell) Start(string dataFile = "inventory.json")
       {
+         // connections an earlier test left open (to a stand-in now stopped) would answer its name lookups
+         foreach (var connection in EvteTo.VimAutomation.Sdk.Interop.V1.CoreServiceFactory.CoreService.ConnectionService.ConnectionList)
+         {
+            EvteTo.VimAutomation.Sdk.Interop.V1.CoreServiceFactory.CoreService.ConnectionService.UnregisterConnection(connection.Id);
+         }
          var inventory = Inventory.Load(Path.Combine(Path.GetDirectoryName(typeof(ViServerHost).Assembly.Location), dataFile));
          var server = new ViServerHost(inventory);
          server.Start(LoopbackServer.FreePort());
