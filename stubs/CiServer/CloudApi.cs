@@ -69,7 +69,7 @@ namespace CiServer
    }
 
    /// <summary>The REST API: each request is answered from the inventory and the open sessions.</summary>
-   public sealed class CloudApi
+   public sealed partial class CloudApi
    {
       public const string AuthorizationHeader = "x-vcloud-authorization";
       private static readonly XNamespace VCloud = "http://www.evteto.com/vcloud/v1.5";
@@ -156,6 +156,11 @@ namespace CiServer
             {
                return Ok(SessionMedia, SessionElement(user, api));
             }
+         }
+         ApiResponse tenant = HandleTenant(request, user, path, api);
+         if (tenant != null)
+         {
+            return tenant;
          }
          if (request.Method == "POST" && (path.StartsWith("vApp/vapp-", StringComparison.Ordinal) || path.StartsWith("vApp/vm-", StringComparison.Ordinal)))
          {
@@ -771,12 +776,12 @@ namespace CiServer
                   {
                      SetPower(vApp, vms, 4);
                   }
-                  operation = onVm ? "vappDeployVm" : "vappDeploy";
+                  operation = "vappDeploy";
                   break;
                case "undeploy":
                   SetPower(vApp, vms, 8);
                   vApp.Deployed = vApp.Vms.Any(m => m.Status == 4);
-                  operation = onVm ? "vappUndeployVm" : "vappUndeployPowerOff";
+                  operation = "vappUndeployPowerOff";
                   break;
                default:
                   return NotFound(request);

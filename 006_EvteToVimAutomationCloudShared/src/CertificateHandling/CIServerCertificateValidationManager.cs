@@ -54,7 +54,6 @@ namespace EvteTo.VimAutomation.Cloud.Shared.CertificateHandling
                 // any warning or prompt.
                 if (!TrustedCertificateStore.HasCertificateException(this.Host, this.CertificateThumbprint))
                 {
-                    string warningMessage = string.Empty;
                     System.Text.StringBuilder reasons = new System.Text.StringBuilder();
                     SslPolicyErrorsInformation.BuildErrorList(sslPolicyErrors, chain, certificate2,
                         SslPolicyErrors.None, reasons);
@@ -62,15 +61,15 @@ namespace EvteTo.VimAutomation.Cloud.Shared.CertificateHandling
                     // An unset setting behaves as Prompt.
                     if (action == BadCertificateAction.NotSet) action = BadCertificateAction.Prompt;
 
-                    // With Ignore the warning stays empty, though it is still passed to the
-                    // mediator.
-                    if (action != BadCertificateAction.Ignore)
+                    // The helper below reads the reasons from WarningMessage and writes them with
+                    // the prompt, or with its note under Ignore; for the other actions they are
+                    // written here.
+                    this.WarningMessage = reasons.ToString();
+                    if (action != BadCertificateAction.Prompt && action != BadCertificateAction.Ignore)
                     {
-                        warningMessage = reasons.ToString();
+                        //Output any validation warnings
+                        this.Mediator.WriteValidationWarning(this.WarningMessage);
                     }
-
-                    //Output any validation warnings
-                    this.Mediator.WriteValidationWarning(warningMessage);
 
                     // The helper decides acceptance from the action and may read this manager's
                     // Host and thumbprint.

@@ -1,0 +1,99 @@
+using System;
+using System.Collections.ObjectModel;
+using System.IO;
+using System.Linq;
+using System.Management.Automation;
+using System.Management.Automation.Runspaces;
+using CiServer;
+using EvteTo.VimAutomation.Cloud.Commands;
+using EvteTo.VimAutomation.Cloud.Commands.Cmdlets;
+using EvteTo.VimAutomation.Cloud.Impl.V1;
+using EvteTo.VimAutomation.Sdk.Util10Ps.ComponentManagement;
+using EvteTo.VimAutomation.ViCore.Types.V1;
+using EvteTo.VimAutomation.ViCore.Util10;
+using Xunit;
+
+namespace EvteTo.VimAutomation.Tests.CiServerJobs
+{
+   /// <summary>
+   /// The tenant's cloud cmdlets (an organization user's vApps, VMs, templates, ...) against the cloud server
+   /// stand-in hosted in process, each test on its own copy of the inventory.
+   /// </summary>
+   [Collection("SdkCoreService")]
+   public class CiServerTenantJobTests
+   {
+      /// <summary>Connects as the inventory's first user (certificate Ignore for the session), runs the job, disconnects.</summary>
+      private static void Run(Action<Inventory, Func<string, Collection<PSObject>>, PowerShell> job)
+      {
+         var inventory = Inventory.Load(Path.Combine(AppContext.BaseDirectory, CiServer.Program.DataFileName));
+         var user = inventory.Users[0];
+         using var server = new CloudApiServer(inventory);
+         server.Start(LoopbackServer.FreePort());
+         const string setting = nameof(SettingsManager.InvalidCertificateAction);
+         string previous = SettingsManager.SessionSettings.GetSetting<string>(setting);
+         SettingsManager.InvalidCertificateAction = BadCertificateAction.Ignore;
+         try
+         {
+            ComponentManager.StartComponents(new[] { typeof(CIComponentImpl), typeof(CICmdletsComponentImpl) });
+            using var ps = PowerShell.Create(InitialSessionState.CreateDefault2());
+            ps.AddCommand("Import-Module").AddParameter("Name", typeof(ConnectCIServer).Assembly.Location).Invoke();
+            ps.Commands.Clear();
+            ps.AddCommand("Connect-CIServer").AddParameter("Server", new[] { "127.0.0.1" }).AddParameter("Port", server.Port)
+               .AddParameter("User", user.Name).AddParameter("Password", user.Password).AddParameter("Org", user.Org).Invoke();
+            Assert.Empty(ps.Streams.Error);
+            // Under Ignore the certificate's reasons and the note come as one warning, with no empty one before it.
+            Assert.Single(ps.Streams.Warning, w => w.Message.Contains("Ignore"));
+            Assert.DoesNotContain(ps.Streams.Warning, w => w.Message.Trim().Length == 0);
+            Func<string, Collection<PSObject>> script = text =>
+            {
+               ps.Commands.Clear();
+               ps.Streams.Error.Clear();
+               return ps.AddScript(text).Invoke();
+            };
+            job(inventory, script, ps);
+            script("Disconnect-CIServer -Confirm:$false");
+            Assert.Equal(0, server.Api.OpenSessions);
+         }
+         finally
+         {
+            SettingsManager.SessionSettings.AddSetting(setting, previous);
+         }
+      }
+
+      private static string Error(PowerShell ps)
+      {
+         return Assert.Single(ps.Streams.Error).Exception.Message;
+      }
+
+      [Fact]
+      public void PowerCmdletsOfVAppsAndVMsChangeTheirStatus()
+      {
+         Run((inventory, run, ps) =>
+         {
+            VAppEntry web = inventory.VApps.Single(v => v.Name == "web"), db = inventory.VApps.Single(v => v.Name == "db");
+            var suspended = run("Get-CIVApp web | Restart-CIVApp -Confirm:$false | Restart-CIVAppGuest -Confirm:$false | Suspend-CIVApp -Confirm:$false");
+            Assert.Empty(ps.Streams.Error);
+            Assert.Equal("Suspended", Assert.Single(suspended).Properties["Status"].Value.ToString());
+            Assert.All(web.Vms, m => Assert.Equal(3, m.Status));
+
+            run("Get-CIVApp db | Start-CIVApp -Confirm:$false | Stop-CIVAppGuest -Confirm:$false");
+            Assert.Empty(ps.Streams.Error);
+            Assert.Equal(8, db.Status);
+
+            run("Get-CIVM web-1,web-2 | Start-CIVM -Confirm:$false | Restart-CIVM -Confirm:$false | Restart-CIVMGuest -Confirm:$false");
+            Assert.Empty(ps.Streams.Error);
+            Assert.Equal(4, web.Status);
+            run("Get-CIVM web-1 | Suspend-CIVM -Confirm:$false; Get-CIVM web-2 | Stop-CIVMGuest -Confirm:$false");
+            Assert.Empty(ps.Streams.Error);
+            Assert.Equal(new[] { 3, 8 }, web.Vms.Select(m => m.Status));
+            Assert.Equal("ChildrenWithDifferentStatus", run("(Get-CIVApp web).Status").Single().ToString());
+            run("Get-CIVM db-1 | Stop-CIVM -Confirm:$false");
+            Assert.Empty(ps.Streams.Error);
+
+            // A VM that is not running cannot be restarted: the server's fault comes back as the cmdlet's error.
+            run("Get-CIVM db-1 | Restart-CIVM -Confirm:$false");
+            Assert.Contains("not powered on", Error(ps));
+         });
+      }
+   }
+}
