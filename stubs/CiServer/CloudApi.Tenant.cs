@@ -1,4 +1,5 @@
-// Stands in for the cloud (CI) server's REST API as an organization user works with it: the power actions of
+// Stands in for the cloud (CI) server's REST API as an organization user works with it: new vApps (composed
+// empty or instantiated from a template), their changes (name, description, owner) and removal, the power actions of
 // vApps and VMs (power/action/powerOn, powerOff, reset, reboot, shutdown, suspend, and undeploy with the suspend
 // and shutdown actions), each changing the inventory's statuses and answered with a task.
 using System;
@@ -20,14 +21,137 @@ namespace CiServer
          }
          if (request.Method == "POST" && segments.Length == 4 && segments[0] == "vApp" && segments[2] == "action" && segments[3] == "undeploy")
          {
-            string action = (string)ParseBody(request)?.Elements().FirstOrDefault(e => e.Name.LocalName == "UndeployPowerAction");
+            string action = (string)Child(ParseBody(request), "UndeployPowerAction");
             if (action == "suspend" || action == "shutdown")
             {
                return Power(request, user, segments[1], action, true, api);
             }
          }
+         if (request.Method == "POST" && segments.Length == 4 && segments[0] == "vdc" && segments[2] == "action"
+             && (segments[3] == "composeVApp" || segments[3] == "instantiateVAppTemplate"))
+         {
+            return NewVApp(request, user, segments[1], segments[3] == "composeVApp", api);
+         }
+         if (segments.Length >= 2 && segments[0] == "vApp" && segments[1].StartsWith("vapp-", StringComparison.Ordinal)
+             && (request.Method == "PUT" || request.Method == "DELETE"))
+         {
+            return ChangeVApp(request, user, segments, api);
+         }
          return null;
       }
+
+      #region vApps
+
+      /// <summary>
+      /// POST vdc/&lt;id&gt;/action/composeVApp (an empty vApp) and instantiateVAppTemplate (a vApp holding copies
+      /// of the template's VMs): the new vApp, powered off, answered with the task that made it.
+      /// </summary>
+      private ApiResponse NewVApp(ApiRequest request, UserEntry user, string vdcId, bool compose, string api)
+      {
+         VdcEntry vdc = _inventory.FindVdc(vdcId);
+         XElement body = ParseBody(request);
+         if (vdc == null || !InOrg(user, vdc.Org))
+         {
+            return NotFound(request);
+         }
+         string name = (string)body?.Attribute("name");
+         if (string.IsNullOrEmpty(name))
+         {
+            return Error(400, "BAD_REQUEST", "The vApp's name is missing.");
+         }
+         var vApp = new VAppEntry { Id = Guid.NewGuid().ToString(), Name = name, Org = vdc.Org, Vdc = vdc.Name, Owner = user.Name,
+            Description = (string)Child(body, "Description") };
+         if (!compose)
+         {
+            string source = (string)Child(body, "Source")?.Attribute("href") ?? "";
+            var (catalog, item) = _inventory.FindTemplate(source.Substring(source.LastIndexOf("vappTemplate-", StringComparison.Ordinal) + "vappTemplate-".Length));
+            if (item == null || !CanSee(user, catalog))
+            {
+               return Error(400, "BAD_REQUEST", "The source " + source + " is not a vApp template.");
+            }
+            vApp.Vms.AddRange(item.Vms.Select(CopyVm));
+         }
+         lock (_inventory)
+         {
+            if (_inventory.VApps.Any(v => SameName(v.Name, name) && SameName(v.Vdc, vdc.Name) && SameName(v.Org, vdc.Org)))
+            {
+               return Error(400, "DUPLICATE_NAME", "The VDC " + vdc.Name + " already has a vApp named " + name + ".");
+            }
+            _inventory.VApps.Add(vApp);
+         }
+         TaskEntry task = NewTask(user, compose ? "vdcComposeVapp" : "vdcInstantiateVapp", "Created vApp " + name, name,
+            api + "vApp/vapp-" + vApp.Id, VAppMedia);
+         XElement element = VAppElement(vApp, api);
+         element.Element(VCloud + "Description").AddAfterSelf(new XElement(VCloud + "Tasks", TaskElement(task, api)));
+         return new ApiResponse(201, VAppMedia, element.ToString(SaveOptions.DisableFormatting));
+      }
+
+      /// <summary>
+      /// PUT vApp/vapp-&lt;id&gt; (a new name and description), PUT .../owner (a new owner, a user of the vApp's
+      /// organization) and DELETE vApp/vapp-&lt;id&gt; (a vApp that is not running).
+      /// </summary>
+      private ApiResponse ChangeVApp(ApiRequest request, UserEntry user, string[] segments, string api)
+      {
+         VAppEntry vApp = _inventory.FindVApp(segments[1].Substring(5));
+         if (vApp == null || !InOrg(user, vApp.Org) || segments.Length > 3 || (segments.Length == 3 && segments[2] != "owner"))
+         {
+            return NotFound(request);
+         }
+         XElement body = ParseBody(request);
+         string href = api + "vApp/vapp-" + vApp.Id;
+         lock (_inventory)
+         {
+            if (request.Method == "DELETE" && segments.Length == 2)
+            {
+               if (vApp.Deployed || vApp.Vms.Any(m => m.Status == 4))
+               {
+                  return Error(400, "BAD_REQUEST", "The vApp " + vApp.Name + " is running: stop it before removing it.");
+               }
+               _inventory.VApps.Remove(vApp);
+               return Accepted(NewTask(user, "vdcDeleteVapp", "Deleted vApp " + vApp.Name, vApp.Name, href, VAppMedia), api);
+            }
+            if (request.Method == "PUT" && segments.Length == 3)
+            {
+               string owner = (string)Child(body, "User")?.Attribute("href") ?? "";
+               UserEntry seen = _inventory.FindUserById(owner.Substring(owner.LastIndexOf('/') + 1));
+               if (seen == null || !SameName(seen.Org, vApp.Org))
+               {
+                  return Error(400, "BAD_REQUEST", "The owner " + owner + " is not a user of the organization " + vApp.Org + ".");
+               }
+               vApp.Owner = seen.Name;
+               return new ApiResponse(204, null, null);
+            }
+            if (request.Method == "PUT" && body != null)
+            {
+               vApp.Name = (string)body.Attribute("name") ?? vApp.Name;
+               vApp.Description = (string)Child(body, "Description") ?? vApp.Description;
+               return Accepted(NewTask(user, "vdcUpdateVapp", "Updated vApp " + vApp.Name, vApp.Name, href, VAppMedia), api);
+            }
+         }
+         return Error(405, "METHOD_NOT_ALLOWED", "The operation " + request.Method + " is not supported on " + request.Path + ".");
+      }
+
+      /// <summary>The vApp's Owner, which a PUT to its href changes.</summary>
+      private XElement OwnerElement(VAppEntry vApp, string api)
+      {
+         var element = new XElement(VCloud + "Owner", new XAttribute("type", MediaPrefix + "owner+xml"),
+            new XAttribute("href", api + "vApp/vapp-" + vApp.Id + "/owner"));
+         UserEntry owner = _inventory.FindUserByName(vApp.Owner, vApp.Org);
+         if (owner != null)
+         {
+            element.Add(new XElement(VCloud + "User", new XAttribute("type", UserMedia), new XAttribute("name", owner.Name),
+               new XAttribute("href", api + "admin/user/" + owner.Id)));
+         }
+         return element;
+      }
+
+      private static VmEntry CopyVm(VmEntry vm)
+      {
+         return new VmEntry { Id = Guid.NewGuid().ToString(), Name = vm.Name, Status = 8, GuestOs = vm.GuestOs, Cpus = vm.Cpus,
+            MemoryMB = vm.MemoryMB, HardwareVersion = vm.HardwareVersion };
+      }
+
+      #endregion
 
       #region Power actions
 
@@ -139,6 +263,12 @@ namespace CiServer
       private ApiResponse Accepted(TaskEntry task, string api)
       {
          return new ApiResponse(202, TaskMedia, TaskElement(task, api).ToString(SaveOptions.DisableFormatting));
+      }
+
+      /// <summary>The first child element of that local name, in whatever namespace.</summary>
+      private static XElement Child(XElement parent, string name)
+      {
+         return parent?.Elements().FirstOrDefault(e => e.Name.LocalName == name);
       }
 
       private static XElement ParseBody(ApiRequest request)

@@ -179,6 +179,8 @@ namespace CiServer
       /// <summary>The name of the VDC (of the catalog's organization) storing the template.</summary>
       public string Vdc { get; set; }
       public long StorageKB { get; set; }
+      /// <summary>The template's VMs (a vApp instantiated from it gets copies).</summary>
+      public List<VmEntry> Vms { get; set; } = new List<VmEntry>();
    }
 
    public sealed class UserEntry

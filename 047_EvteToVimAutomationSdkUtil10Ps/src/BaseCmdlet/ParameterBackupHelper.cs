@@ -80,9 +80,10 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
             // Only what the processing changed is put back: a setter is not run again with the value
             // it has (for some, such as path parameters, that value is not valid input).
             // A "not given" placeholder (or an empty value) the processing turned into null means the
-            // same and stays.
+            // same and stays. The saved value is asked: a name placeholder the processing resolved to
+            // an object is never equal to it (an object asked would read the placeholder's members).
             var current = saved.Key.GetValue(_cmdlet, null);
-            if (!_propertySkipList.Contains(saved.Key.Name) && !Equals(current, saved.Value) &&
+            if (!_propertySkipList.Contains(saved.Key.Name) && !Equals(saved.Value, current) &&
                 !(current == null && Sdk.Util10.CommonUtil.IsEmpty(saved.Value)))
             {
                saved.Key.SetValue(_cmdlet, saved.Value, null);

@@ -95,5 +95,34 @@ namespace EvteTo.VimAutomation.Tests.CiServerJobs
             Assert.Contains("not powered on", Error(ps));
          });
       }
+
+      [Fact]
+      public void NewSetAndRemoveCIVAppMakeChangeAndDropVApps()
+      {
+         Run((inventory, run, ps) =>
+         {
+            // An empty vApp in a VDC, and one from a template (by name) holding copies of the template's VMs.
+            Assert.Single(run("New-CIVApp -Name empty -OrgVdc ovdc -Description 'nothing yet'"));
+            Assert.Single(run("New-CIVApp -Name small -VAppTemplate linux-small"));
+            Assert.Empty(ps.Streams.Error);
+            Assert.Empty(inventory.VApps.Single(v => v.Name == "empty").Vms);
+            Assert.Equal("small-1", run("Get-CIVApp small | Get-CIVM").Single().Properties["Name"].Value);
+
+            var changed = run("Get-CIVApp empty | Set-CIVApp -Name spare -Description 'kept for later'; Get-CIVApp small | Set-CIVApp -Owner (Get-CIUser v)");
+            Assert.Empty(ps.Streams.Error);
+            Assert.Equal(new[] { "spare", "small" }, changed.Select(v => v.Properties["Name"].Value));
+            Assert.Equal("kept for later", inventory.VApps.Single(v => v.Name == "spare").Description);
+            Assert.Equal("v", run("(Get-CIVApp small).Owner.Name").Single().ToString());
+
+            run("New-CIVApp -Name small -VAppTemplate linux-large");
+            Assert.Contains("already has a vApp named small", Error(ps));
+
+            run("Get-CIVApp spare,small | Remove-CIVApp -Confirm:$false");
+            Assert.Empty(ps.Streams.Error);
+            Assert.Equal(new[] { "web", "db" }, inventory.VApps.Select(v => v.Name));
+            run("Get-CIVApp web | Remove-CIVApp -Confirm:$false");
+            Assert.Contains("is running", Error(ps));
+         });
+      }
    }
 }
