@@ -507,6 +507,7 @@ namespace CiServer
             element.Add(Link("up", VdcMedia, api + "vdc/" + vdc.Id, vdc.Name));
          }
          element.Add(Link("up", CatalogItemMedia, api + "catalogItem/" + item.Id, item.Name));
+         element.Add(Link("catalogItem", CatalogItemMedia, api + "catalogItem/" + item.Id, item.Name));
          element.Add(new XElement(VCloud + "Description", item.Description ?? ""));
          UserEntry owner = _inventory.FindUserByName(catalog.Owner, catalog.Org);
          if (owner != null)
@@ -910,6 +911,7 @@ namespace CiServer
          {
             recordType = "QueryResultVMRecordType";
             records = _inventory.VApps.Where(v => InOrg(user, v.Org)).SelectMany(v => v.Vms.Select(m => VmRecord(v, m, api, ids))).ToList();
+            records.AddRange(TemplateVmRecords(user, api, ids));
          }
          else if ("user".Equals(type, StringComparison.OrdinalIgnoreCase))
          {

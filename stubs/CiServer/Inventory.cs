@@ -239,5 +239,17 @@ namespace CiServer
       public int MemoryMB { get; set; } = 1024;
       public int HardwareVersion { get; set; } = 14;
       public string IpAddress { get; set; }
+      public List<NicEntry> Nics { get; set; } = new List<NicEntry>();
+   }
+
+   public sealed class NicEntry
+   {
+      /// <summary>The name of the network the NIC connects to, or "none".</summary>
+      public string Network { get; set; }
+      public bool Connected { get; set; } = true;
+      public string MacAddress { get; set; }
+      public string IpAddress { get; set; }
+      /// <summary>DHCP, POOL, MANUAL or NONE.</summary>
+      public string AllocationMode { get; set; }
    }
 }

@@ -124,5 +124,35 @@ namespace EvteTo.VimAutomation.Tests.CiServerJobs
             Assert.Contains("is running", Error(ps));
          });
       }
+
+      [Fact]
+      public void TemplatesAreCapturedChangedListedWithTheirVMsAndRemoved()
+      {
+         Run((inventory, run, ps) =>
+         {
+            CatalogEntry catalog = inventory.Catalogs.Single(c => c.Name == "base");
+            Assert.Single(run("New-CIVAppTemplate -Name dbtpl -VApp (Get-CIVApp db) -Catalog base -Description 'db copy'"));
+            Assert.Empty(ps.Streams.Error);
+            Assert.Equal(new[] { "dbtpl", "linux-large", "linux-small" }, run("Get-CIVAppTemplate | Sort-Object Name").Select(t => t.Properties["Name"].Value));
+            run("Get-CIVAppTemplate linux-small | Set-CIVAppTemplate -Name linux-tiny -Description tiny");
+            Assert.Empty(ps.Streams.Error);
+            Assert.Equal("tiny", catalog.Items.Single(i => i.Name == "linux-tiny").Description);
+
+            // The templates' VMs, of all templates and of one; a new VM in a vApp from one of them.
+            Assert.Equal(new[] { "db-1", "large-1", "small-1" }, run("Get-CIVMTemplate | Sort-Object Name").Select(t => t.Properties["Name"].Value));
+            Assert.Equal("db-1", run("Get-CIVAppTemplate dbtpl | Get-CIVMTemplate").Single().Properties["Name"].Value);
+            var vm = run("New-CIVM -Name web-3 -VApp (Get-CIVApp web) -VMTemplate (Get-CIVMTemplate small-1)");
+            Assert.Empty(ps.Streams.Error);
+            Assert.Equal("web-3", Assert.Single(vm).Properties["Name"].Value);
+            Assert.Equal(new[] { "web-1", "web-2", "web-3" }, inventory.VApps.Single(v => v.Name == "web").Vms.Select(m => m.Name));
+
+            run("Get-CIVAppTemplate linux-large,dbtpl | Remove-CIVAppTemplate -Confirm:$false");
+            Assert.Empty(ps.Streams.Error);
+            Assert.Equal("linux-tiny", Assert.Single(catalog.Items).Name);
+
+            run("New-CIVAppTemplate -Name linux-tiny -VApp (Get-CIVApp web) -Catalog base");
+            Assert.Contains("already exists in the catalog", Error(ps));
+         });
+      }
    }
 }
