@@ -154,5 +154,29 @@ namespace EvteTo.VimAutomation.Tests.CiServerJobs
             Assert.Contains("already exists in the catalog", Error(ps));
          });
       }
+
+      [Fact]
+      public void SearchCloudAndGetCIViewReadTheInventoryAndAViewMethodChangesIt()
+      {
+         Run((inventory, run, ps) =>
+         {
+            Assert.Equal(new[] { "db", "web" }, run("Search-Cloud -QueryType VApp | Sort-Object Name").Select(r => r.Properties["Name"].Value));
+            Assert.Equal(new[] { "web-1", "web-2" }, run("Search-Cloud VM -Filter 'ContainerName==web'").Select(r => r.Properties["Name"].Value));
+            Assert.Equal(2, run("(Search-Cloud -QueryType Catalog -Name base).NumberOfVAppTemplates").Single().BaseObject);
+            Assert.Equal(2, run("(Search-Cloud -QueryType OrgVdc -Property Name,NumberOfVApps).NumberOfVApps").Single().BaseObject);
+            Assert.Empty(ps.Streams.Error);
+
+            // Views from search results and by id; a view's method changes the server's data.
+            Assert.Equal(new[] { "web-1", "web-2" }, run("Search-Cloud VM -Filter 'ContainerName==web' | Get-CIView").Select(v => v.Properties["Name"].Value));
+            run("$view = Get-CIView -Id (Get-CIVApp db).Id; $view.Description = 'through the view'; $view.UpdateServerData()");
+            Assert.Empty(ps.Streams.Error);
+            Assert.Equal("through the view", inventory.VApps.Single(v => v.Name == "db").Description);
+            run("(Get-CIVApp web | Get-CIView).PowerOff()");
+            Assert.Equal(8, inventory.VApps.Single(v => v.Name == "web").Status);
+
+            run("Get-CIView -Id urn:vcloud:vapp:00000000-0000-0000-0000-000000000000");
+            Assert.Contains(ps.Streams.Error, e => e.Exception.Message.Contains("Could not find a cloud view with id"));
+         });
+      }
    }
 }
