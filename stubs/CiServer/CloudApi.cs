@@ -380,6 +380,7 @@ namespace CiServer
             element.Add(Link("up", OrgMedia, api + "org/" + org.Id, org.Name));
          }
          element.Add(new XElement(VCloud + "Description", vApp.Description ?? ""));
+         element.Add(TenantSections(vApp, api));
          element.Add(OwnerElement(vApp, api));
          element.Add(new XElement(VCloud + "Children", vApp.Vms.Select(m => VmElement(vApp, m, api))));
          return element;

@@ -240,6 +240,12 @@ namespace CiServer
       public int HardwareVersion { get; set; } = 14;
       public string IpAddress { get; set; }
       public List<NicEntry> Nics { get; set; } = new List<NicEntry>();
+      /// <summary>The VM's start group in its vApp, its start action (powerOn, none) and stop action (powerOff, guestShutdown), delays in seconds.</summary>
+      public int StartOrder { get; set; }
+      public string StartAction { get; set; } = "powerOn";
+      public int StartDelay { get; set; }
+      public string StopAction { get; set; } = "powerOff";
+      public int StopDelay { get; set; }
    }
 
    public sealed class NicEntry

@@ -178,5 +178,23 @@ namespace EvteTo.VimAutomation.Tests.CiServerJobs
             Assert.Contains(ps.Streams.Error, e => e.Exception.Message.Contains("Could not find a cloud view with id"));
          });
       }
+
+      [Fact]
+      public void StartRulesOfVAppsAreReadAndSet()
+      {
+         Run((inventory, run, ps) =>
+         {
+            Assert.Equal(new[] { "web-1", "web-2", "db-1" }, run("Get-CIVApp web,db | Get-CIVAppStartRule").Select(r => r.Properties["VMName"].Value));
+            var rule = run("Get-CIVAppStartRule -VApp web -VM web-2 | Set-CIVAppStartRule -Group 2 -StartAction None -StartDelaySeconds 30 -StopAction ShutDown -StopDelaySeconds 10");
+            Assert.Empty(ps.Streams.Error);
+            Assert.Equal("None", Assert.Single(rule).Properties["StartAction"].Value.ToString());
+            VmEntry vm = inventory.VApps.Single(v => v.Name == "web").Vms[1];
+            Assert.Equal((2, "none", 30, "guestShutdown", 10), (vm.StartOrder, vm.StartAction, vm.StartDelay, vm.StopAction, vm.StopDelay));
+            Assert.Equal("ShutDown", run("(Get-CIVAppStartRule -VApp web -VM web-2).StopAction").Single().ToString());
+
+            run("Get-CIVAppStartRule -VApp web | Set-CIVAppStartRule");
+            Assert.Contains("No setting to change was given", Error(ps));
+         });
+      }
    }
 }
