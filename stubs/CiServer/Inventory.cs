@@ -165,6 +165,9 @@ namespace CiServer
       /// <summary>The name of the owning user (of the catalog's organization).</summary>
       public string Owner { get; set; }
       public DateTime Created { get; set; }
+      /// <summary>The access everyone in the organization has when the catalog is shared, and single users' access.</summary>
+      public string EveryoneAccessLevel { get; set; } = "ReadOnly";
+      public List<AccessEntry> AccessSettings { get; set; } = new List<AccessEntry>();
       public List<CatalogItemEntry> Items { get; set; } = new List<CatalogItemEntry>();
    }
 
@@ -224,6 +227,9 @@ namespace CiServer
       /// <summary>The name of the VDC holding the vApp.</summary>
       public string Vdc { get; set; }
       public bool SharedToEveryone { get; set; }
+      /// <summary>The access everyone in the organization has when shared to everyone (ReadOnly, Change, FullControl).</summary>
+      public string EveryoneAccessLevel { get; set; } = "ReadOnly";
+      public List<AccessEntry> AccessSettings { get; set; } = new List<AccessEntry>();
       public List<VmEntry> Vms { get; set; } = new List<VmEntry>();
    }
 
@@ -246,6 +252,14 @@ namespace CiServer
       public int StartDelay { get; set; }
       public string StopAction { get; set; } = "powerOff";
       public int StopDelay { get; set; }
+   }
+
+   public sealed class AccessEntry
+   {
+      /// <summary>The name of the user (of the entity's organization) given the access.</summary>
+      public string User { get; set; }
+      /// <summary>ReadOnly, Change or FullControl.</summary>
+      public string AccessLevel { get; set; }
    }
 
    public sealed class NicEntry

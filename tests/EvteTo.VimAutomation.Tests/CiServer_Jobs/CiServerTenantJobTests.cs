@@ -196,5 +196,31 @@ namespace EvteTo.VimAutomation.Tests.CiServerJobs
             Assert.Contains("No setting to change was given", Error(ps));
          });
       }
+
+      [Fact]
+      public void AccessControlRulesOnVAppsAndCatalogsAreAddedChangedAndRemoved()
+      {
+         Run((inventory, run, ps) =>
+         {
+            Func<string[]> rules = () => run("Get-CIAccessControlRule | ForEach-Object { '{0} {1} {2}' -f $_.Entity.Name, $_.User.Name, $_.AccessLevel }")
+               .Select(r => r.ToString()).OrderBy(r => r).ToArray();
+            Assert.Equal(new[] { "base v Read" }, rules());
+            run("New-CIAccessControlRule -Entity (Get-CIVApp web) -User (Get-CIUser v) -AccessLevel Read -Confirm:$false;" +
+               "New-CIAccessControlRule -Entity (Get-Catalog base) -EveryoneInOrg -AccessLevel Read -Confirm:$false");
+            Assert.Empty(ps.Streams.Error);
+            Assert.Equal(new[] { "base o Read", "base v Read", "web v Read" }, rules());
+            Assert.True(inventory.Catalogs[0].Shared);
+
+            run("Get-CIAccessControlRule -Entity (Get-CIVApp web) | Set-CIAccessControlRule -AccessLevel FullControl -Confirm:$false");
+            Assert.Empty(ps.Streams.Error);
+            Assert.Equal("FullControl", inventory.VApps.Single(v => v.Name == "web").AccessSettings.Single().AccessLevel);
+            run("Get-CIAccessControlRule -Entity (Get-Catalog base) | Remove-CIAccessControlRule -Confirm:$false");
+            Assert.Empty(ps.Streams.Error);
+            Assert.Equal(new[] { "web v FullControl" }, rules());
+
+            run("New-CIAccessControlRule -Entity (Get-CIVApp web) -User (Get-CIUser v) -AccessLevel Read -Confirm:$false");
+            Assert.Contains("already exists on 'web'", Error(ps));
+         });
+      }
    }
 }
