@@ -930,6 +930,11 @@ namespace CiServer
             records = _inventory.Catalogs.Where(c => CanSee(user, c))
                .SelectMany(c => c.Items.Where(i => i.TemplateId != null).Select(i => TemplateRecord(c, i, api, ids))).ToList();
          }
+         else if ("vAppNetwork".Equals(type, StringComparison.OrdinalIgnoreCase))
+         {
+            recordType = "QueryResultVAppNetworkRecordType";
+            records = _inventory.VApps.Where(v => InOrg(user, v.Org)).SelectMany(v => v.Networks.Select(n => VAppNetworkRecord(v, n, api, ids))).ToList();
+         }
          else if ("catalog".Equals(type, StringComparison.OrdinalIgnoreCase))
          {
             recordType = "QueryResultCatalogRecordType";

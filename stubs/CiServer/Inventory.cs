@@ -230,6 +230,7 @@ namespace CiServer
       /// <summary>The access everyone in the organization has when shared to everyone (ReadOnly, Change, FullControl).</summary>
       public string EveryoneAccessLevel { get; set; } = "ReadOnly";
       public List<AccessEntry> AccessSettings { get; set; } = new List<AccessEntry>();
+      public List<VAppNetworkEntry> Networks { get; set; } = new List<VAppNetworkEntry>();
       public List<VmEntry> Vms { get; set; } = new List<VmEntry>();
    }
 
@@ -252,6 +253,25 @@ namespace CiServer
       public int StartDelay { get; set; }
       public string StopAction { get; set; } = "powerOff";
       public int StopDelay { get; set; }
+   }
+
+   public sealed class VAppNetworkEntry
+   {
+      /// <summary>A GUID; the network's id is urn:vcloud:network:&lt;Id&gt;.</summary>
+      public string Id { get; set; }
+      public string Name { get; set; }
+      public string Description { get; set; }
+      /// <summary>bridged (straight on the parent), natRouted (behind a router on the parent) or isolated.</summary>
+      public string FenceMode { get; set; } = "isolated";
+      /// <summary>The name of the organization network it connects to, if any.</summary>
+      public string ParentNetwork { get; set; }
+      /// <summary>Whether the IP settings are the parent network's.</summary>
+      public bool IsInherited { get; set; }
+      public string Gateway { get; set; }
+      public string Netmask { get; set; }
+      public string Dns1 { get; set; }
+      public string Dns2 { get; set; }
+      public string DnsSuffix { get; set; }
    }
 
    public sealed class AccessEntry

@@ -217,6 +217,7 @@ namespace EvteTo.VimAutomation.Cloud.Views.Util
                     { "application/vnd.evteto.admin.user+xml", typeof(User) },
                     { "application/vnd.evteto.vcloud.vAppTemplate+xml", typeof(VAppTemplate) },
                     { "application/vnd.evteto.vcloud.vApp+xml", typeof(VApp) },
+                    { "application/vnd.evteto.vcloud.vAppNetwork+xml", typeof(VAppNetwork) },
                     { "application/vnd.evteto.admin.vcloud+xml", typeof(VCloud) },
                     { "application/vnd.evteto.admin.vdcReferences+xml", typeof(VdcReferences) },
                     { "application/vnd.evteto.vcloud.vdcStorageProfile+xml", typeof(VdcStorageProfile) },

@@ -197,6 +197,7 @@ namespace EvteTo.VimAutomation.Cloud.Views.Util
                     {"application/vnd.evteto.admin.user+xml", CIViewLevel.Admin},
                     {"application/vnd.evteto.vcloud.vAppTemplate+xml", CIViewLevel.User},
                     {"application/vnd.evteto.vcloud.vApp+xml", CIViewLevel.User},
+                    {"application/vnd.evteto.vcloud.vAppNetwork+xml", CIViewLevel.User},
                     {"application/vnd.evteto.admin.vcloud+xml", CIViewLevel.Admin},
                     {"application/vnd.evteto.admin.vdcReferences+xml", CIViewLevel.Admin},
                     {"application/vnd.evteto.vcloud.vdcStorageProfile+xml", CIViewLevel.User},

@@ -163,7 +163,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
       {
          // The whole vApp view is fetched once and each VM's sections are read from it, so there
          // are no per-VM round trips.
-         VApp vAppView = (VApp)Client.ConnectivityService.ViewClient.GetView(network.VApp.Id);
+         VApp vAppView = (VApp)Client.ConnectivityService.ViewClient.GetView(network.VApp.Href);
          string networkName = network.Name;
 
          if (vAppView.Children != null && !CommonUtil.IsEmpty(vAppView.Children.Vm))

@@ -454,7 +454,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                 {
                     // Each record needs its full view to test the connection type and parent. The
                     // cast assumes the id resolves to a vApp network view.
-                    vappNetworkView = (VAppNetwork)Client.ConnectivityService.ViewClient.GetView(record.Id);
+                    vappNetworkView = (VAppNetwork)Client.ConnectivityService.ViewClient.GetView(record.Href);
                 }
                 catch (Exception ex)
                 {
@@ -484,7 +484,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                 {
                     // A failed view fetch is reported and this record is skipped, so one bad
                     // record does not stop the rest.
-                    vappNetworkView = (VAppNetwork)Client.ConnectivityService.ViewClient.GetView(record.Id);
+                    vappNetworkView = (VAppNetwork)Client.ConnectivityService.ViewClient.GetView(record.Href);
                 }
                 catch (Exception ex)
                 {

@@ -222,5 +222,40 @@ namespace EvteTo.VimAutomation.Tests.CiServerJobs
             Assert.Contains("already exists on 'web'", Error(ps));
          });
       }
+
+      [Fact]
+      public void VAppNetworksAndNetworkAdaptersAreListedAddedChangedAndRemoved()
+      {
+         Run((inventory, run, ps) =>
+         {
+            VAppEntry web = inventory.VApps.Single(v => v.Name == "web");
+            Assert.Equal(new[] { "onet web Direct", "onet db Direct" },
+               run("Get-CIVAppNetwork | ForEach-Object { '{0} {1} {2}' -f $_.Name, $_.VApp.Name, $_.ConnectionType }").Select(n => n.ToString()));
+            run("New-CIVAppNetwork -VApp web -Routed -Name inner -Gateway 192.168.5.1 -Netmask 255.255.255.0 -Description 'inside web' -Confirm:$false;" +
+               "New-CIVAppNetwork -VApp db -Routed -Name lab -Gateway 192.168.6.1 -Netmask 255.255.255.0 -ParentOrgNetwork onet -Confirm:$false");
+            Assert.Empty(ps.Streams.Error);
+            Assert.Equal("natRouted", inventory.VApps.Single(v => v.Name == "db").Networks.Single(n => n.Name == "lab").FenceMode);
+            run("Get-CIVAppNetwork -VApp web -Name inner | Set-CIVAppNetwork -DnsSuffix web.example -Confirm:$false");
+            Assert.Empty(ps.Streams.Error);
+            Assert.Equal("web.example", web.Networks.Single(n => n.Name == "inner").DnsSuffix);
+
+            // The NICs: read on two VMs, one moved to the new network with a fixed address.
+            Assert.Equal(new[] { "10.0.0.11", "10.0.0.21" }, run("Get-CIVM web-1,db-1 | Get-CINetworkAdapter").Select(a => a.Properties["IPAddress"].Value.ToString()));
+            var nic = run("Get-CIVM web-2 | Get-CINetworkAdapter | Set-CINetworkAdapter -VAppNetwork (Get-CIVAppNetwork -VApp web -Name inner) " +
+               "-IPAddressAllocationMode Manual -IPAddress 192.168.5.20 -Connected:$false -Confirm:$false");
+            Assert.Empty(ps.Streams.Error);
+            Assert.Equal("inner", Assert.Single(nic).Properties["VAppNetwork"].Value.ToString());
+            Assert.Equal(("inner", "192.168.5.20", "MANUAL", false), web.Vms[1].Nics.Select(n => (n.Network, n.IpAddress, n.AllocationMode, n.Connected)).Single());
+
+            run("Get-CIVAppNetwork -VApp web -Name inner | Remove-CIVAppNetwork -Confirm:$false");
+            Assert.Contains("web-2 is connected to cannot be removed", Error(ps));
+            run("Get-CIVAppNetwork -VApp db -Name lab | Remove-CIVAppNetwork -Confirm:$false");
+            Assert.Empty(ps.Streams.Error);
+            Assert.Equal(new[] { "onet" }, inventory.VApps.Single(v => v.Name == "db").Networks.Select(n => n.Name));
+
+            run("Get-CIVM web-1 | Get-CINetworkAdapter | Set-CINetworkAdapter -IPAddress 10.0.0.99 -Confirm:$false");
+            Assert.Contains("cannot be set with the IP address allocation mode 'Pool'", Error(ps));
+         });
+      }
    }
 }
