@@ -78,6 +78,11 @@ namespace CiServer
          {
             return RecomposeVApp(request, user, segments[1], api);
          }
+         ApiResponse life = VAppLifeCall(request, user, segments, api);
+         if (life != null)
+         {
+            return life;
+         }
          ApiResponse network = NetworkCall(request, user, segments, api);
          if (network != null)
          {
@@ -170,8 +175,97 @@ namespace CiServer
       private IEnumerable<XElement> TenantSections(VAppEntry vApp, string api)
       {
          yield return NetworkConfigSection(vApp, api);
+         yield return LeaseSettingsSection(vApp, api);
          yield return StartupSection(vApp, api);
       }
+
+      #region Leases, suspended state and copies of vApps
+
+      private const string LeaseMedia = MediaPrefix + "leaseSettingsSection+xml";
+
+      private static XElement LeaseSettingsSection(VAppEntry vApp, string api)
+      {
+         return new XElement(VCloud + "LeaseSettingsSection",
+            new XAttribute(XNamespace.Xmlns + "ovf", Ovf), new XAttribute(Ovf + "required", "false"),
+            new XAttribute("type", LeaseMedia), new XAttribute("href", api + "vApp/vapp-" + vApp.Id + "/leaseSettingsSection/"),
+            new XElement(Ovf + "Info", "Lease settings section"),
+            new XElement(VCloud + "DeploymentLeaseInSeconds", vApp.RuntimeLeaseSeconds),
+            new XElement(VCloud + "StorageLeaseInSeconds", vApp.StorageLeaseSeconds));
+      }
+
+      /// <summary>
+      /// GET and PUT vApp/vapp-&lt;id&gt;/leaseSettingsSection, POST .../action/discardSuspendedState (the suspended
+      /// VMs are powered off) and POST vdc/&lt;id&gt;/action/cloneVApp (a copy of the source vApp's VMs and networks).
+      /// </summary>
+      private ApiResponse VAppLifeCall(ApiRequest request, UserEntry user, string[] segments, string api)
+      {
+         if (request.Method == "POST" && segments.Length == 4 && segments[0] == "vdc" && segments[2] == "action" && segments[3] == "cloneVApp")
+         {
+            XElement body = ParseBody(request);
+            string source = (string)Child(body, "Source")?.Attribute("href") ?? "";
+            VAppEntry original = _inventory.FindVApp(source.Substring(source.LastIndexOf("vapp-", StringComparison.Ordinal) + 5));
+            if (original == null || !InOrg(user, original.Org))
+            {
+               return Error(400, "BAD_REQUEST", "The source " + source + " is not a vApp.");
+            }
+            ApiResponse made = NewVApp(request, user, segments[1], true, api, "vdcCopyVapp");
+            VAppEntry copy = _inventory.VApps.LastOrDefault(v => SameName(v.Name, (string)body.Attribute("name")));
+            if (made.Status == 201 && copy != null)
+            {
+               lock (_inventory)
+               {
+                  copy.Vms.AddRange(original.Vms.Select(CopyVm));
+                  copy.Networks.AddRange(original.Networks.Select(n => new VAppNetworkEntry { Id = Guid.NewGuid().ToString(), Name = n.Name,
+                     Description = n.Description, FenceMode = n.FenceMode, ParentNetwork = n.ParentNetwork, IsInherited = n.IsInherited,
+                     Gateway = n.Gateway, Netmask = n.Netmask, Dns1 = n.Dns1, Dns2 = n.Dns2, DnsSuffix = n.DnsSuffix }));
+               }
+            }
+            return made;
+         }
+         if (segments.Length < 3 || segments[0] != "vApp" || !segments[1].StartsWith("vapp-", StringComparison.Ordinal))
+         {
+            return null;
+         }
+         string rest = string.Join("/", segments.Skip(2));
+         if (rest != "leaseSettingsSection" && !(rest == "action/discardSuspendedState" && request.Method == "POST"))
+         {
+            return null;
+         }
+         VAppEntry vApp = _inventory.FindVApp(segments[1].Substring(5));
+         if (vApp == null || !InOrg(user, vApp.Org))
+         {
+            return NotFound(request);
+         }
+         if (rest == "action/discardSuspendedState")
+         {
+            lock (_inventory)
+            {
+               if (!vApp.Vms.Any(m => m.Status == 3))
+               {
+                  return Error(400, "BAD_REQUEST", "The vApp " + vApp.Name + " has no suspended VM.");
+               }
+               vApp.Vms.Where(m => m.Status == 3).ToList().ForEach(m => m.Status = 8);
+               vApp.Status = vApp.Vms.All(m => m.Status == vApp.Vms[0].Status) ? vApp.Vms[0].Status : 10;
+            }
+            return Accepted(NewTask(user, "vappDiscardSuspendedState", "Discarded the suspended state of vApp " + vApp.Name, vApp.Name,
+               api + "vApp/vapp-" + vApp.Id, VAppMedia), api);
+         }
+         if (request.Method == "PUT")
+         {
+            XElement body = ParseBody(request);
+            lock (_inventory)
+            {
+               vApp.RuntimeLeaseSeconds = (int?)Child(body, "DeploymentLeaseInSeconds") ?? vApp.RuntimeLeaseSeconds;
+               vApp.StorageLeaseSeconds = (int?)Child(body, "StorageLeaseInSeconds") ?? vApp.StorageLeaseSeconds;
+            }
+            return Accepted(NewTask(user, "vdcUpdateVapp", "Updated the leases of vApp " + vApp.Name, vApp.Name,
+               api + "vApp/vapp-" + vApp.Id, VAppMedia), api);
+         }
+         return request.Method == "GET" ? Ok(LeaseMedia, LeaseSettingsSection(vApp, api))
+            : Error(405, "METHOD_NOT_ALLOWED", "The operation " + request.Method + " is not supported on " + request.Path + ".");
+      }
+
+      #endregion
 
       #region vApp networks and the VMs' network connections
 
@@ -643,7 +737,7 @@ namespace CiServer
       /// POST vdc/&lt;id&gt;/action/composeVApp (an empty vApp) and instantiateVAppTemplate (a vApp holding copies
       /// of the template's VMs): the new vApp, powered off, answered with the task that made it.
       /// </summary>
-      private ApiResponse NewVApp(ApiRequest request, UserEntry user, string vdcId, bool compose, string api)
+      private ApiResponse NewVApp(ApiRequest request, UserEntry user, string vdcId, bool compose, string api, string operation = null)
       {
          VdcEntry vdc = _inventory.FindVdc(vdcId);
          XElement body = ParseBody(request);
@@ -676,7 +770,7 @@ namespace CiServer
             }
             _inventory.VApps.Add(vApp);
          }
-         TaskEntry task = NewTask(user, compose ? "vdcComposeVapp" : "vdcInstantiateVapp", "Created vApp " + name, name,
+         TaskEntry task = NewTask(user, operation ?? (compose ? "vdcComposeVapp" : "vdcInstantiateVapp"), "Created vApp " + name, name,
             api + "vApp/vapp-" + vApp.Id, VAppMedia);
          XElement element = VAppElement(vApp, api);
          element.Element(VCloud + "Description").AddAfterSelf(new XElement(VCloud + "Tasks", TaskElement(task, api)));

@@ -398,6 +398,7 @@ namespace CiServer
             new XAttribute("href", api + "vApp/vm-" + vm.Id),
             Link("up", VAppMedia, api + "vApp/vapp-" + vApp.Id, vApp.Name),
             new XElement(VCloud + "Description", ""),
+            NetworkConnectionSection(vm, api + "vApp/vm-" + vm.Id + "/networkConnectionSection/"),
             new XElement(VCloud + "VAppScopedLocalId", vm.Name));
       }
 

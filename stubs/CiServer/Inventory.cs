@@ -230,6 +230,9 @@ namespace CiServer
       /// <summary>The access everyone in the organization has when shared to everyone (ReadOnly, Change, FullControl).</summary>
       public string EveryoneAccessLevel { get; set; } = "ReadOnly";
       public List<AccessEntry> AccessSettings { get; set; } = new List<AccessEntry>();
+      /// <summary>How long the vApp may run once deployed and be stored once stopped, in seconds; 0 is for ever.</summary>
+      public int RuntimeLeaseSeconds { get; set; }
+      public int StorageLeaseSeconds { get; set; }
       public List<VAppNetworkEntry> Networks { get; set; } = new List<VAppNetworkEntry>();
       public List<VmEntry> Vms { get; set; } = new List<VmEntry>();
    }

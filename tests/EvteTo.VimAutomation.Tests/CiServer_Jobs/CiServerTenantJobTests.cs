@@ -117,10 +117,17 @@ namespace EvteTo.VimAutomation.Tests.CiServerJobs
             run("New-CIVApp -Name small -VAppTemplate linux-large");
             Assert.Contains("already has a vApp named small", Error(ps));
 
-            run("Get-CIVApp spare,small | Remove-CIVApp -Confirm:$false");
+            // A copy of a vApp; new leases; a suspended vApp's state discarded.
+            Assert.Equal("db-1", run("New-CIVApp -Name dbcopy -VApp (Get-CIVApp db) | Get-CIVM").Single().Properties["Name"].Value);
+            Assert.Equal("2.00:00:00", run("(Get-CIVApp db | Set-CIVApp -RenewLease -RuntimeLease (New-TimeSpan -Days 2) -StorageLease (New-TimeSpan -Days 9)).RuntimeLease").Single().ToString());
+            Assert.Equal(9 * 86400, inventory.VApps.Single(v => v.Name == "db").StorageLeaseSeconds);
+            Assert.Equal("PoweredOff", run("(Get-CIVApp web | Suspend-CIVApp -Confirm:$false | Set-CIVApp -DiscardSuspendedState).Status").Single().ToString());
+            Assert.Empty(ps.Streams.Error);
+
+            run("Get-CIVApp spare,small,dbcopy | Remove-CIVApp -Confirm:$false");
             Assert.Empty(ps.Streams.Error);
             Assert.Equal(new[] { "web", "db" }, inventory.VApps.Select(v => v.Name));
-            run("Get-CIVApp web | Remove-CIVApp -Confirm:$false");
+            run("Get-CIVApp web | Start-CIVApp | Remove-CIVApp -Confirm:$false");
             Assert.Contains("is running", Error(ps));
          });
       }
