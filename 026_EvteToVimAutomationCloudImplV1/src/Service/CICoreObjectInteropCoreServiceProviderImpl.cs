@@ -157,11 +157,13 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                      }
                   }
                }
-               catch (VimException e)
+               catch (Exception e)
                {
+                  // Any failure is collected (a server that cannot be reached raises no VimException):
+                  // one escaping this thread would end the process.
                   lock (exceptionList)
                   {
-                     exceptionList.Add(e);
+                     exceptionList.Add(e as VimException ?? ExceptionUtil.ConvertException(e, "CloudImpl_CICoreObjectInteropCoreServiceProvider_GetObn", cIClient.ConnectionId));
                   }
                }
                finally

@@ -6,6 +6,7 @@ using System.Text;
 using Task = System.Threading.Tasks.Task;
 using EvteTo.VimAutomation.Cloud.Interop.V1;
 using EvteTo.VimAutomation.Cloud.Views;
+using EvteTo.VimAutomation.Sdk.Interop.V1;
 using Xunit;
 
 namespace EvteTo.VimAutomation.Tests.Cloud
@@ -38,6 +39,8 @@ namespace EvteTo.VimAutomation.Tests.Cloud
             .Cast<QueryResultOrgRecord>().Select(r => r.Name).ToArray();
 
          client.ConnectivityService.Disconnect();
+         // As Disconnect-CIServer does: a connection left registered is searched by later lookups by name.
+         CoreServiceFactory.CoreService.ConnectionService.UnregisterConnection(server.Id);
 
          Assert.Equal(new[] { "a", "b", "c" }, names);
          var queries = requests.Where(r => r.StartsWith("/api/query")).ToArray();
