@@ -1,0 +1,226 @@
+// Stands in for the cloud (CI) server's vApp templates as an organization user works with them: captured from
+// vApps into a catalog, renamed, removed with their catalog items, and their VMs (listed by the query service,
+// added to vApps by recomposing them).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Xml.Linq;
+
+namespace CiServer
+{
+   public sealed partial class CloudApi
+   {
+      #region vApp templates and their VMs
+
+      /// <summary>Templates captured and not yet put in a catalog, by template id, with the VDC of the source vApp.</summary>
+      private readonly Dictionary<string, (CatalogItemEntry Item, VdcEntry Vdc)> _captured = new Dictionary<string, (CatalogItemEntry, VdcEntry)>(StringComparer.OrdinalIgnoreCase);
+
+      /// <summary>POST vdc/&lt;id&gt;/action/captureVApp: a template holding copies of the vApp's VMs, to be put in a catalog.</summary>
+      private ApiResponse CaptureVApp(ApiRequest request, UserEntry user, string vdcId, string api)
+      {
+         VdcEntry vdc = _inventory.FindVdc(vdcId);
+         XElement body = ParseBody(request);
+         string source = (string)Child(body, "Source")?.Attribute("href") ?? "";
+         VAppEntry vApp = _inventory.FindVApp(source.Substring(source.LastIndexOf("vapp-", StringComparison.Ordinal) + 5));
+         if (vdc == null || !InOrg(user, vdc.Org))
+         {
+            return NotFound(request);
+         }
+         if (vApp == null || !InOrg(user, vApp.Org))
+         {
+            return Error(400, "BAD_REQUEST", "The source " + source + " is not a vApp.");
+         }
+         var item = new CatalogItemEntry { Id = Guid.NewGuid().ToString(), TemplateId = Guid.NewGuid().ToString(), Vdc = vdc.Name,
+            Name = (string)body.Attribute("name") ?? vApp.Name, Description = (string)Child(body, "Description"),
+            StorageKB = vApp.Vms.Sum(m => (long)m.MemoryMB) * 1024 };
+         item.Vms.AddRange(vApp.Vms.Select(CopyVm));
+         lock (_captured)
+         {
+            _captured[item.TemplateId] = (item, vdc);
+         }
+         string href = api + "vAppTemplate/vappTemplate-" + item.TemplateId;
+         TaskEntry task = NewTask(user, "vdcCaptureTemplate", "Captured vApp " + vApp.Name, item.Name, href, TemplateMedia);
+         var element = new XElement(VCloud + "VAppTemplate", new XAttribute("status", "0"), new XAttribute("name", item.Name),
+            new XAttribute("id", "urn:vcloud:vapptemplate:" + item.TemplateId), new XAttribute("type", TemplateMedia), new XAttribute("href", href),
+            Link("up", VdcMedia, api + "vdc/" + vdc.Id, vdc.Name),
+            new XElement(VCloud + "Description", item.Description ?? ""),
+            new XElement(VCloud + "Tasks", TaskElement(task, api)));
+         return new ApiResponse(201, TemplateMedia, element.ToString(SaveOptions.DisableFormatting));
+      }
+
+      /// <summary>POST catalog/&lt;id&gt;/catalogItems: a captured template (the item's Entity) put in the catalog.</summary>
+      private ApiResponse AddCatalogItem(ApiRequest request, UserEntry user, string catalogId, string api)
+      {
+         CatalogEntry catalog = _inventory.FindCatalog(catalogId);
+         XElement body = ParseBody(request);
+         if (catalog == null || !InOrg(user, catalog.Org))
+         {
+            return NotFound(request);
+         }
+         string entity = (string)Child(body, "Entity")?.Attribute("href") ?? "";
+         string templateId = entity.Substring(entity.LastIndexOf("vappTemplate-", StringComparison.Ordinal) + "vappTemplate-".Length);
+         (CatalogItemEntry Item, VdcEntry Vdc) captured;
+         lock (_captured)
+         {
+            if (!_captured.Remove(templateId, out captured))
+            {
+               return Error(400, "BAD_REQUEST", "The entity " + entity + " is not a template outside a catalog.");
+            }
+         }
+         captured.Item.Name = (string)body.Attribute("name") ?? captured.Item.Name;
+         captured.Item.Description = (string)Child(body, "Description") ?? captured.Item.Description;
+         lock (_inventory)
+         {
+            catalog.Items.Add(captured.Item);
+         }
+         return new ApiResponse(201, CatalogItemMedia, CatalogItemElement(catalog, captured.Item, api).ToString(SaveOptions.DisableFormatting));
+      }
+
+      /// <summary>
+      /// PUT vAppTemplate/vappTemplate-&lt;id&gt; (a new name and description) and DELETE (the template goes, its
+      /// catalog item stays until it is deleted in turn).
+      /// </summary>
+      private ApiResponse ChangeTemplate(ApiRequest request, UserEntry user, string templateId, string api)
+      {
+         var (catalog, item) = _inventory.FindTemplate(templateId);
+         if (item == null || !InOrg(user, catalog.Org))
+         {
+            return Error(404, "RESOURCE_NOT_FOUND", "No resource at " + request.Path + ".");
+         }
+         string href = api + "vAppTemplate/vappTemplate-" + item.TemplateId;
+         XElement body = ParseBody(request);
+         lock (_inventory)
+         {
+            if (request.Method == "DELETE")
+            {
+               item.TemplateId = null;
+               return Accepted(NewTask(user, "vdcDeleteTemplate", "Deleted template " + item.Name, item.Name, href, TemplateMedia), api);
+            }
+            string name = (string)body?.Attribute("name") ?? item.Name;
+            if (catalog.Items.Any(i => i != item && SameName(i.Name, name)))
+            {
+               return Error(400, "DUPLICATE_NAME", "The catalog " + catalog.Name + " already has an item named " + name + ".");
+            }
+            item.Name = name;
+            item.Description = (string)Child(body, "Description") ?? item.Description;
+         }
+         return Accepted(NewTask(user, "vdcUpdateTemplate", "Updated template " + item.Name, item.Name, href, TemplateMedia), api);
+      }
+
+      /// <summary>The template VM of that id with the catalog item (template) holding it, or nulls.</summary>
+      private (CatalogEntry Catalog, CatalogItemEntry Item, VmEntry Vm) FindTemplateVm(string id)
+      {
+         foreach (CatalogEntry catalog in _inventory.Catalogs)
+         {
+            foreach (CatalogItemEntry item in catalog.Items.Where(i => i.TemplateId != null))
+            {
+               VmEntry vm = item.Vms.FirstOrDefault(m => SameName(m.Id, id));
+               if (vm != null)
+               {
+                  return (catalog, item, vm);
+               }
+            }
+         }
+         return (null, null, null);
+      }
+
+      /// <summary>The query's VM records of the templates' VMs (isVAppTemplate true, the template as container).</summary>
+      private IEnumerable<Dictionary<string, string>> TemplateVmRecords(UserEntry user, string api, bool ids)
+      {
+         foreach (CatalogEntry catalog in _inventory.Catalogs.Where(c => CanSee(user, c)))
+         {
+            foreach (CatalogItemEntry item in catalog.Items.Where(i => i.TemplateId != null))
+            {
+               foreach (VmEntry vm in item.Vms)
+               {
+                  var record = new Dictionary<string, string>
+                  {
+                     { "name", vm.Name },
+                     { "containerName", item.Name },
+                     { "container", api + "vAppTemplate/vappTemplate-" + item.TemplateId },
+                     { "ownerName", catalog.Owner ?? "" },
+                     { "isVAppTemplate", "true" },
+                     { "isDeleted", "false" },
+                     { "guestOs", vm.GuestOs ?? "" },
+                     { "numberOfCpus", vm.Cpus.ToString(System.Globalization.CultureInfo.InvariantCulture) },
+                     { "memoryMB", vm.MemoryMB.ToString(System.Globalization.CultureInfo.InvariantCulture) },
+                     { "status", "POWERED_OFF" },
+                     { "isBusy", "false" },
+                     { "isDeployed", "false" },
+                     { "isPublished", catalog.Published ? "true" : "false" },
+                     { "hardwareVersion", vm.HardwareVersion.ToString(System.Globalization.CultureInfo.InvariantCulture) },
+                     { "href", api + "vAppTemplate/vm-" + vm.Id },
+                  };
+                  VdcEntry vdc = _inventory.Vdcs.FirstOrDefault(d => SameName(d.Name, item.Vdc) && SameName(d.Org, catalog.Org));
+                  if (vdc != null)
+                  {
+                     record["vdc"] = api + "vdc/" + vdc.Id;
+                  }
+                  if (ids)
+                  {
+                     record["id"] = "urn:vcloud:vm:" + vm.Id;
+                  }
+                  yield return record;
+               }
+            }
+         }
+      }
+
+      /// <summary>A template's VM: its network connections and guest customization sections, which a new VM starts from.</summary>
+      private XElement TemplateVmElement(CatalogEntry catalog, CatalogItemEntry item, VmEntry vm, string api)
+      {
+         string href = api + "vAppTemplate/vm-" + vm.Id;
+         return new XElement(VCloud + "VAppTemplate",
+            new XAttribute(XNamespace.Xmlns + "ovf", Ovf),
+            new XAttribute("status", "8"), new XAttribute("name", vm.Name), new XAttribute("id", "urn:vcloud:vm:" + vm.Id),
+            new XAttribute("type", TemplateMedia), new XAttribute("href", href),
+            Link("up", TemplateMedia, api + "vAppTemplate/vappTemplate-" + item.TemplateId, item.Name),
+            new XElement(VCloud + "Description", ""),
+            NetworkConnectionSection(vm, href + "/networkConnectionSection/"),
+            new XElement(VCloud + "GuestCustomizationSection", new XAttribute(Ovf + "required", "false"),
+               new XAttribute("type", MediaPrefix + "guestCustomizationSection+xml"), new XAttribute("href", href + "/guestCustomizationSection/"),
+               new XElement(Ovf + "Info", "Specifies Guest OS Customization Settings"),
+               new XElement(VCloud + "Enabled", "true"),
+               new XElement(VCloud + "ComputerName", vm.Name)),
+            new XElement(VCloud + "VAppScopedLocalId", vm.Name));
+      }
+
+      /// <summary>
+      /// POST vApp/vapp-&lt;id&gt;/action/recomposeVApp: each SourcedItem naming a template VM (vAppTemplate/vm-&lt;id&gt;)
+      /// adds a copy of it, under the name the item gives, to the vApp.
+      /// </summary>
+      private ApiResponse RecomposeVApp(ApiRequest request, UserEntry user, string target, string api)
+      {
+         VAppEntry vApp = target.StartsWith("vapp-", StringComparison.Ordinal) ? _inventory.FindVApp(target.Substring(5)) : null;
+         XElement body = ParseBody(request);
+         if (vApp == null || !InOrg(user, vApp.Org))
+         {
+            return NotFound(request);
+         }
+         var added = new List<VmEntry>();
+         foreach (XElement source in (body?.Elements() ?? Enumerable.Empty<XElement>()).Where(e => e.Name.LocalName == "SourcedItem").Select(e => Child(e, "Source")))
+         {
+            string href = (string)source?.Attribute("href") ?? "";
+            var (catalog, _, vm) = FindTemplateVm(href.Substring(href.LastIndexOf("vm-", StringComparison.Ordinal) + 3));
+            if (vm == null || !CanSee(user, catalog))
+            {
+               return Error(400, "BAD_REQUEST", "The source " + href + " is not a template VM.");
+            }
+            VmEntry copy = CopyVm(vm);
+            copy.Name = (string)source.Attribute("name") ?? vm.Name;
+            added.Add(copy);
+         }
+         lock (_inventory)
+         {
+            if (added.Any(m => vApp.Vms.Any(v => SameName(v.Name, m.Name))))
+            {
+               return Error(400, "DUPLICATE_NAME", "The vApp " + vApp.Name + " already has a VM of that name.");
+            }
+            vApp.Vms.AddRange(added);
+         }
+         return Accepted(NewTask(user, "vdcRecomposeVapp", "Recomposed vApp " + vApp.Name, vApp.Name, api + "vApp/vapp-" + vApp.Id, VAppMedia), api);
+      }
+
+      #endregion
+   }
+}
