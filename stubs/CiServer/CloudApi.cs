@@ -69,7 +69,7 @@ namespace CiServer
    }
 
    /// <summary>The REST API: each request is answered from the inventory and the open sessions.</summary>
-   public sealed class CloudApi
+   public sealed partial class CloudApi
    {
       public const string AuthorizationHeader = "x-vcloud-authorization";
       private static readonly XNamespace VCloud = "http://www.evteto.com/vcloud/v1.5";
@@ -156,6 +156,11 @@ namespace CiServer
             {
                return Ok(SessionMedia, SessionElement(user, api));
             }
+         }
+         ApiResponse tenant = HandleTenant(request, user, path, api);
+         if (tenant != null)
+         {
+            return tenant;
          }
          if (request.Method == "POST" && (path.StartsWith("vApp/vapp-", StringComparison.Ordinal) || path.StartsWith("vApp/vm-", StringComparison.Ordinal)))
          {
@@ -375,6 +380,8 @@ namespace CiServer
             element.Add(Link("up", OrgMedia, api + "org/" + org.Id, org.Name));
          }
          element.Add(new XElement(VCloud + "Description", vApp.Description ?? ""));
+         element.Add(TenantSections(vApp, api));
+         element.Add(OwnerElement(vApp, api));
          element.Add(new XElement(VCloud + "Children", vApp.Vms.Select(m => VmElement(vApp, m, api))));
          return element;
       }
@@ -391,6 +398,7 @@ namespace CiServer
             new XAttribute("href", api + "vApp/vm-" + vm.Id),
             Link("up", VAppMedia, api + "vApp/vapp-" + vApp.Id, vApp.Name),
             new XElement(VCloud + "Description", ""),
+            NetworkConnectionSection(vm, api + "vApp/vm-" + vm.Id + "/networkConnectionSection/"),
             new XElement(VCloud + "VAppScopedLocalId", vm.Name));
       }
 
@@ -501,6 +509,7 @@ namespace CiServer
             element.Add(Link("up", VdcMedia, api + "vdc/" + vdc.Id, vdc.Name));
          }
          element.Add(Link("up", CatalogItemMedia, api + "catalogItem/" + item.Id, item.Name));
+         element.Add(Link("catalogItem", CatalogItemMedia, api + "catalogItem/" + item.Id, item.Name));
          element.Add(new XElement(VCloud + "Description", item.Description ?? ""));
          UserEntry owner = _inventory.FindUserByName(catalog.Owner, catalog.Org);
          if (owner != null)
@@ -771,12 +780,12 @@ namespace CiServer
                   {
                      SetPower(vApp, vms, 4);
                   }
-                  operation = onVm ? "vappDeployVm" : "vappDeploy";
+                  operation = "vappDeploy";
                   break;
                case "undeploy":
                   SetPower(vApp, vms, 8);
                   vApp.Deployed = vApp.Vms.Any(m => m.Status == 4);
-                  operation = onVm ? "vappUndeployVm" : "vappUndeployPowerOff";
+                  operation = "vappUndeployPowerOff";
                   break;
                default:
                   return NotFound(request);
@@ -904,6 +913,7 @@ namespace CiServer
          {
             recordType = "QueryResultVMRecordType";
             records = _inventory.VApps.Where(v => InOrg(user, v.Org)).SelectMany(v => v.Vms.Select(m => VmRecord(v, m, api, ids))).ToList();
+            records.AddRange(TemplateVmRecords(user, api, ids));
          }
          else if ("user".Equals(type, StringComparison.OrdinalIgnoreCase))
          {
@@ -920,6 +930,11 @@ namespace CiServer
             recordType = "QueryResultVAppTemplateRecordType";
             records = _inventory.Catalogs.Where(c => CanSee(user, c))
                .SelectMany(c => c.Items.Where(i => i.TemplateId != null).Select(i => TemplateRecord(c, i, api, ids))).ToList();
+         }
+         else if ("vAppNetwork".Equals(type, StringComparison.OrdinalIgnoreCase))
+         {
+            recordType = "QueryResultVAppNetworkRecordType";
+            records = _inventory.VApps.Where(v => InOrg(user, v.Org)).SelectMany(v => v.Networks.Select(n => VAppNetworkRecord(v, n, api, ids))).ToList();
          }
          else if ("catalog".Equals(type, StringComparison.OrdinalIgnoreCase))
          {

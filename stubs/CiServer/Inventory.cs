@@ -165,6 +165,9 @@ namespace CiServer
       /// <summary>The name of the owning user (of the catalog's organization).</summary>
       public string Owner { get; set; }
       public DateTime Created { get; set; }
+      /// <summary>The access everyone in the organization has when the catalog is shared, and single users' access.</summary>
+      public string EveryoneAccessLevel { get; set; } = "ReadOnly";
+      public List<AccessEntry> AccessSettings { get; set; } = new List<AccessEntry>();
       public List<CatalogItemEntry> Items { get; set; } = new List<CatalogItemEntry>();
    }
 
@@ -179,6 +182,8 @@ namespace CiServer
       /// <summary>The name of the VDC (of the catalog's organization) storing the template.</summary>
       public string Vdc { get; set; }
       public long StorageKB { get; set; }
+      /// <summary>The template's VMs (a vApp instantiated from it gets copies).</summary>
+      public List<VmEntry> Vms { get; set; } = new List<VmEntry>();
    }
 
    public sealed class UserEntry
@@ -222,6 +227,13 @@ namespace CiServer
       /// <summary>The name of the VDC holding the vApp.</summary>
       public string Vdc { get; set; }
       public bool SharedToEveryone { get; set; }
+      /// <summary>The access everyone in the organization has when shared to everyone (ReadOnly, Change, FullControl).</summary>
+      public string EveryoneAccessLevel { get; set; } = "ReadOnly";
+      public List<AccessEntry> AccessSettings { get; set; } = new List<AccessEntry>();
+      /// <summary>How long the vApp may run once deployed and be stored once stopped, in seconds; 0 is for ever.</summary>
+      public int RuntimeLeaseSeconds { get; set; }
+      public int StorageLeaseSeconds { get; set; }
+      public List<VAppNetworkEntry> Networks { get; set; } = new List<VAppNetworkEntry>();
       public List<VmEntry> Vms { get; set; } = new List<VmEntry>();
    }
 
@@ -237,5 +249,12 @@ namespace CiServer
       public int MemoryMB { get; set; } = 1024;
       public int HardwareVersion { get; set; } = 14;
       public string IpAddress { get; set; }
+      public List<NicEntry> Nics { get; set; } = new List<NicEntry>();
+      /// <summary>The VM's start group in its vApp, its start action (powerOn, none) and stop action (powerOff, guestShutdown), delays in seconds.</summary>
+      public int StartOrder { get; set; }
+      public string StartAction { get; set; } = "powerOn";
+      public int StartDelay { get; set; }
+      public string StopAction { get; set; } = "powerOff";
+      public int StopDelay { get; set; }
    }
 }
