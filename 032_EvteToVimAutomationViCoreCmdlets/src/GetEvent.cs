@@ -242,9 +242,9 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
 
       protected override List<TaskInterop> DoWork(List<ViCore.Interop.V1.VIObjectCoreInterop> moList)
       {
-         // A null list means no entity was selected, so the whole server is queried with a null
-         // object.
-         if (moList != null)
+         // An empty list (the worker's base turns null into one) means no entity was selected, so
+         // the whole server is queried with a null object.
+         if (moList != null && moList.Count > 0)
          {
             foreach (ViCore.Interop.V1.VIObjectInterop currentEntity in moList)
             {

@@ -262,6 +262,9 @@ namespace ViServer
 
       public InventoryData Data { get; }
 
+      /// <summary>The user session of the request being answered (the session manager's currentSession).</summary>
+      public Data CurrentSession { get; set; }
+
       public object Lock { get; } = new object();
 
       /// <summary>Reads the data file (JSON, property names in camel case).</summary>
@@ -300,8 +303,8 @@ namespace ViServer
       // ---- tasks -----------------------------------------------------------------------------------
 
       /// <summary>
-      /// Records a task on <paramref name="entity"/>: run at once, it ends in success or, when
-      /// <paramref name="run"/> returns a fault name, in error with that fault.
+      /// Records a task on <paramref name="entity"/> and its event: run at once (or later, when the data makes it
+      /// slow), it ends in success or, when <paramref name="run"/> returns a fault name, in error with that fault.
       /// </summary>
       public Ref RunTask(string name, string descriptionId, Ref entity, string entityName, string userName, Func<(string Fault, string Message)> run)
       {
@@ -318,12 +321,17 @@ namespace ViServer
          };
          _nextTask++;
          record.StartTime = DateTime.UtcNow;
+         _tasks[record.Id] = record;
+         RecordEvent(record);
+         if (RunsSlowly(record, run))
+         {
+            return new Ref("Task", record.Id);
+         }
          var outcome = run();
          record.State = outcome.Fault == null ? "success" : "error";
          record.ErrorFault = outcome.Fault;
          record.ErrorMessage = outcome.Message;
          record.CompleteTime = DateTime.UtcNow;
-         _tasks[record.Id] = record;
          return new Ref("Task", record.Id);
       }
 
@@ -406,6 +414,7 @@ namespace ViServer
             case "TaskManager":
                return obj.Value == "ha-taskmgr" ? TaskManagerProperties() : null;
             case "SessionManager":
+               return obj.Value == "ha-sessionmgr" ? new List<(string, WireValue)> { ("currentSession", CurrentSession) } : null;
             case "PropertyCollector":
             case "SearchIndex":
             case "AuthorizationManager":
@@ -1155,8 +1164,8 @@ namespace ViServer
             .Set("entity", task.Entity)
             .Set("entityName", WireValue.Str(task.EntityName))
             .Set("state", WireValue.Enum("TaskInfoState", task.State))
-            .Set("cancelled", WireValue.Bool(false))
-            .Set("cancelable", WireValue.Bool(false))
+            .Set("cancelled", WireValue.Bool(task.ErrorFault == "RequestCanceled"))
+            .Set("cancelable", WireValue.Bool(task.State == "running"))
             .Set("error", task.ErrorFault == null ? null : new Data("LocalizedMethodFault")
                .Set("fault", new Data(task.ErrorFault))
                .Set("localizedMessage", WireValue.Str(task.ErrorMessage)))

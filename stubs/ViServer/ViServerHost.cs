@@ -57,6 +57,7 @@ namespace ViServer
          public string UserName;
          public DateTime LoginTime;
          public int Version;
+         public Data UserSession;
          public readonly List<PropertyFilter> Filters = new List<PropertyFilter>();
       }
 
@@ -228,6 +229,7 @@ namespace ViServer
          var self = FilterSpec.ParseRef(operation.Element(Vim + "_this"));
          lock (Inventory.Lock)
          {
+            Inventory.CurrentSession = session?.UserSession;
             if (operation.Name.Namespace == InternalVim.Ns)
             {
                return InternalVim.Invoke(name, operation, Inventory).ToList();
@@ -330,7 +332,7 @@ namespace ViServer
             _sessions[session.Key] = session;
          }
          response.AppendHeader("Set-Cookie", SessionCookieName + "=\"" + session.Key + "\"; Path=/; HttpOnly");
-         return new Data("UserSession")
+         return session.UserSession = new Data("UserSession")
             .Set("key", WireValue.Str(session.Key))
             .Set("userName", WireValue.Str(userName))
             .Set("fullName", WireValue.Str(userName))

@@ -42,7 +42,8 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.DotNetInterop
 
       protected override List<TaskInterop> DoWork(List<VIObjectCoreInterop> moList)
       {
-         if (moList != null)
+         // Without views the list is empty (the worker's base turns null into one): the MORef set
+         if (moList != null && moList.Count > 0)
          {
             // Every entry is assumed to be a DispatchableUidWrapper as built by the cmdlet, so the
             // cast throws on anything else.

@@ -69,7 +69,8 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.DotNetInterop
       /// <returns>List of the tasks to be executed.</returns>
       protected override List<TaskInterop> DoWork(List<VIObjectCoreInterop> moList)
       {
-         if (moList != null)
+         // Without -VIObject the list is empty (the worker's base turns null into one): the Id or type search
+         if (moList != null && moList.Count > 0)
          {
             // All VIObject-s that came from the pipeline should be grouped
             // by the VIAutomation object that created them. Then make separate MoService

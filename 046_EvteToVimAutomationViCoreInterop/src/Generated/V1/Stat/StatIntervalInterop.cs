@@ -3,7 +3,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1.Stat;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.Stat
 {
-   public partial interface StatIntervalInterop : StatInterval, VIObjectCoreInterop
+   public partial interface StatIntervalInterop : StatInterval, NamedObjectInterop
    {
    }
 }

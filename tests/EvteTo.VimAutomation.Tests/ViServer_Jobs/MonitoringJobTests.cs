@@ -1,0 +1,60 @@
+using System.IO;
+using System.Linq;
+using System.Management.Automation;
+using EvteTo.VimAutomation.Tests.ViCoreHelpers;
+using ViServer;
+using Xunit;
+
+namespace EvteTo.VimAutomation.Tests.ViServerJobs
+{
+   /// <summary>
+   /// The statistics, events, tasks, logs, API interop and credential jobs against the VI stand-in (host data):
+   /// each reads the stand-in's managers as the data holds them and sees what an earlier call changed.
+   /// </summary>
+   [Collection("ViCoreHelpers")]
+   public class MonitoringJobTests : ScratchFolders
+   {
+      private static (Inventory, ViServerHost, PowerShell, System.Func<string, string[]>, System.Func<string, string>) Connect()
+      {
+         var (inventory, server, ps) = ViServerJob.Start();
+         string[] Run(string script) => ViServerJob.RunScript(ps, script).Select(o => o?.ToString()).ToArray();
+         // The first error a script writes (a harmless mistake the cmdlet checks).
+         string Error(string script)
+         {
+            ps.Commands.Clear();
+            ps.Streams.ClearStreams();
+            ps.AddScript(script).Invoke();
+            return ps.Streams.Error.Select(e => e.ToString()).FirstOrDefault();
+         }
+         Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
+         return (inventory, server, ps, Run, Error);
+      }
+
+      /// <summary>Get-Stat (real-time and past intervals), Get-StatType and Get/New/Set/Remove-StatInterval.</summary>
+      [Fact]
+      public void Statistics()
+      {
+         var (_, server, ps, Run, Error) = Connect();
+         using var _s = server;
+         using var _p = ps;
+         Assert.Equal(new[] { "Past day|300|86400", "Past week|1800|604800", "Past month|7200|2592000", "Past year|86400|31536000" },
+            Run("Get-StatInterval | ForEach-Object { '{0}|{1}|{2}' -f $_.Name, $_.SamplingPeriodSecs, $_.StorageTimeSecs }"));
+         Assert.Equal(new[] { "cpu.usage.average", "cpu.usagemhz.average", "mem.usage.average", "sys.uptime.latest", "net.usage.average", "disk.usage.average" },
+            Run("Get-StatType -Entity (Get-VMHost)[0] -Realtime"));
+         Assert.Equal(new[] { "cpu.usage.average||28.9", "cpu.usage.average|0|44.2", "mem.usage.average||41.5" },
+            Run("Get-Stat -Entity (Get-VMHost)[0] -Realtime -Stat cpu.usage.average,mem.usage.average -MaxSamples 1 | ForEach-Object { '{0}|{1}|{2}' -f $_.MetricId, $_.Instance, $_.Value }"));
+         Assert.Equal(new[] { "20|1320", "20|1200" }, Run("Get-Stat -Entity (Get-VM db01) -Realtime -Stat cpu.usagemhz.average | ForEach-Object { '{0}|{1}' -f $_.IntervalSecs, $_.Value }"));
+         Assert.Equal(new[] { "300|4224", "300|3456" }, Run("Get-Stat -Entity (Get-VMHost)[0] -IntervalMins 5 -Stat cpu.usagemhz.average | ForEach-Object { '{0}|{1}' -f $_.IntervalSecs, $_.Value }"));
+         Assert.Equal(new[] { "85983232", "83886080" }, Run("Get-Stat -Entity (Get-Datastore) -Stat disk.used.latest | ForEach-Object { $_.Value }"));
+
+         Assert.Equal("Past hour|60|3600", Run("New-StatInterval -Name 'Past hour' -SamplingPeriodSecs 60 -StorageTimeSecs 3600 -Confirm:$false | ForEach-Object { '{0}|{1}|{2}' -f $_.Name, $_.SamplingPeriodSecs, $_.StorageTimeSecs }").Single());
+         Run("Set-StatInterval -Interval 'Past week' -StorageTimeSecs 1209600 -Confirm:$false");
+         Assert.Equal("1209600", Run("(Get-StatInterval -SamplingPeriodSecs 1800).StorageTimeSecs").Single());
+         Run("Get-StatInterval 'Past hour' | Remove-StatInterval -Confirm:$false");
+         Assert.Equal(4, Run("Get-StatInterval").Length);
+
+         Assert.Contains("\"cpu.bogus.average\" doesn't exist", Error("Get-Stat -Entity (Get-VMHost)[0] -Realtime -Stat cpu.bogus.average"));
+         Assert.Contains("'Past day' or the sampling period 300 exists already", Error("New-StatInterval -Name 'Past day' -SamplingPeriodSecs 300 -StorageTimeSecs 60 -Confirm:$false"));
+      }
+   }
+}
