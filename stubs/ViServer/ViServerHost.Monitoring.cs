@@ -130,7 +130,6 @@ namespace ViServer
             ["createdTime"] = task.QueueTime.ToString("yyyy-MM-dd'T'HH:mm:ss.fff'Z'", CultureInfo.InvariantCulture),
             ["userName"] = task.UserName ?? "",
             ["datacenter"] = EventArgument(new Ref("Datacenter", Data.Datacenter.Id), Data.Datacenter.Name).Argument,
-            ["fullFormattedMessage"] = "Task: " + label,
             ["_category"] = "info"
          };
          var vm = task.Entity.Type == "VirtualMachine" ? FindVm(task.Entity.Value) : null;
@@ -144,6 +143,7 @@ namespace ViServer
          {
             item[own.Field] = own.Argument;
          }
+         item["fullFormattedMessage"] = "Task: " + label;
          events.Add(item);
          Manager("eventManager")["latestEvent"] = item.DeepClone();
          var log = Logs().FirstOrDefault(l => (string)l["key"] == "hostd");

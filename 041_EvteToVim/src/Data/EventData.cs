@@ -72,6 +72,9 @@ namespace EvteTo.Vim
       [XmlElement("key")]
       public int Key { get; set; }
 
+      [XmlElement("chainId")]
+      public int ChainId { get; set; }
+
       [XmlElement("createdTime")]
       public DateTime CreatedTime { get; set; }
 
@@ -98,6 +101,9 @@ namespace EvteTo.Vim
 
       [XmlElement("dvs")]
       public DvsEventArgument Dvs { get; set; }
+
+      [XmlElement("fullFormattedMessage")]
+      public string FullFormattedMessage { get; set; }
    }
 
    [XmlType(Namespace = VimNamespace.Vim25)]

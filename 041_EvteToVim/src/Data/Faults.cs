@@ -59,6 +59,14 @@ namespace EvteTo.Vim
    {
    }
 
+   /// <summary>
+   /// The operation was cancelled (a task's error when it was cancelled).
+   /// </summary>
+   [XmlType(Namespace = VimNamespace.Vim25)]
+   public partial class RequestCanceled : RuntimeFault
+   {
+   }
+
    [XmlType(Namespace = VimNamespace.Vim25)]
    public partial class ManagedObjectNotFound : RuntimeFault
    {

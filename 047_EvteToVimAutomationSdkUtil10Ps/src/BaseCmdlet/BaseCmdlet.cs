@@ -483,7 +483,12 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
             {
                record.RecordType = ProgressRecordType.Completed;
                WriteProgress(record);
-               if (result != null)
+               // A failed task's result is its error, written as one
+               if (result is VimException)
+               {
+                  WriteNonTerminatingError((VimException)result);
+               }
+               else if (result != null)
                {
                   DoWrite(result, GetConnectionId(task));
                }

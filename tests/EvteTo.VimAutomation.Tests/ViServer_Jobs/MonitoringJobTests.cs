@@ -55,6 +55,48 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
 
          Assert.Contains("\"cpu.bogus.average\" doesn't exist", Error("Get-Stat -Entity (Get-VMHost)[0] -Realtime -Stat cpu.bogus.average"));
          Assert.Contains("'Past day' or the sampling period 300 exists already", Error("New-StatInterval -Name 'Past day' -SamplingPeriodSecs 300 -StorageTimeSecs 60 -Confirm:$false"));
+         Run("Disconnect-VIServer -Confirm:$false");
+      }
+
+      /// <summary>Get-VIEvent: the data's events, and the event of each task (Start-VM's) by entity, user and count.</summary>
+      [Fact]
+      public void Events()
+      {
+         var (_, server, ps, Run, Error) = Connect();
+         using var _s = server;
+         using var _p = ps;
+         Assert.Equal(new[] { "2|u|db01 on host1.lab.local in ha-datacenter is powered on", "1||Connected to host1.lab.local" },
+            Run("Get-VIEvent | ForEach-Object { '{0}|{1}|{2}' -f $_.Key, $_.UserName, $_.FullFormattedMessage }"));
+         Run("Start-VM web01");
+         Assert.Equal("3|web01|host1.lab.local|Task: Power On virtual machine", Run("Get-VIEvent -Entity (Get-VM web01) | ForEach-Object { '{0}|{1}|{2}|{3}' -f $_.Key, $_.Vm.Name, $_.Host.Name, $_.FullFormattedMessage }").Single());
+         Assert.Equal(new[] { "3", "2" }, Run("Get-VIEvent -MaxSamples 2 -Username u | ForEach-Object { $_.Key }"));
+         Assert.Empty(Run("Get-VIEvent -Username nobody"));
+         Assert.Contains("Invalid time frame", Error("Get-VIEvent -Start (Get-Date).AddDays(1) -Finish (Get-Date)"));
+         Run("Disconnect-VIServer -Confirm:$false");
+      }
+
+      /// <summary>Get-Task, Stop-Task and Wait-Task on tasks the data makes slow.</summary>
+      [Fact]
+      public void Tasks()
+      {
+         var (inventory, server, ps, Run, Error) = Connect();
+         using var _s = server;
+         using var _p = ps;
+         inventory.Data.TaskSeconds["PowerOnVM_Task"] = 60;
+         inventory.Data.TaskSeconds["PowerOffVM_Task"] = 1;
+         Run("$t = Start-VM web01 -RunAsync");
+         Assert.Equal("PowerOnVM_Task|True", Run("Get-Task -Status Running | Where-Object Name -eq PowerOnVM_Task | ForEach-Object { '{0}|{1}' -f $_.Name, $_.IsCancelable }").Single());
+         Run("Get-Task -Status Running | Where-Object Name -eq PowerOnVM_Task | Stop-Task -Confirm:$false");
+         Assert.Equal("Error", Run("(Get-Task | Where-Object Name -eq PowerOnVM_Task).State.ToString()").Single());
+         Assert.Equal("PoweredOff", Run("(Get-VM web01).PowerState.ToString()").Single());
+         Assert.Contains("The task was canceled by a user", Error("Wait-Task -Task (Get-Task | Where-Object Name -eq PowerOnVM_Task)"));
+
+         Run("$t2 = Stop-VM db01 -RunAsync -Confirm:$false");
+         Assert.Equal("Running", Run("$t2.State.ToString()").Single());
+         Run("Wait-Task -Task $t2");
+         Assert.Equal("Success|PoweredOff", Run("'{0}|{1}' -f (Get-Task -Id $t2.Id).State, (Get-VM db01).PowerState").Single());
+         Assert.Contains("Non cancellable task", Error("Get-Task | Where-Object Name -eq PowerOffVM_Task | Stop-Task -Confirm:$false"));
+         Run("Disconnect-VIServer -Confirm:$false");
       }
    }
 }
