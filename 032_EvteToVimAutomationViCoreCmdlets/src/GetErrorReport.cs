@@ -321,7 +321,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
          sb.AppendLine();
 
          sb.AppendLine("Environment variables: ");
-         var environmentVariables = base.InvokeCommand.InvokeScript("dir env: | sort Name");
+         var environmentVariables = base.InvokeCommand.InvokeScript("dir env: | Sort-Object Name");
          foreach (PSObject envVar in environmentVariables)
          {
             // Each env: drive item is a DictionaryEntry, so Key and Value give the name and value.

@@ -382,7 +382,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10
 
       public static bool IsNullable(Type type)
       {
-         return type != null && (!type.IsValueType || Nullable.GetUnderlyingType(type) != null);
+         return type != null && Nullable.GetUnderlyingType(type) != null;
       }
 
       /// <summary>

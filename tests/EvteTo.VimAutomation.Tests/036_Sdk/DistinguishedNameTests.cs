@@ -28,5 +28,15 @@ namespace EvteTo.VimAutomation.Tests.Sdk
             Assert.Equal(new[] { "NTP1" }, servers.Section(new[] { "ntp1" }, (x, y) => x.ToLowerInvariant() == y));
             Assert.Equal(6.7f, CommonUtil.ParseViApiVersion("6.7.3"));
         }
+
+        [Fact]
+        public void OnlyNullableValueTypesAreNullable()
+        {
+            // the server fault conversion builds a NullableConverter for these: a reference type (a fault's
+            // object reference turned into a string) is no Nullable<T>
+            Assert.True(CommonUtil.IsNullable(typeof(int?)));
+            Assert.False(CommonUtil.IsNullable(typeof(string)));
+            Assert.False(CommonUtil.IsNullable(typeof(int)));
+        }
     }
 }

@@ -98,5 +98,106 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Contains("Non cancellable task", Error("Get-Task | Where-Object Name -eq PowerOffVM_Task | Stop-Task -Confirm:$false"));
          Run("Disconnect-VIServer -Confirm:$false");
       }
+
+      /// <summary>Get-LogType, Get-Log (lines of a log, bundles to a folder) and Get-ErrorReport (its bundle of the session's log, the script's output and the server's logs).</summary>
+      [Fact]
+      public void Logs()
+      {
+         var (_, server, ps, Run, Error) = Connect();
+         using var _s = server;
+         using var _p = ps;
+         Assert.Equal(new[] { "hostd|/var/log/hostd.log", "vmkernel|/var/log/vmkernel.log" }, Run("Get-LogType -VMHost (Get-VMHost)[0] | ForEach-Object { '{0}|{1}' -f $_.Key, $_.Filename }"));
+         Run("Start-VM web01");
+         var log = Run("Get-Log -Key hostd -StartLineNum 2 | ForEach-Object { '{0}|{1}' -f $_.StartLineNum, $_.LastLineNum; $_.Entries }");
+         Assert.Equal("2|4", log[0]);
+         Assert.EndsWith("Power On virtual machine (web01) by u", log.Last());
+         Assert.Contains("Key not found", Error("Get-Log -Key bogus"));
+
+         var bundles = Path.Combine(Root, "bundles");
+         Directory.CreateDirectory(bundles);
+         var bundle = Run($"Get-Log -Bundle -DestinationPath '{bundles}' | ForEach-Object {{ $_.Data.FullName }}").Single();
+         Assert.Equal(Path.Combine(bundles, "vm-support-server-1.tgz"), bundle);
+         using (var tar = new System.Formats.Tar.TarReader(new System.IO.Compression.GZipStream(File.OpenRead(bundle), System.IO.Compression.CompressionMode.Decompress)))
+         {
+            Assert.Equal("var/log/hostd.log", tar.GetNextEntry().Name);
+         }
+
+         var reports = Path.Combine(Root, "reports");
+         var report = Run($"Get-ErrorReport -ProblemDescription 'web01 will not stop' -ProblemScriptTimeoutSeconds 60 -Destination '{reports}' -ProblemScript {{ Get-VM web01 }} | ForEach-Object {{ $_.FullName }}").Single();
+         using (var zip = System.IO.Compression.ZipFile.OpenRead(report))
+         {
+            Assert.Equal(new[] { "PowerCLI-Log.txt", "vm-support-server-2.tgz" }, zip.Entries.Select(e => e.Name).OrderBy(n => n).ToArray());
+            var text = new StreamReader(zip.GetEntry("PowerCLI-Log.txt").Open()).ReadToEnd();
+            Assert.Contains("web01 will not stop", text);
+            Assert.Contains("BaseObject = web01", text.Substring(text.IndexOf("Script results")));
+         }
+         Run("Disconnect-VIServer -Confirm:$false");
+      }
+
+      /// <summary>Get-View (by object, id and filter), Get-VIObjectByVIView (by view and reference), New/Get/Remove-VIProperty read through Get-VM.</summary>
+      [Fact]
+      public void ApiInterop()
+      {
+         var (_, server, ps, Run, Error) = Connect();
+         using var _s = server;
+         using var _p = ps;
+         Assert.Equal("db01|4", Run("Get-View -VIObject (Get-VM db01) | ForEach-Object { '{0}|{1}' -f $_.Name, $_.Config.Hardware.NumCPU }").Single());
+         Assert.Equal(new[] { "web01", "host1.lab.local" }, Run("Get-View -Id VirtualMachine-1,HostSystem-ha-host -Property Name | ForEach-Object { $_.Name }"));
+         Assert.Equal("db01", Run("Get-View -ViewType VirtualMachine -Filter @{ Name = '^db' } | ForEach-Object { $_.Name }").Single());
+         Assert.Contains("'VirtualMachine-99'", Error("Get-View -Id VirtualMachine-99"));
+         Assert.Equal(new[] { "web01|PoweredOff", "db01|PoweredOn" }, Run("Get-VIObjectByVIView -VIView (Get-View -ViewType VirtualMachine) | ForEach-Object { '{0}|{1}' -f $_.Name, $_.PowerState }"));
+         Assert.Equal("db01", Run("(Get-VIObjectByVIView -MORef VirtualMachine-2).Name").Single());
+         Assert.Contains("has already been deleted", Error("Get-VIObjectByVIView -MORef VirtualMachine-99"));
+
+         Run("New-VIProperty -Name ToolsState -ObjectType VirtualMachine -ValueFromExtensionProperty 'Guest.ToolsStatus'");
+         Run("New-VIProperty -Name DiskGB -ObjectType VirtualMachine -Value { param($vm) $vm.ExtensionData.Summary.Storage.Committed / 1GB } -BasedOnExtensionProperty Summary.Storage.Committed");
+         Assert.Equal(new[] { "DiskGB", "ToolsState" }, Run("Get-VIProperty -ObjectType VirtualMachine | Sort-Object Name | ForEach-Object { $_.Name }"));
+         Assert.Equal(new[] { "web01|toolsNotInstalled|40", "db01|toolsOk|80" }, Run("Get-VM | ForEach-Object { '{0}|{1}|{2}' -f $_.Name, $_.ToolsState, $_.DiskGB }"));
+         Run("Stop-VM db01 -Confirm:$false");
+         Assert.Equal("toolsNotRunning", Run("(Get-VM db01).ToolsState").Single());
+         Assert.Contains("already has a property 'DiskGB'", Error("New-VIProperty -Name DiskGB -ObjectType VirtualMachine -Value { 1 }"));
+         Run("Get-VIProperty -Name ToolsState,DiskGB | Remove-VIProperty");
+         Assert.Contains("'VirtualMachine'", Error("Get-VIProperty -ObjectType VirtualMachine"));
+         Run("Disconnect-VIServer -Confirm:$false");
+      }
+
+      /// <summary>
+      /// New-VICredentialStoreItem, then Connect-VIServer with no user finds it; -SaveCredentials stores one (the
+      /// store file in the user's application data folder, here a scratch one).
+      /// </summary>
+      [Fact]
+      public void Credentials()
+      {
+         var config = System.Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
+         System.Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Root, "config"));
+         try
+         {
+            var (inventory, server, ps) = ViServerJob.Start();
+            using var _s = server;
+            using var _p = ps;
+            PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
+            var store = Path.Combine(Root, "config", "EvteTo", "credstore.xml");
+            Assert.Equal("127.0.0.1|u", Run("New-VICredentialStoreItem -Host 127.0.0.1 -User u -Password p | ForEach-Object { '{0}|{1}' -f $_.Host, $_.User }").Single().ToString());
+            Assert.True(File.Exists(store));
+            Assert.Equal("127.0.0.1|u", Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http | ForEach-Object {{ '{{0}}|{{1}}' -f $_.Name, $_.User }}").Single().ToString());
+            Run("Disconnect-VIServer -Confirm:$false");
+
+            File.Delete(store);
+            inventory.Data.User = "admin";
+            Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User admin -Password p -SaveCredentials");
+            Run("Disconnect-VIServer -Confirm:$false");
+            Assert.Contains("user=\"admin\"", File.ReadAllText(store));
+            // a wrong password is not stored
+            ps.Commands.Clear();
+            ps.Streams.ClearStreams();
+            ps.AddScript($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User root -Password x -SaveCredentials").Invoke();
+            Assert.Contains("incorrect user name or password", ps.Streams.Error.First().ToString());
+            Assert.DoesNotContain("root", File.ReadAllText(store));
+         }
+         finally
+         {
+            System.Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", config);
+         }
+      }
    }
 }

@@ -300,9 +300,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          IServerCertificateValidationHandler certificateValidator,
          out bool wasReused) 
       {
-         // Without an appdata variable there is no per-user store. The plain exception lets
-         // DoLogin move on to the next method.
-         if (String.IsNullOrEmpty(Environment.GetEnvironmentVariable("appdata")))
+         // Without an application data folder (where the store keeps its file) there is no
+         // per-user store. The plain exception lets DoLogin move on to the next method.
+         if (String.IsNullOrEmpty(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData)))
          {
             throw new InvalidOperationException(); // This source is effectively unavailable, so return quickly.
          }
