@@ -121,6 +121,9 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
             ReportProgress(20, "Invoking error reproduction script");
             Collection<PSObject> resultCollection = null;
             bool scriptFinished = false;
+            // The script runs in a nested pipeline of the caller's session, which the watchdog can
+            // stop (threads cannot be aborted on this platform).
+            var problemScript = PowerShell.Create(RunspaceMode.CurrentRunspace);
             // This inner try does not rethrow script failures; they are logged, and the finally
             // still collects the environment, results and server logs.
             try
@@ -131,36 +134,40 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
                var abortIfScriptTimeout = new Thread(
                   start: (object o) =>
                   {
-                     // The watchdog gets the pipeline thread as its argument because it aborts
-                     // that thread, not itself. The abort arrives as a ThreadAbortException inside
-                     // InvokeScript, which the catch below logs.
-                     var pipeThread = (Thread)o;
+                     // The watchdog gets the script's pipeline as its argument and stops it; the
+                     // stopped script is logged after Invoke returns.
+                     var script = (PowerShell)o;
                      Thread.Sleep(_scriptTimeout);
                      // scriptFinished is set in the finally, so a script that ends before the
                      // timeout is not aborted. With the 2-minute default, the watchdog sleeps 120
                      // s before checking.
                      if (!scriptFinished)
                      {
-                        pipeThread.Abort(string.Format("The script was terminated because it took more than {0} seconds to execute.", _scriptTimeout.TotalSeconds));
+                        script.Stop();
                      }
                   },
                   maxStackSize: 1048576) // 1 MB
                {
-                  Name = "Error report script timeout handler"
+                  Name = "Error report script timeout handler",
+                  IsBackground = true
                };
 
-               abortIfScriptTimeout.Start(Thread.CurrentThread);
+               abortIfScriptTimeout.Start(problemScript);
 
                #endregion
 
                // The script is run from its text, in the caller's session, so any state it changes
                // appears in the "after" environment snapshot.
-               resultCollection = InvokeCommand.InvokeScript(_problemScriptBlock.ToString());
+               resultCollection = problemScript.AddScript(_problemScriptBlock.ToString()).Invoke();
+               if (problemScript.InvocationStateInfo.State == PSInvocationState.Stopped)
+               {
+                  DiagnosticManager.WriteLogGeneral(" Script Exception", string.Format("The script was terminated because it took more than {0} seconds to execute.", _scriptTimeout.TotalSeconds));
+               }
             }
             catch (Exception ex)
             {
-               // Catches script errors and timeout aborts alike, so the report still records how
-               // the script ended.
+               // Catches the script's terminating errors, so the report still records how the
+               // script ended.
                DiagnosticManager.WriteLogGeneral(" Script Exception", DiagnosticManager.ToStringForLog(ex));
             }
             finally

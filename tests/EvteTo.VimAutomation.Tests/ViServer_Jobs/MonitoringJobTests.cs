@@ -131,6 +131,12 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
             Assert.Contains("web01 will not stop", text);
             Assert.Contains("BaseObject = web01", text.Substring(text.IndexOf("Script results")));
          }
+         // a script past its timeout is stopped, and the report says so
+         report = Run($"Get-ErrorReport 'slow' 1 '{reports}-slow' {{ Start-Sleep 3 }} -DontIncludeServerLogs | ForEach-Object {{ $_.FullName }}").Single();
+         using (var zip = System.IO.Compression.ZipFile.OpenRead(report))
+         {
+            Assert.Contains("terminated because it took more than 1 seconds", new StreamReader(zip.GetEntry("PowerCLI-Log.txt").Open()).ReadToEnd());
+         }
          Run("Disconnect-VIServer -Confirm:$false");
       }
 
