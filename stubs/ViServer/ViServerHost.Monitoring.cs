@@ -119,6 +119,11 @@ namespace ViServer
       /// </summary>
       private void RecordEvent(TaskRecord task)
       {
+         if (Manager("eventManager") == null)
+         {
+            // data without an event manager (vc.json so far) keeps no events
+            return;
+         }
          var events = Events();
          var label = TaskMethods.FirstOrDefault(m => m.Key == task.DescriptionId).Label ?? task.Name;
          var key = events.Count == 0 ? 1 : events.Max(e => (int)e["key"]) + 1;
