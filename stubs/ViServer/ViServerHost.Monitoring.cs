@@ -310,12 +310,13 @@ namespace ViServer
             foreach (var set in Samples(entity, interval))
             {
                var start = DateTime.Parse((string)set["start"], CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal);
+               var period = (int)set["interval"];
                var series = set["series"].AsArray().OfType<JsonObject>()
                   .Where(s => metrics.Count == 0 || metrics.Any(m => m.Item1 == (int)s["counter"] && (m.Item2 == "*" || m.Item2 == (string)s["instance"]))).ToList();
                var count = series.Count == 0 ? 0 : series.Max(s => s["values"].AsArray().Count);
                var indexes = Enumerable.Range(0, count).Where(i =>
                {
-                  var time = start.AddSeconds(i * interval.Value);
+                  var time = start.AddSeconds(i * period);
                   return (begin == null || time > begin.Value.ToUniversalTime()) && (end == null || time <= end.Value.ToUniversalTime());
                }).ToList();
                indexes = indexes.Skip(maxSample == null ? 0 : Math.Max(0, indexes.Count - maxSample.Value)).ToList();
@@ -323,13 +324,13 @@ namespace ViServer
                {
                   continue;
                }
-               var times = indexes.Select(i => start.AddSeconds(i * interval.Value)).ToList();
+               var times = indexes.Select(i => start.AddSeconds(i * period)).ToList();
                Func<JsonObject, List<long>> values = s => indexes.Select(i => i < s["values"].AsArray().Count ? (long)s["values"][i] : -1).ToList();
                if ((string)spec.Element(Vim + "format") == "csv")
                {
                   results.Add(new Data("PerfEntityMetricCSV")
                      .Set("entity", entity)
-                     .Set("sampleInfoCSV", WireValue.Str(string.Join(",", times.Select(t => interval + "," + t.ToString("yyyy-MM-dd'T'HH:mm:ss'Z'", CultureInfo.InvariantCulture)))))
+                     .Set("sampleInfoCSV", WireValue.Str(string.Join(",", times.Select(t => period + "," + t.ToString("yyyy-MM-dd'T'HH:mm:ss'Z'", CultureInfo.InvariantCulture)))))
                      .Set("value", new Arr("PerfMetricSeriesCSV", series.Select(s => (WireValue)new Data("PerfMetricSeriesCSV")
                         .Set("id", MetricId((int)s["counter"], (string)s["instance"]))
                         .Set("value", WireValue.Str(string.Join(",", values(s))))))));
@@ -339,7 +340,7 @@ namespace ViServer
                   results.Add(new Data("PerfEntityMetric")
                      .Set("entity", entity)
                      .Set("sampleInfo", new Arr("PerfSampleInfo", times.Select(t => (WireValue)new Data("PerfSampleInfo")
-                        .Set("timestamp", WireValue.Time(t)).Set("interval", WireValue.Int(interval.Value)))))
+                        .Set("timestamp", WireValue.Time(t)).Set("interval", WireValue.Int(period)))))
                      .Set("value", new Arr("PerfMetricSeries", series.Select(s => (WireValue)new Data("PerfMetricIntSeries")
                         .Set("id", MetricId((int)s["counter"], (string)s["instance"]))
                         .Set("value", new Arr("long", values(s).Select(v => (WireValue)WireValue.Long(v))))))));
