@@ -3,7 +3,8 @@
 // (or replace, by dotted path) the properties built for it. Values are JSON: strings, numbers and booleans are
 // xsd values, {"_type": "T", ...} a data object of type T, {"_ref": "Type:id"} a reference, {"_prim": "T",
 // "value": v} a value of xsd or enum type T (written with its xsi:type), {"_arrayOf": "T", "items": [...]} an
-// array of T (a plain array takes its first item's type). The operations of each area are methods marked
+// array of T (a plain array takes its first item's type), {"_sameAs": "Type:id", "path": "p"} (in "props") the
+// property p of an object held in "objects". The operations of each area are methods marked
 // [Operation], found here by name; a request to another path than /sdk goes to the [HttpPath] method of its
 // path's beginning.
 using System;
@@ -198,7 +199,8 @@ namespace ViServer
             foreach (var added in entity.Props)
             {
                var steps = added.Key.Split('.');
-               var value = Json.ToWire(added.Value);
+               var value = added.Value is JsonObject same && same["_sameAs"] is JsonNode other
+                  ? Json.ToWire(Object((Ref)Json.ToWire(new JsonObject { ["_ref"] = (string)other }))?[(string)same["path"]]) : Json.ToWire(added.Value);
                if (steps.Length == 1)
                {
                   properties.RemoveAll(p => p.Name == added.Key);
