@@ -1,6 +1,7 @@
 // Stands in for the VI server's SOAP endpoint (/sdk, urn:vim25): a host's service, date and time, firewall and
-// SNMP systems, its authentication manager (joining and leaving a domain) and its local account manager with the
-// user directory, each answered from and applied to the objects the data file holds for them.
+// SNMP systems, its esxcli syslog configuration called on /sdk (InternalVim.Syslog.cs), its authentication
+// manager (joining and leaving a domain) and its local account manager with the user directory, each answered
+// from and applied to the objects the data file holds for them.
 using System;
 using System.Linq;
 using System.Text.Json.Nodes;
@@ -96,19 +97,37 @@ namespace ViServer
             {
                throw new VimFaultException("InvalidState", "The SNMP agent is not enabled.");
             }
-            held["_sentNotifications"] = ((int?)held["_sentNotifications"] ?? 0) + 1;
+            held["_sentNotifications"] = ((long?)held["_sentNotifications"] ?? 0) + 1;
             return null;
          }
-         var spec = (JsonObject)Json.FromXml(operation.Element(Vim + "spec"));
-         foreach (var field in spec.Where(f => !f.Key.StartsWith("_")).ToList())
+         var spec = operation.Element(Vim + "spec");
+         foreach (var field in new[] { "enabled", "port" }.Where(f => spec.Element(Vim + f) != null))
          {
-            var value = field.Value is JsonObject typed && typed["_prim"] != null ? typed["value"].DeepClone() : field.Value.DeepClone();
-            var list = field.Key == "readOnlyCommunities" || field.Key == "trapTargets";
-            configuration[field.Key] = !list ? value : new JsonObject { ["_arrayOf"] = field.Key == "trapTargets" ? "HostSnmpDestination" : "string",
-               ["items"] = new JsonArray((value is JsonArray many ? many.Select(v => v.DeepClone()) : new[] { value })
-                  .Where(v => !(v is JsonValue text && (string)text == "")).ToArray()) };
+            configuration[field] = field == "port" ? (JsonNode)(long)spec.Element(Vim + field) : (bool)spec.Element(Vim + field);
+         }
+         if (spec.Element(Vim + "readOnlyCommunities") != null)
+         {
+            configuration["readOnlyCommunities"] = new JsonObject { ["_arrayOf"] = "string", ["items"] = new JsonArray(spec.Elements(Vim + "readOnlyCommunities")
+               .Where(c => c.Value != "").Select(c => (JsonNode)c.Value).ToArray()) };
+         }
+         if (spec.Element(Vim + "trapTargets") != null)
+         {
+            // an empty list comes as one target without host and community
+            configuration["trapTargets"] = new JsonObject { ["_arrayOf"] = "HostSnmpDestination", ["items"] = new JsonArray(spec.Elements(Vim + "trapTargets")
+               .Where(t => !string.IsNullOrEmpty((string)t.Element(Vim + "hostName")))
+               .Select(t => (JsonNode)new JsonObject { ["_type"] = "HostSnmpDestination", ["hostName"] = (string)t.Element(Vim + "hostName"),
+                  ["port"] = (long)t.Element(Vim + "port"), ["community"] = (string)t.Element(Vim + "community") }).ToArray()) };
          }
          return null;
+      }
+
+      // ---- syslog (esxcli on /sdk) ---------------------------------------------------------------
+
+      [Operation("VimEsxCLIsystemsyslogconfigget", "VimEsxCLIsystemsyslogconfigset")]
+      private WireValue SyslogOperation(Ref self, XElement operation, Session session)
+      {
+         InternalVim.InvokeCli(operation.Name.LocalName, operation, Inventory, out var answer);
+         return answer;
       }
 
       // ---- authentication ------------------------------------------------------------------------
@@ -180,7 +199,7 @@ namespace ViServer
          var exact = (bool?)operation.Element(Vim + "exactMatch") ?? false;
          var domain = Arg("domain");
          var found = Accounts().OfType<JsonObject>().Where(a =>
-            string.IsNullOrEmpty(domain)
+            (string)a["domain"] == (string.IsNullOrEmpty(domain) ? null : domain)
             && ((bool)a["group"] ? (bool?)operation.Element(Vim + "findGroups") ?? false : (bool?)operation.Element(Vim + "findUsers") ?? false)
             && (exact ? (string)a["principal"] == search : ((string)a["principal"]).Contains(search, StringComparison.OrdinalIgnoreCase))
             && (Arg("belongsToGroup") == null || !(bool)a["group"] && Member(a, Arg("belongsToGroup")))
@@ -189,7 +208,7 @@ namespace ViServer
             .Set("principal", WireValue.Str((string)a["principal"]))
             .Set("fullName", WireValue.Str((string)a["fullName"]))
             .Set("group", WireValue.Bool((bool)a["group"]))
-            .Set("id", (bool)a["group"] ? null : WireValue.Int((int)a["id"]))
+            .Set("id", (bool)a["group"] ? null : WireValue.Int((long)a["id"]))
             .Set("shellAccess", (bool)a["group"] ? null : WireValue.Bool((bool?)a["shellAccess"] ?? false))).ToList());
       }
 
@@ -211,7 +230,7 @@ namespace ViServer
                   throw new VimFaultException("AlreadyExists", "The specified key, name, or identifier '" + id + "' already exists.", ("name", WireValue.Str(id)));
                }
                accounts.Add(new JsonObject { ["principal"] = id, ["fullName"] = (string)spec.Element(Vim + "description") ?? "", ["group"] = group,
-                  ["id"] = 1000 + accounts.Count, ["shellAccess"] = (bool?)spec.Element(Vim + "shellAccess") ?? false,
+                  ["id"] = 1000L + accounts.Count, ["shellAccess"] = (bool?)spec.Element(Vim + "shellAccess") ?? false,
                   ["password"] = (string)spec.Element(Vim + "password"), ["groups"] = new JsonArray() });
                break;
             case "UpdateUser":

@@ -97,6 +97,11 @@ namespace EvteTo.VimAutomation.Sdk.Util10.Task
                         }
                      });
                }
+               // A followed task that failed has its error as its result: this task fails with it.
+               if (serverResult is VimException failed)
+               {
+                  throw failed;
+               }
                _result = _callback == null ? serverResult : _callback(this, serverResult);
             }
             _percentComplete = 100;

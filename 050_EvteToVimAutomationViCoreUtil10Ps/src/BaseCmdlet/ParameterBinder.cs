@@ -54,7 +54,9 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet
          {
             if (!property.CanWrite || !property.CanRead || property.GetIndexParameters().Length > 0)
                continue;
-            if (property.GetCustomAttributes(typeof(ParameterAttribute), true).Length == 0)
+            // A host context property need not be a parameter (Get-VMHostSnmp's VMHost is only bound so).
+            if (property.GetCustomAttributes(typeof(ParameterAttribute), true).Length == 0
+                && property.GetCustomAttributes(typeof(VmHostContextParameterAttribute), true).Length == 0)
                continue;
             if (_parameterHelper.IsParameterBound(property.Name))
                continue;

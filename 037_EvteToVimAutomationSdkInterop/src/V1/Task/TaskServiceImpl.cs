@@ -268,6 +268,11 @@ namespace EvteTo.VimAutomation.Sdk.Interop.V1
             foreach (var task in completedTaskList)
             {
                remainingTaskList.Remove(task);
+               // The errors the task collected while it ran go to the waiting caller's callbacks.
+               foreach (var error in ((ClientSideTask)task).NonTerminatingErrorList)
+               {
+                  CoreServiceFactory.CoreService.ErrorService.ProcessError(error);
+               }
                progressCallback(task, ConvertResult(task, null), true);
             }
          }

@@ -449,9 +449,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             // version keeps the earlier flags.
             if (_apiVersionSupported == EvteTo.VimAutomation.ViCore.Interop.V1.ApiVersion.Unsupported)
             {
-               // Vim25Version is always set, and each newer flag is OR-ed in independently. A 5.0
-               // server therefore reports 2.5u9, 4.0, 4.1 and 5.0 together, but not 5.5.
-               _apiVersionSupported = EvteTo.VimAutomation.ViCore.Interop.V1.ApiVersion.Vim25Version;
+               // V2 (the lowest) and Vim25Version are always set, and each newer flag is OR-ed in
+               // independently. A 5.0 server therefore reports 2.0, 2.5u9, 4.0, 4.1 and 5.0 together,
+               // but not 5.5.
+               _apiVersionSupported = EvteTo.VimAutomation.ViCore.Interop.V1.ApiVersion.V2 | EvteTo.VimAutomation.ViCore.Interop.V1.ApiVersion.Vim25Version;
                if (_client.ConnectivityService.IsApiVersionSupported(2, 5))
                {
                   _apiVersionSupported |= EvteTo.VimAutomation.ViCore.Interop.V1.ApiVersion.Vim25Update9Version;

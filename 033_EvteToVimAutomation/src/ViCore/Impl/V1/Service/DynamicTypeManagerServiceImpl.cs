@@ -582,7 +582,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       private string InvokeSoap(
          string moId, string wsdlName, string methodNameForInvoking, List<KeyValuePair<string, string>> parameters)
       {
-         var serverUrl = string.Format("https://{0}/sdk", _client.ServerUri);
+         // The connection's own /sdk address (ServerUri is "port@host", a connection key, not an address).
+         var serverUrl = _client.Config.ServiceUrl;
          var httpWebRequest = new HttpRequestMessage(HttpMethod.Post, serverUrl);
          httpWebRequest.Headers.Accept.Add(new System.Net.Http.Headers.MediaTypeWithQualityHeaderValue("text/xml"));
 
