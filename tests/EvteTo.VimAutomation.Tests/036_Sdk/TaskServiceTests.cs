@@ -5,6 +5,7 @@ using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
+using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Util10.Task;
 using Xunit;
 
@@ -113,11 +114,17 @@ namespace EvteTo.VimAutomation.Tests.Sdk
             var clientTask = ClientSideTaskImpl.Run("fail", null,
                 (task, serverResult) => throw new VimException("Test_Failed", ErrorCategory.InvalidOperation, "no"));
             object result = "unset";
-            Tasks.WaitForTask(new TaskInterop[] { clientTask }, (task, r, completed) => { if (completed) result = r; });
+            // The waiting caller's callbacks get the task's error.
+            var reported = new List<VimException>();
+            using (new ErrorCallbackScope(new CustomErrorCallback(e => { reported.Add(e); return true; })))
+            {
+                Tasks.WaitForTask(new TaskInterop[] { clientTask }, (task, r, completed) => { if (completed) result = r; });
+            }
 
             Assert.Equal(TaskState.Error, clientTask.State);
             Assert.Null(result);
             Assert.Equal("Test_Failed", Assert.Single(clientTask.NonTerminatingErrorList).ErrorId);
+            Assert.Equal("Test_Failed", Assert.Single(reported).ErrorId);
         }
     }
 }

@@ -33,8 +33,9 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Run("Get-VMHostService -VMHost $h | ? Key -in 'TSM-SSH', 'snmpd' | Set-VMHostService -Policy Automatic -Confirm:$false");
          Assert.Equal(new[] { "TSM-SSH|automatic|True", "ntpd|on|False", "snmpd|automatic|False", "vpxa|on|True" },
             Lines(Run("Get-VMHostService -VMHost $h | % { '{0}|{1}|{2}' -f $_.Key, $_.Policy, $_.Running }")));
-         Assert.Contains("Could not find VMHost with name",
+         Assert.Contains("Could not find VMHost with name 'nosuchhost'",
             Run("try { Get-VMHostService -VMHost nosuchhost -ErrorAction Stop } catch { $_.Exception.Message -replace '\\s+', ' ' }").Single().ToString());
+         Run("Disconnect-VIServer -Confirm:$false");
       }
 
       /// <summary>Read, add and remove both hosts' NTP servers; a name the host already has.</summary>
@@ -53,6 +54,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Run("Remove-VMHostNtpServer -VMHost $h -NtpServer 0.pool.lab.local -Confirm:$false");
          Assert.Equal(new[] { "1.pool.lab.local", "2.pool.lab.local", "3.pool.lab.local", "time.lab.local" }, Lines(Run("Get-VMHost | Get-VMHostNtpServer")));
          Assert.Equal("Name alredy exists.", Run("try { Add-VMHostNtpServer -VMHost $h -NtpServer 2.pool.lab.local -ErrorAction Stop } catch { $_.Exception.Message }").Single().ToString());
+         Run("Disconnect-VIServer -Confirm:$false");
       }
 
       /// <summary>The firewall's default policy and its exceptions (by name, port and state) read and changed; a host without a firewall system.</summary>
@@ -73,6 +75,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Run("Get-VMHostFirewallException -VMHost $h -Port 22 | Set-VMHostFirewallException -Enabled $false");
          Assert.Equal(new[] { "NTP Client", "SNMP Server" }, Lines(Run("Get-VMHostFirewallException -VMHost $h -Enabled $true | % { $_.Name }")));
          Assert.Equal("Firewall system not found.", Run("try { Get-VMHostFirewallException -VMHost (Get-VMHost -Id HostSystem-host-2) -ErrorAction Stop } catch { $_.Exception.Message }").Single().ToString());
+         Run("Disconnect-VIServer -Confirm:$false");
       }
 
       /// <summary>The host's SNMP agent (a host session: one host) enabled, its communities and trap targets changed and tested; a target that is not there.</summary>
@@ -94,6 +97,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Run("$s = Get-VMHostSnmp; Set-VMHostSnmp -HostSnmp $s -RemoveTarget -TrapTargetToRemove ($s.TrapTargets | ? HostName -eq nms.lab.local)");
          Assert.Equal("True|1161|public,ops|trap.lab.local:1162/ops", Run("Get-VMHostSnmp | Test-VMHostSnmp | S").Single().ToString());
          Assert.Equal("Item to remove not found.", Run("try { Get-VMHostSnmp | Set-VMHostSnmp -RemoveTarget -TargetHost nms.lab.local -TargetCommunity public -ErrorAction Stop } catch { $_.Exception.Message }").Single().ToString());
+         Run("Disconnect-VIServer -Confirm:$false");
       }
 
       /// <summary>The host's syslog servers (esxcli on the host session) read, set and reset; a port given with two servers.</summary>
@@ -113,6 +117,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Run("Set-VMHostSysLogServer -VMHost $h -SysLogServer $null");
          Assert.Empty(Run("Get-VMHostSysLogServer -VMHost $h"));
          Assert.NotEmpty(Run("try { Set-VMHostSysLogServer -VMHost $h -SysLogServer 'a.lab.local', 'b.lab.local' -SysLogServerPort 514 -ErrorAction Stop } catch { $_.Exception.Message }").Single().ToString());
+         Run("Disconnect-VIServer -Confirm:$false");
       }
 
       /// <summary>The host joins a domain of the stand-in, leaves it, and is refused a wrong password and a second join.</summary>
@@ -133,6 +138,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Equal("||", Run("$a = Get-VMHostAuthentication -VMHost $h; Set-VMHostAuthentication -VMHostAuthentication $a -LeaveDomain -Confirm:$false | A").Single().ToString());
          Assert.Contains("incorrect user name or password", Run("$a = Get-VMHostAuthentication -VMHost $h; try { Set-VMHostAuthentication -VMHostAuthentication $a -JoinDomain -Domain corp.lab.local -Username joiner -Password nope -Confirm:$false -ErrorAction Stop } catch { $_.Exception.Message }").Single().ToString());
          Assert.Equal("||", Run("Get-VMHostAuthentication -VMHost $h | A").Single().ToString());
+         Run("Disconnect-VIServer -Confirm:$false");
       }
 
       /// <summary>The host's local users created, changed and removed, the domain's accounts listed; groups, which the host's version no longer has.</summary>
@@ -154,6 +160,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Equal(new[] { "alice|lab.local", "bob|lab.local" }, Lines(Run("Get-VIAccount -Domain lab.local -User | % { '{0}|{1}' -f $_.Id, $_.Domain }")));
          Assert.Equal("ESX Admins", Run("Get-VIAccount -Domain lab.local -Group | % { $_.Id }").Single().ToString());
          Assert.Equal("Try validate esx version supports groups failed.", Run("try { Get-VMHostAccount -Group -ErrorAction Stop } catch { $_.Exception.Message }").Single().ToString());
+         Run("Disconnect-VIServer -Confirm:$false");
       }
    }
 }
