@@ -1,7 +1,7 @@
 // Stands in for the VI server's internal SOAP operations (urn:internalvim25 on /sdk): the internal service
 // content, a host's dynamic type manager and managed method executer, and through them the host's
 // virtual machine process handler ("list" the running machines' processes, "kill" one), which the
-// client uses to end a machine without the power-off task; the other esxcli namespaces are in InternalVim.*.cs.
+// client uses to end a machine without the power-off task; the other esxcli namespaces are in InternalVim.Cli.cs.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -19,44 +19,6 @@ namespace ViServer
       private const string ProcessType = "vim.EsxCLI.vm.process";
       private const string ProcessWsdl = "VimEsxCLIvmprocess";
       private const string ProcessEntryType = "vim.EsxCLI.vm.process.list.VirtualMachine";
-
-      /// <summary>
-      /// A handler of an esxcli namespace beyond the process handler (each area's in its own file): its instance id, type
-      /// and wsdl name, its type info, and its methods run on the host's object held as "{Held}:{host id}" in the data;
-      /// a method answers a JSON object (a data object of string fields) or value, or throws a VimFaultException.
-      /// </summary>
-      private sealed class CliHandler
-      {
-         public string Id;
-         public string Type;
-         public string Wsdl;
-         public string Held;
-         public XElement ManagedTypeInfo;
-         public Func<Inventory, XElement> DataTypeInfo;
-         public Func<string, Dictionary<string, string>, System.Text.Json.Nodes.JsonObject, System.Text.Json.Nodes.JsonNode> Run;
-      }
-
-      private static readonly List<CliHandler> CliHandlers = new List<CliHandler> { SyslogConfig };
-
-      /// <summary>
-      /// Answers an esxcli method called straight on /sdk (a host session: the operation is the wsdl name and the
-      /// method's, on the session's host); false when no handler has it.
-      /// </summary>
-      public static bool InvokeCli(string name, XElement operation, Inventory inventory, out WireValue answer)
-      {
-         answer = null;
-         var cli = CliHandlers.FirstOrDefault(h => name.StartsWith(h.Wsdl) && h.Id == operation.Element(WireValue.Vim + "_this")?.Value);
-         if (cli == null)
-         {
-            return false;
-         }
-         var result = cli.Run(name.Substring(cli.Wsdl.Length), operation.Elements().Where(e => e.Name.LocalName != "_this").ToDictionary(e => e.Name.LocalName, e => e.Value),
-            inventory.Object(new Ref(cli.Held, inventory.Data.Hosts[0].Id)));
-         answer = result is System.Text.Json.Nodes.JsonObject fields
-            ? fields.Aggregate(new Data(cli.Wsdl + name.Substring(cli.Wsdl.Length)), (data, f) => data.Set(f.Key, WireValue.Str((string)f.Value)))
-            : result == null ? null : WireValue.Str(result.ToString().ToLowerInvariant());
-         return true;
-      }
 
       private static XElement Ref(string name, string type, string value)
       {
@@ -132,18 +94,7 @@ namespace ViServer
          var cli = CliHandlers.FirstOrDefault(h => h.Id == moid);
          if (cli != null)
          {
-            try
-            {
-               var result = cli.Run(method.Substring(method.LastIndexOf('.') + 1), arguments,
-                  inventory.Object(new Ref(cli.Held, ((string)operation.Element(Ns + "_this")).Replace("ha-managed-method-executer-", ""))));
-               return new object[] { El("response", "<obj xmlns=\"urn:vim25\">" + (result is System.Text.Json.Nodes.JsonObject fields
-                  ? string.Concat(fields.Select(f => "<" + f.Key + ">" + SecurityElement.Escape((string)f.Value) + "</" + f.Key + ">"))
-                  : SecurityElement.Escape(result?.ToString().ToLowerInvariant())) + "</obj>") };
-            }
-            catch (VimFaultException fault)
-            {
-               return Fault(fault.Message);
-            }
+            return ExecuteCli(cli, method, arguments, operation, inventory);
          }
          if (moid != ProcessHandler)
          {
