@@ -116,7 +116,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Equal(new[] { "syslog.lab.local|514", "10.0.0.9|1514" }, Lines(Run("Get-VMHostSysLogServer -VMHost $h | L")));
          Run("Set-VMHostSysLogServer -VMHost $h -SysLogServer $null");
          Assert.Empty(Run("Get-VMHostSysLogServer -VMHost $h"));
-         Assert.NotEmpty(Run("try { Set-VMHostSysLogServer -VMHost $h -SysLogServer 'a.lab.local', 'b.lab.local' -SysLogServerPort 514 -ErrorAction Stop } catch { $_.Exception.Message }").Single().ToString());
+         Assert.Equal("Multiple sys log servers and port specified (Set-VMHostSysLogServer).", Run("try { Set-VMHostSysLogServer -VMHost $h -SysLogServer 'a.lab.local', 'b.lab.local' -SysLogServerPort 514 -ErrorAction Stop } catch { $_.Exception.Message }").Single().ToString());
          Run("Disconnect-VIServer -Confirm:$false");
       }
 
