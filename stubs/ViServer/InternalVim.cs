@@ -1,7 +1,7 @@
 // Stands in for the VI server's internal SOAP operations (urn:internalvim25 on /sdk): the internal service
 // content, a host's dynamic type manager and managed method executer, and through them the host's
 // virtual machine process handler ("list" the running machines' processes, "kill" one), which the
-// client uses to end a machine without the power-off task.
+// client uses to end a machine without the power-off task; the other esxcli namespaces are in InternalVim.Cli.cs.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -10,7 +10,7 @@ using System.Xml.Linq;
 
 namespace ViServer
 {
-   public static class InternalVim
+   public static partial class InternalVim
    {
       public static readonly XNamespace Ns = "urn:internalvim25";
 
@@ -43,7 +43,8 @@ namespace ViServer
             case "RetrieveManagedMethodExecuter":
                return new[] { Ref("returnval", "ReflectManagedMethodExecuter", "ha-managed-method-executer-" + Host(self, inventory).Id) };
             case "DynamicTypeMgrQueryMoInstances":
-               return new[] { El("returnval", El("id", ProcessHandler), El("moType", ProcessType)) };
+               return new[] { El("returnval", El("id", ProcessHandler), El("moType", ProcessType)) }
+                  .Concat(CliHandlers.Select(h => El("returnval", El("id", h.Id), El("moType", h.Type)))).ToArray();
             case "DynamicTypeMgrQueryTypeInfo":
                return new[] { El("returnval",
                   El("managedTypeInfo", El("name", ProcessType), El("wsdlName", ProcessWsdl),
@@ -52,6 +53,8 @@ namespace ViServer
                         El("paramTypeInfo", El("name", "type"), El("type", "string")),
                         El("paramTypeInfo", El("name", "worldid"), El("type", "long")),
                         El("returnTypeInfo", El("name", "result"), El("type", "boolean")))),
+                  CliHandlers.Select(h => h.ManagedTypeInfo),
+                  CliHandlers.Select(h => h.DataTypeInfo(inventory)),
                   El("dataTypeInfo", El("name", ProcessEntryType),
                      new[] { "ConfigFile", "DisplayName", "ProcessID", "UUID", "VMXCartelID", "WorldID" }
                         .Select(p => El("property", El("name", p), El("type", p.EndsWith("ID") && p != "UUID" ? "long" : "string"))))) };
@@ -88,6 +91,11 @@ namespace ViServer
          var method = (string)operation.Element(Ns + "method");
          var arguments = operation.Elements(Ns + "argument").ToDictionary(a => (string)a.Element(Ns + "name"),
             a => XElement.Parse((string)a.Element(Ns + "val")).Value);
+         var cli = CliHandlers.FirstOrDefault(h => h.Id == moid);
+         if (cli != null)
+         {
+            return ExecuteCli(cli, method, arguments, operation, inventory);
+         }
          if (moid != ProcessHandler)
          {
             return Fault("The object '" + moid + "' is not known.");
