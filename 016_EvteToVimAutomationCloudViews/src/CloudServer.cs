@@ -234,8 +234,10 @@ namespace EvteTo.VimAutomation.Cloud.Views {
          // Three steps, repeated in every getter: join this object's Href with the relative path,
          // let ComposeOperationHref reconcile it with the template rooted at
          // GetRetrievalMetaUri(), then make the result absolute against the base address. Keep the
-         // order; the last step expects the composed relative form.
-         String href = CommonUtils.BuildUrl(Href, "admin/");
+         // order; the last step expects the composed relative form. The admin root hangs off the
+         // base address, as the query endpoint does: the connection of an admin keeps the admin
+         // root itself (a VCloud, whose Href is already .../admin/) as its cloud server view.
+         String href = CommonUtils.BuildUrl(Client.RestClient.BaseAddress.AbsoluteUri, "admin/");
          href = CommonUtils.ComposeOperationHref(Client.RestClient.BaseAddress.AbsoluteUri, href, CommonUtils.BuildUrl(GetRetrievalMetaUri(), "admin/"), "/admin/");
          href = CommonUtils.BuildUrl(Client.RestClient.BaseAddress.AbsoluteUri, href);
 

@@ -75,8 +75,9 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
         public override bool Equals(object obj)
         {
             // Any VIObjectCore with an equal Uid counts as equal, even one of another type. Two
-            // objects whose Uid is null also compare equal.
-            return (obj is VIObjectCore) && Uid == ((VIObjectCore)obj).Uid;
+            // objects whose Uid is null also compare equal. An object given by its name (a string
+            // wrapper, whose Uid throws) is not the object itself.
+            return (obj is VIObjectCore) && !(obj is EvteTo.VimAutomation.Sdk.Interop.V1.StringWrapper) && Uid == ((VIObjectCore)obj).Uid;
         }
 
         public override int GetHashCode()

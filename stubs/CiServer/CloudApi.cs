@@ -69,7 +69,7 @@ namespace CiServer
    }
 
    /// <summary>The REST API: each request is answered from the inventory and the open sessions.</summary>
-   public sealed class CloudApi
+   public sealed partial class CloudApi
    {
       public const string AuthorizationHeader = "x-vcloud-authorization";
       private static readonly XNamespace VCloud = "http://www.evteto.com/vcloud/v1.5";
@@ -156,6 +156,11 @@ namespace CiServer
             {
                return Ok(SessionMedia, SessionElement(user, api));
             }
+         }
+         ApiResponse provider = HandleProvider(request, user, path, api);
+         if (provider != null)
+         {
+            return provider;
          }
          if (request.Method == "POST" && (path.StartsWith("vApp/vapp-", StringComparison.Ordinal) || path.StartsWith("vApp/vm-", StringComparison.Ordinal)))
          {
@@ -312,6 +317,7 @@ namespace CiServer
          {
             session.Add(Link("down", OrgMedia, api + "org/" + org.Id, org.Name));
          }
+         AddSystemLinks(session, user, api);
          return session;
       }
 
@@ -709,7 +715,7 @@ namespace CiServer
       /// <summary>Whether an organization user may see what the named organization holds.</summary>
       private static bool InOrg(UserEntry user, string org)
       {
-         return SameName(user.Org, org);
+         return SameName(user.Org, org) || IsSystemAdmin(user);
       }
 
       private IEnumerable<VAppEntry> VAppsOf(OrgEntry org)
@@ -926,7 +932,7 @@ namespace CiServer
             recordType = "QueryResultCatalogRecordType";
             records = _inventory.Catalogs.Where(c => CanSee(user, c)).Select(c => CatalogRecord(c, api, ids)).ToList();
          }
-         else
+         else if (!ProviderRecords(type, user, api, ids, out recordType, out records))
          {
             return Error(400, "BAD_REQUEST", "The query type '" + type + "' is not supported.");
          }

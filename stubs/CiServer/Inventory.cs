@@ -9,7 +9,7 @@ using System.Text.Json;
 
 namespace CiServer
 {
-   public sealed class Inventory
+   public sealed partial class Inventory
    {
       public List<UserEntry> Users { get; set; } = new List<UserEntry>();
       public List<OrgEntry> Orgs { get; set; } = new List<OrgEntry>();
@@ -123,6 +123,8 @@ namespace CiServer
       public int VmQuota { get; set; }
       public int NetworkQuota { get; set; }
       public int NicQuota { get; set; }
+      /// <summary>The name of the provider VDC it draws on.</summary>
+      public string ProviderVdc { get; set; }
    }
 
    public sealed class CapacityEntry
@@ -195,6 +197,8 @@ namespace CiServer
       public string Password { get; set; }
       /// <summary>The name of the organization the user belongs to.</summary>
       public string Org { get; set; }
+      /// <summary>The name of the user's role.</summary>
+      public string Role { get; set; }
    }
 
    public sealed class OrgEntry

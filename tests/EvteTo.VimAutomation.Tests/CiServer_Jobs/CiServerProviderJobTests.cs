@@ -1,0 +1,130 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Management.Automation;
+using System.Management.Automation.Runspaces;
+using CiServer;
+using EvteTo.VimAutomation.Cloud.Commands;
+using EvteTo.VimAutomation.Cloud.Commands.Cmdlets;
+using EvteTo.VimAutomation.Cloud.Impl.V1;
+using EvteTo.VimAutomation.Sdk.Util10Ps.ComponentManagement;
+using EvteTo.VimAutomation.ViCore.Types.V1;
+using EvteTo.VimAutomation.ViCore.Util10;
+using Xunit;
+
+namespace EvteTo.VimAutomation.Tests.CiServerJobs
+{
+   /// <summary>
+   /// The provider side cloud cmdlets, logged in to the System organization as its administrator, against the
+   /// cloud server stand-in hosted in process on a free port.
+   /// </summary>
+   [Collection("SdkCoreService")]
+   public class CiServerProviderJobTests
+   {
+      /// <summary>Runs the job with the stand-in started and the administrator connected; run(script) asserts no errors, fail(script) returns the one error.</summary>
+      private static void WithAdmin(Action<Inventory, Func<string, PSObject[]>, Func<string, ErrorRecord>> job)
+      {
+         var inventory = Inventory.Load(Path.Combine(AppContext.BaseDirectory, CiServer.Program.DataFileName));
+         var admin = inventory.Users.First(u => u.Org == inventory.SystemOrg.Name);
+         using var server = new CloudApiServer(inventory);
+         server.Start(LoopbackServer.FreePort());
+         const string setting = nameof(SettingsManager.InvalidCertificateAction);
+         string previous = SettingsManager.SessionSettings.GetSetting<string>(setting);
+         SettingsManager.InvalidCertificateAction = BadCertificateAction.Ignore;
+         try
+         {
+            ComponentManager.StartComponents(new[] { typeof(CIComponentImpl), typeof(CICmdletsComponentImpl) });
+            using var ps = PowerShell.Create(InitialSessionState.CreateDefault2());
+            ps.AddCommand("Import-Module").AddParameter("Name", typeof(ConnectCIServer).Assembly.Location).Invoke();
+            PSObject[] Invoke(string script)
+            {
+               ps.Commands.Clear();
+               ps.Streams.ClearStreams();
+               return ps.AddScript(script).Invoke().ToArray();
+            }
+            PSObject[] Run(string script)
+            {
+               var output = Invoke(script);
+               Assert.True(ps.Streams.Error.Count == 0, script + ": " + string.Join("\n", ps.Streams.Error.Select(e => e.ToString())));
+               return output;
+            }
+            ErrorRecord Fail(string script)
+            {
+               Invoke(script);
+               return Assert.Single(ps.Streams.Error);
+            }
+            Run($"Connect-CIServer -Server 127.0.0.1 -Port {server.Port} -User {admin.Name} -Password {admin.Password} -Org {admin.Org}");
+            job(inventory, Run, Fail);
+            Run("Disconnect-CIServer -Confirm:$false");
+         }
+         finally
+         {
+            SettingsManager.SessionSettings.AddSetting(setting, previous);
+         }
+      }
+
+      private static string[] Names(PSObject[] objects)
+      {
+         return objects.Select(o => (string)o.Properties["Name"].Value).ToArray();
+      }
+
+      [Fact]
+      public void NewSetAndRemoveOrgChangeTheOrganizations()
+      {
+         WithAdmin((inventory, run, fail) =>
+         {
+            var created = Assert.Single(run("New-Org -Name lab -FullName 'Lab Org' -Description 'for tests'"));
+            Assert.Equal("Lab Org", created.Properties["FullName"].Value);
+            Assert.True(inventory.FindOrg("lab").Enabled);
+
+            // Set-Org on two organizations, from Get-Org; the later Get-Org shows the change.
+            run("Get-Org o, x | Set-Org -Description 'changed' -Enabled $false -Confirm:$false");
+            Assert.All(run("Get-Org o, x"), o => Assert.Equal("changed", o.Properties["Description"].Value));
+            Assert.False(inventory.FindOrg("x").Enabled);
+            Assert.Equal("One of the parameters Name, FullName, Description or Enabled is required.",
+               fail("Set-Org -Org o -Confirm:$false").Exception.Message);
+
+            run("Remove-Org -Org lab -Force -Confirm:$false");
+            Assert.Equal(new[] { "o", "x" }, Names(run("Get-Org")));
+         });
+      }
+
+      [Fact]
+      public void GetProviderVdcAndNewSetRemoveOrgVdcWorkOnProviderVdcs()
+      {
+         WithAdmin((inventory, run, fail) =>
+         {
+            Assert.Equal(inventory.ProviderVdcs.Select(p => p.Name), Names(run("Get-ProviderVdc")));
+
+            var created = Assert.Single(run("New-OrgVdc -Name dev -AllocationModelAllocationPool -CpuAllocationGHz 4 " +
+               "-MemoryAllocationGB 8 -StorageAllocationGB 100 -Org x -ProviderVdc gold"));
+            Assert.Equal("gold", created.Properties["ProviderVdc"].Value.ToString());
+            Assert.Equal(4000, inventory.Vdcs.Single(d => d.Name == "dev").Cpu.Limit);
+
+            run("Get-OrgVdc ovdc, dev | Set-OrgVdc -Description changed -VMMaxCount 20 -Confirm:$false");
+            Assert.All(run("Get-OrgVdc ovdc, dev"), d => Assert.Equal(20, d.Properties["VMMaxCount"].Value));
+            Assert.StartsWith("The setting 'CpuAllocationGhz' cannot be used with the allocation model 'PayAsYouGo'",
+               fail("Set-OrgVdc -OrgVdc xvdc -CpuAllocationGHz 2 -Confirm:$false").Exception.Message);
+
+            run("Remove-OrgVdc -OrgVdc dev -Confirm:$false");
+            Assert.Equal(new[] { "ovdc", "xvdc" }, Names(run("Get-OrgVdc")));
+         });
+      }
+
+      [Fact]
+      public void GetRolesUsersDatastoresAndOrgVdcNetworksAsTheSystemAdministrator()
+      {
+         WithAdmin((inventory, run, fail) =>
+         {
+            Assert.Equal(inventory.Roles.Select(r => r.Name).OrderBy(n => n), Names(run("Get-CIRole")));
+            Assert.Equal(new[] { "v", "w" }, Names(run("Get-CIRole 'vApp User' | Get-CIUser")));
+            Assert.Equal(inventory.Users.Select(u => u.Name).OrderBy(n => n), Names(run("Get-CIUser")));
+            Assert.Equal(new[] { "sata-1", "ssd-1" }, Names(run("Get-CIDatastore")));
+            Assert.Equal(new[] { "ssd-1" }, Names(run("Get-ProviderVdc gold | Get-CIDatastore")));
+            Assert.Equal(inventory.OrgVdcNetworks.Select(n => n.Name), Names(run("Get-OrgVdcNetwork")));
+            Assert.Equal("192.168.20.1", Assert.Single(run("Get-OrgVdc xvdc | Get-OrgVdcNetwork")).Properties["DefaultGateway"].Value.ToString());
+            Assert.Contains("'nope'", fail("Get-CIRole nope").Exception.Message);
+         });
+      }
+   }
+}
