@@ -157,11 +157,13 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                      }
                   }
                }
-               catch (VimException e)
+               catch (Exception e)
                {
+                  // Any failure (a server's CloudException too) is collected: one escaping this
+                  // thread would end the process.
                   lock (exceptionList)
                   {
-                     exceptionList.Add(e);
+                     exceptionList.Add(e as VimException ?? ExceptionUtil.ConvertException(e, "CloudImpl_CICoreObjectInteropCoreServiceProviderImpl_GetObn", connectionId));
                   }
                }
                finally
