@@ -1,8 +1,9 @@
 // Stands in for the cloud (CI) server's provider side of the REST API, as the system administrator (a user of
 // the System organization) sees it: the admin root (/api/admin), the extension root (/api/admin/extension),
 // admin organizations (create, edit, enable, disable, delete), admin VDCs on provider VDCs (create, edit,
-// delete), provider VDCs, datastores (list, add), roles, admin users and organization VDC networks (create,
-// edit, delete), with their query records; the changes are made at once and answered with finished tasks.
+// delete), provider VDCs (adding datastores of the VI servers), datastores, roles, admin users, organization VDC
+// networks and VI servers (importing their VMs as vApps and vApp templates), with their query records; the
+// changes are made at once and answered with finished tasks.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -26,6 +27,7 @@ namespace CiServer
       private const string DatastoreMedia = AdminPrefix + "datastore+xml";
       private const string OrgVdcNetworkMedia = MediaPrefix + "orgVdcNetwork+xml";
       private const string RightMedia = AdminPrefix + "right+xml";
+      private const string VimServerMedia = AdminPrefix + "vmwvirtualcenter+xml";
 
       /// <summary>The organization whose users are system administrators (the client knows it by this name).</summary>
       private const string SystemOrgName = "System";
@@ -93,7 +95,32 @@ namespace CiServer
             if (segments.Length == 4 && path.StartsWith("admin/extension/providervdc/", StringComparison.Ordinal))
             {
                ProviderVdcEntry providerVdc = _inventory.ProviderVdcs.FirstOrDefault(p => SameName(p.Id, segments[3]));
+               if (providerVdc != null && request.Method == "PUT")
+               {
+                  return AddDatastores(request, providerVdc, api);
+               }
                return providerVdc == null ? NotFound(request) : Ok(ExtensionProviderVdcMedia, ProviderVdcElement(providerVdc, api));
+            }
+            if (segments.Length == 5 && path.StartsWith("admin/extension/vimServer/", StringComparison.Ordinal) && request.Method == "POST")
+            {
+               VimServerEntry vimServer = _inventory.VimServers.FirstOrDefault(v => SameName(v.Id, segments[3]));
+               if (vimServer != null && segments[4] == "importVmAsVApp")
+               {
+                  return ImportVApp(request, api);
+               }
+               if (vimServer != null && segments[4] == "importVmAsVAppTemplate")
+               {
+                  return ImportTemplate(request, api);
+               }
+            }
+            if (segments.Length == 4 && path.StartsWith("admin/extension/vimServer/", StringComparison.Ordinal) && request.Method == "GET")
+            {
+               VimServerEntry vimServer = _inventory.VimServers.FirstOrDefault(v => SameName(v.Id, segments[3]));
+               return vimServer == null ? NotFound(request) : Ok(VimServerMedia, new XElement(Extension + "VimServer",
+                  new XAttribute("name", vimServer.Name), new XAttribute("id", "urn:vcloud:vimserver:" + vimServer.Id),
+                  new XAttribute("type", VimServerMedia), new XAttribute("href", api + path),
+                  new XElement(Extension + "IsEnabled", "true"), new XElement(Extension + "IsConnected", "true"),
+                  new XElement(Extension + "Uuid", vimServer.Uuid), new XElement(Extension + "Url", vimServer.Url ?? "")));
             }
             if (segments.Length == 3 && segments[0] == "admin" && segments[1] == "role" && request.Method == "GET")
             {
@@ -459,6 +486,33 @@ namespace CiServer
                new XAttribute("type", RightMedia), new XAttribute("name", r), new XAttribute("href", api + "admin/right/" + rights.IndexOf(r))))));
       }
 
+      /// <summary>
+      /// PUT /api/admin/extension/providervdc/&lt;id&gt; (the provider VDC with a datastore added to its DataStoreRefs):
+      /// each datastore named by its managed object id on the VI server is added to the cloud and backs the provider VDC.
+      /// </summary>
+      private ApiResponse AddDatastores(ApiRequest request, ProviderVdcEntry providerVdc, string api)
+      {
+         XElement body = ParseBody(request);
+         if (body == null)
+         {
+            return Error(400, "BAD_REQUEST", "The request needs a provider VDC body.");
+         }
+         foreach (string moref in body.Descendants(Extension + "MoRef").Select(m => m.Value))
+         {
+            DatastoreEntry datastore = _inventory.Datastores.FirstOrDefault(d => SameName(d.Moref, moref));
+            if (datastore == null)
+            {
+               return Error(400, "BAD_REQUEST", "No datastore " + moref + " on the VI servers of the cloud.");
+            }
+            datastore.Added = true;
+            if (!providerVdc.Datastores.Contains(datastore.Name))
+            {
+               providerVdc.Datastores.Add(datastore.Name);
+            }
+         }
+         return Ok(ExtensionProviderVdcMedia, ProviderVdcElement(providerVdc, api));
+      }
+
       /// <summary>A datastore's record; with a provider VDC, the record of the relation between the two.</summary>
       private static Dictionary<string, string> DatastoreRecord(DatastoreEntry datastore, ProviderVdcEntry providerVdc, string api)
       {
@@ -481,6 +535,77 @@ namespace CiServer
             record["providerVdc"] = api + "admin/providervdc/" + providerVdc.Id;
          }
          return record;
+      }
+
+      #endregion
+
+      #region Imports from the VI server
+
+      /// <summary>The child element of that local name, whatever its namespace (the params mix the two).</summary>
+      private static XElement Child(XElement element, string name)
+      {
+         return element?.Elements().FirstOrDefault(e => e.Name.LocalName == name);
+      }
+
+      /// <summary>The VDC an import names (its Vdc reference), or null.</summary>
+      private VdcEntry ImportVdc(XElement body)
+      {
+         string href = (string)Child(body, "Vdc")?.Attribute("href");
+         return href == null ? null : _inventory.Vdcs.FirstOrDefault(d => href.EndsWith("/" + d.Id, StringComparison.OrdinalIgnoreCase));
+      }
+
+      /// <summary>
+      /// POST /api/admin/extension/vimServer/&lt;id&gt;/importVmAsVApp (ImportVmAsVAppParams: the vApp's name and
+      /// description, the VM's name and managed object id, the VDC): a new powered off vApp holding the VM.
+      /// </summary>
+      private ApiResponse ImportVApp(ApiRequest request, string api)
+      {
+         XElement body = ParseBody(request);
+         VdcEntry vdc = ImportVdc(body);
+         string name = (string)body?.Attribute("name");
+         if (vdc == null || string.IsNullOrEmpty(name) || Child(body, "VmMoRef") == null)
+         {
+            return Error(400, "BAD_REQUEST", "The import needs a name, a VM and a VDC.");
+         }
+         var vApp = new VAppEntry
+         {
+            Id = Guid.NewGuid().ToString(),
+            Name = name,
+            Org = vdc.Org,
+            Vdc = vdc.Name,
+            Description = (string)Child(body, "Description"),
+            Vms = { new VmEntry { Id = Guid.NewGuid().ToString(), Name = (string)Child(body, "VmName") ?? name } },
+         };
+         _inventory.VApps.Add(vApp);
+         return new ApiResponse(201, VAppMedia, VAppElement(vApp, api).ToString(SaveOptions.DisableFormatting));
+      }
+
+      /// <summary>
+      /// POST /api/admin/extension/vimServer/&lt;id&gt;/importVmAsVAppTemplate (ImportVmAsVAppTemplateParams: as for a
+      /// vApp, and the catalog): a new catalog item holding the template.
+      /// </summary>
+      private ApiResponse ImportTemplate(ApiRequest request, string api)
+      {
+         XElement body = ParseBody(request);
+         VdcEntry vdc = ImportVdc(body);
+         string name = (string)body?.Attribute("name");
+         string catalogHref = (string)Child(body, "Catalog")?.Attribute("href");
+         CatalogEntry catalog = catalogHref == null ? null
+            : _inventory.Catalogs.FirstOrDefault(c => catalogHref.EndsWith("/" + c.Id, StringComparison.OrdinalIgnoreCase));
+         if (vdc == null || catalog == null || string.IsNullOrEmpty(name) || Child(body, "VmMoRef") == null)
+         {
+            return Error(400, "BAD_REQUEST", "The import needs a name, a VM, a VDC and a catalog.");
+         }
+         var item = new CatalogItemEntry
+         {
+            Id = Guid.NewGuid().ToString(),
+            Name = name,
+            TemplateId = Guid.NewGuid().ToString(),
+            Description = (string)Child(body, "Description"),
+            Vdc = vdc.Name,
+         };
+         catalog.Items.Add(item);
+         return new ApiResponse(201, TemplateMedia, TemplateElement(catalog, item, api).ToString(SaveOptions.DisableFormatting));
       }
 
       #endregion
@@ -582,6 +707,30 @@ namespace CiServer
                recordType = "QueryResultDatastoreProviderVdcRelationRecordType";
                records = _inventory.ProviderVdcs.SelectMany(p => _inventory.Datastores.Where(d => d.Added && p.Datastores.Contains(d.Name))
                   .Select(d => DatastoreRecord(d, p, api))).ToList();
+               return true;
+            case "virtualCenter":
+               recordType = "QueryResultVirtualCenterRecordType";
+               records = _inventory.VimServers.Select(v => new Dictionary<string, string>
+               {
+                  { "name", v.Name }, { "url", v.Url ?? "" }, { "uuid", v.Uuid ?? "" }, { "isEnabled", "true" }, { "isBusy", "false" },
+                  { "status", "READY" }, { "isSupported", "true" }, { "href", api + "admin/extension/vimServer/" + v.Id },
+               }).ToList();
+               return true;
+            case "adminVApp":
+               recordType = "QueryResultAdminVAppRecordType";
+               records = _inventory.VApps.Select(v => VAppRecord(v, api, ids)).ToList();
+               return true;
+            case "adminVM":
+               recordType = "QueryResultAdminVMRecordType";
+               records = _inventory.VApps.SelectMany(v => v.Vms.Select(m => VmRecord(v, m, api, ids))).ToList();
+               return true;
+            case "adminCatalog":
+               recordType = "QueryResultAdminCatalogRecordType";
+               records = _inventory.Catalogs.Select(c => CatalogRecord(c, api, ids)).ToList();
+               return true;
+            case "adminVAppTemplate":
+               recordType = "QueryResultAdminVAppTemplateRecordType";
+               records = _inventory.Catalogs.SelectMany(c => c.Items.Where(i => i.TemplateId != null).Select(i => TemplateRecord(c, i, api, ids))).ToList();
                return true;
             case "orgVdcNetwork":
                recordType = "QueryResultOrgVdcNetworkRecordType";

@@ -257,7 +257,7 @@ namespace CiServer
       private ApiResponse GetVersions(string api)
       {
          var versions = new XElement(Versions + "SupportedVersions",
-            ApiVersions.Select(v => new XElement(Versions + "VersionInfo",
+            (_inventory.ApiVersions ?? ApiVersions.ToList()).Select(v => new XElement(Versions + "VersionInfo",
                new XElement(Versions + "Version", v),
                new XElement(Versions + "LoginUrl", api + "sessions"))));
          return Ok(MediaPrefix + "supportedVersions+xml", versions);

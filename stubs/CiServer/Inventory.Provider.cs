@@ -1,5 +1,6 @@
 // Stands in for the cloud (CI) server's provider side data: the System organization the system administrator
-// logs in to, the provider VDCs, datastores, roles and organization VDC networks, read from inventory.json.
+// logs in to, the provider VDCs, datastores, roles, organization VDC networks and VI servers, read from
+// inventory.json.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -14,6 +15,10 @@ namespace CiServer
       public List<DatastoreEntry> Datastores { get; set; } = new List<DatastoreEntry>();
       public List<RoleEntry> Roles { get; set; } = new List<RoleEntry>();
       public List<OrgVdcNetworkEntry> OrgVdcNetworks { get; set; } = new List<OrgVdcNetworkEntry>();
+      /// <summary>The VI servers the cloud draws on (their datastores are added to provider VDCs).</summary>
+      public List<VimServerEntry> VimServers { get; set; } = new List<VimServerEntry>();
+      /// <summary>The API versions the server lists; when none are given, 1.5 and 5.1 (the client then speaks 5.1).</summary>
+      public List<string> ApiVersions { get; set; }
 
       public ProviderVdcEntry FindProviderVdc(string idOrName)
       {
@@ -53,6 +58,16 @@ namespace CiServer
       public string Moref { get; set; }
       /// <summary>Whether it was added to the cloud (Add-CIDatastore); one not added is only on the VI server.</summary>
       public bool Added { get; set; } = true;
+   }
+
+   public sealed class VimServerEntry
+   {
+      /// <summary>A GUID; the VI server's id is urn:vcloud:vimserver:&lt;Id&gt;.</summary>
+      public string Id { get; set; }
+      public string Name { get; set; }
+      public string Url { get; set; }
+      /// <summary>The VI server's instance uuid (the about info of the VI stand-in's data).</summary>
+      public string Uuid { get; set; }
    }
 
    public sealed class RoleEntry

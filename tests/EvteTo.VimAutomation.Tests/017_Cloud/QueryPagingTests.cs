@@ -38,6 +38,8 @@ namespace EvteTo.VimAutomation.Tests.Cloud
             .Cast<QueryResultOrgRecord>().Select(r => r.Name).ToArray();
 
          client.ConnectivityService.Disconnect();
+         // Registered connections are searched by every name lookup of later tests in this process.
+         EvteTo.VimAutomation.Sdk.Interop.V1.CoreServiceFactory.CoreService.ConnectionService.UnregisterConnection(client.ConnectionId);
 
          Assert.Equal(new[] { "a", "b", "c" }, names);
          var queries = requests.Where(r => r.StartsWith("/api/query")).ToArray();

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Management.Automation;
@@ -8,6 +9,9 @@ using EvteTo.VimAutomation.Cloud.Commands;
 using EvteTo.VimAutomation.Cloud.Commands.Cmdlets;
 using EvteTo.VimAutomation.Cloud.Impl.V1;
 using EvteTo.VimAutomation.Sdk.Util10Ps.ComponentManagement;
+using EvteTo.VimAutomation.ViCore.Cmdlets;
+using EvteTo.VimAutomation.ViCore.Cmdlets.Commands;
+using EvteTo.VimAutomation.ViCore.Impl;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.VimAutomation.ViCore.Util10;
 using Xunit;
@@ -21,21 +25,37 @@ namespace EvteTo.VimAutomation.Tests.CiServerJobs
    [Collection("SdkCoreService")]
    public class CiServerProviderJobTests
    {
-      /// <summary>Runs the job with the stand-in started and the administrator connected; run(script) asserts no errors, fail(script) returns the one error.</summary>
-      private static void WithAdmin(Action<Inventory, Func<string, PSObject[]>, Func<string, ErrorRecord>> job)
+      /// <summary>
+      /// Runs the job with the stand-in started and the administrator connected; run(script) asserts no errors,
+      /// fail(script) returns the one error. With viServer, the stand-in speaks API 1.5 and the VI stand-in it
+      /// names as its VI server is connected too.
+      /// </summary>
+      private static void WithAdmin(Action<Inventory, Func<string, PSObject[]>, Func<string, ErrorRecord>> job, bool viServer = false)
       {
          var inventory = Inventory.Load(Path.Combine(AppContext.BaseDirectory, CiServer.Program.DataFileName));
          var admin = inventory.Users.First(u => u.Org == inventory.SystemOrg.Name);
          using var server = new CloudApiServer(inventory);
          server.Start(LoopbackServer.FreePort());
+         using var vi = viServer ? new ViServer.ViServerHost(ViServer.Inventory.Load(Path.Combine(
+            Path.GetDirectoryName(typeof(ViServer.ViServerHost).Assembly.Location), "inventory.json"))) : null;
+         if (viServer)
+         {
+            inventory.ApiVersions = new List<string> { "1.5" };
+            vi.Start(LoopbackServer.FreePort());
+         }
          const string setting = nameof(SettingsManager.InvalidCertificateAction);
          string previous = SettingsManager.SessionSettings.GetSetting<string>(setting);
          SettingsManager.InvalidCertificateAction = BadCertificateAction.Ignore;
          try
          {
-            ComponentManager.StartComponents(new[] { typeof(CIComponentImpl), typeof(CICmdletsComponentImpl) });
+            ComponentManager.StartComponents(new[] { typeof(CIComponentImpl), typeof(CICmdletsComponentImpl), typeof(ViCoreComponentImpl), typeof(ViCoreCmdletsComponentImpl) });
             using var ps = PowerShell.Create(InitialSessionState.CreateDefault2());
             ps.AddCommand("Import-Module").AddParameter("Name", typeof(ConnectCIServer).Assembly.Location).Invoke();
+            if (viServer)
+            {
+               ps.Commands.Clear();
+               ps.AddCommand("Import-Module").AddParameter("Name", typeof(GetViToolkitVersion).Assembly.Location).Invoke();
+            }
             PSObject[] Invoke(string script)
             {
                ps.Commands.Clear();
@@ -54,8 +74,19 @@ namespace EvteTo.VimAutomation.Tests.CiServerJobs
                return Assert.Single(ps.Streams.Error);
             }
             Run($"Connect-CIServer -Server 127.0.0.1 -Port {server.Port} -User {admin.Name} -Password {admin.Password} -Org {admin.Org}");
-            job(inventory, Run, Fail);
-            Run("Disconnect-CIServer -Confirm:$false");
+            if (viServer)
+            {
+               Run($"Connect-VIServer -Server 127.0.0.1 -Port {vi.Port} -Protocol http -User u -Password p");
+            }
+            try
+            {
+               job(inventory, Run, Fail);
+            }
+            finally
+            {
+               // Open connections are searched by the name lookups of every later test in this process.
+               Invoke("Disconnect-CIServer -Confirm:$false" + (viServer ? "; Disconnect-VIServer -Confirm:$false" : ""));
+            }
          }
          finally
          {
@@ -125,6 +156,35 @@ namespace EvteTo.VimAutomation.Tests.CiServerJobs
             Assert.Equal("192.168.20.1", Assert.Single(run("Get-OrgVdc xvdc | Get-OrgVdcNetwork")).Properties["DefaultGateway"].Value.ToString());
             Assert.Contains("'nope'", fail("Get-CIRole nope").Exception.Message);
          });
+      }
+
+      [Fact]
+      public void AddCIDatastoreAddsADatastoreOfTheViServerToAProviderVdc()
+      {
+         WithAdmin((inventory, run, fail) =>
+         {
+            var added = Assert.Single(run("Get-Datastore datastore1 | Add-CIDatastore -ProviderVdc silver -Confirm:$false"));
+            Assert.Equal("datastore1", added.Properties["Name"].Value);
+            Assert.Equal(new[] { "datastore1", "sata-1" }, Names(run("Get-ProviderVdc silver | Get-CIDatastore")));
+            Assert.Equal(new[] { "datastore1", "sata-1", "ssd-1" }, Names(run("Get-CIDatastore")));
+            Assert.Contains("'nope'", fail("Get-CIDatastore nope").Exception.Message);
+         }, viServer: true);
+      }
+
+      [Fact]
+      public void ImportCIVAppAndImportCIVAppTemplateTakeAVmOfTheViServer()
+      {
+         WithAdmin((inventory, run, fail) =>
+         {
+            run("Get-VM web01, db01 | ForEach-Object { Import-CIVApp -VM $_ -OrgVdc ovdc -Name ('imported-' + $_.Name) -Confirm:$false }");
+            Assert.Equal(new[] { "db01", "web01" }, Names(run("Get-CIVApp imported-* | Get-CIVM")).OrderBy(n => n));
+            Assert.Equal("ovdc", inventory.VApps.Single(v => v.Name == "imported-web01").Vdc);
+
+            run("Get-VM web01 | Import-CIVAppTemplate -OrgVdc ovdc -Catalog base -Name web-template -Confirm:$false");
+            Assert.Contains("web-template", Names(run("Get-CIVAppTemplate -Catalog base")));
+            Assert.Equal("A vApp template named 'linux-small' already exists in the catalog 'base'.",
+               fail("Get-VM web01 | Import-CIVAppTemplate -OrgVdc ovdc -Catalog base -Name linux-small -Confirm:$false").Exception.Message);
+         }, viServer: true);
       }
    }
 }
