@@ -1,9 +1,9 @@
 // Stands in for the cloud (CI) server's provider side of the REST API, as the system administrator (a user of
 // the System organization) sees it: the admin root (/api/admin), the extension root (/api/admin/extension),
-// admin organizations (create, edit, enable, disable, delete), admin VDCs on provider VDCs (create, edit,
-// delete), provider VDCs (adding datastores of the VI servers), datastores, roles, admin users, organization VDC
-// networks and VI servers (importing their VMs as vApps and vApp templates), with their query records; the
-// changes are made at once and answered with finished tasks.
+// admin organizations (create, edit, enable, disable, delete) and their networks (create on network pools,
+// edit, delete), admin VDCs on provider VDCs (create, edit, delete), provider VDCs (adding datastores of the VI servers),
+// datastores, roles, admin users, organization VDC networks and VI servers (importing their VMs as vApps and
+// vApp templates), with their query records; the changes are made at once and answered with finished tasks.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -28,6 +28,9 @@ namespace CiServer
       private const string OrgVdcNetworkMedia = MediaPrefix + "orgVdcNetwork+xml";
       private const string RightMedia = AdminPrefix + "right+xml";
       private const string VimServerMedia = AdminPrefix + "vmwvirtualcenter+xml";
+      private const string NetworkPoolMedia = AdminPrefix + "networkPool+xml";
+      private const string AdminOrgNetworkMedia = AdminPrefix + "orgNetwork+xml";
+      private const string AdminNetworkMedia = AdminPrefix + "network+xml";
 
       /// <summary>The organization whose users are system administrators (the client knows it by this name).</summary>
       private const string SystemOrgName = "System";
@@ -159,6 +162,21 @@ namespace CiServer
                VdcEntry vdc = _inventory.FindVdc(segments[2]);
                return vdc == null ? NotFound(request) : AdminVdcCall(request, user, vdc, segments.Skip(3).ToArray(), api);
             }
+            if (segments.Length == 4 && segments[0] == "admin" && segments[1] == "org" && segments[3] == "networks" && request.Method == "POST")
+            {
+               OrgEntry org = _inventory.Orgs.FirstOrDefault(o => SameName(o.Id, segments[2]));
+               return org == null ? NotFound(request) : NewOrgNetwork(request, org, api);
+            }
+            if (segments.Length == 3 && segments[0] == "admin" && segments[1] == "network")
+            {
+               OrgNetworkEntry network = _inventory.FindOrgNetwork(segments[2]);
+               return network == null ? NotFound(request) : AdminOrgNetworkCall(request, user, network, api);
+            }
+            if (segments.Length == 4 && path.StartsWith("admin/extension/networkPool/", StringComparison.Ordinal) && request.Method == "GET")
+            {
+               NetworkPoolEntry pool = _inventory.NetworkPools.FirstOrDefault(n => SameName(n.Id, segments[3]));
+               return pool == null ? NotFound(request) : Ok(NetworkPoolMedia, NetworkPoolElement(pool, api));
+            }
             if (segments.Length == 4 && segments[0] == "admin" && segments[1] == "org" && segments[3] == "vdcs" && request.Method == "POST")
             {
                OrgEntry org = _inventory.Orgs.FirstOrDefault(o => SameName(o.Id, segments[2]));
@@ -221,9 +239,21 @@ namespace CiServer
                break;
             case "network":
                OrgVdcNetworkEntry network = _inventory.OrgVdcNetworks.FirstOrDefault(n => SameName(n.Id, parts[3]));
+               OrgNetworkEntry orgNetwork = _inventory.FindOrgNetwork(parts[3]);
                if (network != null)
                {
                   (name, media, href) = (network.Name, OrgVdcNetworkMedia, api + "network/" + network.Id);
+               }
+               else if (orgNetwork != null)
+               {
+                  (name, media, href) = (orgNetwork.Name, AdminNetworkMedia, api + "admin/network/" + orgNetwork.Id);
+               }
+               break;
+            case "networkpool":
+               NetworkPoolEntry pool = _inventory.NetworkPools.FirstOrDefault(n => SameName(n.Id, parts[3]));
+               if (pool != null)
+               {
+                  (name, media, href) = (pool.Name, NetworkPoolMedia, api + "admin/extension/networkPool/" + pool.Id);
                }
                break;
             case "role":
@@ -610,6 +640,126 @@ namespace CiServer
 
       #endregion
 
+      #region Organization networks and network pools
+
+      /// <summary>
+      /// POST /api/admin/org/&lt;id&gt;/networks (an OrgNetwork: name, description, its IP scope and fence mode, the
+      /// network pool): a new network of the organization, answered with its admin view.
+      /// </summary>
+      private ApiResponse NewOrgNetwork(ApiRequest request, OrgEntry org, string api)
+      {
+         XElement body = ParseBody(request);
+         string name = (string)body?.Attribute("name");
+         XElement configuration = Child(body, "Configuration");
+         XElement scope = Child(configuration, "IpScope") ?? Child(Child(configuration, "IpScopes"), "IpScope");
+         string poolHref = (string)Child(body, "NetworkPool")?.Attribute("href");
+         NetworkPoolEntry pool = poolHref == null ? null
+            : _inventory.NetworkPools.FirstOrDefault(n => poolHref.EndsWith("/" + n.Id, StringComparison.OrdinalIgnoreCase));
+         if (string.IsNullOrEmpty(name) || scope == null || pool == null)
+         {
+            return Error(400, "BAD_REQUEST", "The network needs a name, an IP scope and a network pool.");
+         }
+         if (_inventory.OrgNetworks.Any(n => SameName(n.Name, name) && SameName(n.Org, org.Name)))
+         {
+            return Error(400, "DUPLICATE_NAME", "The network name " + name + " is already in use in " + org.Name + ".");
+         }
+         var network = new OrgNetworkEntry
+         {
+            Id = Guid.NewGuid().ToString(),
+            Name = name,
+            Org = org.Name,
+            Description = (string)Child(body, "Description"),
+            Gateway = (string)Child(scope, "Gateway"),
+            Netmask = (string)Child(scope, "Netmask"),
+            Dns1 = (string)Child(scope, "Dns1"),
+            Dns2 = (string)Child(scope, "Dns2"),
+            DnsSuffix = (string)Child(scope, "DnsSuffix"),
+            LinkType = (string)Child(configuration, "FenceMode") == "natRouted" ? 0 : 1,
+            IsLinked = true,
+            NetworkPool = pool.Name,
+         };
+         _inventory.OrgNetworks.Add(network);
+         return new ApiResponse(201, AdminOrgNetworkMedia, AdminOrgNetworkElement(network, api).ToString(SaveOptions.DisableFormatting));
+      }
+
+      /// <summary>GET, PUT (OrgNetwork: name, description, DNS; a task) and DELETE (a task) of /api/admin/network/&lt;id&gt;.</summary>
+      private ApiResponse AdminOrgNetworkCall(ApiRequest request, UserEntry user, OrgNetworkEntry network, string api)
+      {
+         string href = api + "admin/network/" + network.Id;
+         switch (request.Method)
+         {
+            case "GET":
+               return Ok(AdminNetworkMedia, AdminOrgNetworkElement(network, api));
+            case "PUT":
+               XElement body = ParseBody(request);
+               if (body == null)
+               {
+                  return Error(400, "BAD_REQUEST", "The request needs an OrgNetwork body.");
+               }
+               XElement configuration = Child(body, "Configuration");
+               XElement scope = Child(configuration, "IpScope") ?? Child(Child(configuration, "IpScopes"), "IpScope");
+               network.Name = (string)body.Attribute("name") ?? network.Name;
+               network.Description = (string)Child(body, "Description") ?? network.Description;
+               network.Dns1 = (string)Child(scope, "Dns1") ?? network.Dns1;
+               network.Dns2 = (string)Child(scope, "Dns2") ?? network.Dns2;
+               network.DnsSuffix = (string)Child(scope, "DnsSuffix") ?? network.DnsSuffix;
+               return Done("networkUpdateNetwork", "Updating network " + network.Name, network.Name, href, AdminNetworkMedia, user, api);
+            case "DELETE":
+               _inventory.OrgNetworks.Remove(network);
+               return Done("networkDelete", "Deleting network " + network.Name, network.Name, href, AdminNetworkMedia, user, api);
+         }
+         return NotFound(request);
+      }
+
+      /// <summary>An organization network's admin view, its IP scope given both as in API 1.5 and as later.</summary>
+      private XElement AdminOrgNetworkElement(OrgNetworkEntry network, string api)
+      {
+         XElement element = NetworkElement(network, api);
+         element.SetAttributeValue("type", AdminOrgNetworkMedia);
+         element.SetAttributeValue("href", api + "admin/network/" + network.Id);
+         XElement configuration = element.Element(VCloud + "Configuration");
+         configuration.AddFirst(new XElement(configuration.Element(VCloud + "IpScopes").Element(VCloud + "IpScope")));
+         NetworkPoolEntry pool = _inventory.NetworkPools.FirstOrDefault(n => SameName(n.Name, network.NetworkPool));
+         if (pool != null)
+         {
+            element.Add(new XElement(VCloud + "NetworkPool", new XAttribute("type", NetworkPoolMedia), new XAttribute("name", pool.Name),
+               new XAttribute("href", api + "admin/extension/networkPool/" + pool.Id)));
+         }
+         return element;
+      }
+
+      private Dictionary<string, string> AdminOrgNetworkRecord(OrgNetworkEntry network, string api, bool ids)
+      {
+         Dictionary<string, string> record = NetworkRecord(network, api, ids);
+         record["orgName"] = network.Org;
+         record["href"] = api + "admin/network/" + network.Id;
+         NetworkPoolEntry pool = _inventory.NetworkPools.FirstOrDefault(n => SameName(n.Name, network.NetworkPool));
+         if (pool != null)
+         {
+            record["networkPoolName"] = pool.Name;
+            record["networkPool"] = ids ? "urn:vcloud:networkpool:" + pool.Id : api + "admin/extension/networkPool/" + pool.Id;
+         }
+         return record;
+      }
+
+      /// <summary>A network pool: a fence pool, its used networks counted from the networks that draw on it.</summary>
+      private XElement NetworkPoolElement(NetworkPoolEntry pool, string api)
+      {
+         return new XElement(Extension + "VELLATRONetworkPool",
+            new XAttribute(XNamespace.Xmlns + "xsi", Xsi),
+            new XAttribute(XNamespace.Xmlns + "vc", VCloud),
+            new XAttribute(Xsi + "type", "vc:FencePoolType"),
+            new XAttribute("name", pool.Name),
+            new XAttribute("id", "urn:vcloud:networkpool:" + pool.Id),
+            new XAttribute("type", NetworkPoolMedia),
+            new XAttribute("href", api + "admin/extension/networkPool/" + pool.Id),
+            new XElement(VCloud + "Description", pool.Description ?? ""),
+            new XElement(VCloud + "FenceIdCount", pool.FenceIdCount),
+            new XElement(VCloud + "UsedNetworksCount", _inventory.OrgNetworks.Count(n => SameName(n.NetworkPool, pool.Name))));
+      }
+
+      #endregion
+
       #region Organization VDC networks
 
       /// <summary>The link type the client reads of a fence mode: 0 routed, 1 isolated, 2 otherwise.</summary>
@@ -731,6 +881,17 @@ namespace CiServer
             case "adminVAppTemplate":
                recordType = "QueryResultAdminVAppTemplateRecordType";
                records = _inventory.Catalogs.SelectMany(c => c.Items.Where(i => i.TemplateId != null).Select(i => TemplateRecord(c, i, api, ids))).ToList();
+               return true;
+            case "networkPool":
+               recordType = "QueryResultNetworkPoolRecordType";
+               records = _inventory.NetworkPools.Select(n => new Dictionary<string, string>
+               {
+                  { "name", n.Name }, { "networkPoolType", "1" }, { "isBusy", "false" }, { "href", api + "admin/extension/networkPool/" + n.Id },
+               }).ToList();
+               return true;
+            case "adminOrgNetwork":
+               recordType = "QueryResultAdminOrgNetworkRecordType";
+               records = _inventory.OrgNetworks.Select(n => AdminOrgNetworkRecord(n, api, ids)).ToList();
                return true;
             case "orgVdcNetwork":
                recordType = "QueryResultOrgVdcNetworkRecordType";

@@ -1,6 +1,6 @@
 // Stands in for the cloud (CI) server's provider side data: the System organization the system administrator
-// logs in to, the provider VDCs, datastores, roles, organization VDC networks and VI servers, read from
-// inventory.json.
+// logs in to, the provider VDCs, network pools, datastores, roles, organization VDC networks and VI servers,
+// read from inventory.json.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -15,6 +15,7 @@ namespace CiServer
       public List<DatastoreEntry> Datastores { get; set; } = new List<DatastoreEntry>();
       public List<RoleEntry> Roles { get; set; } = new List<RoleEntry>();
       public List<OrgVdcNetworkEntry> OrgVdcNetworks { get; set; } = new List<OrgVdcNetworkEntry>();
+      public List<NetworkPoolEntry> NetworkPools { get; set; } = new List<NetworkPoolEntry>();
       /// <summary>The VI servers the cloud draws on (their datastores are added to provider VDCs).</summary>
       public List<VimServerEntry> VimServers { get; set; } = new List<VimServerEntry>();
       /// <summary>The API versions the server lists; when none are given, 1.5 and 5.1 (the client then speaks 5.1).</summary>
@@ -58,6 +59,16 @@ namespace CiServer
       public string Moref { get; set; }
       /// <summary>Whether it was added to the cloud (Add-CIDatastore); one not added is only on the VI server.</summary>
       public bool Added { get; set; } = true;
+   }
+
+   public sealed class NetworkPoolEntry
+   {
+      /// <summary>A GUID; the pool's id is urn:vcloud:networkpool:&lt;Id&gt;.</summary>
+      public string Id { get; set; }
+      public string Name { get; set; }
+      public string Description { get; set; }
+      /// <summary>How many networks it can hold.</summary>
+      public int FenceIdCount { get; set; }
    }
 
    public sealed class VimServerEntry

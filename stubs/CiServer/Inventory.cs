@@ -152,6 +152,8 @@ namespace CiServer
       /// <summary>The server's link type and whether the network is linked to another (the records' linkType, isLinked).</summary>
       public int LinkType { get; set; }
       public bool IsLinked { get; set; }
+      /// <summary>The name of the network pool it draws on (networks the system administrator created).</summary>
+      public string NetworkPool { get; set; }
    }
 
    public sealed class CatalogEntry

@@ -11,7 +11,8 @@ namespace EvteTo.VimAutomation.Cloud.Views.Util
         /// publishCatalogParams, the certificate, keystore, trust store and SSPI keytab upload
         /// types). One "vcloud." type, instantiateVdcTemplateParams, maps to Admin. Neither the
         /// "vcloud." nor the "admin." segment can stand in for a lookup here, and a new type has to
-        /// be listed with its own level.
+        /// be listed with its own level. The admin view of a network (admin.network, the type the
+        /// network service names) is Admin: Set-OrgNetwork and Remove-OrgNetwork ask for it.
         /// </summary>
         private Dictionary<string, CIViewLevel> InitMediaTypeToApiTypeMap()
         {
@@ -154,6 +155,7 @@ namespace EvteTo.VimAutomation.Cloud.Views.Util
                     {"application/vnd.evteto.admin.vAppLeaseSettings+xml", CIViewLevel.Admin},
                     {"application/vnd.evteto.vcloud.orgList+xml", CIViewLevel.User},
                     {"application/vnd.evteto.admin.orgNetwork+xml", CIViewLevel.User},
+                    {"application/vnd.evteto.admin.network+xml", CIViewLevel.Admin},
                     {"application/vnd.evteto.admin.organizationOAuthSettings+xml", CIViewLevel.Admin},
                     {"application/vnd.evteto.admin.operationLimitsSettings+xml", CIViewLevel.Admin},
                     {"application/vnd.evteto.admin.organizationPasswordPolicySettings+xml", CIViewLevel.Admin},

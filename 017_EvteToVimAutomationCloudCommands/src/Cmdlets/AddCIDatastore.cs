@@ -101,8 +101,10 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
                     ProviderVdc), dsList);
 
                 // Passing true enumerates the result, so each added datastore goes down the
-                // pipeline as its own object rather than as one collection.
-                WriteObject(addedDatastores, true);
+                // pipeline as its own object rather than as one collection. The service adds as it
+                // is enumerated and WriteObject enumerates twice (to track the items, then to write
+                // them), so the datastores are added once, into a list, first.
+                WriteObject(new List<CIDatastoreInterop>(addedDatastores), true);
             }
             
             // Returning null means there are no tasks for the base class to wait on; the add call

@@ -240,12 +240,6 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
       {
          if (enumerateCollection && sendToPipeline is IEnumerable && !(sendToPipeline is string))
          {
-            // A lazy sequence (no collection) does its work on each pass, so it is read once here
-            // and its items are what is tracked and written.
-            if (!(sendToPipeline is ICollection))
-            {
-               sendToPipeline = ((IEnumerable)sendToPipeline).Cast<object>().ToList();
-            }
             foreach (var item in (IEnumerable)sendToPipeline)
             {
                _outputHelper.TrackObject(item);

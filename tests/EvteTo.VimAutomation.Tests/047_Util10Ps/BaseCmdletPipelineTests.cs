@@ -61,12 +61,6 @@ namespace EvteTo.VimAutomation.Tests.Util10Ps
       [Parameter]
       public SwitchParameter Critical { get; set; }
 
-      /// <summary>When set, the work is written as a lazy sequence that counts its passes in LazyPasses.</summary>
-      [Parameter]
-      public SwitchParameter Lazy { get; set; }
-
-      internal static int LazyPasses;
-
       protected override void GetMoListFromCmdletParameter(out IList<VIObjectCoreInterop> moList,
          out string parameterName, out bool isServerParameterObnOnly)
       {
@@ -77,25 +71,11 @@ namespace EvteTo.VimAutomation.Tests.Util10Ps
 
       protected override List<TaskInterop> DoWork(VIConnection connection, List<VIObjectCoreInterop> moList)
       {
-         if (Lazy)
-         {
-            WriteObject(Passes(Work(connection.Id, moList, FailOn, Critical)), true);
-            return null;
-         }
          foreach (var line in Work(connection.Id, moList, FailOn, Critical))
          {
             WriteObject(line);
          }
          return null;
-      }
-
-      private static IEnumerable<string> Passes(IEnumerable<string> lines)
-      {
-         LazyPasses++;
-         foreach (var line in lines)
-         {
-            yield return line;
-         }
       }
 
       internal static IEnumerable<string> Work(string connectionId, List<VIObjectCoreInterop> moList, string failOn, bool critical)
@@ -236,17 +216,6 @@ namespace EvteTo.VimAutomation.Tests.Util10Ps
          Assert.StartsWith("Sdk_Obn_ObjectNotFound", ids[0]);
          Assert.Contains("nosuch", ps.Streams.Error[0].Exception.Message);
          Assert.StartsWith("Sdk_BaseCmdlet_ViParameterMandatory", ids[1]);
-      }
-
-      [Fact]
-      public void ALazySequenceWrittenItemByItemIsReadOnce()
-      {
-         using var ps = CreateShell();
-         TestThingCmdlet.LazyPasses = 0;
-         ps.AddCommand("Test-Sdk047Thing").AddParameter("Thing", "alpha").AddParameter("Lazy");
-
-         Assert.Equal(new[] { _a.Id + ":alpha" }, ps.Invoke().Select(o => o.BaseObject.ToString()));
-         Assert.Equal(1, TestThingCmdlet.LazyPasses);
       }
 
       [Fact]

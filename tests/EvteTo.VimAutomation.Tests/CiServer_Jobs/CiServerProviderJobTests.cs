@@ -27,10 +27,10 @@ namespace EvteTo.VimAutomation.Tests.CiServerJobs
    {
       /// <summary>
       /// Runs the job with the stand-in started and the administrator connected; run(script) asserts no errors,
-      /// fail(script) returns the one error. With viServer, the stand-in speaks API 1.5 and the VI stand-in it
-      /// names as its VI server is connected too.
+      /// fail(script) returns the one error. With api15, the stand-in speaks API 1.5; with viServer also, and the
+      /// VI stand-in it names as its VI server is connected too.
       /// </summary>
-      private static void WithAdmin(Action<Inventory, Func<string, PSObject[]>, Func<string, ErrorRecord>> job, bool viServer = false)
+      private static void WithAdmin(Action<Inventory, Func<string, PSObject[]>, Func<string, ErrorRecord>> job, bool viServer = false, bool api15 = false)
       {
          var inventory = Inventory.Load(Path.Combine(AppContext.BaseDirectory, CiServer.Program.DataFileName));
          var admin = inventory.Users.First(u => u.Org == inventory.SystemOrg.Name);
@@ -38,11 +38,11 @@ namespace EvteTo.VimAutomation.Tests.CiServerJobs
          server.Start(LoopbackServer.FreePort());
          using var vi = viServer ? new ViServer.ViServerHost(ViServer.Inventory.Load(Path.Combine(
             Path.GetDirectoryName(typeof(ViServer.ViServerHost).Assembly.Location), "inventory.json"))) : null;
-         if (viServer)
+         if (viServer || api15)
          {
             inventory.ApiVersions = new List<string> { "1.5" };
-            vi.Start(LoopbackServer.FreePort());
          }
+         vi?.Start(LoopbackServer.FreePort());
          const string setting = nameof(SettingsManager.InvalidCertificateAction);
          string previous = SettingsManager.SessionSettings.GetSetting<string>(setting);
          SettingsManager.InvalidCertificateAction = BadCertificateAction.Ignore;
@@ -140,6 +140,24 @@ namespace EvteTo.VimAutomation.Tests.CiServerJobs
             run("Remove-OrgVdc -OrgVdc dev -Confirm:$false");
             Assert.Equal(new[] { "ovdc", "xvdc" }, Names(run("Get-OrgVdc")));
          });
+      }
+
+      [Fact]
+      public void NewSetAndRemoveOrgNetworkOnANetworkPool()
+      {
+         WithAdmin((inventory, run, fail) =>
+         {
+            run("New-OrgNetwork -Name lab-net -Org x -NetworkPool silver-pool -Gateway 10.7.0.1 -Netmask 255.255.255.0 -Internal -Confirm:$false");
+            Assert.Equal("silver-pool", inventory.OrgNetworks.Single(n => n.Name == "lab-net").NetworkPool);
+
+            run("Get-OrgNetwork lab-net, onet | Set-OrgNetwork -Description changed -Confirm:$false");
+            Assert.All(run("Get-OrgNetwork lab-net, onet"), n => Assert.Equal("changed", n.Properties["Description"].Value));
+            Assert.Equal("The DNS settings and the static IP pool do not apply to the direct organization network 'onet'.",
+               fail("Set-OrgNetwork -OrgNetwork onet -PrimaryDns 10.9.9.9 -Confirm:$false").Exception.Message);
+
+            run("Remove-OrgNetwork -OrgNetwork lab-net -Confirm:$false");
+            Assert.Equal(new[] { "onet", "xnet" }, Names(run("Get-OrgNetwork")));
+         }, api15: true);
       }
 
       [Fact]
