@@ -49,13 +49,19 @@ namespace EvteTo.VimAutomation.Tests.CiServerJobs
          try
          {
             ComponentManager.StartComponents(new[] { typeof(CIComponentImpl), typeof(CICmdletsComponentImpl), typeof(ViCoreComponentImpl), typeof(ViCoreCmdletsComponentImpl) });
-            using var ps = PowerShell.Create(InitialSessionState.CreateDefault2());
-            ps.AddCommand("Import-Module").AddParameter("Name", typeof(ConnectCIServer).Assembly.Location).Invoke();
+            // The VI cmdlets the jobs use, without importing their module: its providers' drives are created once
+            // per process, and the ViCore module tests import it themselves.
+            var state = InitialSessionState.CreateDefault2();
             if (viServer)
             {
-               ps.Commands.Clear();
-               ps.AddCommand("Import-Module").AddParameter("Name", typeof(GetViToolkitVersion).Assembly.Location).Invoke();
+               foreach (var cmdlet in new[] { typeof(ConnectVIServer), typeof(DisconnectVIServer), typeof(GetVM), typeof(GetDatastore) })
+               {
+                  var attribute = (CmdletAttribute)Attribute.GetCustomAttribute(cmdlet, typeof(CmdletAttribute));
+                  state.Commands.Add(new SessionStateCmdletEntry(attribute.VerbName + "-" + attribute.NounName, cmdlet, null));
+               }
             }
+            using var ps = PowerShell.Create(state);
+            ps.AddCommand("Import-Module").AddParameter("Name", typeof(ConnectCIServer).Assembly.Location).Invoke();
             PSObject[] Invoke(string script)
             {
                ps.Commands.Clear();
