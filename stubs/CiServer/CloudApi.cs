@@ -162,6 +162,11 @@ namespace CiServer
          {
             return tenant;
          }
+         ApiResponse provider = HandleProvider(request, user, path, api);
+         if (provider != null)
+         {
+            return provider;
+         }
          if (request.Method == "POST" && (path.StartsWith("vApp/vapp-", StringComparison.Ordinal) || path.StartsWith("vApp/vm-", StringComparison.Ordinal)))
          {
             return PowerAction(request, user, path.Substring("vApp/".Length), api);
@@ -257,7 +262,7 @@ namespace CiServer
       private ApiResponse GetVersions(string api)
       {
          var versions = new XElement(Versions + "SupportedVersions",
-            ApiVersions.Select(v => new XElement(Versions + "VersionInfo",
+            (_inventory.ApiVersions ?? ApiVersions.ToList()).Select(v => new XElement(Versions + "VersionInfo",
                new XElement(Versions + "Version", v),
                new XElement(Versions + "LoginUrl", api + "sessions"))));
          return Ok(MediaPrefix + "supportedVersions+xml", versions);
@@ -317,6 +322,7 @@ namespace CiServer
          {
             session.Add(Link("down", OrgMedia, api + "org/" + org.Id, org.Name));
          }
+         AddSystemLinks(session, user, api);
          return session;
       }
 
@@ -718,7 +724,7 @@ namespace CiServer
       /// <summary>Whether an organization user may see what the named organization holds.</summary>
       private static bool InOrg(UserEntry user, string org)
       {
-         return SameName(user.Org, org);
+         return SameName(user.Org, org) || IsSystemAdmin(user);
       }
 
       private IEnumerable<VAppEntry> VAppsOf(OrgEntry org)
@@ -941,7 +947,7 @@ namespace CiServer
             recordType = "QueryResultCatalogRecordType";
             records = _inventory.Catalogs.Where(c => CanSee(user, c)).Select(c => CatalogRecord(c, api, ids)).ToList();
          }
-         else
+         else if (!ProviderRecords(type, user, api, ids, out recordType, out records))
          {
             return Error(400, "BAD_REQUEST", "The query type '" + type + "' is not supported.");
          }

@@ -9,7 +9,7 @@ using System.Text.Json;
 
 namespace CiServer
 {
-   public sealed class Inventory
+   public sealed partial class Inventory
    {
       public List<UserEntry> Users { get; set; } = new List<UserEntry>();
       public List<OrgEntry> Orgs { get; set; } = new List<OrgEntry>();
@@ -123,6 +123,8 @@ namespace CiServer
       public int VmQuota { get; set; }
       public int NetworkQuota { get; set; }
       public int NicQuota { get; set; }
+      /// <summary>The name of the provider VDC it draws on.</summary>
+      public string ProviderVdc { get; set; }
    }
 
    public sealed class CapacityEntry
@@ -150,6 +152,8 @@ namespace CiServer
       /// <summary>The server's link type and whether the network is linked to another (the records' linkType, isLinked).</summary>
       public int LinkType { get; set; }
       public bool IsLinked { get; set; }
+      /// <summary>The name of the network pool it draws on (networks the system administrator created).</summary>
+      public string NetworkPool { get; set; }
    }
 
    public sealed class CatalogEntry
@@ -200,6 +204,8 @@ namespace CiServer
       public string Password { get; set; }
       /// <summary>The name of the organization the user belongs to.</summary>
       public string Org { get; set; }
+      /// <summary>The name of the user's role.</summary>
+      public string Role { get; set; }
    }
 
    public sealed class OrgEntry
