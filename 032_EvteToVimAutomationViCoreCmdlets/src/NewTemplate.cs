@@ -284,7 +284,10 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
          {
             // In the clone and register sets Location is optional and may be null, so the parent
             // container is asserted only when one is given. The default set always runs the "try"
-            // validation on whatever location it holds.
+            // validation on whatever location it holds. A location or host not given still holds
+            // its "not given" placeholder, which means null here.
+            if (ParameterBinder.IsDefaultValue(_location)) _location = null;
+            if (ParameterBinder.IsDefaultValue(_host)) _host = null;
             if (_location != null)
             {
                SharedParameterHelper.AssertTemplateParentContainer(MoHelper.ConvertToVersion<VIContainerInterop>(_location));

@@ -1,0 +1,94 @@
+// Stands in for the VI server's SOAP endpoint (/sdk, urn:vim25): the virtual machine operations beyond power,
+// create, change, move and remove: cloning (to a template), renaming a snapshot, the guest's tools (shut down,
+// standby, installer mount and upgrade), answering a pending question, the machine's resource allocation and the
+// host's start policies (its autostart manager), each answered from and applied to the inventory.
+using System;
+using System.Linq;
+using System.Text.Json;
+using System.Text.Json.Nodes;
+using System.Xml.Linq;
+
+namespace ViServer
+{
+   public sealed partial class ViServerHost
+   {
+      /// <summary>
+      /// Clones the machine or template in a task into the host's vm folder, under the new name: a template when the
+      /// spec says so (then without a pool), else a powered-off machine in the spec's pool (the source's by default);
+      /// on the spec's host and datastore, else the source's. The task's result is the clone. A name some machine
+      /// has already is refused with DuplicateName.
+      /// </summary>
+      [Operation("CloneVM_Task")]
+      private WireValue CloneVm(Ref self, XElement operation, Session session)
+      {
+         var source = FindVm(self);
+         var folder = FilterSpec.ParseRef(operation.Element(Vim + "folder"));
+         var cloneName = (string)operation.Element(Vim + "name");
+         var spec = operation.Element(Vim + "spec");
+         var location = spec?.Element(Vim + "location");
+         if (folder?.Type != "Folder" || folder.Value != Inventory.VmFolder)
+         {
+            throw Inventory.Exists(folder) ? new VimFaultException("NotSupported", "The folder '" + folder.Value + "' cannot hold virtual machines.") : NotFound(folder);
+         }
+         if (string.IsNullOrEmpty(cloneName))
+         {
+            throw new VimFaultException("InvalidArgument", "A specified parameter was not correct: name", ("invalidProperty", WireValue.Str("name")));
+         }
+         if (Inventory.Data.Vms.Any(v => v.Name == cloneName))
+         {
+            throw new VimFaultException("DuplicateName", "The name '" + cloneName + "' already exists.", ("name", WireValue.Str(cloneName)), ("object", folder));
+         }
+         var hostRef = location?.Element(Vim + "host") == null ? null : FilterSpec.ParseRef(location.Element(Vim + "host"));
+         var datastoreRef = location?.Element(Vim + "datastore") == null ? null : FilterSpec.ParseRef(location.Element(Vim + "datastore"));
+         if (hostRef != null && Inventory.Data.Hosts.All(h => h.Id != hostRef.Value))
+         {
+            throw NotFound(hostRef);
+         }
+         if (datastoreRef != null && Inventory.Data.Datastores.All(d => d.Id != datastoreRef.Value))
+         {
+            throw NotFound(datastoreRef);
+         }
+         var template = (bool?)spec?.Element(Vim + "template") ?? false;
+         var poolId = template ? null : location?.Element(Vim + "pool") == null ? source.ResourcePool : PoolId(FilterSpec.ParseRef(location.Element(Vim + "pool")));
+         var clone = JsonSerializer.Deserialize<VmData>(JsonSerializer.Serialize(source));
+         clone.Id = (Inventory.Data.Vms.Select(v => int.TryParse(v.Id, out var n) ? n : 0).DefaultIfEmpty(0).Max() + 1).ToString();
+         clone.Name = cloneName;
+         clone.Uuid = Guid.NewGuid().ToString();
+         clone.PowerState = "poweredOff";
+         clone.BootTime = null;
+         clone.Template = template;
+         clone.ResourcePool = poolId;
+         clone.Host = hostRef?.Value ?? source.Host;
+         clone.Datastore = datastoreRef?.Value ?? source.Datastore;
+         clone.Snapshots.Clear();
+         clone.CurrentSnapshot = null;
+         for (var i = 0; i < clone.Nics.Count; i++)
+         {
+            clone.Nics[i].MacAddress = "00:0c:29:aa:" + int.Parse(clone.Id).ToString("x2") + ":" + (i + 1).ToString("x2");
+         }
+         var task = Inventory.RunTask("CloneVM_Task", "VirtualMachine.clone", self, source.Name, session.UserName, () =>
+         {
+            Inventory.Data.Vms.Add(clone);
+            return (null, null);
+         });
+         Inventory.SetTaskResult(task, new Ref("VirtualMachine", clone.Id));
+         return task;
+      }
+
+      /// <summary>Gives the snapshot the name and description given (each kept when not given); an empty name is refused.</summary>
+      [Operation("RenameSnapshot")]
+      private WireValue RenameSnapshot(Ref self, XElement operation, Session session)
+      {
+         var vm = self?.Type == "VirtualMachineSnapshot" ? Inventory.FindSnapshotVm(self.Value) : null;
+         var snapshot = vm?.Snapshots.First(x => x.Id == self.Value) ?? throw NotFound(self);
+         var newName = (string)operation.Element(Vim + "name");
+         if (newName == "")
+         {
+            throw new VimFaultException("InvalidName", "The name '' is not valid.", ("name", WireValue.Str("")));
+         }
+         snapshot.Name = newName ?? snapshot.Name;
+         snapshot.Description = (string)operation.Element(Vim + "description") ?? snapshot.Description;
+         return null;
+      }
+   }
+}

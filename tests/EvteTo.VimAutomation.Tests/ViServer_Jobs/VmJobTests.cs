@@ -1,0 +1,60 @@
+using System.Linq;
+using System.Management.Automation;
+using EvteTo.VimAutomation.Tests.ViCoreHelpers;
+using Xunit;
+
+namespace EvteTo.VimAutomation.Tests.ViServerJobs
+{
+   /// <summary>The VM jobs beyond power, create, change, move and remove, against the VI stand-in's host data.</summary>
+   [Collection("ViCoreHelpers")]
+   public class VmJobTests : ScratchFolders
+   {
+      private static string[] Lines(PSObject[] output)
+      {
+         return output.Select(o => o.ToString()).ToArray();
+      }
+
+      /// <summary>The errors the script wrote (at least one).</summary>
+      private static string Fails(PowerShell ps, string script)
+      {
+         ps.Commands.Clear();
+         ps.Streams.ClearStreams();
+         ps.AddScript(script).Invoke();
+         Assert.NotEmpty(ps.Streams.Error);
+         return string.Join("\n", ps.Streams.Error.Select(e => e.ToString()));
+      }
+
+      /// <summary>
+      /// Templates: clone a machine and a template to templates, list, rename, move and remove them (unregistered and
+      /// deleted); a name taken is the server's error, Set-Template without a change the cmdlet's own. Set-Snapshot
+      /// renames snapshots of two machines.
+      /// </summary>
+      [Fact]
+      public void TemplatesAndSnapshots()
+      {
+         var (inventory, server, ps) = ViServerJob.Start();
+         using var _ = server;
+         using var __ = ps;
+         PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
+         Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
+
+         Run("Get-VM web01 | New-Template -Name tpl1 -Location (Get-Datacenter ha-datacenter) -Confirm:$false");
+         Run("New-Template -Template tpl1 -Name tpl2 -Confirm:$false");
+         Assert.Equal(new[] { "tpl1|True", "tpl2|True" }, Lines(Run("Get-Template | Sort-Object Name | ForEach-Object { '{0}|{1}' -f $_.Name, ($_.ExtensionData.Config.Template) }")));
+         Assert.Equal("tpl3", Run("Get-Template tpl2 | Set-Template -Name tpl3 -Confirm:$false | ForEach-Object { $_.Name }").Single().ToString());
+         Assert.Equal("tpl3", Run("Get-Template tpl3 | Move-Template -Destination (Get-Datacenter ha-datacenter) -Confirm:$false | ForEach-Object { $_.Name }").Single().ToString());
+         Run("Get-Template tpl1 | Remove-Template -Confirm:$false; Get-Template tpl3 | Remove-Template -DeletePermanently -Confirm:$false");
+         Assert.Empty(Run("Get-Template"));
+         Assert.Equal(new[] { "db01", "web01" }, inventory.Data.Vms.Select(v => v.Name).OrderBy(n => n).ToArray());
+         Assert.Contains("UnregisterVM", server.Operations);
+
+         Assert.Contains("The name 'web01' already exists.", Fails(ps, "Get-VM db01 | New-Template -Name web01 -Location (Get-Datacenter ha-datacenter) -Confirm:$false"));
+         Run("Get-VM db01 | New-Template -Name tpl4 -Location (Get-Datacenter ha-datacenter) -Confirm:$false");
+         Assert.Contains("No parameter specified (Set-Template).", Fails(ps, "Get-Template tpl4 | Set-Template -Confirm:$false"));
+
+         Run("New-Snapshot -VM db01 -Name s1; New-Snapshot -VM web01 -Name w1");
+         Run("Get-Snapshot -VM db01 | Set-Snapshot -Name s1b -Description d1; Get-Snapshot -VM web01 | Set-Snapshot -Description wd");
+         Assert.Equal(new[] { "s1b|d1", "w1|wd" }, Lines(Run("Get-Snapshot -VM db01, web01 | ForEach-Object { '{0}|{1}' -f $_.Name, $_.Description }")));
+      }
+   }
+}
