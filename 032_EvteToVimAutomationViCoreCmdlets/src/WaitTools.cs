@@ -198,6 +198,22 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
          get { return null; }
       }
 
+      /// <summary>
+      /// Waits for the tools of each machine (or guest) in a task of its own; the base class waits for the tasks and
+      /// writes each one's result, the machine (or guest).
+      /// </summary>
+      protected override List<EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop> DoWork(EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation client, List<EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop> moList)
+      {
+         var tasks = new List<EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop>();
+         foreach (var mo in moList)
+         {
+            tasks.Add(mo is EvteTo.VimAutomation.ViCore.Interop.V1.VM.Guest.VMGuestInterop guest
+               ? client.VmGuestService.WaitTools(guest, _timeoutSeconds, _hostUser, _hostPassword)
+               : client.VmGuestService.WaitTools((EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VirtualMachineInterop)mo, _timeoutSeconds, _hostUser, _hostPassword));
+         }
+         return tasks;
+      }
+
       // Credentials are checked once, before any pipeline input, and only when a credential or
       // user is given; a password alone is not checked.
       protected override void TryValidateParameterList_OnBeginProcessing()

@@ -1055,6 +1055,7 @@ namespace ViServer
                .Set("guestMemoryUsage", WireValue.Int(0))
                .Set("hostMemoryUsage", WireValue.Int(poweredOn ? vm.MemoryMB : 0)))
             .Set("overallStatus", WireValue.Enum("ManagedEntityStatus", "green"));
+         VmGuestAndResources(vm, config, guest);
          return With(Entity(vm.Name, new Ref("Folder", VmFolder), self),
             ("config", config),
             ("runtime", runtime),

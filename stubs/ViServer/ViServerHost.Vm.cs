@@ -90,5 +90,72 @@ namespace ViServer
          snapshot.Description = (string)operation.Element(Vim + "description") ?? snapshot.Description;
          return null;
       }
+
+      /// <summary>What the guests were asked to do through their tools, in order ("vm: action arguments"; for the log and for tests).</summary>
+      public System.Collections.Generic.List<string> GuestActions { get; } = new System.Collections.Generic.List<string>();
+
+      /// <summary>A running machine whose guest has tools; InvalidPowerState or ToolsUnavailable otherwise.</summary>
+      private VmData RunningGuest(Ref self)
+      {
+         var vm = FindVm(self);
+         if (vm.PowerState != "poweredOn")
+         {
+            throw new VimFaultException("InvalidPowerState", "The attempted operation cannot be performed in the current state.",
+               ("requestedState", WireValue.Enum("VirtualMachinePowerState", "poweredOn")),
+               ("existingState", WireValue.Enum("VirtualMachinePowerState", vm.PowerState)));
+         }
+         if (!vm.Tools)
+         {
+            throw new VimFaultException("ToolsUnavailable", "Cannot complete operation because the guest tools are not running in this virtual machine.");
+         }
+         return vm;
+      }
+
+      /// <summary>Shuts the guest down (the machine powers off) or puts it on standby (the machine suspends) through its tools.</summary>
+      [Operation("ShutdownGuest", "StandbyGuest")]
+      private WireValue ShutdownGuest(Ref self, XElement operation, Session session)
+      {
+         var vm = RunningGuest(self);
+         vm.PowerState = operation.Name.LocalName == "ShutdownGuest" ? "poweredOff" : "suspended";
+         GuestActions.Add(vm.Name + ": " + operation.Name.LocalName);
+         return null;
+      }
+
+      /// <summary>
+      /// Mounts the tools installer in a running machine's drive, or unmounts it; mounting a mounted one (or unmounting
+      /// one that is not) is refused with InvalidState.
+      /// </summary>
+      [Operation("MountToolsInstaller", "UnmountToolsInstaller")]
+      private WireValue MountToolsInstaller(Ref self, XElement operation, Session session)
+      {
+         var vm = FindVm(self);
+         var mount = operation.Name.LocalName == "MountToolsInstaller";
+         if (mount && vm.PowerState != "poweredOn")
+         {
+            throw new VimFaultException("InvalidPowerState", "The attempted operation cannot be performed in the current state.",
+               ("requestedState", WireValue.Enum("VirtualMachinePowerState", "poweredOn")),
+               ("existingState", WireValue.Enum("VirtualMachinePowerState", vm.PowerState)));
+         }
+         if (((bool?)vm.Props["runtime.toolsInstallerMounted"] ?? false) == mount)
+         {
+            throw new VimFaultException("InvalidState", mount ? "The tools installer is mounted already." : "The tools installer is not mounted.");
+         }
+         vm.Props["runtime.toolsInstallerMounted"] = mount;
+         return null;
+      }
+
+      /// <summary>Upgrades a running guest's tools in a task (the installer runs with the options given): their version is then current.</summary>
+      [Operation("UpgradeTools_Task")]
+      private WireValue UpgradeTools(Ref self, XElement operation, Session session)
+      {
+         var vm = RunningGuest(self);
+         return Inventory.RunTask("UpgradeTools_Task", "VirtualMachine.upgradeTools", self, vm.Name, session.UserName, () =>
+         {
+            GuestActions.Add(vm.Name + ": UpgradeTools " + (string)operation.Element(Vim + "installerOptions"));
+            vm.Props["guest.toolsVersionStatus"] = "guestToolsCurrent";
+            vm.Props["guest.toolsVersionStatus2"] = "guestToolsCurrent";
+            return (null, null);
+         });
+      }
    }
 }

@@ -55,6 +55,45 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Run("New-Snapshot -VM db01 -Name s1; New-Snapshot -VM web01 -Name w1");
          Run("Get-Snapshot -VM db01 | Set-Snapshot -Name s1b -Description d1; Get-Snapshot -VM web01 | Set-Snapshot -Description wd");
          Assert.Equal(new[] { "s1b|d1", "w1|wd" }, Lines(Run("Get-Snapshot -VM db01, web01 | ForEach-Object { '{0}|{1}' -f $_.Name, $_.Description }")));
+         Run("Disconnect-VIServer -Confirm:$false");
+      }
+
+      /// <summary>
+      /// Guests and tools: read two guests, mount and unmount the tools installer, wait for tools, upgrade a Windows
+      /// guest's tools, put a guest on standby and shut it down; a powered-off machine's tools and a Linux guest's
+      /// upgrade are the cmdlets' own errors.
+      /// </summary>
+      [Fact]
+      public void GuestsAndTools()
+      {
+         var (inventory, server, ps) = ViServerJob.Start();
+         using var _ = server;
+         using var __ = ps;
+         PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
+         Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
+         var db = inventory.FindVm("2");
+
+         Assert.Equal(new[] { "db01|Running|db01.lab.local|10.0.0.21|linuxGuest|/", "web01|NotRunning|web01.lab.local||linuxGuest|" },
+            Lines(Run("Get-VMGuest -VM db01, web01 | ForEach-Object { '{0}|{1}|{2}|{3}|{4}|{5}' -f $_.VmName, $_.State, $_.HostName, ($_.IPAddress -join ','), $_.GuestFamily, ($_.Disks | ForEach-Object { $_.Path }) }")));
+         Run("Mount-Tools -VM db01");
+         Assert.True((bool)db.Props["runtime.toolsInstallerMounted"]);
+         Assert.Contains("'Mount-VMTools', 'db01', 'The tools installer is mounted already.'", Fails(ps, "Mount-Tools -VM db01"));
+         Run("Dismount-Tools -VM db01");
+         Assert.False((bool)db.Props["runtime.toolsInstallerMounted"]);
+
+         Assert.Equal("db01", Run("Wait-Tools -VM db01 -TimeoutSeconds 5 | ForEach-Object { $_.Name }").Single().ToString());
+         Assert.Contains("VM is not powered on.", Fails(ps, "Wait-Tools -VM web01 -TimeoutSeconds 1"));
+
+         Assert.Contains("only works for VM with Windows guest OS", Fails(ps, "Update-Tools -VM db01"));
+         Run("Stop-VM db01 -Confirm:$false; Set-VM db01 -GuestId windows2019srv_64Guest -Confirm:$false; Start-VM db01; Update-Tools -VM db01 -NoReboot");
+         Assert.Equal("windowsGuest|guestToolsCurrent", Run("Get-VMGuest db01 | ForEach-Object { '{0}|{1}' -f $_.GuestFamily, $_.ExtensionData.ToolsVersionStatus2 }").Single().ToString());
+         Assert.Equal("db01: UpgradeTools /s /v\"/qn REBOOT=ReallySuppress\"", server.GuestActions.Last());
+
+         Run("Suspend-VMGuest -VM db01 -Confirm:$false");
+         Assert.Equal("suspended", db.PowerState);
+         Run("Start-VM db01; Stop-VMGuest -VM db01 -Confirm:$false");
+         Assert.Equal("poweredOff", db.PowerState);
+         Run("Disconnect-VIServer -Confirm:$false");
       }
    }
 }
