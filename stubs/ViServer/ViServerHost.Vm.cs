@@ -157,5 +157,80 @@ namespace ViServer
             return (null, null);
          });
       }
+
+      /// <summary>
+      /// Answers the machine's pending question with one of its choices' keys: the question is gone (the answer is kept
+      /// in GuestActions). Another question id, or a key no choice has, is refused with InvalidArgument.
+      /// </summary>
+      [Operation("AnswerVM")]
+      private WireValue AnswerVm(Ref self, XElement operation, Session session)
+      {
+         var vm = FindVm(self);
+         var question = vm.Props["runtime.question"] as JsonObject;
+         var questionId = (string)operation.Element(Vim + "questionId");
+         var choice = (string)operation.Element(Vim + "answerChoice");
+         if (question == null || (string)question["id"] != questionId)
+         {
+            throw new VimFaultException("InvalidArgument", "A specified parameter was not correct: questionId", ("invalidProperty", WireValue.Str("questionId")));
+         }
+         if (!(question["choice"]?["choiceInfo"] as JsonArray ?? new JsonArray()).Any(c => (string)c["key"] == choice))
+         {
+            throw new VimFaultException("InvalidArgument", "A specified parameter was not correct: answerChoice", ("invalidProperty", WireValue.Str("answerChoice")));
+         }
+         vm.Props.Remove("runtime.question");
+         GuestActions.Add(vm.Name + ": answered " + questionId + " with " + choice);
+         return null;
+      }
+
+      /// <summary>An xsd:long of the data (the client reads allocations' reservations and limits as long).</summary>
+      private static JsonObject Long(long value)
+      {
+         return new JsonObject { ["_prim"] = "xsd:long", ["value"] = value.ToString(System.Globalization.CultureInfo.InvariantCulture) };
+      }
+
+      /// <summary>
+      /// The resource settings of a reconfiguration (ReconfigVM_Task's spec): the processor and memory allocation
+      /// (reservation, limit, shares; shares by level: 500/1000/2000 a processor, 5/10/20 a megabyte) and the
+      /// hyperthreading sharing, kept in the machine's props.
+      /// </summary>
+      private void ReconfigureResources(VmData vm, XElement spec)
+      {
+         foreach (var (name, units, divisor) in new[] { ("cpuAllocation", vm.NumCpu, 1), ("memoryAllocation", vm.MemoryMB, 100) })
+         {
+            var given = spec?.Element(Vim + name);
+            if (given == null)
+            {
+               continue;
+            }
+            var current = vm.Props["config." + name] as JsonObject ?? new JsonObject
+            {
+               ["_type"] = "ResourceAllocationInfo", ["reservation"] = Long(0), ["expandableReservation"] = false, ["limit"] = Long(-1),
+               ["shares"] = new JsonObject { ["_type"] = "SharesInfo", ["shares"] = (long)units * 1000 / divisor, ["level"] = "normal" }
+            };
+            foreach (var field in new[] { "reservation", "limit" })
+            {
+               if (given.Element(Vim + field) != null)
+               {
+                  current[field] = Long((long)given.Element(Vim + field));
+               }
+            }
+            var level = (string)given.Element(Vim + "shares")?.Element(Vim + "level");
+            if (level != null)
+            {
+               current["shares"] = new JsonObject
+               {
+                  ["_type"] = "SharesInfo", ["level"] = level,
+                  ["shares"] = level == "custom" ? (long)given.Element(Vim + "shares").Element(Vim + "shares")
+                     : (long)units * (level == "low" ? 500 : level == "high" ? 2000 : 1000) / divisor
+               };
+            }
+            vm.Props["config." + name] = current;
+         }
+         var htSharing = (string)spec?.Element(Vim + "flags")?.Element(Vim + "htSharing");
+         if (htSharing != null)
+         {
+            vm.Props["config.flags"] = new JsonObject { ["_type"] = "VirtualMachineFlagInfo", ["htSharing"] = htSharing };
+         }
+      }
    }
 }

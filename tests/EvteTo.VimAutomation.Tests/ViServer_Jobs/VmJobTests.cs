@@ -95,5 +95,32 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Equal("poweredOff", db.PowerState);
          Run("Disconnect-VIServer -Confirm:$false");
       }
+
+      /// <summary>
+      /// Questions and resource settings: answer the question a machine waits on (an option it has not is the cmdlet's
+      /// error); read two machines' resource settings and change them; custom shares without a number is the cmdlet's error.
+      /// </summary>
+      [Fact]
+      public void QuestionsAndResourceSettings()
+      {
+         var (inventory, server, ps) = ViServerJob.Start();
+         using var _ = server;
+         using var __ = ps;
+         PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
+         Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
+
+         Assert.Equal("db01|I Copied It", Run("Get-VMQuestion -VM db01, web01 | ForEach-Object { '{0}|{1}' -f $_.VM.Name, $_.DefaultOption.Label }").Single().ToString());
+         Assert.Contains("Option not found (Set-VMQuestion): 'Maybe'.", Fails(ps, "Get-VMQuestion -VM db01 | Set-VMQuestion -Option Maybe -Confirm:$false"));
+         Run("Get-VMQuestion -VM db01 | Set-VMQuestion -Option 'I Moved It' -Confirm:$false");
+         Assert.Empty(Run("Get-VMQuestion -VM db01"));
+         Assert.Equal("db01: answered 2-1 with 1", server.GuestActions.Last());
+
+         Run("Get-VM db01 | Get-VMResourceConfiguration | Set-VMResourceConfiguration -CpuSharesLevel High -MemReservationMB 1024 -MemLimitMB 4096 -Confirm:$false");
+         Run("Get-VM web01 | Get-VMResourceConfiguration | Set-VMResourceConfiguration -CpuReservationMhz 500 -HtCoreSharing None -Confirm:$false");
+         Assert.Equal(new[] { "db01|8000|High|0|1024|4096|Any", "web01|2000|Normal|500|0|-1|None" },
+            Lines(Run("Get-VMResourceConfiguration -VM db01, web01 | ForEach-Object { '{0}|{1}|{2}|{3}|{4}|{5}|{6}' -f $_.VM.Name, $_.NumCpuShares, $_.CpuSharesLevel, $_.CpuReservationMhz, $_.MemReservationMB, $_.MemLimitMB, $_.HTCoreSharing }")));
+         Assert.Contains("custom mem shares level", Fails(ps, "Get-VM db01 | Get-VMResourceConfiguration | Set-VMResourceConfiguration -MemSharesLevel Custom -Confirm:$false"));
+         Run("Disconnect-VIServer -Confirm:$false");
+      }
    }
 }
