@@ -137,7 +137,14 @@ namespace ViServer
          var value = properties.Where(p => p.Name == steps[0]).Select(p => p.Value).FirstOrDefault();
          for (var i = 1; i < steps.Length && value != null; i++)
          {
-            value = value.Member(steps[i]);
+            // a keyed step, name["key"]: the item of the array whose key (a value or a reference's) is the one given
+            var bracket = steps[i].IndexOf('[');
+            value = value.Member(bracket < 0 ? steps[i] : steps[i].Substring(0, bracket));
+            if (bracket >= 0)
+            {
+               var key = steps[i].Substring(bracket + 1).TrimEnd(']').Trim('"');
+               value = (value as Arr)?.Items.FirstOrDefault(item => item.Member("key") is Ref r ? r.Value == key : (item.Member("key") as Prim)?.Text == key);
+            }
          }
          return value;
       }

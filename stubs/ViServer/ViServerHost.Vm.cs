@@ -232,5 +232,49 @@ namespace ViServer
             vm.Props["config.flags"] = new JsonObject { ["_type"] = "VirtualMachineFlagInfo", ["htSharing"] = htSharing };
          }
       }
+
+      /// <summary>
+      /// Changes the host's autostart configuration (its autostart manager's config, which the host's config.autoStart
+      /// mirrors): the defaults given, and each machine's power info given (by its machine; a machine with start order
+      /// -1 and start action "none" leaves the start order). A machine of another host is refused with InvalidArgument.
+      /// </summary>
+      [Operation("ReconfigureAutostart")]
+      private WireValue ReconfigureAutostart(Ref self, XElement operation, Session session)
+      {
+         var manager = Inventory.Object(self) ?? throw NotFound(self);
+         var host = Inventory.Data.Hosts.FirstOrDefault(h => (string)h.Props["configManager.autoStartManager"]?["_ref"] == self.Type + ":" + self.Value) ?? throw NotFound(self);
+         var spec = operation.Element(Vim + "spec");
+         var config = manager["config"].AsObject();
+         var defaults = config["defaults"].AsObject();
+         foreach (var field in spec?.Element(Vim + "defaults")?.Elements() ?? Enumerable.Empty<XElement>())
+         {
+            defaults[field.Name.LocalName] = Json.FromXml(field);
+         }
+         var items = config["powerInfo"]["items"].AsArray();
+         foreach (var info in spec?.Elements(Vim + "powerInfo") ?? Enumerable.Empty<XElement>())
+         {
+            var key = FilterSpec.ParseRef(info.Element(Vim + "key"));
+            if (Inventory.Data.Vms.All(v => v.Id != key?.Value || v.Host != host.Id))
+            {
+               throw new VimFaultException("InvalidArgument", "A specified parameter was not correct: powerInfo.key", ("invalidProperty", WireValue.Str("powerInfo.key")));
+            }
+            var entry = items.FirstOrDefault(e => (string)e["key"]["_ref"] == "VirtualMachine:" + key.Value)?.AsObject();
+            if (entry == null)
+            {
+               entry = new JsonObject { ["_type"] = "AutoStartPowerInfo" };
+               items.Add(entry);
+            }
+            foreach (var field in info.Elements())
+            {
+               entry[field.Name.LocalName] = Json.FromXml(field);
+            }
+            if (entry["startOrder"]?.ToString() == "-1" && entry["startAction"]?.ToString() == "none")
+            {
+               items.Remove(entry);
+            }
+         }
+         host.Props["config.autoStart"] = config.DeepClone();
+         return null;
+      }
    }
 }

@@ -104,6 +104,10 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
 
       protected override bool TryValidateParameterListEx_OnProcessRecord()
       {
+         // A list not given (nor filled from the context) still holds its "not given" placeholder,
+         // which means null here.
+         if (ParameterBinder.IsDefaultValue(_vmHost)) _vmHost = null;
+         if (ParameterBinder.IsDefaultValue(_vm)) _vm = null;
          // Both defaults start non-null, so reaching this with both lists set means neither
          // default was cleared by binding; mixing hosts and machines in one call is rejected.
          if (_vmHost != null && _vm != null)

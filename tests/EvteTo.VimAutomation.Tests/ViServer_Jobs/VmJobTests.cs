@@ -122,5 +122,28 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Contains("custom mem shares level", Fails(ps, "Get-VM db01 | Get-VMResourceConfiguration | Set-VMResourceConfiguration -MemSharesLevel Custom -Confirm:$false"));
          Run("Disconnect-VIServer -Confirm:$false");
       }
+
+      /// <summary>
+      /// Start policies: read the host's and two machines' policies, change the host's (enable autostart) and both
+      /// machines'; a machine's policy while the host's autostart is off is the cmdlet's error.
+      /// </summary>
+      [Fact]
+      public void StartPolicies()
+      {
+         var (inventory, server, ps) = ViServerJob.Start();
+         using var _ = server;
+         using var __ = ps;
+         PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
+         Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
+         const string policies = "Get-VMStartPolicy -VM db01, web01 | ForEach-Object { '{0}|{1}|{2}|{3}' -f $_.VM.Name, $_.StartAction, $_.StartOrder, $_.StartDelay }";
+
+         Assert.Equal(new[] { "db01|PowerOn|1|120", "web01|VmDefault||120" }, Lines(Run(policies)));
+         Assert.Contains("Host auto start manager disabled.", Fails(ps, "Get-VMStartPolicy -VM web01 | Set-VMStartPolicy -StartAction PowerOn -StartOrder 2"));
+         Assert.Equal("True|60", Run("Get-VMHostStartPolicy -VMHost (Get-VMHost -Id HostSystem-ha-host) | Set-VMHostStartPolicy -Enabled:$true -StartDelay 60 | ForEach-Object { '{0}|{1}' -f $_.Enabled, $_.StartDelay }").Single().ToString());
+         Run("Get-VMStartPolicy -VM web01 | Set-VMStartPolicy -StartAction PowerOn -StartOrder 2 -StartDelay 30; Get-VMStartPolicy -VM db01 | Set-VMStartPolicy -UnspecifiedStartOrder -StartAction None");
+         Assert.Equal(new[] { "db01|None||60", "web01|PowerOn|2|30" }, Lines(Run(policies)));
+         Assert.Equal("True", Run("(Get-VMHostStartPolicy -VMHost (Get-VMHost -Id HostSystem-ha-host)).Enabled").Single().ToString());
+         Run("Disconnect-VIServer -Confirm:$false");
+      }
    }
 }
