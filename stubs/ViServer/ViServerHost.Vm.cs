@@ -1,7 +1,8 @@
 // Stands in for the VI server's SOAP endpoint (/sdk, urn:vim25): the virtual machine operations beyond power,
 // create, change, move and remove: cloning (to a template), renaming a snapshot, the guest's tools (shut down,
 // standby, installer mount and upgrade), answering a pending question, the machine's resource allocation and the
-// host's start policies (its autostart manager), each answered from and applied to the inventory.
+// host's start policies (its autostart manager), the clone tickets a console URL carries, each answered from and
+// applied to the inventory.
 using System;
 using System.Linq;
 using System.Text.Json;
@@ -275,6 +276,18 @@ namespace ViServer
          }
          host.Props["config.autoStart"] = config.DeepClone();
          return null;
+      }
+
+      /// <summary>The clone tickets the session manager issued (a console URL carries one), in order.</summary>
+      public System.Collections.Generic.List<string> CloneTickets { get; } = new System.Collections.Generic.List<string>();
+
+      /// <summary>Issues a one-time ticket of the caller's session (for a console or another client to log in with).</summary>
+      [Operation("AcquireCloneTicket")]
+      private WireValue AcquireCloneTicket(Ref self, XElement operation, Session session)
+      {
+         var ticket = "cst-" + session.Key.Substring(0, 8) + "-" + Guid.NewGuid().ToString("N");
+         CloneTickets.Add(ticket);
+         return WireValue.Str(ticket);
       }
    }
 }

@@ -145,5 +145,26 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Equal("True", Run("(Get-VMHostStartPolicy -VMHost (Get-VMHost -Id HostSystem-ha-host)).Enabled").Single().ToString());
          Run("Disconnect-VIServer -Confirm:$false");
       }
+
+      /// <summary>
+      /// Console: the URL of each running machine's console carries a clone ticket the stand-in issued; a powered-off
+      /// machine is the cmdlet's error.
+      /// </summary>
+      [Fact]
+      public void ConsoleUrl()
+      {
+         var (inventory, server, ps) = ViServerJob.Start();
+         using var _ = server;
+         using var __ = ps;
+         PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
+         Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
+
+         Run("Start-VM web01");
+         var urls = Lines(Run("Open-VMConsoleWindow -VM db01, web01 -UrlOnly"));
+         Assert.Equal(new[] { $"vmrc://clone:{server.CloneTickets[0]}@127.0.0.1:{server.Port}/?moid=2", $"vmrc://clone:{server.CloneTickets[1]}@127.0.0.1:{server.Port}/?moid=1" }, urls);
+         Run("Stop-VM web01 -Confirm:$false");
+         Assert.Contains("Machine [1] is not powered on.", Fails(ps, "Open-VMConsoleWindow -VM web01 -UrlOnly"));
+         Run("Disconnect-VIServer -Confirm:$false");
+      }
    }
 }
