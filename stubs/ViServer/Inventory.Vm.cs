@@ -1,6 +1,6 @@
 // Stands in for the VI server's SOAP endpoint (/sdk, urn:vim25): the virtual machine properties of its guest and
 // resource settings that every machine has (the guest's family from the host's guest systems, its tools' version
-// status, the processor and memory allocation by the machine's size, the hyperthreading sharing); a machine's
+// status and whether it takes guest operations, the processor and memory allocation by the machine's size, the hyperthreading sharing); a machine's
 // data "props" (set from the data file or by the operations of ViServerHost.Vm.cs) replace them.
 using System.Linq;
 
@@ -13,7 +13,8 @@ namespace ViServer
          var tools = vm.Tools ? "guestToolsCurrent" : "guestToolsNotInstalled";
          guest.Set("guestFamily", WireValue.Str(Data.GuestOs.FirstOrDefault(g => g.Id == vm.GuestId)?.Family))
             .Set("toolsVersionStatus", WireValue.Str(tools))
-            .Set("toolsVersionStatus2", WireValue.Str(tools));
+            .Set("toolsVersionStatus2", WireValue.Str(tools))
+            .Set("guestOperationsReady", WireValue.Bool(vm.Tools && vm.PowerState == "poweredOn"));
          config.Set("cpuAllocation", VmAllocation(vm.NumCpu * 1000))
             .Set("memoryAllocation", VmAllocation(vm.MemoryMB * 10))
             .Set("flags", new Data("VirtualMachineFlagInfo").Set("htSharing", WireValue.Str("any")));

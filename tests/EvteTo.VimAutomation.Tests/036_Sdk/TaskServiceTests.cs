@@ -113,11 +113,17 @@ namespace EvteTo.VimAutomation.Tests.Sdk
             var clientTask = ClientSideTaskImpl.Run("fail", null,
                 (task, serverResult) => throw new VimException("Test_Failed", ErrorCategory.InvalidOperation, "no"));
             object result = "unset";
-            Tasks.WaitForTask(new TaskInterop[] { clientTask }, (task, r, completed) => { if (completed) result = r; });
+            // The waiting caller gets the task's errors (a cmdlet writes them).
+            var collector = new EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.StandardErrorCallback().SetCollectedType(typeof(VimException));
+            using (new EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ErrorCallbackScope(collector))
+            {
+                Tasks.WaitForTask(new TaskInterop[] { clientTask }, (task, r, completed) => { if (completed) result = r; });
+            }
 
             Assert.Equal(TaskState.Error, clientTask.State);
             Assert.Null(result);
             Assert.Equal("Test_Failed", Assert.Single(clientTask.NonTerminatingErrorList).ErrorId);
+            Assert.Same(clientTask.NonTerminatingErrorList[0], Assert.Single(collector.CollectedErrors));
         }
     }
 }

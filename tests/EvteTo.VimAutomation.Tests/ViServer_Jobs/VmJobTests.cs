@@ -1,3 +1,4 @@
+using System.IO;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.VimAutomation.Tests.ViCoreHelpers;
@@ -164,6 +165,39 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Equal(new[] { $"vmrc://clone:{server.CloneTickets[0]}@127.0.0.1:{server.Port}/?moid=2", $"vmrc://clone:{server.CloneTickets[1]}@127.0.0.1:{server.Port}/?moid=1" }, urls);
          Run("Stop-VM web01 -Confirm:$false");
          Assert.Contains("Machine [1] is not powered on.", Fails(ps, "Open-VMConsoleWindow -VM web01 -UrlOnly"));
+         Run("Disconnect-VIServer -Confirm:$false");
+      }
+
+      /// <summary>
+      /// Guest scripts and files: run two scripts in a guest (the guest records the program and gives back the data's
+      /// output), copy a file into the guest and one out of it; a wrong guest password is the server's error (now
+      /// written: a failed client-side task's errors reach the cmdlet), a file over an existing one without -Force the cmdlet's.
+      /// </summary>
+      [Fact]
+      public void GuestScriptsAndFiles()
+      {
+         var (inventory, server, ps) = ViServerJob.Start();
+         using var _ = server;
+         using var __ = ps;
+         PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
+         Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
+         const string guest = "-GuestUser root -GuestPassword guestpw -Confirm:$false";
+
+         Assert.Equal("0|Linux db01 6.1.0 x86_64 GNU/Linux\n", Run($"Invoke-VMScript -VM db01 -ScriptText 'uname -a' {guest} | ForEach-Object {{ '{{0}}|{{1}}' -f $_.ExitCode, $_.ScriptOutput }}").Single().ToString());
+         Run($"Invoke-VMScript -VM db01 -ScriptText 'hostname' -ScriptType Bash {guest}");
+         Assert.Equal(2, server.GuestActions.Count(a => a.StartsWith("db01: /bin/bash -c")));
+         Assert.Contains("hostname", server.GuestActions.Last());
+         Assert.Contains("Failed to authenticate with the guest operating system", Fails(ps, "Invoke-VMScript -VM db01 -ScriptText 'uname' -GuestUser root -GuestPassword bad -Confirm:$false"));
+
+         var local = Path.Combine(Path.GetTempPath(), "vmjob-" + System.Guid.NewGuid().ToString("N"));
+         Directory.CreateDirectory(local);
+         File.WriteAllText(Path.Combine(local, "up.txt"), "from the host");
+         Run($"Copy-VMGuestFile -VM db01 -Source '{local}/up.txt' -Destination /tmp/ -LocalToGuest {guest}");
+         Run($"Copy-VMGuestFile -VM db01 -Source /etc/hostname -Destination '{local}/hostname' -GuestToLocal {guest}");
+         Run($"Copy-VMGuestFile -VM db01 -Source /tmp/up.txt -Destination '{local}/back.txt' -GuestToLocal {guest}");
+         Assert.Equal(("db01.lab.local\n", "from the host"), (File.ReadAllText(Path.Combine(local, "hostname")), File.ReadAllText(Path.Combine(local, "back.txt"))));
+         Assert.Contains("The destination path '/tmp/up.txt' is a file.", Fails(ps, $"Copy-VMGuestFile -VM db01 -Source '{local}/up.txt' -Destination /tmp/up.txt -LocalToGuest {guest}"));
+         Directory.Delete(local, true);
          Run("Disconnect-VIServer -Confirm:$false");
       }
    }

@@ -268,6 +268,12 @@ namespace EvteTo.VimAutomation.Sdk.Interop.V1
             foreach (var task in completedTaskList)
             {
                remainingTaskList.Remove(task);
+               // The errors the task collected, the one that ended it among them, go to the waiting
+               // cmdlet as its non-terminating errors.
+               foreach (var error in ((task as ClientSideTask)?.NonTerminatingErrorList ?? new List<EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException>()).ToList())
+               {
+                  CoreServiceFactory.CoreService.ErrorService.ProcessErrorEnsureNonTerminating(error);
+               }
                progressCallback(task, ConvertResult(task, null), true);
             }
          }
