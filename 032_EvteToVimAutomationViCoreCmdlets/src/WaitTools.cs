@@ -177,7 +177,9 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
       protected override void GetMoListFromCmdletParameter(out IList<VIObjectCoreInterop> moList, out string parameterName, out bool isServerParameterObnOnly)
       {
          // VM starts as a non-null default, so Guest is used only when the guest set has made VM
-         // null; if VM is set, Guest is ignored.
+         // null; if VM is set, Guest is ignored. A VM not given still holds that placeholder, which
+         // means null here.
+         if (EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet.ParameterBinder.IsDefaultValue(_vm)) _vm = null;
          if (VM != null)
          {
             moList = MoHelper.ConvertToVersion<VIObjectCoreInterop>(VM);

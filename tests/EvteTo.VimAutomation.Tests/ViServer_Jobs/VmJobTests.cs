@@ -83,6 +83,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.False((bool)db.Props["runtime.toolsInstallerMounted"]);
 
          Assert.Equal("db01", Run("Wait-Tools -VM db01 -TimeoutSeconds 5 | ForEach-Object { $_.Name }").Single().ToString());
+         Assert.Equal("db01|Running", Run("Get-VMGuest db01 | Wait-Tools -TimeoutSeconds 5 | ForEach-Object { '{0}|{1}' -f $_.VmName, $_.State }").Single().ToString());
          Assert.Contains("VM is not powered on.", Fails(ps, "Wait-Tools -VM web01 -TimeoutSeconds 1"));
 
          Assert.Contains("only works for VM with Windows guest OS", Fails(ps, "Update-Tools -VM db01"));
