@@ -111,11 +111,11 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
          Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
 
-         Assert.Equal("db01|I Copied It", Run("Get-VMQuestion -VM db01, web01 | ForEach-Object { '{0}|{1}' -f $_.VM.Name, $_.DefaultOption.Label }").Single().ToString());
+         Assert.Equal(new[] { "db01|I Copied It", "web01|Retry" }, Lines(Run("Get-VMQuestion -VM db01, web01 | ForEach-Object { '{0}|{1}' -f $_.VM.Name, $_.DefaultOption.Label }")));
          Assert.Contains("Option not found (Set-VMQuestion): 'Maybe'.", Fails(ps, "Get-VMQuestion -VM db01 | Set-VMQuestion -Option Maybe -Confirm:$false"));
-         Run("Get-VMQuestion -VM db01 | Set-VMQuestion -Option 'I Moved It' -Confirm:$false");
-         Assert.Empty(Run("Get-VMQuestion -VM db01"));
-         Assert.Equal("db01: answered 2-1 with 1", server.GuestActions.Last());
+         Run("Get-VMQuestion -VM db01 | Set-VMQuestion -Option 'I Moved It' -Confirm:$false; Get-VMQuestion -VM web01 | Set-VMQuestion -DefaultOption -Confirm:$false");
+         Assert.Empty(Run("Get-VMQuestion -VM db01, web01"));
+         Assert.Equal(new[] { "db01: answered 2-1 with 1", "web01: answered 1-1 with 0" }, server.GuestActions.ToArray());
 
          Run("Get-VM db01 | Get-VMResourceConfiguration | Set-VMResourceConfiguration -CpuSharesLevel High -MemReservationMB 1024 -MemLimitMB 4096 -Confirm:$false");
          Run("Get-VM web01 | Get-VMResourceConfiguration | Set-VMResourceConfiguration -CpuReservationMhz 500 -HtCoreSharing None -Confirm:$false");
