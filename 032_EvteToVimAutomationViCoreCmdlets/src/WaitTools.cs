@@ -177,7 +177,9 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
       protected override void GetMoListFromCmdletParameter(out IList<VIObjectCoreInterop> moList, out string parameterName, out bool isServerParameterObnOnly)
       {
          // VM starts as a non-null default, so Guest is used only when the guest set has made VM
-         // null; if VM is set, Guest is ignored.
+         // null; if VM is set, Guest is ignored. A VM not given still holds that placeholder, which
+         // means null here.
+         if (EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet.ParameterBinder.IsDefaultValue(_vm)) _vm = null;
          if (VM != null)
          {
             moList = MoHelper.ConvertToVersion<VIObjectCoreInterop>(VM);
@@ -196,6 +198,22 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
       protected override Type[] AffectedObjectTypes
       {
          get { return null; }
+      }
+
+      /// <summary>
+      /// Waits for the tools of each machine (or guest) in a task of its own; the base class waits for the tasks and
+      /// writes each one's result, the machine (or guest).
+      /// </summary>
+      protected override List<EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop> DoWork(EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation client, List<EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop> moList)
+      {
+         var tasks = new List<EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop>();
+         foreach (var mo in moList)
+         {
+            tasks.Add(mo is EvteTo.VimAutomation.ViCore.Interop.V1.VM.Guest.VMGuestInterop guest
+               ? client.VmGuestService.WaitTools(guest, _timeoutSeconds, _hostUser, _hostPassword)
+               : client.VmGuestService.WaitTools((EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VirtualMachineInterop)mo, _timeoutSeconds, _hostUser, _hostPassword));
+         }
+         return tasks;
       }
 
       // Credentials are checked once, before any pipeline input, and only when a credential or

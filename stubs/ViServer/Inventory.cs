@@ -1096,6 +1096,7 @@ namespace ViServer
                .Set("guestMemoryUsage", WireValue.Int(0))
                .Set("hostMemoryUsage", WireValue.Int(poweredOn ? vm.MemoryMB : 0)))
             .Set("overallStatus", WireValue.Enum("ManagedEntityStatus", "green"));
+         VmGuestAndResources(vm, config, guest);
          return With(Entity(vm.Name, new Ref("Folder", vm.Folder ?? VmFolder), self),
             ("environmentBrowser", new Ref("EnvironmentBrowser", EnvironmentBrowserPrefix + (Data.Hosts.FirstOrDefault(h => h.Id == vm.Host)?.ComputeResource ?? Data.ComputeResource.Id))),
             ("config", config),

@@ -140,7 +140,7 @@ namespace ViServer
             value = i == 0 ? value : value.Member(steps[i].Groups[1].Value);
             if (steps[i].Groups[2].Success)
             {
-               value = (value as Arr)?.Items.FirstOrDefault(item => (item.Member("key") as Prim)?.Text == steps[i].Groups[2].Value);
+               value = (value as Arr)?.Items.FirstOrDefault(item => item.Member("key") is Ref r ? r.Value == steps[i].Groups[2].Value : (item.Member("key") as Prim)?.Text == steps[i].Groups[2].Value);
             }
          }
          return value;

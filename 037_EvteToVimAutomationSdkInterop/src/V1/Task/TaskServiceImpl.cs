@@ -268,10 +268,11 @@ namespace EvteTo.VimAutomation.Sdk.Interop.V1
             foreach (var task in completedTaskList)
             {
                remainingTaskList.Remove(task);
-               // the errors the task collected are reported as a server task's are, before its result
+               // the errors the task collected, the one that ended it among them, go to the waiting cmdlet as its
+               // non-terminating errors
                foreach (var error in ((ClientSideTask)task).NonTerminatingErrorList)
                {
-                  CoreServiceFactory.CoreService.ErrorService.ProcessError(error);
+                  CoreServiceFactory.CoreService.ErrorService.ProcessErrorEnsureNonTerminating(error);
                }
                progressCallback(task, ConvertResult(task, null), true);
             }

@@ -1,0 +1,205 @@
+using System.IO;
+using System.Linq;
+using System.Management.Automation;
+using EvteTo.VimAutomation.Tests.ViCoreHelpers;
+using Xunit;
+
+namespace EvteTo.VimAutomation.Tests.ViServerJobs
+{
+   /// <summary>The VM jobs beyond power, create, change, move and remove, against the VI stand-in's host data.</summary>
+   [Collection("ViCoreHelpers")]
+   public class VmJobTests : ScratchFolders
+   {
+      private static string[] Lines(PSObject[] output)
+      {
+         return output.Select(o => o.ToString()).ToArray();
+      }
+
+      /// <summary>The errors the script wrote (at least one).</summary>
+      private static string Fails(PowerShell ps, string script)
+      {
+         ps.Commands.Clear();
+         ps.Streams.ClearStreams();
+         ps.AddScript(script).Invoke();
+         Assert.NotEmpty(ps.Streams.Error);
+         return string.Join("\n", ps.Streams.Error.Select(e => e.ToString()));
+      }
+
+      /// <summary>
+      /// Templates: clone a machine and a template to templates, list, rename, move and remove them (unregistered and
+      /// deleted); a name taken is the server's error, Set-Template without a change the cmdlet's own. Set-Snapshot
+      /// renames snapshots of two machines.
+      /// </summary>
+      [Fact]
+      public void TemplatesAndSnapshots()
+      {
+         var (inventory, server, ps) = ViServerJob.Start();
+         using var _ = server;
+         using var __ = ps;
+         PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
+         Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
+
+         Run("Get-VM web01 | New-Template -Name tpl1 -Location (Get-Datacenter ha-datacenter) -Confirm:$false");
+         Run("New-Template -Template tpl1 -Name tpl2 -Confirm:$false");
+         Assert.Equal(new[] { "tpl1|True", "tpl2|True" }, Lines(Run("Get-Template | Sort-Object Name | ForEach-Object { '{0}|{1}' -f $_.Name, ($_.ExtensionData.Config.Template) }")));
+         Assert.Equal("tpl3", Run("Get-Template tpl2 | Set-Template -Name tpl3 -Confirm:$false | ForEach-Object { $_.Name }").Single().ToString());
+         Assert.Equal("tpl3", Run("Get-Template tpl3 | Move-Template -Destination (Get-Datacenter ha-datacenter) -Confirm:$false | ForEach-Object { $_.Name }").Single().ToString());
+         Run("Get-Template tpl1 | Remove-Template -Confirm:$false; Get-Template tpl3 | Remove-Template -DeletePermanently -Confirm:$false");
+         Assert.Empty(Run("Get-Template"));
+         Assert.Equal(new[] { "db01", "web01" }, inventory.Data.Vms.Select(v => v.Name).OrderBy(n => n).ToArray());
+         Assert.Contains("UnregisterVM", server.Operations);
+
+         Assert.Contains("The name 'web01' already exists.", Fails(ps, "Get-VM db01 | New-Template -Name web01 -Location (Get-Datacenter ha-datacenter) -Confirm:$false"));
+         Run("Get-VM db01 | New-Template -Name tpl4 -Location (Get-Datacenter ha-datacenter) -Confirm:$false");
+         Assert.Contains("No parameter specified (Set-Template).", Fails(ps, "Get-Template tpl4 | Set-Template -Confirm:$false"));
+
+         Run("New-Snapshot -VM db01 -Name s1; New-Snapshot -VM web01 -Name w1");
+         Run("Get-Snapshot -VM db01 | Set-Snapshot -Name s1b -Description d1; Get-Snapshot -VM web01 | Set-Snapshot -Description wd");
+         Assert.Equal(new[] { "s1b|d1", "w1|wd" }, Lines(Run("Get-Snapshot -VM db01, web01 | ForEach-Object { '{0}|{1}' -f $_.Name, $_.Description }")));
+         Run("Disconnect-VIServer -Confirm:$false");
+      }
+
+      /// <summary>
+      /// Guests and tools: read two guests, mount and unmount the tools installer, wait for tools, upgrade a Windows
+      /// guest's tools, put a guest on standby and shut it down; a powered-off machine's tools and a Linux guest's
+      /// upgrade are the cmdlets' own errors.
+      /// </summary>
+      [Fact]
+      public void GuestsAndTools()
+      {
+         var (inventory, server, ps) = ViServerJob.Start();
+         using var _ = server;
+         using var __ = ps;
+         PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
+         Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
+         var db = inventory.FindVm("2");
+
+         Assert.Equal(new[] { "db01|Running|db01.lab.local|10.0.0.21|linuxGuest|/", "web01|NotRunning|web01.lab.local||linuxGuest|" },
+            Lines(Run("Get-VMGuest -VM db01, web01 | ForEach-Object { '{0}|{1}|{2}|{3}|{4}|{5}' -f $_.VmName, $_.State, $_.HostName, ($_.IPAddress -join ','), $_.GuestFamily, ($_.Disks | ForEach-Object { $_.Path }) }")));
+         Run("Mount-Tools -VM db01");
+         Assert.True((bool)db.Props["runtime.toolsInstallerMounted"]);
+         Assert.Contains("'Mount-VMTools', 'db01', 'The tools installer is mounted already.'", Fails(ps, "Mount-Tools -VM db01"));
+         Run("Dismount-Tools -VM db01");
+         Assert.False((bool)db.Props["runtime.toolsInstallerMounted"]);
+
+         Assert.Equal("db01", Run("Wait-Tools -VM db01 -TimeoutSeconds 5 | ForEach-Object { $_.Name }").Single().ToString());
+         Assert.Equal("db01|Running", Run("Get-VMGuest db01 | Wait-Tools -TimeoutSeconds 5 | ForEach-Object { '{0}|{1}' -f $_.VmName, $_.State }").Single().ToString());
+         Assert.Contains("VM is not powered on.", Fails(ps, "Wait-Tools -VM web01 -TimeoutSeconds 1"));
+
+         Assert.Contains("only works for VM with Windows guest OS", Fails(ps, "Update-Tools -VM db01"));
+         Run("Stop-VM db01 -Confirm:$false; Set-VM db01 -GuestId windows2019srv_64Guest -Confirm:$false; Start-VM db01; Update-Tools -VM db01 -NoReboot");
+         Assert.Equal("windowsGuest|guestToolsCurrent", Run("Get-VMGuest db01 | ForEach-Object { '{0}|{1}' -f $_.GuestFamily, $_.ExtensionData.ToolsVersionStatus2 }").Single().ToString());
+         Assert.Equal("db01: UpgradeTools /s /v\"/qn REBOOT=ReallySuppress\"", server.GuestActions.Last());
+
+         Run("Suspend-VMGuest -VM db01 -Confirm:$false");
+         Assert.Equal("suspended", db.PowerState);
+         Run("Start-VM db01; Stop-VMGuest -VM db01 -Confirm:$false");
+         Assert.Equal("poweredOff", db.PowerState);
+         Run("Disconnect-VIServer -Confirm:$false");
+      }
+
+      /// <summary>
+      /// Questions and resource settings: answer the question a machine waits on (an option it has not is the cmdlet's
+      /// error); read two machines' resource settings and change them; custom shares without a number is the cmdlet's error.
+      /// </summary>
+      [Fact]
+      public void QuestionsAndResourceSettings()
+      {
+         var (inventory, server, ps) = ViServerJob.Start();
+         using var _ = server;
+         using var __ = ps;
+         PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
+         Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
+
+         Assert.Equal(new[] { "db01|I Copied It", "web01|Retry" }, Lines(Run("Get-VMQuestion -VM db01, web01 | ForEach-Object { '{0}|{1}' -f $_.VM.Name, $_.DefaultOption.Label }")));
+         Assert.Contains("Option not found (Set-VMQuestion): 'Maybe'.", Fails(ps, "Get-VMQuestion -VM db01 | Set-VMQuestion -Option Maybe -Confirm:$false"));
+         Run("Get-VMQuestion -VM db01 | Set-VMQuestion -Option 'I Moved It' -Confirm:$false; Get-VMQuestion -VM web01 | Set-VMQuestion -DefaultOption -Confirm:$false");
+         Assert.Empty(Run("Get-VMQuestion -VM db01, web01"));
+         Assert.Equal(new[] { "db01: answered 2-1 with 1", "web01: answered 1-1 with 0" }, server.GuestActions.ToArray());
+
+         Run("Get-VM db01 | Get-VMResourceConfiguration | Set-VMResourceConfiguration -CpuSharesLevel High -MemReservationMB 1024 -MemLimitMB 4096 -Confirm:$false");
+         Run("Get-VM web01 | Get-VMResourceConfiguration | Set-VMResourceConfiguration -CpuReservationMhz 500 -HtCoreSharing None -Confirm:$false");
+         Assert.Equal(new[] { "db01|8000|High|0|1024|4096|Any", "web01|2000|Normal|500|0|-1|None" },
+            Lines(Run("Get-VMResourceConfiguration -VM db01, web01 | ForEach-Object { '{0}|{1}|{2}|{3}|{4}|{5}|{6}' -f $_.VM.Name, $_.NumCpuShares, $_.CpuSharesLevel, $_.CpuReservationMhz, $_.MemReservationMB, $_.MemLimitMB, $_.HTCoreSharing }")));
+         Assert.Contains("custom mem shares level", Fails(ps, "Get-VM db01 | Get-VMResourceConfiguration | Set-VMResourceConfiguration -MemSharesLevel Custom -Confirm:$false"));
+         Run("Disconnect-VIServer -Confirm:$false");
+      }
+
+      /// <summary>
+      /// Start policies: read the host's and two machines' policies, change the host's (enable autostart) and both
+      /// machines'; a machine's policy while the host's autostart is off is the cmdlet's error.
+      /// </summary>
+      [Fact]
+      public void StartPolicies()
+      {
+         var (inventory, server, ps) = ViServerJob.Start();
+         using var _ = server;
+         using var __ = ps;
+         PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
+         Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
+         const string policies = "Get-VMStartPolicy -VM db01, web01 | ForEach-Object { '{0}|{1}|{2}|{3}' -f $_.VM.Name, $_.StartAction, $_.StartOrder, $_.StartDelay }";
+
+         Assert.Equal(new[] { "db01|PowerOn|1|120", "web01|VmDefault||120" }, Lines(Run(policies)));
+         Assert.Contains("Host auto start manager disabled.", Fails(ps, "Get-VMStartPolicy -VM web01 | Set-VMStartPolicy -StartAction PowerOn -StartOrder 2"));
+         Assert.Equal("True|60", Run("Get-VMHostStartPolicy -VMHost (Get-VMHost -Id HostSystem-ha-host) | Set-VMHostStartPolicy -Enabled:$true -StartDelay 60 | ForEach-Object { '{0}|{1}' -f $_.Enabled, $_.StartDelay }").Single().ToString());
+         Run("Get-VMStartPolicy -VM web01 | Set-VMStartPolicy -StartAction PowerOn -StartOrder 2 -StartDelay 30; Get-VMStartPolicy -VM db01 | Set-VMStartPolicy -UnspecifiedStartOrder -StartAction None");
+         Assert.Equal(new[] { "db01|None||60", "web01|PowerOn|2|30" }, Lines(Run(policies)));
+         Assert.Equal("True", Run("(Get-VMHostStartPolicy -VMHost (Get-VMHost -Id HostSystem-ha-host)).Enabled").Single().ToString());
+         Run("Disconnect-VIServer -Confirm:$false");
+      }
+
+      /// <summary>
+      /// Console: the URL of each running machine's console carries a clone ticket the stand-in issued; a powered-off
+      /// machine is the cmdlet's error.
+      /// </summary>
+      [Fact]
+      public void ConsoleUrl()
+      {
+         var (inventory, server, ps) = ViServerJob.Start();
+         using var _ = server;
+         using var __ = ps;
+         PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
+         Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
+
+         Run("Start-VM web01");
+         var urls = Lines(Run("Open-VMConsoleWindow -VM db01, web01 -UrlOnly"));
+         Assert.Equal(new[] { $"vmrc://clone:{server.CloneTickets[0]}@127.0.0.1:{server.Port}/?moid=2", $"vmrc://clone:{server.CloneTickets[1]}@127.0.0.1:{server.Port}/?moid=1" }, urls);
+         Run("Stop-VM web01 -Confirm:$false");
+         Assert.Contains("Machine [1] is not powered on.", Fails(ps, "Open-VMConsoleWindow -VM web01 -UrlOnly"));
+         Run("Disconnect-VIServer -Confirm:$false");
+      }
+
+      /// <summary>
+      /// Guest scripts and files: run two scripts in a guest (the guest records the program and gives back the data's
+      /// output), copy a file into the guest and one out of it; a wrong guest password is the server's error (now
+      /// written: a failed client-side task's errors reach the cmdlet), a file over an existing one without -Force the cmdlet's.
+      /// </summary>
+      [Fact]
+      public void GuestScriptsAndFiles()
+      {
+         var (inventory, server, ps) = ViServerJob.Start();
+         using var _ = server;
+         using var __ = ps;
+         PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
+         Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
+         const string guest = "-GuestUser root -GuestPassword guestpw -Confirm:$false";
+
+         Assert.Equal("0|Linux db01 6.1.0 x86_64 GNU/Linux\n", Run($"Invoke-VMScript -VM db01 -ScriptText 'uname -a' {guest} | ForEach-Object {{ '{{0}}|{{1}}' -f $_.ExitCode, $_.ScriptOutput }}").Single().ToString());
+         Run($"Invoke-VMScript -VM db01 -ScriptText 'hostname' -ScriptType Bash {guest}");
+         Assert.Equal(2, server.GuestActions.Count(a => a.StartsWith("db01: /bin/bash -c")));
+         Assert.Contains("hostname", server.GuestActions.Last());
+         Assert.Contains("Failed to authenticate with the guest operating system", Fails(ps, "Invoke-VMScript -VM db01 -ScriptText 'uname' -GuestUser root -GuestPassword bad -Confirm:$false"));
+
+         var local = Path.Combine(Path.GetTempPath(), "vmjob-" + System.Guid.NewGuid().ToString("N"));
+         Directory.CreateDirectory(local);
+         File.WriteAllText(Path.Combine(local, "up.txt"), "from the host");
+         Run($"Copy-VMGuestFile -VM db01 -Source '{local}/up.txt' -Destination /tmp/ -LocalToGuest {guest}");
+         Run($"Copy-VMGuestFile -VM db01 -Source /etc/hostname -Destination '{local}/hostname' -GuestToLocal {guest}");
+         Run($"Copy-VMGuestFile -VM db01 -Source /tmp/up.txt -Destination '{local}/back.txt' -GuestToLocal {guest}");
+         Assert.Equal(("db01.lab.local\n", "from the host"), (File.ReadAllText(Path.Combine(local, "hostname")), File.ReadAllText(Path.Combine(local, "back.txt"))));
+         Assert.Contains("The destination path '/tmp/up.txt' is a file.", Fails(ps, $"Copy-VMGuestFile -VM db01 -Source '{local}/up.txt' -Destination /tmp/up.txt -LocalToGuest {guest}"));
+         Directory.Delete(local, true);
+         Run("Disconnect-VIServer -Confirm:$false");
+      }
+   }
+}
