@@ -571,12 +571,6 @@ namespace CiServer
 
       #region Imports from the VI server
 
-      /// <summary>The child element of that local name, whatever its namespace (the params mix the two).</summary>
-      private static XElement Child(XElement element, string name)
-      {
-         return element?.Elements().FirstOrDefault(e => e.Name.LocalName == name);
-      }
-
       /// <summary>The VDC an import names (its Vdc reference), or null.</summary>
       private VdcEntry ImportVdc(XElement body)
       {
@@ -919,18 +913,6 @@ namespace CiServer
       #endregion
 
       #region Helpers
-
-      private static XElement ParseBody(ApiRequest request)
-      {
-         try
-         {
-            return string.IsNullOrWhiteSpace(request.Body) ? null : XElement.Parse(request.Body);
-         }
-         catch (System.Xml.XmlException)
-         {
-            return null;
-         }
-      }
 
       /// <summary>Records a finished task of the change just made and answers it (202).</summary>
       private ApiResponse Done(string operation, string description, string ownerName, string ownerHref, string ownerMedia, UserEntry user, string api)
