@@ -189,7 +189,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Equal(new[] { "EnterMaintenanceMode_Task", "ExitMaintenanceMode_Task" }, server.Operations.Where(o => o.EndsWith("MaintenanceMode_Task")).ToArray());
 
          var web = inventory.FindVm("1");
-         Assert.Equal("Dev", Run("Move-VM -VM web01 -Destination (Get-ResourcePool Dev) | ForEach-Object { $_.ResourcePool.Name }").Single().ToString());
+         Assert.Equal("Dev", Run("Move-VM -VM web01 -Destination (Get-ResourcePool Dev) | Out-Null; (Get-VM web01).ResourcePool.Name").Single().ToString());
          Assert.Equal("pool-dev", web.ResourcePool);
          Assert.Equal("vm", Run("Move-VM -VM web01 -Destination (Get-Folder -Id Folder-ha-folder-vm) -WarningAction SilentlyContinue | ForEach-Object { $_.Folder.Name }").Single().ToString());
          Assert.Contains("MoveIntoFolder_Task", server.Operations);
