@@ -1132,7 +1132,9 @@ namespace ViServer
          return new List<(string, WireValue)>
          {
             ("vm", new Ref("VirtualMachine", vm.Id)),
-            ("childSnapshot", Refs("VirtualMachineSnapshot", vm.Snapshots.Where(c => c.Parent == snapshot.Id).Select(c => c.Id)))
+            ("childSnapshot", Refs("VirtualMachineSnapshot", vm.Snapshots.Where(c => c.Parent == snapshot.Id).Select(c => c.Id))),
+            // the stand-in keeps no configuration per snapshot: a snapshot shows the machine's devices
+            ("config", VmProperties(vm).First(p => p.Item1 == "config").Item2)
          };
       }
 

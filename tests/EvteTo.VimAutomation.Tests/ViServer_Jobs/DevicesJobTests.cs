@@ -28,6 +28,8 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Equal(50, inventory.FindVm("1").DiskGB);
          // a disk does not shrink
          Assert.Contains("Invalid size.", ViServerJob.Fails(ps, "Get-VM web01 | Get-HardDisk -Name 'Hard disk 1' | Set-HardDisk -CapacityGB 10 -Confirm:$false"));
+         // a snapshot's disks
+         Assert.Equal(new[] { "Hard disk 1|50", "Hard disk 2|2" }, Run("Get-HardDisk -Snapshot (New-Snapshot -VM web01 -Name s1) | Sort-Object Name | ForEach-Object { '{0}|{1}' -f $_.Name, $_.CapacityGB }"));
          Run("Get-VM web01 | Get-HardDisk -Name 'Hard disk 2' | Remove-HardDisk -DeletePermanently -Confirm:$false");
          Assert.Equal(new[] { "Hard disk 1" }, Run("Get-VM web01 | Get-HardDisk | ForEach-Object { $_.Name }"));
 
