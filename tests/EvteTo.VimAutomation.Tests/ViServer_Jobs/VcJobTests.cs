@@ -34,5 +34,33 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Equal(new[] { "Production", "Templates" }, Lines(ps, "Get-Inventory -Location (Get-Folder vm) -NoRecursion | Where-Object { $_ -is [EvteTo.VimAutomation.ViCore.Types.V1.Inventory.Folder] } | Sort-Object Name | ForEach-Object Name"));
          Assert.Single(Lines(ps, "Get-Inventory -Name nothing-such -ErrorAction SilentlyContinue; $Error[0].ToString()"), e => e.Contains("nothing-such"));
       }
+
+      /// <summary>The vi: and vis: drives list the VC's root, a datacenter's folders, the cluster's hosts and root pool and a folder's machines.</summary>
+      [Fact]
+      public void InventoryDrives()
+      {
+         // The drives are registered once per process: those of an earlier test's session go, so this session's are made.
+         foreach (var drive in new[] { "vi", "vis" })
+         {
+            try
+            {
+               EvteTo.VimAutomation.ViCore.Cmdlets.Provider.DriveRegistry.InventoryDrives.UnregisterDrive(drive);
+            }
+            catch (System.Exception)
+            {
+            }
+         }
+         Start(out var inventory, out var server, out var ps);
+         using var _ = server;
+         using var __ = ps;
+         Assert.Equal(new[] { "Archive", "DC1", "Lab" }, Lines(ps, "Get-ChildItem vi:\\ | Sort-Object Name | ForEach-Object Name"));
+         Assert.Equal($"127.0.0.1@{server.Port}", Lines(ps, "Get-ChildItem vis:\\ | ForEach-Object Name").Single());
+         Assert.Equal(new[] { "datastore", "host", "network", "vm" }, Lines(ps, "Get-ChildItem vi:\\DC1 | Sort-Object Name | ForEach-Object Name"));
+         Assert.Equal(new[] { "esx1.lab.local", "esx2.lab.local", "Resources" },
+            Lines(ps, "Get-ChildItem vi:\\DC1\\host\\Cluster01 | Sort-Object Name | ForEach-Object Name"));
+         Assert.Equal("db01", Lines(ps, "Get-ChildItem vi:\\DC1\\vm\\Production | ForEach-Object Name").Single());
+         Assert.Equal("Cluster01|True", Lines(ps, "Get-Item vi:\\DC1\\host\\Cluster01 | ForEach-Object { '{0}|{1}' -f $_.Name, $_.DrsEnabled }").Single());
+         Assert.False((bool)ViServerJob.RunScript(ps, "Test-Path vi:\\DC1\\NoSuchFolder").Single().BaseObject);
+      }
    }
 }

@@ -192,7 +192,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Provider
         {
             using (new ErrorCallbackScope(_bottomErrorCallback))
             {
-                path = NormalizePath(path);
+                path = InventoryViewPath.Normalize(path);
                 VIObjectCoreInterop objectCore = DriveRegistry.InventoryDrives.GetDriveByPath(path).GetItem(path);
                 if (objectCore != null)
                 {
@@ -215,8 +215,9 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Provider
         {
             using (new ErrorCallbackScope(_bottomErrorCallback))
             {
-                // The listing methods normalize with InventoryViewPath, while GetItem and
-                // HasChildItems use the base NormalizePath.
+                // Every method normalizes with InventoryViewPath: off Windows PowerShell joins the drive
+                // root and the path with "/" ("\/", "\LastConnectedVCenterServer/"), which the trailing
+                // delimiter it drops makes the root again.
                 path = InventoryViewPath.Normalize(path);
                 List<KeyValuePair<string, VIObjectCoreInterop>> children = DriveRegistry.InventoryDrives.GetDriveByPath(path).GetChildItems(path, recurse, false);
                 foreach (KeyValuePair<string, VIObjectCoreInterop> child in children)
@@ -269,6 +270,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Provider
 
             using (new ErrorCallbackScope(_bottomErrorCallback))
             {
+                path = InventoryViewPath.Normalize(path);
                 if (IsValidPath(path))
                 {
                     // Drive roots always exist, so no lookup is done for them.
@@ -308,7 +310,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Provider
             bool hasChildren = false;
             using (new ErrorCallbackScope(_bottomErrorCallback))
             {
-                path = NormalizePath(path);
+                path = InventoryViewPath.Normalize(path);
                 // Non-containers report no children without querying the inventory.
                 if (IsItemContainer(path))
                 {
@@ -395,6 +397,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Provider
             bool isContainer = false;
             using (new ErrorCallbackScope(_bottomErrorCallback))
             {
+                path = InventoryViewPath.Normalize(path);
                 if (IsValidPath(path))
                 {
                     if (IsDrivePath(path))
