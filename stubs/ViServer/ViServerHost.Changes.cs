@@ -54,23 +54,33 @@ namespace ViServer
       }
 
       /// <summary>
-      /// Moves machines, folders and datacenters into a folder, in a task. Machines live in the vm folder of the
-      /// host's datacenter only, folders and datacenters in the root folder or a folder below it; a folder cannot
-      /// go into itself.
+      /// Moves machines, vApps, compute resources, folders and datacenters into a folder, in a task. Machines and vApps go
+      /// into the vm folder or a folder below it, compute resources into the host folder or one below it, datacenters
+      /// into the root folder or a folder below it, and folders into a folder of their own kind; a folder cannot go into
+      /// itself or a folder below it.
       /// </summary>
       private Ref MoveIntoFolder(Ref self, Session session, System.Collections.Generic.List<Ref> list)
       {
          var userFolder = self?.Type == "Folder" ? Inventory.Data.Folders.FirstOrDefault(f => f.Id == self.Value) : null;
-         if (self?.Type != "Folder" || (self.Value != Inventory.RootFolder && self.Value != Inventory.VmFolder && userFolder == null))
+         var kinds = new[] { Inventory.RootFolder, Inventory.VmFolder, Inventory.HostFolder };
+         if (self?.Type != "Folder" || (!kinds.Contains(self.Value) && userFolder == null))
          {
             throw self != null && Inventory.Exists(self) ? new VimFaultException("NotSupported", "The folder '" + self.Value + "' cannot hold these objects.") : NotFound(self);
          }
+         var kind = userFolder == null ? self.Value : Inventory.FolderKind(self.Value);
          foreach (var item in list)
          {
             var placed = item.Type == "Folder" ? Inventory.Data.Folders.FirstOrDefault(f => f.Id == item.Value)
                : item.Type == "Datacenter" ? Inventory.Data.Datacenters.FirstOrDefault(d => d.Id == item.Value) : null;
-            var fits = item.Type == "VirtualMachine" ? Inventory.FindVm(item.Value) != null && self.Value == Inventory.VmFolder
-               : placed != null && self.Value != Inventory.VmFolder && placed.Id != self.Value;
+            var above = new System.Collections.Generic.List<string>();
+            for (var f = userFolder; f != null; f = Inventory.Data.Folders.FirstOrDefault(p => p.Id == f.Parent))
+            {
+               above.Add(f.Id);
+            }
+            var fits = item.Type == "VirtualMachine" ? Inventory.FindVm(item.Value) != null && kind == Inventory.VmFolder
+               : item.Type == "VirtualApp" ? Inventory.FindPool(item.Value)?.VApp == true && kind == Inventory.VmFolder
+               : item.Type.EndsWith("ComputeResource") ? Inventory.Exists(item) && kind == Inventory.HostFolder
+               : placed != null && !above.Contains(placed.Id) && (item.Type == "Datacenter" ? kind == Inventory.RootFolder : Inventory.FolderKind(placed.Id) == kind);
             if (!fits)
             {
                throw Inventory.Exists(item) ? new VimFaultException("InvalidArgument", "The object '" + item.Value + "' cannot be moved into '" + self.Value + "'.",
@@ -79,9 +89,25 @@ namespace ViServer
          }
          return Inventory.RunTask("MoveIntoFolder_Task", "Folder.moveInto", self, self.Value, session.UserName, () =>
          {
-            foreach (var item in list.Where(i => i.Type != "VirtualMachine"))
+            var folder = userFolder?.Id;
+            foreach (var item in list)
             {
-               (Inventory.Data.Folders.FirstOrDefault(f => f.Id == item.Value) ?? Inventory.Data.Datacenters.First(d => d.Id == item.Value)).Parent = self.Value;
+               if (item.Type == "VirtualMachine")
+               {
+                  Inventory.FindVm(item.Value).Folder = folder;
+               }
+               else if (item.Type == "VirtualApp")
+               {
+                  Inventory.FindPool(item.Value).Folder = folder;
+               }
+               else if (item.Type.EndsWith("ComputeResource"))
+               {
+                  (item.Value == Inventory.Data.ComputeResource.Id ? Inventory.Data.ComputeResource : Inventory.FindComputeResource(item.Value)).Folder = folder;
+               }
+               else
+               {
+                  (Inventory.Data.Folders.FirstOrDefault(f => f.Id == item.Value) ?? Inventory.Data.Datacenters.First(d => d.Id == item.Value)).Parent = self.Value;
+               }
             }
             return (null, null);
          });
@@ -634,6 +660,7 @@ namespace ViServer
                remove = () => RemoveFolder(folder.Id);
                break;
             case "ComputeResource":
+            case "ClusterComputeResource":
                var compute = Inventory.FindComputeResource(self.Value);
                if (compute == null)
                {

@@ -1,5 +1,9 @@
 // Stands in for the VI server's SOAP endpoint (/sdk, urn:vim25) as a VC: its settings (the OptionManager's
-// options, held in the data file), clusters, folders, datacenters and inventory moves.
+// options, held in the data file) and its clusters: created in a host folder and reconfigured (their DRS and HA
+// settings, rules, groups and per-machine settings are the cluster's configurationEx in the data, changed as the
+// specs say).
+using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Text.Json.Nodes;
 using System.Xml.Linq;
@@ -19,6 +23,153 @@ namespace ViServer
          var options = (Inventory.Object(self) ?? throw NotFound(self))["setting"]?["items"] as JsonArray ?? new JsonArray();
          var found = options.Where(o => (string)o["key"] == name || (name.EndsWith(".") && ((string)o["key"]).StartsWith(name)) || name == "").ToList();
          return new Arr("OptionValue", found.Select(o => Json.ToWire(o)));
+      }
+
+      /// <summary>The data types of a cluster spec's members that the request leaves untyped.</summary>
+      private static readonly Dictionary<string, string> ClusterSpecTypes = new Dictionary<string, string>
+      {
+         { "dasConfig", "ClusterDasConfigInfo" }, { "drsConfig", "ClusterDrsConfigInfo" }, { "dpmConfig", "ClusterDpmConfigInfo" },
+         { "defaultVmSettings", "ClusterDasVmSettings" }, { "vmMonitoring", "ClusterVmToolsMonitoringSettings" }
+      };
+
+      /// <summary>The enumerations of a cluster spec's members (a path into the configuration reads them typed).</summary>
+      private static readonly Dictionary<string, string> ClusterSpecEnums = new Dictionary<string, string>
+      {
+         { "defaultVmBehavior", "DrsBehavior" }, { "behavior", "DrsBehavior" }, { "defaultDpmBehavior", "DpmBehavior" }
+      };
+
+      /// <summary>A compute resource of the host folders (the main one or one of Data.ComputeResources), or a fault.</summary>
+      private EntityData FindCompute(Ref self)
+      {
+         var compute = self?.Value == Inventory.Data.ComputeResource.Id ? Inventory.Data.ComputeResource : Inventory.FindComputeResource(self?.Value ?? "");
+         return compute != null && Inventory.ComputeRef(compute.Id).Type == self.Type ? compute : throw NotFound(self);
+      }
+
+      /// <summary>The cluster's configurationEx in the data (made when it has none).</summary>
+      private static JsonObject ClusterConfig(EntityData cluster)
+      {
+         if (!(cluster.Props["configurationEx"] is JsonObject config))
+         {
+            cluster.Props["configurationEx"] = config = new JsonObject { ["_type"] = "ClusterConfigInfoEx", ["vmSwapPlacement"] = cluster.VmSwapPlacement ?? "vmDirectory" };
+         }
+         return config;
+      }
+
+      /// <summary>
+      /// A request's spec as JSON (Json.FromXml) with its untyped texts made booleans and numbers where they read so,
+      /// as a path into the configuration reads them back typed.
+      /// </summary>
+      private static JsonNode SpecJson(XElement element)
+      {
+         return Typed(Json.FromXml(element));
+      }
+
+      private static JsonNode Typed(JsonNode node)
+      {
+         switch (node)
+         {
+            case JsonObject obj when obj["_ref"] == null && obj["_prim"] == null:
+               foreach (var member in obj.ToList())
+               {
+                  obj[member.Key] = member.Key.StartsWith("_") ? member.Value?.DeepClone()
+                     : ClusterSpecEnums.TryGetValue(member.Key, out var enumType) && member.Value is JsonValue
+                        ? new JsonObject { ["_prim"] = enumType, ["value"] = member.Value.ToString() } : Typed(member.Value?.DeepClone());
+               }
+               return obj;
+            case JsonArray array:
+               return new JsonArray(array.Select(i => Typed(i?.DeepClone())).ToArray());
+            case JsonValue value when value.TryGetValue(out string text):
+               return text == "true" || text == "false" ? JsonValue.Create(text == "true")
+                  : long.TryParse(text, out var number) && number.ToString() == text ? JsonValue.Create(number) : (JsonNode)JsonValue.Create(text);
+            default:
+               return node;
+         }
+      }
+
+      /// <summary>Puts each member of the spec into the configuration: data objects member by member, values whole.</summary>
+      private static void MergeSpec(JsonObject target, JsonObject spec)
+      {
+         foreach (var member in spec.ToList())
+         {
+            if (member.Key.StartsWith("_"))
+            {
+               continue;
+            }
+            var value = member.Value?.DeepClone();
+            if (value is JsonObject data && data["_ref"] == null && data["_prim"] == null)
+            {
+               if (!(target[member.Key] is JsonObject existing))
+               {
+                  target[member.Key] = existing = new JsonObject { ["_type"] = (string)data["_type"] ?? (ClusterSpecTypes.TryGetValue(member.Key, out var type) ? type : member.Key) };
+               }
+               else if (data["_type"] != null && (string)data["_type"] != (string)existing["_type"])
+               {
+                  // a member of another type (an admission control policy of another kind) replaces the old one
+                  target[member.Key] = existing = new JsonObject { ["_type"] = (string)data["_type"] };
+               }
+               MergeSpec(existing, data);
+               continue;
+            }
+            target[member.Key] = value;
+         }
+      }
+
+      /// <summary>
+      /// Creates a cluster in the host folder (or a folder below it) with the spec's settings; a compute resource or
+      /// folder of the same name there is refused with DuplicateName.
+      /// </summary>
+      [Operation("CreateClusterEx", "CreateCluster")]
+      private WireValue CreateCluster(Ref self, XElement operation, Session session)
+      {
+         var name = (string)operation.Element(Vim + "name");
+         if (self?.Type != "Folder" || (self.Value != Inventory.HostFolder && Inventory.FolderKind(self.Value) != Inventory.HostFolder))
+         {
+            throw Inventory.Exists(self) ? new VimFaultException("NotSupported", "The folder '" + self.Value + "' cannot hold a cluster.") : NotFound(self);
+         }
+         var folder = self.Value == Inventory.HostFolder ? null : self.Value;
+         if (new[] { Inventory.Data.ComputeResource }.Concat(Inventory.Data.ComputeResources).Any(c => c.Folder == folder && c.Name == name)
+            || Inventory.Data.Folders.Any(f => f.Parent == self.Value && f.Name == name))
+         {
+            throw new VimFaultException("DuplicateName", "The name '" + name + "' already exists.", ("name", WireValue.Str(name)), ("object", self));
+         }
+         var spec = SpecJson(operation.Element(Vim + "spec")) as JsonObject ?? new JsonObject();
+         var cluster = new EntityData
+         {
+            Id = "domain-c" + Guid.NewGuid().ToString("N").Substring(0, 6), Name = name, Cluster = true, Folder = folder,
+            VmSwapPlacement = (string)spec["vmSwapPlacement"] ?? "vmDirectory"
+         };
+         MergeSpec(ClusterConfig(cluster), spec);
+         Inventory.Data.ComputeResources.Add(cluster);
+         return Inventory.ComputeRef(cluster.Id);
+      }
+
+      /// <summary>
+      /// Reconfigures a cluster in a task: its DRS, HA and swap settings from the spec, then its rules, groups and
+      /// per-machine settings (ViServerHost.Drs.cs); a compute resource that is no cluster takes its swap placement only.
+      /// </summary>
+      [Operation("ReconfigureComputeResource_Task", "ReconfigureCluster_Task")]
+      private WireValue ReconfigureCluster(Ref self, XElement operation, Session session)
+      {
+         var compute = FindCompute(self);
+         var spec = SpecJson(operation.Element(Vim + "spec")) as JsonObject ?? new JsonObject();
+         var config = compute.Cluster ? ClusterConfig(compute) : null;
+         var fault = compute.Cluster ? CheckClusterSpecs(compute, operation.Element(Vim + "spec")) : null;
+         if (fault != null)
+         {
+            throw fault;
+         }
+         return Inventory.RunTask(operation.Name.LocalName, self.Type + ".reconfigureEx", self, compute.Name, session.UserName, () =>
+         {
+            if (!compute.Cluster)
+            {
+               compute.VmSwapPlacement = (string)spec["vmSwapPlacement"] ?? compute.VmSwapPlacement;
+               return (null, null);
+            }
+            var settings = new JsonObject(spec.Where(m => !m.Key.EndsWith("Spec")).Select(m => KeyValuePair.Create(m.Key, m.Value?.DeepClone())));
+            MergeSpec(config, settings);
+            ApplyClusterSpecs(compute, operation.Element(Vim + "spec"));
+            return (null, null);
+         });
       }
    }
 }

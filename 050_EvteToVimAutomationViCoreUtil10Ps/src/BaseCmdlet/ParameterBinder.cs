@@ -59,17 +59,23 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet
             if (_parameterHelper.IsParameterBound(property.Name))
                continue;
 
+            // Only context parameters are read: the getter of another one may throw while it is
+            // unset (Set-Cluster's obsolete DrsMode cannot show the default automation level).
+            var contexts = property.GetCustomAttributes(typeof(ProviderContextAttribute), true).Cast<ProviderContextAttribute>().ToList();
+            var hostContext = property.GetCustomAttributes(typeof(VmHostContextParameterAttribute), true).Length > 0;
+            if (contexts.Count == 0 && !hostContext)
+               continue;
+
             var current = property.GetValue(cmdlet, null);
             if (current != null && !IsDefaultValue(current))
                continue;
 
             // A parameter may accept several kinds of location (one attribute each); the first
             // that gives an object binds it.
-            var contexts = property.GetCustomAttributes(typeof(ProviderContextAttribute), true).Cast<ProviderContextAttribute>();
             if (contexts.Any(context => BindFromProviderLocation(cmdlet, property, context)))
                continue;
 
-            if (property.GetCustomAttributes(typeof(VmHostContextParameterAttribute), true).Length > 0 && ShouldBindHostContextParameter())
+            if (hostContext && ShouldBindHostContextParameter())
                BindHostContext(cmdlet, property, servers);
          }
       }

@@ -33,6 +33,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Equal("True|FullyAutomated", Lines(ps, "Get-Inventory -Name Cluster01 | ForEach-Object { '{0}|{1}' -f $_.HAEnabled, $_.DrsAutomationLevel }").Single());
          Assert.Equal(new[] { "Production", "Templates" }, Lines(ps, "Get-Inventory -Location (Get-Folder vm) -NoRecursion | Where-Object { $_ -is [EvteTo.VimAutomation.ViCore.Types.V1.Inventory.Folder] } | Sort-Object Name | ForEach-Object Name"));
          Assert.Single(Lines(ps, "Get-Inventory -Name nothing-such -ErrorAction SilentlyContinue; $Error[0].ToString()"), e => e.Contains("nothing-such"));
+         ViServerJob.RunScript(ps, "Disconnect-VIServer -Confirm:$false");
       }
 
       /// <summary>The vi: and vis: drives list the VC's root, a datacenter's folders, the cluster's hosts and root pool and a folder's machines.</summary>
@@ -61,6 +62,27 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Equal("db01", Lines(ps, "Get-ChildItem vi:\\DC1\\vm\\Production | ForEach-Object Name").Single());
          Assert.Equal("Cluster01|True", Lines(ps, "Get-Item vi:\\DC1\\host\\Cluster01 | ForEach-Object { '{0}|{1}' -f $_.Name, $_.DrsEnabled }").Single());
          Assert.False((bool)ViServerJob.RunScript(ps, "Test-Path vi:\\DC1\\NoSuchFolder").Single().BaseObject);
+         ViServerJob.RunScript(ps, "Disconnect-VIServer -Confirm:$false");
+      }
+
+      /// <summary>Creates a cluster with HA and DRS, changes the first cluster's settings, moves the new one into a folder and removes it.</summary>
+      [Fact]
+      public void Clusters()
+      {
+         Start(out var inventory, out var server, out var ps);
+         using var _ = server;
+         using var __ = ps;
+         Assert.Equal("C2|True|PartiallyAutomated", Lines(ps, "New-Cluster -Name C2 -Location (Get-Datacenter DC1) -HAEnabled -DrsEnabled -DrsAutomationLevel PartiallyAutomated | ForEach-Object { '{0}|{1}|{2}' -f $_.Name, $_.HAEnabled, $_.DrsAutomationLevel }").Single());
+         var c2 = inventory.Data.ComputeResources.Single(c => c.Name == "C2");
+         Assert.True(c2.Cluster);
+         Assert.Equal("False|Manual", Lines(ps, "Set-Cluster -Cluster Cluster01 -HAEnabled:$false -DrsAutomationLevel Manual -Confirm:$false | ForEach-Object { '{0}|{1}' -f $_.HAEnabled, $_.DrsAutomationLevel }").Single());
+         Assert.Equal("False|Manual", Lines(ps, "Get-Inventory -Name Cluster01 | ForEach-Object { '{0}|{1}' -f $_.HAEnabled, $_.DrsAutomationLevel }").Single());
+         Assert.Equal("Branch", Lines(ps, "Move-Cluster -Cluster C2 -Destination (Get-Folder Branch) | ForEach-Object ParentFolder").Single());
+         Assert.Equal("group-h23", c2.Folder);
+         ViServerJob.RunScript(ps, "Remove-Cluster -Cluster C2 -Confirm:$false");
+         Assert.DoesNotContain(c2, inventory.Data.ComputeResources);
+         Assert.Contains("NoSuch", Lines(ps, "try { Remove-Cluster -Cluster NoSuch -Confirm:$false } catch { $_.ToString() }").Single());
+         ViServerJob.RunScript(ps, "Disconnect-VIServer -Confirm:$false");
       }
    }
 }

@@ -103,7 +103,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             foreach (var threadWorker2 in list3)
             {
                threadWorker2.Wait();
-               list.AddRange(threadWorker2.Result);
+               // A worker that failed has no result; its errors are reported below.
+               list.AddRange(threadWorker2.Result ?? new List<NamedObjectInterop>());
                list2.AddRange(threadWorker2.ExceptionList);
             }
          }

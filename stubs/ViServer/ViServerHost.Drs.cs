@@ -1,0 +1,112 @@
+// Stands in for the VI server's SOAP endpoint (/sdk, urn:vim25) as a VC: a cluster's DRS rules, groups and
+// per-machine settings, changed by the rule, group and machine specs of a reconfiguration, and its recommendations
+// (the cluster's data) applied.
+using System.Collections.Generic;
+using System.Linq;
+using System.Text.Json.Nodes;
+using System.Xml.Linq;
+
+namespace ViServer
+{
+   public sealed partial class ViServerHost
+   {
+      /// <summary>The specs of a cluster reconfiguration that add, edit or remove list members: the list, its item type, and the member naming an item.</summary>
+      private static readonly (string Spec, string List, string ItemType, string Key)[] ClusterListSpecs =
+      {
+         ("rulesSpec", "rule", "ClusterRuleInfo", "key"),
+         ("groupSpec", "group", "ClusterGroupInfo", "name"),
+         ("drsVmConfigSpec", "drsVmConfig", "ClusterDrsVmConfigInfo", "key"),
+         ("dasVmConfigSpec", "dasVmConfig", "ClusterDasVmConfigInfo", "key")
+      };
+
+      /// <summary>The text naming a list item: a reference's "Type:id", else the value.</summary>
+      private static string KeyText(JsonNode key)
+      {
+         return key is JsonObject reference && reference["_ref"] != null ? (string)reference["_ref"] : key?.ToString();
+      }
+
+      /// <summary>The items of a list of the cluster's configurationEx (as the data holds it: an _arrayOf, a plain array or one item).</summary>
+      private static JsonArray ClusterList(JsonObject config, string list, string itemType)
+      {
+         var node = config[list];
+         if (node is JsonObject wrapped && wrapped["_arrayOf"] != null)
+         {
+            return wrapped["items"] as JsonArray;
+         }
+         var items = node is JsonArray array ? array.Select(i => i?.DeepClone()).ToArray() : node == null ? new JsonNode[0] : new[] { node.DeepClone() };
+         var result = new JsonArray(items);
+         config[list] = new JsonObject { ["_arrayOf"] = itemType, ["items"] = result };
+         return result;
+      }
+
+      /// <summary>The references a member holds (an _arrayOf, a plain array or one reference), as "Type:id".</summary>
+      private static List<string> RefsOf(JsonNode node)
+      {
+         var items = node is JsonObject wrapped && wrapped["_arrayOf"] != null ? wrapped["items"] as JsonArray
+            : node is JsonArray array ? array : new JsonArray(node?.DeepClone());
+         return items.Where(i => i != null).Select(KeyText).ToList();
+      }
+
+      /// <summary>The fault of a spec editing or removing an item the cluster lacks, or adding one whose name it has; null when all fit.</summary>
+      private VimFaultException CheckClusterSpecs(EntityData cluster, XElement specXml)
+      {
+         var config = ClusterConfig(cluster);
+         foreach (var kind in ClusterListSpecs)
+         {
+            var keys = ClusterList(config, kind.List, kind.ItemType).Select(i => KeyText(i[kind.Key])).ToList();
+            foreach (var element in specXml?.Elements(Vim + kind.Spec) ?? Enumerable.Empty<XElement>())
+            {
+               var spec = (JsonObject)SpecJson(element);
+               var operation = (string)spec["operation"];
+               var key = operation == "remove" ? KeyText(spec["removeKey"]) : KeyText(spec["info"]?[kind.Key]);
+               if (operation != "add" && !keys.Contains(key))
+               {
+                  return new VimFaultException("InvalidArgument", "A specified parameter was not correct: " + kind.Spec + ".", ("invalidProperty", WireValue.Str(kind.Spec)));
+               }
+               if (operation == "add" && kind.Key == "name" && keys.Contains(key))
+               {
+                  return new VimFaultException("InvalidArgument", "A group named '" + key + "' already exists.", ("invalidProperty", WireValue.Str(kind.Spec)));
+               }
+            }
+         }
+         return null;
+      }
+
+      /// <summary>Adds, edits and removes the cluster's rules (a new rule gets the next key), groups and per-machine settings as the specs say.</summary>
+      private void ApplyClusterSpecs(EntityData cluster, XElement specXml)
+      {
+         var config = ClusterConfig(cluster);
+         foreach (var kind in ClusterListSpecs)
+         {
+            var items = ClusterList(config, kind.List, kind.ItemType);
+            foreach (var element in specXml?.Elements(Vim + kind.Spec) ?? Enumerable.Empty<XElement>())
+            {
+               var spec = (JsonObject)SpecJson(element);
+               var operation = (string)spec["operation"];
+               var info = spec["info"] as JsonObject;
+               var key = operation == "remove" ? KeyText(spec["removeKey"]) : KeyText(info?[kind.Key]);
+               var existing = items.FirstOrDefault(i => KeyText(i[kind.Key]) == key) as JsonObject;
+               if (operation == "remove")
+               {
+                  items.Remove(existing);
+                  continue;
+               }
+               info = (JsonObject)info.DeepClone();
+               info["_type"] ??= kind.ItemType;
+               if (operation == "add")
+               {
+                  if (kind.List == "rule")
+                  {
+                     info["key"] = items.Select(i => int.TryParse(i["key"]?.ToString(), out var n) ? n : 0).DefaultIfEmpty(0).Max() + 1;
+                  }
+                  items.Add(info);
+               }
+               else
+               {
+                  MergeSpec(existing, info);
+               }
+            }
+         }
+      }
+   }
+}
