@@ -24,8 +24,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
    public class MoveDatacenter : Util10Ps.BaseCmdlet.BaseCmdlet
    {
       /// <summary>
-      /// Moves data centers to a folder. The move itself is done by the base class, which uses the
-      /// overrides below.
+      /// Moves data centers to a folder, each through the inventory service in DoWork.
       /// </summary>
       public MoveDatacenter() : base() {
          _opName = ResourceHelper.ResourceService.GetString("Core_MoveDatacenter_Ctor_OperationName");
@@ -106,6 +105,30 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
          // True marks Server as used only to resolve data center names, not as a filter on objects
          // that are already resolved.
          isServerParameterObnOnly = true;
+      }
+
+      protected override List<TaskInterop> DoWork(EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation client, List<EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop> moList)
+      {
+         var tasks = new List<TaskInterop>();
+         foreach (DatacenterInterop datacenter in CommonUtil.DowncastList<EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop, DatacenterInterop>(CommonUtil.NullToDefault(moList)))
+         {
+            if (ShouldProcess(datacenter.Name, _opName))
+            {
+               try
+               {
+                  TaskInterop task = client.InventoryService.MoveDatacenter(datacenter, _destination.ConvertToVersion<VIContainerInterop>(), ShouldRunAsync);
+                  if (task != null)
+                  {
+                     tasks.Add(task);
+                  }
+               }
+               catch (Sdk.Types.V1.ErrorHandling.VimException.VimException ex)
+               {
+                  _messageHelper.WriteNonTerminatingError(ex);
+               }
+            }
+         }
+         return tasks;
       }
 
       protected override Type[] AffectedObjectTypes { get { return new[] { typeof(Datacenter) }; } }

@@ -171,5 +171,53 @@ namespace ViServer
             return (null, null);
          });
       }
+
+      /// <summary>
+      /// Renames a pool or vApp below a root pool and sets its processor and memory allocation (the parts the config
+      /// gives); the root pool is refused, as its allocation is the compute resource's.
+      /// </summary>
+      [Operation("UpdateConfig")]
+      private WireValue UpdateConfig(Ref self, XElement operation, Session session)
+      {
+         var pool = PoolId(self) is string id ? Inventory.FindPool(id)
+            : throw new VimFaultException("InvalidArgument", "The root pool's configuration cannot be changed.", ("invalidProperty", WireValue.Str("config")));
+         var name = (string)operation.Element(Vim + "name");
+         if (!string.IsNullOrEmpty(name) && name != pool.Name && Inventory.Data.ResourcePools.Any(p => p.Parent == pool.Parent && p.Name == name))
+         {
+            throw new VimFaultException("DuplicateName", "The name '" + name + "' already exists.", ("name", WireValue.Str(name)), ("object", self));
+         }
+         var config = operation.Element(Vim + "config");
+         pool.Name = string.IsNullOrEmpty(name) ? pool.Name : name;
+         pool.Cpu = config?.Element(Vim + "cpuAllocation") == null ? pool.Cpu : Allocation(config.Element(Vim + "cpuAllocation"));
+         pool.Memory = config?.Element(Vim + "memoryAllocation") == null ? pool.Memory : Allocation(config.Element(Vim + "memoryAllocation"));
+         return null;
+      }
+
+      /// <summary>
+      /// Removes a folder below the vm folder in a task, with the folders below it; the machines in them are
+      /// unregistered and their vApps removed. Another folder is refused, as the operation is the vm folders' own.
+      /// </summary>
+      [Operation("UnregisterAndDestroy_Task")]
+      private WireValue UnregisterAndDestroy(Ref self, XElement operation, Session session)
+      {
+         var folder = self?.Type == "Folder" ? Inventory.Data.Folders.FirstOrDefault(f => f.Id == self.Value) : null;
+         if (folder == null || Inventory.FolderKind(folder.Id) != Inventory.VmFolder)
+         {
+            throw Inventory.Exists(self) ? new VimFaultException("NotSupported", "The folder '" + self.Value + "' holds no machines.") : NotFound(self);
+         }
+         return Inventory.RunTask("UnregisterAndDestroy_Task", "Folder.unregisterAndDestroy", self, folder.Name, session.UserName, () =>
+         {
+            var gone = new List<string> { folder.Id };
+            for (var i = 0; i < gone.Count; i++)
+            {
+               gone.AddRange(Inventory.Data.Folders.Where(f => f.Parent == gone[i]).Select(f => f.Id));
+            }
+            var vapps = Inventory.Data.ResourcePools.Where(p => p.VApp && gone.Contains(p.Folder)).Select(p => p.Id).ToList();
+            Inventory.Data.Vms.RemoveAll(v => gone.Contains(v.Folder) || vapps.Contains(v.ResourcePool));
+            Inventory.Data.ResourcePools.RemoveAll(p => vapps.Contains(p.Id));
+            Inventory.Data.Folders.RemoveAll(f => gone.Contains(f.Id));
+            return (null, null);
+         });
+      }
    }
 }

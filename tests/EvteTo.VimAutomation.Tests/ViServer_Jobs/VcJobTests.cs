@@ -84,5 +84,33 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Contains("NoSuch", Lines(ps, "try { Remove-Cluster -Cluster NoSuch -Confirm:$false } catch { $_.ToString() }").Single());
          ViServerJob.RunScript(ps, "Disconnect-VIServer -Confirm:$false");
       }
+
+      /// <summary>
+      /// Renames and moves a datacenter and a folder, moves a cluster, machines, a vApp and a pool across folders and
+      /// pools, removes a machine folder with its template, changes a pool's allocation.
+      /// </summary>
+      [Fact]
+      public void FoldersDatacentersAndInventory()
+      {
+         Start(out var inventory, out var server, out var ps);
+         using var _ = server;
+         using var __ = ps;
+         Assert.Equal("Lab2", Lines(ps, "Set-Datacenter -Datacenter Lab -Name Lab2 | ForEach-Object Name").Single());
+         Assert.Equal("Archive", Lines(ps, "Move-Datacenter -Datacenter Lab2 -Destination (Get-Folder Archive) | ForEach-Object { $_.ParentFolder.Name }").Single());
+         Assert.Equal("group-archive", inventory.Data.Datacenters.Single(d => d.Name == "Lab2").Parent);
+         Assert.Contains("cannot contain a datacenter", Lines(ps, "Move-Datacenter -Datacenter Old -Destination (Get-Folder Branch) -ErrorAction SilentlyContinue; $Error[0].ToString()").Single());
+         Assert.Equal("Prod", Lines(ps, "Set-Folder -Folder Production -Name Prod | ForEach-Object Name").Single());
+         Assert.Equal("Templates", Lines(ps, "Move-Folder -Folder Prod -Destination (Get-Folder Templates) | ForEach-Object { $_.Parent.Name }").Single());
+         ViServerJob.RunScript(ps, "Move-Inventory -Item (Get-Inventory -Name Cluster01) -Destination (Get-Folder Branch); Move-Inventory -Item (Get-VM web01),(Get-VApp Shop) -Destination (Get-Folder Prod)");
+         Assert.Equal(("group-h23", "group-v21", "group-v21"), (inventory.Data.ComputeResource.Folder, inventory.FindVm("vm-31").Folder, inventory.FindPool("resgroup-v43").Folder));
+         Assert.Equal(new[] { "db01", "Shop", "web01" }, Lines(ps, "Get-Inventory -Location (Get-Folder Prod) -NoRecursion | Sort-Object Name | ForEach-Object Name"));
+         ViServerJob.RunScript(ps, "Move-Inventory -Item (Get-ResourcePool Test) -Destination (Get-ResourcePool Dev)");
+         Assert.Equal("resgroup-41", inventory.FindPool("resgroup-42").Parent);
+         Assert.Equal("Dev2|High|2048", Lines(ps, "Set-ResourcePool -ResourcePool Dev -CpuSharesLevel High -MemLimitMB 2048 -Name Dev2 | Out-Null; Get-ResourcePool Dev2 | ForEach-Object { '{0}|{1}|{2}' -f $_.Name, $_.CpuSharesLevel, $_.MemLimitMB }").Single());
+         ViServerJob.RunScript(ps, "Remove-Inventory -Item (Get-Folder Templates) -Confirm:$false");
+         Assert.DoesNotContain(inventory.Data.Vms, v => v.Name == "linux-tmpl" || v.Name == "web01");
+         Assert.DoesNotContain(inventory.Data.Folders, f => f.Name == "Templates" || f.Name == "Prod");
+         ViServerJob.RunScript(ps, "Disconnect-VIServer -Confirm:$false");
+      }
    }
 }
