@@ -13,7 +13,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
 {
    /// <summary>
    /// Moves application bundles into a folder, resource pool, another bundle, host, cluster or
-   /// datacenter; the work itself is done by VAppCmdletBase.
+   /// datacenter; VAppCmdletBase gives the bundles, DoWork moves each through the vApp service.
    /// </summary>
    [Cmdlet(VerbsCommon.Move, "VApp",
            SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Medium)]
@@ -66,6 +66,31 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
          // Fails when the destination cannot hold an application bundle.
          SharedParameterHelper.TryValidateVAppParentContainer(_destination.ConvertToVersion<EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VIContainerInterop>());
          return true;
+      }
+
+      protected override System.Collections.Generic.List<EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop> DoWork(
+         EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation client, System.Collections.Generic.List<EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop> moList)
+      {
+         var tasks = new System.Collections.Generic.List<EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop>();
+         foreach (var vapp in CommonUtil.DowncastList<EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop, EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VAppInterop>(CommonUtil.NullToDefault(moList)))
+         {
+            if (ShouldProcess(vapp.Name, _opName))
+            {
+               try
+               {
+                  var task = client.VappService.MoveVApp(vapp, _destination.ConvertToVersion<EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VIContainerInterop>(), ShouldRunAsync);
+                  if (task != null)
+                  {
+                     tasks.Add(task);
+                  }
+               }
+               catch (EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException e)
+               {
+                  _messageHelper.WriteNonTerminatingError(e);
+               }
+            }
+         }
+         return tasks;
       }
 
       #endregion

@@ -112,5 +112,26 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.DoesNotContain(inventory.Data.Folders, f => f.Name == "Templates" || f.Name == "Prod");
          ViServerJob.RunScript(ps, "Disconnect-VIServer -Confirm:$false");
       }
+
+      /// <summary>Lists, creates, changes, moves, starts, stops and removes vApps; the vApp's machine follows its state.</summary>
+      [Fact]
+      public void VApps()
+      {
+         Start(out var inventory, out var server, out var ps);
+         using var _ = server;
+         using var __ = ps;
+         Assert.Equal("Shop|Stopped", Lines(ps, "Get-VApp | ForEach-Object { '{0}|{1}' -f $_.Name, $_.Status }").Single());
+         Assert.Equal("App2", Lines(ps, "New-VApp -Name App2 -Location (Get-Inventory -Name Cluster01) | ForEach-Object Name").Single());
+         ViServerJob.RunScript(ps, "Set-VApp -VApp Shop -Name Shop2 -MemReservationMB 512 -Confirm:$false");
+         var shop = inventory.FindPool("resgroup-v43");
+         Assert.Equal(("Shop2", 512L), (shop.Name, shop.Memory.Reservation));
+         Assert.Equal("ResourcePool-resgroup-41", Lines(ps, "Move-VApp -VApp Shop2 -Destination (Get-ResourcePool Dev) | ForEach-Object ParentId").Single());
+         Assert.Equal("Started|PoweredOn", Lines(ps, "Start-VApp -VApp Shop2 | ForEach-Object { '{0}|{1}' -f $_.Status, (Get-VM shop01).PowerState }").Single());
+         Assert.Equal("Stopped|PoweredOff", Lines(ps, "Stop-VApp -VApp Shop2 -Confirm:$false | ForEach-Object { '{0}|{1}' -f $_.Status, (Get-VM shop01).PowerState }").Single());
+         ViServerJob.RunScript(ps, "Remove-VApp -VApp App2 -Confirm:$false");
+         Assert.Equal(new[] { "Shop2|Stopped|512" }, Lines(ps, "Get-VApp | ForEach-Object { '{0}|{1}|{2}' -f $_.Name, $_.Status, $_.MemReservationMB }"));
+         Assert.Contains("NoSuch", Lines(ps, "Get-VApp -Name NoSuch -ErrorAction SilentlyContinue; $Error[0].ToString()").Single());
+         ViServerJob.RunScript(ps, "Disconnect-VIServer -Confirm:$false");
+      }
    }
 }
