@@ -167,15 +167,16 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
       internal void ValidateGroups()
       {
          // A rule may only tie groups from the same cluster, so mismatched groups are rejected
-         // before anything is sent.
-         if (!VMGroup.Cluster.Equals(VMHostGroup.Cluster))
+         // before anything is sent. Clusters are compared by Uid: each group holds its own
+         // cluster object, never the same instance.
+         if (VMGroup.Cluster.Uid != VMHostGroup.Cluster.Uid)
             throw ViCore.Util10.ExceptionHelper.NewInvalidArgument("ViCore_NewDrsVMHostRule_TryValidateParameterList_OnBeginProcessing_CheckGroupClusters", "VMHostGroup");
 
          // The Cluster check is skipped when no cluster is given, and the groups' own cluster is
          // used.
          if (Cluster != null)
          {
-            if (!VMGroup.Cluster.Equals(Cluster))
+            if (VMGroup.Cluster.Uid != Cluster.Uid)
                throw ViCore.Util10.ExceptionHelper.NewInvalidArgument("ViCore_NewDrsVMHostRule_TryValidateParameterList_OnBeginProcessing_GroupsDontResideOnCluster", "Cluster", Cluster.Name);
          }
          return;

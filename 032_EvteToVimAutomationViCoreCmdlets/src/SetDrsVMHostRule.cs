@@ -178,7 +178,8 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
       {
          bool retVal = true;
 
-         if (VMGroup != null && !VMGroup.Cluster.Equals(drsVMHostRule.Cluster))
+         // Clusters are compared by Uid: the group and the rule hold their own cluster objects.
+         if (VMGroup != null && VMGroup.Cluster.Uid != drsVMHostRule.Cluster.Uid)
          {
             EvteTo.VimAutomation.Sdk.Interop.V1.CoreServiceFactory.CoreService.ErrorService.ProcessError(
                (EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException)EvteTo.VimAutomation.ViCore.Util10.ExceptionHelper.NewInvalidArgument("ViCore_SetDrsVMHostRule_ValidateGroups_VMGroupDoesntResideOnCluster",
@@ -186,7 +187,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
             retVal = false;
          }
 
-         if (VMHostGroup != null && !VMHostGroup.Cluster.Equals(drsVMHostRule.Cluster))
+         if (VMHostGroup != null && VMHostGroup.Cluster.Uid != drsVMHostRule.Cluster.Uid)
          {
             EvteTo.VimAutomation.Sdk.Interop.V1.CoreServiceFactory.CoreService.ErrorService.ProcessError(
                (EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException)EvteTo.VimAutomation.ViCore.Util10.ExceptionHelper.NewInvalidArgument("ViCore_SetDrsVMHostRule_ValidateGroups_VMHostGroupDoesntResideOnCluster",

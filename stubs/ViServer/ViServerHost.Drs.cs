@@ -19,10 +19,11 @@ namespace ViServer
          ("dasVmConfigSpec", "dasVmConfig", "ClusterDasVmConfigInfo", "key")
       };
 
-      /// <summary>The text naming a list item: a reference's "Type:id", else the value.</summary>
+      /// <summary>The text naming a list item: a reference's "Type:id", else the value (a typed one's too).</summary>
       private static string KeyText(JsonNode key)
       {
-         return key is JsonObject reference && reference["_ref"] != null ? (string)reference["_ref"] : key?.ToString();
+         return key is JsonObject reference && reference["_ref"] != null ? (string)reference["_ref"]
+            : key is JsonObject typed && typed["_prim"] != null ? typed["value"]?.ToString() : key?.ToString();
       }
 
       /// <summary>The items of a list of the cluster's configurationEx (as the data holds it: an _arrayOf, a plain array or one item).</summary>
@@ -39,12 +40,12 @@ namespace ViServer
          return result;
       }
 
-      /// <summary>The references a member holds (an _arrayOf, a plain array or one reference), as "Type:id".</summary>
-      private static List<string> RefsOf(JsonNode node)
+      /// <summary>The items a member holds (an _arrayOf, a plain array or one item).</summary>
+      private static List<JsonNode> Items(JsonNode node)
       {
          var items = node is JsonObject wrapped && wrapped["_arrayOf"] != null ? wrapped["items"] as JsonArray
             : node is JsonArray array ? array : new JsonArray(node?.DeepClone());
-         return items.Where(i => i != null).Select(KeyText).ToList();
+         return items.Where(i => i != null).ToList();
       }
 
       /// <summary>The fault of a spec editing or removing an item the cluster lacks, or adding one whose name it has; null when all fit.</summary>
@@ -97,7 +98,7 @@ namespace ViServer
                {
                   if (kind.List == "rule")
                   {
-                     info["key"] = items.Select(i => int.TryParse(i["key"]?.ToString(), out var n) ? n : 0).DefaultIfEmpty(0).Max() + 1;
+                     info["key"] = (long)items.Select(i => int.TryParse(i["key"]?.ToString(), out var n) ? n : 0).DefaultIfEmpty(0).Max() + 1;
                   }
                   items.Add(info);
                }
@@ -107,6 +108,34 @@ namespace ViServer
                }
             }
          }
+      }
+
+      /// <summary>
+      /// Applies a recommendation of the cluster (its recommendation property in the data): each migration moves its
+      /// machine to the destination host; the recommendation is then gone. An unknown key is refused with InvalidArgument.
+      /// </summary>
+      [Operation("ApplyRecommendation")]
+      private WireValue ApplyRecommendation(Ref self, XElement operation, Session session)
+      {
+         var cluster = FindCompute(self);
+         var key = (string)operation.Element(Vim + "key");
+         var recommendations = cluster.Props["recommendation"] is JsonObject wrapped ? wrapped["items"] as JsonArray : null;
+         var recommendation = recommendations?.FirstOrDefault(r => (string)r["key"] == key);
+         if (recommendation == null)
+         {
+            throw new VimFaultException("InvalidArgument", "A specified parameter was not correct: key.", ("invalidProperty", WireValue.Str("key")));
+         }
+         foreach (var action in Items(recommendation["action"]))
+         {
+            var migration = action?["drsMigration"];
+            var vm = migration == null ? null : Inventory.FindVm(KeyText(migration["vm"]).Split(':')[1]);
+            if (vm != null)
+            {
+               vm.Host = KeyText(migration["destination"]).Split(':')[1];
+            }
+         }
+         recommendations.Remove(recommendation);
+         return null;
       }
    }
 }

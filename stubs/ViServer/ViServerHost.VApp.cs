@@ -1,5 +1,5 @@
 // Stands in for the VI server's SOAP endpoint (/sdk, urn:vim25) as a VC: its vApps created in a pool (their
-// machines' folder given) and stopped with their machines; starting, moving, changing and removing them are the
+// machines' folder given), stopped with their machines and unregistered with them; starting, moving and changing them are the
 // pool operations of ViServerHost.Changes.cs and ViServerHost.Vc.cs.
 using System;
 using System.Linq;

@@ -15,6 +15,20 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          return ViServerJob.RunScript(ps, $"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
       }
 
+      /// <summary>Disconnects at the end of a test, passed or not (the connections outlive the session in this process).</summary>
+      private sealed class Disconnecting : System.IDisposable
+      {
+         private readonly PowerShell _ps;
+
+         public Disconnecting(PowerShell ps) => _ps = ps;
+
+         public void Dispose()
+         {
+            _ps.Commands.Clear();
+            _ps.AddScript("Disconnect-VIServer -Server * -Force -Confirm:$false -ErrorAction SilentlyContinue").Invoke();
+         }
+      }
+
       private static string[] Lines(PowerShell ps, string script) => ViServerJob.RunScript(ps, script).Select(o => o.ToString()).ToArray();
 
       /// <summary>Connects to the VC and reads its machines, hosts (in the cluster and standalone), datastores and inventory.</summary>
@@ -24,6 +38,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Start(out var inventory, out var server, out var ps);
          using var _ = server;
          using var __ = ps;
+         using var ___ = new Disconnecting(ps);
          Assert.Equal("vpx", Lines(ps, "$DefaultVIServer.ProductLine").Single());
          Assert.Equal(new[] { "app01|esx3.lab.local", "db01|esx2.lab.local", "shop01|esx1.lab.local", "web01|esx1.lab.local" },
             Lines(ps, "Get-VM | Where-Object Name -ne linux-tmpl | Sort-Object Name | ForEach-Object { '{0}|{1}' -f $_.Name, $_.VMHost.Name }"));
@@ -33,7 +48,6 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Equal("True|FullyAutomated", Lines(ps, "Get-Inventory -Name Cluster01 | ForEach-Object { '{0}|{1}' -f $_.HAEnabled, $_.DrsAutomationLevel }").Single());
          Assert.Equal(new[] { "Production", "Templates" }, Lines(ps, "Get-Inventory -Location (Get-Folder vm) -NoRecursion | Where-Object { $_ -is [EvteTo.VimAutomation.ViCore.Types.V1.Inventory.Folder] } | Sort-Object Name | ForEach-Object Name"));
          Assert.Single(Lines(ps, "Get-Inventory -Name nothing-such -ErrorAction SilentlyContinue; $Error[0].ToString()"), e => e.Contains("nothing-such"));
-         ViServerJob.RunScript(ps, "Disconnect-VIServer -Confirm:$false");
       }
 
       /// <summary>The vi: and vis: drives list the VC's root, a datacenter's folders, the cluster's hosts and root pool and a folder's machines.</summary>
@@ -54,6 +68,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Start(out var inventory, out var server, out var ps);
          using var _ = server;
          using var __ = ps;
+         using var ___ = new Disconnecting(ps);
          Assert.Equal(new[] { "Archive", "DC1", "Lab" }, Lines(ps, "Get-ChildItem vi:\\ | Sort-Object Name | ForEach-Object Name"));
          Assert.Equal($"127.0.0.1@{server.Port}", Lines(ps, "Get-ChildItem vis:\\ | ForEach-Object Name").Single());
          Assert.Equal(new[] { "datastore", "host", "network", "vm" }, Lines(ps, "Get-ChildItem vi:\\DC1 | Sort-Object Name | ForEach-Object Name"));
@@ -62,7 +77,6 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Equal("db01", Lines(ps, "Get-ChildItem vi:\\DC1\\vm\\Production | ForEach-Object Name").Single());
          Assert.Equal("Cluster01|True", Lines(ps, "Get-Item vi:\\DC1\\host\\Cluster01 | ForEach-Object { '{0}|{1}' -f $_.Name, $_.DrsEnabled }").Single());
          Assert.False((bool)ViServerJob.RunScript(ps, "Test-Path vi:\\DC1\\NoSuchFolder").Single().BaseObject);
-         ViServerJob.RunScript(ps, "Disconnect-VIServer -Confirm:$false");
       }
 
       /// <summary>Creates a cluster with HA and DRS, changes the first cluster's settings, moves the new one into a folder and removes it.</summary>
@@ -72,6 +86,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Start(out var inventory, out var server, out var ps);
          using var _ = server;
          using var __ = ps;
+         using var ___ = new Disconnecting(ps);
          Assert.Equal("C2|True|PartiallyAutomated", Lines(ps, "New-Cluster -Name C2 -Location (Get-Datacenter DC1) -HAEnabled -DrsEnabled -DrsAutomationLevel PartiallyAutomated | ForEach-Object { '{0}|{1}|{2}' -f $_.Name, $_.HAEnabled, $_.DrsAutomationLevel }").Single());
          var c2 = inventory.Data.ComputeResources.Single(c => c.Name == "C2");
          Assert.True(c2.Cluster);
@@ -82,7 +97,6 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          ViServerJob.RunScript(ps, "Remove-Cluster -Cluster C2 -Confirm:$false");
          Assert.DoesNotContain(c2, inventory.Data.ComputeResources);
          Assert.Contains("NoSuch", Lines(ps, "try { Remove-Cluster -Cluster NoSuch -Confirm:$false } catch { $_.ToString() }").Single());
-         ViServerJob.RunScript(ps, "Disconnect-VIServer -Confirm:$false");
       }
 
       /// <summary>
@@ -95,6 +109,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Start(out var inventory, out var server, out var ps);
          using var _ = server;
          using var __ = ps;
+         using var ___ = new Disconnecting(ps);
          Assert.Equal("Lab2", Lines(ps, "Set-Datacenter -Datacenter Lab -Name Lab2 | ForEach-Object Name").Single());
          Assert.Equal("Archive", Lines(ps, "Move-Datacenter -Datacenter Lab2 -Destination (Get-Folder Archive) | ForEach-Object { $_.ParentFolder.Name }").Single());
          Assert.Equal("group-archive", inventory.Data.Datacenters.Single(d => d.Name == "Lab2").Parent);
@@ -110,7 +125,6 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          ViServerJob.RunScript(ps, "Remove-Inventory -Item (Get-Folder Templates) -Confirm:$false");
          Assert.DoesNotContain(inventory.Data.Vms, v => v.Name == "linux-tmpl" || v.Name == "web01");
          Assert.DoesNotContain(inventory.Data.Folders, f => f.Name == "Templates" || f.Name == "Prod");
-         ViServerJob.RunScript(ps, "Disconnect-VIServer -Confirm:$false");
       }
 
       /// <summary>Lists, creates, changes, moves, starts, stops and removes vApps; the vApp's machine follows its state.</summary>
@@ -120,6 +134,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Start(out var inventory, out var server, out var ps);
          using var _ = server;
          using var __ = ps;
+         using var ___ = new Disconnecting(ps);
          Assert.Equal("Shop|Stopped", Lines(ps, "Get-VApp | ForEach-Object { '{0}|{1}' -f $_.Name, $_.Status }").Single());
          Assert.Equal("App2", Lines(ps, "New-VApp -Name App2 -Location (Get-Inventory -Name Cluster01) | ForEach-Object Name").Single());
          ViServerJob.RunScript(ps, "Set-VApp -VApp Shop -Name Shop2 -MemReservationMB 512 -Confirm:$false");
@@ -131,7 +146,39 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          ViServerJob.RunScript(ps, "Remove-VApp -VApp App2 -Confirm:$false");
          Assert.Equal(new[] { "Shop2|Stopped|512" }, Lines(ps, "Get-VApp | ForEach-Object { '{0}|{1}|{2}' -f $_.Name, $_.Status, $_.MemReservationMB }"));
          Assert.Contains("NoSuch", Lines(ps, "Get-VApp -Name NoSuch -ErrorAction SilentlyContinue; $Error[0].ToString()").Single());
-         ViServerJob.RunScript(ps, "Disconnect-VIServer -Confirm:$false");
+      }
+
+      /// <summary>
+      /// The cluster's DRS rules, machine-host rules and groups made, changed and removed, its recommendation applied
+      /// (the machine moves to the destination host), its HA primary host found.
+      /// </summary>
+      [Fact]
+      public void Drs()
+      {
+         Start(out var inventory, out var server, out var ps);
+         using var _ = server;
+         using var __ = ps;
+         using var ___ = new Disconnecting(ps);
+         const string cluster = "-Cluster Cluster01";
+         Assert.Equal("Together", Lines(ps, $"New-DrsRule {cluster} -Name Together -KeepTogether $true -VM web01,shop01 | ForEach-Object Name").Single());
+         ViServerJob.RunScript(ps, $"Set-DrsRule -Rule (Get-DrsRule {cluster} -Name Together) -Enabled $false; Remove-DrsRule -Rule (Get-DrsRule {cluster} -Name SeparateWebDb) -Confirm:$false");
+         Assert.Equal("Together|False|VMAffinity", Lines(ps, $"Get-DrsRule {cluster} | ForEach-Object {{ '{{0}}|{{1}}|{{2}}' -f $_.Name, $_.Enabled, $_.Type }}").Single());
+         Assert.Contains("Invalid vm count", Lines(ps, $"New-DrsRule {cluster} -Name Bad -KeepTogether $false -VM web01 -ErrorAction SilentlyContinue; $Error[0].ToString()").Single());
+
+         ViServerJob.RunScript(ps, $"New-DrsClusterGroup {cluster} -Name RackB -VMHost esx2.lab.local; Set-DrsClusterGroup -DrsClusterGroup (Get-DrsClusterGroup {cluster} -Name WebVms) -VM shop01 -Add");
+         Assert.Equal(new[] { "RackA|esx1.lab.local", "RackB|esx2.lab.local", "WebVms|web01,shop01" }, Lines(ps, $"Get-DrsClusterGroup {cluster} | Sort-Object Name | ForEach-Object {{ '{{0}}|{{1}}' -f $_.Name, ($_.Member -join ',') }}"));
+         Assert.Equal("WebOnA|MustRunOn", Lines(ps, $"New-DrsVMHostRule {cluster} -Name WebOnA -VMGroup (Get-DrsClusterGroup {cluster} -Name WebVms) -VMHostGroup (Get-DrsClusterGroup {cluster} -Name RackA) -Type MustRunOn | ForEach-Object {{ '{{0}}|{{1}}' -f $_.Name, $_.Type }}").Single());
+         Assert.Equal("ShouldRunOn", Lines(ps, $"Set-DrsVMHostRule -Rule (Get-DrsVMHostRule {cluster} -Name WebOnA) -Type ShouldRunOn | Out-Null; Get-DrsVMHostRule {cluster} -Name WebOnA | ForEach-Object Type").Single());
+         ViServerJob.RunScript(ps, $"Remove-DrsVMHostRule -Rule (Get-DrsVMHostRule {cluster} -Name WebOnA) -Confirm:$false; Remove-DrsClusterGroup -DrsClusterGroup (Get-DrsClusterGroup {cluster} -Name RackB) -Confirm:$false");
+         Assert.Equal(new[] { "RackA", "WebVms" }, Lines(ps, $"Get-DrsClusterGroup {cluster} | Sort-Object Name | ForEach-Object Name"));
+         Assert.Empty(Lines(ps, $"Get-DrsVMHostRule {cluster}"));
+
+         Assert.Equal("db01|Balance average CPU loads.", Lines(ps, $"Get-DrsRecommendation {cluster} | ForEach-Object {{ '{{0}}|{{1}}' -f $_.Target, $_.Reason }}").Single());
+         ViServerJob.RunScript(ps, $"Get-DrsRecommendation {cluster} | Invoke-DrsRecommendation");
+         Assert.Equal("host-11", inventory.FindVm("vm-32").Host);
+         Assert.Empty(Lines(ps, $"Get-DrsRecommendation {cluster}"));
+         Assert.Equal("esx1.lab.local", Lines(ps, $"Get-HAPrimaryVMHost {cluster} | ForEach-Object Name").Single());
+         Assert.Contains("Ha cluster required", Lines(ps, "New-Cluster -Name C3 -Location (Get-Datacenter DC1) | Out-Null; Get-HAPrimaryVMHost -Cluster C3 -ErrorAction SilentlyContinue; $Error[0].ToString()").Single());
       }
    }
 }

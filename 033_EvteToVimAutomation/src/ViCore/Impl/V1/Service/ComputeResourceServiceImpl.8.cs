@@ -42,11 +42,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          // throws before any server call. Each element must also be castable to DrsClusterGroup.
          Types.V1.Inventory.Cluster cluster = ((Types.V1.Cluster.DrsClusterGroup)groupsOnSingleCluster[0]).Cluster;
 
-         // Only VM-type groups are listed here, so a host group passed in is never found and is
-         // silently left out of the remove spec.
+         // Groups of both types are listed (only VM groups were, so a host group passed in was
+         // never found and silently left out of the remove spec).
          var moRefNameDictionary = _client.ComputeResourceService
-            //First, get the groups of the queried type that are defined on specified cluster
-            .GetDrsClusterGroup(null, MoHelper.ConvertToVersion<ClusterInterop>(cluster), DrsClusterGroupType.VMGroup, null)
+            //First, get the groups that are defined on specified cluster
+            .GetDrsClusterGroup(null, MoHelper.ConvertToVersion<ClusterInterop>(cluster), null, null)
             // Extract the name of the cluster group from the interop
             .Select(clGroup => clGroup.Name).ToList();
 
@@ -523,13 +523,14 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                         drsRuleVmList.Add(InteropHelper.ConvertToStringId(drsMoRef));
                      }
 
-                     // Against an anti-affinity spec, the rule is cast to an anti-affinity rule
-                     // even when its type is affinity. Any other type is never reported as a
-                     // conflict.
+                     // Against an anti-affinity spec, an affinity rule conflicts if the spec's
+                     // first two VMs are both in it (the rule was cast to an anti-affinity rule,
+                     // which it is not, and the check threw). Any other type is never reported as
+                     // a conflict.
                      if (rule.Type == ResourceSchedulingRuleType.VMAffinity)
                      {
-                        bConflict =
-                           CheckAntiAffinityDrsRuleForConflict((DrsVMAntiAffinityRule)rule, drsRuleVmList);
+                        var affinityVms = new List<string>(((DrsVMAffinityRule)rule).VMIds);
+                        bConflict = drsRuleVmList.Count > 1 && affinityVms.Contains(drsRuleVmList[0]) && affinityVms.Contains(drsRuleVmList[1]);
                      }
                      else
                      {
