@@ -10,7 +10,7 @@ using System.Xml.Linq;
 
 namespace ViServer
 {
-   public static class InternalVim
+   public static partial class InternalVim
    {
       public static readonly XNamespace Ns = "urn:internalvim25";
 
@@ -57,6 +57,10 @@ namespace ViServer
                         .Select(p => El("property", El("name", p), El("type", p.EndsWith("ID") && p != "UUID" ? "long" : "string"))))) };
             case "ExecuteSoap":
                return new[] { El("returnval", ExecuteSoap(operation, inventory)) };
+         }
+         if (InvokeDrm(name, operation, inventory) is IEnumerable<XElement> answered)
+         {
+            return answered;
          }
          throw new VimFaultException("MethodFault", "The operation " + name + " is not supported by this server.");
       }

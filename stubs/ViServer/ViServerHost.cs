@@ -64,6 +64,7 @@ namespace ViServer
       public void Start(int port)
       {
          Port = port;
+         InternalVim.BundleUrl = "http://127.0.0.1:" + port + InternalVim.BundlePath;
          _listener = new HttpListener();
          _listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
          _listener.Start();

@@ -180,5 +180,29 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Equal("esx1.lab.local", Lines(ps, $"Get-HAPrimaryVMHost {cluster} | ForEach-Object Name").Single());
          Assert.Contains("Ha cluster required", Lines(ps, "New-Cluster -Name C3 -Location (Get-Datacenter DC1) | Out-Null; Get-HAPrimaryVMHost -Cluster C3 -ErrorAction SilentlyContinue; $Error[0].ToString()").Single());
       }
+
+      /// <summary>The cluster's DRM dump history read through the internal API, and a bundle of its latest two dumps downloaded.</summary>
+      [Fact]
+      public void DrmInfo()
+      {
+         Start(out var inventory, out var server, out var ps);
+         using var _ = server;
+         using var __ = ps;
+         using var ___ = new Disconnecting(ps);
+         EvteTo.VimAutomation.Sdk.Util10Ps.ComponentManagement.ComponentManager.StartComponents(new[] { typeof(EvteTo.VimAutomation.HA.Commands.HACmdletsComponentImpl) });
+         ViServerJob.RunScript(ps, $"Import-Module '{typeof(EvteTo.VimAutomation.HA.Commands.GetDrmInfo).Assembly.Location}'");
+         Assert.Equal("Cluster01|3|2026-01-05 08:00|2026-01-06 08:00", Lines(ps, "Get-DrmInfo -Cluster Cluster01 -WarningAction SilentlyContinue | ForEach-Object { '{0}|{1}|{2:yyyy-MM-dd HH:mm}|{3:yyyy-MM-dd HH:mm}' -f $_.Cluster.Name, $_.TotalNumberOfDumpFiles, $_.EarliestDumpFileTimestamp.ToUniversalTime(), $_.LatestDumpFileTimestamp.ToUniversalTime() }").Single());
+         var folder = System.IO.Directory.CreateDirectory(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "drm-" + System.Guid.NewGuid().ToString("N"))).FullName;
+         try
+         {
+            var bundle = Lines(ps, $"Get-DrmInfo -Cluster Cluster01 -DestinationPath '{folder}' -NumFiles 2 -WarningAction SilentlyContinue | ForEach-Object {{ $_.Bundle.FullName }}").Single();
+            Assert.Equal(new[] { "drmdump-20260105-090000.gz", "drmdump-20260106-080000.gz" }, System.IO.File.ReadAllLines(bundle).Skip(1).ToArray());
+         }
+         finally
+         {
+            System.IO.Directory.Delete(folder, true);
+         }
+         Assert.Contains("'DestinationPath' parameter value: does not exist", Lines(ps, "try { Get-DrmInfo -Cluster Cluster01 -DestinationPath /no/such/folder -WarningAction SilentlyContinue } catch { $_.ToString() }").Single());
+      }
    }
 }

@@ -176,7 +176,7 @@ namespace EvteTo.VimAutomation.HA.Commands
             if (!_destinationDirectoryInfo.Exists)
             {
                throw ExceptionHelper.MakeDistributedTerminatingError(ViCore.Util10.ExceptionHelper.NewInvalidArgument(
-                  "GetDrmInfo_InputParameters_NonExistingDestinationPath", "DestinationPath"));
+                  "GetDrmInfo_InputParameters_NonExistingDestinationPath", "DestinationPath", "DestinationPath"));
             }
          }
       }
@@ -295,7 +295,7 @@ namespace EvteTo.VimAutomation.HA.Commands
                var vimEx = ExceptionHelper.CreateClientSideException(
                   "GetDrmInfo_OperationFailed", VimException.ErrorCategory.InternalError,
                   cluster, ex, typeof(VimException.VimException),
-                  ResourceHelper.ResourceService, client.ConnectionId, ex.Message);
+                  ResourceHelper.ResourceService, client.ConnectionId, cluster.Name, ex.Message);
 
                CoreServiceFactory.CoreService.ErrorService.ProcessError(vimEx);
             }
@@ -323,7 +323,7 @@ namespace EvteTo.VimAutomation.HA.Commands
                var vimEx = ExceptionHelper.CreateClientSideException(
                   "GetDrmInfo_OperationFailed", VimException.ErrorCategory.InternalError,
                   cluster, ex, typeof(VimException.VimException),
-                  ResourceHelper.ResourceService, client.ConnectionId, ex.Message);
+                  ResourceHelper.ResourceService, client.ConnectionId, cluster.Name, ex.Message);
 
                CoreServiceFactory.CoreService.ErrorService.ProcessError(vimEx);
             }

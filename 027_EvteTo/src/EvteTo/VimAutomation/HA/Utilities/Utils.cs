@@ -6,7 +6,8 @@ namespace EvteTo.VimAutomation.HA.Utilities
 {
    class Utils
    {
-      private const string PATH_SEPARATOR = "\\";
+      // The platform's separator: a fixed "\\" made a destination "/tmp/x" the relative path "\\tmp\\x" off Windows.
+      private static readonly string PATH_SEPARATOR = Path.DirectorySeparatorChar.ToString();
 
       public string FormatDestinationPath(string url, string destinationPath)
       {
