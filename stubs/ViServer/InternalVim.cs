@@ -61,6 +61,10 @@ namespace ViServer
             case "ExecuteSoap":
                return new[] { El("returnval", ExecuteSoap(operation, inventory)) };
          }
+         if (InvokeDrm(name, operation, inventory) is IEnumerable<XElement> answered)
+         {
+            return answered;
+         }
          throw new VimFaultException("MethodFault", "The operation " + name + " is not supported by this server.");
       }
 
