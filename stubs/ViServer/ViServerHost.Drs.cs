@@ -40,14 +40,6 @@ namespace ViServer
          return result;
       }
 
-      /// <summary>The items a member holds (an _arrayOf, a plain array or one item).</summary>
-      private static List<JsonNode> Items(JsonNode node)
-      {
-         var items = node is JsonObject wrapped && wrapped["_arrayOf"] != null ? wrapped["items"] as JsonArray
-            : node is JsonArray array ? array : new JsonArray(node?.DeepClone());
-         return items.Where(i => i != null).ToList();
-      }
-
       /// <summary>The fault of a spec editing or removing an item the cluster lacks, or adding one whose name it has; null when all fit.</summary>
       private VimFaultException CheckClusterSpecs(EntityData cluster, XElement specXml)
       {

@@ -639,10 +639,11 @@ namespace ViServer
          return list;
       }
 
-      /// <summary>The items of a field: those of an array, a single value alone, none for null.</summary>
+      /// <summary>The items of a field: those of an array (also an _arrayOf's), a single value alone, none for null.</summary>
       private static IEnumerable<JsonNode> Items(JsonNode node)
       {
-         return node is JsonArray array ? array.ToList() : node == null ? Enumerable.Empty<JsonNode>() : new[] { node };
+         node = node is JsonObject wrapped && wrapped["_arrayOf"] != null ? wrapped["items"] : node;
+         return node is JsonArray array ? array.Where(i => i != null).ToList() : node == null ? Enumerable.Empty<JsonNode>() : new[] { node };
       }
 
       /// <summary>A value's text (a number or flag as the wire writes it); null for null.</summary>
