@@ -1,7 +1,7 @@
 // Stands in for the VI server's SOAP endpoint (/sdk, urn:vim25) as a VC: its settings (the OptionManager's
-// options, held in the data file) and its clusters: created in a host folder and reconfigured (their DRS and HA
+// options, held in the data file), its clusters: created in a host folder and reconfigured (their DRS and HA
 // settings, rules, groups and per-machine settings are the cluster's configurationEx in the data, changed as the
-// specs say).
+// specs say), pools renamed and reallocated, and machine folders removed with their machines.
 using System;
 using System.Collections.Generic;
 using System.Linq;
