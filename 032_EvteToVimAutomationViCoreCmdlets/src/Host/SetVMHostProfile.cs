@@ -180,6 +180,8 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
       /// </summary>
       protected override List<TaskInterop> DoWork(VIAutomation client, List<VIObjectCoreInterop> moList)
       {
+         // On a VC no host context fills the reference host: left at its placeholder, it is not given.
+         if (ParameterBinder.IsDefaultValue(_referenceHost)) _referenceHost = null;
          // The scope routes errors through ErrorCallback for the whole loop, so a reference-host
          // failure can end the command.
          using (var callCallback = new ErrorCallbackScope(new CustomErrorCallback(ErrorCallback)))
