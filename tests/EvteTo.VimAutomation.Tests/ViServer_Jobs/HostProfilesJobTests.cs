@@ -12,7 +12,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
    {
       /// <summary>
       /// Make, list, change, export, import and remove profiles; associate one with the standalone host, test its
-      /// compliance, ask for its input and apply it; the cmdlets' own errors on an existing file and an unknown variable.
+      /// compliance, ask for its input, apply it and dissociate it; the cmdlets' own errors on an existing file and an unknown variable.
       /// </summary>
       [Fact]
       public void HostProfiles()
@@ -45,6 +45,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Equal("vSwitch0|Backend,VM Network", Run("'{0}|{1}' -f (Get-VirtualSwitch -VMHost $h3 -Standard).Name, ((Get-VirtualPortGroup -VMHost $h3 | % Name | Sort-Object) -join ',')").Single());
          Assert.Empty(Run("Test-VMHostProfileCompliance -VMHost $h3"));
          Assert.Empty(Run("Get-VMHostProfileRequiredInput -VMHost $h3"));
+         Assert.Empty(Run("Remove-VMHostProfile -Entity $h3 -Confirm:$false; $h3 | Get-VMHostProfile"));
          Run("Disconnect-VIServer -Confirm:$false");
       }
    }
