@@ -1,4 +1,4 @@
-// Stands in for the VC's vSAN health endpoint (/vsanHealth, urn:vim25 requests in the /sdk session): its cluster
+// Stands in for the VC's Vsan health endpoint (/vsanHealth, urn:vim25 requests in the /sdk session): its cluster
 // health system answers a cluster's health summary from the data's VsanVcClusterHealthSystem object ("_clusters" by
 // cluster id) and takes an uploaded HCL database, which brings each cluster's HCL age and overall health up to date.
 using System;
