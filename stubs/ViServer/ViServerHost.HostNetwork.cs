@@ -393,6 +393,7 @@ namespace ViServer
                default: EditVnic(info, Text(change["device"]), spec); break;
             }
          }
+         UpdateProxySwitches(info, config);
          if (config["dnsConfig"] is JsonObject dns)
          {
             info["dnsConfig"] = dns.DeepClone();

@@ -63,9 +63,8 @@ namespace EvteTo.VimAutomation.Vds.Commands.Cmdlets
          foreach (var item in moList)
          {
             var vdSwitchPrivateVlan = (VDSwitchPrivateVlanInterop)item;
-            // The entry is identified in the prompt by its Uid, which is taken from the object
-            // itself.
-            string warningMessage = string.Format(Strings.Vds_RemoveVDSwitchPrivateVlan_DoWork_ActionMessage, vdSwitchPrivateVlan.Uid);
+            // The entry is identified in the prompt by its primary and secondary VLAN ids.
+            string warningMessage = string.Format(Strings.Vds_RemoveVDSwitchPrivateVlan_DoWork_ActionMessage, vdSwitchPrivateVlan.PrimaryVlanId, vdSwitchPrivateVlan.SecondaryVlanId);
 
             // ConfirmImpact is High, so every entry is confirmed by default; a declined entry is
             // skipped.

@@ -1,8 +1,11 @@
 using System;
 using System.Linq;
 using EvteTo.VimAutomation.Sdk.Types.V1;
+using EvteTo.VimAutomation.Vds.Interop.V1;
+using EvteTo.VimAutomation.Vds.Interop.V1.Service;
 using EvteTo.VimAutomation.Vds.Types.V1;
 using EvteTo.VimAutomation.Vds.Types.V1.Policy;
+using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking;
 using SecurityPolicy = EvteTo.VimAutomation.Vds.Types.V1.Policy.SecurityPolicy;
 using Vim = EvteTo.Vim;
@@ -10,9 +13,10 @@ using Vim = EvteTo.Vim;
 namespace EvteTo.VimAutomation.Vds.Impl.V1
 {
    /// <summary>
-   /// A policy of a switch, port group or port, read from the owner's port setting.
+   /// A policy of a switch, port group or port, read from the owner's port setting; the Set cmdlets find its
+   /// connection through its owner's.
    /// </summary>
-   public abstract class VDPolicyImpl : VDSwitchPolicy, VDPortgroupPolicy, VDPortPolicy
+   public abstract class VDPolicyImpl : VDSwitchPolicy, VDPortgroupPolicy, VDPortPolicy, VDObjectCoreInterop
    {
       internal readonly VDObjectImplBase Owner;
       protected readonly Vim.EvteToDVSPortSetting Setting;
@@ -30,6 +34,14 @@ namespace EvteTo.VimAutomation.Vds.Impl.V1
       public VDPort VDPort { get { return Owner as VDPort; } }
 
       public string Uid { get { return DistinguishedName.AppendRdn(Owner.Uid, "Policy", GetType().Name.Replace("Impl", string.Empty)); } }
+
+      public T ConvertToVersion<T>() { return (T)(object)this; }
+
+      public bool IsConvertableTo(Type toType) { return toType.IsInstanceOfType(this); }
+
+      VDClient VDObjectCoreInterop.GetClient() { return ((VDObjectCoreInterop)Owner).GetClient(); }
+
+      VIAutomation VIObjectCoreInterop.GetClient() { return ((VIObjectCoreInterop)Owner).GetClient(); }
 
       protected static bool Value(Vim.BoolPolicy policy) { return policy != null && policy.Value == true; }
 

@@ -164,7 +164,7 @@ namespace EvteTo.VimAutomation.Vds.Impl.V1.Service
                DefaultPortConfig = vlan != null ? new Vim.EvteToDVSPortSetting { Vlan = vlan } : null
             };
             return pg.View.ReconfigureDVPortgroup_Task(spec);
-         });
+         }, pg);
       }
 
       public TaskInterop RollbackVDPortgroup(VDPortgroupInterop portGroup)
@@ -213,7 +213,7 @@ namespace EvteTo.VimAutomation.Vds.Impl.V1.Service
          {
             entity.Key = portGroup.Key;
          }
-         return Import(entities, "applyToEntitySpecified");
+         return Import(entities, "applyToEntitySpecified", (VDPortgroupImpl)portGroup);
       }
 
       public IEnumerable<VDPortInterop> GetVDPort(VDSwitchInterop[] switches, VDPortgroupInterop[] portgroups, string[] key, bool? active, bool? connected, bool? uplink)
@@ -280,18 +280,19 @@ namespace EvteTo.VimAutomation.Vds.Impl.V1.Service
          }
       }
 
-      private TaskInterop Import(List<Vim.EntityBackupConfig> entities, string importType)
+      private TaskInterop Import(List<Vim.EntityBackupConfig> entities, string importType, VDPortgroupImpl changed = null)
       {
          return Run("VdsImpl_VDPortgroupServiceImpl_Import", () =>
             new Vim.DistributedVirtualSwitchManager(_client.VdsVimClient, _client.VdsVimClient.ServiceContent.DvSwitchManager)
-               .DVSManagerImportEntity_Task(entities.ToArray(), importType));
+               .DVSManagerImportEntity_Task(entities.ToArray(), importType), changed);
       }
 
-      private TaskInterop Run(string errorId, Func<Vim.ManagedObjectReference> start)
+      /// <summary>Starts a task; when it changes a port group, the task's result is the port group as changed, which the cmdlet writes.</summary>
+      private TaskInterop Run(string errorId, Func<Vim.ManagedObjectReference> start, VDPortgroupImpl changed = null)
       {
          try
          {
-            return VDHelper.ToTask(_client, start());
+            return changed == null ? VDHelper.ToTask(_client, start()) : VDHelper.ToCreateTask(_client, start(), t => VDHelper.GetPortgroup(_client, changed.MoRef));
          }
          catch (Exception ex)
          {

@@ -146,9 +146,10 @@ namespace EvteTo.VimAutomation.Vds.Impl.V1.Service
          {
             sw.View.UpdateViewData(VDHelper.SwitchProperties);
             var spec = BuildConfigSpec(sw.View.Config, contactDetails, contactName, linkDiscoveryProtocol, linkDiscoveryOperation, maxPorts, mtu, name, notes, numUplinkPorts);
+            // The task's result is the switch as changed, which the cmdlet writes.
             if (string.IsNullOrEmpty(version))
             {
-               return VDHelper.ToTask(_client, sw.View.ReconfigureDvs_Task(spec));
+               return VDHelper.ToCreateTask(_client, sw.View.ReconfigureDvs_Task(spec), t => VDHelper.GetSwitch(_client, sw.MoRef));
             }
             // A version change is an upgrade of the switch's product spec, done after the other changes.
             if (contactDetails != null || contactName != null || linkDiscoveryProtocol.HasValue || linkDiscoveryOperation.HasValue
@@ -156,7 +157,8 @@ namespace EvteTo.VimAutomation.Vds.Impl.V1.Service
             {
                VDHelper.WaitForTask(_client, sw.View.ReconfigureDvs_Task(spec));
             }
-            return VDHelper.ToTask(_client, sw.View.PerformDvsProductSpecOperation_Task("upgrade", new Vim.DistributedVirtualSwitchProductSpec { Version = version }));
+            return VDHelper.ToCreateTask(_client, sw.View.PerformDvsProductSpecOperation_Task("upgrade", new Vim.DistributedVirtualSwitchProductSpec { Version = version }),
+               t => VDHelper.GetSwitch(_client, sw.MoRef));
          }
          catch (Exception ex)
          {
@@ -440,7 +442,7 @@ namespace EvteTo.VimAutomation.Vds.Impl.V1.Service
          var sw = (VDSwitchImpl)vdSwitch;
          foreach (var entity in entities.Where(e => e.EntityType == "distributedVirtualSwitch")) entity.Key = sw.Key;
          if (!includePortgroups) entities = entities.Where(e => e.EntityType == "distributedVirtualSwitch").ToList();
-         return Import(entities, "applyToEntitySpecified");
+         return VDHelper.ToCreateTask(_client, new Vim.ManagedObjectReference(Import(entities, "applyToEntitySpecified").Id), t => VDHelper.GetSwitch(_client, sw.MoRef));
       }
 
       private TaskInterop Import(List<Vim.EntityBackupConfig> entities, string importType)

@@ -1,0 +1,351 @@
+// Stands in for the VI server's SOAP endpoint (/sdk, urn:vim25): distributed switches and their port groups
+// changed in place (name, ports, MTU, uplinks, contact, version, binding), their default port settings (VLAN and
+// policies) and port group override policy kept in the entity's props (config.defaultPortConfig.<policy>,
+// config.policy), the switch's private VLAN map (config.pvlanConfig), and the switch manager's export and import
+// of their backups (a backup's config blob is the switch's or port group's data as JSON).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using System.Text.Json;
+using System.Text.Json.Nodes;
+using System.Xml.Linq;
+
+namespace ViServer
+{
+   public sealed partial class ViServerHost
+   {
+      /// <summary>The types of the data objects a request's port settings hold, by "OwnerType.field".</summary>
+      private static readonly Dictionary<string, string> VdsFieldTypes = new Dictionary<string, string>
+      {
+         ["EvteToDVSPortSetting.blocked"] = "BoolPolicy",
+         ["EvteToDVSPortSetting.securityPolicy"] = "DVSSecurityPolicy",
+         ["DVSSecurityPolicy.allowPromiscuous"] = "BoolPolicy",
+         ["DVSSecurityPolicy.forgedTransmits"] = "BoolPolicy",
+         ["DVSSecurityPolicy.macChanges"] = "BoolPolicy",
+         ["EvteToDVSPortSetting.inShapingPolicy"] = "DVSTrafficShapingPolicy",
+         ["EvteToDVSPortSetting.outShapingPolicy"] = "DVSTrafficShapingPolicy",
+         ["DVSTrafficShapingPolicy.enabled"] = "BoolPolicy",
+         ["DVSTrafficShapingPolicy.averageBandwidth"] = "LongPolicy",
+         ["DVSTrafficShapingPolicy.peakBandwidth"] = "LongPolicy",
+         ["DVSTrafficShapingPolicy.burstSize"] = "LongPolicy",
+         ["EvteToDVSPortSetting.lacpPolicy"] = "EvteToUplinkLacpPolicy",
+         ["EvteToUplinkLacpPolicy.enable"] = "BoolPolicy",
+         ["EvteToUplinkLacpPolicy.mode"] = "StringPolicy",
+         ["EvteToDVSPortSetting.uplinkTeamingPolicy"] = "EvteToUplinkPortTeamingPolicy",
+         ["EvteToUplinkPortTeamingPolicy.policy"] = "StringPolicy",
+         ["EvteToUplinkPortTeamingPolicy.reversePolicy"] = "BoolPolicy",
+         ["EvteToUplinkPortTeamingPolicy.notifySwitches"] = "BoolPolicy",
+         ["EvteToUplinkPortTeamingPolicy.rollingOrder"] = "BoolPolicy",
+         ["EvteToUplinkPortTeamingPolicy.failureCriteria"] = "DVSFailureCriteria",
+         ["DVSFailureCriteria.checkBeacon"] = "BoolPolicy",
+         ["EvteToUplinkPortTeamingPolicy.uplinkPortOrder"] = "EvteToUplinkPortOrderPolicy",
+         ["EvteToDVSPvlanConfigSpec.pvlanEntry"] = "EvteToDVSPvlanMapEntry",
+         ["EvteToDistributedVirtualSwitchTrunkVlanSpec.vlanId"] = "NumericRange"
+      };
+
+      private static JsonNode VdsTyped(JsonNode node, string type)
+      {
+         if (node is JsonObject obj && obj["_ref"] == null && obj["_prim"] == null)
+         {
+            if (obj["_type"] == null && type != null)
+            {
+               obj["_type"] = type;
+            }
+            foreach (var field in obj.Where(f => !f.Key.StartsWith("_")).ToList())
+            {
+               VdsFieldTypes.TryGetValue((string)obj["_type"] + "." + field.Key, out var fieldType);
+               foreach (var item in Items(field.Value))
+               {
+                  VdsTyped(item, fieldType);
+               }
+            }
+         }
+         return node;
+      }
+
+      private SwitchData DistributedSwitch(Ref self)
+      {
+         return Inventory.Data.DistributedSwitches.FirstOrDefault(d => self?.Type == Inventory.SwitchType && d.Id == self.Value) ?? throw NotFound(self);
+      }
+
+      /// <summary>
+      /// Sets the port setting's parts given on the entity (each policy by its own prop; a field of a policy given
+      /// replaces that field, a policy handed back to its parent is replaced whole). A VLAN id goes to the typed data.
+      /// </summary>
+      private static void ApplyPortSetting(EntityData entity, XElement setting, Action<int> setVlanId)
+      {
+         if (setting == null)
+         {
+            return;
+         }
+         var given = (JsonObject)VdsTyped(Json.FromXml(setting), "EvteToDVSPortSetting");
+         foreach (var part in given.Where(p => !p.Key.StartsWith("_")).ToList())
+         {
+            var key = "config.defaultPortConfig." + part.Key;
+            var value = part.Value.DeepClone();
+            if (part.Key == "vlan" && (string)value["_type"] == "EvteToDistributedVirtualSwitchVlanIdSpec")
+            {
+               setVlanId(int.Parse((string)value["vlanId"] ?? "0"));
+               entity.Props.Remove(key);
+               continue;
+            }
+            if (value is JsonObject policy && entity.Props[key] is JsonObject held && (string)held["_type"] == (string)policy["_type"]
+               && (string)policy["inherited"] != "true")
+            {
+               foreach (var field in policy.Where(f => !f.Key.StartsWith("_")).ToList())
+               {
+                  held[field.Key] = field.Value.DeepClone();
+               }
+               held["inherited"] = policy["inherited"]?.DeepClone();
+               continue;
+            }
+            entity.Props[key] = value;
+         }
+      }
+
+      [Operation("ReconfigureDvs_Task")]
+      private WireValue ReconfigureDvs(Ref self, XElement operation, Session session)
+      {
+         var sw = DistributedSwitch(self);
+         var spec = operation.Element(Vim + "spec");
+         var name = (string)spec.Element(Vim + "name");
+         if (name != null && name != sw.Name && Inventory.Data.DistributedSwitches.Any(d => d.Name == name))
+         {
+            throw new VimFaultException("DuplicateName", "The name '" + name + "' already exists.", ("name", WireValue.Str(name)), ("object", self));
+         }
+         var pvlans = spec.Elements(Vim + "pvlanConfigSpec").Select(p => (JsonObject)VdsTyped(Json.FromXml(p), "EvteToDVSPvlanConfigSpec")).ToList();
+         var held = (sw.Props["config.pvlanConfig"]?["items"] as JsonArray)?.Select(e => e.DeepClone()).ToList() ?? new List<JsonNode>();
+         foreach (var change in pvlans)
+         {
+            var entry = (JsonObject)change["pvlanEntry"];
+            var same = held.FirstOrDefault(e => (string)e["secondaryVlanId"] == (string)entry["secondaryVlanId"]);
+            var adding = (string)change["operation"] == "add";
+            if (adding == (same != null))
+            {
+               throw new VimFaultException("InvalidArgument", "A specified parameter was not correct: pvlanConfigSpec (secondary VLAN "
+                  + (string)entry["secondaryVlanId"] + (adding ? " exists already)" : " does not exist)"), ("invalidProperty", WireValue.Str("pvlanConfigSpec")));
+            }
+            held.Remove(same);
+            if (adding || (string)change["operation"] == "edit")
+            {
+               held.Add(entry.DeepClone());
+            }
+         }
+         var members = (sw.Props["config.host"]?["items"] as JsonArray)?.Select(m => (string)m["config"]["host"]["_ref"]).ToList()
+            ?? Inventory.Data.Hosts.Select(h => "HostSystem:" + h.Id).ToList();
+         foreach (var change in spec.Elements(Vim + "host"))
+         {
+            var host = "HostSystem:" + (string)change.Element(Vim + "host");
+            var adding = (string)change.Element(Vim + "operation") == "add";
+            if (adding == members.Contains(host) || !Inventory.Data.Hosts.Any(h => "HostSystem:" + h.Id == host))
+            {
+               throw new VimFaultException("InvalidArgument", "A specified parameter was not correct: host (" + host + (adding ? " is a member already)" : " is not a member)"),
+                  ("invalidProperty", WireValue.Str("host")));
+            }
+            members.Remove(host);
+            if (adding)
+            {
+               members.Add(host);
+            }
+         }
+         return Inventory.RunTask("ReconfigureDvs_Task", "DistributedVirtualSwitch.reconfigure", self, sw.Name, session.UserName, () =>
+         {
+            if (spec.Element(Vim + "host") != null)
+            {
+               sw.Props["config.host"] = new JsonObject { ["_arrayOf"] = "DistributedVirtualSwitchHostMember", ["items"] = new JsonArray(members.Select(m => (JsonNode)new JsonObject
+               {
+                  ["_type"] = "DistributedVirtualSwitchHostMember",
+                  ["config"] = new JsonObject { ["_type"] = "DistributedVirtualSwitchHostMemberConfigInfo", ["host"] = new JsonObject { ["_ref"] = m } }
+               }).ToArray()) };
+            }
+            sw.Name = name ?? sw.Name;
+            sw.MaxPorts = (int?)spec.Element(Vim + "maxPorts") ?? sw.MaxPorts;
+            sw.Mtu = (int?)spec.Element(Vim + "maxMtu") ?? sw.Mtu;
+            sw.Description = (string)spec.Element(Vim + "description") ?? sw.Description;
+            var contact = spec.Element(Vim + "contact");
+            sw.ContactName = (string)contact?.Element(Vim + "name") ?? sw.ContactName;
+            sw.ContactDetails = (string)contact?.Element(Vim + "contact") ?? sw.ContactDetails;
+            var discovery = spec.Element(Vim + "linkDiscoveryProtocolConfig");
+            sw.LinkDiscoveryProtocol = (string)discovery?.Element(Vim + "protocol") ?? sw.LinkDiscoveryProtocol;
+            sw.LinkDiscoveryOperation = (string)discovery?.Element(Vim + "operation") ?? sw.LinkDiscoveryOperation;
+            var uplinks = spec.Element(Vim + "uplinkPortPolicy")?.Elements(Vim + "uplinkPortName").Select(u => (string)u).ToList();
+            if (uplinks != null && uplinks.Count > 0)
+            {
+               sw.Uplinks = uplinks;
+               var uplinkGroup = Inventory.Data.Portgroups.FirstOrDefault(g => g.Switch == sw.Id && g.Uplink);
+               if (uplinkGroup != null)
+               {
+                  uplinkGroup.NumPorts = uplinks.Count;
+               }
+            }
+            ApplyPortSetting(sw, spec.Element(Vim + "defaultPortConfig"), v => sw.VlanId = v);
+            if (pvlans.Count > 0)
+            {
+               sw.Props["config.pvlanConfig"] = new JsonObject { ["_arrayOf"] = "EvteToDVSPvlanMapEntry", ["items"] = new JsonArray(held.ToArray()) };
+            }
+            return (null, null);
+         });
+      }
+
+      [Operation("PerformDvsProductSpecOperation_Task")]
+      private WireValue PerformDvsProductSpecOperation(Ref self, XElement operation, Session session)
+      {
+         var sw = DistributedSwitch(self);
+         var version = (string)operation.Element(Vim + "productSpec")?.Element(Vim + "version");
+         if ((string)operation.Element(Vim + "operation") != "upgrade" || string.Compare(version, sw.Version, StringComparison.Ordinal) < 0)
+         {
+            throw new VimFaultException("InvalidArgument", "A specified parameter was not correct: productSpec.version", ("invalidProperty", WireValue.Str("productSpec.version")));
+         }
+         return Inventory.RunTask("PerformDvsProductSpecOperation_Task", "DistributedVirtualSwitch.performProductSpecOperation", self, sw.Name, session.UserName, () =>
+         {
+            sw.Version = version;
+            return (null, null);
+         });
+      }
+
+      [Operation("ReconfigureDVPortgroup_Task")]
+      private WireValue ReconfigureDVPortgroup(Ref self, XElement operation, Session session)
+      {
+         var portgroup = Inventory.Data.Portgroups.FirstOrDefault(g => self?.Type == Inventory.PortgroupType && g.Id == self.Value) ?? throw NotFound(self);
+         var spec = operation.Element(Vim + "spec");
+         var name = (string)spec.Element(Vim + "name");
+         if (name != null && name != portgroup.Name && Inventory.Data.Networks.Concat(Inventory.Data.Portgroups).Any(n => n.Name == name))
+         {
+            throw new VimFaultException("DuplicateName", "The name '" + name + "' already exists.", ("name", WireValue.Str(name)), ("object", self));
+         }
+         return Inventory.RunTask("ReconfigureDVPortgroup_Task", "dvs.DistributedVirtualPortgroup.reconfigure", self, portgroup.Name, session.UserName, () =>
+         {
+            portgroup.Name = name ?? portgroup.Name;
+            var numPorts = (int?)spec.Element(Vim + "numPorts");
+            if (numPorts != null)
+            {
+               var sw = Inventory.Data.DistributedSwitches.FirstOrDefault(d => d.Id == portgroup.Switch);
+               if (sw != null)
+               {
+                  sw.NumPorts += numPorts.Value - portgroup.NumPorts;
+               }
+               portgroup.NumPorts = numPorts.Value;
+            }
+            portgroup.Type = (string)spec.Element(Vim + "type") ?? portgroup.Type;
+            portgroup.Description = (string)spec.Element(Vim + "description") ?? portgroup.Description;
+            ApplyPortSetting(portgroup, spec.Element(Vim + "defaultPortConfig"), v => portgroup.VlanId = v);
+            if (spec.Element(Vim + "policy") is XElement policy)
+            {
+               portgroup.Props["config.policy"] = Json.FromXml(policy);
+            }
+            return (null, null);
+         });
+      }
+
+      /// <summary>
+      /// Applies a network config's proxy switch changes to the host's network: each one's uplinks (the adapters of
+      /// its pnic backing) replaced; a switch the host has no proxy of yet gets one. An adapter a standard switch
+      /// uses is refused.
+      /// </summary>
+      private void UpdateProxySwitches(JsonObject info, JsonObject config)
+      {
+         foreach (var change in Items(config["proxySwitch"]).OfType<JsonObject>())
+         {
+            var uuid = Text(change["uuid"]);
+            var sw = Inventory.Data.DistributedSwitches.FirstOrDefault(d => d.Uuid == uuid)
+               ?? throw new VimFaultException("NotFound", "The distributed switch '" + uuid + "' was not found.");
+            var devices = Items(change["spec"]?["backing"]?["pnicSpec"]).Select(p => Text(p["pnicDevice"])).ToList();
+            var used = List(info, "vswitch").SelectMany(v => Items(v["spec"]?["bridge"]?["nicDevice"]).Select(Text)).FirstOrDefault(devices.Contains);
+            if (used != null)
+            {
+               throw new VimFaultException("ResourceInUse", "The physical adapter '" + used + "' is in use by a standard switch.", ("name", WireValue.Str(used)));
+            }
+            var proxies = List(info, "proxySwitch");
+            var proxy = proxies.OfType<JsonObject>().FirstOrDefault(p => Text(p["dvsUuid"]) == uuid);
+            if (proxy == null)
+            {
+               proxy = new JsonObject { ["_type"] = "HostProxySwitch", ["dvsUuid"] = uuid, ["dvsName"] = sw.Name, ["key"] = uuid, ["numPorts"] = sw.NumPorts };
+               proxies.Add(proxy);
+            }
+            proxy["pnic"] = new JsonObject { ["_arrayOf"] = "string", ["items"] = new JsonArray(devices.Select(d => (JsonNode)(PnicKey + d)).ToArray()) };
+            proxy["spec"] = new JsonObject { ["_type"] = "HostProxySwitchSpec", ["backing"] = new JsonObject
+            {
+               ["_type"] = "DistributedVirtualSwitchHostMemberPnicBacking",
+               ["pnicSpec"] = new JsonObject { ["_arrayOf"] = "DistributedVirtualSwitchHostMemberPnicSpec", ["items"] = new JsonArray(devices.Select(d =>
+                  (JsonNode)new JsonObject { ["_type"] = "DistributedVirtualSwitchHostMemberPnicSpec", ["pnicDevice"] = d }).ToArray()) }
+            } };
+         }
+      }
+
+      // ---- backups ---------------------------------------------------------------------------------
+
+      private static readonly JsonSerializerOptions BackupJson = new JsonSerializerOptions { PropertyNameCaseInsensitive = true };
+
+      /// <summary>Exports the switches and port groups selected: each one's data as the config blob of its backup entry.</summary>
+      [Operation("DVSManagerExportEntity_Task")]
+      private WireValue DVSManagerExportEntity(Ref self, XElement operation, Session session)
+      {
+         var entries = new List<WireValue>();
+         foreach (var selection in operation.Elements(Vim + "selectionSet"))
+         {
+            var uuid = (string)selection.Element(Vim + "dvsUuid");
+            var sw = Inventory.Data.DistributedSwitches.FirstOrDefault(d => d.Uuid == uuid)
+               ?? throw new VimFaultException("NotFound", "The distributed switch '" + uuid + "' was not found.");
+            var keys = selection.Elements(Vim + "portgroupKey").Select(k => (string)k).ToList();
+            var items = keys.Count == 0 ? new List<(string, string, string, object)> { ("distributedVirtualSwitch", sw.Uuid, sw.Name, sw) }
+               : keys.Select(k => Inventory.Data.Portgroups.FirstOrDefault(g => g.Id == k && g.Switch == sw.Id)
+                     ?? throw new VimFaultException("NotFound", "The port group '" + k + "' was not found."))
+                  .Select(g => ("distributedVirtualPortgroup", g.Id, g.Name, (object)g)).ToList();
+            entries.AddRange(items.Select(i => (WireValue)new Data("EntityBackupConfig")
+               .Set("entityType", WireValue.Str(i.Item1))
+               .Set("configBlob", new Prim("xsd:base64Binary", Convert.ToBase64String(Encoding.UTF8.GetBytes(JsonSerializer.Serialize(i.Item4, i.Item4.GetType(), BackupJson)))))
+               .Set("key", WireValue.Str(i.Item2))
+               .Set("name", WireValue.Str(i.Item3))));
+         }
+         var task = Inventory.RunTask("DVSManagerExportEntity_Task", "dvs.DistributedVirtualSwitchManager.exportEntity", self, "DVSManager", session.UserName, () => (null, null));
+         Inventory.SetTaskResult(task, new Arr("EntityBackupConfig", entries));
+         return task;
+      }
+
+      /// <summary>
+      /// Applies backups to the switches and port groups they name (applyToEntitySpecified): the settings are taken,
+      /// the identity (id, uuid, switch) stays.
+      /// </summary>
+      [Operation("DVSManagerImportEntity_Task")]
+      private WireValue DVSManagerImportEntity(Ref self, XElement operation, Session session)
+      {
+         var type = (string)operation.Element(Vim + "importType");
+         var changes = new List<Action>();
+         foreach (var entry in operation.Elements(Vim + "entityBackup"))
+         {
+            var key = (string)entry.Element(Vim + "key");
+            var blob = Encoding.UTF8.GetString(Convert.FromBase64String((string)entry.Element(Vim + "configBlob")));
+            if (type != "applyToEntitySpecified")
+            {
+               throw new VimFaultException("NotSupported", "The import type '" + type + "' is not supported.");
+            }
+            if ((string)entry.Element(Vim + "entityType") == "distributedVirtualSwitch")
+            {
+               var sw = Inventory.Data.DistributedSwitches.FirstOrDefault(d => d.Uuid == key) ?? throw new VimFaultException("NotFound", "The distributed switch '" + key + "' was not found.");
+               var saved = JsonSerializer.Deserialize<SwitchData>(blob, BackupJson);
+               changes.Add(() =>
+               {
+                  (saved.Id, saved.Uuid) = (sw.Id, sw.Uuid);
+                  Inventory.Data.DistributedSwitches[Inventory.Data.DistributedSwitches.IndexOf(sw)] = saved;
+               });
+            }
+            else
+            {
+               var portgroup = Inventory.Data.Portgroups.FirstOrDefault(g => g.Id == key) ?? throw new VimFaultException("NotFound", "The port group '" + key + "' was not found.");
+               var saved = JsonSerializer.Deserialize<PortgroupData>(blob, BackupJson);
+               changes.Add(() =>
+               {
+                  (saved.Id, saved.Switch) = (portgroup.Id, portgroup.Switch);
+                  Inventory.Data.Portgroups[Inventory.Data.Portgroups.IndexOf(portgroup)] = saved;
+               });
+            }
+         }
+         return Inventory.RunTask("DVSManagerImportEntity_Task", "dvs.DistributedVirtualSwitchManager.importEntity", self, "DVSManager", session.UserName, () =>
+         {
+            changes.ForEach(c => c());
+            return (null, null);
+         });
+      }
+   }
+}

@@ -1,0 +1,103 @@
+using System;
+using System.IO;
+using System.Linq;
+using EvteTo.VimAutomation.Tests.ViCoreHelpers;
+using ViServer;
+using Xunit;
+
+namespace EvteTo.VimAutomation.Tests.ViServerJobs
+{
+   /// <summary>
+   /// The distributed switch jobs against the stand-in: switch settings and backups, port groups, their policies,
+   /// VLANs and private VLANs (VC data); host members and uplinks (host data, the hosts' network systems).
+   /// </summary>
+   [Collection("ViCoreHelpers")]
+   public class VdsJobTests : ScratchFolders
+   {
+      private const string Switch = "$sw = Get-VDSwitch DSwitch-Lab -ErrorAction SilentlyContinue; ";
+
+      /// <summary>Runs the jobs of one family: connected, with the test's checks; disconnects at the end.</summary>
+      private static void Jobs(string data, Action<Func<string, string[]>, Inventory> checks)
+      {
+         var (inventory, server, ps) = data == null ? ViServerJob.Start() : ViServerJob.Start(data);
+         using var _ = server;
+         using var __ = ps;
+         string[] Run(string script) => ViServerJob.RunScript(ps, Switch + script).Select(o => o?.ToString()).ToArray();
+         ViServerJob.RunScript(ps, $"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
+         try
+         {
+            checks(Run, inventory);
+         }
+         finally
+         {
+            ViServerJob.RunScript(ps, "Disconnect-VIServer -Confirm:$false");
+         }
+      }
+
+      /// <summary>The message of the first error of a script.</summary>
+      private static string Error(Func<string, string[]> run, string script)
+      {
+         return run("try { $ErrorActionPreference = 'Stop'; " + script + " } catch { $_.Exception.Message }").Single();
+      }
+
+      [Fact]
+      public void SwitchSettingsAndBackups()
+      {
+         Jobs("vc.json", (run, inventory) =>
+         {
+            var backup = Path.Combine(Path.GetTempPath(), "vds-" + Guid.NewGuid().ToString("N") + ".zip");
+            run("New-VDSwitch -Name DSwitch-Two -Location (Get-Datacenter DC1)");
+            Assert.Equal(new[] { "DSwitch-Lab|1600|3|ops", "DSwitch-Two|1600|3|ops" },
+               run("Get-VDSwitch | Set-VDSwitch -Mtu 1600 -NumUplinkPorts 3 -ContactName ops -ContactDetails ops@lab -Confirm:$false | Sort-Object Name | ForEach-Object { '{0}|{1}|{2}|{3}' -f $_.Name, $_.Mtu, $_.NumUplinkPorts, $_.ContactName }"));
+            Assert.Equal("DSwitch-Lab|8.0.4", run("$sw | Set-VDSwitch -Version 8.0.4 -Confirm:$false | ForEach-Object { '{0}|{1}' -f $_.Name, $_.Version }").Single());
+            Assert.Equal(Path.GetFileName(backup), run($"Export-VDSwitch -VDSwitch $sw -Destination '{backup}' | ForEach-Object {{ $_.Name }}").Single());
+            Assert.Contains("already exists", Error(run, $"Export-VDSwitch -VDSwitch $sw -Destination '{backup}' -WithoutPortGroups"));
+            run("$sw | Set-VDSwitch -Mtu 2000 -Name DSwitch-Renamed -Confirm:$false");
+            Assert.Equal(("DSwitch-Renamed", 2000), (inventory.Data.DistributedSwitches[0].Name, inventory.Data.DistributedSwitches[0].Mtu));
+            Assert.Equal("DSwitch-Lab|1600", run($"Get-VDSwitch DSwitch-Renamed | Set-VDSwitch -BackupPath '{backup}' -Confirm:$false | ForEach-Object {{ '{{0}}|{{1}}' -f $_.Name, $_.Mtu }}").Single());
+            File.Delete(backup);
+         });
+      }
+
+      [Fact]
+      public void PortgroupsPoliciesAndVlans()
+      {
+         Jobs("vc.json", (run, inventory) =>
+         {
+            const string Pg = "$pg = New-VDPortgroup -VDSwitch $sw -Name pgA -NumPorts 16 -VlanId 40; ";
+            var backup = Path.Combine(Path.GetTempPath(), "vdpg-" + Guid.NewGuid().ToString("N") + ".zip");
+            Assert.Equal("pgB|32|Ephemeral|VLAN 40", run(Pg + "$pg | Set-VDPortgroup -Name pgB -NumPorts 32 -PortBinding Ephemeral -Confirm:$false | ForEach-Object { '{0}|{1}|{2}|{3}' -f $_.Name, $_.NumPorts, $_.PortBinding, $_.VlanConfiguration }").Single());
+            Assert.Equal(Path.GetFileName(backup), run($"Export-VDPortGroup -VDPortGroup $pg -Destination '{backup}' | ForEach-Object {{ $_.Name }}").Single());
+            run("$pg | Set-VDPortgroup -NumPorts 4 -Confirm:$false");
+            Assert.Equal("pgB|32", run($"$pg | Set-VDPortgroup -BackupPath '{backup}' -Confirm:$false | ForEach-Object {{ '{{0}}|{{1}}' -f $_.Name, $_.NumPorts }}").Single());
+            File.Delete(backup);
+
+            // Policies of the switch and the port group: set, then read again.
+            const string Confirm = " -Confirm:$false | ForEach-Object { ";
+            Assert.Equal(new[] { "False|True", "True|False" }, run("$sw | Get-VDSecurityPolicy | ForEach-Object { '{0}|{1}' -f $_.AllowPromiscuous, $_.AllowPromiscuousInherited }; "
+               + "$sw | Get-VDSecurityPolicy | Set-VDSecurityPolicy -AllowPromiscuous $true -MacChanges $false" + Confirm + "'{0}|{1}' -f $_.AllowPromiscuous, $_.AllowPromiscuousInherited }"));
+            Assert.Equal("True|False", run("$pg | Get-VDSecurityPolicy | Set-VDSecurityPolicy -ForgedTransmits $true" + Confirm + "'{0}|{1}' -f $_.ForgedTransmits, $_.ForgedTransmitsInherited }").Single());
+            Assert.Equal(new[] { "True|False", "False|True" }, run("$pg, $sw | Get-VDBlockedPolicy | Select-Object -First 1 | Set-VDBlockedPolicy -Blocked $true" + Confirm
+               + "'{0}|{1}' -f $_.Blocked, $_.BlockedInherited }; $sw | Get-VDBlockedPolicy | ForEach-Object { '{0}|{1}' -f $_.Blocked, $_.BlockedInherited }"));
+            Assert.Contains("Blocked or BlockedInherited", Error(run, "$pg | Get-VDBlockedPolicy | Set-VDBlockedPolicy -Confirm:$false"));
+            Assert.Equal("True|100000|In", run("$sw | Get-VDTrafficShapingPolicy -Direction In | Set-VDTrafficShapingPolicy -Enabled $true -AverageBandwidth 100000" + Confirm
+               + "'{0}|{1}|{2}' -f $_.Enabled, $_.AverageBandwidth, $_.Direction }").Single());
+            Assert.Equal("True|Active", run("$pg | Get-VDUplinkLacpPolicy | Set-VDUplinkLacpPolicy -Enabled $true -Mode Active" + Confirm + "'{0}|{1}' -f $_.Enabled, $_.Mode }").Single());
+            Assert.Equal("LoadBalanceIP|Uplink 2|Uplink 1|", run("$pg | Get-VDUplinkTeamingPolicy | Set-VDUplinkTeamingPolicy -LoadBalancingPolicy LoadBalanceIP -ActiveUplinkPort 'Uplink 2' -StandbyUplinkPort 'Uplink 1'"
+               + Confirm + "'{0}|{1}|{2}|{3}' -f $_.LoadBalancingPolicy, ($_.ActiveUplinkPort -join ','), ($_.StandbyUplinkPort -join ','), ($_.UnusedUplinkPort -join ',') }").Single());
+            Assert.Equal("True|True|False", run("$pg | Get-VDPortgroupOverridePolicy | Set-VDPortgroupOverridePolicy -VlanOverrideAllowed $true -BlockOverrideAllowed $true"
+               + Confirm + "'{0}|{1}|{2}' -f $_.VlanOverrideAllowed, $_.BlockOverrideAllowed, $_.SecurityOverrideAllowed }").Single());
+
+            // Private VLANs of the switch, a port group on one, then on a trunk.
+            run("$sw | New-VDSwitchPrivateVlan -PrimaryVlanId 100 -SecondaryVlanId 100 -PrivateVlanType Promiscuous -Confirm:$false; "
+               + "$sw | New-VDSwitchPrivateVlan -PrimaryVlanId 100 -SecondaryVlanId 101 -PrivateVlanType Isolated -Confirm:$false");
+            Assert.Equal(new[] { "100|100|Promiscuous", "100|101|Isolated" }, run("$sw | Get-VDSwitchPrivateVlan | ForEach-Object { '{0}|{1}|{2}' -f $_.PrimaryVlanId, $_.SecondaryVlanId, $_.PrivateVlanType }"));
+            Assert.Equal("Private VLAN 100-101 (Isolated)", run("$pg | Set-VDVlanConfiguration -PrivateVlanId 101" + Confirm + "$_.VlanConfiguration.ToString() }").Single());
+            Assert.Equal("VLAN Trunk [10-20,30-30]", run("$pg | Set-VDVlanConfiguration -VlanTrunkRange '10-20,30'" + Confirm + "$_.VlanConfiguration.ToString() }").Single());
+            Assert.Equal("VLAN 5", run("$sw | Set-VDVlanConfiguration -VlanId 5" + Confirm + "$_.VlanConfiguration.ToString() }").Single());
+            run("$sw | Get-VDSwitchPrivateVlan -SecondaryVlanId 101 | Remove-VDSwitchPrivateVlan -Confirm:$false");
+            Assert.Equal("100|100", run("$sw | Get-VDSwitchPrivateVlan | ForEach-Object { '{0}|{1}' -f $_.PrimaryVlanId, $_.SecondaryVlanId }").Single());
+         });
+      }
+   }
+}
