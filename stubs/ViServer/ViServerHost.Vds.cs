@@ -260,7 +260,7 @@ namespace ViServer
             var proxy = proxies.OfType<JsonObject>().FirstOrDefault(p => Text(p["dvsUuid"]) == uuid);
             if (proxy == null)
             {
-               proxy = new JsonObject { ["_type"] = "HostProxySwitch", ["dvsUuid"] = uuid, ["dvsName"] = sw.Name, ["key"] = uuid, ["numPorts"] = sw.NumPorts };
+               proxy = new JsonObject { ["_type"] = "HostProxySwitch", ["dvsUuid"] = uuid, ["dvsName"] = sw.Name, ["key"] = uuid, ["numPorts"] = (long)sw.NumPorts };
                proxies.Add(proxy);
             }
             proxy["pnic"] = new JsonObject { ["_arrayOf"] = "string", ["items"] = new JsonArray(devices.Select(d => (JsonNode)(PnicKey + d)).ToArray()) };

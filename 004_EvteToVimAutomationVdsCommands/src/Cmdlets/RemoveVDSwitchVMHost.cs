@@ -135,7 +135,7 @@ namespace EvteTo.VimAutomation.Vds.Commands.Cmdlets
             // With -WhatIf no task is created.
             if (dvs != null && !CommonUtil.IsEmpty(hostList))
             {
-               string message = String.Format(Strings.Vds_RemoveVDSwitchVMHost_DoWork_ActionMessage, String.Join(", ", hostList.ConvertAll<string>(input => input.Name).ToArray()));
+               string message = String.Format(Strings.Vds_RemoveVDSwitchVMHost_DoWork_ActionMessage, String.Join(", ", hostList.ConvertAll<string>(input => input.Name).ToArray()), dvs.Name);
                if (ShouldProcess(dvs.Name, message))
                {
                   tasks.Add(client.VDSwitchService.RemoveVDSwtichVMHost(dvs, hostList));

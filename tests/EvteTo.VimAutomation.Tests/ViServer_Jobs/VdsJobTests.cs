@@ -99,5 +99,27 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
             Assert.Equal("100|100", run("$sw | Get-VDSwitchPrivateVlan | ForEach-Object { '{0}|{1}' -f $_.PrimaryVlanId, $_.SecondaryVlanId }").Single());
          });
       }
+
+      [Fact]
+      public void HostMembersAndUplinks()
+      {
+         Jobs(null, (run, inventory) =>
+         {
+            const string Host = "$h = Get-VMHost -Id HostSystem-ha-host; ";
+            const string Proxy = "(Get-VMHost -Id HostSystem-ha-host).ExtensionData.Config.Network.ProxySwitch | ForEach-Object { $_.Pnic -join ',' }";
+            run(Host + "Add-VDSwitchPhysicalNetworkAdapter -VMHostPhysicalNic (Get-VMHostNetworkAdapter -VMHost $h -Physical -Name vmnic3) -DistributedSwitch $sw -Confirm:$false");
+            Assert.Equal("key-vim.host.PhysicalNic-vmnic3", run(Proxy).Single());
+            Assert.Contains("in use by a standard switch", Error(run, Host + "Add-VDSwitchPhysicalNetworkAdapter -VMHostPhysicalNic (Get-VMHostNetworkAdapter -VMHost $h -Physical -Name vmnic2) -DistributedSwitch $sw -Confirm:$false"));
+            run(Host + "Get-VMHostNetworkAdapter -VMHost $h -Physical -Name vmnic3 | Remove-VDSwitchPhysicalNetworkAdapter -Confirm:$false");
+            Assert.Equal("", run(Proxy).Single());
+            Assert.Contains("is not added to a distributed switch", Error(run, Host + "Get-VMHostNetworkAdapter -VMHost $h -Physical -Name vmnic3 | Remove-VDSwitchPhysicalNetworkAdapter -Confirm:$false"));
+
+            Assert.Equal("DSwitch-Lab", run(Host + "Get-VDSwitch -VMHost $h | ForEach-Object { $_.Name }").Single());
+            run(Host + "Remove-VDSwitchVMHost -VDSwitch $sw -VMHost $h -Confirm:$false");
+            Assert.Empty(run(Host + "Get-VDSwitch -VMHost $h"));
+            Assert.Equal("DSwitch-Lab", run("Get-VDSwitch -VMHost (Get-VMHost -Id HostSystem-host-2) | ForEach-Object { $_.Name }").Single());
+            Assert.Contains("is not a member", Error(run, Host + "Remove-VDSwitchVMHost -VDSwitch $sw -VMHost $h -Confirm:$false"));
+         });
+      }
    }
 }
