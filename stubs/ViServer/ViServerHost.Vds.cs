@@ -2,7 +2,8 @@
 // changed in place (name, ports, MTU, uplinks, contact, version, binding), their default port settings (VLAN and
 // policies) and port group override policy kept in the entity's props (config.defaultPortConfig.<policy>,
 // config.policy), the switch's private VLAN map (config.pvlanConfig), and the switch manager's export and import
-// of their backups (a backup's config blob is the switch's or port group's data as JSON).
+// of their backups (a backup's config blob is the switch's or port group's data as JSON), applied to them or
+// imported as new ones.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -304,23 +305,59 @@ namespace ViServer
       }
 
       /// <summary>
-      /// Applies backups to the switches and port groups they name (applyToEntitySpecified): the settings are taken,
-      /// the identity (id, uuid, switch) stays.
+      /// Imports backups: applyToEntitySpecified applies each to the switch or port group it names (the settings are
+      /// taken, the identity stays); the create types add them as new switches (in the network folder) and port groups
+      /// (of their container, else of the switch imported with them), with new identifiers or the original ones. A
+      /// new switch imported without an uplink port group gets one.
       /// </summary>
       [Operation("DVSManagerImportEntity_Task")]
       private WireValue DVSManagerImportEntity(Ref self, XElement operation, Session session)
       {
          var type = (string)operation.Element(Vim + "importType");
+         var create = type != "applyToEntitySpecified";
          var changes = new List<Action>();
+         SwitchData newSwitch = null;
          foreach (var entry in operation.Elements(Vim + "entityBackup"))
          {
             var key = (string)entry.Element(Vim + "key");
+            var name = (string)entry.Element(Vim + "name");
             var blob = Encoding.UTF8.GetString(Convert.FromBase64String((string)entry.Element(Vim + "configBlob")));
-            if (type != "applyToEntitySpecified")
+            var isSwitch = (string)entry.Element(Vim + "entityType") == "distributedVirtualSwitch";
+            if (create && Inventory.Data.Networks.Concat(Inventory.Data.Portgroups).Concat(Inventory.Data.DistributedSwitches).Any(n => n.Name == name))
             {
-               throw new VimFaultException("NotSupported", "The import type '" + type + "' is not supported.");
+               throw new VimFaultException("DuplicateName", "The name '" + name + "' already exists.", ("name", WireValue.Str(name)), ("object", self));
             }
-            if ((string)entry.Element(Vim + "entityType") == "distributedVirtualSwitch")
+            if (create && isSwitch)
+            {
+               var saved = JsonSerializer.Deserialize<SwitchData>(blob, BackupJson);
+               saved.Name = name;
+               if (type != "createEntityWithOriginalIdentifier" || Inventory.Data.DistributedSwitches.Any(d => d.Uuid == saved.Uuid))
+               {
+                  var bytes = Guid.NewGuid().ToByteArray();
+                  saved.Id = "dvs-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+                  saved.Uuid = string.Join(" ", bytes.Take(8).Select(b => b.ToString("x2"))) + "-" + string.Join(" ", bytes.Skip(8).Select(b => b.ToString("x2")));
+               }
+               newSwitch = saved;
+               changes.Add(() => Inventory.Data.DistributedSwitches.Add(saved));
+            }
+            else if (create)
+            {
+               var saved = JsonSerializer.Deserialize<PortgroupData>(blob, BackupJson);
+               var container = (string)entry.Element(Vim + "container");
+               var owner = container != null ? DistributedSwitch(new Ref(Inventory.SwitchType, container))
+                  : newSwitch ?? throw new VimFaultException("InvalidArgument", "A specified parameter was not correct: container", ("invalidProperty", WireValue.Str("container")));
+               saved.Name = name;
+               if (type != "createEntityWithOriginalIdentifier" || Inventory.Data.Portgroups.Any(g => g.Id == saved.Id))
+               {
+                  saved.Id = "dvportgroup-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+               }
+               changes.Add(() =>
+               {
+                  saved.Switch = owner.Id;
+                  Inventory.Data.Portgroups.Add(saved);
+               });
+            }
+            else if (isSwitch)
             {
                var sw = Inventory.Data.DistributedSwitches.FirstOrDefault(d => d.Uuid == key) ?? throw new VimFaultException("NotFound", "The distributed switch '" + key + "' was not found.");
                var saved = JsonSerializer.Deserialize<SwitchData>(blob, BackupJson);
@@ -344,6 +381,14 @@ namespace ViServer
          return Inventory.RunTask("DVSManagerImportEntity_Task", "dvs.DistributedVirtualSwitchManager.importEntity", self, "DVSManager", session.UserName, () =>
          {
             changes.ForEach(c => c());
+            if (newSwitch != null && !Inventory.Data.Portgroups.Any(g => g.Switch == newSwitch.Id && g.Uplink))
+            {
+               Inventory.Data.Portgroups.Add(new PortgroupData
+               {
+                  Id = "dvportgroup-" + Guid.NewGuid().ToString("N").Substring(0, 8), Name = newSwitch.Name + "-DVUplinks", Switch = newSwitch.Id,
+                  NumPorts = newSwitch.Uplinks.Count, Uplink = true
+               });
+            }
             return (null, null);
          });
       }

@@ -55,6 +55,14 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
             run("$sw | Set-VDSwitch -Mtu 2000 -Name DSwitch-Renamed -Confirm:$false");
             Assert.Equal(("DSwitch-Renamed", 2000), (inventory.Data.DistributedSwitches[0].Name, inventory.Data.DistributedSwitches[0].Mtu));
             Assert.Equal("DSwitch-Lab|1600", run($"Get-VDSwitch DSwitch-Renamed | Set-VDSwitch -BackupPath '{backup}' -Confirm:$false | ForEach-Object {{ '{{0}}|{{1}}' -f $_.Name, $_.Mtu }}").Single());
+
+            // The backup (with its port groups) makes the switch again once it is removed, and a copy without them.
+            Assert.Contains("already exists", Error(run, $"New-VDSwitch -BackupPath '{backup}' -Location (Get-Datacenter DC1)"));
+            run("$sw | Remove-VDSwitch -Confirm:$false");
+            Assert.Equal("DSwitch-Lab|1600", run($"New-VDSwitch -BackupPath '{backup}' -Location (Get-Datacenter DC1) | ForEach-Object {{ '{{0}}|{{1}}' -f $_.Name, $_.Mtu }}").Single());
+            Assert.Equal("Copy|1600", run($"New-VDSwitch -BackupPath '{backup}' -Name Copy -WithoutPortGroups -Location (Get-Datacenter DC1) | ForEach-Object {{ '{{0}}|{{1}}' -f $_.Name, $_.Mtu }}").Single());
+            var lab = inventory.Data.DistributedSwitches.Single(d => d.Name == "DSwitch-Lab").Id;
+            Assert.Equal(new[] { "DSwitch-Lab-DVUplinks-10", "Lab-VLAN20" }, inventory.Data.Portgroups.Where(g => g.Switch == lab).Select(g => g.Name).OrderBy(n => n).ToArray());
             File.Delete(backup);
          });
       }
@@ -70,6 +78,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
             Assert.Equal(Path.GetFileName(backup), run($"Export-VDPortGroup -VDPortGroup $pg -Destination '{backup}' | ForEach-Object {{ $_.Name }}").Single());
             run("$pg | Set-VDPortgroup -NumPorts 4 -Confirm:$false");
             Assert.Equal("pgB|32", run($"$pg | Set-VDPortgroup -BackupPath '{backup}' -Confirm:$false | ForEach-Object {{ '{{0}}|{{1}}' -f $_.Name, $_.NumPorts }}").Single());
+            Assert.Equal("pgC|32|DSwitch-Lab", run($"New-VDPortgroup -VDSwitch $sw -BackupPath '{backup}' -Name pgC | ForEach-Object {{ '{{0}}|{{1}}|{{2}}' -f $_.Name, $_.NumPorts, $_.VDSwitch }}").Single());
             File.Delete(backup);
 
             // Policies of the switch and the port group: set, then read again.

@@ -185,7 +185,11 @@ namespace EvteTo.VimAutomation.Vds.Impl.V1.Service
             entity.Container = ((VDSwitchImpl)targetSwitch).MoRef;
             if (!string.IsNullOrEmpty(name)) entity.Name = name;
          }
-         return Import(entities, keepIdentifiers ? "createEntityWithOriginalIdentifier" : "createEntityWithNewIdentifier");
+         // The task's result is the new port group, found by its name on the switch once the import has ended.
+         var task = Import(entities, keepIdentifiers ? "createEntityWithOriginalIdentifier" : "createEntityWithNewIdentifier");
+         var portgroupName = entities.Select(e => e.Name).FirstOrDefault();
+         return VDHelper.ToCreateTask(_client, new Vim.ManagedObjectReference(task.Id), t => VDHelper.GetAllPortgroups(_client, null)
+            .FirstOrDefault(pg => pg.Name == portgroupName && pg.View.Config.DistributedVirtualSwitch.Value == ((VDSwitchImpl)targetSwitch).MoRef.Value));
       }
 
       public TaskInterop CloneVDPortgroup(VDPortgroupInterop referencePortGroup, VDSwitchInterop targetSwitch, string name)

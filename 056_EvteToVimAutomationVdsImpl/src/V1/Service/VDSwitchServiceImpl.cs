@@ -431,7 +431,10 @@ namespace EvteTo.VimAutomation.Vds.Impl.V1.Service
             if (!string.IsNullOrEmpty(name) && entity.EntityType == "distributedVirtualSwitch") entity.Name = name;
          }
          if (!includePortgroups) entities = entities.Where(e => e.EntityType == "distributedVirtualSwitch").ToList();
-         return Import(entities, keepIdentifiers ? "createEntityWithOriginalIdentifier" : "createEntityWithNewIdentifier");
+         // The task's result is the new switch, found by its name once the import has ended.
+         var switchName = entities.Where(e => e.EntityType == "distributedVirtualSwitch").Select(e => e.Name).FirstOrDefault();
+         var task = Import(entities, keepIdentifiers ? "createEntityWithOriginalIdentifier" : "createEntityWithNewIdentifier");
+         return VDHelper.ToCreateTask(_client, new Vim.ManagedObjectReference(task.Id), t => VDHelper.GetAllSwitches(_client, null).FirstOrDefault(sw => sw.Name == switchName));
       }
 
       public TaskInterop RestoreVDSwitch(VDSwitchInterop vdSwitch, string backupPath, bool includePortgroups, WriteInfoCallback writeInfoCallback)
