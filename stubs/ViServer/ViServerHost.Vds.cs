@@ -3,7 +3,7 @@
 // policies) and port group override policy kept in the entity's props (config.defaultPortConfig.<policy>,
 // config.policy), the switch's private VLAN map (config.pvlanConfig), and the switch manager's export and import
 // of their backups (a backup's config blob is the switch's or port group's data as JSON), applied to them or
-// imported as new ones.
+// imported as new ones; a rollback restores a switch or port group as it was before its last reconfiguration.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -152,6 +152,7 @@ namespace ViServer
          }
          return Inventory.RunTask("ReconfigureDvs_Task", "DistributedVirtualSwitch.reconfigure", self, sw.Name, session.UserName, () =>
          {
+            _vdsBefore[sw.Id] = JsonSerializer.Serialize(sw, BackupJson);
             if (spec.Element(Vim + "host") != null)
             {
                sw.Props["config.host"] = new JsonObject { ["_arrayOf"] = "DistributedVirtualSwitchHostMember", ["items"] = new JsonArray(members.Select(m => (JsonNode)new JsonObject
@@ -217,6 +218,7 @@ namespace ViServer
          }
          return Inventory.RunTask("ReconfigureDVPortgroup_Task", "dvs.DistributedVirtualPortgroup.reconfigure", self, portgroup.Name, session.UserName, () =>
          {
+            _vdsBefore[portgroup.Id] = JsonSerializer.Serialize(portgroup, BackupJson);
             portgroup.Name = name ?? portgroup.Name;
             var numPorts = (int?)spec.Element(Vim + "numPorts");
             if (numPorts != null)
@@ -272,6 +274,36 @@ namespace ViServer
                   (JsonNode)new JsonObject { ["_type"] = "DistributedVirtualSwitchHostMemberPnicSpec", ["pnicDevice"] = d }).ToArray()) }
             } };
          }
+      }
+
+      /// <summary>The switches' and port groups' data before their last reconfiguration, by id (what a rollback restores).</summary>
+      private readonly Dictionary<string, string> _vdsBefore = new Dictionary<string, string>();
+
+      /// <summary>Restores a switch or port group as it was before its last reconfiguration; none to undo is a RollbackFailure.</summary>
+      [Operation("DVSRollback_Task", "DVPortgroupRollback_Task")]
+      private WireValue Rollback(Ref self, XElement operation, Session session)
+      {
+         var isSwitch = operation.Name.LocalName == "DVSRollback_Task";
+         EntityData entity = isSwitch ? DistributedSwitch(self)
+            : Inventory.Data.Portgroups.FirstOrDefault(g => self?.Type == Inventory.PortgroupType && g.Id == self.Value) ?? throw NotFound(self);
+         if (!_vdsBefore.TryGetValue(entity.Id, out var before))
+         {
+            throw new VimFaultException("RollbackFailure", "No configuration of '" + entity.Name + "' to roll back to.",
+               ("entityName", WireValue.Str(entity.Name)), ("entityType", WireValue.Str(isSwitch ? "distributedVirtualSwitch" : "distributedVirtualPortgroup")));
+         }
+         return Inventory.RunTask(operation.Name.LocalName, isSwitch ? "DistributedVirtualSwitch.rollback" : "dvs.DistributedVirtualPortgroup.rollback", self, entity.Name, session.UserName, () =>
+         {
+            _vdsBefore.Remove(entity.Id);
+            if (entity is SwitchData sw)
+            {
+               Inventory.Data.DistributedSwitches[Inventory.Data.DistributedSwitches.IndexOf(sw)] = JsonSerializer.Deserialize<SwitchData>(before, BackupJson);
+            }
+            else
+            {
+               Inventory.Data.Portgroups[Inventory.Data.Portgroups.IndexOf((PortgroupData)entity)] = JsonSerializer.Deserialize<PortgroupData>(before, BackupJson);
+            }
+            return (null, null);
+         });
       }
 
       // ---- backups ---------------------------------------------------------------------------------

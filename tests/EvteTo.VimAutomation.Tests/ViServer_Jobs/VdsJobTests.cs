@@ -49,6 +49,9 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
             run("New-VDSwitch -Name DSwitch-Two -Location (Get-Datacenter DC1)");
             Assert.Equal(new[] { "DSwitch-Lab|1600|3|ops", "DSwitch-Two|1600|3|ops" },
                run("Get-VDSwitch | Set-VDSwitch -Mtu 1600 -NumUplinkPorts 3 -ContactName ops -ContactDetails ops@lab -Confirm:$false | Sort-Object Name | ForEach-Object { '{0}|{1}|{2}|{3}' -f $_.Name, $_.Mtu, $_.NumUplinkPorts, $_.ContactName }"));
+            Assert.Equal(new[] { "9000", "1500" }, run("$sw, (Get-VDSwitch DSwitch-Two) | Set-VDSwitch -RollBackConfiguration -Confirm:$false | ForEach-Object { $_.Mtu }"));
+            Assert.Contains("No configuration of 'DSwitch-Two' to roll back to", Error(run, "Get-VDSwitch DSwitch-Two | Set-VDSwitch -RollBackConfiguration -Confirm:$false"));
+            run("$sw | Set-VDSwitch -Mtu 1600 -Confirm:$false");
             Assert.Equal("DSwitch-Lab|8.0.4", run("$sw | Set-VDSwitch -Version 8.0.4 -Confirm:$false | ForEach-Object { '{0}|{1}' -f $_.Name, $_.Version }").Single());
             Assert.Equal(Path.GetFileName(backup), run($"Export-VDSwitch -VDSwitch $sw -Destination '{backup}' | ForEach-Object {{ $_.Name }}").Single());
             Assert.Contains("already exists", Error(run, $"Export-VDSwitch -VDSwitch $sw -Destination '{backup}' -WithoutPortGroups"));
@@ -75,6 +78,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
             const string Pg = "$pg = New-VDPortgroup -VDSwitch $sw -Name pgA -NumPorts 16 -VlanId 40; ";
             var backup = Path.Combine(Path.GetTempPath(), "vdpg-" + Guid.NewGuid().ToString("N") + ".zip");
             Assert.Equal("pgB|32|Ephemeral|VLAN 40", run(Pg + "$pg | Set-VDPortgroup -Name pgB -NumPorts 32 -PortBinding Ephemeral -Confirm:$false | ForEach-Object { '{0}|{1}|{2}|{3}' -f $_.Name, $_.NumPorts, $_.PortBinding, $_.VlanConfiguration }").Single());
+            Assert.Equal("pgA|16", run("$pg | Set-VDPortgroup -RollBackConfiguration -Confirm:$false | ForEach-Object { '{0}|{1}' -f $_.Name, $_.NumPorts }; $pg | Set-VDPortgroup -Name pgB -NumPorts 32 -Confirm:$false | Out-Null").Single());
             Assert.Equal(Path.GetFileName(backup), run($"Export-VDPortGroup -VDPortGroup $pg -Destination '{backup}' | ForEach-Object {{ $_.Name }}").Single());
             run("$pg | Set-VDPortgroup -NumPorts 4 -Confirm:$false");
             Assert.Equal("pgB|32", run($"$pg | Set-VDPortgroup -BackupPath '{backup}' -Confirm:$false | ForEach-Object {{ '{{0}}|{{1}}' -f $_.Name, $_.NumPorts }}").Single());

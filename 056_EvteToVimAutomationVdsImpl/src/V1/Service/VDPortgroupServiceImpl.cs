@@ -169,7 +169,7 @@ namespace EvteTo.VimAutomation.Vds.Impl.V1.Service
 
       public TaskInterop RollbackVDPortgroup(VDPortgroupInterop portGroup)
       {
-         return Run("VdsImpl_VDPortgroupServiceImpl_RollbackVDPortgroup", () => ((VDPortgroupImpl)portGroup).View.DVPortgroupRollback_Task(null));
+         return Run("VdsImpl_VDPortgroupServiceImpl_RollbackVDPortgroup", () => ((VDPortgroupImpl)portGroup).View.DVPortgroupRollback_Task(null), (VDPortgroupImpl)portGroup);
       }
 
       /// <summary>

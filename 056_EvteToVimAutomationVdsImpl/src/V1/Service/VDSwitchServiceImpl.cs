@@ -170,7 +170,8 @@ namespace EvteTo.VimAutomation.Vds.Impl.V1.Service
       {
          try
          {
-            return VDHelper.ToTask(_client, ((VDSwitchImpl)vdSwitch).View.DVSRollback_Task(null));
+            // The task's result is the switch as rolled back, which the cmdlet writes.
+            return VDHelper.ToCreateTask(_client, ((VDSwitchImpl)vdSwitch).View.DVSRollback_Task(null), t => VDHelper.GetSwitch(_client, ((VDSwitchImpl)vdSwitch).MoRef));
          }
          catch (Exception ex)
          {
