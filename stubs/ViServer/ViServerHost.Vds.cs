@@ -4,6 +4,8 @@
 // config.policy), the switch's private VLAN map (config.pvlanConfig), and the switch manager's export and import
 // of their backups (a backup's config blob is the switch's or port group's data as JSON), applied to them or
 // imported as new ones; a rollback restores a switch or port group as it was before its last reconfiguration.
+// The switch's host members (config.host) and, on a host's network system, its proxy switches (the adapters a
+// distributed switch uses on the host, in config.network's proxySwitch).
 using System;
 using System.Collections.Generic;
 using System.Linq;
