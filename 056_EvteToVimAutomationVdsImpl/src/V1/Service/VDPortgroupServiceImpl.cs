@@ -164,12 +164,12 @@ namespace EvteTo.VimAutomation.Vds.Impl.V1.Service
                DefaultPortConfig = vlan != null ? new Vim.EvteToDVSPortSetting { Vlan = vlan } : null
             };
             return pg.View.ReconfigureDVPortgroup_Task(spec);
-         });
+         }, pg);
       }
 
       public TaskInterop RollbackVDPortgroup(VDPortgroupInterop portGroup)
       {
-         return Run("VdsImpl_VDPortgroupServiceImpl_RollbackVDPortgroup", () => ((VDPortgroupImpl)portGroup).View.DVPortgroupRollback_Task(null));
+         return Run("VdsImpl_VDPortgroupServiceImpl_RollbackVDPortgroup", () => ((VDPortgroupImpl)portGroup).View.DVPortgroupRollback_Task(null), (VDPortgroupImpl)portGroup);
       }
 
       /// <summary>
@@ -185,7 +185,11 @@ namespace EvteTo.VimAutomation.Vds.Impl.V1.Service
             entity.Container = ((VDSwitchImpl)targetSwitch).MoRef;
             if (!string.IsNullOrEmpty(name)) entity.Name = name;
          }
-         return Import(entities, keepIdentifiers ? "createEntityWithOriginalIdentifier" : "createEntityWithNewIdentifier");
+         // The task's result is the new port group, found by its name on the switch once the import has ended.
+         var task = Import(entities, keepIdentifiers ? "createEntityWithOriginalIdentifier" : "createEntityWithNewIdentifier");
+         var portgroupName = entities.Select(e => e.Name).FirstOrDefault();
+         return VDHelper.ToCreateTask(_client, new Vim.ManagedObjectReference(task.Id), t => VDHelper.GetAllPortgroups(_client, null)
+            .FirstOrDefault(pg => pg.Name == portgroupName && pg.View.Config.DistributedVirtualSwitch.Value == ((VDSwitchImpl)targetSwitch).MoRef.Value));
       }
 
       public TaskInterop CloneVDPortgroup(VDPortgroupInterop referencePortGroup, VDSwitchInterop targetSwitch, string name)
@@ -213,7 +217,7 @@ namespace EvteTo.VimAutomation.Vds.Impl.V1.Service
          {
             entity.Key = portGroup.Key;
          }
-         return Import(entities, "applyToEntitySpecified");
+         return Import(entities, "applyToEntitySpecified", (VDPortgroupImpl)portGroup);
       }
 
       public IEnumerable<VDPortInterop> GetVDPort(VDSwitchInterop[] switches, VDPortgroupInterop[] portgroups, string[] key, bool? active, bool? connected, bool? uplink)
@@ -280,18 +284,19 @@ namespace EvteTo.VimAutomation.Vds.Impl.V1.Service
          }
       }
 
-      private TaskInterop Import(List<Vim.EntityBackupConfig> entities, string importType)
+      private TaskInterop Import(List<Vim.EntityBackupConfig> entities, string importType, VDPortgroupImpl changed = null)
       {
          return Run("VdsImpl_VDPortgroupServiceImpl_Import", () =>
             new Vim.DistributedVirtualSwitchManager(_client.VdsVimClient, _client.VdsVimClient.ServiceContent.DvSwitchManager)
-               .DVSManagerImportEntity_Task(entities.ToArray(), importType));
+               .DVSManagerImportEntity_Task(entities.ToArray(), importType), changed);
       }
 
-      private TaskInterop Run(string errorId, Func<Vim.ManagedObjectReference> start)
+      /// <summary>Starts a task; when it changes a port group, the task's result is the port group as changed, which the cmdlet writes.</summary>
+      private TaskInterop Run(string errorId, Func<Vim.ManagedObjectReference> start, VDPortgroupImpl changed = null)
       {
          try
          {
-            return VDHelper.ToTask(_client, start());
+            return changed == null ? VDHelper.ToTask(_client, start()) : VDHelper.ToCreateTask(_client, start(), t => VDHelper.GetPortgroup(_client, changed.MoRef));
          }
          catch (Exception ex)
          {

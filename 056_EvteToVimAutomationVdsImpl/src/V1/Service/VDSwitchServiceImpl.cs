@@ -146,9 +146,10 @@ namespace EvteTo.VimAutomation.Vds.Impl.V1.Service
          {
             sw.View.UpdateViewData(VDHelper.SwitchProperties);
             var spec = BuildConfigSpec(sw.View.Config, contactDetails, contactName, linkDiscoveryProtocol, linkDiscoveryOperation, maxPorts, mtu, name, notes, numUplinkPorts);
+            // The task's result is the switch as changed, which the cmdlet writes.
             if (string.IsNullOrEmpty(version))
             {
-               return VDHelper.ToTask(_client, sw.View.ReconfigureDvs_Task(spec));
+               return VDHelper.ToCreateTask(_client, sw.View.ReconfigureDvs_Task(spec), t => VDHelper.GetSwitch(_client, sw.MoRef));
             }
             // A version change is an upgrade of the switch's product spec, done after the other changes.
             if (contactDetails != null || contactName != null || linkDiscoveryProtocol.HasValue || linkDiscoveryOperation.HasValue
@@ -156,7 +157,8 @@ namespace EvteTo.VimAutomation.Vds.Impl.V1.Service
             {
                VDHelper.WaitForTask(_client, sw.View.ReconfigureDvs_Task(spec));
             }
-            return VDHelper.ToTask(_client, sw.View.PerformDvsProductSpecOperation_Task("upgrade", new Vim.DistributedVirtualSwitchProductSpec { Version = version }));
+            return VDHelper.ToCreateTask(_client, sw.View.PerformDvsProductSpecOperation_Task("upgrade", new Vim.DistributedVirtualSwitchProductSpec { Version = version }),
+               t => VDHelper.GetSwitch(_client, sw.MoRef));
          }
          catch (Exception ex)
          {
@@ -168,7 +170,8 @@ namespace EvteTo.VimAutomation.Vds.Impl.V1.Service
       {
          try
          {
-            return VDHelper.ToTask(_client, ((VDSwitchImpl)vdSwitch).View.DVSRollback_Task(null));
+            // The task's result is the switch as rolled back, which the cmdlet writes.
+            return VDHelper.ToCreateTask(_client, ((VDSwitchImpl)vdSwitch).View.DVSRollback_Task(null), t => VDHelper.GetSwitch(_client, ((VDSwitchImpl)vdSwitch).MoRef));
          }
          catch (Exception ex)
          {
@@ -429,7 +432,10 @@ namespace EvteTo.VimAutomation.Vds.Impl.V1.Service
             if (!string.IsNullOrEmpty(name) && entity.EntityType == "distributedVirtualSwitch") entity.Name = name;
          }
          if (!includePortgroups) entities = entities.Where(e => e.EntityType == "distributedVirtualSwitch").ToList();
-         return Import(entities, keepIdentifiers ? "createEntityWithOriginalIdentifier" : "createEntityWithNewIdentifier");
+         // The task's result is the new switch, found by its name once the import has ended.
+         var switchName = entities.Where(e => e.EntityType == "distributedVirtualSwitch").Select(e => e.Name).FirstOrDefault();
+         var task = Import(entities, keepIdentifiers ? "createEntityWithOriginalIdentifier" : "createEntityWithNewIdentifier");
+         return VDHelper.ToCreateTask(_client, new Vim.ManagedObjectReference(task.Id), t => VDHelper.GetAllSwitches(_client, null).FirstOrDefault(sw => sw.Name == switchName));
       }
 
       public TaskInterop RestoreVDSwitch(VDSwitchInterop vdSwitch, string backupPath, bool includePortgroups, WriteInfoCallback writeInfoCallback)
@@ -440,7 +446,7 @@ namespace EvteTo.VimAutomation.Vds.Impl.V1.Service
          var sw = (VDSwitchImpl)vdSwitch;
          foreach (var entity in entities.Where(e => e.EntityType == "distributedVirtualSwitch")) entity.Key = sw.Key;
          if (!includePortgroups) entities = entities.Where(e => e.EntityType == "distributedVirtualSwitch").ToList();
-         return Import(entities, "applyToEntitySpecified");
+         return VDHelper.ToCreateTask(_client, new Vim.ManagedObjectReference(Import(entities, "applyToEntitySpecified").Id), t => VDHelper.GetSwitch(_client, sw.MoRef));
       }
 
       private TaskInterop Import(List<Vim.EntityBackupConfig> entities, string importType)
