@@ -11,7 +11,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.AnnotationManagement
    /// <summary>
    /// Read-only definition of a custom attribute, identified on a connection by its integer key.
    /// </summary>
-   public class CustomAttributeImpl : VersionedObjectImpl, EvteTo.VimAutomation.ViCore.Interop.V1.AnnotationManagement.CustomAttributeInterop
+   public class CustomAttributeImpl : VersionedObjectImpl, EvteTo.VimAutomation.ViCore.Interop.V1.AnnotationManagement.CustomAttributeInterop, EvteTo.VimAutomation.ViCore.Interop.V1.NamedObjectInterop
    {
       private readonly string _name;
       private readonly Types.V1.AnnotationManagement.CustomAttributeTargetType? _targetType;

@@ -16,7 +16,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.PermissionManagement
    /// <seealso cref="EvteTo.VimAutomation.ViCore.Util10.VersionedObjectImpl" />
    /// <seealso cref="EvteTo.VimAutomation.ViCore.Interop.V1.PermissionManagement.PrivilegeInterop" />
    /// <seealso cref="EvteTo.VimAutomation.ViCore.Types.V1.PermissionManagement.Privilege" />
-   public class PrivilegeImpl : VersionedObjectImpl, PrivilegeInterop, TypesPrivilege
+   public class PrivilegeImpl : VersionedObjectImpl, PrivilegeInterop, TypesPrivilege, EvteTo.VimAutomation.ViCore.Interop.V1.NamedObjectInterop
    {
       private readonly string _connectionId;
       private readonly string _description;

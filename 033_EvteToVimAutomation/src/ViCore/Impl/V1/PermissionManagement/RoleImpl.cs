@@ -18,7 +18,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.PermissionManagement
    /// <seealso cref="EvteTo.VimAutomation.ViCore.Interop.V1.PermissionManagement.RoleInterop" />
    /// <seealso cref="EvteTo.VimAutomation.ViCore.Types.V1.PermissionManagement.Role" />
    /// <seealso cref="EvteTo.VimAutomation.ViCore.Types.V1.ExtensionData" />
-   internal class RoleImpl : VersionedObjectImpl, RoleInterop, TypesRole
+   internal class RoleImpl : VersionedObjectImpl, RoleInterop, TypesRole, EvteTo.VimAutomation.ViCore.Interop.V1.NamedObjectInterop
    {
       private readonly string _connectionId;
       private readonly string _description;

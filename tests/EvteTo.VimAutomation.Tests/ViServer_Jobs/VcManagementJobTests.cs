@@ -1,0 +1,84 @@
+using System.Linq;
+using System.Management.Automation;
+using EvteTo.VimAutomation.Tests.ViCoreHelpers;
+using Xunit;
+
+namespace EvteTo.VimAutomation.Tests.ViServerJobs
+{
+   /// <summary>The VC jobs on custom attributes, roles, permissions, alarms and customization specs against the VI stand-in (vc.json).</summary>
+   [Collection("ViCoreHelpers")]
+   public class VcManagementJobTests : ScratchFolders
+   {
+      private static (ViServer.ViServerHost, PowerShell) Start()
+      {
+         var (_, server, ps) = ViServerJob.Start("vc.json");
+         ViServerJob.RunScript(ps, $"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
+         return (server, ps);
+      }
+
+      private static string[] Lines(PowerShell ps, string script) => ViServerJob.RunScript(ps, script).Select(o => o.ToString()).ToArray();
+
+      /// <summary>Lists, adds, renames and removes custom attributes, sets their values on two machines; a name already taken.</summary>
+      [Fact]
+      public void CustomAttributes()
+      {
+         var (server, ps) = Start();
+         using var _ = server;
+         using var __ = ps;
+         Assert.Equal(new[] { "Owner|101|VirtualMachine", "Rack|102|VMHost", "CostCenter|103|" },
+            Lines(ps, "Get-CustomAttribute | % { '{0}|{1}|{2}' -f $_.Name, $_.Key, $_.TargetType }"));
+         Assert.Equal("Backup|104", Lines(ps, "New-CustomAttribute -Name Backup -TargetType VirtualMachine | % { '{0}|{1}' -f $_.Name, $_.Key }").Single());
+         Lines(ps, "$o = Get-CustomAttribute Owner; Get-VM web01 | Set-Annotation -CustomAttribute $o -Value alice; Get-VM db01 | Set-Annotation -CustomAttribute $o -Value bob");
+         Assert.Equal(new[] { "db01|bob", "web01|alice" }, Lines(ps, "Get-VM db01, web01 | Sort-Object Name | % { '{0}|{1}' -f $_.Name, $_.CustomFields['Owner'] }"));
+         Assert.Equal("BackupPolicy", Lines(ps, "Get-CustomAttribute Backup | Set-CustomAttribute -Name BackupPolicy | % Name").Single());
+         Lines(ps, "Get-CustomAttribute BackupPolicy | Remove-CustomAttribute -Confirm:$false");
+         Assert.Equal(new[] { "Owner", "Rack", "CostCenter" }, Lines(ps, "Get-CustomAttribute | % Name"));
+         Assert.Contains("'Owner' already exists", Lines(ps, "try { New-CustomAttribute -Name Owner -TargetType VirtualMachine -ErrorAction Stop } catch { $_.Exception.Message }").Single());
+         Assert.Contains("Could not find CustomAttribute with Name 'nosuch'", Lines(ps, "try { Get-CustomAttribute nosuch -ErrorAction Stop } catch { $_.Exception.Message }").Single());
+         Lines(ps, "Disconnect-VIServer -Confirm:$false");
+      }
+
+      /// <summary>Lists privileges (groups and items) and roles; adds a role, changes its privileges and name, removes it; a role that is not there.</summary>
+      [Fact]
+      public void RolesAndPrivileges()
+      {
+         var (server, ps) = Start();
+         using var _ = server;
+         using var __ = ps;
+         Assert.Equal(new[] { "System", "VirtualMachine.Interact", "Folder" }, Lines(ps, "Get-VIPrivilege -PrivilegeGroup | % Id"));
+         Assert.Equal(new[] { "System.Anonymous", "System.View", "System.Read" }, Lines(ps, "Get-VIPrivilege -Group (Get-VIPrivilege -PrivilegeGroup -Id System) | % Id"));
+         Assert.Equal(new[] { "NoAccess|True|0", "ReadOnly|True|3", "Admin|True|7", "VmOperator|False|5" },
+            Lines(ps, "Get-VIRole | % { '{0}|{1}|{2}' -f $_.Name, $_.IsSystem, $_.PrivilegeList.Count }"));
+         Assert.Equal("Auditor|Folder.Create,System.Anonymous,System.Read,System.View",
+            Lines(ps, "New-VIRole -Name Auditor -Privilege (Get-VIPrivilege -Id Folder.Create) | % { '{0}|{1}' -f $_.Name, ($_.PrivilegeList -join ',') }").Single());
+         Assert.Contains("VirtualMachine.Interact.PowerOn", Lines(ps, "Set-VIRole -Role Auditor -AddPrivilege (Get-VIPrivilege -Id VirtualMachine.Interact.PowerOn) | % PrivilegeList"));
+         Assert.Equal("Auditors", Lines(ps, "Set-VIRole -Role Auditor -Name Auditors | % Name").Single());
+         Lines(ps, "Remove-VIRole -Role Auditors -Confirm:$false");
+         Assert.Equal(new[] { "NoAccess", "ReadOnly", "Admin", "VmOperator" }, Lines(ps, "Get-VIRole | % Name"));
+         Assert.Contains("Could not find VIRole with Name 'nosuch'", Lines(ps, "try { Get-VIRole nosuch -ErrorAction Stop } catch { $_.Exception.Message }").Single());
+         Lines(ps, "Disconnect-VIServer -Confirm:$false");
+      }
+
+      /// <summary>Lists the permissions (all, and a machine's with the inherited ones); gives, changes and takes back permissions on a machine and a folder; a role that is not there.</summary>
+      [Fact]
+      public void Permissions()
+      {
+         var (server, ps) = Start();
+         using var _ = server;
+         using var __ = ps;
+         Lines(ps, "function F { process { '{0}|{1}|{2}|{3}' -f $_.Entity.Name, $_.Principal, $_.Role, $_.Propagate } }");
+         Assert.Equal(new[] { "Production|LAB\\ops|VmOperator|True", "web01|LAB\\Web Admins|ReadOnly|False" }, Lines(ps, "Get-VIPermission | Select-Object -Skip 1 | F"));
+         Assert.Equal(new[] { "web01|LAB\\Web Admins|ReadOnly|False", "VSPHERE.LOCAL\\Administrator|Admin" },
+            Lines(ps, "Get-VM web01 | Get-VIPermission | % { if ($_.Entity.Name -eq 'web01') { $_ | F } else { '{0}|{1}' -f $_.Principal, $_.Role } }"));
+         Assert.Equal("db01|LAB\\ops|ReadOnly|True", Lines(ps, "New-VIPermission -Entity (Get-VM db01) -Principal (Get-VIAccount -Domain LAB -Id ops) -Role ReadOnly | F").Single());
+         Assert.Equal("Templates|LAB\\bob|VmOperator|False",
+            Lines(ps, "New-VIPermission -Entity (Get-Folder Templates) -Principal (Get-VIAccount -Domain LAB -Id bob) -Role VmOperator -Propagate:$false | F").Single());
+         Assert.Equal("db01|LAB\\ops|Admin|True", Lines(ps, "Get-VIPermission -Entity (Get-VM db01) | ? Principal -eq 'LAB\\ops' | Set-VIPermission -Role Admin | F").Single());
+         Lines(ps, "Get-VIPermission -Entity (Get-Folder Templates) | ? Principal -eq 'LAB\\bob' | Remove-VIPermission -Confirm:$false");
+         Assert.Equal(new[] { "Production|LAB\\ops|VmOperator|True", "web01|LAB\\Web Admins|ReadOnly|False", "db01|LAB\\ops|Admin|True" },
+            Lines(ps, "Get-VIPermission | Select-Object -Skip 1 | F"));
+         Assert.Contains("nosuchrole", Lines(ps, "try { New-VIPermission -Entity (Get-VM db01) -Principal (Get-VIAccount -Domain LAB -Id bob) -Role nosuchrole -ErrorAction Stop } catch { $_.Exception.Message }").Single());
+         Lines(ps, "Disconnect-VIServer -Confirm:$false");
+      }
+   }
+}
