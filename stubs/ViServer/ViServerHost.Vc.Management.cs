@@ -272,7 +272,7 @@ namespace ViServer
       private WireValue ReconfigureAlarm(Ref self, XElement operation, Session session)
       {
          var info = (JsonObject)Held(self, "Alarm")["info"];
-         var spec = (JsonObject)Json.FromXml(operation.Element(Vim + "spec"));
+         var spec = (JsonObject)WithTypes("alarm", Json.FromXml(operation.Element(Vim + "spec")));
          var name = (string)spec["name"];
          if (Inventory.Data.Objects.Any(o => o.Key.StartsWith("Alarm:") && o.Key != "Alarm:" + self.Value
             && (string)o.Value["info"]?["name"] == name && RefText(o.Value["info"]?["entity"]) == RefText(info["entity"])))
@@ -294,14 +294,16 @@ namespace ViServer
 
       // ---- customization specs -------------------------------------------------------------------
 
-      /// <summary>The data types of a customization spec's members that a request writes without their xsi:type.</summary>
+      /// <summary>The data types of a customization or alarm spec's members that a request writes without their xsi:type.</summary>
       private static readonly System.Collections.Generic.Dictionary<string, string> SpecMemberTypes = new System.Collections.Generic.Dictionary<string, string>
       {
          ["info"] = "CustomizationSpecInfo", ["spec"] = "CustomizationSpec", ["globalIPSettings"] = "CustomizationGlobalIPSettings",
          ["nicSettingMap"] = "CustomizationAdapterMapping", ["adapter"] = "CustomizationIPSettings", ["guiUnattended"] = "CustomizationGuiUnattended",
          ["password"] = "CustomizationPassword", ["domainAdminPassword"] = "CustomizationPassword", ["userData"] = "CustomizationUserData",
          ["guiRunOnce"] = "CustomizationGuiRunOnce", ["identification"] = "CustomizationIdentification",
-         ["licenseFilePrintData"] = "CustomizationLicenseFilePrintData", ["ipV6Spec"] = "CustomizationIPSettingsIpV6AddressSpec"
+         ["licenseFilePrintData"] = "CustomizationLicenseFilePrintData", ["ipV6Spec"] = "CustomizationIPSettingsIpV6AddressSpec",
+         ["metric"] = "PerfMetricId", ["setting"] = "AlarmSetting", ["transitionSpecs"] = "AlarmTriggeringActionTransitionSpec",
+         ["comparisons"] = "EventAlarmExpressionComparison"
       };
 
       private static JsonNode WithTypes(string name, JsonNode node)

@@ -80,5 +80,30 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Contains("nosuchrole", Lines(ps, "try { New-VIPermission -Entity (Get-VM db01) -Principal (Get-VIAccount -Domain LAB -Id bob) -Role nosuchrole -ErrorAction Stop } catch { $_.Exception.Message }").Single());
          Lines(ps, "Disconnect-VIServer -Confirm:$false");
       }
+
+      /// <summary>Lists and changes alarm definitions; adds, lists and removes their actions and action triggers; the last trigger of an action.</summary>
+      [Fact]
+      public void Alarms()
+      {
+         var (server, ps) = Start();
+         using var _ = server;
+         using var __ = ps;
+         Lines(ps, "$cpu = 'Virtual machine CPU usage'; $ha = 'Cluster high availability error'");
+         Assert.Equal(new[] { "Host connection state|True", "Virtual machine CPU usage|True", "Cluster high availability error|False" },
+            Lines(ps, "Get-AlarmDefinition | % { '{0}|{1}' -f $_.Name, $_.Enabled }"));
+         Assert.Equal("Cluster high availability error", Lines(ps, "Get-AlarmDefinition -Entity (Get-Inventory -Name Cluster01) | % Name").Single());
+         Assert.Equal("False|cpu|10", Lines(ps, "Get-AlarmDefinition $cpu | Set-AlarmDefinition -Enabled:$false -Description cpu -ActionRepeatMinutes 10 | % { '{0}|{1}|{2}' -f $_.Enabled, $_.Description, $_.ActionRepeatMinutes }").Single());
+         Assert.Equal(new[] { "Virtual machine CPU usage", "Cluster high availability error" }, Lines(ps, "Get-AlarmDefinition -Enabled:$false | % Name"));
+         Assert.Equal("SendEmail|a@lab.local", Lines(ps, "Get-AlarmDefinition $cpu | New-AlarmAction -Email -To a@lab.local -Subject cpu | % { '{0}|{1}' -f $_.ActionType, ($_.To -join ',') }").Single());
+         Assert.Equal("ExecuteScript|/bin/true", Lines(ps, "Get-AlarmDefinition $ha | New-AlarmAction -Script -ScriptPath /bin/true | % { '{0}|{1}' -f $_.ActionType, $_.ScriptFilePath }").Single());
+         Assert.Equal("Green|Yellow|False", Lines(ps, "Get-AlarmDefinition $cpu | Get-AlarmAction | New-AlarmActionTrigger -StartStatus Green -EndStatus Yellow | % { '{0}|{1}|{2}' -f $_.StartStatus, $_.EndStatus, $_.Repeat }").Single());
+         Lines(ps, "Get-AlarmDefinition $cpu | Get-AlarmAction | Get-AlarmActionTrigger | ? StartStatus -eq Yellow | Remove-AlarmActionTrigger -Confirm:$false");
+         Assert.Equal("Green|Yellow", Lines(ps, "Get-AlarmDefinition $cpu | Get-AlarmAction | Get-AlarmActionTrigger | % { '{0}|{1}' -f $_.StartStatus, $_.EndStatus }").Single());
+         Lines(ps, "Get-AlarmDefinition $ha | Get-AlarmAction | Remove-AlarmAction -Confirm:$false");
+         Assert.Equal(new[] { "Host connection state|SendEmail|ops@lab.local", "Virtual machine CPU usage|SendEmail|a@lab.local" },
+            Lines(ps, "Get-AlarmDefinition | Get-AlarmAction | % { '{0}|{1}|{2}' -f $_.AlarmDefinition.Name, $_.ActionType, ($_.To -join ',') }"));
+         Assert.Equal("Cannot remove trigger.", Lines(ps, "try { Get-AlarmDefinition $cpu | Get-AlarmAction | Get-AlarmActionTrigger | Remove-AlarmActionTrigger -Confirm:$false -ErrorAction Stop } catch { $_.Exception.Message }").Single());
+         Lines(ps, "Disconnect-VIServer -Confirm:$false");
+      }
    }
 }
