@@ -406,5 +406,48 @@ namespace ViServer
          }
          return null;
       }
+
+      /// <summary>
+      /// Clones a machine or template into a folder (on the spec's host and pool, else the source's); a customization
+      /// the spec carries is recorded in the customization spec manager's "_applied" (machine and spec). The task's
+      /// result is the new machine.
+      /// </summary>
+      [Operation("CloneVM_Task")]
+      private WireValue CloneVm(Ref self, XElement operation, Session session)
+      {
+         var source = self?.Type == "VirtualMachine" ? Inventory.FindVm(self.Value) ?? throw NotFound(self) : throw NotFound(self);
+         var folder = (Ref)Json.ToWire(Json.FromXml(operation.Element(Vim + "folder")));
+         var name = (string)operation.Element(Vim + "name");
+         var spec = operation.Element(Vim + "spec");
+         if (Inventory.Data.Vms.Any(v => v.Name == name))
+         {
+            throw new VimFaultException("DuplicateName", "The name '" + name + "' already exists.", ("name", WireValue.Str(name)), ("object", folder));
+         }
+         var location = spec?.Element(Vim + "location");
+         var host = location?.Element(Vim + "host") is XElement h ? (string)h : source.Host;
+         var id = "vm-" + (Inventory.Data.Vms.Select(v => int.TryParse(v.Id.Replace("vm-", ""), out var n) ? n : 0).DefaultIfEmpty(0).Max() + 1);
+         var vm = new VmData
+         {
+            Id = id, Name = name, PowerState = "poweredOff", NumCpu = source.NumCpu, CoresPerSocket = source.CoresPerSocket, MemoryMB = source.MemoryMB,
+            GuestId = source.GuestId, GuestFullName = source.GuestFullName, Version = source.Version, Uuid = System.Guid.NewGuid().ToString(), Host = host,
+            Datastore = location?.Element(Vim + "datastore") is XElement d ? (string)d : source.Datastore, DiskGB = source.DiskGB,
+            ResourcePool = location?.Element(Vim + "pool") is XElement pool ? (pool.Value == Inventory.Data.ResourcePool.Id ? null : pool.Value) : source.ResourcePool,
+            Folder = folder.Value == Inventory.VmFolder ? null : folder.Value, Template = (bool?)spec?.Element(Vim + "template") ?? false,
+            Nics = source.Nics.Select((n, i) => new NicData { Type = n.Type, Network = n.Network, StartConnected = n.StartConnected, MacAddress = "00:50:56:ab:" + id.Replace("vm-", "").PadLeft(2, '0') + ":" + (i + 1).ToString("x2") }).ToList()
+         };
+         var task = Inventory.RunTask("CloneVM_Task", "VirtualMachine.clone", self, source.Name, session.UserName, () =>
+         {
+            Inventory.Data.Vms.Add(vm);
+            if (spec?.Element(Vim + "customization") is XElement customization
+               && Inventory.Object(Inventory.ServiceContent().Member("customizationSpecManager") as Ref) is JsonObject manager)
+            {
+               var applied = manager["_applied"] as JsonArray ?? (JsonArray)(manager["_applied"] = new JsonArray());
+               applied.Add(new JsonObject { ["vm"] = id, ["spec"] = WithTypes("spec", Json.FromXml(customization)) });
+            }
+            return (null, null);
+         });
+         Inventory.SetTaskResult(task, new Ref("VirtualMachine", vm.Id));
+         return task;
+      }
    }
 }

@@ -9,9 +9,11 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
    [Collection("ViCoreHelpers")]
    public class VcManagementJobTests : ScratchFolders
    {
-      private static (ViServer.ViServerHost, PowerShell) Start()
+      private static (ViServer.ViServerHost, PowerShell) Start() => Start(out _);
+
+      private static (ViServer.ViServerHost, PowerShell) Start(out ViServer.Inventory inventory)
       {
-         var (_, server, ps) = ViServerJob.Start("vc.json");
+         (inventory, var server, var ps) = ViServerJob.Start("vc.json");
          ViServerJob.RunScript(ps, $"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
          return (server, ps);
       }
@@ -103,6 +105,37 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Equal(new[] { "Host connection state|SendEmail|ops@lab.local", "Virtual machine CPU usage|SendEmail|a@lab.local" },
             Lines(ps, "Get-AlarmDefinition | Get-AlarmAction | % { '{0}|{1}|{2}' -f $_.AlarmDefinition.Name, $_.ActionType, ($_.To -join ',') }"));
          Assert.Equal("Cannot remove trigger.", Lines(ps, "try { Get-AlarmDefinition $cpu | Get-AlarmAction | Get-AlarmActionTrigger | Remove-AlarmActionTrigger -Confirm:$false -ErrorAction Stop } catch { $_.Exception.Message }").Single());
+         Lines(ps, "Disconnect-VIServer -Confirm:$false");
+      }
+
+      /// <summary>
+      /// Lists, adds (on the server and client side), changes and removes customization specs and their NIC mappings;
+      /// clones the template with one; a name already taken and a spec that is not there.
+      /// </summary>
+      [Fact]
+      public void CustomizationSpecs()
+      {
+         var (server, ps) = Start(out var inventory);
+         using var _ = server;
+         using var __ = ps;
+         Lines(ps, "function M { process { '{0}|{1}|{2}' -f $_.Position, $_.IPMode, $_.IPAddress } }");
+         Assert.Equal(new[] { "linux-std|Linux|Persistent|lab.local", "win-std|Windows|Persistent|" },
+            Lines(ps, "Get-OSCustomizationSpec | % { '{0}|{1}|{2}|{3}' -f $_.Name, $_.OSType, $_.Type, $_.Domain }"));
+         Assert.Equal("web-spec|Persistent|lab.local", Lines(ps, "New-OSCustomizationSpec -Name web-spec -OSType Linux -Domain lab.local -Description web | % { '{0}|{1}|{2}' -f $_.Name, $_.Type, $_.Domain }").Single());
+         Assert.Equal("temp-spec|NonPersistent|tmp.local", Lines(ps, "New-OSCustomizationSpec -Name temp-spec -OSType Linux -Domain tmp.local -Type NonPersistent | % { '{0}|{1}|{2}' -f $_.Name, $_.Type, $_.Domain }").Single());
+         Assert.Equal("corp.local|changed", Lines(ps, "Get-OSCustomizationSpec web-spec | Set-OSCustomizationSpec -Domain corp.local -Description changed | % { '{0}|{1}' -f $_.Domain, $_.Description }").Single());
+         Assert.Equal(new[] { "1|UseDhcp|", "2|UseStaticIP|10.0.1.20" }, Lines(ps, "Get-OSCustomizationSpec win-std | Get-OSCustomizationNicMapping | M"));
+         Assert.Equal("2|UseStaticIP|10.0.1.30", Lines(ps, "Get-OSCustomizationSpec web-spec | New-OSCustomizationNicMapping -IpMode UseStaticIP -IpAddress 10.0.1.30 -SubnetMask 255.255.255.0 -DefaultGateway 10.0.1.1 | M").Single());
+         Assert.Equal("2|UseStaticIP|10.0.1.31", Lines(ps, "Get-OSCustomizationSpec web-spec | Get-OSCustomizationNicMapping | Select-Object -Last 1 | Set-OSCustomizationNicMapping -IpMode UseStaticIP -IpAddress 10.0.1.31 -SubnetMask 255.255.255.0 -DefaultGateway 10.0.1.1 | M").Single());
+         Lines(ps, "Get-OSCustomizationSpec web-spec | Get-OSCustomizationNicMapping | Select-Object -First 1 | Remove-OSCustomizationNicMapping -Confirm:$false");
+         Assert.Equal("1|UseStaticIP|10.0.1.31", Lines(ps, "Get-OSCustomizationSpec web-spec | Get-OSCustomizationNicMapping | M").Single());
+         Assert.Equal("web02|PoweredOff", Lines(ps, "New-VM -Name web02 -Template (Get-Template linux-tmpl) -VMHost (Get-VMHost esx1.lab.local) -OSCustomizationSpec (Get-OSCustomizationSpec web-spec) | % { '{0}|{1}' -f $_.Name, $_.PowerState }").Single());
+         var applied = (System.Text.Json.Nodes.JsonObject)((System.Text.Json.Nodes.JsonArray)inventory.Data.Objects["CustomizationSpecManager:CustomizationSpecManager"]["_applied"]).Single();
+         Assert.Equal("corp.local", (string)applied["spec"]["identity"]["domain"]);
+         Lines(ps, "Get-OSCustomizationSpec temp-spec, linux-std | Remove-OSCustomizationSpec -Confirm:$false");
+         Assert.Equal(new[] { "win-std", "web-spec" }, Lines(ps, "Get-OSCustomizationSpec | % Name"));
+         Assert.Contains("'win-std' already exists", Lines(ps, "try { New-OSCustomizationSpec -Name win-std -OSType Linux -Domain lab.local -ErrorAction Stop } catch { $_.Exception.Message }").Single());
+         Assert.Equal("Specification 'nosuch' not found.", Lines(ps, "try { Get-OSCustomizationSpec nosuch -ErrorAction Stop } catch { $_.Exception.Message }").Single());
          Lines(ps, "Disconnect-VIServer -Confirm:$false");
       }
    }
