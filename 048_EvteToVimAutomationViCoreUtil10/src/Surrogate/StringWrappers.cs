@@ -266,4 +266,38 @@ namespace EvteTo.VimAutomation.ViCore.Util10.Surrogate.DefaultValue
 
    }
 
+   public class StringWrapperCustomAttribute : StringWrapperImpl, global::EvteTo.VimAutomation.ViCore.Types.V1.AnnotationManagement.CustomAttribute
+   {
+      public StringWrapperCustomAttribute(string str)
+         : base(str)
+      {
+      }
+
+      global::System.String global::EvteTo.VimAutomation.ViCore.Types.V1.AnnotationManagement.CustomAttribute.ServerId
+      {
+         get { throw new NotImplementedException(); }
+      }
+
+      global::EvteTo.VimAutomation.ViCore.Types.V1.VIServer global::EvteTo.VimAutomation.ViCore.Types.V1.AnnotationManagement.CustomAttribute.Server
+      {
+         get { throw new NotImplementedException(); }
+      }
+
+      global::EvteTo.VimAutomation.ViCore.Types.V1.AnnotationManagement.CustomAttributeTargetType? global::EvteTo.VimAutomation.ViCore.Types.V1.AnnotationManagement.CustomAttribute.TargetType
+      {
+         get { throw new NotImplementedException(); }
+      }
+
+      global::System.String global::EvteTo.VimAutomation.Sdk.Types.V1.VIObjectCore.Uid
+      {
+         get { throw new NotImplementedException(); }
+      }
+
+      global::System.String global::EvteTo.VimAutomation.Sdk.Types.V1.NamedObject.Name
+      {
+         get { throw new NotImplementedException(); }
+      }
+
+   }
+
 }

@@ -20,7 +20,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
 
       private static string[] Lines(PowerShell ps, string script) => ViServerJob.RunScript(ps, script).Select(o => o.ToString()).ToArray();
 
-      /// <summary>Lists, adds, renames and removes custom attributes, sets their values on two machines; a name already taken.</summary>
+      /// <summary>Lists, adds, renames and removes custom attributes, sets their values on two machines (the attribute given by name too); a name already taken, an attribute that is not there.</summary>
       [Fact]
       public void CustomAttributes()
       {
@@ -30,12 +30,13 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Equal(new[] { "Owner|101|VirtualMachine", "Rack|102|VMHost", "CostCenter|103|" },
             Lines(ps, "Get-CustomAttribute | % { '{0}|{1}|{2}' -f $_.Name, $_.Key, $_.TargetType }"));
          Assert.Equal("Backup|104", Lines(ps, "New-CustomAttribute -Name Backup -TargetType VirtualMachine | % { '{0}|{1}' -f $_.Name, $_.Key }").Single());
-         Lines(ps, "$o = Get-CustomAttribute Owner; Get-VM web01 | Set-Annotation -CustomAttribute $o -Value alice; Get-VM db01 | Set-Annotation -CustomAttribute $o -Value bob");
+         Lines(ps, "Get-VM web01 | Set-Annotation -CustomAttribute (Get-CustomAttribute Owner) -Value alice; Get-VM db01 | Set-Annotation -CustomAttribute Owner -Value bob");
          Assert.Equal(new[] { "db01|bob", "web01|alice" }, Lines(ps, "Get-VM db01, web01 | Sort-Object Name | % { '{0}|{1}' -f $_.Name, $_.CustomFields['Owner'] }"));
          Assert.Equal("BackupPolicy", Lines(ps, "Get-CustomAttribute Backup | Set-CustomAttribute -Name BackupPolicy | % Name").Single());
          Lines(ps, "Get-CustomAttribute BackupPolicy | Remove-CustomAttribute -Confirm:$false");
          Assert.Equal(new[] { "Owner", "Rack", "CostCenter" }, Lines(ps, "Get-CustomAttribute | % Name"));
          Assert.Contains("'Owner' already exists", Lines(ps, "try { New-CustomAttribute -Name Owner -TargetType VirtualMachine -ErrorAction Stop } catch { $_.Exception.Message }").Single());
+         Assert.Equal("Annotation not found.", Lines(ps, "try { Get-VM web01 | Set-Annotation -CustomAttribute nosuch -Value x -ErrorAction Stop } catch { $_.Exception.Message }").Single());
          Assert.Contains("Could not find CustomAttribute with Name 'nosuch'", Lines(ps, "try { Get-CustomAttribute nosuch -ErrorAction Stop } catch { $_.Exception.Message }").Single());
          Lines(ps, "Disconnect-VIServer -Confirm:$false");
       }
