@@ -300,4 +300,58 @@ namespace EvteTo.VimAutomation.ViCore.Util10.Surrogate.DefaultValue
 
    }
 
+   public class StringWrapperVIAccount : StringWrapperImpl, global::EvteTo.VimAutomation.ViCore.Types.V1.PermissionManagement.VIAccount
+   {
+      public StringWrapperVIAccount(string str)
+         : base(str)
+      {
+      }
+
+      global::System.String global::EvteTo.VimAutomation.ViCore.Types.V1.PermissionManagement.VIAccount.Id
+      {
+         get { throw new NotImplementedException(); }
+      }
+
+      global::EvteTo.VimAutomation.ViCore.Types.V1.VIServer global::EvteTo.VimAutomation.ViCore.Types.V1.PermissionManagement.VIAccount.Server
+      {
+         get { throw new NotImplementedException(); }
+      }
+
+      global::System.String global::EvteTo.VimAutomation.ViCore.Types.V1.PermissionManagement.VIAccount.Domain
+      {
+         get { throw new NotImplementedException(); }
+      }
+
+      global::System.String global::EvteTo.VimAutomation.ViCore.Types.V1.PermissionManagement.VIAccount.Description
+      {
+         get { throw new NotImplementedException(); }
+      }
+
+      global::System.String global::EvteTo.VimAutomation.Sdk.Types.V1.VIObjectCore.Uid
+      {
+         get { throw new NotImplementedException(); }
+      }
+
+      global::System.String global::EvteTo.VimAutomation.Sdk.Types.V1.NamedObject.Name
+      {
+         get { throw new NotImplementedException(); }
+      }
+
+      global::System.Object global::EvteTo.VimAutomation.ViCore.Types.V1.ExtensionData.ExtensionData
+      {
+         get { throw new NotImplementedException(); }
+      }
+
+      void global::EvteTo.VimAutomation.ViCore.Types.V1.ExtensionData.LockUpdates()
+      {
+         throw new NotImplementedException();
+      }
+
+      void global::EvteTo.VimAutomation.ViCore.Types.V1.ExtensionData.UnlockUpdates()
+      {
+         throw new NotImplementedException();
+      }
+
+   }
+
 }

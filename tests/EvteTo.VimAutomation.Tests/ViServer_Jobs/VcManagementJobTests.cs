@@ -62,7 +62,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Lines(ps, "Disconnect-VIServer -Confirm:$false");
       }
 
-      /// <summary>Lists the permissions (all, and a machine's with the inherited ones); gives, changes and takes back permissions on a machine and a folder; a role that is not there.</summary>
+      /// <summary>Lists the permissions (all, and a machine's with the inherited ones); gives (to an account by name or object), changes and takes back permissions on a machine and a folder; an account and a role that are not there.</summary>
       [Fact]
       public void Permissions()
       {
@@ -73,13 +73,14 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Equal(new[] { "Production|LAB\\ops|VmOperator|True", "web01|LAB\\Web Admins|ReadOnly|False" }, Lines(ps, "Get-VIPermission | Select-Object -Skip 1 | F"));
          Assert.Equal(new[] { "web01|LAB\\Web Admins|ReadOnly|False", "VSPHERE.LOCAL\\Administrator|Admin" },
             Lines(ps, "Get-VM web01 | Get-VIPermission | % { if ($_.Entity.Name -eq 'web01') { $_ | F } else { '{0}|{1}' -f $_.Principal, $_.Role } }"));
-         Assert.Equal("db01|LAB\\ops|ReadOnly|True", Lines(ps, "New-VIPermission -Entity (Get-VM db01) -Principal (Get-VIAccount -Domain LAB -Id ops) -Role ReadOnly | F").Single());
+         Assert.Equal("db01|LAB\\ops|ReadOnly|True", Lines(ps, "New-VIPermission -Entity (Get-VM db01) -Principal 'LAB\\ops' -Role ReadOnly | F").Single());
          Assert.Equal("Templates|LAB\\bob|VmOperator|False",
             Lines(ps, "New-VIPermission -Entity (Get-Folder Templates) -Principal (Get-VIAccount -Domain LAB -Id bob) -Role VmOperator -Propagate:$false | F").Single());
          Assert.Equal("db01|LAB\\ops|Admin|True", Lines(ps, "Get-VIPermission -Entity (Get-VM db01) | ? Principal -eq 'LAB\\ops' | Set-VIPermission -Role Admin | F").Single());
          Lines(ps, "Get-VIPermission -Entity (Get-Folder Templates) | ? Principal -eq 'LAB\\bob' | Remove-VIPermission -Confirm:$false");
          Assert.Equal(new[] { "Production|LAB\\ops|VmOperator|True", "web01|LAB\\Web Admins|ReadOnly|False", "db01|LAB\\ops|Admin|True" },
             Lines(ps, "Get-VIPermission | Select-Object -Skip 1 | F"));
+         Assert.Contains("Could not find VIAccount with name 'LAB\\nobody'", Lines(ps, "try { New-VIPermission -Entity (Get-VM db01) -Principal 'LAB\\nobody' -Role ReadOnly -ErrorAction Stop } catch { $_.Exception.Message }").Single());
          Assert.Contains("nosuchrole", Lines(ps, "try { New-VIPermission -Entity (Get-VM db01) -Principal (Get-VIAccount -Domain LAB -Id bob) -Role nosuchrole -ErrorAction Stop } catch { $_.Exception.Message }").Single());
          Lines(ps, "Disconnect-VIServer -Confirm:$false");
       }
