@@ -14,7 +14,7 @@ namespace ViServer
    public sealed partial class ViServerHost
    {
       /// <summary>
-      /// Clones the machine or template in a task into the host's vm folder, under the new name: a template when the
+      /// Clones the machine or template in a task into the vm folder or a folder below it, under the new name: a template when the
       /// spec says so (then without a pool), else a powered-off machine in the spec's pool (the source's by default);
       /// on the spec's host and datastore, else the source's. The task's result is the clone. A name some machine
       /// has already is refused with DuplicateName.
@@ -27,7 +27,7 @@ namespace ViServer
          var cloneName = (string)operation.Element(Vim + "name");
          var spec = operation.Element(Vim + "spec");
          var location = spec?.Element(Vim + "location");
-         if (folder?.Type != "Folder" || folder.Value != Inventory.VmFolder)
+         if (folder?.Type != "Folder" || (folder.Value != Inventory.VmFolder && Inventory.Data.Folders.All(f => f.Id != folder.Value)))
          {
             throw Inventory.Exists(folder) ? new VimFaultException("NotSupported", "The folder '" + folder.Value + "' cannot hold virtual machines.") : NotFound(folder);
          }
@@ -63,6 +63,7 @@ namespace ViServer
          clone.Datastore = datastoreRef?.Value ?? source.Datastore;
          clone.Snapshots.Clear();
          clone.CurrentSnapshot = null;
+         clone.Folder = folder.Value == Inventory.VmFolder ? null : folder.Value;
          for (var i = 0; i < clone.Nics.Count; i++)
          {
             clone.Nics[i].MacAddress = "00:0c:29:aa:" + int.Parse(clone.Id).ToString("x2") + ":" + (i + 1).ToString("x2");
@@ -70,6 +71,13 @@ namespace ViServer
          var task = Inventory.RunTask("CloneVM_Task", "VirtualMachine.clone", self, source.Name, session.UserName, () =>
          {
             Inventory.Data.Vms.Add(clone);
+            // a customization the spec carries is recorded in the customization spec manager's "_applied" (machine and spec)
+            if (spec?.Element(Vim + "customization") is XElement customization
+               && Inventory.Object(Inventory.ServiceContent().Member("customizationSpecManager") as Ref) is JsonObject manager)
+            {
+               var applied = manager["_applied"] as JsonArray ?? (JsonArray)(manager["_applied"] = new JsonArray());
+               applied.Add(new JsonObject { ["vm"] = clone.Id, ["spec"] = WithTypes("spec", Json.FromXml(customization)) });
+            }
             return (null, null);
          });
          Inventory.SetTaskResult(task, new Ref("VirtualMachine", clone.Id));
