@@ -1497,9 +1497,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          // Use listener rather the STS url which is Proxy
          // SSL tunneling of LS listener and SSO listener are different inner ports
          var ssoHost = stsUri.Host;
-         // Only the host of the STS URI is kept. Its scheme, port and path are replaced by https,
-         // 443 and /lookupservice/sdk.
-         var osBuilder = new UriBuilder("https", ssoHost, DEFAULT_LOOKUP_SERVICE_PORT, LOOKUP_SERVICE_ENDPOINT_PATH);
+         // Only the host of the STS URI is kept. The lookup service listens behind the same proxy
+         // as the /sdk endpoint this session reached, so its scheme and port are those of the
+         // session's service URL (https and 443 on a VC), and its path /lookupservice/sdk.
+         var serviceUri = new Uri(_vimClient.ServiceUrl);
+         var osBuilder = new UriBuilder(serviceUri.Scheme, ssoHost, serviceUri.Port, LOOKUP_SERVICE_ENDPOINT_PATH);
          return osBuilder.Uri;
       }
 

@@ -675,9 +675,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Tagging.Cis
                 // Both the vDisk assignments and the server query results are narrowed again here,
                 // so entities or categories the server returned but the caller did not ask for are
                 // dropped; an empty entities or tagCategoryFilter array means no narrowing on that
-                // side.
+                // side. Categories are compared by Uid: the tags' categories are objects of their own.
                 return mergedResult.Where(assignment => (CommonUtil.IsEmpty(entities) || entities.Contains(assignment.Entity)) &&
-                                                    (CommonUtil.IsEmpty(tagCategoryFilter) || tagCategoryFilter.Contains(assignment.Tag.Category)));
+                                                    (CommonUtil.IsEmpty(tagCategoryFilter) || tagCategoryFilter.Any(c => c.Uid == assignment.Tag.Category.Uid)));
             }
             catch (Exception e)
             {
@@ -863,6 +863,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Tagging.Cis
                 if (predicates.HasValue())
                 {
                     filter.SetCriteria(predicates);
+                    filter.SetOperator(Filter.LogicalOperator.AND);
                     querySpec.SetFilter(filter);
                 }
             }

@@ -1,0 +1,59 @@
+using System.Linq;
+using System.Management.Automation;
+using EvteTo.VimAutomation.Tests.ViCoreHelpers;
+using Xunit;
+
+namespace EvteTo.VimAutomation.Tests.ViServerJobs
+{
+   // Tagging against the VC stand-in (vc.json): the sign-in goes through its lookup service and token service, and
+   // the tagging cmdlets through its Cis endpoint.
+   [Collection("ViCoreHelpers")]
+   public class TaggingJobTests : ScratchFolders
+   {
+      private static string[] Lines(PowerShell ps, string script) => ViServerJob.RunScript(ps, script).Select(o => o.ToString()).ToArray();
+
+      private static (ViServer.ViServerHost, PowerShell) Start()
+      {
+         var (_, server, ps) = ViServerJob.Start("vc.json");
+         ViServerJob.RunScript(ps, $"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
+         return (server, ps);
+      }
+
+      /// <summary>Get/New/Set/Remove-TagCategory and Get/New/Set/Remove-Tag.</summary>
+      [Fact]
+      public void CategoriesAndTags()
+      {
+         var (server, ps) = Start();
+         using var _ = server;
+         using var __ = ps;
+         Assert.Equal(new[] { "Owner|Single|", "Tier|Multiple|VirtualMachine" },
+            Lines(ps, "Get-TagCategory | Sort-Object Name | ForEach-Object { '{0}|{1}|{2}' -f $_.Name, $_.Cardinality, ($_.EntityType -join ',') }"));
+         Lines(ps, "New-TagCategory -Name Env -Cardinality Single -EntityType VMHost -Description 'Environment' | Out-Null; Get-TagCategory Env | Set-TagCategory -Cardinality Multiple -Description 'Env of it' | Out-Null");
+         Assert.Equal("Multiple|VMHost|Env of it", Lines(ps, "Get-TagCategory Env | ForEach-Object { '{0}|{1}|{2}' -f $_.Cardinality, ($_.EntityType -join ','), $_.Description }").Single());
+         Lines(ps, "New-Tag -Name prod -Category Env -Description 'Production' | Out-Null; Get-Tag bob | Set-Tag -Name robert -Description 'Robert''s' | Out-Null");
+         Assert.Equal(new[] { "alice|Owner", "gold|Tier", "prod|Env", "robert|Owner" },
+            Lines(ps, "Get-Tag | Sort-Object Name | ForEach-Object { '{0}|{1}' -f $_.Name, $_.Category.Name }"));
+         Lines(ps, "Get-Tag robert | Remove-Tag -Confirm:$false; Get-TagCategory Owner | Remove-TagCategory -Confirm:$false");
+         Assert.Equal(new[] { "gold", "prod" }, Lines(ps, "Get-Tag | Sort-Object Name | ForEach-Object Name"));
+         Assert.Equal(new[] { "Env", "Tier" }, Lines(ps, "Get-TagCategory | Sort-Object Name | ForEach-Object Name"));
+         Assert.Contains("nosuch", Lines(ps, "Get-Tag nosuch -ErrorAction SilentlyContinue; $Error[0].ToString()").Single());
+         Lines(ps, "Disconnect-VIServer -Confirm:$false");
+      }
+
+      /// <summary>Get/New/Remove-TagAssignment on VMs and hosts, and Get-VM -Tag.</summary>
+      [Fact]
+      public void Assignments()
+      {
+         var (server, ps) = Start();
+         using var _ = server;
+         using var __ = ps;
+         Assert.Equal(new[] { "db01|gold", "web01|alice" }, Lines(ps, "Get-TagAssignment | Sort-Object { $_.Entity.Name } | ForEach-Object { '{0}|{1}' -f $_.Entity.Name, $_.Tag.Name }"));
+         Lines(ps, "Get-VMHost esx1.lab.local | New-TagAssignment -Tag bob | Out-Null; Get-VM app01 | New-TagAssignment -Tag gold | Out-Null");
+         Assert.Equal(new[] { "app01", "db01" }, Lines(ps, "Get-VM -Tag gold | Sort-Object Name | ForEach-Object Name"));
+         Lines(ps, "Get-VM web01 | Get-TagAssignment | Remove-TagAssignment -Confirm:$false");
+         Assert.Equal("esx1.lab.local|bob", Lines(ps, "Get-TagAssignment -Category Owner | ForEach-Object { '{0}|{1}' -f $_.Entity.Name, $_.Tag.Name }").Single());
+         Assert.Contains("HostSystem", Lines(ps, "Get-VMHost esx1.lab.local | New-TagAssignment -Tag gold -ErrorAction SilentlyContinue; $Error[0].ToString()").Single());
+         Lines(ps, "Disconnect-VIServer -Confirm:$false");
+      }
+   }
+}
