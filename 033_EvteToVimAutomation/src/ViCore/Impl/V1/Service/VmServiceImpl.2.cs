@@ -156,7 +156,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       {
          // Content library deployment needs API version 6.0 or later on a vCenter-type server. Any
          // other connection is rejected before any other work is done.
-         if (!_client.ConnectivityService.IsApiVersionSupported(6, 0) || _client.ConnectivityService.GetApiInfo().ApiType != ApiType.ViServer)
+         if (!_client.ConnectivityService.IsApiVersionSupported(6, 0) || _client.ConnectivityService.GetApiInfo().ApiType != ApiType.VirtualCenter)
          {
             throw ExceptionHelper.NewServerCapabilityUnavailableException("Content library",
                _client.ConnectionId, _client.ConnectionId);

@@ -5,10 +5,10 @@ using Xunit;
 
 namespace EvteTo.VimAutomation.Tests.ViServerJobs
 {
-   // Tagging against the VC stand-in (vc.json): the sign-in goes through its lookup service and token service, and
-   // the tagging cmdlets through its Cis endpoint.
+   // Tagging and the content library against the VC stand-in (vc.json): the sign-in goes through its lookup service
+   // and token service, and the tagging and content library cmdlets through its Cis endpoint.
    [Collection("ViCoreHelpers")]
-   public class TaggingJobTests : ScratchFolders
+   public class CisJobTests : ScratchFolders
    {
       private static string[] Lines(PowerShell ps, string script) => ViServerJob.RunScript(ps, script).Select(o => o.ToString()).ToArray();
 
@@ -53,6 +53,21 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Lines(ps, "Get-VM web01 | Get-TagAssignment | Remove-TagAssignment -Confirm:$false");
          Assert.Equal("esx1.lab.local|bob", Lines(ps, "Get-TagAssignment -Category Owner | ForEach-Object { '{0}|{1}' -f $_.Entity.Name, $_.Tag.Name }").Single());
          Assert.Contains("HostSystem", Lines(ps, "Get-VMHost esx1.lab.local | New-TagAssignment -Tag gold -ErrorAction SilentlyContinue; $Error[0].ToString()").Single());
+         Lines(ps, "Disconnect-VIServer -Confirm:$false");
+      }
+      /// <summary>Get-ContentLibraryItem (by name, wildcard, type) and New-VM -ContentLibraryItem deploying from it.</summary>
+      [Fact]
+      public void ContentLibrary()
+      {
+         var (server, ps) = Start();
+         using var _ = server;
+         using var __ = ps;
+         Assert.Equal(new[] { "db-ovf|ovf|10|Templates", "ubuntu-24.04|iso|2|Images", "web-ovf|ovf|5|Templates" },
+            Lines(ps, "Get-ContentLibraryItem | Sort-Object Name | ForEach-Object { '{0}|{1}|{2}|{3}' -f $_.Name, $_.ItemType, $_.SizeGB, $_.ContentLibrary }"));
+         Assert.Equal(new[] { "db-ovf", "web-ovf" }, Lines(ps, "Get-ContentLibraryItem -Name *-ovf -ItemType ovf | Sort-Object Name | ForEach-Object Name"));
+         Assert.Equal("web02|2|esx1.lab.local", Lines(ps, "Get-ContentLibraryItem web-ovf | New-VM -Name web02 -VMHost (Get-VMHost esx1.lab.local) | ForEach-Object { '{0}|{1}|{2}' -f $_.Name, $_.NumCpu, $_.VMHost }").Single());
+         Assert.Equal("db02|4|8192", Lines(ps, "Get-ContentLibraryItem db-ovf | New-VM -Name db02 -VMHost (Get-VMHost esx2.lab.local) | Out-Null; Get-VM db02 | ForEach-Object { '{0}|{1}|{2}' -f $_.Name, $_.NumCpu, $_.MemoryMB }").Single());
+         Assert.Contains("nosuch", Lines(ps, "Get-ContentLibraryItem -Name nosuch -ErrorAction SilentlyContinue; $Error[0].ToString()").Single());
          Lines(ps, "Disconnect-VIServer -Confirm:$false");
       }
    }
