@@ -1,6 +1,7 @@
 // Stands in for the VC's Cis vAPI endpoint (JSON-RPC 2.0 at /api): sessions (created with a token of the token
-// service stand-in, or with the data file's user and password), the data service's resource model query over the
-// data file's "cis" lists, and the operations of each area (tagging in ViServerHost.CisTagging.cs), found by
+// service stand-in, or with the data file's user and password, which also serve each call by themselves), the
+// introspection service's list of the services answered here, the data service's resource model query over the
+// data file's "cis" lists, and the operations of each area (ViServerHost.CisTagging.cs, ViServerHost.CisContent.cs), found by
 // "service.operation" in the methods marked [CisOperation]. Values go as the vAPI JSON data values: structures
 // {"STRUCTURE": {name: fields}}, optionals {"OPTIONAL": v}, secrets {"SECRET": s}, errors {"ERROR": {name: fields}}.
 using System;
@@ -82,16 +83,17 @@ namespace ViServer
 
       private JsonNode CisInvoke(string operation, JsonObject input, JsonNode security)
       {
+         var byPassword = (string)security?["userName"] == Inventory.Data.User && (string)security?["password"] == Inventory.Data.Password
+            ? Inventory.Data.User : null;
          string user;
          lock (_cisSessions)
          {
             var sessionId = (string)security?["sessionId"];
-            user = sessionId != null && _cisSessions.TryGetValue(sessionId, out var known) ? known : null;
+            user = sessionId != null && _cisSessions.TryGetValue(sessionId, out var known) ? known : byPassword;
          }
          if (operation == "com.evteto.cis.session.create")
          {
-            user = (string)security?["userName"] == Inventory.Data.User && (string)security?["password"] == Inventory.Data.Password
-               ? Inventory.Data.User : IssuedTokenUser(security?.ToJsonString() ?? "");
+            user = byPassword ?? IssuedTokenUser(security?.ToJsonString() ?? "");
             if (user == null)
             {
                throw new CisErrorException("unauthenticated", "Authentication required: the token or the user name and password are not valid.");
@@ -111,6 +113,9 @@ namespace ViServer
          {
             case "com.evteto.cis.session.get":
                return CisStruct("com.evteto.cis.session.info", new JsonObject { ["user"] = user });
+            case "com.evteto.vapi.std.introspection.service.list":
+               return new JsonArray(CisOperations.Keys.Select(k => k.Substring(0, k.LastIndexOf('.'))).Append("com.evteto.cis.session")
+                  .Append("com.evteto.vapi.std.introspection.service").Distinct().OrderBy(k => k).Select(k => (JsonNode)k).ToArray());
             case "com.evteto.cis.session.delete":
                lock (_cisSessions)
                {
