@@ -146,15 +146,12 @@ namespace EvteTo.VimAutomation.Sdk.Util10.Task
          get { return _result; }
       }
 
+      /// <summary>
+      /// The task's own list: the callbacks add the errors they report to it.
+      /// </summary>
       public List<VimException> NonTerminatingErrorList
       {
-         get
-         {
-            lock (_nonTerminatingErrors)
-            {
-               return new List<VimException>(_nonTerminatingErrors);
-            }
-         }
+         get { return _nonTerminatingErrors; }
       }
 
       public string Id

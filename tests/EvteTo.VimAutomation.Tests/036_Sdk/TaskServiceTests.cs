@@ -126,5 +126,23 @@ namespace EvteTo.VimAutomation.Tests.Sdk
             Assert.Equal("Test_Failed", Assert.Single(clientTask.NonTerminatingErrorList).ErrorId);
             Assert.Equal("Test_Failed", Assert.Single(reported).ErrorId);
         }
+
+        [Fact]
+        public void ErrorsTheWorkAddsToTheTaskAreReported()
+        {
+            Tasks.PollInterval = TimeSpan.FromMilliseconds(10);
+            var clientTask = ClientSideTaskImpl.Run("added", null, (task, serverResult) =>
+            {
+                task.NonTerminatingErrorList.Add(new VimException("Test_Added", ErrorCategory.InvalidOperation, "no"));
+                return null;
+            });
+            var reported = new List<VimException>();
+            using (new ErrorCallbackScope(new CustomErrorCallback(e => { reported.Add(e); return true; })))
+            {
+                Tasks.WaitForTask(new TaskInterop[] { clientTask }, (task, r, completed) => { });
+            }
+
+            Assert.Equal("Test_Added", Assert.Single(reported).ErrorId);
+        }
     }
 }

@@ -68,6 +68,10 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Equal("web02|2|esx1.lab.local", Lines(ps, "Get-ContentLibraryItem web-ovf | New-VM -Name web02 -VMHost (Get-VMHost esx1.lab.local) | ForEach-Object { '{0}|{1}|{2}' -f $_.Name, $_.NumCpu, $_.VMHost }").Single());
          Assert.Equal("db02|4|8192", Lines(ps, "Get-ContentLibraryItem db-ovf | New-VM -Name db02 -VMHost (Get-VMHost esx2.lab.local) | Out-Null; Get-VM db02 | ForEach-Object { '{0}|{1}|{2}' -f $_.Name, $_.NumCpu, $_.MemoryMB }").Single());
          Assert.Contains("nosuch", Lines(ps, "Get-ContentLibraryItem -Name nosuch -ErrorAction SilentlyContinue; $Error[0].ToString()").Single());
+         ps.Commands.Clear();
+         ps.Streams.ClearStreams();
+         ps.AddScript("Get-ContentLibraryItem web-ovf | New-VM -Name web02 -VMHost (Get-VMHost esx1.lab.local)").Invoke();
+         Assert.Contains("web02 already exists", Assert.Single(ps.Streams.Error).ToString());
          Lines(ps, "Disconnect-VIServer -Confirm:$false");
       }
    }
