@@ -235,6 +235,7 @@ namespace ViServer
             vm.CoresPerSocket = cores ?? (numCpu.HasValue && numCpu % Math.Max(vm.CoresPerSocket, 1) != 0 ? 1 : vm.CoresPerSocket);
             vm.MemoryMB = (int)(memory ?? vm.MemoryMB);
             vm.GuestId = guestId ?? vm.GuestId;
+            ApplyExtraConfig(vm, spec);
             return (null, null);
          });
       }

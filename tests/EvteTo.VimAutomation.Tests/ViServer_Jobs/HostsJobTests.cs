@@ -1,0 +1,64 @@
+using System.Linq;
+using System.Management.Automation;
+using EvteTo.VimAutomation.Tests.ViCoreHelpers;
+using Xunit;
+
+namespace EvteTo.VimAutomation.Tests.ViServerJobs
+{
+   /// <summary>The host jobs on advanced settings, hardware, modules, lifecycle, firmware, patches and esxcli against the VI stand-in.</summary>
+   [Collection("ViCoreHelpers")]
+   public class HostsJobTests : ScratchFolders
+   {
+      private static string[] Lines(PSObject[] output)
+      {
+         return output.Select(o => o.ToString()).ToArray();
+      }
+
+      private static PowerShell Connect(string dataFile, out ViServer.ViServerHost server)
+      {
+         PowerShell ps;
+         (_, server, ps) = ViServerJob.Start(dataFile);
+         ViServerJob.RunScript(ps, $"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p; $h = Get-VMHost | Select-Object -First 1; " +
+            "function F { process { '{0}|{1}|{2}' -f $_.Entity.Id, $_.Name, $_.Value } }");
+         return ps;
+      }
+
+      /// <summary>Both hosts' and both machines' advanced settings read, made, changed and removed; the host's own refusals.</summary>
+      [Fact]
+      public void AdvancedSettingsOfHostsAndMachines()
+      {
+         using var ps = Connect("inventory.json", out var server);
+         using var _ = server;
+         PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
+
+         Assert.Equal(new[] { "HostSystem-ha-host|Mem.ShareScanGHz|4", "HostSystem-host-2|Mem.ShareScanGHz|4" }, Lines(Run("Get-VMHost | Get-AdvancedSetting -Name Mem.* | F")));
+         Assert.Equal("HostSystem-ha-host|Net.TcpipHeapSize|64", Run("Get-AdvancedSetting -Entity $h -Name Net.TcpipHeapSize | Set-AdvancedSetting -Value 64 -Confirm:$false | F").Single().ToString());
+         Assert.Equal("64", Run("(Get-VMHostAdvancedConfiguration -VMHost $h -Name Net.*)['Net.TcpipHeapSize'] 3> $null").Single().ToString());
+         Run("Set-VMHostAdvancedConfiguration -VMHost $h -Name Config.HostAgent.log.level -Value warning 3> $null");
+         Assert.Equal("HostSystem-ha-host|Config.HostAgent.log.level|warning", Run("Get-AdvancedSetting -Entity $h -Name Config.* | F").Single().ToString());
+         Assert.Contains("No.Such", Run("try { Set-VMHostAdvancedConfiguration -VMHost $h -Name No.Such -Value 1 -ErrorAction Stop 3> $null } catch { $_.Exception.Message }").Single().ToString());
+         Assert.NotEmpty(Run("try { New-AdvancedSetting -Entity $h -Name X.Y -Value 1 -Confirm:$false -ErrorAction Stop } catch { $_.Exception.Message }"));
+
+         Run("New-AdvancedSetting -Entity (Get-VM web01) -Name guestinfo.env -Value lab -Confirm:$false; Get-VM db01 | Get-AdvancedSetting -Name tools.syncTime | Set-AdvancedSetting -Value FALSE -Confirm:$false");
+         Run("Get-VM db01 | Get-AdvancedSetting -Name guestinfo.role | Remove-AdvancedSetting -Confirm:$false");
+         Assert.Equal(new[] { "VirtualMachine-1|guestinfo.role|web", "VirtualMachine-1|guestinfo.env|lab", "VirtualMachine-2|tools.syncTime|FALSE" }, Lines(Run("Get-VM | Get-AdvancedSetting | F")));
+         Assert.Equal("Option exists.", Run("try { New-AdvancedSetting -Entity (Get-VM web01) -Name guestinfo.env -Value x -Confirm:$false -ErrorAction Stop } catch { $_.Exception.Message }").Single().ToString());
+         Run("Disconnect-VIServer -Confirm:$false");
+      }
+
+      /// <summary>The VC's settings read, made and changed; removing one is refused by the cmdlet.</summary>
+      [Fact]
+      public void AdvancedSettingsOfTheVc()
+      {
+         using var ps = Connect("vc.json", out var server);
+         using var _ = server;
+         PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
+
+         Run("$v = $global:DefaultVIServer; New-AdvancedSetting -Entity $v -Name Custom.Key -Value abc -Confirm:$false; Get-AdvancedSetting -Entity $v -Name VirtualCenter.InstanceName | Set-AdvancedSetting -Value vc2 -Confirm:$false");
+         Assert.Equal(new[] { "VirtualCenter.FQDN|vc.lab.local", "VirtualCenter.InstanceName|vc2", "Custom.Key|abc" },
+            Lines(Run("Get-AdvancedSetting -Entity $v | % { '{0}|{1}' -f $_.Name, $_.Value }")));
+         Assert.Equal("Not supported.", Run("try { Get-AdvancedSetting -Entity $v -Name Custom.Key | Remove-AdvancedSetting -Confirm:$false -ErrorAction Stop } catch { $_.Exception.Message }").Single().ToString());
+         Run("Disconnect-VIServer -Confirm:$false");
+      }
+   }
+}
