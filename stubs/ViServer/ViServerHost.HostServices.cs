@@ -51,6 +51,7 @@ namespace ViServer
       private WireValue UpdateDateTimeConfig(Ref self, XElement operation, Session session)
       {
          var info = (JsonObject)Held(self, "HostDateTimeSystem")["dateTimeInfo"];
+         SetTimeZone(self, info, (string)operation.Element(Vim + "config").Element(Vim + "timeZone"));
          var ntp = operation.Element(Vim + "config").Element(Vim + "ntpConfig");
          if (ntp != null)
          {

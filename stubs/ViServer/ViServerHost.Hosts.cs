@@ -60,5 +60,31 @@ namespace ViServer
             option["value"] = new JsonObject { ["_prim"] = "xsd:string", ["value"] = value };
          }
       }
+
+      // ---- hardware ------------------------------------------------------------------------------
+
+      /// <summary>The time zones the host's date and time system offers (its "_availableTimeZones").</summary>
+      [Operation("QueryAvailableTimeZones")]
+      private WireValue QueryAvailableTimeZones(Ref self, XElement operation, Session session)
+      {
+         return new Arr("HostDateTimeSystemTimeZone", (Held(self, "HostDateTimeSystem")["_availableTimeZones"] as JsonArray ?? new JsonArray()).Select(Json.ToWire));
+      }
+
+      /// <summary>Sets the host's time zone (one its date and time system offers) when one is given.</summary>
+      private void SetTimeZone(Ref dateTimeSystem, JsonObject info, string key)
+      {
+         if (key == null)
+         {
+            return;
+         }
+         var zone = (Inventory.Object(dateTimeSystem)["_availableTimeZones"] as JsonArray)?.OfType<JsonObject>().FirstOrDefault(z => (string)z["key"] == key)
+            ?? throw new VimFaultException("InvalidArgument", "A specified parameter was not correct: timeZone", ("invalidProperty", WireValue.Str("timeZone")));
+         info["timeZone"] = zone.DeepClone();
+         var host = Inventory.Data.Hosts.FirstOrDefault(h => dateTimeSystem.Value == "dateTimeSystem-" + h.Id);
+         if (host != null)
+         {
+            host.TimeZone = key;
+         }
+      }
    }
 }

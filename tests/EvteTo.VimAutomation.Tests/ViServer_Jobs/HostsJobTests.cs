@@ -60,5 +60,23 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Equal("Not supported.", Run("try { Get-AdvancedSetting -Entity $v -Name Custom.Key | Remove-AdvancedSetting -Confirm:$false -ErrorAction Stop } catch { $_.Exception.Message }").Single().ToString());
          Run("Disconnect-VIServer -Confirm:$false");
       }
+
+      /// <summary>Both hosts' PCI devices (all, by class, by name) and time zones, one set as the host's; a zone no host offers.</summary>
+      [Fact]
+      public void PciDevicesAndTimeZones()
+      {
+         using var ps = Connect("inventory.json", out var server);
+         using var _ = server;
+         PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
+
+         Assert.Equal(new[] { "HostSystem-ha-host|0000:03:00.0", "HostSystem-ha-host|0000:0b:00.0", "HostSystem-host-2|0000:03:00.0" },
+            Lines(Run("Get-VMHost | Get-VMHostPciDevice -DeviceClass NetworkController | % { '{0}|{1}' -f $_.VMHost.Id, $_.Id }")));
+         Assert.Equal("MassStorageController", Run("(Get-VMHostPciDevice -VMHost $h -Name 'LSI Logic / Symbios Logic 53c1030 PCI-X Fusion-MPT Dual Ultra320 SCSI').DeviceClass").Single().ToString());
+         Assert.Equal(new[] { "UTC|0", "Europe/Berlin|3600", "America/New_York|-18000" }, Lines(Run("Get-VMHostAvailableTimeZone -VMHost $h | % { '{0}|{1}' -f $_.Name, $_.GmtOffset }")));
+         Assert.Equal("America/New_York", Run("Set-VMHost -VMHost $h -TimeZone (Get-VMHostAvailableTimeZone -VMHost $h -Name America*) -Confirm:$false | % { $_.TimeZone.Name }").Single().ToString());
+         Assert.Equal(new[] { "America/New_York", "UTC" }, Lines(Run("Get-VMHost | % { $_.TimeZone.Name }")));
+         Assert.Equal("Could not find VMHostAvailableTimeZone with Name 'No/Where'.", Run("try { Get-VMHostAvailableTimeZone -VMHost $h -Name No/Where -ErrorAction Stop } catch { $_.Exception.Message }").Single().ToString());
+         Run("Disconnect-VIServer -Confirm:$false");
+      }
    }
 }
