@@ -86,5 +86,187 @@ namespace ViServer
             host.TimeZone = key;
          }
       }
+
+      // ---- power ---------------------------------------------------------------------------------
+
+      private HostData FindHost(Ref self)
+      {
+         return (self?.Type == "HostSystem" ? Inventory.Data.Hosts.FirstOrDefault(h => h.Id == self.Value) : null) ?? throw NotFound(self);
+      }
+
+      /// <summary>A host's power state: poweredOn unless a power operation changed it (its runtime.powerState).</summary>
+      private static string PowerState(HostData host)
+      {
+         return (string)host.Props["runtime.powerState"]?["value"] ?? "poweredOn";
+      }
+
+      private static void SetPowerState(HostData host, string powerState, string connectionState)
+      {
+         host.Props["runtime.powerState"] = new JsonObject { ["_prim"] = "HostSystemPowerState", ["value"] = powerState };
+         host.Props["runtime.connectionState"] = new JsonObject { ["_prim"] = "HostSystemConnectionState", ["value"] = connectionState };
+      }
+
+      /// <summary>
+      /// Reboots or shuts down a host in a task: one not in maintenance mode only when forced (its running machines are
+      /// powered off then). A rebooted host shows its new boot time; one shut down is powered off and not responding.
+      /// </summary>
+      [Operation("RebootHost_Task", "ShutdownHost_Task")]
+      private WireValue RebootOrShutdown(Ref self, XElement operation, Session session)
+      {
+         var host = FindHost(self);
+         var reboot = operation.Name.LocalName == "RebootHost_Task";
+         if (!host.InMaintenanceMode && (bool?)operation.Element(Vim + "force") != true)
+         {
+            throw new VimFaultException("InvalidState", "The operation is not allowed in the current state: the host is not in maintenance mode.");
+         }
+         return Inventory.RunTask(operation.Name.LocalName, reboot ? "HostSystem.reboot" : "HostSystem.shutdown", self, host.Name, session.UserName, () =>
+         {
+            foreach (var vm in Inventory.Data.Vms.Where(v => v.Host == host.Id))
+            {
+               vm.PowerState = "poweredOff";
+            }
+            if (reboot)
+            {
+               host.Props["runtime.bootTime"] = new JsonObject { ["_prim"] = "xsd:dateTime", ["value"] = System.DateTime.UtcNow.ToString("o") };
+            }
+            else
+            {
+               SetPowerState(host, "poweredOff", "notResponding");
+            }
+            return (null, null);
+         });
+      }
+
+      /// <summary>
+      /// Puts a host into standby (its running machines moved away only when evacuating: else refused) or wakes it from
+      /// standby, in a task.
+      /// </summary>
+      [Operation("PowerDownHostToStandBy_Task", "PowerUpHostFromStandBy_Task")]
+      private WireValue Standby(Ref self, XElement operation, Session session)
+      {
+         var host = FindHost(self);
+         var down = operation.Name.LocalName == "PowerDownHostToStandBy_Task";
+         if (PowerState(host) != (down ? "poweredOn" : "standBy"))
+         {
+            throw new VimFaultException("InvalidState", "The operation is not allowed in the current state.");
+         }
+         return Inventory.RunTask(operation.Name.LocalName, down ? "HostSystem.powerDownHostToStandBy" : "HostSystem.powerUpHostFromStandBy", self, host.Name, session.UserName, () =>
+         {
+            if (down && Inventory.Data.Vms.Any(v => v.Host == host.Id && v.PowerState != "poweredOff"))
+            {
+               var other = Inventory.Data.Hosts.FirstOrDefault(h => h != host && h.ComputeResource == host.ComputeResource && PowerState(h) == "poweredOn" && !h.InMaintenanceMode);
+               if (other == null)
+               {
+                  return ("InvalidState", "The host has running machines and no other host can take them.");
+               }
+               foreach (var vm in Inventory.Data.Vms.Where(v => v.Host == host.Id))
+               {
+                  vm.Host = other.Id;
+               }
+            }
+            SetPowerState(host, down ? "standBy" : "poweredOn", "connected");
+            return (null, null);
+         });
+      }
+
+      // ---- lifecycle -----------------------------------------------------------------------------
+
+      /// <summary>Sets (or clears) the datastore a host keeps its machines' swap files on.</summary>
+      [Operation("UpdateLocalSwapDatastore")]
+      private WireValue UpdateLocalSwapDatastore(Ref self, XElement operation, Session session)
+      {
+         var host = FindHost(new Ref("HostSystem", self?.Type == "HostDatastoreSystem" ? self.Value.Replace("datastoreSystem-", "") : null));
+         var datastore = operation.Element(Vim + "datastore") == null ? null : FilterSpec.ParseRef(operation.Element(Vim + "datastore"));
+         if (datastore != null && Inventory.Data.Datastores.All(d => d.Id != datastore.Value))
+         {
+            throw NotFound(datastore);
+         }
+         host.LocalSwapDatastore = datastore?.Value;
+         return null;
+      }
+
+      /// <summary>Moves a host in maintenance mode into the cluster, in a task; a standalone host's compute resource goes with it.</summary>
+      [Operation("MoveHostInto_Task")]
+      private WireValue MoveHostInto(Ref self, XElement operation, Session session)
+      {
+         var cluster = self?.Type == "ClusterComputeResource" ? self.Value : throw NotFound(self);
+         var host = FindHost(FilterSpec.ParseRef(operation.Element(Vim + "host")));
+         if (!host.InMaintenanceMode)
+         {
+            throw new VimFaultException("InvalidState", "The operation is not allowed in the current state: the host is not in maintenance mode.");
+         }
+         return Inventory.RunTask("MoveHostInto_Task", "ClusterComputeResource.moveHostInto", self, host.Name, session.UserName, () =>
+         {
+            var standalone = Inventory.FindComputeResource(host.ComputeResource ?? "");
+            host.ComputeResource = cluster == Inventory.Data.ComputeResource.Id ? null : cluster;
+            if (standalone != null && standalone.Cluster != true && Inventory.Data.Hosts.All(h => h.ComputeResource != standalone.Id))
+            {
+               Inventory.Data.ComputeResources.Remove(standalone);
+            }
+            return (null, null);
+         });
+      }
+
+      /// <summary>
+      /// The host the spec names among those the network reaches (the data's "HostAgents:network" "_hosts", each with its
+      /// password and certificate thumbprint): an unknown name, a wrong password or an unverified certificate is refused.
+      /// </summary>
+      private JsonObject ReachableHost(XElement spec)
+      {
+         var name = (string)(spec.Element(Vim + "hostName") ?? spec.Element(Vim + "hostname"));
+         var agent = (Inventory.Object(new Ref("HostAgents", "network"))?["_hosts"] as JsonArray)?.OfType<JsonObject>().FirstOrDefault(h => (string)h["name"] == name)
+            ?? throw new VimFaultException("NoHost", "Cannot contact the specified host (" + name + ").", ("name", WireValue.Str(name)));
+         if ((string)(spec.Element(Vim + "userName") ?? spec.Element(Vim + "username")) != (string)agent["user"] || (string)spec.Element(Vim + "password") != (string)agent["password"])
+         {
+            throw new VimFaultException("InvalidLogin", "Cannot complete login due to an incorrect user name or password.");
+         }
+         // a certificate a trusted authority signed needs no thumbprint; a self-signed one ("selfSigned") needs its own
+         var thumbprint = (string)spec.Element(Vim + "sslThumbprint");
+         if (string.IsNullOrEmpty(thumbprint) ? (bool?)agent["selfSigned"] == true : thumbprint != (string)agent["sslThumbprint"])
+         {
+            throw new VimFaultException("SSLVerifyFault", "Authenticity of the host's SSL certificate is not verified.",
+               ("selfSigned", WireValue.Bool(true)), ("thumbprint", WireValue.Str((string)agent["sslThumbprint"])));
+         }
+         return agent;
+      }
+
+      [Operation("QueryConnectionInfo")]
+      private WireValue QueryConnectionInfo(Ref self, XElement operation, Session session)
+      {
+         var agent = ReachableHost(operation);
+         return new Data("HostConnectInfo").Set("serverIp", WireValue.Str((string)agent["name"]))
+            .Set("host", new Data("HostListSummary").Set("config", new Data("HostConfigSummary").Set("name", WireValue.Str((string)agent["name"])).Set("port", WireValue.Int(443))));
+      }
+
+      /// <summary>Adds a reachable host to a host folder (in a compute resource of its own) or to a cluster, in a task.</summary>
+      [Operation("AddStandaloneHost_Task", "AddHost_Task")]
+      private WireValue AddHost(Ref self, XElement operation, Session session)
+      {
+         var agent = ReachableHost(operation.Element(Vim + "spec"));
+         if (Inventory.Data.Hosts.Any(h => h.Name == (string)agent["name"]))
+         {
+            throw new VimFaultException("AlreadyConnected", "The host " + (string)agent["name"] + " is already managed.", ("name", WireValue.Str((string)agent["name"])));
+         }
+         var task = Inventory.RunTask(operation.Name.LocalName, self.Type == "Folder" ? "Folder.addStandaloneHost" : "ClusterComputeResource.addHost", self, (string)agent["name"], session.UserName, () =>
+         {
+            var host = System.Text.Json.JsonSerializer.Deserialize<HostData>(agent.ToJsonString(), new System.Text.Json.JsonSerializerOptions { PropertyNameCaseInsensitive = true });
+            if (self.Type == "Folder")
+            {
+               var compute = new EntityData { Id = "domain-s" + host.Id.Replace("host-", ""), Name = host.Name, VmSwapPlacement = "vmDirectory",
+                  Folder = self.Value == Inventory.HostFolder ? null : self.Value };
+               Inventory.Data.ComputeResources.Add(compute);
+               host.ComputeResource = compute.Id;
+            }
+            else
+            {
+               host.ComputeResource = self.Value == Inventory.Data.ComputeResource.Id ? null : self.Value;
+            }
+            Inventory.Data.Hosts.Add(host);
+            return (null, null);
+         });
+         // a standalone host's task answers its new compute resource
+         Inventory.SetTaskResult(task, self.Type == "Folder" ? new Ref("ComputeResource", "domain-s" + ((string)agent["id"]).Replace("host-", "")) : new Ref("HostSystem", (string)agent["id"]));
+         return task;
+      }
    }
 }

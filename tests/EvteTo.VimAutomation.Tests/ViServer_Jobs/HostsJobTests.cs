@@ -78,5 +78,33 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Equal("Could not find VMHostAvailableTimeZone with Name 'No/Where'.", Run("try { Get-VMHostAvailableTimeZone -VMHost $h -Name No/Where -ErrorAction Stop } catch { $_.Exception.Message }").Single().ToString());
          Run("Disconnect-VIServer -Confirm:$false");
       }
+
+      /// <summary>Hosts added (standalone and to the cluster), moved, removed, put in standby and back, restarted and stopped; the cmdlets' and the VC's refusals.</summary>
+      [Fact]
+      public void HostLifecycle()
+      {
+         using var ps = Connect("vc.json", out var server);
+         using var _ = server;
+         PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
+         string Error(string script) => Run("try { " + script + " -ErrorAction Stop } catch { $_.Exception.Message }").Single().ToString();
+         Run("function S { process { '{0}|{1}|{2}|{3}' -f $_.Name, $_.Parent.Name, $_.ConnectionState, $_.PowerState } }");
+
+         Run("Add-VMHost -Name esx4.lab.local -Location (Get-Inventory -Name DC1) -User root -Password esx4pw -Force -Confirm:$false");
+         Run("Add-VMHost -Name esx5.lab.local -Location (Get-Inventory -Name Cluster01) -User root -Password esx5pw -Confirm:$false");
+         Assert.Equal("Already managed.", Error("Add-VMHost -Name esx4.lab.local -Location (Get-Inventory -Name DC1) -User root -Password esx4pw -Confirm:$false"));
+         Assert.Contains("esx9.lab.local", Error("Add-VMHost -Name esx9.lab.local -Location (Get-Inventory -Name DC1) -User root -Password x -Confirm:$false"));
+         Run("Get-VM app01 | Stop-VM -Confirm:$false; Get-VMHost esx3.lab.local | Set-VMHost -State Maintenance -Confirm:$false | Move-VMHost -Destination (Get-Inventory -Name Cluster01) -Confirm:$false");
+         Run("Get-VMHost esx4.lab.local | Set-VMHost -VMSwapfileDatastore (Get-Datastore shared01) -Confirm:$false");
+         Assert.Equal("shared01", Run("(Get-VMHost esx4.lab.local).VMSwapfileDatastore.Name").Single().ToString());
+         Run("Get-VMHost esx2.lab.local | Suspend-VMHost -Confirm:$false; Get-VMHost esx5.lab.local | Restart-VMHost -Force -Confirm:$false; Get-VMHost esx4.lab.local | Stop-VMHost -Force -Confirm:$false");
+         Assert.Equal(new[] { "esx1.lab.local|Cluster01|Connected|PoweredOn", "esx2.lab.local|Cluster01|Connected|StandBy", "esx3.lab.local|Cluster01|Maintenance|PoweredOn",
+            "esx4.lab.local|host|NotResponding|PoweredOff", "esx5.lab.local|Cluster01|Connected|PoweredOn" }, Lines(Run("Get-VMHost | Sort-Object Name | S")));
+         Assert.Equal("esx1.lab.local", Run("(Get-VM db01).VMHost.Name").Single().ToString());
+         Run("Get-VMHost esx2.lab.local | Start-VMHost -Confirm:$false; Get-VMHost esx4.lab.local | Remove-VMHost -Confirm:$false");
+         Assert.Equal(new[] { "esx1.lab.local|Cluster01|Connected|PoweredOn", "esx2.lab.local|Cluster01|Connected|PoweredOn", "esx3.lab.local|Cluster01|Maintenance|PoweredOn",
+            "esx5.lab.local|Cluster01|Connected|PoweredOn" }, Lines(Run("Get-VMHost | Sort-Object Name | S")));
+         Assert.Contains("not in maintenance mode", Error("Get-VMHost esx1.lab.local | Restart-VMHost -Confirm:$false"));
+         Run("Disconnect-VIServer -Confirm:$false");
+      }
    }
 }
