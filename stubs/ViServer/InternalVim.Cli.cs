@@ -29,7 +29,7 @@ namespace ViServer
       }
 
       // built when asked: the fields of the files of this partial class are set in no fixed order
-      private static List<CliHandler> CliHandlers => new List<CliHandler> { SyslogConfig };
+      private static List<CliHandler> CliHandlers => new List<CliHandler> { SyslogConfig, SystemModule };
 
       /// <summary>
       /// Answers an esxcli method called straight on /sdk (a host session: the operation is the wsdl name and the
@@ -45,21 +45,27 @@ namespace ViServer
          }
          var result = cli.Run(name.Substring(cli.Wsdl.Length), operation.Elements().Where(e => e.Name.LocalName != "_this").ToDictionary(e => e.Name.LocalName, e => e.Value),
             inventory.Object(new Ref(cli.Held, inventory.Data.Hosts[0].Id)));
-         answer = result is JsonObject fields
-            ? fields.Aggregate(new Data(cli.Wsdl + name.Substring(cli.Wsdl.Length)), (data, f) => data.Set(f.Key, WireValue.Str((string)f.Value)))
+         Data Record(JsonObject fields) => fields.Aggregate(new Data(name), (data, f) => data.Set(f.Key, WireValue.Str((string)f.Value)));
+         answer = result is JsonObject one ? Record(one)
+            : result is JsonArray list ? new Arr(name, list.OfType<JsonObject>().Select(i => (WireValue)Record(i)))
             : result == null ? null : WireValue.Str(result.ToString().ToLowerInvariant());
          return true;
       }
 
       /// <summary>Runs a handler's method through the host's managed method executer (ExecuteSoap).</summary>
+      private static string Fields(JsonObject fields)
+      {
+         return string.Concat(fields.Select(f => "<" + f.Key + ">" + SecurityElement.Escape((string)f.Value) + "</" + f.Key + ">"));
+      }
+
       private static object[] ExecuteCli(CliHandler cli, string method, Dictionary<string, string> arguments, XElement operation, Inventory inventory)
       {
          try
          {
             var result = cli.Run(method.Substring(method.LastIndexOf('.') + 1), arguments,
                inventory.Object(new Ref(cli.Held, ((string)operation.Element(Ns + "_this")).Replace("ha-managed-method-executer-", ""))));
-            return new object[] { El("response", "<obj xmlns=\"urn:vim25\">" + (result is JsonObject fields
-               ? string.Concat(fields.Select(f => "<" + f.Key + ">" + SecurityElement.Escape((string)f.Value) + "</" + f.Key + ">"))
+            return new object[] { El("response", "<obj xmlns=\"urn:vim25\">" + (result is JsonObject fields ? Fields(fields)
+               : result is JsonArray list ? string.Concat(list.OfType<JsonObject>().Select(i => "<DataObject>" + Fields(i) + "</DataObject>"))
                : SecurityElement.Escape(result?.ToString().ToLowerInvariant())) + "</obj>") };
          }
          catch (VimFaultException fault)

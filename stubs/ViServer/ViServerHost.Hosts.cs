@@ -268,5 +268,38 @@ namespace ViServer
          Inventory.SetTaskResult(task, self.Type == "Folder" ? new Ref("ComputeResource", "domain-s" + ((string)agent["id"]).Replace("host-", "")) : new Ref("HostSystem", (string)agent["id"]));
          return task;
       }
+
+      // ---- kernel modules ------------------------------------------------------------------------
+
+      private JsonObject KernelModule(Ref self, string name)
+      {
+         return Keyed(Held(self, "HostKernelModuleSystem")["_modules"], "name", name, "module");
+      }
+
+      /// <summary>The host's kernel modules, their option strings read and set ("_modules" of its kernel module system).</summary>
+      [Operation("QueryModules", "QueryConfiguredModuleOptionString", "UpdateModuleOptionString")]
+      private WireValue KernelModules(Ref self, XElement operation, Session session)
+      {
+         switch (operation.Name.LocalName)
+         {
+            case "QueryModules":
+               return new Arr("KernelModuleInfo", (Held(self, "HostKernelModuleSystem")["_modules"] as JsonArray ?? new JsonArray()).OfType<JsonObject>()
+                  .Select(m => Json.ToWire(new JsonObject(m.Select(f => new System.Collections.Generic.KeyValuePair<string, JsonNode>(f.Key, f.Value?.DeepClone())).Prepend(
+                     new System.Collections.Generic.KeyValuePair<string, JsonNode>("_type", "KernelModuleInfo"))))));
+            case "QueryConfiguredModuleOptionString":
+               return WireValue.Str((string)KernelModule(self, (string)operation.Element(Vim + "name"))["optionString"]);
+            default:
+               KernelModule(self, (string)operation.Element(Vim + "name"))["optionString"] = (string)operation.Element(Vim + "options") ?? "";
+               return null;
+         }
+      }
+
+      /// <summary>The esxcli kernel module commands called straight on /sdk (InternalVim.Modules.cs).</summary>
+      [Operation("VimEsxCLIsystemmodulelist", "VimEsxCLIsystemmoduleset")]
+      private WireValue CliModuleOperation(Ref self, XElement operation, Session session)
+      {
+         InternalVim.InvokeCli(operation.Name.LocalName, operation, Inventory, out var answer);
+         return answer;
+      }
    }
 }

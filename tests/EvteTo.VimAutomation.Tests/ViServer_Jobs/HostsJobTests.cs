@@ -106,5 +106,28 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Contains("not in maintenance mode", Error("Get-VMHost esx1.lab.local | Restart-VMHost -Confirm:$false"));
          Run("Disconnect-VIServer -Confirm:$false");
       }
+
+      /// <summary>Both hosts' kernel modules and one's options set; through esxcli (V2) the namespaces, the modules listed and one disabled; an unknown module.</summary>
+      [Fact]
+      public void ModulesAndEsxCli()
+      {
+         using var ps = Connect("inventory.json", out var server);
+         using var _ = server;
+         PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
+
+         Assert.Equal(new[] { "HostSystem-ha-host|nvmxnet3|ring_size=512", "HostSystem-host-2|ne1000|RxITR=0" },
+            Lines(Run("Get-VMHost | Get-VMHostModule | ? Options | % { '{0}|{1}|{2}' -f $_.VMHost.Id, $_.Name, $_.Options }")));
+         Assert.Equal("ring_size=1024", Run("Get-VMHostModule -VMHost $h -Name nvmxnet3 | Set-VMHostModule -Options ring_size=1024 -Confirm:$false | % Options").Single().ToString());
+         Assert.Equal("ring_size=1024", Run("(Get-VMHostModule -VMHost $h -Name nvm*).Options").Single().ToString());
+         Assert.Equal("Not found.", Run("try { Get-VMHostModule -VMHost $h -Name nosuch -ErrorAction Stop } catch { $_.Exception.Message }").Single().ToString());
+
+         Run("$e = Get-EsxCli -VMHost $h -V2");
+         Assert.Equal(new[] { "syslog", "module" }, Lines(Run("$e.system.ChildElements | % Name")));
+         Assert.Equal("true", Run("$e.system.module.set.Invoke(@{ module = 'lsi_mr3'; enabled = $false })").Single().ToString());
+         Assert.Equal(new[] { "vmkernel|true", "nvmxnet3|true", "lsi_mr3|false", "iscsi_vmk|true" }, Lines(Run("$e.system.module.list.Invoke() | % { '{0}|{1}' -f $_.Name, $_.IsEnabled }")));
+         Assert.Equal("log.lab.local:514,log2.lab.local:1514", Run("$e.system.syslog.config.get.Invoke().RemoteHost").Single().ToString());
+         Assert.Equal("Unable to find module nosuch", Run("try { $e.system.module.set.Invoke(@{ module = 'nosuch'; enabled = $false }) } catch { $_.Exception.Message }").Single().ToString());
+         Run("Disconnect-VIServer -Confirm:$false");
+      }
    }
 }

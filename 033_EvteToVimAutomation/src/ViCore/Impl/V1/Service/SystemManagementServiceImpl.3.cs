@@ -130,7 +130,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                      VimException.ErrorCategory.ObjectNotFound,
                      null,
                      null,
-                     typeof(NotFound),
+                     typeof(VimException.ViError),
                      ResourceHelper.ResourceService,
                      _client.ConnectionId, filter));
                }
