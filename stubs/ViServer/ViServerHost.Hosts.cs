@@ -301,5 +301,76 @@ namespace ViServer
          InternalVim.InvokeCli(operation.Name.LocalName, operation, Inventory, out var answer);
          return answer;
       }
+
+      // ---- firmware ------------------------------------------------------------------------------
+
+      /// <summary>The host a firmware system ("firmwareSystem-{host id}") belongs to.</summary>
+      private HostData FirmwareHost(Ref self)
+      {
+         Held(self, "HostFirmwareSystem");
+         return FindHost(new Ref("HostSystem", self.Value.Replace("firmwareSystem-", "")));
+      }
+
+      /// <summary>
+      /// The configuration bundle's download and upload places, and the reset to factory defaults of a host in maintenance
+      /// mode: its advanced options take the values of the firmware system's "_factoryOptions" again.
+      /// </summary>
+      [Operation("BackupFirmwareConfiguration", "QueryFirmwareConfigUploadURL", "ResetFirmwareToFactoryDefaults")]
+      private WireValue FirmwareOperation(Ref self, XElement operation, Session session)
+      {
+         var host = FirmwareHost(self);
+         switch (operation.Name.LocalName)
+         {
+            case "BackupFirmwareConfiguration":
+               return WireValue.Str("http://*:" + Port + "/firmware/" + host.Id + "/configBundle-" + host.Name + ".tgz");
+            case "QueryFirmwareConfigUploadURL":
+               return WireValue.Str("http://*:" + Port + "/firmware/" + host.Id + "/upload");
+         }
+         if (!host.InMaintenanceMode)
+         {
+            throw new VimFaultException("InvalidState", "The operation is not allowed in the current state: the host is not in maintenance mode.");
+         }
+         var options = Inventory.Object(new Ref("OptionManager", "advancedOption-" + host.Id))?["setting"]?["items"] as JsonArray ?? new JsonArray();
+         foreach (var factory in (Inventory.Object(self)["_factoryOptions"] as JsonObject ?? new JsonObject()))
+         {
+            var option = options.OfType<JsonObject>().FirstOrDefault(o => (string)o["key"] == factory.Key);
+            if (option != null)
+            {
+               option["value"]["value"] = factory.Value.DeepClone();
+            }
+         }
+         return null;
+      }
+
+      /// <summary>A host's configuration bundle: a gzipped tar of the objects the data holds for it, as they are now.</summary>
+      [HttpPath("/firmware/")]
+      private void DownloadFirmwareBundle(System.Net.HttpListenerContext context)
+      {
+         var parts = context.Request.Url.AbsolutePath.Split('/');
+         var output = new System.IO.MemoryStream();
+         lock (Inventory.Lock)
+         {
+            var host = Inventory.Data.Hosts.FirstOrDefault(h => parts.Length > 3 && h.Id == parts[2]);
+            if (host == null || context.Request.HttpMethod != "GET")
+            {
+               Reply(context, 404, "text/plain", "No configuration bundle at " + context.Request.Url.AbsolutePath);
+               return;
+            }
+            var state = new JsonObject(Inventory.Data.Objects.Where(o => o.Key.EndsWith("-" + host.Id) || o.Key.EndsWith(":" + host.Id))
+               .Select(o => new System.Collections.Generic.KeyValuePair<string, JsonNode>(o.Key, o.Value.DeepClone())));
+            using (var gzip = new System.IO.Compression.GZipStream(output, System.IO.Compression.CompressionLevel.Fastest, true))
+            using (var tar = new System.Formats.Tar.TarWriter(gzip))
+            {
+               tar.WriteEntry(new System.Formats.Tar.PaxTarEntry(System.Formats.Tar.TarEntryType.RegularFile, "state.json")
+                  { DataStream = new System.IO.MemoryStream(System.Text.Encoding.UTF8.GetBytes(state.ToJsonString())) });
+            }
+         }
+         var bytes = output.ToArray();
+         context.Response.StatusCode = 200;
+         context.Response.ContentType = "application/x-gzip";
+         context.Response.ContentLength64 = bytes.Length;
+         context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+         context.Response.Close();
+      }
    }
 }

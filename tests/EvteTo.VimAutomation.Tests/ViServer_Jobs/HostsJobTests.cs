@@ -129,5 +129,30 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Equal("Unable to find module nosuch", Run("try { $e.system.module.set.Invoke(@{ module = 'nosuch'; enabled = $false }) } catch { $_.Exception.Message }").Single().ToString());
          Run("Disconnect-VIServer -Confirm:$false");
       }
+
+      /// <summary>Both hosts' configuration bundles downloaded (the objects held for each), one host reset to factory defaults; a reset out of maintenance mode.</summary>
+      [Fact]
+      public void Firmware()
+      {
+         using var ps = Connect("inventory.json", out var server);
+         using var _ = server;
+         PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
+         var folder = System.IO.Path.Combine(Root, "bundles");
+
+         Run($"$h2 = Get-VMHost -Id HostSystem-host-2; New-Item -ItemType Directory '{folder}/1', '{folder}/2' | Out-Null");
+         Assert.EndsWith("/firmware/host-2/upload", Run("(Get-VMHostFirmware -VMHost $h2).UploadUrl").Single().ToString());
+         Run($"Get-VMHostFirmware -VMHost $h -BackupConfiguration -DestinationPath '{folder}/1'; Get-VMHostFirmware -VMHost $h2 -BackupConfiguration -DestinationPath '{folder}/2'");
+         foreach (var (sub, option) in new[] { ("1", "Net.TcpipHeapSize"), ("2", "ne1000") })
+         {
+            var bundle = System.IO.Directory.GetFiles(System.IO.Path.Combine(folder, sub)).Single();
+            using var tar = new System.Formats.Tar.TarReader(new System.IO.Compression.GZipStream(System.IO.File.OpenRead(bundle), System.IO.Compression.CompressionMode.Decompress));
+            Assert.Contains(option, new System.IO.StreamReader(tar.GetNextEntry().DataStream).ReadToEnd());
+         }
+         Run("Get-AdvancedSetting -Entity $h2 -Name Mem.ShareScanGHz | Set-AdvancedSetting -Value 9 -Confirm:$false");
+         Assert.Contains("not in maintenance mode", Run("try { Set-VMHostFirmware -VMHost $h2 -ResetToDefaults -Confirm:$false -ErrorAction Stop } catch { $_.Exception.Message }").Single().ToString());
+         Run("Set-VMHost -VMHost $h2 -State Maintenance -Confirm:$false; Set-VMHostFirmware -VMHost $h2 -ResetToDefaults -Confirm:$false");
+         Assert.Equal(new[] { "info", "4", "0" }, Lines(Run("Get-AdvancedSetting -Entity $h2 | Sort-Object Name | % Value")));
+         Run("Disconnect-VIServer -Confirm:$false");
+      }
    }
 }
