@@ -372,5 +372,19 @@ namespace ViServer
          context.Response.OutputStream.Write(bytes, 0, bytes.Length);
          context.Response.Close();
       }
+
+      // ---- patches -------------------------------------------------------------------------------
+
+      /// <summary>The bulletins installed on the host (its patch manager's "_installed"), as the query task's xml result.</summary>
+      [Operation("QueryHostPatch_Task")]
+      private WireValue QueryHostPatch(Ref self, XElement operation, Session session)
+      {
+         var installed = Held(self, "HostPatchManager")["_installed"] as JsonArray ?? new JsonArray();
+         var xml = new XElement("bulletins", installed.OfType<JsonObject>().Select(b => new XElement("bulletin",
+            new XElement("id", (string)b["id"]), new XElement("installDate", (string)b["installDate"]), new XElement("summary", (string)b["summary"]))));
+         var task = Inventory.RunTask("QueryHostPatch_Task", "HostPatchManager.Query", self, self.Value, session.UserName, () => (null, null));
+         Inventory.SetTaskResult(task, new Data("HostPatchManagerResult").Set("xmlResult", WireValue.Str(xml.ToString(SaveOptions.DisableFormatting))));
+         return task;
+      }
    }
 }

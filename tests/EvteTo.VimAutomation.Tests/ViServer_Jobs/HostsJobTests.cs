@@ -154,5 +154,20 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Equal(new[] { "info", "4", "0" }, Lines(Run("Get-AdvancedSetting -Entity $h2 | Sort-Object Name | % Value")));
          Run("Disconnect-VIServer -Confirm:$false");
       }
+
+      /// <summary>Both hosts' installed bulletins; a host that is not there.</summary>
+      [Fact]
+      public void Patches()
+      {
+         using var ps = Connect("inventory.json", out var server);
+         using var _ = server;
+         PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
+
+         Assert.Equal(new[] { "HostSystem-ha-host|HOST803-202401001|Updates the base system image", "HostSystem-ha-host|HOST803-202403002|Updates the network driver",
+            "HostSystem-host-2|HOST803-202401001|Updates the base system image" },
+            Lines(Run("Get-VMHost | Get-VMHostPatch 3> $null | % { '{0}|{1}|{2}' -f $_.VMHostId, $_.Id, $_.Description }")));
+         Assert.Contains("Could not find VMHost with name 'nosuch'", Run("try { Get-VMHostPatch -VMHost nosuch -ErrorAction Stop 3> $null } catch { $_.Exception.Message }").Single().ToString());
+         Run("Disconnect-VIServer -Confirm:$false");
+      }
    }
 }
