@@ -264,6 +264,7 @@ namespace ViServer
             vm.MemoryMB = (int)(memory ?? vm.MemoryMB);
             vm.GuestId = guestId ?? vm.GuestId;
             ReconfigureResources(vm, spec);
+            ApplyExtraConfig(vm, spec);
             return (null, null);
          });
       }

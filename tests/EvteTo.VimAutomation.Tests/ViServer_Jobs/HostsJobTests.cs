@@ -1,0 +1,173 @@
+using System.Linq;
+using System.Management.Automation;
+using EvteTo.VimAutomation.Tests.ViCoreHelpers;
+using Xunit;
+
+namespace EvteTo.VimAutomation.Tests.ViServerJobs
+{
+   /// <summary>The host jobs on advanced settings, hardware, modules, lifecycle, firmware, patches and esxcli against the VI stand-in.</summary>
+   [Collection("ViCoreHelpers")]
+   public class HostsJobTests : ScratchFolders
+   {
+      private static string[] Lines(PSObject[] output)
+      {
+         return output.Select(o => o.ToString()).ToArray();
+      }
+
+      private static PowerShell Connect(string dataFile, out ViServer.ViServerHost server)
+      {
+         PowerShell ps;
+         (_, server, ps) = ViServerJob.Start(dataFile);
+         ViServerJob.RunScript(ps, $"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p; $h = Get-VMHost | Select-Object -First 1; " +
+            "function F { process { '{0}|{1}|{2}' -f $_.Entity.Id, $_.Name, $_.Value } }");
+         return ps;
+      }
+
+      /// <summary>Both hosts' and both machines' advanced settings read, made, changed and removed; the host's own refusals.</summary>
+      [Fact]
+      public void AdvancedSettingsOfHostsAndMachines()
+      {
+         using var ps = Connect("inventory.json", out var server);
+         using var _ = server;
+         PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
+
+         Assert.Equal(new[] { "HostSystem-ha-host|Mem.ShareScanGHz|4", "HostSystem-host-2|Mem.ShareScanGHz|4" }, Lines(Run("Get-VMHost | Get-AdvancedSetting -Name Mem.* | F")));
+         Assert.Equal("HostSystem-ha-host|Net.TcpipHeapSize|64", Run("Get-AdvancedSetting -Entity $h -Name Net.TcpipHeapSize | Set-AdvancedSetting -Value 64 -Confirm:$false | F").Single().ToString());
+         Assert.Equal("64", Run("(Get-VMHostAdvancedConfiguration -VMHost $h -Name Net.*)['Net.TcpipHeapSize'] 3> $null").Single().ToString());
+         Run("Set-VMHostAdvancedConfiguration -VMHost $h -Name Config.HostAgent.log.level -Value warning 3> $null");
+         Assert.Equal("HostSystem-ha-host|Config.HostAgent.log.level|warning", Run("Get-AdvancedSetting -Entity $h -Name Config.* | F").Single().ToString());
+         Assert.Contains("No.Such", Run("try { Set-VMHostAdvancedConfiguration -VMHost $h -Name No.Such -Value 1 -ErrorAction Stop 3> $null } catch { $_.Exception.Message }").Single().ToString());
+         Assert.NotEmpty(Run("try { New-AdvancedSetting -Entity $h -Name X.Y -Value 1 -Confirm:$false -ErrorAction Stop } catch { $_.Exception.Message }"));
+
+         Run("New-AdvancedSetting -Entity (Get-VM web01) -Name guestinfo.env -Value lab -Confirm:$false; Get-VM db01 | Get-AdvancedSetting -Name tools.syncTime | Set-AdvancedSetting -Value FALSE -Confirm:$false");
+         Run("Get-VM db01 | Get-AdvancedSetting -Name guestinfo.role | Remove-AdvancedSetting -Confirm:$false");
+         Assert.Equal(new[] { "VirtualMachine-1|guestinfo.role|web", "VirtualMachine-1|guestinfo.env|lab", "VirtualMachine-2|tools.syncTime|FALSE" }, Lines(Run("Get-VM | Get-AdvancedSetting | F")));
+         Assert.Equal("Option exists.", Run("try { New-AdvancedSetting -Entity (Get-VM web01) -Name guestinfo.env -Value x -Confirm:$false -ErrorAction Stop } catch { $_.Exception.Message }").Single().ToString());
+         Run("Disconnect-VIServer -Confirm:$false");
+      }
+
+      /// <summary>The VC's settings read, made and changed; removing one is refused by the cmdlet.</summary>
+      [Fact]
+      public void AdvancedSettingsOfTheVc()
+      {
+         using var ps = Connect("vc.json", out var server);
+         using var _ = server;
+         PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
+
+         Run("$v = $global:DefaultVIServer; New-AdvancedSetting -Entity $v -Name Custom.Key -Value abc -Confirm:$false; Get-AdvancedSetting -Entity $v -Name VirtualCenter.InstanceName | Set-AdvancedSetting -Value vc2 -Confirm:$false");
+         Assert.Equal(new[] { "VirtualCenter.FQDN|vc.lab.local", "VirtualCenter.InstanceName|vc2", "Custom.Key|abc" },
+            Lines(Run("Get-AdvancedSetting -Entity $v | % { '{0}|{1}' -f $_.Name, $_.Value }")));
+         Assert.Equal("Not supported.", Run("try { Get-AdvancedSetting -Entity $v -Name Custom.Key | Remove-AdvancedSetting -Confirm:$false -ErrorAction Stop } catch { $_.Exception.Message }").Single().ToString());
+         Run("Disconnect-VIServer -Confirm:$false");
+      }
+
+      /// <summary>Both hosts' PCI devices (all, by class, by name) and time zones, one set as the host's; a zone no host offers.</summary>
+      [Fact]
+      public void PciDevicesAndTimeZones()
+      {
+         using var ps = Connect("inventory.json", out var server);
+         using var _ = server;
+         PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
+
+         Assert.Equal(new[] { "HostSystem-ha-host|0000:03:00.0", "HostSystem-ha-host|0000:0b:00.0", "HostSystem-host-2|0000:03:00.0" },
+            Lines(Run("Get-VMHost | Get-VMHostPciDevice -DeviceClass NetworkController | % { '{0}|{1}' -f $_.VMHost.Id, $_.Id }")));
+         Assert.Equal("MassStorageController", Run("(Get-VMHostPciDevice -VMHost $h -Name 'LSI Logic / Symbios Logic 53c1030 PCI-X Fusion-MPT Dual Ultra320 SCSI').DeviceClass").Single().ToString());
+         Assert.Equal(new[] { "UTC|0", "Europe/Berlin|3600", "America/New_York|-18000" }, Lines(Run("Get-VMHostAvailableTimeZone -VMHost $h | % { '{0}|{1}' -f $_.Name, $_.GmtOffset }")));
+         Assert.Equal("America/New_York", Run("Set-VMHost -VMHost $h -TimeZone (Get-VMHostAvailableTimeZone -VMHost $h -Name America*) -Confirm:$false | % { $_.TimeZone.Name }").Single().ToString());
+         Assert.Equal(new[] { "America/New_York", "UTC" }, Lines(Run("Get-VMHost | % { $_.TimeZone.Name }")));
+         Assert.Equal("Could not find VMHostAvailableTimeZone with Name 'No/Where'.", Run("try { Get-VMHostAvailableTimeZone -VMHost $h -Name No/Where -ErrorAction Stop } catch { $_.Exception.Message }").Single().ToString());
+         Run("Disconnect-VIServer -Confirm:$false");
+      }
+
+      /// <summary>Hosts added (standalone and to the cluster), moved, removed, put in standby and back, restarted and stopped; the cmdlets' and the VC's refusals.</summary>
+      [Fact]
+      public void HostLifecycle()
+      {
+         using var ps = Connect("vc.json", out var server);
+         using var _ = server;
+         PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
+         string Error(string script) => Run("try { " + script + " -ErrorAction Stop } catch { $_.Exception.Message }").Single().ToString();
+         Run("function S { process { '{0}|{1}|{2}|{3}' -f $_.Name, $_.Parent.Name, $_.ConnectionState, $_.PowerState } }");
+
+         Run("Add-VMHost -Name esx4.lab.local -Location (Get-Inventory -Name DC1) -User root -Password esx4pw -Force -Confirm:$false");
+         Run("Add-VMHost -Name esx5.lab.local -Location (Get-Inventory -Name Cluster01) -User root -Password esx5pw -Confirm:$false");
+         Assert.Equal("Already managed.", Error("Add-VMHost -Name esx4.lab.local -Location (Get-Inventory -Name DC1) -User root -Password esx4pw -Confirm:$false"));
+         Assert.Contains("esx9.lab.local", Error("Add-VMHost -Name esx9.lab.local -Location (Get-Inventory -Name DC1) -User root -Password x -Confirm:$false"));
+         Run("Get-VM app01 | Stop-VM -Confirm:$false; Get-VMHost esx3.lab.local | Set-VMHost -State Maintenance -Confirm:$false | Move-VMHost -Destination (Get-Inventory -Name Cluster01) -Confirm:$false");
+         Run("Get-VMHost esx4.lab.local | Set-VMHost -VMSwapfileDatastore (Get-Datastore shared01) -Confirm:$false");
+         Assert.Equal("shared01", Run("(Get-VMHost esx4.lab.local).VMSwapfileDatastore.Name").Single().ToString());
+         Run("Get-VMHost esx2.lab.local | Suspend-VMHost -Confirm:$false; Get-VMHost esx5.lab.local | Restart-VMHost -Force -Confirm:$false; Get-VMHost esx4.lab.local | Stop-VMHost -Force -Confirm:$false");
+         Assert.Equal(new[] { "esx1.lab.local|Cluster01|Connected|PoweredOn", "esx2.lab.local|Cluster01|Connected|StandBy", "esx3.lab.local|Cluster01|Maintenance|PoweredOn",
+            "esx4.lab.local|host|NotResponding|PoweredOff", "esx5.lab.local|Cluster01|Connected|PoweredOn" }, Lines(Run("Get-VMHost | Sort-Object Name | S")));
+         Assert.Equal("esx1.lab.local", Run("(Get-VM db01).VMHost.Name").Single().ToString());
+         Run("Get-VMHost esx2.lab.local | Start-VMHost -Confirm:$false; Get-VMHost esx4.lab.local | Remove-VMHost -Confirm:$false");
+         Assert.Equal(new[] { "esx1.lab.local|Cluster01|Connected|PoweredOn", "esx2.lab.local|Cluster01|Connected|PoweredOn", "esx3.lab.local|Cluster01|Maintenance|PoweredOn",
+            "esx5.lab.local|Cluster01|Connected|PoweredOn" }, Lines(Run("Get-VMHost | Sort-Object Name | S")));
+         Assert.Contains("not in maintenance mode", Error("Get-VMHost esx1.lab.local | Restart-VMHost -Confirm:$false"));
+         Run("Disconnect-VIServer -Confirm:$false");
+      }
+
+      /// <summary>Both hosts' kernel modules and one's options set; through esxcli (V2) the namespaces, the modules listed and one disabled; an unknown module.</summary>
+      [Fact]
+      public void ModulesAndEsxCli()
+      {
+         using var ps = Connect("inventory.json", out var server);
+         using var _ = server;
+         PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
+
+         Assert.Equal(new[] { "HostSystem-ha-host|nvmxnet3|ring_size=512", "HostSystem-host-2|ne1000|RxITR=0" },
+            Lines(Run("Get-VMHost | Get-VMHostModule | ? Options | % { '{0}|{1}|{2}' -f $_.VMHost.Id, $_.Name, $_.Options }")));
+         Assert.Equal("ring_size=1024", Run("Get-VMHostModule -VMHost $h -Name nvmxnet3 | Set-VMHostModule -Options ring_size=1024 -Confirm:$false | % Options").Single().ToString());
+         Assert.Equal("ring_size=1024", Run("(Get-VMHostModule -VMHost $h -Name nvm*).Options").Single().ToString());
+         Assert.Equal("Not found.", Run("try { Get-VMHostModule -VMHost $h -Name nosuch -ErrorAction Stop } catch { $_.Exception.Message }").Single().ToString());
+
+         Run("$e = Get-EsxCli -VMHost $h -V2");
+         Assert.Equal(new[] { "syslog", "module" }, Lines(Run("$e.system.ChildElements | % Name")));
+         Assert.Equal("true", Run("$e.system.module.set.Invoke(@{ module = 'lsi_mr3'; enabled = $false })").Single().ToString());
+         Assert.Equal(new[] { "vmkernel|true", "nvmxnet3|true", "lsi_mr3|false", "iscsi_vmk|true" }, Lines(Run("$e.system.module.list.Invoke() | % { '{0}|{1}' -f $_.Name, $_.IsEnabled }")));
+         Assert.Equal("log.lab.local:514,log2.lab.local:1514", Run("$e.system.syslog.config.get.Invoke().RemoteHost").Single().ToString());
+         Assert.Equal("Unable to find module nosuch", Run("try { $e.system.module.set.Invoke(@{ module = 'nosuch'; enabled = $false }) } catch { $_.Exception.Message }").Single().ToString());
+         Run("Disconnect-VIServer -Confirm:$false");
+      }
+
+      /// <summary>Both hosts' configuration bundles downloaded (the objects held for each), one host reset to factory defaults; a reset out of maintenance mode.</summary>
+      [Fact]
+      public void Firmware()
+      {
+         using var ps = Connect("inventory.json", out var server);
+         using var _ = server;
+         PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
+         var folder = System.IO.Path.Combine(Root, "bundles");
+
+         Run($"$h2 = Get-VMHost -Id HostSystem-host-2; New-Item -ItemType Directory '{folder}/1', '{folder}/2' | Out-Null");
+         Assert.EndsWith("/firmware/host-2/upload", Run("(Get-VMHostFirmware -VMHost $h2).UploadUrl").Single().ToString());
+         Run($"Get-VMHostFirmware -VMHost $h -BackupConfiguration -DestinationPath '{folder}/1'; Get-VMHostFirmware -VMHost $h2 -BackupConfiguration -DestinationPath '{folder}/2'");
+         foreach (var (sub, option) in new[] { ("1", "Net.TcpipHeapSize"), ("2", "ne1000") })
+         {
+            var bundle = System.IO.Directory.GetFiles(System.IO.Path.Combine(folder, sub)).Single();
+            using var tar = new System.Formats.Tar.TarReader(new System.IO.Compression.GZipStream(System.IO.File.OpenRead(bundle), System.IO.Compression.CompressionMode.Decompress));
+            Assert.Contains(option, new System.IO.StreamReader(tar.GetNextEntry().DataStream).ReadToEnd());
+         }
+         Run("Get-AdvancedSetting -Entity $h2 -Name Mem.ShareScanGHz | Set-AdvancedSetting -Value 9 -Confirm:$false");
+         Assert.Contains("not in maintenance mode", Run("try { Set-VMHostFirmware -VMHost $h2 -ResetToDefaults -Confirm:$false -ErrorAction Stop } catch { $_.Exception.Message }").Single().ToString());
+         Run("Set-VMHost -VMHost $h2 -State Maintenance -Confirm:$false; Set-VMHostFirmware -VMHost $h2 -ResetToDefaults -Confirm:$false");
+         Assert.Equal(new[] { "info", "4", "0" }, Lines(Run("Get-AdvancedSetting -Entity $h2 | Sort-Object Name | % Value")));
+         Run("Disconnect-VIServer -Confirm:$false");
+      }
+
+      /// <summary>Both hosts' installed bulletins; a host that is not there.</summary>
+      [Fact]
+      public void Patches()
+      {
+         using var ps = Connect("inventory.json", out var server);
+         using var _ = server;
+         PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
+
+         Assert.Equal(new[] { "HostSystem-ha-host|HOST803-202401001|Updates the base system image", "HostSystem-ha-host|HOST803-202403002|Updates the network driver",
+            "HostSystem-host-2|HOST803-202401001|Updates the base system image" },
+            Lines(Run("Get-VMHost | Get-VMHostPatch 3> $null | % { '{0}|{1}|{2}' -f $_.VMHostId, $_.Id, $_.Description }")));
+         Assert.Contains("Could not find VMHost with name 'nosuch'", Run("try { Get-VMHostPatch -VMHost nosuch -ErrorAction Stop 3> $null } catch { $_.Exception.Message }").Single().ToString());
+         Run("Disconnect-VIServer -Confirm:$false");
+      }
+   }
+}
