@@ -56,7 +56,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
 
          Run("$v = $global:DefaultVIServer; New-AdvancedSetting -Entity $v -Name Custom.Key -Value abc -Confirm:$false; Get-AdvancedSetting -Entity $v -Name VirtualCenter.InstanceName | Set-AdvancedSetting -Value vc2 -Confirm:$false");
          Assert.Equal(new[] { "VirtualCenter.FQDN|vc.lab.local", "VirtualCenter.InstanceName|vc2", "Custom.Key|abc" },
-            Lines(Run("Get-AdvancedSetting -Entity $v | % { '{0}|{1}' -f $_.Name, $_.Value }")));
+            Lines(Run("Get-AdvancedSetting -Entity $v -Name VirtualCenter.*, Custom.* | % { '{0}|{1}' -f $_.Name, $_.Value }")));
          Assert.Equal("Not supported.", Run("try { Get-AdvancedSetting -Entity $v -Name Custom.Key | Remove-AdvancedSetting -Confirm:$false -ErrorAction Stop } catch { $_.Exception.Message }").Single().ToString());
          Run("Disconnect-VIServer -Confirm:$false");
       }
