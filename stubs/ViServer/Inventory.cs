@@ -916,6 +916,7 @@ namespace ViServer
                   .Set("accessMode", WireValue.Str("readWrite"))
                   .Set("mounted", WireValue.Bool(true))
                   .Set("accessible", WireValue.Bool(true)))))),
+            ("browser", new Ref("HostDatastoreBrowser", "datastoreBrowser-" + datastore.Id)),
             ("vm", Refs("VirtualMachine", Data.Vms.Where(v => v.Datastore == datastore.Id).Select(v => v.Id))));
       }
 

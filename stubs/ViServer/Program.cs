@@ -1,5 +1,5 @@
 // Stands in for the VI server's SOAP endpoint (/sdk, urn:vim25): starts the stand-in on 127.0.0.1 at the
-// port of `--port N` (default 8443), with the inventory of inventory.json (or `--data PATH`); `--log-bodies true` logs the SOAP bodies too.
+// port of `--port N` (default 8443), with the inventory of inventory.json (or `--data PATH`), the datastores' files in `--datastore-files PATH`; `--log-bodies true` logs the SOAP bodies too.
 using System;
 using System.IO;
 using System.Threading;
@@ -13,6 +13,7 @@ namespace ViServer
          var port = 8443;
          var logBodies = false;
          var data = Path.Combine(AppContext.BaseDirectory, "inventory.json");
+         string files = null;
          for (var i = 0; i + 1 < args.Length; i++)
          {
             if (args[i] == "--port")
@@ -27,8 +28,14 @@ namespace ViServer
             {
                data = args[++i];
             }
+            else if (args[i] == "--datastore-files")
+            {
+               files = args[++i];
+            }
          }
-         using (var host = new ViServerHost(Inventory.Load(data)) { Log = Console.Out, LogBodies = logBodies })
+         var inventory = Inventory.Load(data);
+         inventory.Data.DatastoreFiles = files ?? inventory.Data.DatastoreFiles;
+         using (var host = new ViServerHost(inventory) { Log = Console.Out, LogBodies = logBodies })
          {
             host.Start(port);
             Console.WriteLine("VI server stand-in at http://127.0.0.1:" + port + "/sdk (Ctrl+C stops it)");

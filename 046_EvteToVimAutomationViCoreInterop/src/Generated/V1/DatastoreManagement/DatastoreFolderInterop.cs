@@ -1,6 +1,8 @@
+using EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement;
+
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement
 {
-   public partial interface DatastoreFolderInterop : DatastoreItemInterop
+   public partial interface DatastoreFolderInterop : DatastoreItemInterop, DatastoreFolder
    {
    }
 }

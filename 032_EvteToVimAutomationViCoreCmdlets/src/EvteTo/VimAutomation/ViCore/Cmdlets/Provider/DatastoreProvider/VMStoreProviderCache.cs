@@ -304,6 +304,8 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Provider.DatastoreProvider
       {
          datastore = null;
          datastorePath = null;
+         // paths made by the base provider (MakePath, GetParentPath) use '/' where PowerShell runs on Unix
+         path = path.Replace(VimProviderPath.AlternatePathDelimiter, VimProviderPath.PathDelimiter);
 
          // A path whose drive is not a DatastoreDriveInfo leaves datastore null and fails with the
          // exception below.

@@ -356,7 +356,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Provider.DatastoreProvider
 
             // The parent of the destination must be an existing container; with -Force a missing
             // parent is created first.
-            string dest = Path.GetDirectoryName(copyPath);
+            string dest = GetParentPath(copyPath, null);
             if (!this.ItemExists(dest))
             {
                if (Force)
@@ -413,7 +413,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Provider.DatastoreProvider
 
             // The cast assumes the path names a datastore item; a drive or server path fails here.
             DatastoreItem item = (DatastoreItem)_providerCache.GetItem(path);
-            string destination = this.MakePath(Path.GetDirectoryName(path), newName);
+            string destination = this.MakePath(GetParentPath(path, null), newName);
             string actionMessage = string.Format(s.Core_DatastoreProvider_RenameItem_ActionMessage, path, destination);
             string operationName = s.Core_DatastoreProvider_RenameItem_OperationName;
             if (ShouldProcess(actionMessage, operationName))
@@ -474,7 +474,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Provider.DatastoreProvider
                return;
             }
 
-            string containerPath = Path.GetDirectoryName(destination);
+            string containerPath = GetParentPath(destination, null);
             if (!this.ItemExists(containerPath))
             {
                if (Force)
@@ -548,10 +548,9 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Provider.DatastoreProvider
       {
          using (var callbackScope = new ErrorCallbackScope(_bottomErrorCallback))
          {
-            path = NormalizePath(path);
             destination = NormalizePath(destination);
 
-            string containerPath = Path.GetDirectoryName(destination);
+            string containerPath = GetParentPath(destination, null);
             if (!this.ItemExists(containerPath))
             {
                if (Force)
@@ -608,7 +607,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Provider.DatastoreProvider
 
             if (destinationInfo != null)
             {
-               string containerPath = Path.GetDirectoryName(destination);
+               string containerPath = GetParentPath(destination, null);
                // A destination with no parent, such as a drive root, gives a null container path
                // and skips the check.
                if (containerPath != null && !Directory.Exists(containerPath))

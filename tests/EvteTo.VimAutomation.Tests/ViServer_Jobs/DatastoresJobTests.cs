@@ -1,0 +1,38 @@
+using System.IO;
+using System.Linq;
+using System.Management.Automation;
+using EvteTo.VimAutomation.Tests.ViCoreHelpers;
+using Xunit;
+
+namespace EvteTo.VimAutomation.Tests.ViServerJobs
+{
+   /// <summary>The datastore jobs against the VI stand-in: the datastores' files through the vmstore provider and Copy-DatastoreItem.</summary>
+   [Collection("ViCoreHelpers")]
+   public class DatastoresJobTests : ScratchFolders
+   {
+      /// <summary>Make folders, copy local files up and back, list, copy and remove items on both datastores; a datastore path that is not there.</summary>
+      [Fact]
+      public void DatastoreFiles()
+      {
+         var (inventory, server, ps) = ViServerJob.Start("vc.json");
+         using var __ = server;
+         using var ___ = ps;
+         inventory.Data.DatastoreFiles = Path.Combine(Root, "datastores");
+         var local = Path.Combine(Root, "local");
+         Directory.CreateDirectory(local);
+         File.WriteAllText(Path.Combine(local, "a.txt"), "alpha");
+         PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
+         Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
+         Run("New-PSDrive -Name s1 -PSProvider VimDatastore -Root \\ -Location (Get-Datastore shared01); New-PSDrive -Name n1 -PSProvider VimDatastore -Root \\ -Location (Get-Datastore nfs01)");
+         Run("New-Item -Path s1:\\iso -ItemType Directory; New-Item -Path n1:\\backup -ItemType Directory");
+         Run($"Copy-DatastoreItem -Item '{local}/a.txt' -Destination s1:\\iso\\; Copy-Item s1:\\iso\\a.txt n1:\\backup\\b.txt");
+         Assert.Equal(new[] { "iso|True", "a.txt|False", "backup|True", "b.txt|False" }, Run("dir s1:\\, n1:\\ -Recurse | % { '{0}|{1}' -f $_.Name, $_.PSIsContainer }").Select(o => o.ToString()).ToArray());
+         Run($"Copy-DatastoreItem -Item n1:\\backup\\b.txt -Destination '{local}/'");
+         Assert.Equal("alpha", File.ReadAllText(Path.Combine(local, "b.txt")));
+         Run("Remove-Item s1:\\iso -Recurse -Confirm:$false");
+         Assert.Empty(Run("dir s1:\\"));
+         Assert.Contains("Destination folder not exists", ViServerJob.Fails(ps, $"Copy-DatastoreItem -Item '{local}/a.txt' -Destination s1:\\nothere\\x.txt"));
+         Run("Disconnect-VIServer -Confirm:$false");
+      }
+   }
+}
