@@ -252,6 +252,7 @@ namespace ViServer
             "Folder" => Inventory.Data.Folders.FirstOrDefault(f => f.Id == self.Value),
             "Datacenter" => Inventory.Data.Datacenters.FirstOrDefault(d => d.Id == self.Value),
             Inventory.SwitchType => Inventory.Data.DistributedSwitches.FirstOrDefault(d => d.Id == self.Value),
+            "Datastore" => Inventory.Data.Datastores.FirstOrDefault(d => d.Id == self.Value),
             _ => null
          };
          if (entity == null)

@@ -34,5 +34,26 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Contains("Destination folder not exists", ViServerJob.Fails(ps, $"Copy-DatastoreItem -Item '{local}/a.txt' -Destination s1:\\nothere\\x.txt"));
          Run("Disconnect-VIServer -Confirm:$false");
       }
+
+      /// <summary>Add two NFS datastores to a host, rename one, put it in and out of maintenance, remove both; a name the host already has.</summary>
+      [Fact]
+      public void Datastores()
+      {
+         var (_, server, ps) = ViServerJob.Start();
+         using var __ = server;
+         using var ___ = ps;
+         PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
+         string[] Lines(string script) => Run(script).Select(o => o.ToString()).ToArray();
+         Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p; $h = Get-VMHost -Id HostSystem-ha-host");
+         Run("New-Datastore -VMHost $h -Nfs -Name nfs02 -NfsHost nas.lab.local -Path /export/iso; New-Datastore -VMHost $h -Nfs -Name nfs03 -NfsHost nas2.lab.local -Path /export/b");
+         Assert.Equal(new[] { "datastore1|VMFS", "nfs02|NFS", "nfs03|NFS" }, Lines("Get-Datastore | % { '{0}|{1}' -f $_.Name, $_.Type }"));
+         Run("Get-Datastore nfs02 | Set-Datastore -Name nfs-iso");
+         Run("Get-Datastore nfs-iso | Set-Datastore -MaintenanceMode $true");
+         Assert.Equal(new[] { "datastore1|Available", "nfs-iso|Maintenance", "nfs03|Available" }, Lines("Get-Datastore | % { '{0}|{1}' -f $_.Name, $_.State }"));
+         Run("Get-Datastore nfs-iso | Set-Datastore -MaintenanceMode $false; Get-Datastore nfs-iso, nfs03 | Remove-Datastore -VMHost $h -Confirm:$false");
+         Assert.Equal(new[] { "datastore1" }, Lines("Get-Datastore | % Name"));
+         Assert.Contains("The name 'datastore1' already exists.", ViServerJob.Fails(ps, "New-Datastore -VMHost $h -Nfs -Name datastore1 -NfsHost nas.lab.local -Path /x"));
+         Run("Disconnect-VIServer -Confirm:$false");
+      }
    }
 }
