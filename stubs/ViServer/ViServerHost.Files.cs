@@ -61,6 +61,12 @@ namespace ViServer
                continue;
             }
             var type = entry is DirectoryInfo ? "FolderFileInfo" : entry.Extension == ".vmdk" ? "VmDiskFileInfo" : "FileInfo";
+            // with queries given, only the items of their types (FileQuery: any)
+            var queries = spec?.Elements(Vim + "query").Select(q => (string)q.Attribute(Xsi + "type")).Select(t => t?.Substring(t.IndexOf(':') + 1)).ToList();
+            if (queries != null && queries.Count > 0 && !queries.Any(q => q == "FileQuery" || q == type.Replace("Info", "Query")))
+            {
+               continue;
+            }
             files.Add(new Data(type)
                .Set("path", WireValue.Str(entry.Name))
                .Set("fileSize", WireValue.Long(entry is FileInfo file ? file.Length : 0))
@@ -147,7 +153,7 @@ namespace ViServer
          var destination = LocalPath(destinationName);
          var force = (string)operation.Element(Vim + "force") == "true";
          var name = operation.Name.LocalName;
-         return Inventory.RunTask(name, name == "CopyVirtualDisk_Task" ? "VirtualDiskManager.copyVirtualDisk" : "FileManager." + (name == "MoveDatastoreFile_Task" ? "move" : "copy") + "File",
+         var task = Inventory.RunTask(name, name == "CopyVirtualDisk_Task" ? "VirtualDiskManager.copyVirtualDisk" : "FileManager." + (name == "MoveDatastoreFile_Task" ? "move" : "copy") + "File",
             self, self.Value, session.UserName, () =>
          {
             if (!File.Exists(source) && !Directory.Exists(source))
@@ -185,6 +191,9 @@ namespace ViServer
             }
             return (null, null);
          });
+         // the copied disk's path is the virtual disk copy's result
+         Inventory.SetTaskResult(task, name == "CopyVirtualDisk_Task" ? WireValue.Str(destinationName) : null);
+         return task;
       }
 
       /// <summary>The datastore file URLs: GET gives the file, PUT writes it (with the session's cookie).</summary>

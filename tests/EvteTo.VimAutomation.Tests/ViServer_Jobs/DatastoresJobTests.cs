@@ -55,5 +55,25 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Contains("The name 'datastore1' already exists.", ViServerJob.Fails(ps, "New-Datastore -VMHost $h -Nfs -Name datastore1 -NfsHost nas.lab.local -Path /x"));
          Run("Disconnect-VIServer -Confirm:$false");
       }
+
+      /// <summary>Copy a stopped machine's disk to two folders of the datastore; a running machine's disk.</summary>
+      [Fact]
+      public void CopyHardDisk()
+      {
+         var (inventory, server, ps) = ViServerJob.Start();
+         using var __ = server;
+         using var ___ = ps;
+         inventory.Data.DatastoreFiles = Path.Combine(Root, "datastores");
+         var disk = Path.Combine(Root, "datastores", inventory.Data.Datastores[0].Id, "web01", "web01.vmdk");
+         Directory.CreateDirectory(Path.GetDirectoryName(disk));
+         File.WriteAllText(disk, "disk");
+         PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
+         Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
+         Assert.Equal(new[] { "[datastore1] copies/web01.vmdk", "[datastore1] archive/web01.vmdk" },
+            Run("'copies', 'archive' | % { Get-VM web01 | Get-HardDisk | Copy-HardDisk -DestinationPath \"[datastore1] $_/\" } | % Filename").Select(o => o.ToString()).ToArray());
+         Assert.Equal("disk", File.ReadAllText(Path.Combine(Root, "datastores", inventory.Data.Datastores[0].Id, "archive", "web01.vmdk")));
+         Assert.Contains("it must be PoweredOff or Suspended", ViServerJob.Fails(ps, "Get-VM db01 | Get-HardDisk | Copy-HardDisk -DestinationPath '[datastore1] copies/'"));
+         Run("Disconnect-VIServer -Confirm:$false");
+      }
    }
 }
