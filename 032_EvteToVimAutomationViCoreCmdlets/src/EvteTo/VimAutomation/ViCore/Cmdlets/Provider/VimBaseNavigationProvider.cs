@@ -132,9 +132,10 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Provider
         /// </summary>
         protected bool IsDrivePath(string path, PSDriveInfo driveInfo)
         {
+            // a root drive's path comes as "\/" where PowerShell runs on Unix
             path = NormalizePath(path);
             return (driveInfo != null) ? 
-                path.Equals(driveInfo.Root) :
+                path.Equals(driveInfo.Root) || path.TrimEnd(VimProviderPath.PathDelimiter).Equals(driveInfo.Root.TrimEnd(VimProviderPath.PathDelimiter)) :
                 path.Equals(VimProviderPath.Root) || path.Equals(VimProviderPath.LastConnectedVIServerRoot, StringComparison.OrdinalIgnoreCase);
         }
         /// <summary>
