@@ -1,0 +1,79 @@
+using System.IO;
+using System.Linq;
+using System.Management.Automation;
+using EvteTo.VimAutomation.Tests.ViCoreHelpers;
+using Xunit;
+
+namespace EvteTo.VimAutomation.Tests.ViServerJobs
+{
+   /// <summary>The datastore jobs against the VI stand-in: the datastores' files through the vmstore provider and Copy-DatastoreItem.</summary>
+   [Collection("ViCoreHelpers")]
+   public class DatastoresJobTests : ScratchFolders
+   {
+      /// <summary>Make folders, copy local files up and back, list, copy and remove items on both datastores; a datastore path that is not there.</summary>
+      [Fact]
+      public void DatastoreFiles()
+      {
+         var (inventory, server, ps) = ViServerJob.Start("vc.json");
+         using var __ = server;
+         using var ___ = ps;
+         inventory.Data.DatastoreFiles = Path.Combine(Root, "datastores");
+         var local = Path.Combine(Root, "local");
+         Directory.CreateDirectory(local);
+         File.WriteAllText(Path.Combine(local, "a.txt"), "alpha");
+         PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
+         Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
+         Run("New-PSDrive -Name s1 -PSProvider VimDatastore -Root \\ -Location (Get-Datastore shared01); New-PSDrive -Name n1 -PSProvider VimDatastore -Root \\ -Location (Get-Datastore nfs01)");
+         Run("New-Item -Path s1:\\iso -ItemType Directory; New-Item -Path n1:\\backup -ItemType Directory");
+         Run($"Copy-DatastoreItem -Item '{local}/a.txt' -Destination s1:\\iso\\; Copy-Item s1:\\iso\\a.txt n1:\\backup\\b.txt");
+         Assert.Equal(new[] { "iso|True", "a.txt|False", "backup|True", "b.txt|False" }, Run("dir s1:\\, n1:\\ -Recurse | % { '{0}|{1}' -f $_.Name, $_.PSIsContainer }").Select(o => o.ToString()).ToArray());
+         Run($"Copy-DatastoreItem -Item n1:\\backup\\b.txt -Destination '{local}/'");
+         Assert.Equal("alpha", File.ReadAllText(Path.Combine(local, "b.txt")));
+         Run("Remove-Item s1:\\iso -Recurse -Confirm:$false");
+         Assert.Empty(Run("dir s1:\\"));
+         Assert.Contains("Destination folder not exists", ViServerJob.Fails(ps, $"Copy-DatastoreItem -Item '{local}/a.txt' -Destination s1:\\nothere\\x.txt"));
+         Run("Disconnect-VIServer -Confirm:$false");
+      }
+
+      /// <summary>Add two NFS datastores to a host, rename one, put it in and out of maintenance, remove both; a name the host already has.</summary>
+      [Fact]
+      public void Datastores()
+      {
+         var (_, server, ps) = ViServerJob.Start();
+         using var __ = server;
+         using var ___ = ps;
+         PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
+         string[] Lines(string script) => Run(script).Select(o => o.ToString()).ToArray();
+         Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p; $h = Get-VMHost -Id HostSystem-ha-host");
+         Run("New-Datastore -VMHost $h -Nfs -Name nfs02 -NfsHost nas.lab.local -Path /export/iso; New-Datastore -VMHost $h -Nfs -Name nfs03 -NfsHost nas2.lab.local -Path /export/b");
+         Assert.Equal(new[] { "datastore1|VMFS", "nfs02|NFS", "nfs03|NFS" }, Lines("Get-Datastore | % { '{0}|{1}' -f $_.Name, $_.Type }"));
+         Run("Get-Datastore nfs02 | Set-Datastore -Name nfs-iso");
+         Run("Get-Datastore nfs-iso | Set-Datastore -MaintenanceMode $true");
+         Assert.Equal(new[] { "datastore1|Available", "nfs-iso|Maintenance", "nfs03|Available" }, Lines("Get-Datastore | % { '{0}|{1}' -f $_.Name, $_.State }"));
+         Run("Get-Datastore nfs-iso | Set-Datastore -MaintenanceMode $false; Get-Datastore nfs-iso, nfs03 | Remove-Datastore -VMHost $h -Confirm:$false");
+         Assert.Equal(new[] { "datastore1" }, Lines("Get-Datastore | % Name"));
+         Assert.Contains("The name 'datastore1' already exists.", ViServerJob.Fails(ps, "New-Datastore -VMHost $h -Nfs -Name datastore1 -NfsHost nas.lab.local -Path /x"));
+         Run("Disconnect-VIServer -Confirm:$false");
+      }
+
+      /// <summary>Copy a stopped machine's disk to two folders of the datastore; a running machine's disk.</summary>
+      [Fact]
+      public void CopyHardDisk()
+      {
+         var (inventory, server, ps) = ViServerJob.Start();
+         using var __ = server;
+         using var ___ = ps;
+         inventory.Data.DatastoreFiles = Path.Combine(Root, "datastores");
+         var disk = Path.Combine(Root, "datastores", inventory.Data.Datastores[0].Id, "web01", "web01.vmdk");
+         Directory.CreateDirectory(Path.GetDirectoryName(disk));
+         File.WriteAllText(disk, "disk");
+         PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
+         Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
+         Assert.Equal(new[] { "[datastore1] copies/web01.vmdk", "[datastore1] archive/web01.vmdk" },
+            Run("'copies', 'archive' | % { Get-VM web01 | Get-HardDisk | Copy-HardDisk -DestinationPath \"[datastore1] $_/\" } | % Filename").Select(o => o.ToString()).ToArray());
+         Assert.Equal("disk", File.ReadAllText(Path.Combine(Root, "datastores", inventory.Data.Datastores[0].Id, "archive", "web01.vmdk")));
+         Assert.Contains("it must be PoweredOff or Suspended", ViServerJob.Fails(ps, "Get-VM db01 | Get-HardDisk | Copy-HardDisk -DestinationPath '[datastore1] copies/'"));
+         Run("Disconnect-VIServer -Confirm:$false");
+      }
+   }
+}
