@@ -12,6 +12,10 @@ using EvteTo.VimAutomation.Vds.Impl.V1;
 using ViServer;
 using Xunit;
 
+// The job tests share the process's connections, task providers and settings: collections run one after another
+// (a job test starts by dropping the connections earlier ones left).
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace EvteTo.VimAutomation.Tests.ViServerJobs
 {
    /// <summary>What the VI job tests share: the stand-in hosted in process and a PowerShell with the module's cmdlets.</summary>
