@@ -9,11 +9,6 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
    [Collection("ViCoreHelpers")]
    public class HostServicesJobTests : ScratchFolders
    {
-      private static string[] Lines(PSObject[] output)
-      {
-         return output.Select(o => o.ToString()).ToArray();
-      }
-
       /// <summary>List both hosts' services; start, stop, restart one and set policies; a host that is not there.</summary>
       [Fact]
       public void Services()
@@ -26,13 +21,13 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
             "function F { process { '{0}|{1}|{2}|{3}' -f $_.VMHostId, $_.Key, $_.Policy, $_.Running } }");
 
          Assert.Equal(new[] { "HostSystem-ha-host|TSM-SSH|off|False", "HostSystem-ha-host|ntpd|on|True", "HostSystem-ha-host|snmpd|off|False",
-            "HostSystem-ha-host|vpxa|on|True", "HostSystem-host-2|TSM-SSH|on|True", "HostSystem-host-2|ntpd|off|False" }, Lines(Run("Get-VMHost | Get-VMHostService -Refresh | F")));
+            "HostSystem-ha-host|vpxa|on|True", "HostSystem-host-2|TSM-SSH|on|True", "HostSystem-host-2|ntpd|off|False" }, ViServerJob.Lines(Run("Get-VMHost | Get-VMHostService -Refresh | F")));
          Assert.Equal("HostSystem-ha-host|TSM-SSH|off|True", Run("Get-VMHostService -VMHost $h | ? Key -eq TSM-SSH | Start-VMHostService -Confirm:$false | F").Single().ToString());
          Assert.Equal("HostSystem-ha-host|ntpd|on|False", Run("Get-VMHostService -VMHost $h | ? Key -eq ntpd | Stop-VMHostService -Confirm:$false | F").Single().ToString());
          Assert.Equal("HostSystem-ha-host|vpxa|on|True", Run("Get-VMHostService -VMHost $h | ? Key -eq vpxa | Restart-VMHostService -Confirm:$false | F").Single().ToString());
          Run("Get-VMHostService -VMHost $h | ? Key -in 'TSM-SSH', 'snmpd' | Set-VMHostService -Policy Automatic -Confirm:$false");
          Assert.Equal(new[] { "TSM-SSH|automatic|True", "ntpd|on|False", "snmpd|automatic|False", "vpxa|on|True" },
-            Lines(Run("Get-VMHostService -VMHost $h | % { '{0}|{1}|{2}' -f $_.Key, $_.Policy, $_.Running }")));
+            ViServerJob.Lines(Run("Get-VMHostService -VMHost $h | % { '{0}|{1}|{2}' -f $_.Key, $_.Policy, $_.Running }")));
          Assert.Contains("Could not find VMHost with name 'nosuchhost'",
             Run("try { Get-VMHostService -VMHost nosuchhost -ErrorAction Stop } catch { $_.Exception.Message -replace '\\s+', ' ' }").Single().ToString());
          Run("Disconnect-VIServer -Confirm:$false");
@@ -48,11 +43,11 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
          Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p; $h = Get-VMHost -Id HostSystem-ha-host");
 
-         Assert.Equal(new[] { "0.pool.lab.local", "1.pool.lab.local" }, Lines(Run("Get-VMHost | Get-VMHostNtpServer")));
-         Assert.Equal(new[] { "2.pool.lab.local", "3.pool.lab.local" }, Lines(Run("Add-VMHostNtpServer -VMHost $h -NtpServer 2.pool.lab.local, 3.pool.lab.local")));
+         Assert.Equal(new[] { "0.pool.lab.local", "1.pool.lab.local" }, ViServerJob.Lines(Run("Get-VMHost | Get-VMHostNtpServer")));
+         Assert.Equal(new[] { "2.pool.lab.local", "3.pool.lab.local" }, ViServerJob.Lines(Run("Add-VMHostNtpServer -VMHost $h -NtpServer 2.pool.lab.local, 3.pool.lab.local")));
          Assert.Equal("time.lab.local", Run("Get-VMHost -Id HostSystem-host-2 | Add-VMHostNtpServer -NtpServer time.lab.local").Single().ToString());
          Run("Remove-VMHostNtpServer -VMHost $h -NtpServer 0.pool.lab.local -Confirm:$false");
-         Assert.Equal(new[] { "1.pool.lab.local", "2.pool.lab.local", "3.pool.lab.local", "time.lab.local" }, Lines(Run("Get-VMHost | Get-VMHostNtpServer")));
+         Assert.Equal(new[] { "1.pool.lab.local", "2.pool.lab.local", "3.pool.lab.local", "time.lab.local" }, ViServerJob.Lines(Run("Get-VMHost | Get-VMHostNtpServer")));
          Assert.Equal("Name alredy exists.", Run("try { Add-VMHostNtpServer -VMHost $h -NtpServer 2.pool.lab.local -ErrorAction Stop } catch { $_.Exception.Message }").Single().ToString());
          Run("Disconnect-VIServer -Confirm:$false");
       }
@@ -70,10 +65,10 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Equal("False|True", Run("Get-VMHostFirewallDefaultPolicy -VMHost $h | Set-VMHostFirewallDefaultPolicy -AllowOutgoing $true | % { '{0}|{1}' -f $_.IncomingEnabled, $_.OutgoingEnabled }").Single().ToString());
          Assert.Equal("False|True", Run("Get-VMHostFirewallDefaultPolicy -VMHost $h | % { '{0}|{1}' -f $_.IncomingEnabled, $_.OutgoingEnabled }").Single().ToString());
          Assert.Equal(new[] { "SSH Server|True|22||TCP", "NTP Client|True||123|UDP", "SNMP Server|False|161||UDP" },
-            Lines(Run("Get-VMHostFirewallException -VMHost $h | % { '{0}|{1}|{2}|{3}|{4}' -f $_.Name, $_.Enabled, $_.IncomingPorts, $_.OutgoingPorts, $_.Protocols }")));
+            ViServerJob.Lines(Run("Get-VMHostFirewallException -VMHost $h | % { '{0}|{1}|{2}|{3}|{4}' -f $_.Name, $_.Enabled, $_.IncomingPorts, $_.OutgoingPorts, $_.Protocols }")));
          Assert.Equal("SNMP Server|True", Run("Get-VMHostFirewallException -VMHost $h -Name 'SNMP*' | Set-VMHostFirewallException -Enabled $true | % { '{0}|{1}' -f $_.Name, $_.Enabled }").Single().ToString());
          Run("Get-VMHostFirewallException -VMHost $h -Port 22 | Set-VMHostFirewallException -Enabled $false");
-         Assert.Equal(new[] { "NTP Client", "SNMP Server" }, Lines(Run("Get-VMHostFirewallException -VMHost $h -Enabled $true | % { $_.Name }")));
+         Assert.Equal(new[] { "NTP Client", "SNMP Server" }, ViServerJob.Lines(Run("Get-VMHostFirewallException -VMHost $h -Enabled $true | % { $_.Name }")));
          Assert.Equal("Firewall system not found.", Run("try { Get-VMHostFirewallException -VMHost (Get-VMHost -Id HostSystem-host-2) -ErrorAction Stop } catch { $_.Exception.Message }").Single().ToString());
          Run("Disconnect-VIServer -Confirm:$false");
       }
@@ -111,9 +106,9 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p; $h = Get-VMHost -Id HostSystem-ha-host; " +
             "function L { process { '{0}|{1}' -f $_.Host, $_.Port } }");
 
-         Assert.Equal(new[] { "log.lab.local|514", "log2.lab.local|1514" }, Lines(Run("Get-VMHostSysLogServer -VMHost $h | L")));
-         Assert.Equal(new[] { "syslog.lab.local|514", "10.0.0.9|1514" }, Lines(Run("Set-VMHostSysLogServer -VMHost $h -SysLogServer 'syslog.lab.local:514', '10.0.0.9:1514' | L")));
-         Assert.Equal(new[] { "syslog.lab.local|514", "10.0.0.9|1514" }, Lines(Run("Get-VMHostSysLogServer -VMHost $h | L")));
+         Assert.Equal(new[] { "log.lab.local|514", "log2.lab.local|1514" }, ViServerJob.Lines(Run("Get-VMHostSysLogServer -VMHost $h | L")));
+         Assert.Equal(new[] { "syslog.lab.local|514", "10.0.0.9|1514" }, ViServerJob.Lines(Run("Set-VMHostSysLogServer -VMHost $h -SysLogServer 'syslog.lab.local:514', '10.0.0.9:1514' | L")));
+         Assert.Equal(new[] { "syslog.lab.local|514", "10.0.0.9|1514" }, ViServerJob.Lines(Run("Get-VMHostSysLogServer -VMHost $h | L")));
          Run("Set-VMHostSysLogServer -VMHost $h -SysLogServer $null");
          Assert.Empty(Run("Get-VMHostSysLogServer -VMHost $h"));
          Assert.Equal("Multiple sys log servers and port specified (Set-VMHostSysLogServer).", Run("try { Set-VMHostSysLogServer -VMHost $h -SysLogServer 'a.lab.local', 'b.lab.local' -SysLogServerPort 514 -ErrorAction Stop } catch { $_.Exception.Message }").Single().ToString());
@@ -152,12 +147,12 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p; " +
             "function U { process { '{0}|{1}|{2}|{3}' -f $_.Id, $_.Description, ($_.Groups -join ','), $_.ShellAccessEnabled } }");
 
-         Assert.Equal(new[] { "root|Administrator|root|True", "dcui|DCUI User||False", "ops|Operator||False" }, Lines(Run("Get-VMHostAccount | U")));
+         Assert.Equal(new[] { "root|Administrator|root|True", "dcui|DCUI User||False", "ops|Operator||False" }, ViServerJob.Lines(Run("Get-VMHostAccount | U")));
          Assert.Equal("backup|Backup agent||True", Run("New-VMHostAccount -Id backup -Password 'B@ckup1' -Description 'Backup agent' -GrantShellAccess | U").Single().ToString());
          Assert.Equal("backup|Backup service||False", Run("Get-VMHostAccount -Id backup | Set-VMHostAccount -Description 'Backup service' -GrantShellAccess:$false | U").Single().ToString());
          Run("Get-VMHostAccount -Id ops | Remove-VMHostAccount -Confirm:$false");
-         Assert.Equal(new[] { "root", "dcui", "backup" }, Lines(Run("Get-VIAccount | % { $_.Id }")));
-         Assert.Equal(new[] { "alice|lab.local", "bob|lab.local" }, Lines(Run("Get-VIAccount -Domain lab.local -User | % { '{0}|{1}' -f $_.Id, $_.Domain }")));
+         Assert.Equal(new[] { "root", "dcui", "backup" }, ViServerJob.Lines(Run("Get-VIAccount | % { $_.Id }")));
+         Assert.Equal(new[] { "alice|lab.local", "bob|lab.local" }, ViServerJob.Lines(Run("Get-VIAccount -Domain lab.local -User | % { '{0}|{1}' -f $_.Id, $_.Domain }")));
          Assert.Equal("ESX Admins", Run("Get-VIAccount -Domain lab.local -Group | % { $_.Id }").Single().ToString());
          Assert.Equal("Try validate esx version supports groups failed.", Run("try { Get-VMHostAccount -Group -ErrorAction Stop } catch { $_.Exception.Message }").Single().ToString());
          Run("Disconnect-VIServer -Confirm:$false");

@@ -13,8 +13,6 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
    {
       private const string Host = "$h = Get-VMHost -Id HostSystem-ha-host; ";
 
-      private static string[] Lines(PSObject[] output) => output.Select(o => o.ToString()).ToArray();
-
       /// <summary>The error text a mistaken call brings back.</summary>
       private static string Error(PowerShell ps, string script) =>
          ViServerJob.RunScript(ps, "try { " + script + " -ErrorAction Stop } catch { $_.Exception.Message }").Single().ToString();
@@ -37,7 +35,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
 
          Assert.Equal(new[] { "mpx.vmhba0:C0:T0:L0|vmhba0:C0:T0:L0|Fixed|True", "naa.6000eb3a1b2c3d4e0000000000000011|vmhba1:C0:T0:L1|MostRecentlyUsed|False",
             "naa.6000eb3a1b2c3d4e0000000000000022|vmhba64:C0:T0:L0|RoundRobin|False" },
-            Lines(Run("Get-ScsiLun -VmHost $h -LunType disk | % { '{0}|{1}|{2}|{3}' -f $_.CanonicalName, $_.RuntimeName, $_.MultipathPolicy, $_.IsLocal }")));
+            ViServerJob.Lines(Run("Get-ScsiLun -VmHost $h -LunType disk | % { '{0}|{1}|{2}|{3}' -f $_.CanonicalName, $_.RuntimeName, $_.MultipathPolicy, $_.IsLocal }")));
          Assert.Equal("t10.ATA_Local_Disk_LD0002", Run("(Get-VMHost -Id HostSystem-host-2 | Get-ScsiLun).CanonicalName").Single().ToString());
          Assert.Equal("mpx.vmhba0:C0:T0:L0", Run("(Get-ScsiLun -Datastore (Get-Datastore datastore1)).CanonicalName").Single().ToString());
          Assert.Equal("naa.6000eb3a1b2c3d4e0000000000000011", Run("(Get-VMHostHba -VMHost $h -Device vmhba1 | Get-ScsiLun).CanonicalName").Single().ToString());
@@ -45,11 +43,11 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Equal("RoundRobin", Run("(Get-ScsiLun -VmHost $h -CanonicalName naa*11).MultipathPolicy").Single().ToString());
          Run("$l = Get-ScsiLun -VmHost $h -CanonicalName naa*11; Set-ScsiLun -ScsiLun $l -PreferredPath ($l | Get-ScsiLunPath -Name vmhba1:C0:T1:L1) -Confirm:$false");
          Assert.Equal(new[] { "vmhba1:C0:T0:L1|Active|False", "vmhba1:C0:T1:L1|Standby|True" },
-            Lines(Run("Get-ScsiLun -VmHost $h -CanonicalName naa*11 | Get-ScsiLunPath | % { '{0}|{1}|{2}' -f $_.Name, $_.State, $_.Preferred }")));
+            ViServerJob.Lines(Run("Get-ScsiLun -VmHost $h -CanonicalName naa*11 | Get-ScsiLunPath | % { '{0}|{1}|{2}' -f $_.Name, $_.State, $_.Preferred }")));
          Run("$l = Get-ScsiLun -VmHost $h -CanonicalName naa*11; $l | Get-ScsiLunPath -Name vmhba1:C0:T1:L1 | Set-ScsiLunPath -Active:$false -Confirm:$false; " +
             "$l | Get-ScsiLunPath -Name vmhba1:C0:T0:L1 | Set-ScsiLunPath -Preferred -Confirm:$false");
          Assert.Equal(new[] { "vmhba1:C0:T0:L1|Active|True", "vmhba1:C0:T1:L1|Disabled|False" },
-            Lines(Run("Get-ScsiLun -VmHost $h -CanonicalName naa*11 | Get-ScsiLunPath | % { '{0}|{1}|{2}' -f $_.Name, $_.State, $_.Preferred }")));
+            ViServerJob.Lines(Run("Get-ScsiLun -VmHost $h -CanonicalName naa*11 | Get-ScsiLunPath | % { '{0}|{1}|{2}' -f $_.Name, $_.State, $_.Preferred }")));
          var unit = inventory.Object(new Ref("HostStorageSystem", "storageSystem-ha-host"))["storageDeviceInfo"]["multipathInfo"]["lun"][1];
          Assert.Equal("vmhba1:C0:T0:L1", (string)unit["policy"]["prefer"]);
          // a path of another LUN is refused before any call
@@ -67,7 +65,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          PSObject[] Run(string script) => ViServerJob.RunScript(ps, Host + script);
 
          Assert.Equal(new[] { "HostSystem-ha-host|vmhba0|Block|2", "HostSystem-ha-host|vmhba1|FibreChannel|1", "HostSystem-ha-host|vmhba64|IScsi|1", "HostSystem-host-2|vmhba0|Block|1" },
-            Lines(Run("Get-VMHostHba | % { '{0}|{1}|{2}|{3}' -f $_.VMHostId, $_.Device, $_.Type, $_.ScsiLunUids.Count }")));
+            ViServerJob.Lines(Run("Get-VMHostHba | % { '{0}|{1}|{2}|{3}' -f $_.VMHostId, $_.Device, $_.Type, $_.ScsiLunUids.Count }")));
          Run("$hba = Get-VMHostHba -VMHost $h -Type IScsi; Set-VMHostHba -IScsiHba $hba -IScsiName iqn.1998-01.com.evteto:host1-new -Confirm:$false; " +
             "Set-VMHostHba -IScsiHba $hba -ChapType Required -ChapName chapuser -ChapPassword Secret12345 -Confirm:$false");
          Assert.Equal("iqn.1998-01.com.evteto:host1-new|Required|chapuser",
@@ -79,7 +77,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
             "Get-IScsiHbaTarget -IScsiHba $hba -Type Send -Address san1.lab.local:3260 | Set-IScsiHbaTarget -ChapType Required -ChapName sendchap -ChapPassword Secret12345 -Confirm:$false; " +
             "Get-IScsiHbaTarget -IScsiHba $hba -Type Static -Address san1.lab.local:3260 | Remove-IScsiHbaTarget -Confirm:$false");
          Assert.Equal(new[] { "san1.lab.local:3260|Send|Required", "san2.lab.local:3260|Send|", "san2.lab.local:3261|Static|Preferred" },
-            Lines(Run("Get-IScsiHbaTarget | % { '{0}:{1}|{2}|{3}' -f $_.Address, $_.Port, $_.Type, $_.AuthenticationProperties.ChapType }")));
+            ViServerJob.Lines(Run("Get-IScsiHbaTarget | % { '{0}:{1}|{2}|{3}' -f $_.Address, $_.Port, $_.Type, $_.AuthenticationProperties.ChapType }")));
          var hba = inventory.Object(new Ref("HostStorageSystem", "storageSystem-ha-host"))["storageDeviceInfo"]["hostBusAdapter"]["items"][2];
          Assert.Equal("iqn.2005-10.local.lab:san2.lun5", (string)Assert.Single(hba["configuredStaticTarget"].AsArray())["iScsiName"]);
          Assert.Equal("Non unique address.", Error(ps, Host + "New-IScsiHbaTarget -IScsiHba (Get-VMHostHba -VMHost $h -Type IScsi) -Address san2.lab.local -Type Send"));
@@ -98,21 +96,21 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          PSObject[] Run(string script) => ViServerJob.RunScript(ps, Host + script);
 
          Assert.Equal(new[] { "HostSystem-ha-host|True|4|datastore1", "HostSystem-host-2|False|1|" },
-            Lines(Run("Get-VMHost | Get-VMHostStorage -RescanAllHba -RescanVmfs | % { '{0}|{1}|{2}|{3}' -f $_.VMHostId, $_.SoftwareIScsiEnabled, $_.ScsiLun.Count, ($_.FileSystemVolumeInfo.Name -join ',') }")));
+            ViServerJob.Lines(Run("Get-VMHost | Get-VMHostStorage -RescanAllHba -RescanVmfs | % { '{0}|{1}|{2}|{3}' -f $_.VMHostId, $_.SoftwareIScsiEnabled, $_.ScsiLun.Count, ($_.FileSystemVolumeInfo.Name -join ',') }")));
          Assert.Contains("RescanVmfs", server.Operations);
          Assert.Equal("False", Run("Get-VMHostStorage -VMHost $h | Set-VMHostStorage -SoftwareIScsiEnabled $false | % SoftwareIScsiEnabled").Single().ToString());
          Assert.False((bool)inventory.Object(new Ref("HostStorageSystem", "storageSystem-ha-host"))["storageDeviceInfo"]["softwareInternetScsiEnabled"]);
          Assert.Equal("Could not find VMHostStorage with Id 'nosuch'.", Error(ps, "Get-VMHostStorage -Id nosuch"));
 
          Assert.Equal(new[] { "mpx.vmhba0:C0:T0:L0|1048576000|3", "naa.6000eb3a1b2c3d4e0000000000000011|419430400|2", "naa.6000eb3a1b2c3d4e0000000000000022|209715200|0" },
-            Lines(Run("Get-VMHostDisk -VMHost $h | % { '{0}|{1}|{2}' -f $_.ScsiLun.CanonicalName, $_.TotalSectors, @($_ | Get-VMHostDiskPartition).Count }")));
+            ViServerJob.Lines(Run("Get-VMHostDisk -VMHost $h | % { '{0}|{1}|{2}' -f $_.ScsiLun.CanonicalName, $_.TotalSectors, @($_ | Get-VMHostDiskPartition).Count }")));
          Run("Get-VMHostDisk -ScsiLun (Get-ScsiLun -VmHost $h -CanonicalName naa*11) | Get-VMHostDiskPartition | ? PartitionNumber -eq 1 | Format-VMHostDiskPartition -VolumeName fcvol01 -Confirm:$false");
          Assert.Equal("Vmfs", Run("(Get-VMHostDisk -ScsiLun (Get-ScsiLun -VmHost $h -CanonicalName naa*11) | Get-VMHostDiskPartition)[0].Type").Single().ToString());
          Assert.Equal("datastore1,fcvol01", Run("(Get-VMHostStorage -VMHost $h).FileSystemVolumeInfo.Name -join ','").Single().ToString());
 
          Run("Get-VMHostDiagnosticPartition -VMHost $h -All | ? CanonicalName -like naa* | Set-VMHostDiagnosticPartition -Active $true -Confirm:$false");
          Assert.Equal(new[] { "mpx.vmhba0:C0:T0:L0|False", "naa.6000eb3a1b2c3d4e0000000000000011|True" },
-            Lines(Run("Get-VMHostDiagnosticPartition -VMHost $h -All | % { '{0}|{1}' -f $_.CanonicalName, $_.Active }")));
+            ViServerJob.Lines(Run("Get-VMHostDiagnosticPartition -VMHost $h -All | % { '{0}|{1}' -f $_.CanonicalName, $_.Active }")));
          Assert.Equal("naa.6000eb3a1b2c3d4e0000000000000011",
             (string)inventory.Object(new Ref("HostDiagnosticSystem", "diagnosticSystem-ha-host"))["activePartition"]["id"]["diskName"]);
          Assert.Empty(Run("Get-VMHostDiagnosticPartition -VMHost (Get-VMHost -Id HostSystem-host-2)"));

@@ -9,11 +9,6 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
    [Collection("ViCoreHelpers")]
    public class HostsJobTests : ScratchFolders
    {
-      private static string[] Lines(PSObject[] output)
-      {
-         return output.Select(o => o.ToString()).ToArray();
-      }
-
       private static PowerShell Connect(string dataFile, out ViServer.ViServerHost server)
       {
          PowerShell ps;
@@ -31,7 +26,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          using var _ = server;
          PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
 
-         Assert.Equal(new[] { "HostSystem-ha-host|Mem.ShareScanGHz|4", "HostSystem-host-2|Mem.ShareScanGHz|4" }, Lines(Run("Get-VMHost | Get-AdvancedSetting -Name Mem.* | F")));
+         Assert.Equal(new[] { "HostSystem-ha-host|Mem.ShareScanGHz|4", "HostSystem-host-2|Mem.ShareScanGHz|4" }, ViServerJob.Lines(Run("Get-VMHost | Get-AdvancedSetting -Name Mem.* | F")));
          Assert.Equal("HostSystem-ha-host|Net.TcpipHeapSize|64", Run("Get-AdvancedSetting -Entity $h -Name Net.TcpipHeapSize | Set-AdvancedSetting -Value 64 -Confirm:$false | F").Single().ToString());
          Assert.Equal("64", Run("(Get-VMHostAdvancedConfiguration -VMHost $h -Name Net.*)['Net.TcpipHeapSize'] 3> $null").Single().ToString());
          Run("Set-VMHostAdvancedConfiguration -VMHost $h -Name Config.HostAgent.log.level -Value warning 3> $null");
@@ -41,7 +36,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
 
          Run("New-AdvancedSetting -Entity (Get-VM web01) -Name guestinfo.env -Value lab -Confirm:$false; Get-VM db01 | Get-AdvancedSetting -Name tools.syncTime | Set-AdvancedSetting -Value FALSE -Confirm:$false");
          Run("Get-VM db01 | Get-AdvancedSetting -Name guestinfo.role | Remove-AdvancedSetting -Confirm:$false");
-         Assert.Equal(new[] { "VirtualMachine-1|guestinfo.role|web", "VirtualMachine-1|guestinfo.env|lab", "VirtualMachine-2|tools.syncTime|FALSE" }, Lines(Run("Get-VM | Get-AdvancedSetting | F")));
+         Assert.Equal(new[] { "VirtualMachine-1|guestinfo.role|web", "VirtualMachine-1|guestinfo.env|lab", "VirtualMachine-2|tools.syncTime|FALSE" }, ViServerJob.Lines(Run("Get-VM | Get-AdvancedSetting | F")));
          Assert.Equal("Option exists.", Run("try { New-AdvancedSetting -Entity (Get-VM web01) -Name guestinfo.env -Value x -Confirm:$false -ErrorAction Stop } catch { $_.Exception.Message }").Single().ToString());
          Run("Disconnect-VIServer -Confirm:$false");
       }
@@ -56,7 +51,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
 
          Run("$v = $global:DefaultVIServer; New-AdvancedSetting -Entity $v -Name Custom.Key -Value abc -Confirm:$false; Get-AdvancedSetting -Entity $v -Name VirtualCenter.InstanceName | Set-AdvancedSetting -Value vc2 -Confirm:$false");
          Assert.Equal(new[] { "VirtualCenter.FQDN|vc.lab.local", "VirtualCenter.InstanceName|vc2", "Custom.Key|abc" },
-            Lines(Run("Get-AdvancedSetting -Entity $v -Name VirtualCenter.*, Custom.* | % { '{0}|{1}' -f $_.Name, $_.Value }")));
+            ViServerJob.Lines(Run("Get-AdvancedSetting -Entity $v -Name VirtualCenter.*, Custom.* | % { '{0}|{1}' -f $_.Name, $_.Value }")));
          Assert.Equal("Not supported.", Run("try { Get-AdvancedSetting -Entity $v -Name Custom.Key | Remove-AdvancedSetting -Confirm:$false -ErrorAction Stop } catch { $_.Exception.Message }").Single().ToString());
          Run("Disconnect-VIServer -Confirm:$false");
       }
@@ -70,11 +65,11 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
 
          Assert.Equal(new[] { "HostSystem-ha-host|0000:03:00.0", "HostSystem-ha-host|0000:0b:00.0", "HostSystem-host-2|0000:03:00.0" },
-            Lines(Run("Get-VMHost | Get-VMHostPciDevice -DeviceClass NetworkController | % { '{0}|{1}' -f $_.VMHost.Id, $_.Id }")));
+            ViServerJob.Lines(Run("Get-VMHost | Get-VMHostPciDevice -DeviceClass NetworkController | % { '{0}|{1}' -f $_.VMHost.Id, $_.Id }")));
          Assert.Equal("MassStorageController", Run("(Get-VMHostPciDevice -VMHost $h -Name 'LSI Logic / Symbios Logic 53c1030 PCI-X Fusion-MPT Dual Ultra320 SCSI').DeviceClass").Single().ToString());
-         Assert.Equal(new[] { "UTC|0", "Europe/Berlin|3600", "America/New_York|-18000" }, Lines(Run("Get-VMHostAvailableTimeZone -VMHost $h | % { '{0}|{1}' -f $_.Name, $_.GmtOffset }")));
+         Assert.Equal(new[] { "UTC|0", "Europe/Berlin|3600", "America/New_York|-18000" }, ViServerJob.Lines(Run("Get-VMHostAvailableTimeZone -VMHost $h | % { '{0}|{1}' -f $_.Name, $_.GmtOffset }")));
          Assert.Equal("America/New_York", Run("Set-VMHost -VMHost $h -TimeZone (Get-VMHostAvailableTimeZone -VMHost $h -Name America*) -Confirm:$false | % { $_.TimeZone.Name }").Single().ToString());
-         Assert.Equal(new[] { "America/New_York", "UTC" }, Lines(Run("Get-VMHost | % { $_.TimeZone.Name }")));
+         Assert.Equal(new[] { "America/New_York", "UTC" }, ViServerJob.Lines(Run("Get-VMHost | % { $_.TimeZone.Name }")));
          Assert.Equal("Could not find VMHostAvailableTimeZone with Name 'No/Where'.", Run("try { Get-VMHostAvailableTimeZone -VMHost $h -Name No/Where -ErrorAction Stop } catch { $_.Exception.Message }").Single().ToString());
          Run("Disconnect-VIServer -Confirm:$false");
       }
@@ -98,11 +93,11 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Equal("shared01", Run("(Get-VMHost esx4.lab.local).VMSwapfileDatastore.Name").Single().ToString());
          Run("Get-VMHost esx2.lab.local | Suspend-VMHost -Confirm:$false; Get-VMHost esx5.lab.local | Restart-VMHost -Force -Confirm:$false; Get-VMHost esx4.lab.local | Stop-VMHost -Force -Confirm:$false");
          Assert.Equal(new[] { "esx1.lab.local|Cluster01|Connected|PoweredOn", "esx2.lab.local|Cluster01|Connected|StandBy", "esx3.lab.local|Cluster01|Maintenance|PoweredOn",
-            "esx4.lab.local|host|NotResponding|PoweredOff", "esx5.lab.local|Cluster01|Connected|PoweredOn" }, Lines(Run("Get-VMHost | Sort-Object Name | S")));
+            "esx4.lab.local|host|NotResponding|PoweredOff", "esx5.lab.local|Cluster01|Connected|PoweredOn" }, ViServerJob.Lines(Run("Get-VMHost | Sort-Object Name | S")));
          Assert.Equal("esx1.lab.local", Run("(Get-VM db01).VMHost.Name").Single().ToString());
          Run("Get-VMHost esx2.lab.local | Start-VMHost -Confirm:$false; Get-VMHost esx4.lab.local | Remove-VMHost -Confirm:$false");
          Assert.Equal(new[] { "esx1.lab.local|Cluster01|Connected|PoweredOn", "esx2.lab.local|Cluster01|Connected|PoweredOn", "esx3.lab.local|Cluster01|Maintenance|PoweredOn",
-            "esx5.lab.local|Cluster01|Connected|PoweredOn" }, Lines(Run("Get-VMHost | Sort-Object Name | S")));
+            "esx5.lab.local|Cluster01|Connected|PoweredOn" }, ViServerJob.Lines(Run("Get-VMHost | Sort-Object Name | S")));
          Assert.Contains("not in maintenance mode", Error("Get-VMHost esx1.lab.local | Restart-VMHost -Confirm:$false"));
          Run("Disconnect-VIServer -Confirm:$false");
       }
@@ -116,15 +111,15 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
 
          Assert.Equal(new[] { "HostSystem-ha-host|nvmxnet3|ring_size=512", "HostSystem-host-2|ne1000|RxITR=0" },
-            Lines(Run("Get-VMHost | Get-VMHostModule | ? Options | % { '{0}|{1}|{2}' -f $_.VMHost.Id, $_.Name, $_.Options }")));
+            ViServerJob.Lines(Run("Get-VMHost | Get-VMHostModule | ? Options | % { '{0}|{1}|{2}' -f $_.VMHost.Id, $_.Name, $_.Options }")));
          Assert.Equal("ring_size=1024", Run("Get-VMHostModule -VMHost $h -Name nvmxnet3 | Set-VMHostModule -Options ring_size=1024 -Confirm:$false | % Options").Single().ToString());
          Assert.Equal("ring_size=1024", Run("(Get-VMHostModule -VMHost $h -Name nvm*).Options").Single().ToString());
          Assert.Equal("Not found.", Run("try { Get-VMHostModule -VMHost $h -Name nosuch -ErrorAction Stop } catch { $_.Exception.Message }").Single().ToString());
 
          Run("$e = Get-EsxCli -VMHost $h -V2");
-         Assert.Equal(new[] { "syslog", "module" }, Lines(Run("$e.system.ChildElements | % Name")));
+         Assert.Equal(new[] { "syslog", "module" }, ViServerJob.Lines(Run("$e.system.ChildElements | % Name")));
          Assert.Equal("true", Run("$e.system.module.set.Invoke(@{ module = 'lsi_mr3'; enabled = $false })").Single().ToString());
-         Assert.Equal(new[] { "vmkernel|true", "nvmxnet3|true", "lsi_mr3|false", "iscsi_vmk|true" }, Lines(Run("$e.system.module.list.Invoke() | % { '{0}|{1}' -f $_.Name, $_.IsEnabled }")));
+         Assert.Equal(new[] { "vmkernel|true", "nvmxnet3|true", "lsi_mr3|false", "iscsi_vmk|true" }, ViServerJob.Lines(Run("$e.system.module.list.Invoke() | % { '{0}|{1}' -f $_.Name, $_.IsEnabled }")));
          Assert.Equal("log.lab.local:514,log2.lab.local:1514", Run("$e.system.syslog.config.get.Invoke().RemoteHost").Single().ToString());
          Assert.Equal("Unable to find module nosuch", Run("try { $e.system.module.set.Invoke(@{ module = 'nosuch'; enabled = $false }) } catch { $_.Exception.Message }").Single().ToString());
          Run("Disconnect-VIServer -Confirm:$false");
@@ -151,7 +146,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Run("Get-AdvancedSetting -Entity $h2 -Name Mem.ShareScanGHz | Set-AdvancedSetting -Value 9 -Confirm:$false");
          Assert.Contains("not in maintenance mode", Run("try { Set-VMHostFirmware -VMHost $h2 -ResetToDefaults -Confirm:$false -ErrorAction Stop } catch { $_.Exception.Message }").Single().ToString());
          Run("Set-VMHost -VMHost $h2 -State Maintenance -Confirm:$false; Set-VMHostFirmware -VMHost $h2 -ResetToDefaults -Confirm:$false");
-         Assert.Equal(new[] { "info", "4", "0" }, Lines(Run("Get-AdvancedSetting -Entity $h2 | Sort-Object Name | % Value")));
+         Assert.Equal(new[] { "info", "4", "0" }, ViServerJob.Lines(Run("Get-AdvancedSetting -Entity $h2 | Sort-Object Name | % Value")));
          Run("Disconnect-VIServer -Confirm:$false");
       }
 
@@ -165,7 +160,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
 
          Assert.Equal(new[] { "HostSystem-ha-host|HOST803-202401001|Updates the base system image", "HostSystem-ha-host|HOST803-202403002|Updates the network driver",
             "HostSystem-host-2|HOST803-202401001|Updates the base system image" },
-            Lines(Run("Get-VMHost | Get-VMHostPatch 3> $null | % { '{0}|{1}|{2}' -f $_.VMHostId, $_.Id, $_.Description }")));
+            ViServerJob.Lines(Run("Get-VMHost | Get-VMHostPatch 3> $null | % { '{0}|{1}|{2}' -f $_.VMHostId, $_.Id, $_.Description }")));
          Assert.Contains("Could not find VMHost with name 'nosuch'", Run("try { Get-VMHostPatch -VMHost nosuch -ErrorAction Stop 3> $null } catch { $_.Exception.Message }").Single().ToString());
          Run("Disconnect-VIServer -Confirm:$false");
       }

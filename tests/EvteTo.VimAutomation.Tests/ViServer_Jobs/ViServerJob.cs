@@ -57,6 +57,12 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          return output;
       }
 
+      /// <summary>The output's items as text.</summary>
+      internal static string[] Lines(PSObject[] output)
+      {
+         return output.Select(o => o.ToString()).ToArray();
+      }
+
       /// <summary>Runs a script that should fail; the text of its errors (or of the exception that stopped it).</summary>
       internal static string Fails(PowerShell ps, string script)
       {

@@ -10,11 +10,6 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
    [Collection("ViCoreHelpers")]
    public class VmJobTests : ScratchFolders
    {
-      private static string[] Lines(PSObject[] output)
-      {
-         return output.Select(o => o.ToString()).ToArray();
-      }
-
       /// <summary>The errors the script wrote (at least one).</summary>
       private static string Fails(PowerShell ps, string script)
       {
@@ -41,7 +36,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
 
          Run("Get-VM web01 | New-Template -Name tpl1 -Location (Get-Datacenter ha-datacenter) -Confirm:$false");
          Run("New-Template -Template tpl1 -Name tpl2 -Confirm:$false");
-         Assert.Equal(new[] { "tpl1|True", "tpl2|True" }, Lines(Run("Get-Template | Sort-Object Name | ForEach-Object { '{0}|{1}' -f $_.Name, ($_.ExtensionData.Config.Template) }")));
+         Assert.Equal(new[] { "tpl1|True", "tpl2|True" }, ViServerJob.Lines(Run("Get-Template | Sort-Object Name | ForEach-Object { '{0}|{1}' -f $_.Name, ($_.ExtensionData.Config.Template) }")));
          Assert.Equal("tpl3", Run("Get-Template tpl2 | Set-Template -Name tpl3 -Confirm:$false | ForEach-Object { $_.Name }").Single().ToString());
          Assert.Equal("tpl3", Run("Get-Template tpl3 | Move-Template -Destination (Get-Datacenter ha-datacenter) -Confirm:$false | ForEach-Object { $_.Name }").Single().ToString());
          Run("Get-Template tpl1 | Remove-Template -Confirm:$false; Get-Template tpl3 | Remove-Template -DeletePermanently -Confirm:$false");
@@ -55,7 +50,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
 
          Run("New-Snapshot -VM db01 -Name s1; New-Snapshot -VM web01 -Name w1");
          Run("Get-Snapshot -VM db01 | Set-Snapshot -Name s1b -Description d1; Get-Snapshot -VM web01 | Set-Snapshot -Description wd");
-         Assert.Equal(new[] { "s1b|d1", "w1|wd" }, Lines(Run("Get-Snapshot -VM db01, web01 | ForEach-Object { '{0}|{1}' -f $_.Name, $_.Description }")));
+         Assert.Equal(new[] { "s1b|d1", "w1|wd" }, ViServerJob.Lines(Run("Get-Snapshot -VM db01, web01 | ForEach-Object { '{0}|{1}' -f $_.Name, $_.Description }")));
          Run("Disconnect-VIServer -Confirm:$false");
       }
 
@@ -75,7 +70,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          var db = inventory.FindVm("2");
 
          Assert.Equal(new[] { "db01|Running|db01.lab.local|10.0.0.21|linuxGuest|/", "web01|NotRunning|web01.lab.local||linuxGuest|" },
-            Lines(Run("Get-VMGuest -VM db01, web01 | ForEach-Object { '{0}|{1}|{2}|{3}|{4}|{5}' -f $_.VmName, $_.State, $_.HostName, ($_.IPAddress -join ','), $_.GuestFamily, ($_.Disks | ForEach-Object { $_.Path }) }")));
+            ViServerJob.Lines(Run("Get-VMGuest -VM db01, web01 | ForEach-Object { '{0}|{1}|{2}|{3}|{4}|{5}' -f $_.VmName, $_.State, $_.HostName, ($_.IPAddress -join ','), $_.GuestFamily, ($_.Disks | ForEach-Object { $_.Path }) }")));
          Run("Mount-Tools -VM db01");
          Assert.True((bool)db.Props["runtime.toolsInstallerMounted"]);
          Assert.Contains("'Mount-VMTools', 'db01', 'The tools installer is mounted already.'", Fails(ps, "Mount-Tools -VM db01"));
@@ -111,7 +106,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
          Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
 
-         Assert.Equal(new[] { "db01|I Copied It", "web01|Retry" }, Lines(Run("Get-VMQuestion -VM db01, web01 | ForEach-Object { '{0}|{1}' -f $_.VM.Name, $_.DefaultOption.Label }")));
+         Assert.Equal(new[] { "db01|I Copied It", "web01|Retry" }, ViServerJob.Lines(Run("Get-VMQuestion -VM db01, web01 | ForEach-Object { '{0}|{1}' -f $_.VM.Name, $_.DefaultOption.Label }")));
          Assert.Contains("Option not found (Set-VMQuestion): 'Maybe'.", Fails(ps, "Get-VMQuestion -VM db01 | Set-VMQuestion -Option Maybe -Confirm:$false"));
          Run("Get-VMQuestion -VM db01 | Set-VMQuestion -Option 'I Moved It' -Confirm:$false; Get-VMQuestion -VM web01 | Set-VMQuestion -DefaultOption -Confirm:$false");
          Assert.Empty(Run("Get-VMQuestion -VM db01, web01"));
@@ -120,7 +115,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Run("Get-VM db01 | Get-VMResourceConfiguration | Set-VMResourceConfiguration -CpuSharesLevel High -MemReservationMB 1024 -MemLimitMB 4096 -Confirm:$false");
          Run("Get-VM web01 | Get-VMResourceConfiguration | Set-VMResourceConfiguration -CpuReservationMhz 500 -HtCoreSharing None -Confirm:$false");
          Assert.Equal(new[] { "db01|8000|High|0|1024|4096|Any", "web01|2000|Normal|500|0|-1|None" },
-            Lines(Run("Get-VMResourceConfiguration -VM db01, web01 | ForEach-Object { '{0}|{1}|{2}|{3}|{4}|{5}|{6}' -f $_.VM.Name, $_.NumCpuShares, $_.CpuSharesLevel, $_.CpuReservationMhz, $_.MemReservationMB, $_.MemLimitMB, $_.HTCoreSharing }")));
+            ViServerJob.Lines(Run("Get-VMResourceConfiguration -VM db01, web01 | ForEach-Object { '{0}|{1}|{2}|{3}|{4}|{5}|{6}' -f $_.VM.Name, $_.NumCpuShares, $_.CpuSharesLevel, $_.CpuReservationMhz, $_.MemReservationMB, $_.MemLimitMB, $_.HTCoreSharing }")));
          Assert.Contains("custom mem shares level", Fails(ps, "Get-VM db01 | Get-VMResourceConfiguration | Set-VMResourceConfiguration -MemSharesLevel Custom -Confirm:$false"));
          Run("Disconnect-VIServer -Confirm:$false");
       }
@@ -139,11 +134,11 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
          const string policies = "Get-VMStartPolicy -VM db01, web01 | ForEach-Object { '{0}|{1}|{2}|{3}' -f $_.VM.Name, $_.StartAction, $_.StartOrder, $_.StartDelay }";
 
-         Assert.Equal(new[] { "db01|PowerOn|1|120", "web01|VmDefault||120" }, Lines(Run(policies)));
+         Assert.Equal(new[] { "db01|PowerOn|1|120", "web01|VmDefault||120" }, ViServerJob.Lines(Run(policies)));
          Assert.Contains("Host auto start manager disabled.", Fails(ps, "Get-VMStartPolicy -VM web01 | Set-VMStartPolicy -StartAction PowerOn -StartOrder 2"));
          Assert.Equal("True|60", Run("Get-VMHostStartPolicy -VMHost (Get-VMHost -Id HostSystem-ha-host) | Set-VMHostStartPolicy -Enabled:$true -StartDelay 60 | ForEach-Object { '{0}|{1}' -f $_.Enabled, $_.StartDelay }").Single().ToString());
          Run("Get-VMStartPolicy -VM web01 | Set-VMStartPolicy -StartAction PowerOn -StartOrder 2 -StartDelay 30; Get-VMStartPolicy -VM db01 | Set-VMStartPolicy -UnspecifiedStartOrder -StartAction None");
-         Assert.Equal(new[] { "db01|None||60", "web01|PowerOn|2|30" }, Lines(Run(policies)));
+         Assert.Equal(new[] { "db01|None||60", "web01|PowerOn|2|30" }, ViServerJob.Lines(Run(policies)));
          Assert.Equal("True", Run("(Get-VMHostStartPolicy -VMHost (Get-VMHost -Id HostSystem-ha-host)).Enabled").Single().ToString());
          Run("Disconnect-VIServer -Confirm:$false");
       }
@@ -162,7 +157,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
 
          Run("Start-VM web01");
-         var urls = Lines(Run("Open-VMConsoleWindow -VM db01, web01 -UrlOnly"));
+         var urls = ViServerJob.Lines(Run("Open-VMConsoleWindow -VM db01, web01 -UrlOnly"));
          Assert.Equal(new[] { $"vmrc://clone:{server.CloneTickets[0]}@127.0.0.1:{server.Port}/?moid=2", $"vmrc://clone:{server.CloneTickets[1]}@127.0.0.1:{server.Port}/?moid=1" }, urls);
          Run("Stop-VM web01 -Confirm:$false");
          Assert.Contains("Machine [1] is not powered on.", Fails(ps, "Open-VMConsoleWindow -VM web01 -UrlOnly"));
