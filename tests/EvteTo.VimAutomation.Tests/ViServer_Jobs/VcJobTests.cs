@@ -29,8 +29,6 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          }
       }
 
-      private static string[] Lines(PowerShell ps, string script) => ViServerJob.RunScript(ps, script).Select(o => o.ToString()).ToArray();
-
       /// <summary>Connects to the VC and reads its machines, hosts (in the cluster and standalone), datastores and inventory.</summary>
       [Fact]
       public void ConnectAndRead()
@@ -39,15 +37,15 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          using var _ = server;
          using var __ = ps;
          using var ___ = new Disconnecting(ps);
-         Assert.Equal("vpx", Lines(ps, "$DefaultVIServer.ProductLine").Single());
+         Assert.Equal("vpx", ViServerJob.Lines(ps, "$DefaultVIServer.ProductLine").Single());
          Assert.Equal(new[] { "app01|esx3.lab.local", "db01|esx2.lab.local", "shop01|esx1.lab.local", "web01|esx1.lab.local" },
-            Lines(ps, "Get-VM | Where-Object Name -ne linux-tmpl | Sort-Object Name | ForEach-Object { '{0}|{1}' -f $_.Name, $_.VMHost.Name }"));
+            ViServerJob.Lines(ps, "Get-VM | Where-Object Name -ne linux-tmpl | Sort-Object Name | ForEach-Object { '{0}|{1}' -f $_.Name, $_.VMHost.Name }"));
          Assert.Equal(new[] { "esx1.lab.local|Cluster01", "esx2.lab.local|Cluster01", "esx3.lab.local|host" },
-            Lines(ps, "Get-VMHost | Sort-Object Name | ForEach-Object { '{0}|{1}' -f $_.Name, $_.Parent.Name }"));
-         Assert.Equal(new[] { "nfs01|900", "shared01|1500" }, Lines(ps, "Get-Datastore | Sort-Object Name | ForEach-Object { '{0}|{1}' -f $_.Name, $_.FreeSpaceGB }"));
-         Assert.Equal("True|FullyAutomated", Lines(ps, "Get-Inventory -Name Cluster01 | ForEach-Object { '{0}|{1}' -f $_.HAEnabled, $_.DrsAutomationLevel }").Single());
-         Assert.Equal(new[] { "Production", "Templates" }, Lines(ps, "Get-Inventory -Location (Get-Folder vm) -NoRecursion | Where-Object { $_ -is [EvteTo.VimAutomation.ViCore.Types.V1.Inventory.Folder] } | Sort-Object Name | ForEach-Object Name"));
-         Assert.Single(Lines(ps, "Get-Inventory -Name nothing-such -ErrorAction SilentlyContinue; $Error[0].ToString()"), e => e.Contains("nothing-such"));
+            ViServerJob.Lines(ps, "Get-VMHost | Sort-Object Name | ForEach-Object { '{0}|{1}' -f $_.Name, $_.Parent.Name }"));
+         Assert.Equal(new[] { "nfs01|900", "shared01|1500" }, ViServerJob.Lines(ps, "Get-Datastore | Sort-Object Name | ForEach-Object { '{0}|{1}' -f $_.Name, $_.FreeSpaceGB }"));
+         Assert.Equal("True|FullyAutomated", ViServerJob.Lines(ps, "Get-Inventory -Name Cluster01 | ForEach-Object { '{0}|{1}' -f $_.HAEnabled, $_.DrsAutomationLevel }").Single());
+         Assert.Equal(new[] { "Production", "Templates" }, ViServerJob.Lines(ps, "Get-Inventory -Location (Get-Folder vm) -NoRecursion | Where-Object { $_ -is [EvteTo.VimAutomation.ViCore.Types.V1.Inventory.Folder] } | Sort-Object Name | ForEach-Object Name"));
+         Assert.Single(ViServerJob.Lines(ps, "Get-Inventory -Name nothing-such -ErrorAction SilentlyContinue; $Error[0].ToString()"), e => e.Contains("nothing-such"));
       }
 
       /// <summary>The vi: and vis: drives list the VC's root, a datacenter's folders, the cluster's hosts and root pool and a folder's machines.</summary>
@@ -69,13 +67,13 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          using var _ = server;
          using var __ = ps;
          using var ___ = new Disconnecting(ps);
-         Assert.Equal(new[] { "Archive", "DC1", "Lab" }, Lines(ps, "Get-ChildItem vi:\\ | Sort-Object Name | ForEach-Object Name"));
-         Assert.Equal($"127.0.0.1@{server.Port}", Lines(ps, "Get-ChildItem vis:\\ | ForEach-Object Name").Single());
-         Assert.Equal(new[] { "datastore", "host", "network", "vm" }, Lines(ps, "Get-ChildItem vi:\\DC1 | Sort-Object Name | ForEach-Object Name"));
+         Assert.Equal(new[] { "Archive", "DC1", "Lab" }, ViServerJob.Lines(ps, "Get-ChildItem vi:\\ | Sort-Object Name | ForEach-Object Name"));
+         Assert.Equal($"127.0.0.1@{server.Port}", ViServerJob.Lines(ps, "Get-ChildItem vis:\\ | ForEach-Object Name").Single());
+         Assert.Equal(new[] { "datastore", "host", "network", "vm" }, ViServerJob.Lines(ps, "Get-ChildItem vi:\\DC1 | Sort-Object Name | ForEach-Object Name"));
          Assert.Equal(new[] { "esx1.lab.local", "esx2.lab.local", "Resources" },
-            Lines(ps, "Get-ChildItem vi:\\DC1\\host\\Cluster01 | Sort-Object Name | ForEach-Object Name"));
-         Assert.Equal("db01", Lines(ps, "Get-ChildItem vi:\\DC1\\vm\\Production | ForEach-Object Name").Single());
-         Assert.Equal("Cluster01|True", Lines(ps, "Get-Item vi:\\DC1\\host\\Cluster01 | ForEach-Object { '{0}|{1}' -f $_.Name, $_.DrsEnabled }").Single());
+            ViServerJob.Lines(ps, "Get-ChildItem vi:\\DC1\\host\\Cluster01 | Sort-Object Name | ForEach-Object Name"));
+         Assert.Equal("db01", ViServerJob.Lines(ps, "Get-ChildItem vi:\\DC1\\vm\\Production | ForEach-Object Name").Single());
+         Assert.Equal("Cluster01|True", ViServerJob.Lines(ps, "Get-Item vi:\\DC1\\host\\Cluster01 | ForEach-Object { '{0}|{1}' -f $_.Name, $_.DrsEnabled }").Single());
          Assert.False((bool)ViServerJob.RunScript(ps, "Test-Path vi:\\DC1\\NoSuchFolder").Single().BaseObject);
       }
 
@@ -87,16 +85,16 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          using var _ = server;
          using var __ = ps;
          using var ___ = new Disconnecting(ps);
-         Assert.Equal("C2|True|PartiallyAutomated", Lines(ps, "New-Cluster -Name C2 -Location (Get-Datacenter DC1) -HAEnabled -DrsEnabled -DrsAutomationLevel PartiallyAutomated | ForEach-Object { '{0}|{1}|{2}' -f $_.Name, $_.HAEnabled, $_.DrsAutomationLevel }").Single());
+         Assert.Equal("C2|True|PartiallyAutomated", ViServerJob.Lines(ps, "New-Cluster -Name C2 -Location (Get-Datacenter DC1) -HAEnabled -DrsEnabled -DrsAutomationLevel PartiallyAutomated | ForEach-Object { '{0}|{1}|{2}' -f $_.Name, $_.HAEnabled, $_.DrsAutomationLevel }").Single());
          var c2 = inventory.Data.ComputeResources.Single(c => c.Name == "C2");
          Assert.True(c2.Cluster);
-         Assert.Equal("False|Manual", Lines(ps, "Set-Cluster -Cluster Cluster01 -HAEnabled:$false -DrsAutomationLevel Manual -Confirm:$false | ForEach-Object { '{0}|{1}' -f $_.HAEnabled, $_.DrsAutomationLevel }").Single());
-         Assert.Equal("False|Manual", Lines(ps, "Get-Inventory -Name Cluster01 | ForEach-Object { '{0}|{1}' -f $_.HAEnabled, $_.DrsAutomationLevel }").Single());
-         Assert.Equal("Branch", Lines(ps, "Move-Cluster -Cluster C2 -Destination (Get-Folder Branch) | ForEach-Object ParentFolder").Single());
+         Assert.Equal("False|Manual", ViServerJob.Lines(ps, "Set-Cluster -Cluster Cluster01 -HAEnabled:$false -DrsAutomationLevel Manual -Confirm:$false | ForEach-Object { '{0}|{1}' -f $_.HAEnabled, $_.DrsAutomationLevel }").Single());
+         Assert.Equal("False|Manual", ViServerJob.Lines(ps, "Get-Inventory -Name Cluster01 | ForEach-Object { '{0}|{1}' -f $_.HAEnabled, $_.DrsAutomationLevel }").Single());
+         Assert.Equal("Branch", ViServerJob.Lines(ps, "Move-Cluster -Cluster C2 -Destination (Get-Folder Branch) | ForEach-Object ParentFolder").Single());
          Assert.Equal("group-h23", c2.Folder);
          ViServerJob.RunScript(ps, "Remove-Cluster -Cluster C2 -Confirm:$false");
          Assert.DoesNotContain(c2, inventory.Data.ComputeResources);
-         Assert.Contains("NoSuch", Lines(ps, "try { Remove-Cluster -Cluster NoSuch -Confirm:$false } catch { $_.ToString() }").Single());
+         Assert.Contains("NoSuch", ViServerJob.Lines(ps, "try { Remove-Cluster -Cluster NoSuch -Confirm:$false } catch { $_.ToString() }").Single());
       }
 
       /// <summary>
@@ -110,18 +108,18 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          using var _ = server;
          using var __ = ps;
          using var ___ = new Disconnecting(ps);
-         Assert.Equal("Lab2", Lines(ps, "Set-Datacenter -Datacenter Lab -Name Lab2 | ForEach-Object Name").Single());
-         Assert.Equal("Archive", Lines(ps, "Move-Datacenter -Datacenter Lab2 -Destination (Get-Folder Archive) | ForEach-Object { $_.ParentFolder.Name }").Single());
+         Assert.Equal("Lab2", ViServerJob.Lines(ps, "Set-Datacenter -Datacenter Lab -Name Lab2 | ForEach-Object Name").Single());
+         Assert.Equal("Archive", ViServerJob.Lines(ps, "Move-Datacenter -Datacenter Lab2 -Destination (Get-Folder Archive) | ForEach-Object { $_.ParentFolder.Name }").Single());
          Assert.Equal("group-archive", inventory.Data.Datacenters.Single(d => d.Name == "Lab2").Parent);
-         Assert.Contains("cannot contain a datacenter", Lines(ps, "Move-Datacenter -Datacenter Old -Destination (Get-Folder Branch) -ErrorAction SilentlyContinue; $Error[0].ToString()").Single());
-         Assert.Equal("Prod", Lines(ps, "Set-Folder -Folder Production -Name Prod | ForEach-Object Name").Single());
-         Assert.Equal("Templates", Lines(ps, "Move-Folder -Folder Prod -Destination (Get-Folder Templates) | ForEach-Object { $_.Parent.Name }").Single());
+         Assert.Contains("cannot contain a datacenter", ViServerJob.Lines(ps, "Move-Datacenter -Datacenter Old -Destination (Get-Folder Branch) -ErrorAction SilentlyContinue; $Error[0].ToString()").Single());
+         Assert.Equal("Prod", ViServerJob.Lines(ps, "Set-Folder -Folder Production -Name Prod | ForEach-Object Name").Single());
+         Assert.Equal("Templates", ViServerJob.Lines(ps, "Move-Folder -Folder Prod -Destination (Get-Folder Templates) | ForEach-Object { $_.Parent.Name }").Single());
          ViServerJob.RunScript(ps, "Move-Inventory -Item (Get-Inventory -Name Cluster01) -Destination (Get-Folder Branch); Move-Inventory -Item (Get-VM web01),(Get-VApp Shop) -Destination (Get-Folder Prod)");
          Assert.Equal(("group-h23", "group-v21", "group-v21"), (inventory.Data.ComputeResource.Folder, inventory.FindVm("vm-31").Folder, inventory.FindPool("resgroup-v43").Folder));
-         Assert.Equal(new[] { "db01", "Shop", "web01" }, Lines(ps, "Get-Inventory -Location (Get-Folder Prod) -NoRecursion | Sort-Object Name | ForEach-Object Name"));
+         Assert.Equal(new[] { "db01", "Shop", "web01" }, ViServerJob.Lines(ps, "Get-Inventory -Location (Get-Folder Prod) -NoRecursion | Sort-Object Name | ForEach-Object Name"));
          ViServerJob.RunScript(ps, "Move-Inventory -Item (Get-ResourcePool Test) -Destination (Get-ResourcePool Dev)");
          Assert.Equal("resgroup-41", inventory.FindPool("resgroup-42").Parent);
-         Assert.Equal("Dev2|High|2048", Lines(ps, "Set-ResourcePool -ResourcePool Dev -CpuSharesLevel High -MemLimitMB 2048 -Name Dev2 | Out-Null; Get-ResourcePool Dev2 | ForEach-Object { '{0}|{1}|{2}' -f $_.Name, $_.CpuSharesLevel, $_.MemLimitMB }").Single());
+         Assert.Equal("Dev2|High|2048", ViServerJob.Lines(ps, "Set-ResourcePool -ResourcePool Dev -CpuSharesLevel High -MemLimitMB 2048 -Name Dev2 | Out-Null; Get-ResourcePool Dev2 | ForEach-Object { '{0}|{1}|{2}' -f $_.Name, $_.CpuSharesLevel, $_.MemLimitMB }").Single());
          ViServerJob.RunScript(ps, "Remove-Inventory -Item (Get-Folder Templates) -Confirm:$false");
          Assert.DoesNotContain(inventory.Data.Vms, v => v.Name == "linux-tmpl" || v.Name == "web01");
          Assert.DoesNotContain(inventory.Data.Folders, f => f.Name == "Templates" || f.Name == "Prod");
@@ -135,17 +133,17 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          using var _ = server;
          using var __ = ps;
          using var ___ = new Disconnecting(ps);
-         Assert.Equal("Shop|Stopped", Lines(ps, "Get-VApp | ForEach-Object { '{0}|{1}' -f $_.Name, $_.Status }").Single());
-         Assert.Equal("App2", Lines(ps, "New-VApp -Name App2 -Location (Get-Inventory -Name Cluster01) | ForEach-Object Name").Single());
+         Assert.Equal("Shop|Stopped", ViServerJob.Lines(ps, "Get-VApp | ForEach-Object { '{0}|{1}' -f $_.Name, $_.Status }").Single());
+         Assert.Equal("App2", ViServerJob.Lines(ps, "New-VApp -Name App2 -Location (Get-Inventory -Name Cluster01) | ForEach-Object Name").Single());
          ViServerJob.RunScript(ps, "Set-VApp -VApp Shop -Name Shop2 -MemReservationMB 512 -Confirm:$false");
          var shop = inventory.FindPool("resgroup-v43");
          Assert.Equal(("Shop2", 512L), (shop.Name, shop.Memory.Reservation));
-         Assert.Equal("ResourcePool-resgroup-41", Lines(ps, "Move-VApp -VApp Shop2 -Destination (Get-ResourcePool Dev) | ForEach-Object ParentId").Single());
-         Assert.Equal("Started|PoweredOn", Lines(ps, "Start-VApp -VApp Shop2 | ForEach-Object { '{0}|{1}' -f $_.Status, (Get-VM shop01).PowerState }").Single());
-         Assert.Equal("Stopped|PoweredOff", Lines(ps, "Stop-VApp -VApp Shop2 -Confirm:$false | ForEach-Object { '{0}|{1}' -f $_.Status, (Get-VM shop01).PowerState }").Single());
+         Assert.Equal("ResourcePool-resgroup-41", ViServerJob.Lines(ps, "Move-VApp -VApp Shop2 -Destination (Get-ResourcePool Dev) | ForEach-Object ParentId").Single());
+         Assert.Equal("Started|PoweredOn", ViServerJob.Lines(ps, "Start-VApp -VApp Shop2 | ForEach-Object { '{0}|{1}' -f $_.Status, (Get-VM shop01).PowerState }").Single());
+         Assert.Equal("Stopped|PoweredOff", ViServerJob.Lines(ps, "Stop-VApp -VApp Shop2 -Confirm:$false | ForEach-Object { '{0}|{1}' -f $_.Status, (Get-VM shop01).PowerState }").Single());
          ViServerJob.RunScript(ps, "Remove-VApp -VApp App2 -Confirm:$false");
-         Assert.Equal(new[] { "Shop2|Stopped|512" }, Lines(ps, "Get-VApp | ForEach-Object { '{0}|{1}|{2}' -f $_.Name, $_.Status, $_.MemReservationMB }"));
-         Assert.Contains("NoSuch", Lines(ps, "Get-VApp -Name NoSuch -ErrorAction SilentlyContinue; $Error[0].ToString()").Single());
+         Assert.Equal(new[] { "Shop2|Stopped|512" }, ViServerJob.Lines(ps, "Get-VApp | ForEach-Object { '{0}|{1}|{2}' -f $_.Name, $_.Status, $_.MemReservationMB }"));
+         Assert.Contains("NoSuch", ViServerJob.Lines(ps, "Get-VApp -Name NoSuch -ErrorAction SilentlyContinue; $Error[0].ToString()").Single());
       }
 
       /// <summary>
@@ -160,25 +158,25 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          using var __ = ps;
          using var ___ = new Disconnecting(ps);
          const string cluster = "-Cluster Cluster01";
-         Assert.Equal("Together", Lines(ps, $"New-DrsRule {cluster} -Name Together -KeepTogether $true -VM web01,shop01 | ForEach-Object Name").Single());
+         Assert.Equal("Together", ViServerJob.Lines(ps, $"New-DrsRule {cluster} -Name Together -KeepTogether $true -VM web01,shop01 | ForEach-Object Name").Single());
          ViServerJob.RunScript(ps, $"Set-DrsRule -Rule (Get-DrsRule {cluster} -Name Together) -Enabled $false; Remove-DrsRule -Rule (Get-DrsRule {cluster} -Name SeparateWebDb) -Confirm:$false");
-         Assert.Equal("Together|False|VMAffinity", Lines(ps, $"Get-DrsRule {cluster} | ForEach-Object {{ '{{0}}|{{1}}|{{2}}' -f $_.Name, $_.Enabled, $_.Type }}").Single());
-         Assert.Contains("Invalid vm count", Lines(ps, $"New-DrsRule {cluster} -Name Bad -KeepTogether $false -VM web01 -ErrorAction SilentlyContinue; $Error[0].ToString()").Single());
+         Assert.Equal("Together|False|VMAffinity", ViServerJob.Lines(ps, $"Get-DrsRule {cluster} | ForEach-Object {{ '{{0}}|{{1}}|{{2}}' -f $_.Name, $_.Enabled, $_.Type }}").Single());
+         Assert.Contains("Invalid vm count", ViServerJob.Lines(ps, $"New-DrsRule {cluster} -Name Bad -KeepTogether $false -VM web01 -ErrorAction SilentlyContinue; $Error[0].ToString()").Single());
 
          ViServerJob.RunScript(ps, $"New-DrsClusterGroup {cluster} -Name RackB -VMHost esx2.lab.local; Set-DrsClusterGroup -DrsClusterGroup (Get-DrsClusterGroup {cluster} -Name WebVms) -VM shop01 -Add");
-         Assert.Equal(new[] { "RackA|esx1.lab.local", "RackB|esx2.lab.local", "WebVms|web01,shop01" }, Lines(ps, $"Get-DrsClusterGroup {cluster} | Sort-Object Name | ForEach-Object {{ '{{0}}|{{1}}' -f $_.Name, ($_.Member -join ',') }}"));
-         Assert.Equal("WebOnA|MustRunOn", Lines(ps, $"New-DrsVMHostRule {cluster} -Name WebOnA -VMGroup (Get-DrsClusterGroup {cluster} -Name WebVms) -VMHostGroup (Get-DrsClusterGroup {cluster} -Name RackA) -Type MustRunOn | ForEach-Object {{ '{{0}}|{{1}}' -f $_.Name, $_.Type }}").Single());
-         Assert.Equal("ShouldRunOn", Lines(ps, $"Set-DrsVMHostRule -Rule (Get-DrsVMHostRule {cluster} -Name WebOnA) -Type ShouldRunOn | Out-Null; Get-DrsVMHostRule {cluster} -Name WebOnA | ForEach-Object Type").Single());
+         Assert.Equal(new[] { "RackA|esx1.lab.local", "RackB|esx2.lab.local", "WebVms|web01,shop01" }, ViServerJob.Lines(ps, $"Get-DrsClusterGroup {cluster} | Sort-Object Name | ForEach-Object {{ '{{0}}|{{1}}' -f $_.Name, ($_.Member -join ',') }}"));
+         Assert.Equal("WebOnA|MustRunOn", ViServerJob.Lines(ps, $"New-DrsVMHostRule {cluster} -Name WebOnA -VMGroup (Get-DrsClusterGroup {cluster} -Name WebVms) -VMHostGroup (Get-DrsClusterGroup {cluster} -Name RackA) -Type MustRunOn | ForEach-Object {{ '{{0}}|{{1}}' -f $_.Name, $_.Type }}").Single());
+         Assert.Equal("ShouldRunOn", ViServerJob.Lines(ps, $"Set-DrsVMHostRule -Rule (Get-DrsVMHostRule {cluster} -Name WebOnA) -Type ShouldRunOn | Out-Null; Get-DrsVMHostRule {cluster} -Name WebOnA | ForEach-Object Type").Single());
          ViServerJob.RunScript(ps, $"Remove-DrsVMHostRule -Rule (Get-DrsVMHostRule {cluster} -Name WebOnA) -Confirm:$false; Remove-DrsClusterGroup -DrsClusterGroup (Get-DrsClusterGroup {cluster} -Name RackB) -Confirm:$false");
-         Assert.Equal(new[] { "RackA", "WebVms" }, Lines(ps, $"Get-DrsClusterGroup {cluster} | Sort-Object Name | ForEach-Object Name"));
-         Assert.Empty(Lines(ps, $"Get-DrsVMHostRule {cluster}"));
+         Assert.Equal(new[] { "RackA", "WebVms" }, ViServerJob.Lines(ps, $"Get-DrsClusterGroup {cluster} | Sort-Object Name | ForEach-Object Name"));
+         Assert.Empty(ViServerJob.Lines(ps, $"Get-DrsVMHostRule {cluster}"));
 
-         Assert.Equal("db01|Balance average CPU loads.", Lines(ps, $"Get-DrsRecommendation {cluster} | ForEach-Object {{ '{{0}}|{{1}}' -f $_.Target, $_.Reason }}").Single());
+         Assert.Equal("db01|Balance average CPU loads.", ViServerJob.Lines(ps, $"Get-DrsRecommendation {cluster} | ForEach-Object {{ '{{0}}|{{1}}' -f $_.Target, $_.Reason }}").Single());
          ViServerJob.RunScript(ps, $"Get-DrsRecommendation {cluster} | Invoke-DrsRecommendation");
          Assert.Equal("host-11", inventory.FindVm("vm-32").Host);
-         Assert.Empty(Lines(ps, $"Get-DrsRecommendation {cluster}"));
-         Assert.Equal("esx1.lab.local", Lines(ps, $"Get-HAPrimaryVMHost {cluster} | ForEach-Object Name").Single());
-         Assert.Contains("Ha cluster required", Lines(ps, "New-Cluster -Name C3 -Location (Get-Datacenter DC1) | Out-Null; Get-HAPrimaryVMHost -Cluster C3 -ErrorAction SilentlyContinue; $Error[0].ToString()").Single());
+         Assert.Empty(ViServerJob.Lines(ps, $"Get-DrsRecommendation {cluster}"));
+         Assert.Equal("esx1.lab.local", ViServerJob.Lines(ps, $"Get-HAPrimaryVMHost {cluster} | ForEach-Object Name").Single());
+         Assert.Contains("Ha cluster required", ViServerJob.Lines(ps, "New-Cluster -Name C3 -Location (Get-Datacenter DC1) | Out-Null; Get-HAPrimaryVMHost -Cluster C3 -ErrorAction SilentlyContinue; $Error[0].ToString()").Single());
       }
 
       /// <summary>The cluster's DRM dump history read through the internal API, and a bundle of its latest two dumps downloaded.</summary>
@@ -191,18 +189,18 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          using var ___ = new Disconnecting(ps);
          EvteTo.VimAutomation.Sdk.Util10Ps.ComponentManagement.ComponentManager.StartComponents(new[] { typeof(EvteTo.VimAutomation.HA.Commands.HACmdletsComponentImpl) });
          ViServerJob.RunScript(ps, $"Import-Module '{typeof(EvteTo.VimAutomation.HA.Commands.GetDrmInfo).Assembly.Location}'");
-         Assert.Equal("Cluster01|3|2026-01-05 08:00|2026-01-06 08:00", Lines(ps, "Get-DrmInfo -Cluster Cluster01 -WarningAction SilentlyContinue | ForEach-Object { '{0}|{1}|{2:yyyy-MM-dd HH:mm}|{3:yyyy-MM-dd HH:mm}' -f $_.Cluster.Name, $_.TotalNumberOfDumpFiles, $_.EarliestDumpFileTimestamp.ToUniversalTime(), $_.LatestDumpFileTimestamp.ToUniversalTime() }").Single());
+         Assert.Equal("Cluster01|3|2026-01-05 08:00|2026-01-06 08:00", ViServerJob.Lines(ps, "Get-DrmInfo -Cluster Cluster01 -WarningAction SilentlyContinue | ForEach-Object { '{0}|{1}|{2:yyyy-MM-dd HH:mm}|{3:yyyy-MM-dd HH:mm}' -f $_.Cluster.Name, $_.TotalNumberOfDumpFiles, $_.EarliestDumpFileTimestamp.ToUniversalTime(), $_.LatestDumpFileTimestamp.ToUniversalTime() }").Single());
          var folder = System.IO.Directory.CreateDirectory(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "drm-" + System.Guid.NewGuid().ToString("N"))).FullName;
          try
          {
-            var bundle = Lines(ps, $"Get-DrmInfo -Cluster Cluster01 -DestinationPath '{folder}' -NumFiles 2 -WarningAction SilentlyContinue | ForEach-Object {{ $_.Bundle.FullName }}").Single();
+            var bundle = ViServerJob.Lines(ps, $"Get-DrmInfo -Cluster Cluster01 -DestinationPath '{folder}' -NumFiles 2 -WarningAction SilentlyContinue | ForEach-Object {{ $_.Bundle.FullName }}").Single();
             Assert.Equal(new[] { "drmdump-20260105-090000.gz", "drmdump-20260106-080000.gz" }, System.IO.File.ReadAllLines(bundle).Skip(1).ToArray());
          }
          finally
          {
             System.IO.Directory.Delete(folder, true);
          }
-         Assert.Contains("'DestinationPath' parameter value: does not exist", Lines(ps, "try { Get-DrmInfo -Cluster Cluster01 -DestinationPath /no/such/folder -WarningAction SilentlyContinue } catch { $_.ToString() }").Single());
+         Assert.Contains("'DestinationPath' parameter value: does not exist", ViServerJob.Lines(ps, "try { Get-DrmInfo -Cluster Cluster01 -DestinationPath /no/such/folder -WarningAction SilentlyContinue } catch { $_.ToString() }").Single());
       }
    }
 }

@@ -18,8 +18,6 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          return (server, ps);
       }
 
-      private static string[] Lines(PowerShell ps, string script) => ViServerJob.RunScript(ps, script).Select(o => o.ToString()).ToArray();
-
       /// <summary>Lists, adds, renames and removes custom attributes, sets their values on two machines (the attribute given by name too); a name already taken, an attribute that is not there.</summary>
       [Fact]
       public void CustomAttributes()
@@ -28,17 +26,17 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          using var _ = server;
          using var __ = ps;
          Assert.Equal(new[] { "Owner|101|VirtualMachine", "Rack|102|VMHost", "CostCenter|103|" },
-            Lines(ps, "Get-CustomAttribute | % { '{0}|{1}|{2}' -f $_.Name, $_.Key, $_.TargetType }"));
-         Assert.Equal("Backup|104", Lines(ps, "New-CustomAttribute -Name Backup -TargetType VirtualMachine | % { '{0}|{1}' -f $_.Name, $_.Key }").Single());
-         Lines(ps, "Get-VM web01 | Set-Annotation -CustomAttribute (Get-CustomAttribute Owner) -Value alice; Get-VM db01 | Set-Annotation -CustomAttribute Owner -Value bob");
-         Assert.Equal(new[] { "db01|bob", "web01|alice" }, Lines(ps, "Get-VM db01, web01 | Sort-Object Name | % { '{0}|{1}' -f $_.Name, $_.CustomFields['Owner'] }"));
-         Assert.Equal("BackupPolicy", Lines(ps, "Get-CustomAttribute Backup | Set-CustomAttribute -Name BackupPolicy | % Name").Single());
-         Lines(ps, "Get-CustomAttribute BackupPolicy | Remove-CustomAttribute -Confirm:$false");
-         Assert.Equal(new[] { "Owner", "Rack", "CostCenter" }, Lines(ps, "Get-CustomAttribute | % Name"));
-         Assert.Contains("'Owner' already exists", Lines(ps, "try { New-CustomAttribute -Name Owner -TargetType VirtualMachine -ErrorAction Stop } catch { $_.Exception.Message }").Single());
-         Assert.Equal("Annotation not found.", Lines(ps, "try { Get-VM web01 | Set-Annotation -CustomAttribute nosuch -Value x -ErrorAction Stop } catch { $_.Exception.Message }").Single());
-         Assert.Contains("Could not find CustomAttribute with Name 'nosuch'", Lines(ps, "try { Get-CustomAttribute nosuch -ErrorAction Stop } catch { $_.Exception.Message }").Single());
-         Lines(ps, "Disconnect-VIServer -Confirm:$false");
+            ViServerJob.Lines(ps, "Get-CustomAttribute | % { '{0}|{1}|{2}' -f $_.Name, $_.Key, $_.TargetType }"));
+         Assert.Equal("Backup|104", ViServerJob.Lines(ps, "New-CustomAttribute -Name Backup -TargetType VirtualMachine | % { '{0}|{1}' -f $_.Name, $_.Key }").Single());
+         ViServerJob.Lines(ps, "Get-VM web01 | Set-Annotation -CustomAttribute (Get-CustomAttribute Owner) -Value alice; Get-VM db01 | Set-Annotation -CustomAttribute Owner -Value bob");
+         Assert.Equal(new[] { "db01|bob", "web01|alice" }, ViServerJob.Lines(ps, "Get-VM db01, web01 | Sort-Object Name | % { '{0}|{1}' -f $_.Name, $_.CustomFields['Owner'] }"));
+         Assert.Equal("BackupPolicy", ViServerJob.Lines(ps, "Get-CustomAttribute Backup | Set-CustomAttribute -Name BackupPolicy | % Name").Single());
+         ViServerJob.Lines(ps, "Get-CustomAttribute BackupPolicy | Remove-CustomAttribute -Confirm:$false");
+         Assert.Equal(new[] { "Owner", "Rack", "CostCenter" }, ViServerJob.Lines(ps, "Get-CustomAttribute | % Name"));
+         Assert.Contains("'Owner' already exists", ViServerJob.Lines(ps, "try { New-CustomAttribute -Name Owner -TargetType VirtualMachine -ErrorAction Stop } catch { $_.Exception.Message }").Single());
+         Assert.Equal("Annotation not found.", ViServerJob.Lines(ps, "try { Get-VM web01 | Set-Annotation -CustomAttribute nosuch -Value x -ErrorAction Stop } catch { $_.Exception.Message }").Single());
+         Assert.Contains("Could not find CustomAttribute with Name 'nosuch'", ViServerJob.Lines(ps, "try { Get-CustomAttribute nosuch -ErrorAction Stop } catch { $_.Exception.Message }").Single());
+         ViServerJob.Lines(ps, "Disconnect-VIServer -Confirm:$false");
       }
 
       /// <summary>Lists privileges (groups and items) and roles; adds a role, changes its privileges and name, removes it; a role that is not there.</summary>
@@ -48,18 +46,18 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          var (server, ps) = Start();
          using var _ = server;
          using var __ = ps;
-         Assert.Equal(new[] { "System", "VirtualMachine.Interact", "Folder" }, Lines(ps, "Get-VIPrivilege -PrivilegeGroup | % Id"));
-         Assert.Equal(new[] { "System.Anonymous", "System.View", "System.Read" }, Lines(ps, "Get-VIPrivilege -Group (Get-VIPrivilege -PrivilegeGroup -Id System) | % Id"));
+         Assert.Equal(new[] { "System", "VirtualMachine.Interact", "Folder" }, ViServerJob.Lines(ps, "Get-VIPrivilege -PrivilegeGroup | % Id"));
+         Assert.Equal(new[] { "System.Anonymous", "System.View", "System.Read" }, ViServerJob.Lines(ps, "Get-VIPrivilege -Group (Get-VIPrivilege -PrivilegeGroup -Id System) | % Id"));
          Assert.Equal(new[] { "NoAccess|True|0", "ReadOnly|True|3", "Admin|True|7", "VmOperator|False|5" },
-            Lines(ps, "Get-VIRole | % { '{0}|{1}|{2}' -f $_.Name, $_.IsSystem, $_.PrivilegeList.Count }"));
+            ViServerJob.Lines(ps, "Get-VIRole | % { '{0}|{1}|{2}' -f $_.Name, $_.IsSystem, $_.PrivilegeList.Count }"));
          Assert.Equal("Auditor|Folder.Create,System.Anonymous,System.Read,System.View",
-            Lines(ps, "New-VIRole -Name Auditor -Privilege (Get-VIPrivilege -Id Folder.Create) | % { '{0}|{1}' -f $_.Name, ($_.PrivilegeList -join ',') }").Single());
-         Assert.Contains("VirtualMachine.Interact.PowerOn", Lines(ps, "Set-VIRole -Role Auditor -AddPrivilege (Get-VIPrivilege -Id VirtualMachine.Interact.PowerOn) | % PrivilegeList"));
-         Assert.Equal("Auditors", Lines(ps, "Set-VIRole -Role Auditor -Name Auditors | % Name").Single());
-         Lines(ps, "Remove-VIRole -Role Auditors -Confirm:$false");
-         Assert.Equal(new[] { "NoAccess", "ReadOnly", "Admin", "VmOperator" }, Lines(ps, "Get-VIRole | % Name"));
-         Assert.Contains("Could not find VIRole with Name 'nosuch'", Lines(ps, "try { Get-VIRole nosuch -ErrorAction Stop } catch { $_.Exception.Message }").Single());
-         Lines(ps, "Disconnect-VIServer -Confirm:$false");
+            ViServerJob.Lines(ps, "New-VIRole -Name Auditor -Privilege (Get-VIPrivilege -Id Folder.Create) | % { '{0}|{1}' -f $_.Name, ($_.PrivilegeList -join ',') }").Single());
+         Assert.Contains("VirtualMachine.Interact.PowerOn", ViServerJob.Lines(ps, "Set-VIRole -Role Auditor -AddPrivilege (Get-VIPrivilege -Id VirtualMachine.Interact.PowerOn) | % PrivilegeList"));
+         Assert.Equal("Auditors", ViServerJob.Lines(ps, "Set-VIRole -Role Auditor -Name Auditors | % Name").Single());
+         ViServerJob.Lines(ps, "Remove-VIRole -Role Auditors -Confirm:$false");
+         Assert.Equal(new[] { "NoAccess", "ReadOnly", "Admin", "VmOperator" }, ViServerJob.Lines(ps, "Get-VIRole | % Name"));
+         Assert.Contains("Could not find VIRole with Name 'nosuch'", ViServerJob.Lines(ps, "try { Get-VIRole nosuch -ErrorAction Stop } catch { $_.Exception.Message }").Single());
+         ViServerJob.Lines(ps, "Disconnect-VIServer -Confirm:$false");
       }
 
       /// <summary>Lists the permissions (all, and a machine's with the inherited ones); gives (to an account by name or object), changes and takes back permissions on a machine and a folder; an account and a role that are not there.</summary>
@@ -69,20 +67,20 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          var (server, ps) = Start();
          using var _ = server;
          using var __ = ps;
-         Lines(ps, "function F { process { '{0}|{1}|{2}|{3}' -f $_.Entity.Name, $_.Principal, $_.Role, $_.Propagate } }");
-         Assert.Equal(new[] { "Production|LAB\\ops|VmOperator|True", "web01|LAB\\Web Admins|ReadOnly|False" }, Lines(ps, "Get-VIPermission | Select-Object -Skip 1 | F"));
+         ViServerJob.Lines(ps, "function F { process { '{0}|{1}|{2}|{3}' -f $_.Entity.Name, $_.Principal, $_.Role, $_.Propagate } }");
+         Assert.Equal(new[] { "Production|LAB\\ops|VmOperator|True", "web01|LAB\\Web Admins|ReadOnly|False" }, ViServerJob.Lines(ps, "Get-VIPermission | Select-Object -Skip 1 | F"));
          Assert.Equal(new[] { "web01|LAB\\Web Admins|ReadOnly|False", "SSO.LOCAL\\Administrator|Admin" },
-            Lines(ps, "Get-VM web01 | Get-VIPermission | % { if ($_.Entity.Name -eq 'web01') { $_ | F } else { '{0}|{1}' -f $_.Principal, $_.Role } }"));
-         Assert.Equal("db01|LAB\\ops|ReadOnly|True", Lines(ps, "New-VIPermission -Entity (Get-VM db01) -Principal 'LAB\\ops' -Role ReadOnly | F").Single());
+            ViServerJob.Lines(ps, "Get-VM web01 | Get-VIPermission | % { if ($_.Entity.Name -eq 'web01') { $_ | F } else { '{0}|{1}' -f $_.Principal, $_.Role } }"));
+         Assert.Equal("db01|LAB\\ops|ReadOnly|True", ViServerJob.Lines(ps, "New-VIPermission -Entity (Get-VM db01) -Principal 'LAB\\ops' -Role ReadOnly | F").Single());
          Assert.Equal("Templates|LAB\\bob|VmOperator|False",
-            Lines(ps, "New-VIPermission -Entity (Get-Folder Templates) -Principal (Get-VIAccount -Domain LAB -Id bob) -Role VmOperator -Propagate:$false | F").Single());
-         Assert.Equal("db01|LAB\\ops|Admin|True", Lines(ps, "Get-VIPermission -Entity (Get-VM db01) | ? Principal -eq 'LAB\\ops' | Set-VIPermission -Role Admin | F").Single());
-         Lines(ps, "Get-VIPermission -Entity (Get-Folder Templates) | ? Principal -eq 'LAB\\bob' | Remove-VIPermission -Confirm:$false");
+            ViServerJob.Lines(ps, "New-VIPermission -Entity (Get-Folder Templates) -Principal (Get-VIAccount -Domain LAB -Id bob) -Role VmOperator -Propagate:$false | F").Single());
+         Assert.Equal("db01|LAB\\ops|Admin|True", ViServerJob.Lines(ps, "Get-VIPermission -Entity (Get-VM db01) | ? Principal -eq 'LAB\\ops' | Set-VIPermission -Role Admin | F").Single());
+         ViServerJob.Lines(ps, "Get-VIPermission -Entity (Get-Folder Templates) | ? Principal -eq 'LAB\\bob' | Remove-VIPermission -Confirm:$false");
          Assert.Equal(new[] { "Production|LAB\\ops|VmOperator|True", "web01|LAB\\Web Admins|ReadOnly|False", "db01|LAB\\ops|Admin|True" },
-            Lines(ps, "Get-VIPermission | Select-Object -Skip 1 | F"));
-         Assert.Contains("Could not find VIAccount with name 'LAB\\nobody'", Lines(ps, "try { New-VIPermission -Entity (Get-VM db01) -Principal 'LAB\\nobody' -Role ReadOnly -ErrorAction Stop } catch { $_.Exception.Message }").Single());
-         Assert.Contains("nosuchrole", Lines(ps, "try { New-VIPermission -Entity (Get-VM db01) -Principal (Get-VIAccount -Domain LAB -Id bob) -Role nosuchrole -ErrorAction Stop } catch { $_.Exception.Message }").Single());
-         Lines(ps, "Disconnect-VIServer -Confirm:$false");
+            ViServerJob.Lines(ps, "Get-VIPermission | Select-Object -Skip 1 | F"));
+         Assert.Contains("Could not find VIAccount with name 'LAB\\nobody'", ViServerJob.Lines(ps, "try { New-VIPermission -Entity (Get-VM db01) -Principal 'LAB\\nobody' -Role ReadOnly -ErrorAction Stop } catch { $_.Exception.Message }").Single());
+         Assert.Contains("nosuchrole", ViServerJob.Lines(ps, "try { New-VIPermission -Entity (Get-VM db01) -Principal (Get-VIAccount -Domain LAB -Id bob) -Role nosuchrole -ErrorAction Stop } catch { $_.Exception.Message }").Single());
+         ViServerJob.Lines(ps, "Disconnect-VIServer -Confirm:$false");
       }
 
       /// <summary>Lists and changes alarm definitions; adds, lists and removes their actions and action triggers; the last trigger of an action.</summary>
@@ -92,22 +90,22 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          var (server, ps) = Start();
          using var _ = server;
          using var __ = ps;
-         Lines(ps, "$cpu = 'Virtual machine CPU usage'; $ha = 'Cluster high availability error'");
+         ViServerJob.Lines(ps, "$cpu = 'Virtual machine CPU usage'; $ha = 'Cluster high availability error'");
          Assert.Equal(new[] { "Host connection state|True", "Virtual machine CPU usage|True", "Cluster high availability error|False" },
-            Lines(ps, "Get-AlarmDefinition | % { '{0}|{1}' -f $_.Name, $_.Enabled }"));
-         Assert.Equal("Cluster high availability error", Lines(ps, "Get-AlarmDefinition -Entity (Get-Inventory -Name Cluster01) | % Name").Single());
-         Assert.Equal("False|cpu|10", Lines(ps, "Get-AlarmDefinition $cpu | Set-AlarmDefinition -Enabled:$false -Description cpu -ActionRepeatMinutes 10 | % { '{0}|{1}|{2}' -f $_.Enabled, $_.Description, $_.ActionRepeatMinutes }").Single());
-         Assert.Equal(new[] { "Virtual machine CPU usage", "Cluster high availability error" }, Lines(ps, "Get-AlarmDefinition -Enabled:$false | % Name"));
-         Assert.Equal("SendEmail|a@lab.local", Lines(ps, "Get-AlarmDefinition $cpu | New-AlarmAction -Email -To a@lab.local -Subject cpu | % { '{0}|{1}' -f $_.ActionType, ($_.To -join ',') }").Single());
-         Assert.Equal("ExecuteScript|/bin/true", Lines(ps, "Get-AlarmDefinition $ha | New-AlarmAction -Script -ScriptPath /bin/true | % { '{0}|{1}' -f $_.ActionType, $_.ScriptFilePath }").Single());
-         Assert.Equal("Green|Yellow|False", Lines(ps, "Get-AlarmDefinition $cpu | Get-AlarmAction | New-AlarmActionTrigger -StartStatus Green -EndStatus Yellow | % { '{0}|{1}|{2}' -f $_.StartStatus, $_.EndStatus, $_.Repeat }").Single());
-         Lines(ps, "Get-AlarmDefinition $cpu | Get-AlarmAction | Get-AlarmActionTrigger | ? StartStatus -eq Yellow | Remove-AlarmActionTrigger -Confirm:$false");
-         Assert.Equal("Green|Yellow", Lines(ps, "Get-AlarmDefinition $cpu | Get-AlarmAction | Get-AlarmActionTrigger | % { '{0}|{1}' -f $_.StartStatus, $_.EndStatus }").Single());
-         Lines(ps, "Get-AlarmDefinition $ha | Get-AlarmAction | Remove-AlarmAction -Confirm:$false");
+            ViServerJob.Lines(ps, "Get-AlarmDefinition | % { '{0}|{1}' -f $_.Name, $_.Enabled }"));
+         Assert.Equal("Cluster high availability error", ViServerJob.Lines(ps, "Get-AlarmDefinition -Entity (Get-Inventory -Name Cluster01) | % Name").Single());
+         Assert.Equal("False|cpu|10", ViServerJob.Lines(ps, "Get-AlarmDefinition $cpu | Set-AlarmDefinition -Enabled:$false -Description cpu -ActionRepeatMinutes 10 | % { '{0}|{1}|{2}' -f $_.Enabled, $_.Description, $_.ActionRepeatMinutes }").Single());
+         Assert.Equal(new[] { "Virtual machine CPU usage", "Cluster high availability error" }, ViServerJob.Lines(ps, "Get-AlarmDefinition -Enabled:$false | % Name"));
+         Assert.Equal("SendEmail|a@lab.local", ViServerJob.Lines(ps, "Get-AlarmDefinition $cpu | New-AlarmAction -Email -To a@lab.local -Subject cpu | % { '{0}|{1}' -f $_.ActionType, ($_.To -join ',') }").Single());
+         Assert.Equal("ExecuteScript|/bin/true", ViServerJob.Lines(ps, "Get-AlarmDefinition $ha | New-AlarmAction -Script -ScriptPath /bin/true | % { '{0}|{1}' -f $_.ActionType, $_.ScriptFilePath }").Single());
+         Assert.Equal("Green|Yellow|False", ViServerJob.Lines(ps, "Get-AlarmDefinition $cpu | Get-AlarmAction | New-AlarmActionTrigger -StartStatus Green -EndStatus Yellow | % { '{0}|{1}|{2}' -f $_.StartStatus, $_.EndStatus, $_.Repeat }").Single());
+         ViServerJob.Lines(ps, "Get-AlarmDefinition $cpu | Get-AlarmAction | Get-AlarmActionTrigger | ? StartStatus -eq Yellow | Remove-AlarmActionTrigger -Confirm:$false");
+         Assert.Equal("Green|Yellow", ViServerJob.Lines(ps, "Get-AlarmDefinition $cpu | Get-AlarmAction | Get-AlarmActionTrigger | % { '{0}|{1}' -f $_.StartStatus, $_.EndStatus }").Single());
+         ViServerJob.Lines(ps, "Get-AlarmDefinition $ha | Get-AlarmAction | Remove-AlarmAction -Confirm:$false");
          Assert.Equal(new[] { "Host connection state|SendEmail|ops@lab.local", "Virtual machine CPU usage|SendEmail|a@lab.local" },
-            Lines(ps, "Get-AlarmDefinition | Get-AlarmAction | % { '{0}|{1}|{2}' -f $_.AlarmDefinition.Name, $_.ActionType, ($_.To -join ',') }"));
-         Assert.Equal("Cannot remove trigger.", Lines(ps, "try { Get-AlarmDefinition $cpu | Get-AlarmAction | Get-AlarmActionTrigger | Remove-AlarmActionTrigger -Confirm:$false -ErrorAction Stop } catch { $_.Exception.Message }").Single());
-         Lines(ps, "Disconnect-VIServer -Confirm:$false");
+            ViServerJob.Lines(ps, "Get-AlarmDefinition | Get-AlarmAction | % { '{0}|{1}|{2}' -f $_.AlarmDefinition.Name, $_.ActionType, ($_.To -join ',') }"));
+         Assert.Equal("Cannot remove trigger.", ViServerJob.Lines(ps, "try { Get-AlarmDefinition $cpu | Get-AlarmAction | Get-AlarmActionTrigger | Remove-AlarmActionTrigger -Confirm:$false -ErrorAction Stop } catch { $_.Exception.Message }").Single());
+         ViServerJob.Lines(ps, "Disconnect-VIServer -Confirm:$false");
       }
 
       /// <summary>
@@ -120,25 +118,25 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          var (server, ps) = Start(out var inventory);
          using var _ = server;
          using var __ = ps;
-         Lines(ps, "function M { process { '{0}|{1}|{2}' -f $_.Position, $_.IPMode, $_.IPAddress } }");
+         ViServerJob.Lines(ps, "function M { process { '{0}|{1}|{2}' -f $_.Position, $_.IPMode, $_.IPAddress } }");
          Assert.Equal(new[] { "linux-std|Linux|Persistent|lab.local", "win-std|Windows|Persistent|" },
-            Lines(ps, "Get-OSCustomizationSpec | % { '{0}|{1}|{2}|{3}' -f $_.Name, $_.OSType, $_.Type, $_.Domain }"));
-         Assert.Equal("web-spec|Persistent|lab.local", Lines(ps, "New-OSCustomizationSpec -Name web-spec -OSType Linux -Domain lab.local -Description web | % { '{0}|{1}|{2}' -f $_.Name, $_.Type, $_.Domain }").Single());
-         Assert.Equal("temp-spec|NonPersistent|tmp.local", Lines(ps, "New-OSCustomizationSpec -Name temp-spec -OSType Linux -Domain tmp.local -Type NonPersistent | % { '{0}|{1}|{2}' -f $_.Name, $_.Type, $_.Domain }").Single());
-         Assert.Equal("corp.local|changed", Lines(ps, "Get-OSCustomizationSpec web-spec | Set-OSCustomizationSpec -Domain corp.local -Description changed | % { '{0}|{1}' -f $_.Domain, $_.Description }").Single());
-         Assert.Equal(new[] { "1|UseDhcp|", "2|UseStaticIP|10.0.1.20" }, Lines(ps, "Get-OSCustomizationSpec win-std | Get-OSCustomizationNicMapping | M"));
-         Assert.Equal("2|UseStaticIP|10.0.1.30", Lines(ps, "Get-OSCustomizationSpec web-spec | New-OSCustomizationNicMapping -IpMode UseStaticIP -IpAddress 10.0.1.30 -SubnetMask 255.255.255.0 -DefaultGateway 10.0.1.1 | M").Single());
-         Assert.Equal("2|UseStaticIP|10.0.1.31", Lines(ps, "Get-OSCustomizationSpec web-spec | Get-OSCustomizationNicMapping | Select-Object -Last 1 | Set-OSCustomizationNicMapping -IpMode UseStaticIP -IpAddress 10.0.1.31 -SubnetMask 255.255.255.0 -DefaultGateway 10.0.1.1 | M").Single());
-         Lines(ps, "Get-OSCustomizationSpec web-spec | Get-OSCustomizationNicMapping | Select-Object -First 1 | Remove-OSCustomizationNicMapping -Confirm:$false");
-         Assert.Equal("1|UseStaticIP|10.0.1.31", Lines(ps, "Get-OSCustomizationSpec web-spec | Get-OSCustomizationNicMapping | M").Single());
-         Assert.Equal("web02|PoweredOff", Lines(ps, "New-VM -Name web02 -Template (Get-Template linux-tmpl) -VMHost (Get-VMHost esx1.lab.local) -OSCustomizationSpec (Get-OSCustomizationSpec web-spec) | % { '{0}|{1}' -f $_.Name, $_.PowerState }").Single());
+            ViServerJob.Lines(ps, "Get-OSCustomizationSpec | % { '{0}|{1}|{2}|{3}' -f $_.Name, $_.OSType, $_.Type, $_.Domain }"));
+         Assert.Equal("web-spec|Persistent|lab.local", ViServerJob.Lines(ps, "New-OSCustomizationSpec -Name web-spec -OSType Linux -Domain lab.local -Description web | % { '{0}|{1}|{2}' -f $_.Name, $_.Type, $_.Domain }").Single());
+         Assert.Equal("temp-spec|NonPersistent|tmp.local", ViServerJob.Lines(ps, "New-OSCustomizationSpec -Name temp-spec -OSType Linux -Domain tmp.local -Type NonPersistent | % { '{0}|{1}|{2}' -f $_.Name, $_.Type, $_.Domain }").Single());
+         Assert.Equal("corp.local|changed", ViServerJob.Lines(ps, "Get-OSCustomizationSpec web-spec | Set-OSCustomizationSpec -Domain corp.local -Description changed | % { '{0}|{1}' -f $_.Domain, $_.Description }").Single());
+         Assert.Equal(new[] { "1|UseDhcp|", "2|UseStaticIP|10.0.1.20" }, ViServerJob.Lines(ps, "Get-OSCustomizationSpec win-std | Get-OSCustomizationNicMapping | M"));
+         Assert.Equal("2|UseStaticIP|10.0.1.30", ViServerJob.Lines(ps, "Get-OSCustomizationSpec web-spec | New-OSCustomizationNicMapping -IpMode UseStaticIP -IpAddress 10.0.1.30 -SubnetMask 255.255.255.0 -DefaultGateway 10.0.1.1 | M").Single());
+         Assert.Equal("2|UseStaticIP|10.0.1.31", ViServerJob.Lines(ps, "Get-OSCustomizationSpec web-spec | Get-OSCustomizationNicMapping | Select-Object -Last 1 | Set-OSCustomizationNicMapping -IpMode UseStaticIP -IpAddress 10.0.1.31 -SubnetMask 255.255.255.0 -DefaultGateway 10.0.1.1 | M").Single());
+         ViServerJob.Lines(ps, "Get-OSCustomizationSpec web-spec | Get-OSCustomizationNicMapping | Select-Object -First 1 | Remove-OSCustomizationNicMapping -Confirm:$false");
+         Assert.Equal("1|UseStaticIP|10.0.1.31", ViServerJob.Lines(ps, "Get-OSCustomizationSpec web-spec | Get-OSCustomizationNicMapping | M").Single());
+         Assert.Equal("web02|PoweredOff", ViServerJob.Lines(ps, "New-VM -Name web02 -Template (Get-Template linux-tmpl) -VMHost (Get-VMHost esx1.lab.local) -OSCustomizationSpec (Get-OSCustomizationSpec web-spec) | % { '{0}|{1}' -f $_.Name, $_.PowerState }").Single());
          var applied = (System.Text.Json.Nodes.JsonObject)((System.Text.Json.Nodes.JsonArray)inventory.Data.Objects["CustomizationSpecManager:CustomizationSpecManager"]["_applied"]).Single();
          Assert.Equal("corp.local", (string)applied["spec"]["identity"]["domain"]);
-         Lines(ps, "Get-OSCustomizationSpec temp-spec, linux-std | Remove-OSCustomizationSpec -Confirm:$false");
-         Assert.Equal(new[] { "win-std", "web-spec" }, Lines(ps, "Get-OSCustomizationSpec | % Name"));
-         Assert.Contains("'win-std' already exists", Lines(ps, "try { New-OSCustomizationSpec -Name win-std -OSType Linux -Domain lab.local -ErrorAction Stop } catch { $_.Exception.Message }").Single());
-         Assert.Equal("Specification 'nosuch' not found.", Lines(ps, "try { Get-OSCustomizationSpec nosuch -ErrorAction Stop } catch { $_.Exception.Message }").Single());
-         Lines(ps, "Disconnect-VIServer -Confirm:$false");
+         ViServerJob.Lines(ps, "Get-OSCustomizationSpec temp-spec, linux-std | Remove-OSCustomizationSpec -Confirm:$false");
+         Assert.Equal(new[] { "win-std", "web-spec" }, ViServerJob.Lines(ps, "Get-OSCustomizationSpec | % Name"));
+         Assert.Contains("'win-std' already exists", ViServerJob.Lines(ps, "try { New-OSCustomizationSpec -Name win-std -OSType Linux -Domain lab.local -ErrorAction Stop } catch { $_.Exception.Message }").Single());
+         Assert.Equal("Specification 'nosuch' not found.", ViServerJob.Lines(ps, "try { Get-OSCustomizationSpec nosuch -ErrorAction Stop } catch { $_.Exception.Message }").Single());
+         ViServerJob.Lines(ps, "Disconnect-VIServer -Confirm:$false");
       }
    }
 }

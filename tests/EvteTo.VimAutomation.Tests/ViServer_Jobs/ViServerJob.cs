@@ -63,6 +63,12 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          return output.Select(o => o.ToString()).ToArray();
       }
 
+      /// <summary>The script's output as text (no error allowed).</summary>
+      internal static string[] Lines(PowerShell ps, string script)
+      {
+         return Lines(RunScript(ps, script));
+      }
+
       /// <summary>Runs a script that should fail; the text of its errors (or of the exception that stopped it).</summary>
       internal static string Fails(PowerShell ps, string script)
       {
