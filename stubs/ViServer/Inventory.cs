@@ -187,6 +187,8 @@ namespace ViServer
       public string ContactDetails { get; set; }
       public string LinkDiscoveryProtocol { get; set; }
       public string LinkDiscoveryOperation { get; set; }
+      /// <summary>The switch's ports as DistributedVirtualPort data (key, portgroupKey, config with its own setting, ...).</summary>
+      public List<JsonObject> Ports { get; set; } = new List<JsonObject>();
    }
 
    public sealed class GuestOsData

@@ -5,7 +5,8 @@
 // of their backups (a backup's config blob is the switch's or port group's data as JSON), applied to them or
 // imported as new ones; a rollback restores a switch or port group as it was before its last reconfiguration.
 // The switch's host members (config.host) and, on a host's network system, its proxy switches (the adapters a
-// distributed switch uses on the host, in config.network's proxySwitch).
+// distributed switch uses on the host, in config.network's proxySwitch). The switch's ports (its data's ports, each
+// with its own setting) fetched and edited.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -73,10 +74,11 @@ namespace ViServer
       }
 
       /// <summary>
-      /// Sets the port setting's parts given on the entity (each policy by its own prop; a field of a policy given
-      /// replaces that field, a policy handed back to its parent is replaced whole). A VLAN id goes to the typed data.
+      /// Sets the port setting's parts given on the held setting (each policy by its own key after the prefix: the
+      /// entity's props or a port's setting; a field of a policy given replaces that field, a policy handed back to
+      /// its parent is replaced whole). A VLAN id goes to the typed data where there is a setVlanId.
       /// </summary>
-      private static void ApplyPortSetting(EntityData entity, XElement setting, Action<int> setVlanId)
+      private static void ApplyPortSetting(JsonObject held, string prefix, XElement setting, Action<int> setVlanId)
       {
          if (setting == null)
          {
@@ -85,25 +87,25 @@ namespace ViServer
          var given = (JsonObject)VdsTyped(Json.FromXml(setting), "EvteToDVSPortSetting");
          foreach (var part in given.Where(p => !p.Key.StartsWith("_")).ToList())
          {
-            var key = "config.defaultPortConfig." + part.Key;
+            var key = prefix + part.Key;
             var value = part.Value.DeepClone();
-            if (part.Key == "vlan" && (string)value["_type"] == "EvteToDistributedVirtualSwitchVlanIdSpec")
+            if (part.Key == "vlan" && (string)value["_type"] == "EvteToDistributedVirtualSwitchVlanIdSpec" && setVlanId != null)
             {
                setVlanId(int.Parse((string)value["vlanId"] ?? "0"));
-               entity.Props.Remove(key);
+               held.Remove(key);
                continue;
             }
-            if (value is JsonObject policy && entity.Props[key] is JsonObject held && (string)held["_type"] == (string)policy["_type"]
+            if (value is JsonObject policy && held[key] is JsonObject current && (string)current["_type"] == (string)policy["_type"]
                && (string)policy["inherited"] != "true")
             {
                foreach (var field in policy.Where(f => !f.Key.StartsWith("_")).ToList())
                {
-                  held[field.Key] = field.Value.DeepClone();
+                  current[field.Key] = field.Value.DeepClone();
                }
-               held["inherited"] = policy["inherited"]?.DeepClone();
+               current["inherited"] = policy["inherited"]?.DeepClone();
                continue;
             }
-            entity.Props[key] = value;
+            held[key] = value;
          }
       }
 
@@ -183,7 +185,7 @@ namespace ViServer
                   uplinkGroup.NumPorts = uplinks.Count;
                }
             }
-            ApplyPortSetting(sw, spec.Element(Vim + "defaultPortConfig"), v => sw.VlanId = v);
+            ApplyPortSetting(sw.Props, "config.defaultPortConfig.", spec.Element(Vim + "defaultPortConfig"), v => sw.VlanId = v);
             if (pvlans.Count > 0)
             {
                sw.Props["config.pvlanConfig"] = new JsonObject { ["_arrayOf"] = "EvteToDVSPvlanMapEntry", ["items"] = new JsonArray(held.ToArray()) };
@@ -234,10 +236,88 @@ namespace ViServer
             }
             portgroup.Type = (string)spec.Element(Vim + "type") ?? portgroup.Type;
             portgroup.Description = (string)spec.Element(Vim + "description") ?? portgroup.Description;
-            ApplyPortSetting(portgroup, spec.Element(Vim + "defaultPortConfig"), v => portgroup.VlanId = v);
+            ApplyPortSetting(portgroup.Props, "config.defaultPortConfig.", spec.Element(Vim + "defaultPortConfig"), v => portgroup.VlanId = v);
             if (spec.Element(Vim + "policy") is XElement policy)
             {
                portgroup.Props["config.policy"] = Json.FromXml(policy);
+            }
+            return (null, null);
+         });
+      }
+
+      // ---- ports ------------------------------------------------------------------------------------
+
+      /// <summary>
+      /// The switch's ports the criteria select (by key, port group, uplink port group, connected, link up), each with
+      /// its own setting; a VLAN it does not set is its port group's, inherited.
+      /// </summary>
+      [Operation("FetchDVPorts")]
+      private WireValue FetchDVPorts(Ref self, XElement operation, Session session)
+      {
+         var sw = DistributedSwitch(self);
+         var criteria = operation.Element(Vim + "criteria");
+         var keys = criteria?.Elements(Vim + "portKey").Select(k => (string)k).ToList() ?? new List<string>();
+         var groups = criteria?.Elements(Vim + "portgroupKey").Select(k => (string)k).ToList() ?? new List<string>();
+         bool? Flag(string name) => (bool?)criteria?.Element(Vim + name);
+         var uplinks = Inventory.Data.Portgroups.Where(g => g.Switch == sw.Id && g.Uplink).Select(g => g.Id).ToList();
+         var ports = sw.Ports.Where(p => (keys.Count == 0 || keys.Contains(Text(p["key"]))) && (groups.Count == 0 || groups.Contains(Text(p["portgroupKey"])))
+            && (Flag("uplinkPort") == null || Flag("uplinkPort") == uplinks.Contains(Text(p["portgroupKey"])))
+            && (Flag("connected") == null || Flag("connected") == (p["connectee"] != null))
+            && (Flag("active") == null || Flag("active") == (Text(p["state"]?["runtimeInfo"]?["linkUp"]) == "true")));
+         return new Arr("DistributedVirtualPort", ports.Select(held =>
+         {
+            var port = (JsonObject)held.DeepClone();
+            var config = port["config"] as JsonObject ?? new JsonObject();
+            var setting = (JsonObject)VdsTyped(config["setting"] ?? new JsonObject(), "EvteToDVSPortSetting");
+            var group = Inventory.Data.Portgroups.FirstOrDefault(g => g.Id == Text(port["portgroupKey"]));
+            if (setting["vlan"] == null && group != null)
+            {
+               setting["vlan"] = group.Props["config.defaultPortConfig.vlan"]?.DeepClone()
+                  ?? new JsonObject { ["_type"] = "EvteToDistributedVirtualSwitchVlanIdSpec", ["vlanId"] = (long)group.VlanId };
+               setting["vlan"]["inherited"] = true;
+            }
+            config["setting"] = setting;
+            config["configVersion"] ??= "1";
+            port["config"] = config;
+            port["_type"] = "DistributedVirtualPort";
+            port["dvsUuid"] = sw.Uuid;
+            port["conflict"] = false;
+            return Json.ToWire(port);
+         }).ToList());
+      }
+
+      /// <summary>
+      /// Edits the switch's ports: name, description and the parts of their own setting given. A port not of the
+      /// switch is NotFound; a spec of another configuration version than the port's is ConcurrentAccess.
+      /// </summary>
+      [Operation("ReconfigureDVPort_Task")]
+      private WireValue ReconfigureDVPort(Ref self, XElement operation, Session session)
+      {
+         var sw = DistributedSwitch(self);
+         var changes = operation.Elements(Vim + "port").Select(spec =>
+         {
+            var key = (string)spec.Element(Vim + "key");
+            var port = sw.Ports.FirstOrDefault(p => Text(p["key"]) == key)
+               ?? throw new VimFaultException("NotFound", "The port '" + key + "' of '" + sw.Name + "' was not found.");
+            var version = Text(port["config"]?["configVersion"]) ?? "1";
+            if ((string)spec.Element(Vim + "configVersion") is string given && given != version)
+            {
+               throw new VimFaultException("ConcurrentAccess", "The port '" + key + "' was changed by another operation (version " + version + ", not " + given + ").");
+            }
+            return (port, spec, version);
+         }).ToList();
+         return Inventory.RunTask("ReconfigureDVPort_Task", "DistributedVirtualSwitch.reconfigureDVPort", self, sw.Name, session.UserName, () =>
+         {
+            foreach (var (port, spec, version) in changes)
+            {
+               var config = port["config"] as JsonObject ?? new JsonObject();
+               port["config"] = config;
+               config["name"] = (string)spec.Element(Vim + "name") ?? Text(config["name"]);
+               config["description"] = (string)spec.Element(Vim + "description") ?? Text(config["description"]);
+               var setting = config["setting"] as JsonObject ?? new JsonObject();
+               config["setting"] = setting;
+               ApplyPortSetting(setting, "", spec.Element(Vim + "setting"), null);
+               config["configVersion"] = (int.Parse(version) + 1).ToString();
             }
             return (null, null);
          });

@@ -114,6 +114,35 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
       }
 
       [Fact]
+      public void PortsPoliciesAndVlans()
+      {
+         Jobs("vc.json", (run, inventory) =>
+         {
+            // No cmdlet hands out ports: the VDS client of the connection (the public service factory) reads them.
+            const string Ports = "$ports = [EvteTo.VimAutomation.Vds.Interop.V1.Service.VDServiceFactory]::VDCoreService.ClientManager.GetClientByConnectionId($global:DefaultVIServer.Id)"
+               + ".VDPortgroupService.GetVDPort(@($sw), $null, @('2', '3'), $null, $null, $null); ";
+            const string Confirm = " -Confirm:$false | ForEach-Object { ";
+            Assert.Equal(new[] { "2|web-2|app tier", "3|web-3|app tier" }, run(Ports + "$ports | Set-VDPort -Description 'app tier'" + Confirm + "'{0}|{1}|{2}' -f $_.Key, $_.Name, $_.Description }"));
+            Assert.Contains("was changed by another operation", Error(run, Ports + "$ports[0] | Set-VDPort -Name web-2b -Confirm:$false | Out-Null; $ports[0] | Set-VDPort -Name web-2c -Confirm:$false"));
+            Assert.Equal("web-2b", inventory.Data.DistributedSwitches[0].Ports[2]["config"]["name"].ToString());
+
+            run("$sw | New-VDSwitchPrivateVlan -PrimaryVlanId 100 -SecondaryVlanId 101 -PrivateVlanType Isolated -Confirm:$false");
+            Assert.Equal(new[] { "VLAN 30", "Private VLAN 100-101 (Isolated)", "VLAN Trunk [10-20]" }, run(Ports + "$ports[0] | Set-VDVlanConfiguration -VlanId 30" + Confirm + "$_.VlanConfiguration.ToString() }; "
+               + Ports + "$ports[1] | Set-VDVlanConfiguration -PrivateVlanId 101" + Confirm + "$_.VlanConfiguration.ToString() }; $ports[0] | Set-VDVlanConfiguration -VlanTrunkRange '10-20'" + Confirm + "$_.VlanConfiguration.ToString() }"));
+            Assert.Contains("Specify either VlanId or VlanTrunkRange or PrivateVlanId", Error(run, Ports + "$ports | Set-VDVlanConfiguration -VlanId 5 -PrivateVlanId 101 -Confirm:$false"));
+
+            Assert.Equal(new[] { "2|True|False", "3|True|False" }, run(Ports + "$ports | Get-VDSecurityPolicy | Set-VDSecurityPolicy -AllowPromiscuous $true" + Confirm + "'{0}|{1}|{2}' -f $_.VDPort.Key, $_.AllowPromiscuous, $_.AllowPromiscuousInherited }"));
+            Assert.Equal(new[] { "True|False", "False|True" }, run(Ports + "$ports[0] | Get-VDBlockedPolicy | Set-VDBlockedPolicy -Blocked $true -Confirm:$false | Out-Null; " + Ports + "$ports | ForEach-Object { '{0}|{1}' -f $_.IsBlocked, $_.IsBlockedInherited }"));
+            Assert.Contains("Blocked or BlockedInherited", Error(run, Ports + "$ports | Get-VDBlockedPolicy | Set-VDBlockedPolicy -Confirm:$false"));
+            Assert.Equal("3|True|200000|Out", run(Ports + "$ports[1] | Get-VDTrafficShapingPolicy -Direction Out | Set-VDTrafficShapingPolicy -Enabled $true -AverageBandwidth 200000"
+               + Confirm + "'{0}|{1}|{2}|{3}' -f $_.VDPort.Key, $_.Enabled, $_.AverageBandwidth, $_.Direction }").Single());
+            Assert.Equal("True|Passive", run(Ports + "$ports[0] | Get-VDUplinkLacpPolicy | Set-VDUplinkLacpPolicy -Enabled $true -Mode Passive" + Confirm + "'{0}|{1}' -f $_.Enabled, $_.Mode }").Single());
+            Assert.Equal("LoadBalanceSrcMac|Uplink 2|Uplink 1", run(Ports + "$ports[0] | Get-VDUplinkTeamingPolicy | Set-VDUplinkTeamingPolicy -LoadBalancingPolicy LoadBalanceSrcMac -ActiveUplinkPort 'Uplink 2' -StandbyUplinkPort 'Uplink 1'"
+               + Confirm + "'{0}|{1}|{2}' -f $_.LoadBalancingPolicy, ($_.ActiveUplinkPort -join ','), ($_.StandbyUplinkPort -join ',') }").Single());
+         });
+      }
+
+      [Fact]
       public void HostMembersAndUplinks()
       {
          Jobs(null, (run, inventory) =>
