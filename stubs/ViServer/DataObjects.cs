@@ -191,6 +191,7 @@ namespace ViServer
       {
          if (Object(obj) is JsonObject held)
          {
+            RefreshStoragePod(obj, held);
             return held.Where(p => !p.Key.StartsWith("_")).Select(p => (p.Key, Json.ToWire(p.Value))).ToList();
          }
          var properties = BuiltProperties(obj);

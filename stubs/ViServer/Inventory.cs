@@ -537,8 +537,8 @@ namespace ViServer
                return With(Entity("host", datacenter, new Ref("Folder", id)), ("childEntity", Refs(FolderChildren(id))),
                   ("childType", Strings("ComputeResource")));
             case DatastoreFolder:
-               return With(Entity("datastore", datacenter, new Ref("Folder", id)), ("childEntity", Refs("Datastore", Data.Datastores.Select(d => d.Id))),
-                  ("childType", Strings("Datastore")));
+               return With(Entity("datastore", datacenter, new Ref("Folder", id)), ("childEntity", Refs(FolderChildren(id))),
+                  ("childType", Strings("Folder", "Datastore", "StoragePod")));
             case NetworkFolder:
                return With(Entity("network", datacenter, new Ref("Folder", id)), ("childEntity", Refs(Data.Networks.Select(n => new Ref("Network", n.Id)).Concat(Data.DistributedSwitches.Select(d => new Ref(SwitchType, d.Id)))
                   .Concat(Data.Portgroups.Select(g => new Ref(PortgroupType, g.Id))))),
@@ -549,7 +549,8 @@ namespace ViServer
                {
                   return With(Entity(folder.Name, new Ref("Folder", folder.Parent), new Ref("Folder", id)), ("childEntity", Refs(FolderChildren(id))),
                      ("childType", Strings(FolderKind(id) == VmFolder ? new[] { "Folder", "VirtualMachine", "VirtualApp" }
-                        : FolderKind(id) == HostFolder ? new[] { "Folder", "ComputeResource" } : new[] { "Datacenter", "Folder" })));
+                        : FolderKind(id) == HostFolder ? new[] { "Folder", "ComputeResource" }
+                        : FolderKind(id) == DatastoreFolder ? new[] { "Folder", "Datastore", "StoragePod" } : new[] { "Datacenter", "Folder" })));
                }
                // the (empty) folders of a datacenter of Data.Datacenters: "<datacenter>-vm" and so on
                var dc = Data.Datacenters.FirstOrDefault(d => id.StartsWith(d.Id + "-") && DatacenterFolders.Contains(id.Substring(d.Id.Length + 1)));
@@ -560,14 +561,15 @@ namespace ViServer
 
       private static readonly string[] DatacenterFolders = { "vm", "host", "datastore", "network" };
 
-      /// <summary>The user folders, extra datacenters, machines (but those of vApps), vApps and compute resources a folder holds (those naming no folder are in their kind's folder).</summary>
+      /// <summary>The user folders, extra datacenters, machines (but those of vApps), vApps, compute resources, datastores and datastore clusters a folder holds (those naming no folder are in their kind's folder).</summary>
       private IEnumerable<Ref> FolderChildren(string folder)
       {
          return Data.Folders.Where(f => f.Parent == folder).Select(f => new Ref("Folder", f.Id))
             .Concat(Data.Datacenters.Where(d => d.Parent == folder).Select(d => new Ref("Datacenter", d.Id)))
             .Concat(Data.Vms.Where(v => (v.Folder ?? VmFolder) == folder && FindPool(v.ResourcePool ?? "")?.VApp != true).Select(v => new Ref("VirtualMachine", v.Id)))
             .Concat(Data.ResourcePools.Where(p => p.VApp && (p.Folder ?? VmFolder) == folder).Select(p => new Ref("VirtualApp", p.Id)))
-            .Concat(new[] { Data.ComputeResource }.Concat(Data.ComputeResources).Where(c => (c.Folder ?? HostFolder) == folder).Select(c => ComputeRef(c.Id)));
+            .Concat(new[] { Data.ComputeResource }.Concat(Data.ComputeResources).Where(c => (c.Folder ?? HostFolder) == folder).Select(c => ComputeRef(c.Id)))
+            .Concat(DatastoreFolderChildren(folder));
       }
 
       private List<(string, WireValue)> EmptyDatacenterProperties(PlacedData datacenter)
@@ -892,7 +894,7 @@ namespace ViServer
                .Set("capacity", WireValue.Long(datastore.CapacityGB * gb))
                .Set("remoteHost", WireValue.Str(new Uri(datastore.Url).Host))
                .Set("remotePath", WireValue.Str(new Uri(datastore.Url).AbsolutePath)));
-         return With(Entity(datastore.Name, new Ref("Folder", DatastoreFolder), self),
+         return With(Entity(datastore.Name, DatastoreParent(datastore), self),
             ("info", info),
             ("capability", new Data("DatastoreCapability")
                .Set("directoryHierarchySupported", WireValue.Bool(true))

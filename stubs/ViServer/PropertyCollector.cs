@@ -68,6 +68,7 @@ namespace ViServer
          { "VirtualApp", "ResourcePool" },
          { "VirtualMachine", "ManagedEntity" },
          { "Datastore", "ManagedEntity" },
+         { "StoragePod", "Folder" },
          { "Network", "ManagedEntity" },
          { "DistributedVirtualSwitch", "ManagedEntity" },
          { Inventory.SwitchType, "DistributedVirtualSwitch" },

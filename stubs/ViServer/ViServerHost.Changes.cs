@@ -14,6 +14,10 @@ namespace ViServer
       /// <summary>The change operation's answer, or null when <paramref name="name"/> is none of them.</summary>
       private WireValue InvokeChange(string name, Ref self, XElement operation, Session session)
       {
+         if (StoragePodChange(name, self, operation, session) is WireValue podChange)
+         {
+            return podChange;
+         }
          switch (name)
          {
             case "CreateSnapshot_Task":

@@ -843,7 +843,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
 
          // A fresh object is built from the uid rather than returning the one passed in, so the
-         // caller sees the state after the changes.
+         // caller sees the state after the changes (the cached copies are stale).
+         _client.MoCacheService.InvalidateCacheByType(typeof(DatastoreClusterInterop));
          return new DatastoreClusterImpl(datastoreCluster.Uid);
       }
       #endregion
