@@ -3,7 +3,7 @@
 // state is kept in the datastore's data (its "props" carry summary.maintenanceMode). VMFS datastores are made on a
 // disk of the host's storage system (its "objects" entry) that no mounted VMFS volume has an extent on
 // (QueryAvailableDisksForVmfs, QueryVmfsDatastoreCreateOptions, CreateVmfsDatastore): the disk gets the spec's
-// partition table and a mounted volume, and the inventory a datastore.
+// partition table and a mounted volume, and the inventory a datastore; removing the datastore unmounts it.
 using System;
 using System.Linq;
 using System.Text.Json.Nodes;
@@ -164,6 +164,15 @@ namespace ViServer
             throw new VimFaultException("ResourceInUse", "The resource '" + datastore.Name + "' is in use.", ("name", WireValue.Str(datastore.Name)));
          }
          Inventory.Data.Datastores.Remove(datastore);
+         // a VMFS datastore's volume goes from the hosts' storage systems (its disk is free again)
+         foreach (var storage in Inventory.Data.Objects.Where(o => o.Key.StartsWith("HostStorageSystem:") && o.Value["fileSystemVolumeInfo"] != null).Select(o => o.Value))
+         {
+            var mounts = Items((JsonObject)storage["fileSystemVolumeInfo"], "mountInfo");
+            foreach (var mount in mounts.OfType<JsonObject>().Where(m => datastore.Url == "ds://" + (string)m["mountInfo"]?["path"] + "/").ToList())
+            {
+               mounts.Remove(mount);
+            }
+         }
          return null;
       }
 
