@@ -27,7 +27,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          ViServerJob.RunScript(ps, "Disconnect-VIServer -Confirm:$false");
       }
 
-      /// <summary>Move both datastores into a datastore cluster, one on into a datastore folder; a folder of machines.</summary>
+      /// <summary>Move both datastores into a datastore cluster, one on into a datastore folder (the cluster's capacity is the other's); a folder of machines.</summary>
       [Fact]
       public void MoveDatastore()
       {
@@ -39,6 +39,9 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Equal(new[] { "shared01", "nfs01" }, ViServerJob.Lines(ps, "Get-Datastore -Location (Get-DatastoreCluster Pod01) | % Name"));
          ViServerJob.RunScript(ps, "Get-Datastore nfs01 | Move-Datastore -Destination (Get-Folder Storage)");
          Assert.Equal(new[] { "nfs01|Storage", "shared01|" }, ViServerJob.Lines(ps, "Get-Datastore | % { '{0}|{1}' -f $_.Name, $_.ParentFolder }"));
+         // the cluster's capacity is its datastores' (a new connection: the client keeps the clusters it read)
+         Assert.Equal(new[] { "2000|1500" }, ViServerJob.Lines(ps, "Disconnect-VIServer -Confirm:$false; "
+            + $"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p | Out-Null; Get-DatastoreCluster Pod01 | % {{ '{{0}}|{{1}}' -f $_.CapacityGB, $_.FreeSpaceGB }}"));
          Assert.Contains("'Production' cannot contain a datastore.", ViServerJob.Fails(ps, "Get-Datastore shared01 | Move-Datastore -Destination (Get-Folder Production)"));
          ViServerJob.RunScript(ps, "Disconnect-VIServer -Confirm:$false");
       }
