@@ -1105,7 +1105,9 @@ namespace ViServer
             ("guest", guest),
             ("summary", summary),
             ("resourcePool", vm.Template ? null : PoolRef(vm.ResourcePool)),
-            ("datastore", Refs("Datastore", datastore == null ? new string[0] : new[] { datastore.Id })),
+            // the machine's datastore and those its disks moved to
+            ("datastore", Refs("Datastore", (datastore == null ? new string[0] : new[] { datastore.Id }).Concat(vm.Devices
+               .Select(d => (string)(d["backing"] as JsonObject)?["datastore"]?["_ref"]).Where(r => r != null).Select(r => r.Substring("Datastore:".Length))).Distinct())),
             ("network", Refs("Network", vm.Nics.Select(n => n.Network).Distinct())),
             ("snapshot", vm.Snapshots.Count == 0 ? null : new Data("VirtualMachineSnapshotInfo")
                .Set("currentSnapshot", vm.CurrentSnapshot == null ? null : new Ref("VirtualMachineSnapshot", vm.CurrentSnapshot))

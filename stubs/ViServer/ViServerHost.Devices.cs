@@ -1,7 +1,9 @@
 // Stands in for the VI server's SOAP endpoint (/sdk, urn:vim25): a machine's devices beyond its first disk and
 // its network cards (controllers, CD and floppy drives, more disks, USB and passthrough devices), held as the data
-// file's "devices" of the machine, and the device changes of ReconfigVM_Task that add, edit and remove them.
+// file's "devices" of the machine, and the device changes of ReconfigVM_Task that add, edit and remove them; and
+// RelocateVM_Task, moving the machine and its disks (each disk locator's disk) to another datastore.
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Text.Json.Nodes;
 using System.Xml.Linq;
@@ -159,6 +161,68 @@ namespace ViServer
             }
             vm.Devices[i] = listed;
          }
+      }
+
+      /// <summary>
+      /// Relocates the machine in a task: to the spec's datastore, host and pool (each kept when not given), and each disk
+      /// of a disk locator to the locator's datastore (in the format of the locator's backing, when given): the disk's backing names the new datastore and its file there
+      /// (the file moves in the datastore files when it is there). An unknown datastore is refused with
+      /// ManagedObjectNotFound (so is an unknown host), a disk the machine does not have with InvalidArgument.
+      /// </summary>
+      [Operation("RelocateVM_Task")]
+      private WireValue RelocateVm(Ref self, XElement operation, Session session)
+      {
+         var vm = FindVm(self);
+         var spec = operation.Element(Vim + "spec");
+         var devices = ((Arr)Inventory.Properties(self).First(p => p.Name == "config").Value.Member("hardware").Member("device")).Items;
+         var moves = new List<(JsonObject Disk, DatastoreData Datastore, JsonObject Backing)>();
+         foreach (var locator in spec?.Elements(Vim + "disk") ?? Enumerable.Empty<XElement>())
+         {
+            var disk = devices.FirstOrDefault(d => d.XsiType == "VirtualDisk" && ((Prim)d.Member("key")).Text == (string)locator.Element(Vim + "diskId"))
+               ?? throw new VimFaultException("InvalidArgument", "A specified parameter was not correct: spec.disk.diskId", ("invalidProperty", WireValue.Str("spec.disk.diskId")));
+            moves.Add(((JsonObject)Json.FromXml(disk.Write("device", true).First()), FindDatastore(FilterSpec.ParseRef(locator.Element(Vim + "datastore"))),
+               Json.FromXml(locator.Element(Vim + "diskBackingInfo")) as JsonObject));
+         }
+         var datastore = spec?.Element(Vim + "datastore") == null ? null : FindDatastore(FilterSpec.ParseRef(spec.Element(Vim + "datastore")));
+         var host = spec?.Element(Vim + "host") == null ? null : FilterSpec.ParseRef(spec.Element(Vim + "host"));
+         if (host != null && Inventory.Data.Hosts.All(h => h.Id != host.Value))
+         {
+            throw NotFound(host);
+         }
+         return Inventory.RunTask("RelocateVM_Task", "VirtualMachine.relocate", self, vm.Name, session.UserName, () =>
+         {
+            foreach (var (disk, target, given) in moves)
+            {
+               var backing = disk["backing"].AsObject();
+               // a new format comes as the locator's backing (its provisioning flags)
+               foreach (var field in given?.Where(f => f.Key != "fileName" && f.Key != "datastore").ToList() ?? new List<KeyValuePair<string, JsonNode>>())
+               {
+                  backing[field.Key] = field.Value?.DeepClone();
+               }
+               var fileName = backing["fileName"].ToString();
+               var moved = "[" + target.Name + "] " + fileName.Substring(fileName.IndexOf(']') + 1).Trim();
+               if (File.Exists(LocalPath(fileName)))
+               {
+                  Directory.CreateDirectory(Path.GetDirectoryName(LocalPath(moved)));
+                  File.Move(LocalPath(fileName), LocalPath(moved), true);
+               }
+               backing["fileName"] = moved;
+               backing["datastore"] = new JsonObject { ["_ref"] = "Datastore:" + target.Id };
+               var index = DeviceIndex(vm, int.Parse(disk["key"].ToString()));
+               if (index >= 0)
+               {
+                  vm.Devices[index] = disk;
+               }
+               else
+               {
+                  vm.Devices.Add(disk);
+               }
+            }
+            vm.Datastore = datastore?.Id ?? vm.Datastore;
+            vm.Host = host?.Value ?? vm.Host;
+            vm.ResourcePool = spec?.Element(Vim + "pool") == null ? vm.ResourcePool : PoolId(FilterSpec.ParseRef(spec.Element(Vim + "pool")));
+            return (null, null);
+         });
       }
 
       private static int DeviceIndex(VmData vm, int key)

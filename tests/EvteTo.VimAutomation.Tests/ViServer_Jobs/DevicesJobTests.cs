@@ -1,3 +1,4 @@
+using System.IO;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.VimAutomation.Tests.ViCoreHelpers;
@@ -45,6 +46,29 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Equal(new[] { "00:50:56:00:00:42|E1000" }, Run("Get-VM web01 | Get-NetworkAdapter | Set-NetworkAdapter -MacAddress '00:50:56:00:00:42' -Confirm:$false | Out-Null; " +
             "Get-VM web01 | Get-NetworkAdapter | Set-NetworkAdapter -Type e1000 -Confirm:$false | ForEach-Object { '{0}|{1}' -f $_.MacAddress, $_.Type }"));
          Assert.Contains("Nonexistent network.", ViServerJob.Fails(ps, "Get-VM web01 | Get-NetworkAdapter | Set-NetworkAdapter -NetworkName Nowhere -Confirm:$false"));
+         Run("Disconnect-VIServer -Confirm:$false");
+      }
+
+      /// <summary>Move disks of the VC's machines to the other datastore (their files move along); a format the cmdlet refuses.</summary>
+      [Fact]
+      public void MoveHardDisks()
+      {
+         var (inventory, server, ps) = ViServerJob.Start("vc.json");
+         using var _ = server;
+         using var __ = ps;
+         inventory.Data.DatastoreFiles = Path.Combine(Root, "datastores");
+         Directory.CreateDirectory(Path.Combine(Root, "datastores", "datastore-17", "web01"));
+         File.WriteAllText(Path.Combine(Root, "datastores", "datastore-17", "web01", "web01.vmdk"), "disk");
+         string[] Run(string script) => ViServerJob.RunScript(ps, script).Select(o => o.ToString()).ToArray();
+         Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
+
+         Assert.Equal(new[] { "db01|[nfs01] db01/db01.vmdk|Thin", "web01|[nfs01] web01/web01.vmdk|Thin" }, Run("Get-VM web01, db01 | Get-HardDisk | " +
+            "Move-HardDisk -Datastore nfs01 -StorageFormat Thin -Confirm:$false | Sort-Object Parent | ForEach-Object { '{0}|{1}|{2}' -f $_.Parent, $_.Filename, $_.StorageFormat }"));
+         Assert.Equal("disk", File.ReadAllText(Path.Combine(Root, "datastores", "datastore-18", "web01", "web01.vmdk")));
+         Run("Get-VM app01 | Get-HardDisk | Set-HardDisk -Datastore shared01 -Confirm:$false -WarningAction SilentlyContinue");
+         Assert.Equal(new[] { "[shared01] app01/app01.vmdk" }, Run("Get-VM app01 | Get-HardDisk | ForEach-Object { $_.Filename }"));
+         Assert.Equal(new[] { "shared01", "nfs01" }, Run("Get-VM web01 | Get-Datastore | ForEach-Object { $_.Name }"));
+         Assert.Contains("Invalid storage format (Move-HardDisk): 'Native'.", ViServerJob.Fails(ps, "Get-VM web01 | Get-HardDisk | Move-HardDisk -Datastore shared01 -StorageFormat Native -Confirm:$false"));
          Run("Disconnect-VIServer -Confirm:$false");
       }
 
