@@ -475,6 +475,8 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
             return;
          }
          var activity = _opName ?? (MyInvocation != null && MyInvocation.MyCommand != null ? MyInvocation.MyCommand.Name : "Task");
+         // results are written once the wait is over: a cmdlet further down the pipeline waits for tasks of its own
+         var results = new List<KeyValuePair<object, string>>();
          CoreServiceFactory.CoreService.TaskService.WaitForTask(tasks, (task, result, completed) =>
          {
             var record = new ProgressRecord(Math.Abs((task.Uid ?? string.Empty).GetHashCode() % 100000), activity,
@@ -490,7 +492,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
                }
                else if (result != null)
                {
-                  DoWrite(result, GetConnectionId(task));
+                  results.Add(new KeyValuePair<object, string>(result, GetConnectionId(task)));
                }
             }
             else
@@ -500,6 +502,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
             }
             FlushPendingUiActions();
          });
+         results.ForEach(written => DoWrite(written.Key, written.Value));
       }
 
       /// <summary>

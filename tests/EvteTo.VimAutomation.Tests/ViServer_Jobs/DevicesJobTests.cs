@@ -43,8 +43,8 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
 
          Assert.Equal(new[] { "Network adapter 2|VM Network|True|E1000" }, Run("Get-VM db01 | Get-NetworkAdapter -Name 'Network adapter 2' | " +
             "Set-NetworkAdapter -NetworkName 'VM Network' -StartConnected:$true -Confirm:$false | ForEach-Object { '{0}|{1}|{2}|{3}' -f $_.Name, $_.NetworkName, $_.ConnectionState.StartConnected, $_.Type }"));
-         Assert.Equal(new[] { "00:50:56:00:00:42|E1000" }, Run("Get-VM web01 | Get-NetworkAdapter | Set-NetworkAdapter -MacAddress '00:50:56:00:00:42' -Confirm:$false | Out-Null; " +
-            "Get-VM web01 | Get-NetworkAdapter | Set-NetworkAdapter -Type e1000 -Confirm:$false | ForEach-Object { '{0}|{1}' -f $_.MacAddress, $_.Type }"));
+         Assert.Equal(new[] { "00:50:56:00:00:42|E1000" }, Run("Get-VM web01 | Get-NetworkAdapter | Set-NetworkAdapter -MacAddress '00:50:56:00:00:42' -Confirm:$false | " +
+            "Set-NetworkAdapter -Type e1000 -Confirm:$false | ForEach-Object { '{0}|{1}' -f $_.MacAddress, $_.Type }"));
          Assert.Contains("Nonexistent network.", ViServerJob.Fails(ps, "Get-VM web01 | Get-NetworkAdapter | Set-NetworkAdapter -NetworkName Nowhere -Confirm:$false"));
          Run("Disconnect-VIServer -Confirm:$false");
       }
