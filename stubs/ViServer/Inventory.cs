@@ -917,7 +917,9 @@ namespace ViServer
                   .Set("mounted", WireValue.Bool(true))
                   .Set("accessible", WireValue.Bool(true)))))),
             ("browser", new Ref("HostDatastoreBrowser", "datastoreBrowser-" + datastore.Id)),
-            ("vm", Refs("VirtualMachine", Data.Vms.Where(v => v.Datastore == datastore.Id).Select(v => v.Id))));
+            // the machines on it, and those with a disk moved to it
+            ("vm", Refs("VirtualMachine", Data.Vms.Where(v => v.Datastore == datastore.Id
+               || v.Devices.Any(d => (string)(d["backing"] as JsonObject)?["datastore"]?["_ref"] == "Datastore:" + datastore.Id)).Select(v => v.Id))));
       }
 
       private List<(string, WireValue)> SwitchProperties(SwitchData data)
