@@ -59,7 +59,7 @@ namespace ViServer
 
       private static Data OvfError(string message)
       {
-         return new Data("LocalizedMethodFault").Set("fault", new Data("InvalidArgument"), true).Set("localizedMessage", WireValue.Str(message));
+         return new Data("LocalizedMethodFault").Set("fault", new Data("InvalidArgument")).Set("localizedMessage", WireValue.Str(message));
       }
 
       /// <summary>The networks, deployment options, properties and product of the descriptor, and whether it is a vApp.</summary>
@@ -121,9 +121,8 @@ namespace ViServer
       }
 
       /// <summary>
-      /// The import spec of the descriptor's machine on the datastore given: its name (the entity name given, else the
-      /// descriptor's), guest, processors, memory, disks (the disk files to upload are the file items, device ids
-      /// "/name/key"), network cards on the networks mapped (else of the same name) and its properties (their values mapped).
+      /// The import spec of the descriptor's machine, or of its vApp and the vApp's machines, on the datastore given (the
+      /// entity name given names the machine or vApp); the disk files to upload are the file items (device ids "/machine/key").
       /// </summary>
       [Operation("CreateImportSpec")]
       private WireValue CreateImportSpec(Ref self, XElement operation, Session session)
@@ -132,15 +131,31 @@ namespace ViServer
          var datastoreRef = FilterSpec.ParseRef(operation.Element(Vim + "datastore"));
          var datastore = Inventory.Data.Datastores.FirstOrDefault(d => d.Id == datastoreRef?.Value) ?? throw NotFound(datastoreRef);
          ImportPool(FilterSpec.ParseRef(operation.Element(Vim + "resourcePool")));
-         var system = Ovf(envelope, "VirtualSystem").FirstOrDefault();
-         if (system == null)
+         if (envelope == null)
          {
-            return new Data("OvfCreateImportSpecResult").Set("error", new Arr("LocalizedMethodFault",
-               new WireValue[] { error ?? OvfError("This server imports a single virtual machine (VirtualSystem) only.") }));
+            return new Data("OvfCreateImportSpecResult").Set("error", new Arr("LocalizedMethodFault", new WireValue[] { error }));
          }
          var cisp = operation.Element(Vim + "cisp");
          var name = (string)cisp?.Element(Vim + "entityName");
-         name = string.IsNullOrEmpty(name) ? (string)Ovf(system, "Name").FirstOrDefault() ?? OvfAttr(system, "id") : name;
+         var collection = Ovf(envelope, "VirtualSystemCollection").FirstOrDefault();
+         var fileItems = new List<WireValue>();
+         var machines = Ovf(collection ?? envelope, "VirtualSystem").Select(system => (WireValue)new Data("VirtualMachineImportSpec")
+            .Set("configSpec", MachineSpec(envelope, system, collection == null && !string.IsNullOrEmpty(name) ? name : null, datastore, cisp, fileItems))).ToList();
+         return new Data("OvfCreateImportSpecResult")
+            .Set("importSpec", collection == null ? machines[0] : new Data("VirtualAppImportSpec")
+               .Set("name", WireValue.Str(string.IsNullOrEmpty(name) ? (string)Ovf(collection, "Name").FirstOrDefault() ?? OvfAttr(collection, "id") : name))
+               .Set("vAppConfigSpec", new Data("VAppConfigSpec"))
+               .Set("child", new Arr("ImportSpec", machines)))
+            .Set("fileItem", fileItems.Count == 0 ? null : new Arr("OvfFileItem", fileItems));
+      }
+
+      /// <summary>
+      /// The config spec of a machine of the descriptor: its name (the descriptor's unless given), guest, processors,
+      /// memory, disks (their files added to the file items) and network cards on the networks mapped (else of the same name).
+      /// </summary>
+      private Data MachineSpec(XElement envelope, XElement system, string name, DatastoreData datastore, XElement cisp, List<WireValue> fileItems)
+      {
+         name = name ?? (string)Ovf(system, "Name").FirstOrDefault() ?? OvfAttr(system, "id");
          var hardware = Ovf(system, "VirtualHardwareSection").First();
          var items = Ovf(hardware, "Item").ToList();
          string Field(XElement item, string field) => (string)Ovf(item, field).FirstOrDefault();
@@ -148,7 +163,6 @@ namespace ViServer
          var files = Ovf(Ovf(envelope, "References").FirstOrDefault(), "File").ToList();
          var disks = Ovf(Ovf(envelope, "DiskSection").FirstOrDefault(), "Disk").ToList();
          var changes = new List<WireValue>();
-         var fileItems = new List<WireValue>();
          foreach (var (item, i) in items.Where(i => Field(i, "ResourceType") == "17").Select((item, i) => (item, i)))
          {
             var disk = disks.FirstOrDefault(d => Field(item, "HostResource")?.EndsWith("/" + OvfAttr(d, "diskId")) == true);
@@ -161,9 +175,9 @@ namespace ViServer
                .Set("device", new Data("VirtualDisk")
                   .Set("key", WireValue.Int(2000 + i))
                   .Set("backing", new Data("VirtualDiskFlatVer2BackingInfo").Set("fileName", WireValue.Str("[" + datastore.Name + "]"))
-                     .Set("diskMode", WireValue.Str("persistent")).Set("thinProvisioned", WireValue.Bool((string)cisp?.Element(Vim + "diskProvisioning") == "thin")), true)
+                     .Set("diskMode", WireValue.Str("persistent")).Set("thinProvisioned", WireValue.Bool((string)cisp?.Element(Vim + "diskProvisioning") == "thin")))
                   .Set("controllerKey", WireValue.Int(1000)).Set("unitNumber", WireValue.Int(i))
-                  .Set("capacityInKB", WireValue.Long(capacity / 1024)), true));
+                  .Set("capacityInKB", WireValue.Long(capacity / 1024))));
             var file = files.FirstOrDefault(f => OvfAttr(f, "id") == OvfAttr(disk, "fileRef"));
             if (file != null)
             {
@@ -182,34 +196,19 @@ namespace ViServer
                .Set("device", new Data((Field(item, "ResourceSubType") ?? "").StartsWith("E1000", StringComparison.OrdinalIgnoreCase) ? "VirtualE1000" : "VirtualVmxnet3")
                   .Set("key", WireValue.Int(4000 + i))
                   .Set("backing", new Data("VirtualEthernetCardNetworkBackingInfo").Set("deviceName", WireValue.Str(network?.Name ?? connection))
-                     .Set("network", network == null ? null : new Ref("Network", network.Id)), true)
+                     .Set("network", network == null ? null : new Ref("Network", network.Id)))
                   .Set("connectable", new Data("VirtualDeviceConnectInfo").Set("startConnected", WireValue.Bool(true))
                      .Set("allowGuestControl", WireValue.Bool(true)).Set("connected", WireValue.Bool(false)))
-                  .Set("addressType", WireValue.Str("generated")), true));
+                  .Set("addressType", WireValue.Str("generated"))));
          }
-         var values = cisp?.Elements(Vim + "propertyMapping").ToDictionary(m => (string)m.Element(Vim + "key"), m => (string)m.Element(Vim + "value")) ?? new Dictionary<string, string>();
-         var key = 0;
-         var properties = Ovf(system, "ProductSection").SelectMany(p => Ovf(p, "Property").Select(q => (WireValue)new Data("VAppPropertySpec")
-            .Set("operation", WireValue.Enum("ArrayUpdateOperation", "add"))
-            .Set("info", new Data("VAppPropertyInfo").Set("key", WireValue.Int(key++))
-               .Set("classId", WireValue.Str(OvfAttr(p, "class"))).Set("instanceId", WireValue.Str(OvfAttr(p, "instance")))
-               .Set("id", WireValue.Str(OvfAttr(q, "key"))).Set("type", WireValue.Str(OvfAttr(q, "type") ?? "string"))
-               .Set("userConfigurable", WireValue.Bool(OvfAttr(q, "userConfigurable") == "true"))
-               .Set("defaultValue", WireValue.Str(OvfAttr(q, "value") ?? ""))
-               .Set("value", WireValue.Str(values.TryGetValue(string.Join(".", new[] { OvfAttr(p, "class"), OvfAttr(q, "key"), OvfAttr(p, "instance") }.Where(s => !string.IsNullOrEmpty(s))), out var v) ? v : ""))))).ToList();
-         var os = Ovf(system, "OperatingSystemSection").FirstOrDefault();
-         var config = new Data("VirtualMachineConfigSpec")
+         return new Data("VirtualMachineConfigSpec")
             .Set("name", WireValue.Str(name))
             .Set("version", WireValue.Str((string)hardware.Descendants().FirstOrDefault(e => e.Name.LocalName == "VirtualSystemType") ?? "vmx-21"))
-            .Set("guestId", WireValue.Str(OvfAttr(os, "osType") ?? "otherGuest"))
+            .Set("guestId", WireValue.Str(OvfAttr(Ovf(system, "OperatingSystemSection").FirstOrDefault(), "osType") ?? "otherGuest"))
             .Set("files", new Data("VirtualMachineFileInfo").Set("vmPathName", WireValue.Str("[" + datastore.Name + "]")))
             .Set("numCPUs", WireValue.Int(Quantity("3")))
             .Set("memoryMB", WireValue.Long(Quantity("4")))
-            .Set("deviceChange", new Arr("VirtualDeviceConfigSpec", changes))
-            .Set("vAppConfig", properties.Count == 0 ? null : new Data("VmConfigSpec").Set("property", new Arr("VAppPropertySpec", properties)));
-         return new Data("OvfCreateImportSpecResult")
-            .Set("importSpec", new Data("VirtualMachineImportSpec").Set("configSpec", config), true)
-            .Set("fileItem", fileItems.Count == 0 ? null : new Arr("OvfFileItem", fileItems));
+            .Set("deviceChange", new Arr("VirtualDeviceConfigSpec", changes));
       }
 
       /// <summary>The pool (a root pool of a compute resource too) the reference names, its id (null for the cluster's root), or a fault.</summary>
@@ -221,32 +220,52 @@ namespace ViServer
       }
 
       /// <summary>
-      /// Creates the import spec's machine (powered off) in the pool and folder (the vm folder by default), on the host
-      /// (else the pool's first), and gives a ready lease whose device URLs take its disks' files; a name some machine has
-      /// already is refused with DuplicateName.
+      /// Creates the import spec's machine (powered off) in the pool and folder (the vm folder by default), or its stopped
+      /// vApp (in a pool of a cluster) holding its machines, on the host (else the pool's first), and gives a ready lease whose
+      /// device URLs take the machines' disk files; a name some machine (a vApp: a sibling) has already is refused with DuplicateName.
       /// </summary>
       [Operation("ImportVApp")]
       private WireValue ImportVApp(Ref self, XElement operation, Session session)
       {
-         var poolId = ImportPool(self);
-         var config = operation.Element(Vim + "spec")?.Element(Vim + "configSpec");
-         if (config == null)
+         var spec = operation.Element(Vim + "spec");
+         var poolId = spec?.Element(Vim + "configSpec") != null ? ImportPool(self) : PoolId(self);
+         var configs = spec?.Element(Vim + "configSpec") != null ? new List<XElement> { spec.Element(Vim + "configSpec") }
+            : spec?.Elements(Vim + "child").Select(c => c.Element(Vim + "configSpec")).Where(c => c != null).ToList() ?? new List<XElement>();
+         // a machine's name is the inventory's only one, a vApp's its pool's
+         var name = (string)(spec?.Element(Vim + "configSpec")?.Element(Vim + "name") ?? spec?.Element(Vim + "name"));
+         if (spec?.Element(Vim + "configSpec") != null ? Inventory.Data.Vms.Any(v => v.Name == name) : Inventory.Data.ResourcePools.Any(p => p.Parent == poolId && p.Name == name))
          {
-            throw new VimFaultException("NotSupported", "This server imports a single virtual machine only.");
+            throw new VimFaultException("DuplicateName", "The name '" + name + "' already exists.", ("name", WireValue.Str(name)), ("object", self));
          }
-         var vmName = (string)config.Element(Vim + "name");
-         if (Inventory.Data.Vms.Any(v => v.Name == vmName))
-         {
-            throw new VimFaultException("DuplicateName", "The name '" + vmName + "' already exists.", ("name", WireValue.Str(vmName)), ("object", self));
-         }
-         var path = (string)config.Element(Vim + "files")?.Element(Vim + "vmPathName") ?? "";
-         var datastore = Inventory.Data.Datastores.FirstOrDefault(d => path.StartsWith("[" + d.Name + "]"))
-            ?? throw new VimFaultException("InvalidDatastore", "The datastore of '" + path + "' is not valid.", ("name", WireValue.Str(path)));
          var hostRef = FilterSpec.ParseRef(operation.Element(Vim + "host"));
          var compute = poolId != null && poolId.EndsWith(Inventory.RootPoolSuffix) ? poolId.Substring(0, poolId.Length - Inventory.RootPoolSuffix.Length) : null;
          var host = hostRef != null ? Inventory.Data.Hosts.FirstOrDefault(h => h.Id == hostRef.Value) ?? throw NotFound(hostRef)
             : Inventory.Data.Hosts.First(h => h.ComputeResource == compute);
          var folder = FilterSpec.ParseRef(operation.Element(Vim + "folder"));
+         var folderId = folder == null || folder.Value == Inventory.VmFolder ? null : folder.Value;
+         var vapp = configs.Count == 1 && spec.Element(Vim + "configSpec") != null ? null : new PoolData
+         {
+            Id = "resgroup-v" + Guid.NewGuid().ToString("N").Substring(0, 6), Name = name, Parent = poolId, VApp = true, State = "stopped", Folder = folderId
+         };
+         var leaseId = "lease-" + Guid.NewGuid().ToString("N");
+         var files = new JsonObject();
+         var urls = new List<JsonObject>();
+         if (vapp != null)
+         {
+            Inventory.Data.ResourcePools.Add(vapp);
+         }
+         var vms = configs.Select(config => ImportMachine(config, vapp?.Id ?? poolId, host, vapp == null ? folderId : null, leaseId, files, urls)).ToList();
+         var capacity = configs.SelectMany(c => c.Elements(Vim + "deviceChange")).Sum(c => (long?)c.Element(Vim + "device")?.Element(Vim + "capacityInKB") ?? 0);
+         return NewLease(leaseId, vapp != null ? new Ref("VirtualApp", vapp.Id) : new Ref("VirtualMachine", vms[0].Id), urls, files, capacity, vapp?.Id ?? vms[0].Id);
+      }
+
+      /// <summary>Adds the machine of a config spec of an import, its disk files to the lease's URLs and files.</summary>
+      private VmData ImportMachine(XElement config, string poolId, HostData host, string folderId, string leaseId, JsonObject files, List<JsonObject> urls)
+      {
+         var vmName = (string)config.Element(Vim + "name");
+         var path = (string)config.Element(Vim + "files")?.Element(Vim + "vmPathName") ?? "";
+         var datastore = Inventory.Data.Datastores.FirstOrDefault(d => path.StartsWith("[" + d.Name + "]"))
+            ?? throw new VimFaultException("InvalidDatastore", "The datastore of '" + path + "' is not valid.", ("name", WireValue.Str(path)));
          var devices = config.Elements(Vim + "deviceChange").Select(c => c.Element(Vim + "device")).Where(d => d != null).ToList();
          var disks = devices.Where(d => (string)d.Attribute(Xsi + "type") == "VirtualDisk").ToList();
          var number = Inventory.Data.Vms.Select(v => int.TryParse(v.Id.Replace("vm-", ""), out var n) ? n : 0).DefaultIfEmpty(0).Max() + 1;
@@ -255,9 +274,8 @@ namespace ViServer
             Id = "vm-" + number, Name = vmName, PowerState = "poweredOff",
             NumCpu = (int?)config.Element(Vim + "numCPUs") ?? 1, CoresPerSocket = 1, MemoryMB = (int?)config.Element(Vim + "memoryMB") ?? 32,
             GuestId = (string)config.Element(Vim + "guestId") ?? "otherGuest", Version = (string)config.Element(Vim + "version") ?? "vmx-21",
-            Uuid = Guid.NewGuid().ToString(), Host = host.Id, Datastore = datastore.Id, ResourcePool = poolId,
+            Uuid = Guid.NewGuid().ToString(), Host = host.Id, Datastore = datastore.Id, ResourcePool = poolId, Folder = folderId,
             DiskGB = disks.Select(d => (long?)d.Element(Vim + "capacityInKB")).FirstOrDefault() / 1024 / 1024 ?? 0,
-            Folder = folder == null || folder.Value == Inventory.VmFolder ? null : folder.Value,
             Nics = devices.Where(d => d.Element(Vim + "backing")?.Element(Vim + "deviceName") != null).Select((d, i) => new NicData
             {
                Type = ((string)d.Attribute(Xsi + "type") ?? "").Contains("E1000") ? "e1000" : "vmxnet3",
@@ -267,9 +285,6 @@ namespace ViServer
          };
          vm.GuestFullName = Inventory.Data.GuestOs.FirstOrDefault(g => g.Id == vm.GuestId)?.FullName ?? vm.GuestId;
          // the disks after the first are devices of the machine; the disk files, by URL name
-         var leaseFiles = new JsonObject();
-         var urls = new List<JsonObject>();
-         var leaseId = "lease-" + Guid.NewGuid().ToString("N");
          for (var i = 0; i < disks.Count; i++)
          {
             var fileName = "[" + datastore.Name + "] " + vmName + "/" + vmName + (i == 0 ? "" : "_" + i) + ".vmdk";
@@ -281,11 +296,11 @@ namespace ViServer
                ((JsonObject)disk["backing"])["fileName"] = fileName;
                vm.Devices.Add(disk);
             }
-            leaseFiles["disk-" + i + ".vmdk"] = fileName;
-            urls.Add(DeviceUrl(leaseId, "/" + vm.Id + "/VirtualLsiLogicController0:" + i, "/" + vmName + "/" + (string)disks[i].Element(Vim + "key"), i, null));
+            files["disk-" + urls.Count + ".vmdk"] = fileName;
+            urls.Add(DeviceUrl(leaseId, "/" + vm.Id + "/VirtualLsiLogicController0:" + i, "/" + vmName + "/" + (string)disks[i].Element(Vim + "key"), urls.Count, null));
          }
          Inventory.Data.Vms.Add(vm);
-         return NewLease(leaseId, new Ref("VirtualMachine", vm.Id), urls, leaseFiles, disks.Sum(d => (long?)d.Element(Vim + "capacityInKB") ?? 0), vm.Id);
+         return vm;
       }
 
       /// <summary>A device URL of a lease (as the data's JSON): the lease's URL of its index-th file.</summary>
@@ -356,7 +371,7 @@ namespace ViServer
          return null;
       }
 
-      /// <summary>Ends the transfer in error; an import's machine is removed again.</summary>
+      /// <summary>Ends the transfer in error; an import's machine (or vApp and its machines) is removed again.</summary>
       [Operation("HttpNfcLeaseAbort")]
       private WireValue HttpNfcLeaseAbort(Ref self, XElement operation, Session session)
       {
@@ -364,7 +379,9 @@ namespace ViServer
          lease["state"] = new JsonObject { ["_prim"] = "HttpNfcLeaseState", ["value"] = "error" };
          lease["error"] = new JsonObject { ["_type"] = "LocalizedMethodFault", ["fault"] = new JsonObject { ["_type"] = "RequestCanceled" },
             ["localizedMessage"] = (string)operation.Element(Vim + "fault")?.Element(Vim + "localizedMessage") ?? "The task was canceled by a user." };
-         Inventory.Data.Vms.RemoveAll(v => v.Id == (string)lease["_imported"]);
+         var imported = (string)lease["_imported"];
+         Inventory.Data.Vms.RemoveAll(v => v.Id == imported || v.ResourcePool == imported && imported != null);
+         Inventory.Data.ResourcePools.RemoveAll(p => p.Id == imported);
          return null;
       }
 

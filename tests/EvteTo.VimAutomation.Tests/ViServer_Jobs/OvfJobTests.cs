@@ -78,7 +78,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          ViServerJob.RunScript(ps, "Disconnect-VIServer -Confirm:$false");
       }
 
-      /// <summary>Export a machine (as OVF) and the vApp (as OVA), and import the machine's export again; a destination folder that is not there.</summary>
+      /// <summary>Export a machine (as OVF) and the vApp (as OVA), and import both exports again; a destination folder that is not there.</summary>
       [Fact]
       public void ExportVApp()
       {
@@ -96,6 +96,8 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Equal(new[] { "web01copy|2|4096|[shared01] web01copy/web01copy.vmdk" }, ViServerJob.Lines(ps,
             $"Import-VApp -Source '{exports}/web01/web01.ovf' -VMHost (Get-VMHost esx2.lab.local) -Name web01copy | % {{ '{{0}}|{{1}}|{{2}}|{{3}}' -f $_.Name, $_.NumCpu, $_.MemoryMB, ($_ | Get-HardDisk).Filename }}"));
          Assert.Equal("disk of web01", File.ReadAllText(Path.Combine(Root, "datastores", "datastore-17", "web01copy", "web01copy.vmdk")));
+         Assert.Equal(new[] { "Shop2|shop01" }, ViServerJob.Lines(ps,
+            $"Import-VApp -Source '{exports}/shopx.ova' -VMHost (Get-VMHost esx1.lab.local) -Name Shop2 | Out-Null; Get-VApp Shop2 | Get-VM | % {{ $_.VApp.Name + '|' + $_.Name }}"));
          Assert.Contains("Directory does not exists", ViServerJob.Fails(ps, $"Get-VM web01 | Export-VApp -Destination '{Root}/none'"));
          ViServerJob.RunScript(ps, "Disconnect-VIServer -Confirm:$false");
       }
