@@ -1,11 +1,10 @@
 // Stands in for the VI server's OVF manager (ParseDescriptor, ValidateHost, CreateImportSpec, CreateDescriptor) and
-// its HTTP NFC leases: ImportVApp of a pool creates the machine of an import spec and gives a lease whose device URLs
-// (/nfc/lease/file) take the disks' bytes into the datastore files (ViServerHost.Files.cs); ExportVm of a machine and
-// ExportVApp of a vApp give a lease whose URLs serve its disks' files. A lease is an object of the data
-// ("HttpNfcLease:id"), its files by URL name in "_files" and the machine it made in "_imported".
+// its HTTP NFC leases: ImportVApp of a pool creates the machine (or the vApp and its machines) of an import spec and
+// gives a lease whose device URLs (/nfc/lease/file) take the disks' bytes into the datastore files (ViServerHost.Files.cs);
+// ExportVm of a machine and ExportVApp of a vApp give a lease whose URLs serve its disks' files. A lease is an object of
+// the data ("HttpNfcLease:id"), its files by URL name in "_files" and the machine or vApp it made in "_imported".
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -37,7 +36,7 @@ namespace ViServer
       }
 
       /// <summary>The descriptor's envelope; a descriptor that is no OVF envelope is an error of the result.</summary>
-      private static XElement Envelope(string descriptor, out Data error)
+      private static XElement OvfEnvelope(string descriptor, out Data error)
       {
          error = null;
          try
@@ -66,7 +65,7 @@ namespace ViServer
       [Operation("ParseDescriptor")]
       private WireValue ParseDescriptor(Ref self, XElement operation, Session session)
       {
-         var envelope = Envelope((string)operation.Element(Vim + "ovfDescriptor"), out var error);
+         var envelope = OvfEnvelope((string)operation.Element(Vim + "ovfDescriptor"), out var error);
          var result = new Data("OvfParseDescriptorResult");
          if (envelope == null)
          {
@@ -114,7 +113,7 @@ namespace ViServer
          {
             throw NotFound(host);
          }
-         Envelope((string)operation.Element(Vim + "ovfDescriptor"), out var error);
+         OvfEnvelope((string)operation.Element(Vim + "ovfDescriptor"), out var error);
          return new Data("OvfValidateHostResult")
             .Set("error", error == null ? null : new Arr("LocalizedMethodFault", new WireValue[] { error }))
             .Set("supportedDiskProvisioning", new Arr("string", new[] { "monolithicSparse", "monolithicFlat", "thin", "thick" }.Select(WireValue.Str)));
@@ -127,7 +126,7 @@ namespace ViServer
       [Operation("CreateImportSpec")]
       private WireValue CreateImportSpec(Ref self, XElement operation, Session session)
       {
-         var envelope = Envelope((string)operation.Element(Vim + "ovfDescriptor"), out var error);
+         var envelope = OvfEnvelope((string)operation.Element(Vim + "ovfDescriptor"), out var error);
          var datastoreRef = FilterSpec.ParseRef(operation.Element(Vim + "datastore"));
          var datastore = Inventory.Data.Datastores.FirstOrDefault(d => d.Id == datastoreRef?.Value) ?? throw NotFound(datastoreRef);
          ImportPool(FilterSpec.ParseRef(operation.Element(Vim + "resourcePool")));

@@ -37,7 +37,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          return Path.Combine(folder, name + ".ovf");
       }
 
-      /// <summary>The networks, deployment options and properties of an OVF and an OVA appliance; a descriptor path that is not there.</summary>
+      /// <summary>The networks, deployment options and properties of an OVF and an OVA appliance; a path naming two descriptors.</summary>
       [Fact]
       public void OvfConfiguration()
       {
@@ -51,7 +51,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Equal(new[] { "NetworkMapping.VM Network|small|string[\"small\", \"large\"]|app1|vm.ip", "NetworkMapping.VM Network|small|string[\"small\", \"large\"]|app2|vm.ip" },
             ViServerJob.Lines(ps, $"'{ovf}', '{Root}/app2.ova' | % {{ $c = Get-OvfConfiguration -Ovf $_; '{{0}}|{{1}}|{{2}}|{{3}}|{{4}}' -f $c.NetworkMapping.VM_Network.Key, " +
                "$c.DeploymentOption.DefaultValue, $c.DeploymentOption.OvfTypeDescription, $c.vm.hostname.DefaultValue, $c.vm.ip.Key }"));
-         Assert.Contains("does not exist", ViServerJob.Fails(ps, $"Set-Location '{Root}'; Get-OvfConfiguration -Ovf ./none.ovf"));
+         Assert.Contains("Multiple sources", ViServerJob.Fails(ps, $"Set-Location '{Root}'; Get-OvfConfiguration -Ovf ./app*/app*.ovf"));
          ViServerJob.RunScript(ps, "Disconnect-VIServer -Confirm:$false");
       }
 
