@@ -55,7 +55,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          ViServerJob.RunScript(ps, "Disconnect-VIServer -Confirm:$false");
       }
 
-      /// <summary>Import an OVF appliance (its network mapped) and an OVA one on two hosts and datastores: the machines and their disk files; a disk file as the source.</summary>
+      /// <summary>Import an OVF appliance (its network mapped) and an OVA one (into the vApp) on two hosts and datastores: the machines and their disk files; a disk file as the source.</summary>
       [Fact]
       public void ImportVApp()
       {
@@ -69,9 +69,10 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          ViServerJob.RunScript(ps, $"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
          ViServerJob.RunScript(ps, $"$c = Get-OvfConfiguration -Ovf '{ovf}'; $c.NetworkMapping.VM_Network.Value = 'Backend'; " +
             $"Import-VApp -Source '{ovf}' -VMHost (Get-VMHost esx1.lab.local) -Datastore (Get-Datastore shared01) -OvfConfiguration $c; " +
-            $"Import-VApp -Source '{Root}/app2.ova' -VMHost (Get-VMHost esx3.lab.local) -Datastore (Get-Datastore nfs01) -Name app2b");
-         Assert.Equal(new[] { "app1|2|1024|esx1.lab.local|Backend|[shared01] app1/app1.vmdk", "app2b|2|1024|esx3.lab.local|VM Network|[nfs01] app2b/app2b.vmdk" },
+            $"Import-VApp -Source '{Root}/app2.ova' -VMHost (Get-VMHost esx2.lab.local) -Location (Get-VApp Shop) -Datastore (Get-Datastore nfs01) -Name app2b");
+         Assert.Equal(new[] { "app1|2|1024|esx1.lab.local|Backend|[shared01] app1/app1.vmdk", "app2b|2|1024|esx2.lab.local|VM Network|[nfs01] app2b/app2b.vmdk" },
             ViServerJob.Lines(ps, "Get-VM app1, app2b | % { '{0}|{1}|{2}|{3}|{4}|{5}' -f $_.Name, $_.NumCpu, $_.MemoryMB, $_.VMHost, ($_ | Get-NetworkAdapter).NetworkName, ($_ | Get-HardDisk).Filename }"));
+         Assert.Equal(new[] { "shop01", "app2b" }, ViServerJob.Lines(ps, "Get-VApp Shop | Get-VM | % Name"));
          Assert.Equal("disk of app1", File.ReadAllText(Path.Combine(Root, "datastores", "datastore-17", "app1", "app1.vmdk")));
          Assert.Equal("disk of app2", File.ReadAllText(Path.Combine(Root, "datastores", "datastore-18", "app2b", "app2b.vmdk")));
          Assert.Contains("Unsuppored format", ViServerJob.Fails(ps, $"Import-VApp -Source '{Root}/app1/app1-disk1.vmdk' -VMHost (Get-VMHost esx1.lab.local)"));
