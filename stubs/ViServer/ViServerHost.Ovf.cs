@@ -426,7 +426,8 @@ namespace ViServer
          var vms = vapp != null ? Inventory.Data.Vms.Where(v => v.ResourcePool == vapp.Id).ToList() : new List<VmData> { FindVm(self) };
          if (vms.FirstOrDefault(v => v.PowerState != "poweredOff") is VmData running)
          {
-            throw new VimFaultException("InvalidPowerState", "The attempted operation cannot be performed in the current state (Powered on).",
+            throw new VimFaultException("InvalidPowerState", "The attempted operation cannot be performed in the current state ("
+               + (running.PowerState == "suspended" ? "Suspended" : "Powered on") + ").",
                ("requestedState", WireValue.Enum("VirtualMachinePowerState", "poweredOff")),
                ("existingState", WireValue.Enum("VirtualMachinePowerState", running.PowerState)));
          }
