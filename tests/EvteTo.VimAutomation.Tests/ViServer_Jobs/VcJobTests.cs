@@ -75,6 +75,12 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Equal("db01", ViServerJob.Lines(ps, "Get-ChildItem vi:\\DC1\\vm\\Production | ForEach-Object Name").Single());
          Assert.Equal("Cluster01|True", ViServerJob.Lines(ps, "Get-Item vi:\\DC1\\host\\Cluster01 | ForEach-Object { '{0}|{1}' -f $_.Name, $_.DrsEnabled }").Single());
          Assert.False((bool)ViServerJob.RunScript(ps, "Test-Path vi:\\DC1\\NoSuchFolder").Single().BaseObject);
+         // cd into a datacenter's folder, relative dir, Get-Item of a machine and a host, and cd back up
+         Assert.Equal(new[] { "app01", "Production", "Shop", "Templates", "web01" },
+            ViServerJob.Lines(ps, "Set-Location vi:\\DC1; Set-Location vm; Get-ChildItem | Sort-Object Name | ForEach-Object Name"));
+         Assert.Equal("db01|PoweredOn", ViServerJob.Lines(ps, "Get-Item Production\\db01 | ForEach-Object { '{0}|{1}' -f $_.Name, $_.PowerState }").Single());
+         Assert.Equal("esx1.lab.local", ViServerJob.Lines(ps, "Get-Item vi:\\DC1\\host\\Cluster01\\esx1.lab.local | ForEach-Object Name").Single());
+         Assert.Equal(new[] { "datastore", "host", "network", "vm" }, ViServerJob.Lines(ps, "Set-Location ..; Get-ChildItem | Sort-Object Name | ForEach-Object Name"));
       }
 
       /// <summary>Creates a cluster with HA and DRS, changes the first cluster's settings, moves the new one into a folder and removes it.</summary>

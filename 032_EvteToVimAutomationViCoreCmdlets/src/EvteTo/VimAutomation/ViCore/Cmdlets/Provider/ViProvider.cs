@@ -215,9 +215,9 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Provider
         {
             using (new ErrorCallbackScope(_bottomErrorCallback))
             {
-                // Every method normalizes with InventoryViewPath: off Windows PowerShell joins the drive
-                // root and the path with "/" ("\/", "\LastConnectedVCenterServer/"), which the trailing
-                // delimiter it drops makes the root again.
+                // Every method normalizes with InventoryViewPath: off Windows PowerShell gives paths with
+                // "/" ("/", "/LastConnectedVCenterServer/"), which Normalize turns back into "\" and
+                // "\LastConnectedVCenterServer".
                 path = InventoryViewPath.Normalize(path);
                 List<KeyValuePair<string, VIObjectCoreInterop>> children = DriveRegistry.InventoryDrives.GetDriveByPath(path).GetChildItems(path, recurse, false);
                 foreach (KeyValuePair<string, VIObjectCoreInterop> child in children)

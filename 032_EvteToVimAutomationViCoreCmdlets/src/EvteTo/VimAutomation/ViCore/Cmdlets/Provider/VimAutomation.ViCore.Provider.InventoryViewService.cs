@@ -69,8 +69,8 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Provider
                // for every later token because null is not a container.
                if (mo is VIContainerInterop)
                {
-                  // Null when no child matches the name exactly by case, and also when the match
-                  // is not a container, so a path ending on a leaf object resolves to null.
+                  // Null when no child matches the name exactly by case; a leaf object (a VM, a
+                  // host) is returned too, and a later token under it resolves to null.
                   nextContainer = GetMatchingChild(mo, splitSrcPath[i]);
 
                }
@@ -194,18 +194,17 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Provider
       }
 
       //Filters the list of inventory items by name by applying a case sensitive compare
-      private static VIContainerInterop ApplyCaseSensitiveNameFilter(List<VIObjectInterop> itemList, string itemName)
+      private static VIObjectInterop ApplyCaseSensitiveNameFilter(List<VIObjectInterop> itemList, string itemName)
       {
-         VIContainerInterop foundItem = null;
+         VIObjectInterop foundItem = null;
          if (itemList.Count > 0)
          {
             foreach (var item in itemList)
             {
-               // The first exact-case match that is a container wins. A leaf with the same name is
-               // skipped rather than returned.
-               if (item.Name.Equals(itemName) && item is VIContainerInterop)
+               // The first exact-case match wins, a container or a leaf.
+               if (item.Name.Equals(itemName))
                {
-                  foundItem = (VIContainerInterop)item;
+                  foundItem = item;
                   break;
                }
             }

@@ -132,10 +132,10 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Provider
         /// </summary>
         protected bool IsDrivePath(string path, PSDriveInfo driveInfo)
         {
-            // a root drive's path comes as "\/" where PowerShell runs on Unix
+            // a root drive's path comes as "/" where PowerShell runs on Unix
             path = NormalizePath(path);
             return (driveInfo != null) ? 
-                path.Equals(driveInfo.Root) || path.TrimEnd(VimProviderPath.PathDelimiter).Equals(driveInfo.Root.TrimEnd(VimProviderPath.PathDelimiter)) :
+                path.Equals(NormalizePath(driveInfo.Root)) || path.TrimEnd(VimProviderPath.PathDelimiter).Equals(NormalizePath(driveInfo.Root).TrimEnd(VimProviderPath.PathDelimiter)) :
                 path.Equals(VimProviderPath.Root) || path.Equals(VimProviderPath.LastConnectedVIServerRoot, StringComparison.OrdinalIgnoreCase);
         }
         /// <summary>
@@ -167,7 +167,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Provider
                 {
                     // The trailing delimiter is trimmed so that a root stored with or without one
                     // gives the same prefix test.
-                    string drivePath = driveInfo.Root.TrimEnd(VimProviderPath.PathDelimiter);
+                    string drivePath = NormalizePath(driveInfo.Root).TrimEnd(VimProviderPath.PathDelimiter);
                     isValid = path.Equals(drivePath, StringComparison.OrdinalIgnoreCase) ||
                                 path.StartsWith(drivePath + VimProviderPath.PathDelimiter);
                 }

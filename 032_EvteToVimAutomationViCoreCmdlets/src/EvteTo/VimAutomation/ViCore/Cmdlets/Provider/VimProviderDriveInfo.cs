@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Management.Automation;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Util10;
@@ -13,13 +14,19 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Provider
     public class VimProviderDriveInfo : PSDriveInfo
     {
         /// <summary>
-        /// Passes all arguments straight to PSDriveInfo; the members below throw unless a derived
-        /// drive overrides them.
+        /// Passes all arguments to PSDriveInfo, the root with the platform's separator (PowerShell
+        /// off Windows takes a root starting with "\" for one on the file system drive); the members
+        /// below throw unless a derived drive overrides them.
         /// </summary>
         public VimProviderDriveInfo(string name, ProviderInfo provider, string root, string description, PSCredential credential) :
-            base(name, provider, root, description, credential)
+            base(name, provider, root.Replace(VimProviderPath.PathDelimiter, Path.DirectorySeparatorChar), description, credential)
         {
         }
+
+        /// <summary>
+        /// The root in the provider's own syntax (see VimProviderPath).
+        /// </summary>
+        public new string Root => base.Root.Replace(VimProviderPath.AlternatePathDelimiter, VimProviderPath.PathDelimiter);
         public virtual VIObjectCoreInterop GetItem(string path)
         {
             throw new NotImplementedException();
