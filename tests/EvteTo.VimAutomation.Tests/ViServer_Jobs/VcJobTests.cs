@@ -48,7 +48,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Single(ViServerJob.Lines(ps, "Get-Inventory -Name nothing-such -ErrorAction SilentlyContinue; $Error[0].ToString()"), e => e.Contains("nothing-such"));
       }
 
-      /// <summary>The vi: and vis: drives list the VC's root, a datacenter's folders, the cluster's hosts and root pool and a folder's machines.</summary>
+      /// <summary>The vi: and vis: drives list the VC's root, a datacenter's folders, the cluster's hosts and root pool and a folder's machines; cd, relative paths, Get-Item of a machine and a host, Move-Item and Rename-Item.</summary>
       [Fact]
       public void InventoryDrives()
       {
@@ -81,6 +81,8 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Equal("db01|PoweredOn", ViServerJob.Lines(ps, "Get-Item Production\\db01 | ForEach-Object { '{0}|{1}' -f $_.Name, $_.PowerState }").Single());
          Assert.Equal("esx1.lab.local", ViServerJob.Lines(ps, "Get-Item vi:\\DC1\\host\\Cluster01\\esx1.lab.local | ForEach-Object Name").Single());
          Assert.Equal(new[] { "datastore", "host", "network", "vm" }, ViServerJob.Lines(ps, "Set-Location ..; Get-ChildItem | Sort-Object Name | ForEach-Object Name"));
+         Assert.Equal(new[] { "db01", "web01" }, ViServerJob.Lines(ps, "Move-Item vm\\web01 vm\\Production; Get-ChildItem vm\\Production | Sort-Object Name | ForEach-Object Name"));
+         Assert.Equal("Templates2", ViServerJob.Lines(ps, "Rename-Item vm\\Templates Templates2; Get-Folder Templates* | ForEach-Object Name").Single());
       }
 
       /// <summary>Creates a cluster with HA and DRS, changes the first cluster's settings, moves the new one into a folder and removes it.</summary>

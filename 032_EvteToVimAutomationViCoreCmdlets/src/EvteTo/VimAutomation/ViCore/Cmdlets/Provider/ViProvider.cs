@@ -347,9 +347,8 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Provider
         {
             using (new ErrorCallbackScope(_bottomErrorCallback))
             {
-                // The path is passed on without normalization, and newName is a bare name, not a
-                // path.
-                InventoryViewService.RenameItem(path, newName);
+                // newName is a bare name, not a path.
+                InventoryViewService.RenameItem(InventoryViewPath.Normalize(path), newName);
             }
         }
 
@@ -420,7 +419,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Provider
         protected override void MoveItem(string path, string destination)
         {
             // Unlike the other overrides, this call runs outside an error callback scope.
-            InventoryViewService.MoveItem(path, destination);
+            InventoryViewService.MoveItem(InventoryViewPath.Normalize(path), InventoryViewPath.Normalize(destination));
         }
     }
 }
