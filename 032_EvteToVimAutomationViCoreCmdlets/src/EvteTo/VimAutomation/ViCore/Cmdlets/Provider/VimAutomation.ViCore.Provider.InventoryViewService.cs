@@ -462,7 +462,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Provider
             throw ExceptionHelper.CreateClientSideException(
                "Core_Provider_InventoryViewService_GetMoveDestinationList_EmptyDestination",
                Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidArgument,
-               destination, null, typeof(PathException), ResourceHelper.ResourceService);
+               destination, null, typeof(PathException), ResourceHelper.ResourceService, null, destination);
          }
 
          return moveTarget;
