@@ -48,7 +48,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Single(ViServerJob.Lines(ps, "Get-Inventory -Name nothing-such -ErrorAction SilentlyContinue; $Error[0].ToString()"), e => e.Contains("nothing-such"));
       }
 
-      /// <summary>The vi: and vis: drives list the VC's root, a datacenter's folders, the cluster's hosts and root pool and a folder's machines.</summary>
+      /// <summary>The vi: and vis: drives list the VC's root, a datacenter's folders, the cluster's hosts and root pool and a folder's machines; cd, relative paths, Get-Item of a machine and a host, Move-Item and Rename-Item.</summary>
       [Fact]
       public void InventoryDrives()
       {
@@ -75,6 +75,14 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Equal("db01", ViServerJob.Lines(ps, "Get-ChildItem vi:\\DC1\\vm\\Production | ForEach-Object Name").Single());
          Assert.Equal("Cluster01|True", ViServerJob.Lines(ps, "Get-Item vi:\\DC1\\host\\Cluster01 | ForEach-Object { '{0}|{1}' -f $_.Name, $_.DrsEnabled }").Single());
          Assert.False((bool)ViServerJob.RunScript(ps, "Test-Path vi:\\DC1\\NoSuchFolder").Single().BaseObject);
+         // cd into a datacenter's folder, relative dir, Get-Item of a machine and a host, and cd back up
+         Assert.Equal(new[] { "app01", "Production", "Shop", "Templates", "web01" },
+            ViServerJob.Lines(ps, "Set-Location vi:\\DC1; Set-Location vm; Get-ChildItem | Sort-Object Name | ForEach-Object Name"));
+         Assert.Equal("db01|PoweredOn", ViServerJob.Lines(ps, "Get-Item Production\\db01 | ForEach-Object { '{0}|{1}' -f $_.Name, $_.PowerState }").Single());
+         Assert.Equal("esx1.lab.local", ViServerJob.Lines(ps, "Get-Item vi:\\DC1\\host\\Cluster01\\esx1.lab.local | ForEach-Object Name").Single());
+         Assert.Equal(new[] { "datastore", "host", "network", "vm" }, ViServerJob.Lines(ps, "Set-Location ..; Get-ChildItem | Sort-Object Name | ForEach-Object Name"));
+         Assert.Equal(new[] { "db01", "web01" }, ViServerJob.Lines(ps, "Move-Item vm\\web01 vm\\Production; Get-ChildItem vm\\Production | Sort-Object Name | ForEach-Object Name"));
+         Assert.Equal("Templates2", ViServerJob.Lines(ps, "Rename-Item vm\\Templates Templates2; Get-Folder Templates* | ForEach-Object Name").Single());
       }
 
       /// <summary>Creates a cluster with HA and DRS, changes the first cluster's settings, moves the new one into a folder and removes it.</summary>
