@@ -166,6 +166,7 @@ namespace ViServer
                return (null, null);
             }
             var settings = new JsonObject(spec.Where(m => !m.Key.EndsWith("Spec")).Select(m => KeyValuePair.Create(m.Key, m.Value?.DeepClone())));
+            MergeClusterOptions(config, settings, operation.Element(Vim + "spec"));
             MergeSpec(config, settings);
             ApplyClusterSpecs(compute, operation.Element(Vim + "spec"));
             return (null, null);

@@ -56,6 +56,22 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Run("Disconnect-VIServer -Confirm:$false");
       }
 
+      /// <summary>The cluster's HA and DRS settings read, made, changed and removed; a new one without its type.</summary>
+      [Fact]
+      public void AdvancedSettingsOfACluster()
+      {
+         using var ps = Connect("vc.json", out var server);
+         using var _ = server;
+         PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
+
+         Run("$c = Get-Inventory -Name Cluster01; New-AdvancedSetting -Entity $c -Name das.isolationaddress1 -Value 10.0.0.1 -Type ClusterHA -Confirm:$false; New-AdvancedSetting -Entity $c -Name MaxVmsPerHost -Value 20 -Type ClusterDRS -Confirm:$false");
+         Run("Get-AdvancedSetting -Entity $c -Name das.isolationaddress0 | Set-AdvancedSetting -Value 192.168.9.9 -Confirm:$false; Get-AdvancedSetting -Entity $c -Name MinGoodness | Remove-AdvancedSetting -Confirm:$false");
+         Assert.Equal(new[] { "das.isolationaddress0|192.168.9.9|ClusterHA", "das.usedefaultisolationaddress|false|ClusterHA", "das.isolationaddress1|10.0.0.1|ClusterHA", "MaxVmsPerHost|20|ClusterDRS" },
+            ViServerJob.Lines(Run("Get-AdvancedSetting -Entity $c | % { '{0}|{1}|{2}' -f $_.Name, $_.Value, $_.Type }")));
+         Assert.Equal("Type not specified for cluster (New-AdvancedSetting).", Run("try { New-AdvancedSetting -Entity $c -Name das.x -Value 1 -Confirm:$false -ErrorAction Stop } catch { $_.Exception.Message }").Single().ToString());
+         Run("Disconnect-VIServer -Confirm:$false");
+      }
+
       /// <summary>Both hosts' PCI devices (all, by class, by name) and time zones, one set as the host's; a zone no host offers.</summary>
       [Fact]
       public void PciDevicesAndTimeZones()
