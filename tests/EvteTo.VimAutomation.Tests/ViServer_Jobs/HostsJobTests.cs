@@ -72,6 +72,31 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Run("Disconnect-VIServer -Confirm:$false");
       }
 
+      /// <summary>The VC's hosts assigned a license it holds, and a key it does not hold; the standalone host's license set and removed; no change asked.</summary>
+      [Fact]
+      public void LicenseKeys()
+      {
+         using (var ps = Connect("vc.json", out var server))
+         using (server)
+         {
+            PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
+            Run("Get-VMHost esx1.lab.local, esx3.lab.local | Set-VMHost -LicenseKey 5N0QH-2L1E6-M9K3T-0B7J4-2FE6P -Confirm:$false");
+            Assert.Equal(new[] { "esx1.lab.local|5N0QH-2L1E6-M9K3T-0B7J4-2FE6P", "esx2.lab.local|4H2PK-8W1D3-N8J9R-0A3H2-1CD4M", "esx3.lab.local|5N0QH-2L1E6-M9K3T-0B7J4-2FE6P" },
+               ViServerJob.Lines(Run("Get-VMHost | Sort-Object Name | % { '{0}|{1}' -f $_.Name, $_.LicenseKey }")));
+            Assert.Equal("The license key 'AAAAA-BBBBB-CCCCC-DDDDD-EEEEE' is not valid.", Run("try { Get-VMHost esx2.lab.local | Set-VMHost -LicenseKey AAAAA-BBBBB-CCCCC-DDDDD-EEEEE -Confirm:$false -ErrorAction Stop } catch { $_.Exception.Message }").Single().ToString());
+            Run("Disconnect-VIServer -Confirm:$false");
+         }
+         using (var ps = Connect("inventory.json", out var server))
+         using (server)
+         {
+            PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
+            Assert.Equal("4H2PK-8W1D3-N8J9R-0A3H2-1CD4M", Run("Set-VMHost -VMHost $h -LicenseKey 4H2PK-8W1D3-N8J9R-0A3H2-1CD4M -Confirm:$false | % LicenseKey").Single().ToString());
+            Assert.Equal("00000-00000-00000-00000-00000", Run("Set-VMHost -VMHost $h -LicenseKey $null -Confirm:$false | % LicenseKey").Single().ToString());
+            Assert.Equal("Parameters not specified (Set-VMHost).", Run("try { Set-VMHost -VMHost $h -Confirm:$false -ErrorAction Stop } catch { $_.Exception.Message }").Single().ToString());
+            Run("Disconnect-VIServer -Confirm:$false");
+         }
+      }
+
       /// <summary>Both hosts' PCI devices (all, by class, by name) and time zones, one set as the host's; a zone no host offers.</summary>
       [Fact]
       public void PciDevicesAndTimeZones()
