@@ -191,6 +191,36 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Run("Disconnect-VIServer -Confirm:$false");
       }
 
+      /// <summary>A depot copied to the datastore installed on both hosts in maintenance mode (one bulletin new to the second); a location that is no depot.</summary>
+      [Fact]
+      public void InstallPatchesFromTheDatastore()
+      {
+         var (inventory, server, ps) = ViServerJob.Start();
+         using var _ = server;
+         using var __ = ps;
+         inventory.Data.DatastoreFiles = System.IO.Path.Combine(Root, "datastores");
+         var depot = System.IO.Path.Combine(Root, "depot");
+         System.IO.Directory.CreateDirectory(System.IO.Path.Combine(depot, "vib"));
+         System.IO.File.WriteAllText(System.IO.Path.Combine(depot, "vib", "nvme.vib"), "nvme");
+         using (var zip = System.IO.Compression.ZipFile.Open(System.IO.Path.Combine(depot, "depot.zip"), System.IO.Compression.ZipArchiveMode.Create))
+         using (var metadata = new System.IO.StreamWriter(zip.CreateEntry("evteto.xml").Open()))
+         {
+            metadata.Write("<metadata><bulletin><id>HOST803-202405001</id><summary>Updates the storage driver</summary><rebootRequired>true</rebootRequired>" +
+               "<vibList><vib><vibID>nvme</vibID><vibFile><relativePath>vib/nvme.vib</relativePath></vibFile></vib></vibList></bulletin>" +
+               "<bulletin><id>HOST803-202403002</id><summary>Updates the network driver</summary></bulletin></metadata>");
+         }
+         PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
+
+         Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p; New-PSDrive -Name d1 -PSProvider VimDatastore -Root \\ -Location (Get-Datastore datastore1)");
+         Run($"New-Item d1:\\depot -ItemType Directory; Copy-DatastoreItem -Item '{depot}/*' -Destination d1:\\depot\\ -Recurse");
+         Run("Get-VM | ? PowerState -eq PoweredOn | Stop-VM -Confirm:$false; Get-VMHost | Set-VMHost -State Maintenance -Confirm:$false");
+         Assert.Equal(new[] { "HostSystem-ha-host|HOST803-202405001|True|True", "HostSystem-ha-host|HOST803-202403002|False|False", "HostSystem-host-2|HOST803-202405001|True|True", "HostSystem-host-2|HOST803-202403002|True|False" },
+            ViServerJob.Lines(Run("Get-VMHost | Install-VMHostPatch -HostPath /vmfs/volumes/datastore1/depot/depot.zip -Confirm:$false | % { '{0}|{1}|{2}|{3}' -f $_.VMHostId, $_.Id, $_.IsApplicable, $_.NeedsRestart }")));
+         Assert.Equal(new[] { "HOST803-202401001", "HOST803-202405001", "HOST803-202403002" }, ViServerJob.Lines(Run("Get-VMHost -Id HostSystem-host-2 | Get-VMHostPatch 3> $null | % Id")));
+         Assert.Equal("Invalid location.", Run("try { Get-VMHost -Id HostSystem-host-2 | Install-VMHostPatch -HostPath /vmfs/volumes/datastore1/depot/readme.txt -Confirm:$false -ErrorAction Stop } catch { $_.Exception.Message }").Single().ToString());
+         Run("Disconnect-VIServer -Confirm:$false");
+      }
+
       /// <summary>Both hosts' installed bulletins; a host that is not there.</summary>
       [Fact]
       public void Patches()
