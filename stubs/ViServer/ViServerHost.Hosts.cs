@@ -324,7 +324,8 @@ namespace ViServer
             case "BackupFirmwareConfiguration":
                return WireValue.Str("http://*:" + Port + "/firmware/" + host.Id + "/configBundle-" + host.Name + ".tgz");
             case "QueryFirmwareConfigUploadURL":
-               return WireValue.Str("http://*:" + Port + "/firmware/" + host.Id + "/upload");
+               // the https side when it runs (ViServerHost.Tls.cs): a client uploads by https
+               return WireValue.Str((TlsPort > 0 ? "https://*:" + TlsPort : "http://*:" + Port) + "/firmware/" + host.Id + "/upload");
          }
          if (!host.InMaintenanceMode)
          {
@@ -347,6 +348,11 @@ namespace ViServer
       private void DownloadFirmwareBundle(System.Net.HttpListenerContext context)
       {
          var parts = context.Request.Url.AbsolutePath.Split('/');
+         if (context.Request.HttpMethod == "PUT")
+         {
+            UploadFirmwareBundle(context, parts);
+            return;
+         }
          var output = new System.IO.MemoryStream();
          lock (Inventory.Lock)
          {
@@ -371,6 +377,64 @@ namespace ViServer
          context.Response.ContentLength64 = bytes.Length;
          context.Response.OutputStream.Write(bytes, 0, bytes.Length);
          context.Response.Close();
+      }
+
+      /// <summary>A configuration bundle put at a host's upload place, kept (base64) as its firmware system's "_uploaded".</summary>
+      private void UploadFirmwareBundle(System.Net.HttpListenerContext context, string[] parts)
+      {
+         var body = new System.IO.MemoryStream();
+         context.Request.InputStream.CopyTo(body);
+         lock (Inventory.Lock)
+         {
+            var firmware = parts.Length == 4 && parts[3] == "upload" ? Inventory.Object(new Ref("HostFirmwareSystem", "firmwareSystem-" + parts[2])) : null;
+            if (firmware == null)
+            {
+               Reply(context, 404, "text/plain", "No upload place at " + context.Request.Url.AbsolutePath);
+               return;
+            }
+            firmware["_uploaded"] = System.Convert.ToBase64String(body.ToArray());
+         }
+         Reply(context, 200, "text/plain", "");
+      }
+
+      /// <summary>
+      /// Restores a host in maintenance mode from the bundle uploaded last: its objects take the bundle's state. A bundle
+      /// made on another host is refused unless forced (then its objects are taken as this host's).
+      /// </summary>
+      [Operation("RestoreFirmwareConfiguration")]
+      private WireValue RestoreFirmwareConfiguration(Ref self, XElement operation, Session session)
+      {
+         var host = FirmwareHost(self);
+         if (!host.InMaintenanceMode)
+         {
+            throw new VimFaultException("InvalidState", "The operation is not allowed in the current state: the host is not in maintenance mode.");
+         }
+         JsonObject state;
+         try
+         {
+            using var tar = new System.Formats.Tar.TarReader(new System.IO.Compression.GZipStream(
+               new System.IO.MemoryStream(System.Convert.FromBase64String((string)Inventory.Object(self)["_uploaded"] ?? "")), System.IO.Compression.CompressionMode.Decompress));
+            System.Formats.Tar.TarEntry entry;
+            while ((entry = tar.GetNextEntry()) != null && entry.Name != "state.json")
+            {
+            }
+            state = JsonNode.Parse(entry.DataStream) as JsonObject;
+         }
+         catch (System.Exception e) when (e is System.IO.InvalidDataException || e is System.IO.EndOfStreamException || e is System.NullReferenceException || e is System.Text.Json.JsonException)
+         {
+            throw new VimFaultException("FileFault", "No valid configuration bundle was uploaded to the host.", ("file", WireValue.Str("configBundle.tgz")));
+         }
+         var from = state.Select(o => System.Text.RegularExpressions.Regex.Match(o.Key, @"^[^:]+:(?:.*-)?(host-\d+|ha-host)$").Groups[1].Value).FirstOrDefault(id => id != "");
+         if (from != null && from != host.Id && (bool?)operation.Element(Vim + "force") != true)
+         {
+            throw new VimFaultException("MismatchedBundle", "The bundle was made on another host (" + from + ").",
+               ("bundleUuid", WireValue.Str(from)), ("hostUuid", WireValue.Str(host.Id)), ("bundleBuildNumber", WireValue.Int(0)), ("hostBuildNumber", WireValue.Int(0)));
+         }
+         foreach (var o in state)
+         {
+            Inventory.Data.Objects[from == null ? o.Key : o.Key.Substring(0, o.Key.Length - from.Length) + host.Id] = (JsonObject)o.Value.DeepClone();
+         }
+         return null;
       }
 
       // ---- patches -------------------------------------------------------------------------------

@@ -81,6 +81,7 @@ namespace ViServer
          {
             listener.Close();
          }
+         _tls?.Stop();
       }
 
       public void Dispose()

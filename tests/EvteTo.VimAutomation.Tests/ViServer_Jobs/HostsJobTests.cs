@@ -191,6 +191,28 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Run("Disconnect-VIServer -Confirm:$false");
       }
 
+      /// <summary>Both hosts restored from their own bundles (uploaded by https), one refused another host's bundle; a bundle file that is not there.</summary>
+      [Fact]
+      public void FirmwareRestore()
+      {
+         using var ps = Connect("inventory.json", out var server);
+         using var _ = server;
+         server.StartTls(0);
+         PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
+         var folder = System.IO.Path.Combine(Root, "bundles");
+
+         Run($"$h2 = Get-VMHost -Id HostSystem-host-2; New-Item -ItemType Directory '{folder}/1', '{folder}/2' | Out-Null");
+         Run($"Get-VMHostFirmware -VMHost $h -BackupConfiguration -DestinationPath '{folder}/1'; Get-VMHostFirmware -VMHost $h2 -BackupConfiguration -DestinationPath '{folder}/2'");
+         Run("Get-AdvancedSetting -Entity $h, $h2 -Name Mem.ShareScanGHz | Set-AdvancedSetting -Value 9 -Confirm:$false; Get-VM | ? PowerState -eq PoweredOn | Stop-VM -Confirm:$false; $h, $h2 | Set-VMHost -State Maintenance -Confirm:$false");
+         Run($"Set-VMHostFirmware -VMHost $h2 -Restore -SourcePath '{folder}/2' -HostUser root -HostPassword pw -Confirm:$false");
+         Assert.Equal("The bundle was made on another host (host-2).", ViServerJob.Fails(ps, $"Set-VMHostFirmware -VMHost $h -Restore -SourcePath '{folder}/2' -HostUser root -HostPassword pw -Confirm:$false"));
+         Assert.Equal(new[] { "9", "4" }, ViServerJob.Lines(Run("Get-AdvancedSetting -Entity $h, $h2 -Name Mem.ShareScanGHz | % Value")));
+         Run($"Set-VMHostFirmware -VMHost $h -Restore -SourcePath '{folder}/1' -HostUser root -HostPassword pw -Confirm:$false");
+         Assert.Equal(new[] { "4", "4" }, ViServerJob.Lines(Run("Get-AdvancedSetting -Entity $h, $h2 -Name Mem.ShareScanGHz | % Value")));
+         Assert.Equal($"File not found (Set-VMHostFirmware): '{folder}/3'.", ViServerJob.Fails(ps, $"Set-VMHostFirmware -VMHost $h -Restore -SourcePath '{folder}/3' -HostUser root -HostPassword pw -Confirm:$false"));
+         Run("Disconnect-VIServer -Confirm:$false");
+      }
+
       /// <summary>A depot copied to the datastore installed on both hosts in maintenance mode (one bulletin new to the second); a location that is no depot.</summary>
       [Fact]
       public void InstallPatchesFromTheDatastore()
