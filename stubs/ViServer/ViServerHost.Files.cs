@@ -204,13 +204,22 @@ namespace ViServer
          var cookie = request.Cookies[SessionCookieName];
          lock (_sessions)
          {
-            if (cookie == null || !_sessions.ContainsKey(cookie.Value.Trim('"')))
+            if ((cookie == null || !_sessions.ContainsKey(cookie.Value.Trim('"'))) && !BasicLogin(request))
             {
                Reply(context, 401, "text/plain", "Unauthorized");
                return;
             }
          }
          var relative = HttpUtility.UrlDecode(request.Url.AbsolutePath.Substring("/folder".Length).TrimStart('/'));
+         if (request.QueryString["dsName"] == null && relative == "")
+         {
+            // the datacenter's page: its datastores
+            lock (Inventory.Lock)
+            {
+               Reply(context, 200, "text/plain", string.Join("\n", Inventory.Data.Datastores.Select(d => d.Name)));
+            }
+            return;
+         }
          string path;
          lock (Inventory.Lock)
          {

@@ -1,6 +1,7 @@
 // Stands in for the VI server's SOAP endpoint (/sdk, urn:vim25): a host's patch manager scanning and installing the
 // bulletins of depots (a zip holding the metadata file evteto.xml, its vibs in the folder beside it) that a host path
-// names: a datastore's files (/vmfs/volumes/{datastore name or id}/...) or the files uploaded to the host's /tmp.
+// names: a datastore's files (/vmfs/volumes/{datastore name or id}/...) or the files uploaded (PUT, signed in with
+// the host's user and password) to the host's /tmp.
 // An installed bulletin joins the patch manager's "_installed" (read by QueryHostPatch_Task, ViServerHost.Hosts.cs).
 using System.Collections.Generic;
 using System.IO;
@@ -23,7 +24,42 @@ namespace ViServer
             return datastore == null ? null : Path.Combine(FilesRoot, datastore.Id, match.Groups[2].Value);
          }
          match = Regex.Match(hostPath ?? "", @"^/tmp/(.+)$");
-         return match.Success ? Path.Combine(FilesRoot, "tmp-" + host.Id, match.Groups[1].Value) : null;
+         return match.Success ? Path.Combine(FilesRoot, "tmp", match.Groups[1].Value.TrimStart('/')) : null;
+      }
+
+      /// <summary>Whether the request signs in with the data's user and password (basic authentication), as a client does on a host's own pages.</summary>
+      private bool BasicLogin(System.Net.HttpListenerRequest request)
+      {
+         var header = request.Headers["Authorization"] ?? "";
+         if (!header.StartsWith("Basic "))
+         {
+            return false;
+         }
+         var pair = System.Text.Encoding.UTF8.GetString(System.Convert.FromBase64String(header.Substring(6).Trim()));
+         return pair == Inventory.Data.User + ":" + Inventory.Data.Password;
+      }
+
+      /// <summary>Files put in the host's /tmp (a patch depot uploaded before its install), by a client signed in with the host's user and password.</summary>
+      [HttpPath("/tmp/")]
+      private void HostTemporaryFile(System.Net.HttpListenerContext context)
+      {
+         if (!BasicLogin(context.Request) || context.Request.HttpMethod != "PUT")
+         {
+            Reply(context, BasicLogin(context.Request) ? 405 : 401, "text/plain", BasicLogin(context.Request) ? "Only PUT" : "Unauthorized");
+            return;
+         }
+         var path = Path.GetFullPath(Path.Combine(FilesRoot, "tmp", System.Web.HttpUtility.UrlDecode(context.Request.Url.AbsolutePath.Substring("/tmp/".Length)).TrimStart('/')));
+         if (!path.StartsWith(Path.GetFullPath(Path.Combine(FilesRoot, "tmp"))))
+         {
+            Reply(context, 403, "text/plain", "Forbidden");
+            return;
+         }
+         Directory.CreateDirectory(Path.GetDirectoryName(path));
+         using (var file = File.Create(path))
+         {
+            context.Request.InputStream.CopyTo(file);
+         }
+         Reply(context, 201, "text/plain", "");
       }
 
       /// <summary>The bulletins of the depot at the host path, or null with the reason when it cannot be read or a vib it lists is missing.</summary>

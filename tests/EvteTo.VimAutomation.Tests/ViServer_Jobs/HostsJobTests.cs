@@ -243,6 +243,37 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Run("Disconnect-VIServer -Confirm:$false");
       }
 
+      /// <summary>
+      /// A local depot folder uploaded to both hosts' /tmp (the client puts it at the hosts' https port, 443: the stand-in's
+      /// https side there) and installed; a depot that is not there.
+      /// </summary>
+      [Fact]
+      public void InstallPatchesFromALocalDepot()
+      {
+         var (inventory, server, ps) = ViServerJob.Start();
+         using var _ = server;
+         using var __ = ps;
+         server.StartTls(443);
+         inventory.Data.DatastoreFiles = System.IO.Path.Combine(Root, "datastores");
+         var depot = System.IO.Path.Combine(Root, "depot");
+         System.IO.Directory.CreateDirectory(System.IO.Path.Combine(depot, "vib"));
+         System.IO.File.WriteAllText(System.IO.Path.Combine(depot, "vib", "nvme.vib"), "nvme");
+         using (var zip = System.IO.Compression.ZipFile.Open(System.IO.Path.Combine(depot, "depot.zip"), System.IO.Compression.ZipArchiveMode.Create))
+         using (var metadata = new System.IO.StreamWriter(zip.CreateEntry("evteto.xml").Open()))
+         {
+            metadata.Write("<metadata><bulletin><id>HOST803-202405001</id><summary>Updates the storage driver</summary>" +
+               "<vibList><vib><vibID>nvme</vibID><vibFile><relativePath>vib/nvme.vib</relativePath></vibFile></vib></vibList></bulletin></metadata>");
+         }
+         PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
+
+         Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p; Get-VM | ? PowerState -eq PoweredOn | Stop-VM -Confirm:$false; Get-VMHost | Set-VMHost -State Maintenance -Confirm:$false");
+         Assert.Equal(new[] { "HostSystem-ha-host|HOST803-202405001|True", "HostSystem-host-2|HOST803-202405001|True" },
+            ViServerJob.Lines(Run($"Get-VMHost | Install-VMHostPatch -LocalPath '{depot}/depot.zip' -HostUsername u -HostPassword p -Confirm:$false | % {{ '{{0}}|{{1}}|{{2}}' -f $_.VMHostId, $_.Id, $_.IsInstalled }}")));
+         Assert.Equal(new[] { "HOST803-202401001", "HOST803-202405001" }, ViServerJob.Lines(Run("Get-VMHost -Id HostSystem-host-2 | Get-VMHostPatch 3> $null | % Id")));
+         Assert.StartsWith($"Non existing path (Install-VMHostPatch): '{depot}/none.zip'.", ViServerJob.Fails(ps, $"Get-VMHost -Id HostSystem-host-2 | Install-VMHostPatch -LocalPath '{depot}/none.zip' -HostUsername u -HostPassword p -Confirm:$false"));
+         Run("Disconnect-VIServer -Confirm:$false");
+      }
+
       /// <summary>Both hosts' installed bulletins; a host that is not there.</summary>
       [Fact]
       public void Patches()

@@ -485,7 +485,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
         {
             // Each call returns a new folder path ending in a separator. Callers rely on that
             // trailing separator when concatenating file names onto it.
-            return string.Format("{0}patch-{1}\\", Path.GetTempPath(), Guid.NewGuid());
+            return string.Format("{0}patch-{1}{2}", Path.GetTempPath(), Guid.NewGuid(), Path.DirectorySeparatorChar);
         }
 
         private static string GetHostTempNewFolderLocation(VMHostInterop host)
