@@ -15,7 +15,7 @@ namespace ViServer
    public sealed partial class ViServerHost
    {
       /// <summary>The local file of a host path (a datastore's file or one uploaded to the host's /tmp), or null.</summary>
-      private string HostFile(HostData host, string hostPath)
+      private string HostFile(string hostPath)
       {
          var match = Regex.Match(hostPath ?? "", @"^/vmfs/volumes/([^/]+)/(.+)$");
          if (match.Success)
@@ -63,10 +63,10 @@ namespace ViServer
       }
 
       /// <summary>The bulletins of the depot at the host path, or null with the reason when it cannot be read or a vib it lists is missing.</summary>
-      private List<XElement> DepotBulletins(HostData host, string hostPath, out string problem)
+      private List<XElement> DepotBulletins(string hostPath, out string problem)
       {
          problem = null;
-         var file = HostFile(host, hostPath);
+         var file = HostFile(hostPath);
          if (file == null || !File.Exists(file))
          {
             problem = "Could not download from depot at " + hostPath + ": the file does not exist.";
@@ -112,7 +112,7 @@ namespace ViServer
          string problem = null;
          foreach (var url in operation.Elements(Vim + "metaUrls").Select(e => e.Value))
          {
-            bulletins.AddRange(DepotBulletins(host, url, out problem) ?? new List<XElement>());
+            bulletins.AddRange(DepotBulletins(url, out problem) ?? new List<XElement>());
             if (problem != null)
             {
                break;
