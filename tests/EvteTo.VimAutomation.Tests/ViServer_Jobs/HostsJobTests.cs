@@ -56,6 +56,47 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Run("Disconnect-VIServer -Confirm:$false");
       }
 
+      /// <summary>The cluster's HA and DRS settings read, made, changed and removed; a new one without its type.</summary>
+      [Fact]
+      public void AdvancedSettingsOfACluster()
+      {
+         using var ps = Connect("vc.json", out var server);
+         using var _ = server;
+         PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
+
+         Run("$c = Get-Inventory -Name Cluster01; New-AdvancedSetting -Entity $c -Name das.isolationaddress1 -Value 10.0.0.1 -Type ClusterHA -Confirm:$false; New-AdvancedSetting -Entity $c -Name MaxVmsPerHost -Value 20 -Type ClusterDRS -Confirm:$false");
+         Run("Get-AdvancedSetting -Entity $c -Name das.isolationaddress0 | Set-AdvancedSetting -Value 192.168.9.9 -Confirm:$false; Get-AdvancedSetting -Entity $c -Name MinGoodness | Remove-AdvancedSetting -Confirm:$false");
+         Assert.Equal(new[] { "das.isolationaddress0|192.168.9.9|ClusterHA", "das.usedefaultisolationaddress|false|ClusterHA", "das.isolationaddress1|10.0.0.1|ClusterHA", "MaxVmsPerHost|20|ClusterDRS" },
+            ViServerJob.Lines(Run("Get-AdvancedSetting -Entity $c | % { '{0}|{1}|{2}' -f $_.Name, $_.Value, $_.Type }")));
+         Assert.Equal("Type not specified for cluster (New-AdvancedSetting).", Run("try { New-AdvancedSetting -Entity $c -Name das.x -Value 1 -Confirm:$false -ErrorAction Stop } catch { $_.Exception.Message }").Single().ToString());
+         Run("Disconnect-VIServer -Confirm:$false");
+      }
+
+      /// <summary>The VC's hosts assigned a license it holds, and a key it does not hold; the standalone host's license set and removed; no change asked.</summary>
+      [Fact]
+      public void LicenseKeys()
+      {
+         using (var ps = Connect("vc.json", out var server))
+         using (server)
+         {
+            PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
+            Run("Get-VMHost esx1.lab.local, esx3.lab.local | Set-VMHost -LicenseKey 5N0QH-2L1E6-M9K3T-0B7J4-2FE6P -Confirm:$false");
+            Assert.Equal(new[] { "esx1.lab.local|5N0QH-2L1E6-M9K3T-0B7J4-2FE6P", "esx2.lab.local|4H2PK-8W1D3-N8J9R-0A3H2-1CD4M", "esx3.lab.local|5N0QH-2L1E6-M9K3T-0B7J4-2FE6P" },
+               ViServerJob.Lines(Run("Get-VMHost | Sort-Object Name | % { '{0}|{1}' -f $_.Name, $_.LicenseKey }")));
+            Assert.Equal("The license key 'AAAAA-BBBBB-CCCCC-DDDDD-EEEEE' is not valid.", Run("try { Get-VMHost esx2.lab.local | Set-VMHost -LicenseKey AAAAA-BBBBB-CCCCC-DDDDD-EEEEE -Confirm:$false -ErrorAction Stop } catch { $_.Exception.Message }").Single().ToString());
+            Run("Disconnect-VIServer -Confirm:$false");
+         }
+         using (var ps = Connect("inventory.json", out var server))
+         using (server)
+         {
+            PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
+            Assert.Equal("4H2PK-8W1D3-N8J9R-0A3H2-1CD4M", Run("Set-VMHost -VMHost $h -LicenseKey 4H2PK-8W1D3-N8J9R-0A3H2-1CD4M -Confirm:$false | % LicenseKey").Single().ToString());
+            Assert.Equal("00000-00000-00000-00000-00000", Run("Set-VMHost -VMHost $h -LicenseKey $null -Confirm:$false | % LicenseKey").Single().ToString());
+            Assert.Equal("Parameters not specified (Set-VMHost).", Run("try { Set-VMHost -VMHost $h -Confirm:$false -ErrorAction Stop } catch { $_.Exception.Message }").Single().ToString());
+            Run("Disconnect-VIServer -Confirm:$false");
+         }
+      }
+
       /// <summary>Both hosts' PCI devices (all, by class, by name) and time zones, one set as the host's; a zone no host offers.</summary>
       [Fact]
       public void PciDevicesAndTimeZones()
@@ -147,6 +188,89 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Contains("not in maintenance mode", Run("try { Set-VMHostFirmware -VMHost $h2 -ResetToDefaults -Confirm:$false -ErrorAction Stop } catch { $_.Exception.Message }").Single().ToString());
          Run("Set-VMHost -VMHost $h2 -State Maintenance -Confirm:$false; Set-VMHostFirmware -VMHost $h2 -ResetToDefaults -Confirm:$false");
          Assert.Equal(new[] { "info", "4", "0" }, ViServerJob.Lines(Run("Get-AdvancedSetting -Entity $h2 | Sort-Object Name | % Value")));
+         Run("Disconnect-VIServer -Confirm:$false");
+      }
+
+      /// <summary>Both hosts restored from their own bundles (uploaded by https), one refused another host's bundle; a bundle file that is not there.</summary>
+      [Fact]
+      public void FirmwareRestore()
+      {
+         using var ps = Connect("inventory.json", out var server);
+         using var _ = server;
+         server.StartTls(0);
+         PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
+         var folder = System.IO.Path.Combine(Root, "bundles");
+
+         Run($"$h2 = Get-VMHost -Id HostSystem-host-2; New-Item -ItemType Directory '{folder}/1', '{folder}/2' | Out-Null");
+         Run($"Get-VMHostFirmware -VMHost $h -BackupConfiguration -DestinationPath '{folder}/1'; Get-VMHostFirmware -VMHost $h2 -BackupConfiguration -DestinationPath '{folder}/2'");
+         Run("Get-AdvancedSetting -Entity $h, $h2 -Name Mem.ShareScanGHz | Set-AdvancedSetting -Value 9 -Confirm:$false; Get-VM | ? PowerState -eq PoweredOn | Stop-VM -Confirm:$false; $h, $h2 | Set-VMHost -State Maintenance -Confirm:$false");
+         Run($"Set-VMHostFirmware -VMHost $h2 -Restore -SourcePath '{folder}/2' -HostUser root -HostPassword pw -Confirm:$false");
+         Assert.Equal("The bundle was made on another host (host-2).", ViServerJob.Fails(ps, $"Set-VMHostFirmware -VMHost $h -Restore -SourcePath '{folder}/2' -HostUser root -HostPassword pw -Confirm:$false"));
+         Assert.Equal(new[] { "9", "4" }, ViServerJob.Lines(Run("Get-AdvancedSetting -Entity $h, $h2 -Name Mem.ShareScanGHz | % Value")));
+         Run($"Set-VMHostFirmware -VMHost $h -Restore -SourcePath '{folder}/1' -HostUser root -HostPassword pw -Confirm:$false");
+         Assert.Equal(new[] { "4", "4" }, ViServerJob.Lines(Run("Get-AdvancedSetting -Entity $h, $h2 -Name Mem.ShareScanGHz | % Value")));
+         Assert.Equal($"File not found (Set-VMHostFirmware): '{folder}/3'.", ViServerJob.Fails(ps, $"Set-VMHostFirmware -VMHost $h -Restore -SourcePath '{folder}/3' -HostUser root -HostPassword pw -Confirm:$false"));
+         Run("Disconnect-VIServer -Confirm:$false");
+      }
+
+      /// <summary>A depot copied to the datastore installed on both hosts in maintenance mode (one bulletin new to the second); a location that is no depot.</summary>
+      [Fact]
+      public void InstallPatchesFromTheDatastore()
+      {
+         var (inventory, server, ps) = ViServerJob.Start();
+         using var _ = server;
+         using var __ = ps;
+         inventory.Data.DatastoreFiles = System.IO.Path.Combine(Root, "datastores");
+         var depot = System.IO.Path.Combine(Root, "depot");
+         System.IO.Directory.CreateDirectory(System.IO.Path.Combine(depot, "vib"));
+         System.IO.File.WriteAllText(System.IO.Path.Combine(depot, "vib", "nvme.vib"), "nvme");
+         using (var zip = System.IO.Compression.ZipFile.Open(System.IO.Path.Combine(depot, "depot.zip"), System.IO.Compression.ZipArchiveMode.Create))
+         using (var metadata = new System.IO.StreamWriter(zip.CreateEntry("evteto.xml").Open()))
+         {
+            metadata.Write("<metadata><bulletin><id>HOST803-202405001</id><summary>Updates the storage driver</summary><rebootRequired>true</rebootRequired>" +
+               "<vibList><vib><vibID>nvme</vibID><vibFile><relativePath>vib/nvme.vib</relativePath></vibFile></vib></vibList></bulletin>" +
+               "<bulletin><id>HOST803-202403002</id><summary>Updates the network driver</summary></bulletin></metadata>");
+         }
+         PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
+
+         Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p; New-PSDrive -Name d1 -PSProvider VimDatastore -Root \\ -Location (Get-Datastore datastore1)");
+         Run($"New-Item d1:\\depot -ItemType Directory; Copy-DatastoreItem -Item '{depot}/*' -Destination d1:\\depot\\ -Recurse");
+         Run("Get-VM | ? PowerState -eq PoweredOn | Stop-VM -Confirm:$false; Get-VMHost | Set-VMHost -State Maintenance -Confirm:$false");
+         Assert.Equal(new[] { "HostSystem-ha-host|HOST803-202405001|True|True", "HostSystem-ha-host|HOST803-202403002|False|False", "HostSystem-host-2|HOST803-202405001|True|True", "HostSystem-host-2|HOST803-202403002|True|False" },
+            ViServerJob.Lines(Run("Get-VMHost | Install-VMHostPatch -HostPath /vmfs/volumes/datastore1/depot/depot.zip -Confirm:$false | % { '{0}|{1}|{2}|{3}' -f $_.VMHostId, $_.Id, $_.IsApplicable, $_.NeedsRestart }")));
+         Assert.Equal(new[] { "HOST803-202401001", "HOST803-202405001", "HOST803-202403002" }, ViServerJob.Lines(Run("Get-VMHost -Id HostSystem-host-2 | Get-VMHostPatch 3> $null | % Id")));
+         Assert.Equal("Invalid location.", Run("try { Get-VMHost -Id HostSystem-host-2 | Install-VMHostPatch -HostPath /vmfs/volumes/datastore1/depot/readme.txt -Confirm:$false -ErrorAction Stop } catch { $_.Exception.Message }").Single().ToString());
+         Run("Disconnect-VIServer -Confirm:$false");
+      }
+
+      /// <summary>
+      /// A local depot folder uploaded to both hosts' /tmp (the client puts it at the hosts' https port, 443: the stand-in's
+      /// https side there) and installed; a depot that is not there.
+      /// </summary>
+      [Fact]
+      public void InstallPatchesFromALocalDepot()
+      {
+         var (inventory, server, ps) = ViServerJob.Start();
+         using var _ = server;
+         using var __ = ps;
+         server.StartTls(443);
+         inventory.Data.DatastoreFiles = System.IO.Path.Combine(Root, "datastores");
+         var depot = System.IO.Path.Combine(Root, "depot");
+         System.IO.Directory.CreateDirectory(System.IO.Path.Combine(depot, "vib"));
+         System.IO.File.WriteAllText(System.IO.Path.Combine(depot, "vib", "nvme.vib"), "nvme");
+         using (var zip = System.IO.Compression.ZipFile.Open(System.IO.Path.Combine(depot, "depot.zip"), System.IO.Compression.ZipArchiveMode.Create))
+         using (var metadata = new System.IO.StreamWriter(zip.CreateEntry("evteto.xml").Open()))
+         {
+            metadata.Write("<metadata><bulletin><id>HOST803-202405001</id><summary>Updates the storage driver</summary>" +
+               "<vibList><vib><vibID>nvme</vibID><vibFile><relativePath>vib/nvme.vib</relativePath></vibFile></vib></vibList></bulletin></metadata>");
+         }
+         PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
+
+         Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p; Get-VM | ? PowerState -eq PoweredOn | Stop-VM -Confirm:$false; Get-VMHost | Set-VMHost -State Maintenance -Confirm:$false");
+         Assert.Equal(new[] { "HostSystem-ha-host|HOST803-202405001|True", "HostSystem-host-2|HOST803-202405001|True" },
+            ViServerJob.Lines(Run($"Get-VMHost | Install-VMHostPatch -LocalPath '{depot}/depot.zip' -HostUsername u -HostPassword p -Confirm:$false | % {{ '{{0}}|{{1}}|{{2}}' -f $_.VMHostId, $_.Id, $_.IsInstalled }}")));
+         Assert.Equal(new[] { "HOST803-202401001", "HOST803-202405001" }, ViServerJob.Lines(Run("Get-VMHost -Id HostSystem-host-2 | Get-VMHostPatch 3> $null | % Id")));
+         Assert.StartsWith($"Non existing path (Install-VMHostPatch): '{depot}/none.zip'.", ViServerJob.Fails(ps, $"Get-VMHost -Id HostSystem-host-2 | Install-VMHostPatch -LocalPath '{depot}/none.zip' -HostUsername u -HostPassword p -Confirm:$false"));
          Run("Disconnect-VIServer -Confirm:$false");
       }
 
