@@ -244,16 +244,18 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
       }
 
       /// <summary>
-      /// A local depot folder uploaded to both hosts' /tmp (the client puts it at the hosts' https port, 443: the stand-in's
-      /// https side there) and installed; a depot that is not there.
+      /// A local depot folder uploaded to the cluster's hosts' /tmp (at the stand-in's https side, which the hosts' names point
+      /// at) and installed; a depot that is not there.
       /// </summary>
       [Fact]
       public void InstallPatchesFromALocalDepot()
       {
-         var (inventory, server, ps) = ViServerJob.Start();
+         var (inventory, server, ps) = ViServerJob.Start("vc.json");
          using var _ = server;
          using var __ = ps;
-         server.StartTls(443);
+         // the client uploads to https://<host name>/tmp/: the cluster's hosts are named by the stand-in's https address
+         server.StartTls(0);
+         inventory.Data.Hosts.Where(h => h.Id == "host-11" || h.Id == "host-12").ToList().ForEach(h => h.Name = "127.0.0.1:" + server.TlsPort);
          inventory.Data.DatastoreFiles = System.IO.Path.Combine(Root, "datastores");
          var depot = System.IO.Path.Combine(Root, "depot");
          System.IO.Directory.CreateDirectory(System.IO.Path.Combine(depot, "vib"));
@@ -266,11 +268,11 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          }
          PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
 
-         Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p; Get-VM | ? PowerState -eq PoweredOn | Stop-VM -Confirm:$false; Get-VMHost | Set-VMHost -State Maintenance -Confirm:$false");
-         Assert.Equal(new[] { "HostSystem-ha-host|HOST803-202405001|True", "HostSystem-host-2|HOST803-202405001|True" },
-            ViServerJob.Lines(Run($"Get-VMHost | Install-VMHostPatch -LocalPath '{depot}/depot.zip' -HostUsername u -HostPassword p -Confirm:$false | % {{ '{{0}}|{{1}}|{{2}}' -f $_.VMHostId, $_.Id, $_.IsInstalled }}")));
-         Assert.Equal(new[] { "HOST803-202401001", "HOST803-202405001" }, ViServerJob.Lines(Run("Get-VMHost -Id HostSystem-host-2 | Get-VMHostPatch 3> $null | % Id")));
-         Assert.StartsWith($"Non existing path (Install-VMHostPatch): '{depot}/none.zip'.", ViServerJob.Fails(ps, $"Get-VMHost -Id HostSystem-host-2 | Install-VMHostPatch -LocalPath '{depot}/none.zip' -HostUsername u -HostPassword p -Confirm:$false"));
+         Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p; Get-VM | ? PowerState -eq PoweredOn | Stop-VM -Confirm:$false; Get-VMHost -Id HostSystem-host-11, HostSystem-host-12 | Set-VMHost -State Maintenance -Confirm:$false");
+         Assert.Equal(new[] { "HostSystem-host-11|HOST803-202405001|True", "HostSystem-host-12|HOST803-202405001|True" },
+            ViServerJob.Lines(Run($"Get-VMHost -Id HostSystem-host-11, HostSystem-host-12 | Install-VMHostPatch -LocalPath '{depot}/depot.zip' -HostUsername u -HostPassword p -Confirm:$false | % {{ '{{0}}|{{1}}|{{2}}' -f $_.VMHostId, $_.Id, $_.IsInstalled }}")));
+         Assert.Equal(new[] { "HOST803-202401001", "HOST803-202405001" }, ViServerJob.Lines(Run("Get-VMHost -Id HostSystem-host-11 | Get-VMHostPatch 3> $null | % Id")));
+         Assert.StartsWith($"Non existing path (Install-VMHostPatch): '{depot}/none.zip'.", ViServerJob.Fails(ps, $"Get-VMHost -Id HostSystem-host-12 | Install-VMHostPatch -LocalPath '{depot}/none.zip' -HostUsername u -HostPassword p -Confirm:$false"));
          Run("Disconnect-VIServer -Confirm:$false");
       }
 
