@@ -1111,6 +1111,8 @@ namespace ViServer
             ("guest", guest),
             ("summary", summary),
             ("resourcePool", vm.Template ? null : PoolRef(vm.ResourcePool)),
+            // the vApp holding the machine (its pool is then the vApp too)
+            ("parentVApp", FindPool(vm.ResourcePool ?? "")?.VApp == true ? PoolRef(vm.ResourcePool) : null),
             // the machine's datastore and those its disks moved to
             ("datastore", Refs("Datastore", (datastore == null ? new string[0] : new[] { datastore.Id }).Concat(vm.Devices
                .Select(d => (string)(d["backing"] as JsonObject)?["datastore"]?["_ref"]).Where(r => r != null).Select(r => r.Substring("Datastore:".Length))).Distinct())),

@@ -133,7 +133,10 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.DoesNotContain(inventory.Data.Folders, f => f.Name == "Templates" || f.Name == "Prod");
       }
 
-      /// <summary>Lists, creates, changes, moves, starts, stops and removes vApps; the vApp's machine follows its state.</summary>
+      /// <summary>
+      /// Lists, creates, changes, moves, starts, stops and removes vApps; a machine moved into a vApp is listed in it and
+      /// names it as its vApp (its pool being no plain pool); the vApp's machine follows its state.
+      /// </summary>
       [Fact]
       public void VApps()
       {
@@ -142,6 +145,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          using var __ = ps;
          using var ___ = new Disconnecting(ps);
          Assert.Equal("Shop|Stopped", ViServerJob.Lines(ps, "Get-VApp | ForEach-Object { '{0}|{1}' -f $_.Name, $_.Status }").Single());
+         Assert.Equal(new[] { "shop01,web01", "web01|Shop|VirtualApp-resgroup-v43|", "shop01|Shop|VirtualApp-resgroup-v43|" }, ViServerJob.Lines(ps, "Get-VM web01 | Move-VM -Destination (Get-VApp Shop) | Out-Null; (Get-VApp Shop | Get-VM | Sort-Object Name).Name -join ','; Get-VM shop01, web01 | ForEach-Object { '{0}|{1}|{2}|{3}' -f $_.Name, $_.VApp.Name, $_.ResourcePoolId, [string]$_.ResourcePool }"));
          Assert.Equal("App2", ViServerJob.Lines(ps, "New-VApp -Name App2 -Location (Get-Inventory -Name Cluster01) | ForEach-Object Name").Single());
          ViServerJob.RunScript(ps, "Set-VApp -VApp Shop -Name Shop2 -MemReservationMB 512 -Confirm:$false");
          var shop = inventory.FindPool("resgroup-v43");

@@ -166,8 +166,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                 var resourcePoolMoRef = (Vim.ManagedObjectReference)nonPrintProperties.Value[ApiVirtualMachine.ResourcePoolMoRef];
 
                 // With no resource pool reference the lazy value is null instead of an object with
-                // an empty id.
-                if (resourcePoolMoRef == null)
+                // an empty id; a vApp's reference is left out too, as VApp gives it.
+                if (resourcePoolMoRef == null || resourcePoolMoRef.Type != ResourcePoolImpl.ClassInfo.TypeName)
                 {
                     return null;
                 }

@@ -185,7 +185,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.VM
       {
          get
          {
-            return _resourcePool().Id;
+            return _resourcePool()?.Id ?? _vApp()?.Id;
          }
       }
 
