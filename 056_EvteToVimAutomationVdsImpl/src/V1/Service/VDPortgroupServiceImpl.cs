@@ -164,12 +164,12 @@ namespace EvteTo.VimAutomation.Vds.Impl.V1.Service
                DefaultPortConfig = vlan != null ? new Vim.EvteToDVSPortSetting { Vlan = vlan } : null
             };
             return pg.View.ReconfigureDVPortgroup_Task(spec);
-         }, pg);
+         }, Changed(pg));
       }
 
       public TaskInterop RollbackVDPortgroup(VDPortgroupInterop portGroup)
       {
-         return Run("VdsImpl_VDPortgroupServiceImpl_RollbackVDPortgroup", () => ((VDPortgroupImpl)portGroup).View.DVPortgroupRollback_Task(null), (VDPortgroupImpl)portGroup);
+         return Run("VdsImpl_VDPortgroupServiceImpl_RollbackVDPortgroup", () => ((VDPortgroupImpl)portGroup).View.DVPortgroupRollback_Task(null), Changed((VDPortgroupImpl)portGroup));
       }
 
       /// <summary>
@@ -186,9 +186,8 @@ namespace EvteTo.VimAutomation.Vds.Impl.V1.Service
             if (!string.IsNullOrEmpty(name)) entity.Name = name;
          }
          // The task's result is the new port group, found by its name on the switch once the import has ended.
-         var task = Import(entities, keepIdentifiers ? "createEntityWithOriginalIdentifier" : "createEntityWithNewIdentifier");
          var portgroupName = entities.Select(e => e.Name).FirstOrDefault();
-         return VDHelper.ToCreateTask(_client, new Vim.ManagedObjectReference(task.Id), t => VDHelper.GetAllPortgroups(_client, null)
+         return Import(entities, keepIdentifiers ? "createEntityWithOriginalIdentifier" : "createEntityWithNewIdentifier", t => VDHelper.GetAllPortgroups(_client, null)
             .FirstOrDefault(pg => pg.Name == portgroupName && pg.View.Config.DistributedVirtualSwitch.Value == ((VDSwitchImpl)targetSwitch).MoRef.Value));
       }
 
@@ -217,7 +216,7 @@ namespace EvteTo.VimAutomation.Vds.Impl.V1.Service
          {
             entity.Key = portGroup.Key;
          }
-         return Import(entities, "applyToEntitySpecified", (VDPortgroupImpl)portGroup);
+         return Import(entities, "applyToEntitySpecified", Changed((VDPortgroupImpl)portGroup));
       }
 
       public IEnumerable<VDPortInterop> GetVDPort(VDSwitchInterop[] switches, VDPortgroupInterop[] portgroups, string[] key, bool? active, bool? connected, bool? uplink)
@@ -284,19 +283,25 @@ namespace EvteTo.VimAutomation.Vds.Impl.V1.Service
          }
       }
 
-      private TaskInterop Import(List<Vim.EntityBackupConfig> entities, string importType, VDPortgroupImpl changed = null)
+      private TaskInterop Import(List<Vim.EntityBackupConfig> entities, string importType, Func<Vim.ManagedObjectReference, object> result)
       {
          return Run("VdsImpl_VDPortgroupServiceImpl_Import", () =>
             new Vim.DistributedVirtualSwitchManager(_client.VdsVimClient, _client.VdsVimClient.ServiceContent.DvSwitchManager)
-               .DVSManagerImportEntity_Task(entities.ToArray(), importType), changed);
+               .DVSManagerImportEntity_Task(entities.ToArray(), importType), result);
       }
 
-      /// <summary>Starts a task; when it changes a port group, the task's result is the port group as changed, which the cmdlet writes.</summary>
-      private TaskInterop Run(string errorId, Func<Vim.ManagedObjectReference> start, VDPortgroupImpl changed = null)
+      /// <summary>The port group as a task that changed it ends with: the task's result, which the cmdlet writes.</summary>
+      private Func<Vim.ManagedObjectReference, object> Changed(VDPortgroupImpl changed)
+      {
+         return t => VDHelper.GetPortgroup(_client, changed.MoRef);
+      }
+
+      /// <summary>Starts a task; with <paramref name="result"/>, the task's result is what it reads once the task has ended.</summary>
+      private TaskInterop Run(string errorId, Func<Vim.ManagedObjectReference> start, Func<Vim.ManagedObjectReference, object> result = null)
       {
          try
          {
-            return changed == null ? VDHelper.ToTask(_client, start()) : VDHelper.ToCreateTask(_client, start(), t => VDHelper.GetPortgroup(_client, changed.MoRef));
+            return result == null ? VDHelper.ToTask(_client, start()) : VDHelper.ToCreateTask(_client, start(), result);
          }
          catch (Exception ex)
          {

@@ -434,8 +434,8 @@ namespace EvteTo.VimAutomation.Vds.Impl.V1.Service
          if (!includePortgroups) entities = entities.Where(e => e.EntityType == "distributedVirtualSwitch").ToList();
          // The task's result is the new switch, found by its name once the import has ended.
          var switchName = entities.Where(e => e.EntityType == "distributedVirtualSwitch").Select(e => e.Name).FirstOrDefault();
-         var task = Import(entities, keepIdentifiers ? "createEntityWithOriginalIdentifier" : "createEntityWithNewIdentifier");
-         return VDHelper.ToCreateTask(_client, new Vim.ManagedObjectReference(task.Id), t => VDHelper.GetAllSwitches(_client, null).FirstOrDefault(sw => sw.Name == switchName));
+         return Import(entities, keepIdentifiers ? "createEntityWithOriginalIdentifier" : "createEntityWithNewIdentifier",
+            t => VDHelper.GetAllSwitches(_client, null).FirstOrDefault(sw => sw.Name == switchName));
       }
 
       public TaskInterop RestoreVDSwitch(VDSwitchInterop vdSwitch, string backupPath, bool includePortgroups, WriteInfoCallback writeInfoCallback)
@@ -446,15 +446,16 @@ namespace EvteTo.VimAutomation.Vds.Impl.V1.Service
          var sw = (VDSwitchImpl)vdSwitch;
          foreach (var entity in entities.Where(e => e.EntityType == "distributedVirtualSwitch")) entity.Key = sw.Key;
          if (!includePortgroups) entities = entities.Where(e => e.EntityType == "distributedVirtualSwitch").ToList();
-         return VDHelper.ToCreateTask(_client, new Vim.ManagedObjectReference(Import(entities, "applyToEntitySpecified").Id), t => VDHelper.GetSwitch(_client, sw.MoRef));
+         return Import(entities, "applyToEntitySpecified", t => VDHelper.GetSwitch(_client, sw.MoRef));
       }
 
-      private TaskInterop Import(List<Vim.EntityBackupConfig> entities, string importType)
+      /// <summary>Starts the import; the task's result is what <paramref name="result"/> reads once it has ended.</summary>
+      private TaskInterop Import(List<Vim.EntityBackupConfig> entities, string importType, Func<Vim.ManagedObjectReference, object> result)
       {
          try
          {
             var manager = new Vim.DistributedVirtualSwitchManager(_client.VdsVimClient, _client.VdsVimClient.ServiceContent.DvSwitchManager);
-            return VDHelper.ToTask(_client, manager.DVSManagerImportEntity_Task(entities.ToArray(), importType));
+            return VDHelper.ToCreateTask(_client, manager.DVSManagerImportEntity_Task(entities.ToArray(), importType), result);
          }
          catch (Exception ex)
          {
