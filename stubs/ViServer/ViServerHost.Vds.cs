@@ -73,6 +73,11 @@ namespace ViServer
          return Inventory.Data.DistributedSwitches.FirstOrDefault(d => self?.Type == Inventory.SwitchType && d.Id == self.Value) ?? throw NotFound(self);
       }
 
+      private PortgroupData DistributedPortgroup(Ref self)
+      {
+         return Inventory.Data.Portgroups.FirstOrDefault(g => self?.Type == Inventory.PortgroupType && g.Id == self.Value) ?? throw NotFound(self);
+      }
+
       /// <summary>
       /// Sets the port setting's parts given on the held setting (each policy by its own key after the prefix: the
       /// entity's props or a port's setting; a field of a policy given replaces that field, a policy handed back to
@@ -213,7 +218,7 @@ namespace ViServer
       [Operation("ReconfigureDVPortgroup_Task")]
       private WireValue ReconfigureDVPortgroup(Ref self, XElement operation, Session session)
       {
-         var portgroup = Inventory.Data.Portgroups.FirstOrDefault(g => self?.Type == Inventory.PortgroupType && g.Id == self.Value) ?? throw NotFound(self);
+         var portgroup = DistributedPortgroup(self);
          var spec = operation.Element(Vim + "spec");
          var name = (string)spec.Element(Vim + "name");
          if (name != null && name != portgroup.Name && Inventory.Data.Networks.Concat(Inventory.Data.Portgroups).Any(n => n.Name == name))
@@ -366,8 +371,7 @@ namespace ViServer
       private WireValue Rollback(Ref self, XElement operation, Session session)
       {
          var isSwitch = operation.Name.LocalName == "DVSRollback_Task";
-         EntityData entity = isSwitch ? DistributedSwitch(self)
-            : Inventory.Data.Portgroups.FirstOrDefault(g => self?.Type == Inventory.PortgroupType && g.Id == self.Value) ?? throw NotFound(self);
+         EntityData entity = isSwitch ? DistributedSwitch(self) : DistributedPortgroup(self);
          if (!_vdsBefore.TryGetValue(entity.Id, out var before))
          {
             throw new VimFaultException("RollbackFailure", "No configuration of '" + entity.Name + "' to roll back to.",
