@@ -78,6 +78,12 @@ namespace ViServer
          return Inventory.Data.Portgroups.FirstOrDefault(g => self?.Type == Inventory.PortgroupType && g.Id == self.Value) ?? throw NotFound(self);
       }
 
+      private SwitchData SwitchByUuid(string uuid)
+      {
+         return Inventory.Data.DistributedSwitches.FirstOrDefault(d => d.Uuid == uuid)
+            ?? throw new VimFaultException("NotFound", "The distributed switch '" + uuid + "' was not found.");
+      }
+
       /// <summary>
       /// Sets the port setting's parts given on the held setting (each policy by its own key after the prefix: the
       /// entity's props or a port's setting; a field of a policy given replaces that field, a policy handed back to
@@ -338,8 +344,7 @@ namespace ViServer
          foreach (var change in Items(config["proxySwitch"]).OfType<JsonObject>())
          {
             var uuid = Text(change["uuid"]);
-            var sw = Inventory.Data.DistributedSwitches.FirstOrDefault(d => d.Uuid == uuid)
-               ?? throw new VimFaultException("NotFound", "The distributed switch '" + uuid + "' was not found.");
+            var sw = SwitchByUuid(uuid);
             var devices = Items(change["spec"]?["backing"]?["pnicSpec"]).Select(p => Text(p["pnicDevice"])).ToList();
             var used = List(info, "vswitch").SelectMany(v => Items(v["spec"]?["bridge"]?["nicDevice"]).Select(Text)).FirstOrDefault(devices.Contains);
             if (used != null)
@@ -404,8 +409,7 @@ namespace ViServer
          foreach (var selection in operation.Elements(Vim + "selectionSet"))
          {
             var uuid = (string)selection.Element(Vim + "dvsUuid");
-            var sw = Inventory.Data.DistributedSwitches.FirstOrDefault(d => d.Uuid == uuid)
-               ?? throw new VimFaultException("NotFound", "The distributed switch '" + uuid + "' was not found.");
+            var sw = SwitchByUuid(uuid);
             var keys = selection.Elements(Vim + "portgroupKey").Select(k => (string)k).ToList();
             var items = keys.Count == 0 ? new List<(string, string, string, object)> { ("distributedVirtualSwitch", sw.Uuid, sw.Name, sw) }
                : keys.Select(k => Inventory.Data.Portgroups.FirstOrDefault(g => g.Id == k && g.Switch == sw.Id)
@@ -477,7 +481,7 @@ namespace ViServer
             }
             else if (isSwitch)
             {
-               var sw = Inventory.Data.DistributedSwitches.FirstOrDefault(d => d.Uuid == key) ?? throw new VimFaultException("NotFound", "The distributed switch '" + key + "' was not found.");
+               var sw = SwitchByUuid(key);
                var saved = JsonSerializer.Deserialize<SwitchData>(blob, BackupJson);
                changes.Add(() =>
                {
