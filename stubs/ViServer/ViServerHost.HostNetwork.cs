@@ -438,7 +438,7 @@ namespace ViServer
             throw new VimFaultException("InvalidArgument", "A specified parameter was not correct: config.defaultGateway", ("invalidProperty", WireValue.Str("config.defaultGateway")));
          }
          info["ipRouteConfig"] = route.DeepClone();
-         var table = info["routeTableInfo"] as JsonObject ?? (JsonObject)(info["routeTableInfo"] = new JsonObject { ["_type"] = "HostIpRouteTableInfo" });
+         var table = RouteTable(info);
          var routes = List(table, "ipRoute");
          routes.Where(r => Text(r["network"]) == "0.0.0.0" && Text(r["prefixLength"]) == "0").ToList().ForEach(r => routes.Remove(r));
          if (gateway != null)
@@ -447,13 +447,19 @@ namespace ViServer
          }
       }
 
+      /// <summary>The host's route table (made when the network holds none).</summary>
+      private static JsonObject RouteTable(JsonObject info)
+      {
+         return info["routeTableInfo"] as JsonObject ?? (JsonObject)(info["routeTableInfo"] = new JsonObject { ["_type"] = "HostIpRouteTableInfo" });
+      }
+
       /// <summary>Adds and removes routes (IPv4 and IPv6); a route is its network and prefix length.</summary>
       [Operation("UpdateIpRouteTableConfig")]
       private WireValue UpdateIpRouteTableConfig(Ref self, XElement operation, Session session)
       {
          var info = HostNetwork(self).Info;
          var config = NetworkSpec(operation, "config", "HostIpRouteTableConfig");
-         var table = info["routeTableInfo"] as JsonObject ?? (JsonObject)(info["routeTableInfo"] = new JsonObject { ["_type"] = "HostIpRouteTableInfo" });
+         var table = RouteTable(info);
          foreach (var family in new[] { "ipRoute", "ipv6Route" })
          {
             var routes = List(table, family);
