@@ -246,13 +246,14 @@ namespace ViServer
       private WireValue UpdateDiskPartitions(Ref self, XElement operation, Session session)
       {
          var devicePath = Arg(operation, "devicePath");
-         var spec = (JsonObject)((JsonObject)PartitionInfo(StorageObject(self), devicePath)["spec"]).DeepClone();
+         var storage = StorageObject(self);
+         var spec = (JsonObject)((JsonObject)PartitionInfo(storage, devicePath)["spec"]).DeepClone();
          spec["partition"] = new JsonObject
          {
             ["_arrayOf"] = "HostDiskPartitionAttributes",
             ["items"] = new JsonArray(operation.Element(Vim + "spec").Elements(Vim + "partition").Select(p => (JsonNode)Typed(p, "HostDiskPartitionAttributes")).ToArray())
          };
-         ((JsonObject)((JsonObject)StorageObject(self)["_partitions"])[devicePath])["spec"] = spec;
+         ((JsonObject)((JsonObject)storage["_partitions"])[devicePath])["spec"] = spec;
          return null;
       }
 
