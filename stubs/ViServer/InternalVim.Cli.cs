@@ -52,12 +52,12 @@ namespace ViServer
          return true;
       }
 
-      /// <summary>Runs a handler's method through the host's managed method executer (ExecuteSoap).</summary>
       private static string Fields(JsonObject fields)
       {
          return string.Concat(fields.Select(f => "<" + f.Key + ">" + SecurityElement.Escape((string)f.Value) + "</" + f.Key + ">"));
       }
 
+      /// <summary>Runs a handler's method through the host's managed method executer (ExecuteSoap).</summary>
       private static object[] ExecuteCli(CliHandler cli, string method, Dictionary<string, string> arguments, XElement operation, Inventory inventory)
       {
          try
