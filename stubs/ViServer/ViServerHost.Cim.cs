@@ -2,7 +2,6 @@
 // its CIM provider takes as user and password; the provider's data ("CimProvider:<host id>") keeps the tickets
 // handed out ("_tickets").
 using System;
-using System.Linq;
 using System.Text.Json.Nodes;
 using System.Xml.Linq;
 
@@ -13,7 +12,7 @@ namespace ViServer
       [Operation("AcquireCimServicesTicket")]
       private WireValue AcquireCimServicesTicket(Ref self, XElement operation, Session session)
       {
-         var host = Inventory.Data.Hosts.FirstOrDefault(h => self?.Type == "HostSystem" && h.Id == self.Value) ?? throw NotFound(self);
+         var host = FindHost(self);
          var provider = Inventory.Object(new Ref("CimProvider", host.Id)) ?? throw new VimFaultException("NotSupported", "The host '" + host.Name + "' has no CIM provider.");
          var ticket = Guid.NewGuid().ToString("N");
          var tickets = provider["_tickets"] as JsonArray ?? (JsonArray)(provider["_tickets"] = new JsonArray());

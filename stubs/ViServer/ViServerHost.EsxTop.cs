@@ -73,7 +73,7 @@ namespace ViServer
       {
          var held = Held(self, "SimpleCommand");
          var command = operation.Elements(Vim + "arguments").Select(a => a.Value).FirstOrDefault();
-         var host = Inventory.Data.Hosts.FirstOrDefault(h => h.Id == (string)held["_host"]) ?? throw NotFound(new Ref("HostSystem", (string)held["_host"]));
+         var host = FindHost(new Ref("HostSystem", (string)held["_host"]));
          var vms = Inventory.Data.Vms.Where(v => v.Host == host.Id && !v.Template).ToList();
          var text = new StringBuilder();
          switch (command)
