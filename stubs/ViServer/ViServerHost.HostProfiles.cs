@@ -17,7 +17,7 @@ namespace ViServer
 
       private JsonObject ProfileManager()
       {
-         return Inventory.Object(Inventory.ServiceContent().Member("hostProfileManager") as Ref) ?? throw new VimFaultException("NotSupported", "The server has no host profile manager.");
+         return Inventory.Manager("hostProfileManager") ?? throw new VimFaultException("NotSupported", "The server has no host profile manager.");
       }
 
       private static JsonArray Refs(JsonObject owner, string name)
@@ -149,12 +149,13 @@ namespace ViServer
       {
          var profile = Held(self, "HostProfile");
          var host = ProfileHost(RefText(operation.Element(Vim + "host")));
-         var answers = ProfileManager()["_answers"] as JsonObject ?? (JsonObject)(ProfileManager()["_answers"] = new JsonObject());
+         var manager = ProfileManager();
+         var answers = manager["_answers"] as JsonObject ?? (JsonObject)(manager["_answers"] = new JsonObject());
          var given = operation.Elements(Vim + "deferredParam").SelectMany(d => d.Elements(Vim + "parameter"))
             .FirstOrDefault(p => (string)p.Element(Vim + "key") == "timeZone")?.Element(Vim + "value")?.Value;
          var answer = given ?? (string)answers[host.Id];
          var reference = Inventory.Data.Hosts.FirstOrDefault(h => "HostSystem:" + h.Id == (string)profile["referenceHost"]?["_ref"]);
-         ProfileManager()["_pending"] = new JsonObject { ["host"] = host.Id, ["profile"] = "HostProfile:" + self.Value, ["timeZone"] = answer };
+         manager["_pending"] = new JsonObject { ["host"] = host.Id, ["profile"] = "HostProfile:" + self.Value, ["timeZone"] = answer };
          return Json.ToWire(new JsonObject { ["_type"] = "ProfileExecuteResult", ["status"] = answer == null ? "needInput" : "success",
             ["configSpec"] = new JsonObject { ["_type"] = "HostConfigSpec" },
             ["requireInput"] = new JsonObject { ["_arrayOf"] = "ProfileDeferredPolicyOptionParameter", ["items"] = new JsonArray(new JsonObject { ["_type"] = "ProfileDeferredPolicyOptionParameter",
