@@ -43,9 +43,10 @@ namespace ViServer
       [HttpPath("/tmp/")]
       private void HostTemporaryFile(System.Net.HttpListenerContext context)
       {
-         if (!BasicLogin(context.Request) || context.Request.HttpMethod != "PUT")
+         var signedIn = BasicLogin(context.Request);
+         if (!signedIn || context.Request.HttpMethod != "PUT")
          {
-            Reply(context, BasicLogin(context.Request) ? 405 : 401, "text/plain", BasicLogin(context.Request) ? "Only PUT" : "Unauthorized");
+            Reply(context, signedIn ? 405 : 401, "text/plain", signedIn ? "Only PUT" : "Unauthorized");
             return;
          }
          var path = Path.GetFullPath(Path.Combine(FilesRoot, "tmp", System.Web.HttpUtility.UrlDecode(context.Request.Url.AbsolutePath.Substring("/tmp/".Length)).TrimStart('/')));
