@@ -105,9 +105,9 @@ namespace ViServer
          var installed = (Held(self, "HostPatchManager")["_installed"] ??= new JsonArray()).AsArray();
          var host = FindHost(new Ref("HostSystem", self.Value.Replace("patchManager-", "")));
          var install = operation.Name.LocalName == "InstallHostPatchV2_Task";
-         if (install && !host.InMaintenanceMode)
+         if (install)
          {
-            throw new VimFaultException("InvalidState", "The operation is not allowed in the current state: the host is not in maintenance mode.");
+            RequireMaintenanceMode(host);
          }
          var bulletins = new List<XElement>();
          string problem = null;

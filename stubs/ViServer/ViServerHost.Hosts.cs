@@ -94,6 +94,15 @@ namespace ViServer
          return (self?.Type == "HostSystem" ? Inventory.Data.Hosts.FirstOrDefault(h => h.Id == self.Value) : null) ?? throw NotFound(self);
       }
 
+      /// <summary>Refuses (InvalidState) the operation on a host not in maintenance mode.</summary>
+      private static void RequireMaintenanceMode(HostData host)
+      {
+         if (!host.InMaintenanceMode)
+         {
+            throw new VimFaultException("InvalidState", "The operation is not allowed in the current state: the host is not in maintenance mode.");
+         }
+      }
+
       /// <summary>A host's power state: poweredOn unless a power operation changed it (its runtime.powerState).</summary>
       private static string PowerState(HostData host)
       {
@@ -115,9 +124,9 @@ namespace ViServer
       {
          var host = FindHost(self);
          var reboot = operation.Name.LocalName == "RebootHost_Task";
-         if (!host.InMaintenanceMode && (bool?)operation.Element(Vim + "force") != true)
+         if ((bool?)operation.Element(Vim + "force") != true)
          {
-            throw new VimFaultException("InvalidState", "The operation is not allowed in the current state: the host is not in maintenance mode.");
+            RequireMaintenanceMode(host);
          }
          return Inventory.RunTask(operation.Name.LocalName, reboot ? "HostSystem.reboot" : "HostSystem.shutdown", self, host.Name, session.UserName, () =>
          {
@@ -191,10 +200,7 @@ namespace ViServer
       {
          var cluster = self?.Type == "ClusterComputeResource" ? self.Value : throw NotFound(self);
          var host = FindHost(FilterSpec.ParseRef(operation.Element(Vim + "host")));
-         if (!host.InMaintenanceMode)
-         {
-            throw new VimFaultException("InvalidState", "The operation is not allowed in the current state: the host is not in maintenance mode.");
-         }
+         RequireMaintenanceMode(host);
          return Inventory.RunTask("MoveHostInto_Task", "ClusterComputeResource.moveHostInto", self, host.Name, session.UserName, () =>
          {
             var standalone = Inventory.FindComputeResource(host.ComputeResource ?? "");
@@ -327,10 +333,7 @@ namespace ViServer
                // the https side when it runs (ViServerHost.Tls.cs): a client uploads by https
                return WireValue.Str((TlsPort > 0 ? "https://*:" + TlsPort : "http://*:" + Port) + "/firmware/" + host.Id + "/upload");
          }
-         if (!host.InMaintenanceMode)
-         {
-            throw new VimFaultException("InvalidState", "The operation is not allowed in the current state: the host is not in maintenance mode.");
-         }
+         RequireMaintenanceMode(host);
          var options = Inventory.Object(new Ref("OptionManager", "advancedOption-" + host.Id))?["setting"]?["items"] as JsonArray ?? new JsonArray();
          foreach (var factory in (Inventory.Object(self)["_factoryOptions"] as JsonObject ?? new JsonObject()))
          {
@@ -405,10 +408,7 @@ namespace ViServer
       private WireValue RestoreFirmwareConfiguration(Ref self, XElement operation, Session session)
       {
          var host = FirmwareHost(self);
-         if (!host.InMaintenanceMode)
-         {
-            throw new VimFaultException("InvalidState", "The operation is not allowed in the current state: the host is not in maintenance mode.");
-         }
+         RequireMaintenanceMode(host);
          JsonObject state;
          try
          {
