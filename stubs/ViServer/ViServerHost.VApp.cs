@@ -38,15 +38,18 @@ namespace ViServer
          return new Ref("VirtualApp", vapp.Id);
       }
 
+      /// <summary>The vApp the reference names, or ManagedObjectNotFound.</summary>
+      private PoolData FindVApp(Ref self)
+      {
+         var vapp = self?.Type == "VirtualApp" ? Inventory.FindPool(self.Value) : null;
+         return vapp != null && vapp.VApp ? vapp : throw NotFound(self);
+      }
+
       /// <summary>Stops a started vApp in a task, powering off the machines it holds; a stopped one is refused with InvalidState.</summary>
       [Operation("PowerOffVApp_Task")]
       private WireValue PowerOffVApp(Ref self, XElement operation, Session session)
       {
-         var vapp = self?.Type == "VirtualApp" ? Inventory.FindPool(self.Value) : null;
-         if (vapp == null || !vapp.VApp)
-         {
-            throw NotFound(self);
-         }
+         var vapp = FindVApp(self);
          if (vapp.State != "started")
          {
             throw new VimFaultException("InvalidState", "The operation is not allowed in the current state.");
@@ -66,11 +69,7 @@ namespace ViServer
       [Operation("unregisterVApp_Task")]
       private WireValue UnregisterVApp(Ref self, XElement operation, Session session)
       {
-         var vapp = self?.Type == "VirtualApp" ? Inventory.FindPool(self.Value) : null;
-         if (vapp == null || !vapp.VApp)
-         {
-            throw NotFound(self);
-         }
+         var vapp = FindVApp(self);
          if (vapp.State == "started")
          {
             throw new VimFaultException("InvalidState", "The operation is not allowed in the current state.");
