@@ -290,8 +290,12 @@ namespace ViServer
          {
             case "QueryModules":
                return new Arr("KernelModuleInfo", (Held(self, "HostKernelModuleSystem")["_modules"] as JsonArray ?? new JsonArray()).OfType<JsonObject>()
-                  .Select(m => Json.ToWire(new JsonObject(m.Select(f => new System.Collections.Generic.KeyValuePair<string, JsonNode>(f.Key, f.Value?.DeepClone())).Prepend(
-                     new System.Collections.Generic.KeyValuePair<string, JsonNode>("_type", "KernelModuleInfo"))))));
+                  .Select(m =>
+                  {
+                     var info = (JsonObject)m.DeepClone();
+                     info["_type"] = "KernelModuleInfo";
+                     return Json.ToWire(info);
+                  }));
             case "QueryConfiguredModuleOptionString":
                return WireValue.Str((string)KernelModule(self, (string)operation.Element(Vim + "name"))["optionString"]);
             default:
