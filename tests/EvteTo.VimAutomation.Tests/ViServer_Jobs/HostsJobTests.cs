@@ -18,6 +18,20 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          return ps;
       }
 
+      /// <summary>A patch depot in the scratch folder (depot.zip holding the metadata, the vib it lists beside it); its folder.</summary>
+      private string Depot(string metadata)
+      {
+         var depot = System.IO.Path.Combine(Root, "depot");
+         System.IO.Directory.CreateDirectory(System.IO.Path.Combine(depot, "vib"));
+         System.IO.File.WriteAllText(System.IO.Path.Combine(depot, "vib", "nvme.vib"), "nvme");
+         using (var zip = System.IO.Compression.ZipFile.Open(System.IO.Path.Combine(depot, "depot.zip"), System.IO.Compression.ZipArchiveMode.Create))
+         using (var writer = new System.IO.StreamWriter(zip.CreateEntry("evteto.xml").Open()))
+         {
+            writer.Write(metadata);
+         }
+         return depot;
+      }
+
       /// <summary>Both hosts' and both machines' advanced settings read, made, changed and removed; the host's own refusals.</summary>
       [Fact]
       public void AdvancedSettingsOfHostsAndMachines()
@@ -221,16 +235,9 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          using var _ = server;
          using var __ = ps;
          inventory.Data.DatastoreFiles = System.IO.Path.Combine(Root, "datastores");
-         var depot = System.IO.Path.Combine(Root, "depot");
-         System.IO.Directory.CreateDirectory(System.IO.Path.Combine(depot, "vib"));
-         System.IO.File.WriteAllText(System.IO.Path.Combine(depot, "vib", "nvme.vib"), "nvme");
-         using (var zip = System.IO.Compression.ZipFile.Open(System.IO.Path.Combine(depot, "depot.zip"), System.IO.Compression.ZipArchiveMode.Create))
-         using (var metadata = new System.IO.StreamWriter(zip.CreateEntry("evteto.xml").Open()))
-         {
-            metadata.Write("<metadata><bulletin><id>HOST803-202405001</id><summary>Updates the storage driver</summary><rebootRequired>true</rebootRequired>" +
-               "<vibList><vib><vibID>nvme</vibID><vibFile><relativePath>vib/nvme.vib</relativePath></vibFile></vib></vibList></bulletin>" +
-               "<bulletin><id>HOST803-202403002</id><summary>Updates the network driver</summary></bulletin></metadata>");
-         }
+         var depot = Depot("<metadata><bulletin><id>HOST803-202405001</id><summary>Updates the storage driver</summary><rebootRequired>true</rebootRequired>" +
+            "<vibList><vib><vibID>nvme</vibID><vibFile><relativePath>vib/nvme.vib</relativePath></vibFile></vib></vibList></bulletin>" +
+            "<bulletin><id>HOST803-202403002</id><summary>Updates the network driver</summary></bulletin></metadata>");
          PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
 
          Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p; New-PSDrive -Name d1 -PSProvider VimDatastore -Root \\ -Location (Get-Datastore datastore1)");
@@ -257,15 +264,8 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          server.StartTls(0);
          inventory.Data.Hosts.Where(h => h.Id == "host-11" || h.Id == "host-12").ToList().ForEach(h => h.Name = "127.0.0.1:" + server.TlsPort);
          inventory.Data.DatastoreFiles = System.IO.Path.Combine(Root, "datastores");
-         var depot = System.IO.Path.Combine(Root, "depot");
-         System.IO.Directory.CreateDirectory(System.IO.Path.Combine(depot, "vib"));
-         System.IO.File.WriteAllText(System.IO.Path.Combine(depot, "vib", "nvme.vib"), "nvme");
-         using (var zip = System.IO.Compression.ZipFile.Open(System.IO.Path.Combine(depot, "depot.zip"), System.IO.Compression.ZipArchiveMode.Create))
-         using (var metadata = new System.IO.StreamWriter(zip.CreateEntry("evteto.xml").Open()))
-         {
-            metadata.Write("<metadata><bulletin><id>HOST803-202405001</id><summary>Updates the storage driver</summary>" +
-               "<vibList><vib><vibID>nvme</vibID><vibFile><relativePath>vib/nvme.vib</relativePath></vibFile></vib></vibList></bulletin></metadata>");
-         }
+         var depot = Depot("<metadata><bulletin><id>HOST803-202405001</id><summary>Updates the storage driver</summary>" +
+            "<vibList><vib><vibID>nvme</vibID><vibFile><relativePath>vib/nvme.vib</relativePath></vibFile></vib></vibList></bulletin></metadata>");
          PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
 
          Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p; Get-VM | ? PowerState -eq PoweredOn | Stop-VM -Confirm:$false; Get-VMHost -Id HostSystem-host-11, HostSystem-host-12 | Set-VMHost -State Maintenance -Confirm:$false");
