@@ -32,7 +32,7 @@ namespace ViServer
 
       private static string RefText(XElement element)
       {
-         return (string)element.Attribute("type") + ":" + element.Value;
+         return FilterSpec.ParseRef(element).ToString();
       }
 
       private HostData ProfileHost(string text)
