@@ -40,8 +40,8 @@ namespace ViServer
          return result;
       }
 
-      /// <summary>The fault of a spec editing or removing an item the cluster lacks, or adding one whose name it has; null when all fit.</summary>
-      private VimFaultException CheckClusterSpecs(EntityData cluster, XElement specXml)
+      /// <summary>Refuses (InvalidArgument) a spec editing or removing an item the cluster lacks, or adding one whose name it has.</summary>
+      private void CheckClusterSpecs(EntityData cluster, XElement specXml)
       {
          var config = ClusterConfig(cluster);
          foreach (var kind in ClusterListSpecs)
@@ -54,15 +54,14 @@ namespace ViServer
                var key = operation == "remove" ? KeyText(spec["removeKey"]) : KeyText(spec["info"]?[kind.Key]);
                if (operation != "add" && !keys.Contains(key))
                {
-                  return new VimFaultException("InvalidArgument", "A specified parameter was not correct: " + kind.Spec + ".", ("invalidProperty", WireValue.Str(kind.Spec)));
+                  throw new VimFaultException("InvalidArgument", "A specified parameter was not correct: " + kind.Spec + ".", ("invalidProperty", WireValue.Str(kind.Spec)));
                }
                if (operation == "add" && kind.Key == "name" && keys.Contains(key))
                {
-                  return new VimFaultException("InvalidArgument", "A group named '" + key + "' already exists.", ("invalidProperty", WireValue.Str(kind.Spec)));
+                  throw new VimFaultException("InvalidArgument", "A group named '" + key + "' already exists.", ("invalidProperty", WireValue.Str(kind.Spec)));
                }
             }
          }
-         return null;
       }
 
       /// <summary>Adds, edits and removes the cluster's rules (a new rule gets the next key), groups and per-machine settings as the specs say.</summary>

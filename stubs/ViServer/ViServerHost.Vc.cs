@@ -151,12 +151,12 @@ namespace ViServer
       private WireValue ReconfigureCluster(Ref self, XElement operation, Session session)
       {
          var compute = FindCompute(self);
-         var spec = SpecJson(operation.Element(Vim + "spec")) as JsonObject ?? new JsonObject();
+         var specXml = operation.Element(Vim + "spec");
+         var spec = SpecJson(specXml) as JsonObject ?? new JsonObject();
          var config = compute.Cluster ? ClusterConfig(compute) : null;
-         var fault = compute.Cluster ? CheckClusterSpecs(compute, operation.Element(Vim + "spec")) : null;
-         if (fault != null)
+         if (compute.Cluster)
          {
-            throw fault;
+            CheckClusterSpecs(compute, specXml);
          }
          return Inventory.RunTask(operation.Name.LocalName, self.Type + ".reconfigureEx", self, compute.Name, session.UserName, () =>
          {
@@ -166,9 +166,9 @@ namespace ViServer
                return (null, null);
             }
             var settings = new JsonObject(spec.Where(m => !m.Key.EndsWith("Spec")).Select(m => KeyValuePair.Create(m.Key, m.Value?.DeepClone())));
-            MergeClusterOptions(config, settings, operation.Element(Vim + "spec"));
+            MergeClusterOptions(config, settings, specXml);
             MergeSpec(config, settings);
-            ApplyClusterSpecs(compute, operation.Element(Vim + "spec"));
+            ApplyClusterSpecs(compute, specXml);
             return (null, null);
          });
       }
