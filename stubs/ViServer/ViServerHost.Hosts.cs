@@ -253,12 +253,13 @@ namespace ViServer
          {
             throw new VimFaultException("AlreadyConnected", "The host " + (string)agent["name"] + " is already managed.", ("name", WireValue.Str((string)agent["name"])));
          }
+         var computeId = "domain-s" + ((string)agent["id"]).Replace("host-", "");
          var task = Inventory.RunTask(operation.Name.LocalName, self.Type == "Folder" ? "Folder.addStandaloneHost" : "ClusterComputeResource.addHost", self, (string)agent["name"], session.UserName, () =>
          {
             var host = System.Text.Json.JsonSerializer.Deserialize<HostData>(agent.ToJsonString(), new System.Text.Json.JsonSerializerOptions { PropertyNameCaseInsensitive = true });
             if (self.Type == "Folder")
             {
-               var compute = new EntityData { Id = "domain-s" + host.Id.Replace("host-", ""), Name = host.Name, VmSwapPlacement = "vmDirectory",
+               var compute = new EntityData { Id = computeId, Name = host.Name, VmSwapPlacement = "vmDirectory",
                   Folder = self.Value == Inventory.HostFolder ? null : self.Value };
                Inventory.Data.ComputeResources.Add(compute);
                host.ComputeResource = compute.Id;
@@ -271,7 +272,7 @@ namespace ViServer
             return (null, null);
          });
          // a standalone host's task answers its new compute resource
-         Inventory.SetTaskResult(task, self.Type == "Folder" ? new Ref("ComputeResource", "domain-s" + ((string)agent["id"]).Replace("host-", "")) : new Ref("HostSystem", (string)agent["id"]));
+         Inventory.SetTaskResult(task, self.Type == "Folder" ? new Ref("ComputeResource", computeId) : new Ref("HostSystem", (string)agent["id"]));
          return task;
       }
 
