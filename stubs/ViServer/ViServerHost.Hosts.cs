@@ -94,6 +94,15 @@ namespace ViServer
          return (self?.Type == "HostSystem" ? Inventory.Data.Hosts.FirstOrDefault(h => h.Id == self.Value) : null) ?? throw NotFound(self);
       }
 
+      /// <summary>Refuses (InvalidState) the operation on a host not in maintenance mode.</summary>
+      private static void RequireMaintenanceMode(HostData host)
+      {
+         if (!host.InMaintenanceMode)
+         {
+            throw new VimFaultException("InvalidState", "The operation is not allowed in the current state: the host is not in maintenance mode.");
+         }
+      }
+
       /// <summary>A host's power state: poweredOn unless a power operation changed it (its runtime.powerState).</summary>
       private static string PowerState(HostData host)
       {
@@ -115,9 +124,9 @@ namespace ViServer
       {
          var host = FindHost(self);
          var reboot = operation.Name.LocalName == "RebootHost_Task";
-         if (!host.InMaintenanceMode && (bool?)operation.Element(Vim + "force") != true)
+         if ((bool?)operation.Element(Vim + "force") != true)
          {
-            throw new VimFaultException("InvalidState", "The operation is not allowed in the current state: the host is not in maintenance mode.");
+            RequireMaintenanceMode(host);
          }
          return Inventory.RunTask(operation.Name.LocalName, reboot ? "HostSystem.reboot" : "HostSystem.shutdown", self, host.Name, session.UserName, () =>
          {
@@ -191,10 +200,7 @@ namespace ViServer
       {
          var cluster = self?.Type == "ClusterComputeResource" ? self.Value : throw NotFound(self);
          var host = FindHost(FilterSpec.ParseRef(operation.Element(Vim + "host")));
-         if (!host.InMaintenanceMode)
-         {
-            throw new VimFaultException("InvalidState", "The operation is not allowed in the current state: the host is not in maintenance mode.");
-         }
+         RequireMaintenanceMode(host);
          return Inventory.RunTask("MoveHostInto_Task", "ClusterComputeResource.moveHostInto", self, host.Name, session.UserName, () =>
          {
             var standalone = Inventory.FindComputeResource(host.ComputeResource ?? "");
@@ -247,12 +253,13 @@ namespace ViServer
          {
             throw new VimFaultException("AlreadyConnected", "The host " + (string)agent["name"] + " is already managed.", ("name", WireValue.Str((string)agent["name"])));
          }
+         var computeId = "domain-s" + ((string)agent["id"]).Replace("host-", "");
          var task = Inventory.RunTask(operation.Name.LocalName, self.Type == "Folder" ? "Folder.addStandaloneHost" : "ClusterComputeResource.addHost", self, (string)agent["name"], session.UserName, () =>
          {
             var host = System.Text.Json.JsonSerializer.Deserialize<HostData>(agent.ToJsonString(), new System.Text.Json.JsonSerializerOptions { PropertyNameCaseInsensitive = true });
             if (self.Type == "Folder")
             {
-               var compute = new EntityData { Id = "domain-s" + host.Id.Replace("host-", ""), Name = host.Name, VmSwapPlacement = "vmDirectory",
+               var compute = new EntityData { Id = computeId, Name = host.Name, VmSwapPlacement = "vmDirectory",
                   Folder = self.Value == Inventory.HostFolder ? null : self.Value };
                Inventory.Data.ComputeResources.Add(compute);
                host.ComputeResource = compute.Id;
@@ -265,7 +272,7 @@ namespace ViServer
             return (null, null);
          });
          // a standalone host's task answers its new compute resource
-         Inventory.SetTaskResult(task, self.Type == "Folder" ? new Ref("ComputeResource", "domain-s" + ((string)agent["id"]).Replace("host-", "")) : new Ref("HostSystem", (string)agent["id"]));
+         Inventory.SetTaskResult(task, self.Type == "Folder" ? new Ref("ComputeResource", computeId) : new Ref("HostSystem", (string)agent["id"]));
          return task;
       }
 
@@ -284,8 +291,12 @@ namespace ViServer
          {
             case "QueryModules":
                return new Arr("KernelModuleInfo", (Held(self, "HostKernelModuleSystem")["_modules"] as JsonArray ?? new JsonArray()).OfType<JsonObject>()
-                  .Select(m => Json.ToWire(new JsonObject(m.Select(f => new System.Collections.Generic.KeyValuePair<string, JsonNode>(f.Key, f.Value?.DeepClone())).Prepend(
-                     new System.Collections.Generic.KeyValuePair<string, JsonNode>("_type", "KernelModuleInfo"))))));
+                  .Select(m =>
+                  {
+                     var info = (JsonObject)m.DeepClone();
+                     info["_type"] = "KernelModuleInfo";
+                     return Json.ToWire(info);
+                  }));
             case "QueryConfiguredModuleOptionString":
                return WireValue.Str((string)KernelModule(self, (string)operation.Element(Vim + "name"))["optionString"]);
             default:
@@ -327,10 +338,7 @@ namespace ViServer
                // the https side when it runs (ViServerHost.Tls.cs): a client uploads by https
                return WireValue.Str((TlsPort > 0 ? "https://*:" + TlsPort : "http://*:" + Port) + "/firmware/" + host.Id + "/upload");
          }
-         if (!host.InMaintenanceMode)
-         {
-            throw new VimFaultException("InvalidState", "The operation is not allowed in the current state: the host is not in maintenance mode.");
-         }
+         RequireMaintenanceMode(host);
          var options = Inventory.Object(new Ref("OptionManager", "advancedOption-" + host.Id))?["setting"]?["items"] as JsonArray ?? new JsonArray();
          foreach (var factory in (Inventory.Object(self)["_factoryOptions"] as JsonObject ?? new JsonObject()))
          {
@@ -405,10 +413,7 @@ namespace ViServer
       private WireValue RestoreFirmwareConfiguration(Ref self, XElement operation, Session session)
       {
          var host = FirmwareHost(self);
-         if (!host.InMaintenanceMode)
-         {
-            throw new VimFaultException("InvalidState", "The operation is not allowed in the current state: the host is not in maintenance mode.");
-         }
+         RequireMaintenanceMode(host);
          JsonObject state;
          try
          {
