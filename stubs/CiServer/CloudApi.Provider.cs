@@ -917,23 +917,7 @@ namespace CiServer
       /// <summary>Records a finished task of the change just made and answers it (202).</summary>
       private ApiResponse Done(string operation, string description, string ownerName, string ownerHref, string ownerMedia, UserEntry user, string api)
       {
-         var task = new TaskEntry
-         {
-            Id = Guid.NewGuid().ToString(),
-            Operation = operation,
-            Description = description,
-            OwnerName = ownerName,
-            OwnerHref = ownerHref,
-            OwnerMedia = ownerMedia,
-            User = user,
-            Started = DateTime.UtcNow,
-            Ended = DateTime.UtcNow,
-         };
-         lock (_tasks)
-         {
-            _tasks[task.Id] = task;
-         }
-         return new ApiResponse(202, TaskMedia, TaskElement(task, api).ToString(SaveOptions.DisableFormatting));
+         return Accepted(NewTask(user, operation, description, ownerName, ownerHref, ownerMedia), api);
       }
 
       #endregion
