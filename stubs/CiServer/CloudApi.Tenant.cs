@@ -183,8 +183,7 @@ namespace CiServer
                {
                   return Error(400, "BAD_REQUEST", "The vApp " + vApp.Name + " has no suspended VM.");
                }
-               vApp.Vms.Where(m => m.Status == 3).ToList().ForEach(m => m.Status = 8);
-               vApp.Status = vApp.Vms.All(m => m.Status == vApp.Vms[0].Status) ? vApp.Vms[0].Status : 10;
+               SetPower(vApp, vApp.Vms.Where(m => m.Status == 3).ToList(), 8);
             }
             return Accepted(NewTask(user, "vappDiscardSuspendedState", "Discarded the suspended state of vApp " + vApp.Name, vApp.Name,
                api + "vApp/vapp-" + vApp.Id, VAppMedia), api);
@@ -381,18 +380,7 @@ namespace CiServer
                default:
                   return NotFound(request);
             }
-            foreach (VmEntry each in vms)
-            {
-               each.Status = status;
-            }
-            if (vApp.Vms.Count == 0)
-            {
-               vApp.Status = status;
-            }
-            else
-            {
-               vApp.Status = vApp.Vms.All(m => m.Status == vApp.Vms[0].Status) ? vApp.Vms[0].Status : 10;
-            }
+            SetPower(vApp, vms, status);
             vApp.Deployed = vApp.Vms.Any(m => m.Status == 4);
          }
          // The server names the operations of VMs as those of vApps; the task's owner tells them apart.

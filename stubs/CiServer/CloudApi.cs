@@ -817,8 +817,8 @@ namespace CiServer
       }
 
       /// <summary>
-      /// Sets the VMs' status (4 powered on, 8 powered off); the vApp is then powered on or off as all its VMs
-      /// are, else mixed (10). A vApp without VMs takes the status itself.
+      /// Sets the VMs' status (4 powered on, 8 powered off, 3 suspended); the vApp then has the status all its VMs
+      /// share, else mixed (10). A vApp without VMs takes the status itself.
       /// </summary>
       private static void SetPower(VAppEntry vApp, IEnumerable<VmEntry> vms, int status)
       {
@@ -832,7 +832,7 @@ namespace CiServer
          }
          else
          {
-            vApp.Status = vApp.Vms.All(m => m.Status == 4) ? 4 : vApp.Vms.All(m => m.Status == 8) ? 8 : 10;
+            vApp.Status = vApp.Vms.All(m => m.Status == vApp.Vms[0].Status) ? vApp.Vms[0].Status : 10;
          }
       }
 
