@@ -330,7 +330,13 @@ namespace CiServer
          return new VmEntry { Id = Guid.NewGuid().ToString(), Name = vm.Name, Status = 8, GuestOs = vm.GuestOs, Cpus = vm.Cpus,
             MemoryMB = vm.MemoryMB, HardwareVersion = vm.HardwareVersion,
             Nics = vm.Nics.Select(n => new NicEntry { Network = n.Network, Connected = n.Connected, AllocationMode = n.AllocationMode,
-               MacAddress = "00:50:56:" + Guid.NewGuid().ToString("N").Substring(0, 6).ToUpperInvariant().Insert(4, ":").Insert(2, ":") }).ToList() };
+               MacAddress = NewMac() }).ToList() };
+      }
+
+      /// <summary>A new MAC address of the range the VI server gives its VMs (00:50:56).</summary>
+      private static string NewMac()
+      {
+         return "00:50:56:" + Guid.NewGuid().ToString("N").Substring(0, 6).ToUpperInvariant().Insert(4, ":").Insert(2, ":");
       }
 
       #endregion

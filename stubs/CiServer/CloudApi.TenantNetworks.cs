@@ -115,7 +115,7 @@ namespace CiServer
                      Connected = !"false".Equals((string)Child(item, "IsConnected"), StringComparison.OrdinalIgnoreCase),
                      IpAddress = (string)Child(item, "IpAddress"),
                      AllocationMode = (string)Child(item, "IpAddressAllocationMode") ?? "NONE",
-                     MacAddress = string.IsNullOrEmpty(mac) ? "00:50:56:" + Guid.NewGuid().ToString("N").Substring(0, 6).ToUpperInvariant().Insert(4, ":").Insert(2, ":") : mac,
+                     MacAddress = string.IsNullOrEmpty(mac) ? NewMac() : mac,
                   });
                }
                vm.Nics = nics;
