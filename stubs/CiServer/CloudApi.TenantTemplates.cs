@@ -131,6 +131,7 @@ namespace CiServer
          {
             foreach (CatalogItemEntry item in catalog.Items.Where(i => i.TemplateId != null))
             {
+               VdcEntry vdc = _inventory.Vdcs.FirstOrDefault(d => SameName(d.Name, item.Vdc) && SameName(d.Org, catalog.Org));
                foreach (VmEntry vm in item.Vms)
                {
                   var record = new Dictionary<string, string>
@@ -151,7 +152,6 @@ namespace CiServer
                      { "hardwareVersion", vm.HardwareVersion.ToString(System.Globalization.CultureInfo.InvariantCulture) },
                      { "href", api + "vAppTemplate/vm-" + vm.Id },
                   };
-                  VdcEntry vdc = _inventory.Vdcs.FirstOrDefault(d => SameName(d.Name, item.Vdc) && SameName(d.Org, catalog.Org));
                   if (vdc != null)
                   {
                      record["vdc"] = api + "vdc/" + vdc.Id;
