@@ -171,7 +171,9 @@ namespace ImageFactory
                 case "QueryProfiles": On(target, "DepotManager"); return Reply(call, QueryProfiles(call.Element(If + "filterSpec")));
                 case "AddProfile": On(target, "DepotManager"); return Reply(call, AddProfile(call));
                 case "RemoveProfile": On(target, "DepotManager"); RemoveProfile((string)call.Element(If + "profileId"), (string)call.Element(If + "channelName")); return Reply(call);
-                case "Validate": On(target, "ImageProfileEngine"); return Reply(call, Validate(call));
+                case "Validate":
+                    On(target, "ImageProfileEngine");
+                    return Reply(call, Validate(ReadProfile(call.Element(If + "profile")), call.Element(If + "options") ?? new XElement(If + "options")));
                 default:
                     return EngineCall(call, op, target) ?? throw new InvalidOperationException("The stand-in does not implement " + op + ".");
             }
@@ -421,10 +423,8 @@ namespace ImageFactory
         /// profile's acceptance level, dependencies no package of the profile meets and packages that
         /// conflict with another of the profile (each unless the options allow it).
         /// </summary>
-        private IEnumerable<XElement> Validate(XElement call)
+        private IEnumerable<XElement> Validate(ProfileData profile, XElement options)
         {
-            ProfileData profile = ReadProfile(call.Element(If + "profile"));
-            XElement options = call.Element(If + "options") ?? new XElement(If + "options");
             var problems = new List<XElement>();
             var packages = new List<PackageData>();
             foreach (string guid in profile.Packages)

@@ -119,8 +119,8 @@ namespace ImageFactory
             var task = new TaskState();
             string id = "task-" + (tasks.Count + 1);
             tasks[id] = task;
-            var problems = Validate(new XElement(If + "Validate", profileXml,
-                new XElement(If + "options", new XElement(If + "allowUnacceptedPackages", XmlConvert.ToString(Bool(options, "noacceptancecheck")))))).ToList();
+            var problems = Validate(profile,
+                new XElement(If + "options", new XElement(If + "allowUnacceptedPackages", XmlConvert.ToString(Bool(options, "noacceptancecheck"))))).ToList();
             if (problems.Count > 0 && !Bool(options, "force"))
             {
                 task.Error = "The image profile " + profile.Name + " fails validation: " + string.Join(" ", problems.Select(p => (string)p.Element(If + "message")));
