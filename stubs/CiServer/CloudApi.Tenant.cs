@@ -363,11 +363,12 @@ namespace CiServer
             {
                case "reset":
                case "reboot":
+               case "suspend":
                   if (vms.Count == 0 || vms.Any(m => m.Status != 4))
                   {
                      return Error(400, "BAD_REQUEST", "The requested operation could not be executed since " + name + " is not powered on.");
                   }
-                  status = 4;
+                  status = action == "suspend" ? 3 : 4;
                   break;
                case "powerOn":
                   status = 4;
@@ -375,13 +376,6 @@ namespace CiServer
                case "powerOff":
                case "shutdown":
                   status = 8;
-                  break;
-               case "suspend":
-                  if (vms.Count == 0 || vms.Any(m => m.Status != 4))
-                  {
-                     return Error(400, "BAD_REQUEST", "The requested operation could not be executed since " + name + " is not powered on.");
-                  }
-                  status = 3;
                   break;
                default:
                   return NotFound(request);
