@@ -183,8 +183,7 @@ namespace CiServer
                {
                   return Error(400, "BAD_REQUEST", "The vApp " + vApp.Name + " has no suspended VM.");
                }
-               vApp.Vms.Where(m => m.Status == 3).ToList().ForEach(m => m.Status = 8);
-               vApp.Status = vApp.Vms.All(m => m.Status == vApp.Vms[0].Status) ? vApp.Vms[0].Status : 10;
+               SetPower(vApp, vApp.Vms.Where(m => m.Status == 3).ToList(), 8);
             }
             return Accepted(NewTask(user, "vappDiscardSuspendedState", "Discarded the suspended state of vApp " + vApp.Name, vApp.Name,
                api + "vApp/vapp-" + vApp.Id, VAppMedia), api);
@@ -331,7 +330,13 @@ namespace CiServer
          return new VmEntry { Id = Guid.NewGuid().ToString(), Name = vm.Name, Status = 8, GuestOs = vm.GuestOs, Cpus = vm.Cpus,
             MemoryMB = vm.MemoryMB, HardwareVersion = vm.HardwareVersion,
             Nics = vm.Nics.Select(n => new NicEntry { Network = n.Network, Connected = n.Connected, AllocationMode = n.AllocationMode,
-               MacAddress = "00:50:56:" + Guid.NewGuid().ToString("N").Substring(0, 6).ToUpperInvariant().Insert(4, ":").Insert(2, ":") }).ToList() };
+               MacAddress = NewMac() }).ToList() };
+      }
+
+      /// <summary>A new MAC address of the range the VI server gives its VMs (00:50:56).</summary>
+      private static string NewMac()
+      {
+         return "00:50:56:" + Guid.NewGuid().ToString("N").Substring(0, 6).ToUpperInvariant().Insert(4, ":").Insert(2, ":");
       }
 
       #endregion
@@ -358,11 +363,12 @@ namespace CiServer
             {
                case "reset":
                case "reboot":
+               case "suspend":
                   if (vms.Count == 0 || vms.Any(m => m.Status != 4))
                   {
                      return Error(400, "BAD_REQUEST", "The requested operation could not be executed since " + name + " is not powered on.");
                   }
-                  status = 4;
+                  status = action == "suspend" ? 3 : 4;
                   break;
                case "powerOn":
                   status = 4;
@@ -371,28 +377,10 @@ namespace CiServer
                case "shutdown":
                   status = 8;
                   break;
-               case "suspend":
-                  if (vms.Count == 0 || vms.Any(m => m.Status != 4))
-                  {
-                     return Error(400, "BAD_REQUEST", "The requested operation could not be executed since " + name + " is not powered on.");
-                  }
-                  status = 3;
-                  break;
                default:
                   return NotFound(request);
             }
-            foreach (VmEntry each in vms)
-            {
-               each.Status = status;
-            }
-            if (vApp.Vms.Count == 0)
-            {
-               vApp.Status = status;
-            }
-            else
-            {
-               vApp.Status = vApp.Vms.All(m => m.Status == vApp.Vms[0].Status) ? vApp.Vms[0].Status : 10;
-            }
+            SetPower(vApp, vms, status);
             vApp.Deployed = vApp.Vms.Any(m => m.Status == 4);
          }
          // The server names the operations of VMs as those of vApps; the task's owner tells them apart.
