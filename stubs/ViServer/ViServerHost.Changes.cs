@@ -509,21 +509,7 @@ namespace ViServer
       /// </summary>
       private void RebootGuest(Ref self)
       {
-         var vm = self == null || self.Type != "VirtualMachine" ? null : Inventory.FindVm(self.Value);
-         if (vm == null)
-         {
-            throw NotFound(self);
-         }
-         if (vm.PowerState != "poweredOn")
-         {
-            throw new VimFaultException("InvalidPowerState", "The attempted operation cannot be performed in the current state.",
-               ("requestedState", WireValue.Enum("VirtualMachinePowerState", "poweredOn")),
-               ("existingState", WireValue.Enum("VirtualMachinePowerState", vm.PowerState)));
-         }
-         if (!vm.Tools)
-         {
-            throw new VimFaultException("ToolsUnavailable", "Cannot complete operation because the guest tools are not running in this virtual machine.");
-         }
+         var vm = RunningGuest(self);
          vm.GuestReboots++;
          vm.BootTime = DateTime.UtcNow;
       }
