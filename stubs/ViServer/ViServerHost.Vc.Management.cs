@@ -74,7 +74,7 @@ namespace ViServer
       private WireValue SetField(Ref self, XElement operation, Session session)
       {
          var setField = operation.Name.LocalName == "SetField";
-         var entityRef = setField ? (Ref)Json.ToWire(Json.FromXml(operation.Element(Vim + "entity"))) : self;
+         var entityRef = setField ? FilterSpec.ParseRef(operation.Element(Vim + "entity")) : self;
          var managerRef = Inventory.ServiceContent().Member("customFieldsManager") as Ref;
          var fields = CustomFields(managerRef);
          var field = setField ? CustomField(fields, operation)
@@ -197,11 +197,7 @@ namespace ViServer
             case "RetrieveRolePermissions":
                return PermissionList(permissions.Where(p => p["roleId"].ToString() == (string)operation.Element(Vim + "roleId")));
             case "RetrieveEntityPermissions":
-               var entity = (Ref)Json.ToWire(Json.FromXml(operation.Element(Vim + "entity")));
-               if (!Inventory.Exists(entity))
-               {
-                  throw NotFound(entity);
-               }
+               var entity = Entity(operation, "entity");
                var own = permissions.Where(p => RefText(p["entity"]) == entity.Type + ":" + entity.Value).ToList();
                if ((bool?)operation.Element(Vim + "inherited") ?? false)
                {
@@ -223,11 +219,7 @@ namespace ViServer
       private WireValue SetEntityPermissions(Ref self, XElement operation, Session session)
       {
          var permissions = Permissions(self);
-         var entity = (Ref)Json.ToWire(Json.FromXml(operation.Element(Vim + "entity")));
-         if (!Inventory.Exists(entity))
-         {
-            throw NotFound(entity);
-         }
+         var entity = Entity(operation, "entity");
          var entityText = entity.Type + ":" + entity.Value;
          JsonObject Given(string principal, bool group) => permissions.OfType<JsonObject>()
             .FirstOrDefault(p => RefText(p["entity"]) == entityText && (string)p["principal"] == principal && (bool)p["group"] == group);
@@ -257,11 +249,7 @@ namespace ViServer
       private WireValue GetAlarm(Ref self, XElement operation, Session session)
       {
          Held(self, "AlarmManager");
-         var entity = operation.Element(Vim + "entity") == null ? null : (Ref)Json.ToWire(Json.FromXml(operation.Element(Vim + "entity")));
-         if (entity != null && !Inventory.Exists(entity))
-         {
-            throw NotFound(entity);
-         }
+         var entity = Entity(operation, "entity");
          var alarms = Inventory.Data.Objects.Where(o => o.Key.StartsWith("Alarm:")
             && (entity == null || RefText(o.Value["info"]?["entity"]) == entity.Type + ":" + entity.Value));
          return new Arr("ManagedObjectReference", alarms.Select(o => (WireValue)new Ref("Alarm", o.Key.Substring(6))).ToList());
