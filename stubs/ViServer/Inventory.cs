@@ -332,12 +332,18 @@ namespace ViServer
          {
             return new Ref("Task", record.Id);
          }
+         Finish(record, run);
+         return new Ref("Task", record.Id);
+      }
+
+      /// <summary>Makes the task's change and ends the task with its outcome.</summary>
+      private static void Finish(TaskRecord record, Func<(string Fault, string Message)> run)
+      {
          var outcome = run();
          record.State = outcome.Fault == null ? "success" : "error";
          record.ErrorFault = outcome.Fault;
          record.ErrorMessage = outcome.Message;
          record.CompleteTime = DateTime.UtcNow;
-         return new Ref("Task", record.Id);
       }
 
       /// <summary>Sets the result a task's info carries (for example the snapshot it created).</summary>

@@ -56,11 +56,7 @@ namespace ViServer
             {
                if (record.State == "running")
                {
-                  var outcome = run();
-                  record.State = outcome.Fault == null ? "success" : "error";
-                  record.ErrorFault = outcome.Fault;
-                  record.ErrorMessage = outcome.Message;
-                  record.CompleteTime = DateTime.UtcNow;
+                  Finish(record, run);
                }
             }
          });
