@@ -72,15 +72,15 @@ namespace ViServer
             throw self != null && Inventory.Exists(self) ? new VimFaultException("NotSupported", "The folder '" + self.Value + "' cannot hold these objects.") : NotFound(self);
          }
          var kind = userFolder == null ? self.Value : Inventory.FolderKind(self.Value);
+         var above = new System.Collections.Generic.List<string>();
+         for (var f = userFolder; f != null; f = Inventory.Data.Folders.FirstOrDefault(p => p.Id == f.Parent))
+         {
+            above.Add(f.Id);
+         }
          foreach (var item in list)
          {
             var placed = item.Type == "Folder" ? Inventory.Data.Folders.FirstOrDefault(f => f.Id == item.Value)
                : item.Type == "Datacenter" ? Inventory.Data.Datacenters.FirstOrDefault(d => d.Id == item.Value) : null;
-            var above = new System.Collections.Generic.List<string>();
-            for (var f = userFolder; f != null; f = Inventory.Data.Folders.FirstOrDefault(p => p.Id == f.Parent))
-            {
-               above.Add(f.Id);
-            }
             var fits = item.Type == "VirtualMachine" ? Inventory.FindVm(item.Value) != null && kind == Inventory.VmFolder
                : item.Type == "VirtualApp" ? Inventory.FindPool(item.Value)?.VApp == true && kind == Inventory.VmFolder
                : item.Type.EndsWith("ComputeResource") ? Inventory.Exists(item) && kind == Inventory.HostFolder
