@@ -185,7 +185,7 @@ namespace ViServer
          return node == null ? new List<string>() : node is JsonArray array ? array.Select(Value).ToList() : new List<string> { Value(node) };
       }
 
-      private static JsonObject EventArray(IEnumerable<JsonObject> events)
+      public static JsonObject EventArray(IEnumerable<JsonObject> events)
       {
          return new JsonObject { ["_arrayOf"] = "Event", ["items"] = new JsonArray(events.Select(e => e.DeepClone()).ToArray()) };
       }
@@ -445,7 +445,7 @@ namespace ViServer
       private WireValue ReadPreviousEvents(Ref self, XElement operation, Session session)
       {
          var events = Inventory.ReadPreviousEvents(EventCollector(self), (int)operation.Element(Vim + "maxCount"));
-         return events.Count == 0 ? null : Json.ToWire(new JsonObject { ["_arrayOf"] = "Event", ["items"] = new JsonArray(events.Select(e => e.DeepClone()).ToArray()) });
+         return events.Count == 0 ? null : Json.ToWire(Inventory.EventArray(events));
       }
 
       // ---- tasks -----------------------------------------------------------------------------------
