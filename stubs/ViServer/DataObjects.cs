@@ -201,7 +201,7 @@ namespace ViServer
             {
                var steps = added.Key.Split('.');
                var value = added.Value is JsonObject same && same["_sameAs"] is JsonNode other
-                  ? Json.ToWire(Object((Ref)Json.ToWire(new JsonObject { ["_ref"] = (string)other }))?[(string)same["path"]]) : Json.ToWire(added.Value);
+                  ? Json.ToWire(Data.Objects.GetValueOrDefault((string)other)?[(string)same["path"]]) : Json.ToWire(added.Value);
                if (steps.Length == 1)
                {
                   properties.RemoveAll(p => p.Name == added.Key);
