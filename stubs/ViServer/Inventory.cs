@@ -555,10 +555,11 @@ namespace ViServer
                var folder = Data.Folders.FirstOrDefault(f => f.Id == id);
                if (folder != null)
                {
+                  var kind = FolderKind(id);
                   return With(Entity(folder.Name, new Ref("Folder", folder.Parent), new Ref("Folder", id)), ("childEntity", Refs(FolderChildren(id))),
-                     ("childType", Strings(FolderKind(id) == VmFolder ? new[] { "Folder", "VirtualMachine", "VirtualApp" }
-                        : FolderKind(id) == HostFolder ? new[] { "Folder", "ComputeResource" }
-                        : FolderKind(id) == DatastoreFolder ? new[] { "Folder", "Datastore", "StoragePod" } : new[] { "Datacenter", "Folder" })));
+                     ("childType", Strings(kind == VmFolder ? new[] { "Folder", "VirtualMachine", "VirtualApp" }
+                        : kind == HostFolder ? new[] { "Folder", "ComputeResource" }
+                        : kind == DatastoreFolder ? new[] { "Folder", "Datastore", "StoragePod" } : new[] { "Datacenter", "Folder" })));
                }
                // the (empty) folders of a datacenter of Data.Datacenters: "<datacenter>-vm" and so on
                var dc = Data.Datacenters.FirstOrDefault(d => id.StartsWith(d.Id + "-") && DatacenterFolders.Contains(id.Substring(d.Id.Length + 1)));
