@@ -115,7 +115,8 @@ namespace ViServer
       /// </summary>
       private void RecordEvent(TaskRecord task)
       {
-         if (Manager("eventManager") == null)
+         var manager = Manager("eventManager");
+         if (manager == null)
          {
             // data without an event manager (vc.json so far) keeps no events
             return;
@@ -146,7 +147,7 @@ namespace ViServer
          }
          item["fullFormattedMessage"] = "Task: " + label;
          events.Add(item);
-         Manager("eventManager")["latestEvent"] = item.DeepClone();
+         manager["latestEvent"] = item.DeepClone();
          var log = Logs().FirstOrDefault(l => (string)l["key"] == "hostd");
          (log?["_lines"] as JsonArray)?.Add(item["createdTime"] + " info hostd[1001] Task " + task.Id + ": " + label + " (" + task.EntityName + ") by " + task.UserName);
          foreach (var collector in Data.Objects.Where(o => o.Key.StartsWith("EventHistoryCollector:")))
