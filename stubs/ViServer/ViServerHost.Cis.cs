@@ -57,11 +57,7 @@ namespace ViServer
       [HttpPath("/api")]
       private void CisEndpoint(HttpListenerContext context)
       {
-         string body;
-         using (var reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
-         {
-            body = reader.ReadToEnd();
-         }
+         var body = ReadBody(context.Request);
          var request = JsonNode.Parse(body);
          var parameters = request["params"];
          var operation = (string)parameters["serviceId"] + "." + (string)parameters["operationId"];

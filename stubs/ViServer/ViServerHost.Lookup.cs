@@ -25,11 +25,7 @@ namespace ViServer
       [HttpPath("/lookupservice/sdk")]
       private void LookupService(HttpListenerContext context)
       {
-         string body;
-         using (var reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
-         {
-            body = reader.ReadToEnd();
-         }
+         var body = ReadBody(context.Request);
          var operation = XDocument.Parse(body).Root.Element(Soap + "Body").Elements().First();
          Log?.WriteLine("<- lookup " + operation.Name.LocalName);
          var response = new XElement(LookupNs + (operation.Name.LocalName + "Response"));

@@ -23,11 +23,7 @@ namespace ViServer
       [HttpPath("/sts/")]
       private void TokenService(HttpListenerContext context)
       {
-         string body;
-         using (var reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
-         {
-            body = reader.ReadToEnd();
-         }
+         var body = ReadBody(context.Request);
          var request = XDocument.Parse(body);
          var userName = request.Descendants(Wsse + "Username").Select(e => e.Value).FirstOrDefault();
          var password = request.Descendants(Wsse + "Password").Select(e => e.Value).FirstOrDefault();

@@ -17,11 +17,7 @@ namespace ViServer
       [HttpPath("/vsanHealth")]
       private void VsanHealth(HttpListenerContext context)
       {
-         string body;
-         using (var reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
-         {
-            body = reader.ReadToEnd();
-         }
+         var body = ReadBody(context.Request);
          var operation = XDocument.Parse(body).Root.Element(Soap + "Body").Elements().First();
          var self = FilterSpec.ParseRef(operation.Element(Vim + "_this"));
          Log?.WriteLine("<- /vsanHealth " + operation.Name.LocalName + " " + self?.Value);

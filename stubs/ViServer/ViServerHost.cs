@@ -121,11 +121,7 @@ namespace ViServer
                Reply(context, 404, "text/plain", "Not found");
                return;
             }
-            string body;
-            using (var reader = new StreamReader(request.InputStream, Encoding.UTF8))
-            {
-               body = reader.ReadToEnd();
-            }
+            var body = ReadBody(request);
             var operation = XDocument.Parse(body).Root.Element(Soap + "Body").Elements().First();
             var name = operation.Name.LocalName;
             lock (Operations)
@@ -177,6 +173,15 @@ namespace ViServer
             catch (Exception)
             {
             }
+         }
+      }
+
+      /// <summary>The request's body as text (UTF-8).</summary>
+      private static string ReadBody(HttpListenerRequest request)
+      {
+         using (var reader = new StreamReader(request.InputStream, Encoding.UTF8))
+         {
+            return reader.ReadToEnd();
          }
       }
 
