@@ -240,15 +240,22 @@ namespace ViServer
          {
             return false;
          }
+         result = (WireValue)Call(method, self, operation, session);
+         return true;
+      }
+
+      /// <summary>Calls a method of the host found by its attribute; an exception it throws comes out as it is.</summary>
+      private object Call(MethodInfo method, params object[] arguments)
+      {
          try
          {
-            result = (WireValue)method.Invoke(this, new object[] { self, operation, session });
+            return method.Invoke(this, arguments);
          }
          catch (TargetInvocationException e) when (e.InnerException != null)
          {
             System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+            throw;
          }
-         return true;
       }
 
       /// <summary>Whether an [HttpPath] method answered the request.</summary>

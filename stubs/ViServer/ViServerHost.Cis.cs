@@ -125,15 +125,7 @@ namespace ViServer
          }
          lock (Inventory.Lock)
          {
-            try
-            {
-               return (JsonNode)method.Invoke(this, new object[] { input });
-            }
-            catch (TargetInvocationException e) when (e.InnerException != null)
-            {
-               System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
-               throw;
-            }
+            return (JsonNode)Call(method, input);
          }
       }
 
