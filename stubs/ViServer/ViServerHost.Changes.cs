@@ -301,6 +301,17 @@ namespace ViServer
          });
       }
 
+      /// <summary>The id of a new machine (one more than the highest number), its network cards given their MAC addresses by it.</summary>
+      private string NewVmId(System.Collections.Generic.List<NicData> nics)
+      {
+         var id = (Inventory.Data.Vms.Select(v => int.TryParse(v.Id, out var n) ? n : 0).DefaultIfEmpty(0).Max() + 1).ToString();
+         for (var i = 0; i < nics.Count; i++)
+         {
+            nics[i].MacAddress = "00:0c:29:aa:" + int.Parse(id).ToString("x2") + ":" + (i + 1).ToString("x2");
+         }
+         return id;
+      }
+
       /// <summary>
       /// Creates a machine in the host's vm folder, in the pool (and on the host, else the pool's host) from
       /// the config spec: its name, guest, processors, memory, the datastore of its files, its disks and network
@@ -344,11 +355,7 @@ namespace ViServer
                Network = Inventory.Data.Networks.FirstOrDefault(n => n.Name == (string)d.Element(Vim + "backing")?.Element(Vim + "deviceName"))?.Id,
                StartConnected = (bool?)d.Element(Vim + "connectable")?.Element(Vim + "startConnected") ?? true
             }).ToList();
-         var id = (Inventory.Data.Vms.Select(v => int.TryParse(v.Id, out var n) ? n : 0).DefaultIfEmpty(0).Max() + 1).ToString();
-         for (var i = 0; i < nics.Count; i++)
-         {
-            nics[i].MacAddress = "00:0c:29:aa:" + int.Parse(id).ToString("x2") + ":" + (i + 1).ToString("x2");
-         }
+         var id = NewVmId(nics);
          var guestId = (string)config.Element(Vim + "guestId") ?? "otherGuest";
          var vm = new VmData
          {

@@ -52,7 +52,7 @@ namespace ViServer
          var template = (bool?)spec?.Element(Vim + "template") ?? false;
          var poolId = template ? null : location?.Element(Vim + "pool") == null ? source.ResourcePool : PoolId(FilterSpec.ParseRef(location.Element(Vim + "pool")));
          var clone = JsonSerializer.Deserialize<VmData>(JsonSerializer.Serialize(source));
-         clone.Id = (Inventory.Data.Vms.Select(v => int.TryParse(v.Id, out var n) ? n : 0).DefaultIfEmpty(0).Max() + 1).ToString();
+         clone.Id = NewVmId(clone.Nics);
          clone.Name = cloneName;
          clone.Uuid = Guid.NewGuid().ToString();
          clone.PowerState = "poweredOff";
@@ -64,10 +64,6 @@ namespace ViServer
          clone.Snapshots.Clear();
          clone.CurrentSnapshot = null;
          clone.Folder = folder.Value == Inventory.VmFolder ? null : folder.Value;
-         for (var i = 0; i < clone.Nics.Count; i++)
-         {
-            clone.Nics[i].MacAddress = "00:0c:29:aa:" + int.Parse(clone.Id).ToString("x2") + ":" + (i + 1).ToString("x2");
-         }
          var task = Inventory.RunTask("CloneVM_Task", "VirtualMachine.clone", self, source.Name, session.UserName, () =>
          {
             Inventory.Data.Vms.Add(clone);
