@@ -17,11 +17,16 @@ namespace ViServer
 
    public sealed partial class Inventory
    {
+      /// <summary>The compute resource of an id, the main one or one of Data.ComputeResources; null for none.</summary>
+      public EntityData AnyComputeResource(string id)
+      {
+         return id == Data.ComputeResource.Id ? Data.ComputeResource : FindComputeResource(id);
+      }
+
       /// <summary>The reference of a compute resource id: a ClusterComputeResource for a cluster.</summary>
       public Ref ComputeRef(string id)
       {
-         var compute = id == Data.ComputeResource.Id ? Data.ComputeResource : FindComputeResource(id);
-         return new Ref(compute?.Cluster == true ? "ClusterComputeResource" : "ComputeResource", id);
+         return new Ref(AnyComputeResource(id)?.Cluster == true ? "ClusterComputeResource" : "ComputeResource", id);
       }
 
       /// <summary>The datacenter folder a folder is in (VmFolder, HostFolder, ...), or RootFolder for the folders of datacenters.</summary>

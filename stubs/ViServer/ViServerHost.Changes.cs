@@ -106,7 +106,7 @@ namespace ViServer
                }
                else if (item.Type.EndsWith("ComputeResource"))
                {
-                  (item.Value == Inventory.Data.ComputeResource.Id ? Inventory.Data.ComputeResource : Inventory.FindComputeResource(item.Value)).Folder = folder;
+                  Inventory.AnyComputeResource(item.Value).Folder = folder;
                }
                else
                {
