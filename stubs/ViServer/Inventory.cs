@@ -332,12 +332,18 @@ namespace ViServer
          {
             return new Ref("Task", record.Id);
          }
+         Finish(record, run);
+         return new Ref("Task", record.Id);
+      }
+
+      /// <summary>Makes the task's change and ends the task with its outcome.</summary>
+      private static void Finish(TaskRecord record, Func<(string Fault, string Message)> run)
+      {
          var outcome = run();
          record.State = outcome.Fault == null ? "success" : "error";
          record.ErrorFault = outcome.Fault;
          record.ErrorMessage = outcome.Message;
          record.CompleteTime = DateTime.UtcNow;
-         return new Ref("Task", record.Id);
       }
 
       /// <summary>Sets the result a task's info carries (for example the snapshot it created).</summary>
@@ -549,10 +555,11 @@ namespace ViServer
                var folder = Data.Folders.FirstOrDefault(f => f.Id == id);
                if (folder != null)
                {
+                  var kind = FolderKind(id);
                   return With(Entity(folder.Name, new Ref("Folder", folder.Parent), new Ref("Folder", id)), ("childEntity", Refs(FolderChildren(id))),
-                     ("childType", Strings(FolderKind(id) == VmFolder ? new[] { "Folder", "VirtualMachine", "VirtualApp" }
-                        : FolderKind(id) == HostFolder ? new[] { "Folder", "ComputeResource" }
-                        : FolderKind(id) == DatastoreFolder ? new[] { "Folder", "Datastore", "StoragePod" } : new[] { "Datacenter", "Folder" })));
+                     ("childType", Strings(kind == VmFolder ? new[] { "Folder", "VirtualMachine", "VirtualApp" }
+                        : kind == HostFolder ? new[] { "Folder", "ComputeResource" }
+                        : kind == DatastoreFolder ? new[] { "Folder", "Datastore", "StoragePod" } : new[] { "Datacenter", "Folder" })));
                }
                // the (empty) folders of a datacenter of Data.Datacenters: "<datacenter>-vm" and so on
                var dc = Data.Datacenters.FirstOrDefault(d => id.StartsWith(d.Id + "-") && DatacenterFolders.Contains(id.Substring(d.Id.Length + 1)));

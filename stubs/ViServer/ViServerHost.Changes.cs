@@ -72,15 +72,15 @@ namespace ViServer
             throw self != null && Inventory.Exists(self) ? new VimFaultException("NotSupported", "The folder '" + self.Value + "' cannot hold these objects.") : NotFound(self);
          }
          var kind = userFolder == null ? self.Value : Inventory.FolderKind(self.Value);
+         var above = new System.Collections.Generic.List<string>();
+         for (var f = userFolder; f != null; f = Inventory.Data.Folders.FirstOrDefault(p => p.Id == f.Parent))
+         {
+            above.Add(f.Id);
+         }
          foreach (var item in list)
          {
             var placed = item.Type == "Folder" ? Inventory.Data.Folders.FirstOrDefault(f => f.Id == item.Value)
                : item.Type == "Datacenter" ? Inventory.Data.Datacenters.FirstOrDefault(d => d.Id == item.Value) : null;
-            var above = new System.Collections.Generic.List<string>();
-            for (var f = userFolder; f != null; f = Inventory.Data.Folders.FirstOrDefault(p => p.Id == f.Parent))
-            {
-               above.Add(f.Id);
-            }
             var fits = item.Type == "VirtualMachine" ? Inventory.FindVm(item.Value) != null && kind == Inventory.VmFolder
                : item.Type == "VirtualApp" ? Inventory.FindPool(item.Value)?.VApp == true && kind == Inventory.VmFolder
                : item.Type.EndsWith("ComputeResource") ? Inventory.Exists(item) && kind == Inventory.HostFolder
@@ -106,7 +106,7 @@ namespace ViServer
                }
                else if (item.Type.EndsWith("ComputeResource"))
                {
-                  (item.Value == Inventory.Data.ComputeResource.Id ? Inventory.Data.ComputeResource : Inventory.FindComputeResource(item.Value)).Folder = folder;
+                  Inventory.AnyComputeResource(item.Value).Folder = folder;
                }
                else
                {
@@ -301,6 +301,17 @@ namespace ViServer
          });
       }
 
+      /// <summary>The id of a new machine (one more than the highest number), its network cards given their MAC addresses by it.</summary>
+      private string NewVmId(System.Collections.Generic.List<NicData> nics)
+      {
+         var id = (Inventory.Data.Vms.Select(v => int.TryParse(v.Id, out var n) ? n : 0).DefaultIfEmpty(0).Max() + 1).ToString();
+         for (var i = 0; i < nics.Count; i++)
+         {
+            nics[i].MacAddress = "00:0c:29:aa:" + int.Parse(id).ToString("x2") + ":" + (i + 1).ToString("x2");
+         }
+         return id;
+      }
+
       /// <summary>
       /// Creates a machine in the host's vm folder, in the pool (and on the host, else the pool's host) from
       /// the config spec: its name, guest, processors, memory, the datastore of its files, its disks and network
@@ -344,11 +355,7 @@ namespace ViServer
                Network = Inventory.Data.Networks.FirstOrDefault(n => n.Name == (string)d.Element(Vim + "backing")?.Element(Vim + "deviceName"))?.Id,
                StartConnected = (bool?)d.Element(Vim + "connectable")?.Element(Vim + "startConnected") ?? true
             }).ToList();
-         var id = (Inventory.Data.Vms.Select(v => int.TryParse(v.Id, out var n) ? n : 0).DefaultIfEmpty(0).Max() + 1).ToString();
-         for (var i = 0; i < nics.Count; i++)
-         {
-            nics[i].MacAddress = "00:0c:29:aa:" + int.Parse(id).ToString("x2") + ":" + (i + 1).ToString("x2");
-         }
+         var id = NewVmId(nics);
          var guestId = (string)config.Element(Vim + "guestId") ?? "otherGuest";
          var vm = new VmData
          {
@@ -509,21 +516,7 @@ namespace ViServer
       /// </summary>
       private void RebootGuest(Ref self)
       {
-         var vm = self == null || self.Type != "VirtualMachine" ? null : Inventory.FindVm(self.Value);
-         if (vm == null)
-         {
-            throw NotFound(self);
-         }
-         if (vm.PowerState != "poweredOn")
-         {
-            throw new VimFaultException("InvalidPowerState", "The attempted operation cannot be performed in the current state.",
-               ("requestedState", WireValue.Enum("VirtualMachinePowerState", "poweredOn")),
-               ("existingState", WireValue.Enum("VirtualMachinePowerState", vm.PowerState)));
-         }
-         if (!vm.Tools)
-         {
-            throw new VimFaultException("ToolsUnavailable", "Cannot complete operation because the guest tools are not running in this virtual machine.");
-         }
+         var vm = RunningGuest(self);
          vm.GuestReboots++;
          vm.BootTime = DateTime.UtcNow;
       }

@@ -57,11 +57,7 @@ namespace ViServer
       [HttpPath("/api")]
       private void CisEndpoint(HttpListenerContext context)
       {
-         string body;
-         using (var reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
-         {
-            body = reader.ReadToEnd();
-         }
+         var body = ReadBody(context.Request);
          var request = JsonNode.Parse(body);
          var parameters = request["params"];
          var operation = (string)parameters["serviceId"] + "." + (string)parameters["operationId"];
@@ -129,15 +125,7 @@ namespace ViServer
          }
          lock (Inventory.Lock)
          {
-            try
-            {
-               return (JsonNode)method.Invoke(this, new object[] { input });
-            }
-            catch (TargetInvocationException e) when (e.InnerException != null)
-            {
-               System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
-               throw;
-            }
+            return (JsonNode)Call(method, input);
          }
       }
 

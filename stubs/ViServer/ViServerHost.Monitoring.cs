@@ -56,11 +56,7 @@ namespace ViServer
             {
                if (record.State == "running")
                {
-                  var outcome = run();
-                  record.State = outcome.Fault == null ? "success" : "error";
-                  record.ErrorFault = outcome.Fault;
-                  record.ErrorMessage = outcome.Message;
-                  record.CompleteTime = DateTime.UtcNow;
+                  Finish(record, run);
                }
             }
          });
@@ -119,7 +115,8 @@ namespace ViServer
       /// </summary>
       private void RecordEvent(TaskRecord task)
       {
-         if (Manager("eventManager") == null)
+         var manager = Manager("eventManager");
+         if (manager == null)
          {
             // data without an event manager (vc.json so far) keeps no events
             return;
@@ -150,7 +147,7 @@ namespace ViServer
          }
          item["fullFormattedMessage"] = "Task: " + label;
          events.Add(item);
-         Manager("eventManager")["latestEvent"] = item.DeepClone();
+         manager["latestEvent"] = item.DeepClone();
          var log = Logs().FirstOrDefault(l => (string)l["key"] == "hostd");
          (log?["_lines"] as JsonArray)?.Add(item["createdTime"] + " info hostd[1001] Task " + task.Id + ": " + label + " (" + task.EntityName + ") by " + task.UserName);
          foreach (var collector in Data.Objects.Where(o => o.Key.StartsWith("EventHistoryCollector:")))
@@ -189,7 +186,7 @@ namespace ViServer
          return node == null ? new List<string>() : node is JsonArray array ? array.Select(Value).ToList() : new List<string> { Value(node) };
       }
 
-      private static JsonObject EventArray(IEnumerable<JsonObject> events)
+      public static JsonObject EventArray(IEnumerable<JsonObject> events)
       {
          return new JsonObject { ["_arrayOf"] = "Event", ["items"] = new JsonArray(events.Select(e => e.DeepClone()).ToArray()) };
       }
@@ -449,7 +446,7 @@ namespace ViServer
       private WireValue ReadPreviousEvents(Ref self, XElement operation, Session session)
       {
          var events = Inventory.ReadPreviousEvents(EventCollector(self), (int)operation.Element(Vim + "maxCount"));
-         return events.Count == 0 ? null : Json.ToWire(new JsonObject { ["_arrayOf"] = "Event", ["items"] = new JsonArray(events.Select(e => e.DeepClone()).ToArray()) });
+         return events.Count == 0 ? null : Json.ToWire(Inventory.EventArray(events));
       }
 
       // ---- tasks -----------------------------------------------------------------------------------
