@@ -31,7 +31,7 @@ namespace ViServer
          var datastore = match.Success ? Inventory.Data.Datastores.FirstOrDefault(d => d.Name == match.Groups[1].Value) : null;
          if (datastore == null)
          {
-            throw new VimFaultException("FileNotFound", "File " + datastorePath + " was not found", ("file", WireValue.Str(datastorePath)));
+            throw FileNotFound(datastorePath);
          }
          var folder = Path.Combine(FilesRoot, datastore.Id);
          Directory.CreateDirectory(folder);
@@ -49,7 +49,7 @@ namespace ViServer
          var folder = LocalPath(datastorePath);
          if (!Directory.Exists(folder))
          {
-            throw new VimFaultException("FileNotFound", "File " + datastorePath + " was not found", ("file", WireValue.Str(datastorePath)));
+            throw FileNotFound(datastorePath);
          }
          var name = Regex.Match(datastorePath, @"^\[([^\]]+)\]").Groups[1].Value;
          var patterns = spec?.Elements(Vim + "matchPattern").Select(p => "^" + Regex.Escape((string)p).Replace("\\*", ".*").Replace("\\?", ".") + "$").ToList();
@@ -115,7 +115,7 @@ namespace ViServer
          }
          if ((string)operation.Element(Vim + "createParentDirectories") != "true" && !Directory.Exists(Path.GetDirectoryName(path)))
          {
-            throw new VimFaultException("FileNotFound", "File " + name + " was not found", ("file", WireValue.Str(name)));
+            throw FileNotFound(name);
          }
          Directory.CreateDirectory(path);
          return null;
