@@ -53,6 +53,8 @@ namespace ViServer
          }
          var name = Regex.Match(datastorePath, @"^\[([^\]]+)\]").Groups[1].Value;
          var patterns = spec?.Elements(Vim + "matchPattern").Select(p => "^" + Regex.Escape((string)p).Replace("\\*", ".*").Replace("\\?", ".") + "$").ToList();
+         // with queries given, only the items of their types (FileQuery: any)
+         var queries = spec?.Elements(Vim + "query").Select(q => (string)q.Attribute(Xsi + "type")).Select(t => t?.Substring(t.IndexOf(':') + 1)).ToList();
          var files = new List<WireValue>();
          foreach (var entry in new DirectoryInfo(folder).EnumerateFileSystemInfos().OrderBy(e => e is FileInfo).ThenBy(e => e.Name))
          {
@@ -61,8 +63,6 @@ namespace ViServer
                continue;
             }
             var type = entry is DirectoryInfo ? "FolderFileInfo" : entry.Extension == ".vmdk" ? "VmDiskFileInfo" : "FileInfo";
-            // with queries given, only the items of their types (FileQuery: any)
-            var queries = spec?.Elements(Vim + "query").Select(q => (string)q.Attribute(Xsi + "type")).Select(t => t?.Substring(t.IndexOf(':') + 1)).ToList();
             if (queries != null && queries.Count > 0 && !queries.Any(q => q == "FileQuery" || q == type.Replace("Info", "Query")))
             {
                continue;
