@@ -89,12 +89,13 @@ namespace ViServer
          WireValue result = results;
          if (operation.Name.LocalName == "SearchDatastoreSubFolders_Task")
          {
-            var all = new List<WireValue>();
+            // the folder's own results first, then each folder below it
+            var all = new List<WireValue> { results };
             var root = LocalPath(path);
-            foreach (var folder in new[] { root }.Concat(Directory.EnumerateDirectories(root, "*", SearchOption.AllDirectories)))
+            foreach (var folder in Directory.EnumerateDirectories(root, "*", SearchOption.AllDirectories))
             {
                var relative = Path.GetRelativePath(root, folder);
-               all.Add(SearchResults(self, relative == "." ? path : path.TrimEnd('/') + (path.TrimEnd().EndsWith("]") ? " " : "/") + relative.Replace('\\', '/'), spec));
+               all.Add(SearchResults(self, path.TrimEnd('/') + (path.TrimEnd().EndsWith("]") ? " " : "/") + relative.Replace('\\', '/'), spec));
             }
             result = new Arr("HostDatastoreBrowserSearchResults", all);
          }
