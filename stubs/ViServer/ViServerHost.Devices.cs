@@ -184,11 +184,7 @@ namespace ViServer
                Json.FromXml(locator.Element(Vim + "diskBackingInfo")) as JsonObject));
          }
          var datastore = spec?.Element(Vim + "datastore") == null ? null : FindDatastore(FilterSpec.ParseRef(spec.Element(Vim + "datastore")));
-         var host = spec?.Element(Vim + "host") == null ? null : FilterSpec.ParseRef(spec.Element(Vim + "host"));
-         if (host != null && Inventory.Data.Hosts.All(h => h.Id != host.Value))
-         {
-            throw NotFound(host);
-         }
+         var host = spec?.Element(Vim + "host") == null ? null : FindHost(FilterSpec.ParseRef(spec.Element(Vim + "host")));
          return Inventory.RunTask("RelocateVM_Task", "VirtualMachine.relocate", self, vm.Name, session.UserName, () =>
          {
             foreach (var (disk, target, given) in moves)
@@ -219,7 +215,7 @@ namespace ViServer
                }
             }
             vm.Datastore = datastore?.Id ?? vm.Datastore;
-            vm.Host = host?.Value ?? vm.Host;
+            vm.Host = host?.Id ?? vm.Host;
             vm.ResourcePool = spec?.Element(Vim + "pool") == null ? vm.ResourcePool : PoolId(FilterSpec.ParseRef(spec.Element(Vim + "pool")));
             return (null, null);
          });

@@ -108,11 +108,7 @@ namespace ViServer
       [Operation("ValidateHost")]
       private WireValue ValidateHost(Ref self, XElement operation, Session session)
       {
-         var host = FilterSpec.ParseRef(operation.Element(Vim + "host"));
-         if (Inventory.Data.Hosts.All(h => h.Id != host?.Value))
-         {
-            throw NotFound(host);
-         }
+         FindHost(FilterSpec.ParseRef(operation.Element(Vim + "host")));
          OvfEnvelope((string)operation.Element(Vim + "ovfDescriptor"), out var error);
          return new Data("OvfValidateHostResult")
             .Set("error", error == null ? null : new Arr("LocalizedMethodFault", new WireValue[] { error }))
@@ -127,8 +123,7 @@ namespace ViServer
       private WireValue CreateImportSpec(Ref self, XElement operation, Session session)
       {
          var envelope = OvfEnvelope((string)operation.Element(Vim + "ovfDescriptor"), out var error);
-         var datastoreRef = FilterSpec.ParseRef(operation.Element(Vim + "datastore"));
-         var datastore = Inventory.Data.Datastores.FirstOrDefault(d => d.Id == datastoreRef?.Value) ?? throw NotFound(datastoreRef);
+         var datastore = FindDatastore(FilterSpec.ParseRef(operation.Element(Vim + "datastore")));
          ImportPool(FilterSpec.ParseRef(operation.Element(Vim + "resourcePool")));
          if (envelope == null)
          {
@@ -238,8 +233,7 @@ namespace ViServer
          }
          var hostRef = FilterSpec.ParseRef(operation.Element(Vim + "host"));
          var compute = poolId != null && poolId.EndsWith(Inventory.RootPoolSuffix) ? poolId.Substring(0, poolId.Length - Inventory.RootPoolSuffix.Length) : null;
-         var host = hostRef != null ? Inventory.Data.Hosts.FirstOrDefault(h => h.Id == hostRef.Value) ?? throw NotFound(hostRef)
-            : Inventory.Data.Hosts.First(h => h.ComputeResource == compute);
+         var host = hostRef != null ? FindHost(hostRef) : Inventory.Data.Hosts.First(h => h.ComputeResource == compute);
          var folder = FilterSpec.ParseRef(operation.Element(Vim + "folder"));
          var folderId = folder == null || folder.Value == Inventory.VmFolder ? null : folder.Value;
          var vapp = configs.Count == 1 && spec.Element(Vim + "configSpec") != null ? null : new PoolData
