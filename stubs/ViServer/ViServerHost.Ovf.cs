@@ -431,13 +431,14 @@ namespace ViServer
          long capacity = 0;
          foreach (var vm in vms)
          {
-            foreach (var (path, kb) in VmDisks(vm))
+            var disks = VmDisks(vm);
+            for (var i = 0; i < disks.Count; i++)
             {
-               var local = LocalPath(path);
-               var key = "/" + vm.Id + "/VirtualLsiLogicController0:" + urls.Count(u => ((string)u["key"]).StartsWith("/" + vm.Id + "/"));
-               files["disk-" + urls.Count + ".vmdk"] = path;
+               var local = LocalPath(disks[i].Path);
+               var key = "/" + vm.Id + "/VirtualLsiLogicController0:" + i;
+               files["disk-" + urls.Count + ".vmdk"] = disks[i].Path;
                urls.Add(DeviceUrl(leaseId, key, key, urls.Count, File.Exists(local) ? new FileInfo(local).Length : 0));
-               capacity += kb;
+               capacity += disks[i].CapacityKB;
             }
          }
          return NewLease(leaseId, self, urls, files, capacity, null);
