@@ -197,10 +197,12 @@ namespace ViServer
                }
                var fileName = backing["fileName"].ToString();
                var moved = "[" + target.Name + "] " + fileName.Substring(fileName.IndexOf(']') + 1).Trim();
-               if (File.Exists(LocalPath(fileName)))
+               var source = LocalPath(fileName);
+               if (File.Exists(source))
                {
-                  Directory.CreateDirectory(Path.GetDirectoryName(LocalPath(moved)));
-                  File.Move(LocalPath(fileName), LocalPath(moved), true);
+                  var destination = LocalPath(moved);
+                  Directory.CreateDirectory(Path.GetDirectoryName(destination));
+                  File.Move(source, destination, true);
                }
                backing["fileName"] = moved;
                backing["datastore"] = new JsonObject { ["_ref"] = "Datastore:" + target.Id };
