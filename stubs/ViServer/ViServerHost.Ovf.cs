@@ -400,7 +400,7 @@ namespace ViServer
       {
          var datastore = Inventory.Data.Datastores.FirstOrDefault(d => d.Id == vm.Datastore);
          var disks = new List<(string, long)>();
-         if (vm.DiskGB > 0 && vm.Devices.All(d => d["key"]?.ToString() != "2000"))
+         if (vm.DiskGB > 0 && DeviceIndex(vm, 2000) < 0)
          {
             disks.Add(("[" + datastore?.Name + "] " + vm.Name + "/" + vm.Name + ".vmdk", vm.DiskGB * 1024 * 1024));
          }
