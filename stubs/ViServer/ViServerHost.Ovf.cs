@@ -222,12 +222,14 @@ namespace ViServer
       private WireValue ImportVApp(Ref self, XElement operation, Session session)
       {
          var spec = operation.Element(Vim + "spec");
-         var poolId = spec?.Element(Vim + "configSpec") != null ? ImportPool(self) : PoolId(self);
-         var configs = spec?.Element(Vim + "configSpec") != null ? new List<XElement> { spec.Element(Vim + "configSpec") }
+         // a machine's import spec has its config spec, a vApp's its children's
+         var machine = spec?.Element(Vim + "configSpec");
+         var poolId = machine != null ? ImportPool(self) : PoolId(self);
+         var configs = machine != null ? new List<XElement> { machine }
             : spec?.Elements(Vim + "child").Select(c => c.Element(Vim + "configSpec")).Where(c => c != null).ToList() ?? new List<XElement>();
          // a machine's name is the inventory's only one, a vApp's its pool's
-         var name = (string)(spec?.Element(Vim + "configSpec")?.Element(Vim + "name") ?? spec?.Element(Vim + "name"));
-         if (spec?.Element(Vim + "configSpec") != null ? Inventory.Data.Vms.Any(v => v.Name == name) : Inventory.Data.ResourcePools.Any(p => p.Parent == poolId && p.Name == name))
+         var name = (string)(machine?.Element(Vim + "name") ?? spec?.Element(Vim + "name"));
+         if (machine != null ? Inventory.Data.Vms.Any(v => v.Name == name) : Inventory.Data.ResourcePools.Any(p => p.Parent == poolId && p.Name == name))
          {
             throw new VimFaultException("DuplicateName", "The name '" + name + "' already exists.", ("name", WireValue.Str(name)), ("object", self));
          }
@@ -236,7 +238,7 @@ namespace ViServer
          var host = hostRef != null ? FindHost(hostRef) : Inventory.Data.Hosts.First(h => h.ComputeResource == compute);
          var folder = FilterSpec.ParseRef(operation.Element(Vim + "folder"));
          var folderId = folder == null || folder.Value == Inventory.VmFolder ? null : folder.Value;
-         var vapp = configs.Count == 1 && spec.Element(Vim + "configSpec") != null ? null : new PoolData
+         var vapp = machine != null ? null : new PoolData
          {
             Id = "resgroup-v" + Guid.NewGuid().ToString("N").Substring(0, 6), Name = name, Parent = poolId, VApp = true, State = "stopped", Folder = folderId
          };
