@@ -1,5 +1,4 @@
 using System.IO;
-using System.Linq;
 using System.Management.Automation;
 using EvteTo.VimAutomation.Tests.ViCoreHelpers;
 using Xunit;
@@ -26,7 +25,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Run("New-PSDrive -Name s1 -PSProvider VimDatastore -Root \\ -Location (Get-Datastore shared01); New-PSDrive -Name n1 -PSProvider VimDatastore -Root \\ -Location (Get-Datastore nfs01)");
          Run("New-Item -Path s1:\\iso -ItemType Directory; New-Item -Path n1:\\backup -ItemType Directory");
          Run($"Copy-DatastoreItem -Item '{local}/a.txt' -Destination s1:\\iso\\; Copy-Item s1:\\iso\\a.txt n1:\\backup\\b.txt");
-         Assert.Equal(new[] { "iso|True", "a.txt|False", "backup|True", "b.txt|False" }, Run("dir s1:\\, n1:\\ -Recurse | % { '{0}|{1}' -f $_.Name, $_.PSIsContainer }").Select(o => o.ToString()).ToArray());
+         Assert.Equal(new[] { "iso|True", "a.txt|False", "backup|True", "b.txt|False" }, ViServerJob.Lines(ps, "dir s1:\\, n1:\\ -Recurse | % { '{0}|{1}' -f $_.Name, $_.PSIsContainer }"));
          Run($"Copy-DatastoreItem -Item n1:\\backup\\b.txt -Destination '{local}/'");
          Assert.Equal("alpha", File.ReadAllText(Path.Combine(local, "b.txt")));
          Run("Remove-Item s1:\\iso -Recurse -Confirm:$false");
@@ -43,7 +42,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          using var __ = server;
          using var ___ = ps;
          PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
-         string[] Lines(string script) => Run(script).Select(o => o.ToString()).ToArray();
+         string[] Lines(string script) => ViServerJob.Lines(ps, script);
          Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p; $h = Get-VMHost -Id HostSystem-ha-host");
          Run("New-Datastore -VMHost $h -Nfs -Name nfs02 -NfsHost nas.lab.local -Path /export/iso; New-Datastore -VMHost $h -Nfs -Name nfs03 -NfsHost nas2.lab.local -Path /export/b");
          Assert.Equal(new[] { "datastore1|VMFS", "nfs02|NFS", "nfs03|NFS" }, Lines("Get-Datastore | % { '{0}|{1}' -f $_.Name, $_.Type }"));
@@ -84,7 +83,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
          Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
          Assert.Equal(new[] { "[datastore1] copies/web01.vmdk", "[datastore1] archive/web01.vmdk" },
-            Run("'copies', 'archive' | % { Get-VM web01 | Get-HardDisk | Copy-HardDisk -DestinationPath \"[datastore1] $_/\" } | % Filename").Select(o => o.ToString()).ToArray());
+            ViServerJob.Lines(ps, "'copies', 'archive' | % { Get-VM web01 | Get-HardDisk | Copy-HardDisk -DestinationPath \"[datastore1] $_/\" } | % Filename"));
          Assert.Equal("disk", File.ReadAllText(Path.Combine(Root, "datastores", inventory.Data.Datastores[0].Id, "archive", "web01.vmdk")));
          Assert.Contains("it must be PoweredOff or Suspended", ViServerJob.Fails(ps, "Get-VM db01 | Get-HardDisk | Copy-HardDisk -DestinationPath '[datastore1] copies/'"));
          Run("Disconnect-VIServer -Confirm:$false");

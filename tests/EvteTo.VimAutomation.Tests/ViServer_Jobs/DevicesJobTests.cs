@@ -1,6 +1,4 @@
 using System.IO;
-using System.Linq;
-using System.Management.Automation;
 using EvteTo.VimAutomation.Tests.ViCoreHelpers;
 using Xunit;
 
@@ -19,7 +17,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          var (inventory, server, ps) = ViServerJob.Start();
          using var _ = server;
          using var __ = ps;
-         string[] Run(string script) => ViServerJob.RunScript(ps, script).Select(o => o.ToString()).ToArray();
+         string[] Run(string script) => ViServerJob.Lines(ps, script);
          Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
 
          Assert.Equal(new[] { "Hard disk 2|2|[datastore1] web01/web01_1.vmdk" },
@@ -59,7 +57,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          inventory.Data.DatastoreFiles = Path.Combine(Root, "datastores");
          Directory.CreateDirectory(Path.Combine(Root, "datastores", "datastore-17", "web01"));
          File.WriteAllText(Path.Combine(Root, "datastores", "datastore-17", "web01", "web01.vmdk"), "disk");
-         string[] Run(string script) => ViServerJob.RunScript(ps, script).Select(o => o.ToString()).ToArray();
+         string[] Run(string script) => ViServerJob.Lines(ps, script);
          Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
 
          Assert.Equal(new[] { "db01|[nfs01] db01/db01.vmdk|Thin", "web01|[nfs01] web01/web01.vmdk|Thin" }, Run("Get-VM web01, db01 | Get-HardDisk | " +
@@ -78,7 +76,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          var (inventory, server, ps) = ViServerJob.Start();
          using var _ = server;
          using var __ = ps;
-         string[] Run(string script) => ViServerJob.RunScript(ps, script).Select(o => o.ToString()).ToArray();
+         string[] Run(string script) => ViServerJob.Lines(ps, script);
          Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
 
          Assert.Equal(new[] { "CD/DVD drive 2|[datastore1] iso/tools.iso" }, Run("New-CDDrive -VM (Get-VM web01) -IsoPath '[datastore1] iso/tools.iso' -StartConnected | ForEach-Object { '{0}|{1}' -f $_.Name, $_.IsoPath }"));
