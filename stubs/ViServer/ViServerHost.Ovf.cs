@@ -292,10 +292,16 @@ namespace ViServer
                vm.Devices.Add(disk);
             }
             files["disk-" + urls.Count + ".vmdk"] = fileName;
-            urls.Add(DeviceUrl(leaseId, "/" + vm.Id + "/VirtualLsiLogicController0:" + i, "/" + vmName + "/" + (string)disks[i].Element(Vim + "key"), urls.Count, null));
+            urls.Add(DeviceUrl(leaseId, DiskDeviceKey(vm.Id, i), "/" + vmName + "/" + (string)disks[i].Element(Vim + "key"), urls.Count, null));
          }
          Inventory.Data.Vms.Add(vm);
          return vm;
+      }
+
+      /// <summary>The device key of a machine's index-th disk: its lease's device URL key and the device id of its file in a descriptor.</summary>
+      private static string DiskDeviceKey(string vmId, int index)
+      {
+         return "/" + vmId + "/VirtualLsiLogicController0:" + index;
       }
 
       /// <summary>A device URL of a lease (as the data's JSON): the lease's URL of its index-th file.</summary>
@@ -437,7 +443,7 @@ namespace ViServer
             for (var i = 0; i < disks.Count; i++)
             {
                var local = LocalPath(disks[i].Path);
-               var key = "/" + vm.Id + "/VirtualLsiLogicController0:" + i;
+               var key = DiskDeviceKey(vm.Id, i);
                files["disk-" + urls.Count + ".vmdk"] = disks[i].Path;
                urls.Add(DeviceUrl(leaseId, key, key, urls.Count, File.Exists(local) ? new FileInfo(local).Length : 0));
                capacity += disks[i].CapacityKB;
@@ -478,7 +484,7 @@ namespace ViServer
             for (var i = 0; i < disks.Count; i++)
             {
                var diskId = "vmdisk" + (diskSection.Elements().Count());
-               var file = ovfFiles.FirstOrDefault(f => (string)f.Element(Vim + "deviceId") == "/" + vm.Id + "/VirtualLsiLogicController0:" + i);
+               var file = ovfFiles.FirstOrDefault(f => (string)f.Element(Vim + "deviceId") == DiskDeviceKey(vm.Id, i));
                var fileId = file == null ? null : "file" + (references.Elements().Count() + 1);
                if (file != null)
                {
