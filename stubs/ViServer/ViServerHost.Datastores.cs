@@ -31,12 +31,11 @@ namespace ViServer
          {
             Id = "datastore-nfs-" + Guid.NewGuid().ToString("N").Substring(0, 8),
             Name = name,
-            Type = (string)spec.Element(Vim + "type") ?? "NFS",
+            Type = (string)spec.Element(Vim + "type") == "NFS41" ? "NFS41" : "NFS",
             Url = "ds://" + (string)spec.Element(Vim + "remoteHost") + "/" + ((string)spec.Element(Vim + "remotePath")).Trim('/') + "/",
             CapacityGB = 1024,
             FreeGB = 1024
          };
-         datastore.Type = datastore.Type == "NFS41" ? "NFS41" : "NFS";
          Inventory.Data.Datastores.Add(datastore);
          return new Ref("Datastore", datastore.Id);
       }
