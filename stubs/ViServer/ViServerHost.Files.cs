@@ -31,7 +31,7 @@ namespace ViServer
          var datastore = match.Success ? Inventory.Data.Datastores.FirstOrDefault(d => d.Name == match.Groups[1].Value) : null;
          if (datastore == null)
          {
-            throw new VimFaultException("FileNotFound", "File " + datastorePath + " was not found", ("file", WireValue.Str(datastorePath)));
+            throw FileNotFound(datastorePath);
          }
          var folder = Path.Combine(FilesRoot, datastore.Id);
          Directory.CreateDirectory(folder);
@@ -49,10 +49,12 @@ namespace ViServer
          var folder = LocalPath(datastorePath);
          if (!Directory.Exists(folder))
          {
-            throw new VimFaultException("FileNotFound", "File " + datastorePath + " was not found", ("file", WireValue.Str(datastorePath)));
+            throw FileNotFound(datastorePath);
          }
          var name = Regex.Match(datastorePath, @"^\[([^\]]+)\]").Groups[1].Value;
          var patterns = spec?.Elements(Vim + "matchPattern").Select(p => "^" + Regex.Escape((string)p).Replace("\\*", ".*").Replace("\\?", ".") + "$").ToList();
+         // with queries given, only the items of their types (FileQuery: any)
+         var queries = spec?.Elements(Vim + "query").Select(q => (string)q.Attribute(Xsi + "type")).Select(t => t?.Substring(t.IndexOf(':') + 1)).ToList();
          var files = new List<WireValue>();
          foreach (var entry in new DirectoryInfo(folder).EnumerateFileSystemInfos().OrderBy(e => e is FileInfo).ThenBy(e => e.Name))
          {
@@ -61,8 +63,6 @@ namespace ViServer
                continue;
             }
             var type = entry is DirectoryInfo ? "FolderFileInfo" : entry.Extension == ".vmdk" ? "VmDiskFileInfo" : "FileInfo";
-            // with queries given, only the items of their types (FileQuery: any)
-            var queries = spec?.Elements(Vim + "query").Select(q => (string)q.Attribute(Xsi + "type")).Select(t => t?.Substring(t.IndexOf(':') + 1)).ToList();
             if (queries != null && queries.Count > 0 && !queries.Any(q => q == "FileQuery" || q == type.Replace("Info", "Query")))
             {
                continue;
@@ -89,12 +89,13 @@ namespace ViServer
          WireValue result = results;
          if (operation.Name.LocalName == "SearchDatastoreSubFolders_Task")
          {
-            var all = new List<WireValue>();
+            // the folder's own results first, then each folder below it
+            var all = new List<WireValue> { results };
             var root = LocalPath(path);
-            foreach (var folder in new[] { root }.Concat(Directory.EnumerateDirectories(root, "*", SearchOption.AllDirectories)))
+            foreach (var folder in Directory.EnumerateDirectories(root, "*", SearchOption.AllDirectories))
             {
                var relative = Path.GetRelativePath(root, folder);
-               all.Add(SearchResults(self, relative == "." ? path : path.TrimEnd('/') + (path.TrimEnd().EndsWith("]") ? " " : "/") + relative.Replace('\\', '/'), spec));
+               all.Add(SearchResults(self, path.TrimEnd('/') + (path.TrimEnd().EndsWith("]") ? " " : "/") + relative.Replace('\\', '/'), spec));
             }
             result = new Arr("HostDatastoreBrowserSearchResults", all);
          }
@@ -115,7 +116,7 @@ namespace ViServer
          }
          if ((string)operation.Element(Vim + "createParentDirectories") != "true" && !Directory.Exists(Path.GetDirectoryName(path)))
          {
-            throw new VimFaultException("FileNotFound", "File " + name + " was not found", ("file", WireValue.Str(name)));
+            throw FileNotFound(name);
          }
          Directory.CreateDirectory(path);
          return null;

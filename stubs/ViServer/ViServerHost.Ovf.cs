@@ -108,11 +108,7 @@ namespace ViServer
       [Operation("ValidateHost")]
       private WireValue ValidateHost(Ref self, XElement operation, Session session)
       {
-         var host = FilterSpec.ParseRef(operation.Element(Vim + "host"));
-         if (Inventory.Data.Hosts.All(h => h.Id != host?.Value))
-         {
-            throw NotFound(host);
-         }
+         FindHost(FilterSpec.ParseRef(operation.Element(Vim + "host")));
          OvfEnvelope((string)operation.Element(Vim + "ovfDescriptor"), out var error);
          return new Data("OvfValidateHostResult")
             .Set("error", error == null ? null : new Arr("LocalizedMethodFault", new WireValue[] { error }))
@@ -127,8 +123,7 @@ namespace ViServer
       private WireValue CreateImportSpec(Ref self, XElement operation, Session session)
       {
          var envelope = OvfEnvelope((string)operation.Element(Vim + "ovfDescriptor"), out var error);
-         var datastoreRef = FilterSpec.ParseRef(operation.Element(Vim + "datastore"));
-         var datastore = Inventory.Data.Datastores.FirstOrDefault(d => d.Id == datastoreRef?.Value) ?? throw NotFound(datastoreRef);
+         var datastore = FindDatastore(FilterSpec.ParseRef(operation.Element(Vim + "datastore")));
          ImportPool(FilterSpec.ParseRef(operation.Element(Vim + "resourcePool")));
          if (envelope == null)
          {
@@ -227,22 +222,23 @@ namespace ViServer
       private WireValue ImportVApp(Ref self, XElement operation, Session session)
       {
          var spec = operation.Element(Vim + "spec");
-         var poolId = spec?.Element(Vim + "configSpec") != null ? ImportPool(self) : PoolId(self);
-         var configs = spec?.Element(Vim + "configSpec") != null ? new List<XElement> { spec.Element(Vim + "configSpec") }
+         // a machine's import spec has its config spec, a vApp's its children's
+         var machine = spec?.Element(Vim + "configSpec");
+         var poolId = machine != null ? ImportPool(self) : PoolId(self);
+         var configs = machine != null ? new List<XElement> { machine }
             : spec?.Elements(Vim + "child").Select(c => c.Element(Vim + "configSpec")).Where(c => c != null).ToList() ?? new List<XElement>();
          // a machine's name is the inventory's only one, a vApp's its pool's
-         var name = (string)(spec?.Element(Vim + "configSpec")?.Element(Vim + "name") ?? spec?.Element(Vim + "name"));
-         if (spec?.Element(Vim + "configSpec") != null ? Inventory.Data.Vms.Any(v => v.Name == name) : Inventory.Data.ResourcePools.Any(p => p.Parent == poolId && p.Name == name))
+         var name = (string)(machine?.Element(Vim + "name") ?? spec?.Element(Vim + "name"));
+         if (machine != null ? Inventory.Data.Vms.Any(v => v.Name == name) : Inventory.Data.ResourcePools.Any(p => p.Parent == poolId && p.Name == name))
          {
             throw new VimFaultException("DuplicateName", "The name '" + name + "' already exists.", ("name", WireValue.Str(name)), ("object", self));
          }
          var hostRef = FilterSpec.ParseRef(operation.Element(Vim + "host"));
          var compute = poolId != null && poolId.EndsWith(Inventory.RootPoolSuffix) ? poolId.Substring(0, poolId.Length - Inventory.RootPoolSuffix.Length) : null;
-         var host = hostRef != null ? Inventory.Data.Hosts.FirstOrDefault(h => h.Id == hostRef.Value) ?? throw NotFound(hostRef)
-            : Inventory.Data.Hosts.First(h => h.ComputeResource == compute);
+         var host = hostRef != null ? FindHost(hostRef) : Inventory.Data.Hosts.First(h => h.ComputeResource == compute);
          var folder = FilterSpec.ParseRef(operation.Element(Vim + "folder"));
          var folderId = folder == null || folder.Value == Inventory.VmFolder ? null : folder.Value;
-         var vapp = configs.Count == 1 && spec.Element(Vim + "configSpec") != null ? null : new PoolData
+         var vapp = machine != null ? null : new PoolData
          {
             Id = "resgroup-v" + Guid.NewGuid().ToString("N").Substring(0, 6), Name = name, Parent = poolId, VApp = true, State = "stopped", Folder = folderId
          };
@@ -296,10 +292,16 @@ namespace ViServer
                vm.Devices.Add(disk);
             }
             files["disk-" + urls.Count + ".vmdk"] = fileName;
-            urls.Add(DeviceUrl(leaseId, "/" + vm.Id + "/VirtualLsiLogicController0:" + i, "/" + vmName + "/" + (string)disks[i].Element(Vim + "key"), urls.Count, null));
+            urls.Add(DeviceUrl(leaseId, DiskDeviceKey(vm.Id, i), "/" + vmName + "/" + (string)disks[i].Element(Vim + "key"), urls.Count, null));
          }
          Inventory.Data.Vms.Add(vm);
          return vm;
+      }
+
+      /// <summary>The device key of a machine's index-th disk: its lease's device URL key and the device id of its file in a descriptor.</summary>
+      private static string DiskDeviceKey(string vmId, int index)
+      {
+         return "/" + vmId + "/VirtualLsiLogicController0:" + index;
       }
 
       /// <summary>A device URL of a lease (as the data's JSON): the lease's URL of its index-th file.</summary>
@@ -406,7 +408,7 @@ namespace ViServer
       {
          var datastore = Inventory.Data.Datastores.FirstOrDefault(d => d.Id == vm.Datastore);
          var disks = new List<(string, long)>();
-         if (vm.DiskGB > 0 && vm.Devices.All(d => d["key"]?.ToString() != "2000"))
+         if (vm.DiskGB > 0 && DeviceIndex(vm, 2000) < 0)
          {
             disks.Add(("[" + datastore?.Name + "] " + vm.Name + "/" + vm.Name + ".vmdk", vm.DiskGB * 1024 * 1024));
          }
@@ -437,13 +439,14 @@ namespace ViServer
          long capacity = 0;
          foreach (var vm in vms)
          {
-            foreach (var (path, kb) in VmDisks(vm))
+            var disks = VmDisks(vm);
+            for (var i = 0; i < disks.Count; i++)
             {
-               var local = LocalPath(path);
-               var key = "/" + vm.Id + "/VirtualLsiLogicController0:" + urls.Count(u => ((string)u["key"]).StartsWith("/" + vm.Id + "/"));
-               files["disk-" + urls.Count + ".vmdk"] = path;
+               var local = LocalPath(disks[i].Path);
+               var key = DiskDeviceKey(vm.Id, i);
+               files["disk-" + urls.Count + ".vmdk"] = disks[i].Path;
                urls.Add(DeviceUrl(leaseId, key, key, urls.Count, File.Exists(local) ? new FileInfo(local).Length : 0));
-               capacity += kb;
+               capacity += disks[i].CapacityKB;
             }
          }
          return NewLease(leaseId, self, urls, files, capacity, null);
@@ -481,7 +484,7 @@ namespace ViServer
             for (var i = 0; i < disks.Count; i++)
             {
                var diskId = "vmdisk" + (diskSection.Elements().Count());
-               var file = ovfFiles.FirstOrDefault(f => (string)f.Element(Vim + "deviceId") == "/" + vm.Id + "/VirtualLsiLogicController0:" + i);
+               var file = ovfFiles.FirstOrDefault(f => (string)f.Element(Vim + "deviceId") == DiskDeviceKey(vm.Id, i));
                var fileId = file == null ? null : "file" + (references.Elements().Count() + 1);
                if (file != null)
                {
