@@ -17,28 +17,10 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
    {
       private const string Host = "$h = Get-VMHost -Id HostSystem-ha-host; ";
 
-      /// <summary>Runs the jobs of one family: connected, with the test's checks; disconnects at the end.</summary>
+      /// <summary>Runs the jobs of one family on the host data, with the host's config.network to check.</summary>
       private static void Jobs(Action<Func<string, string[]>, JsonObject> checks)
       {
-         var (inventory, server, ps) = ViServerJob.Start();
-         using var _ = server;
-         using var __ = ps;
-         string[] Run(string script) => ViServerJob.RunScript(ps, Host + script).Select(o => o?.ToString()).ToArray();
-         ViServerJob.RunScript(ps, $"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
-         try
-         {
-            checks(Run, (JsonObject)inventory.Data.Hosts.Single(h => h.Id == "ha-host").Props["config.network"]);
-         }
-         finally
-         {
-            ViServerJob.RunScript(ps, "Disconnect-VIServer -Confirm:$false");
-         }
-      }
-
-      /// <summary>The message of the first error of a script.</summary>
-      private static string Error(Func<string, string[]> run, string script)
-      {
-         return run("try { $ErrorActionPreference = 'Stop'; " + script + " } catch { $_.Exception.Message }").Single();
+         ViServerJob.Jobs("inventory.json", Host, (run, inventory) => checks(run, (JsonObject)inventory.Data.Hosts.Single(h => h.Id == "ha-host").Props["config.network"]));
       }
 
       private static string Line(string format)
@@ -60,7 +42,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
             run("New-VirtualPortGroup -VirtualSwitch (Get-VirtualSwitch -VMHost $h -Name vSwitch2) -Name Lab; Get-VirtualSwitch -VMHost $h -Name vSwitch2 | Remove-VirtualSwitch -Confirm:$false");
             Assert.Equal(new[] { "vSwitch0", "vSwitch1" }, network["vswitch"].AsArray().Select(v => (string)v["name"]).ToArray());
             Assert.DoesNotContain(network["portgroup"].AsArray(), g => (string)g["spec"]["vswitchName"] == "vSwitch2");
-            Assert.Equal("Could not find PhysicalNic with name 'vmnic9'.", Error(run, "New-VirtualSwitch -VMHost $h -Name vSwitch3 -Nic vmnic9"));
+            Assert.Equal("Could not find PhysicalNic with name 'vmnic9'.", ViServerJob.Error(run, "New-VirtualSwitch -VMHost $h -Name vSwitch3 -Nic vmnic9"));
          });
       }
 
@@ -74,7 +56,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
             run("Get-VirtualPortGroup -VMHost $h -Name 'VM Network' | Remove-VirtualPortGroup -Confirm:$false");
             Assert.Equal(new[] { "Backend|31", "Management Network|0", "vMotion|40", "iSCSI|51" }, run("Get-VirtualPortGroup -VMHost $h | ForEach-Object { '{0}|{1}' -f $_.Name, $_.VLanId }"));
             Assert.Equal(new[] { "key-vim.host.PortGroup-vMotion", "key-vim.host.PortGroup-iSCSI" }, network["vswitch"][1]["portgroup"].AsArray().Select(k => (string)k).ToArray());
-            Assert.Equal("Could not find VirtualPortGroup with Name 'Nope'.", Error(run, "Get-VirtualPortGroup -VMHost $h -Name Nope | Set-VirtualPortGroup -VLanId 2"));
+            Assert.Equal("Could not find VirtualPortGroup with Name 'Nope'.", ViServerJob.Error(run, "Get-VirtualPortGroup -VMHost $h -Name Nope | Set-VirtualPortGroup -VLanId 2"));
          });
       }
 
@@ -89,7 +71,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
                + " | ForEach-Object { '{0}|{1}|{2}|{3}' -f $_.HostName, $_.DomainName, ($_.DnsAddress -join ','), $_.VMKernelGateway }").Single());
             Assert.Equal("esx1", (string)network["dnsConfig"]["hostName"]);
             Assert.Equal("192.0.2.2", (string)network["routeTableInfo"]["ipRoute"][0]["gateway"]);
-            Assert.Equal("Invalid DNS name (Set-VMHostNetwork): 'bad address'.", Error(run, "Get-VMHostNetwork -VMHost $h | Set-VMHostNetwork -DnsAddress 'bad address' -Confirm:$false"));
+            Assert.Equal("Invalid DNS name (Set-VMHostNetwork): 'bad address'.", ViServerJob.Error(run, "Get-VMHostNetwork -VMHost $h | Set-VMHostNetwork -DnsAddress 'bad address' -Confirm:$false"));
          });
       }
 
@@ -106,7 +88,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
             Assert.Equal("vmk2|198.51.100.22|NFS|True|True", run("Get-VMHostNetworkAdapter -VMHost $h -Name vmk2 | Set-VMHostNetworkAdapter -IP 198.51.100.22 -SubnetMask 255.255.255.0 -ManagementTrafficEnabled $true -Confirm:$false" + Nic).Single());
             run("Get-VMHostNetworkAdapter -VMHost $h -Name vmk1 | Remove-VMHostNetworkAdapter -Confirm:$false");
             Assert.Equal(new[] { "vmk0", "vmk2" }, network["vnic"].AsArray().Select(n => (string)n["device"]).ToArray());
-            Assert.Equal("SubnetMask must be specified when setting an IP address.", Error(run, "New-VMHostNetworkAdapter -VMHost $h -VirtualSwitch vSwitch1 -PortGroup X -IP 198.51.100.30"));
+            Assert.Equal("SubnetMask must be specified when setting an IP address.", ViServerJob.Error(run, "New-VMHostNetworkAdapter -VMHost $h -VirtualSwitch vSwitch1 -PortGroup X -IP 198.51.100.30"));
          });
       }
 
@@ -121,7 +103,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
             Assert.Equal("198.18.0.0/16|192.0.2.253", run("Get-VMHostRoute -VMHost $h | Where-Object PrefixLength -eq 16 | Set-VMHostRoute -Gateway 192.0.2.253 -Confirm:$false" + Route).Single());
             run("Get-VMHostRoute -VMHost $h | Where-Object PrefixLength -eq 24 | Remove-VMHostRoute -Confirm:$false");
             Assert.Equal(new[] { "0.0.0.0", "198.18.0.0" }, network["routeTableInfo"]["ipRoute"].AsArray().Select(r => (string)r["network"]).ToArray());
-            Assert.Equal("Cannot process argument transformation on parameter 'VMHost'. Could not find VMHost with name 'nohost'.", Error(run, "New-VMHostRoute -VMHost nohost -Destination 198.18.0.0 -PrefixLength 16 -Gateway 192.0.2.254 -Confirm:$false"));
+            Assert.Equal("Cannot process argument transformation on parameter 'VMHost'. Could not find VMHost with name 'nohost'.", ViServerJob.Error(run, "New-VMHostRoute -VMHost nohost -Destination 198.18.0.0 -PrefixLength 16 -Gateway 192.0.2.254 -Confirm:$false"));
          });
       }
 
@@ -144,7 +126,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
             Assert.Equal(new[] { "False|True|True", "False|True|False" }, run("Get-VirtualPortGroup -VMHost $h -Name 'VM Network',Backend" + Security));
             Assert.False(network["portgroup"][1]["spec"]["policy"]["security"].AsObject().ContainsKey("allowPromiscuous"));
             Assert.Equal("AllowPromiscuous cannot be set when it is inherited (the matching Inherit parameter is $true).",
-               Error(run, "Get-VirtualPortGroup -VMHost $h -Name Backend | Get-SecurityPolicy | Set-SecurityPolicy -AllowPromiscuous $true -AllowPromiscuousInherited $true"));
+               ViServerJob.Error(run, "Get-VirtualPortGroup -VMHost $h -Name Backend | Get-SecurityPolicy | Set-SecurityPolicy -AllowPromiscuous $true -AllowPromiscuousInherited $true"));
          });
       }
    }

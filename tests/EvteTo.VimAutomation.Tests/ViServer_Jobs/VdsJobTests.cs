@@ -16,51 +16,27 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
    {
       private const string Switch = "$sw = Get-VDSwitch DSwitch-Lab -ErrorAction SilentlyContinue; ";
 
-      /// <summary>Runs the jobs of one family: connected, with the test's checks; disconnects at the end.</summary>
-      private static void Jobs(string data, Action<Func<string, string[]>, Inventory> checks)
-      {
-         var (inventory, server, ps) = data == null ? ViServerJob.Start() : ViServerJob.Start(data);
-         using var _ = server;
-         using var __ = ps;
-         string[] Run(string script) => ViServerJob.RunScript(ps, Switch + script).Select(o => o?.ToString()).ToArray();
-         ViServerJob.RunScript(ps, $"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
-         try
-         {
-            checks(Run, inventory);
-         }
-         finally
-         {
-            ViServerJob.RunScript(ps, "Disconnect-VIServer -Confirm:$false");
-         }
-      }
-
-      /// <summary>The message of the first error of a script.</summary>
-      private static string Error(Func<string, string[]> run, string script)
-      {
-         return run("try { $ErrorActionPreference = 'Stop'; " + script + " } catch { $_.Exception.Message }").Single();
-      }
-
       [Fact]
       public void SwitchSettingsAndBackups()
       {
-         Jobs("vc.json", (run, inventory) =>
+         ViServerJob.Jobs("vc.json", Switch, (run, inventory) =>
          {
             var backup = Path.Combine(Path.GetTempPath(), "vds-" + Guid.NewGuid().ToString("N") + ".zip");
             run("New-VDSwitch -Name DSwitch-Two -Location (Get-Datacenter DC1)");
             Assert.Equal(new[] { "DSwitch-Lab|1600|3|ops", "DSwitch-Two|1600|3|ops" },
                run("Get-VDSwitch | Set-VDSwitch -Mtu 1600 -NumUplinkPorts 3 -ContactName ops -ContactDetails ops@lab -Confirm:$false | Sort-Object Name | ForEach-Object { '{0}|{1}|{2}|{3}' -f $_.Name, $_.Mtu, $_.NumUplinkPorts, $_.ContactName }"));
             Assert.Equal(new[] { "9000", "1500" }, run("$sw, (Get-VDSwitch DSwitch-Two) | Set-VDSwitch -RollBackConfiguration -Confirm:$false | ForEach-Object { $_.Mtu }"));
-            Assert.Contains("No configuration of 'DSwitch-Two' to roll back to", Error(run, "Get-VDSwitch DSwitch-Two | Set-VDSwitch -RollBackConfiguration -Confirm:$false"));
+            Assert.Contains("No configuration of 'DSwitch-Two' to roll back to", ViServerJob.Error(run, "Get-VDSwitch DSwitch-Two | Set-VDSwitch -RollBackConfiguration -Confirm:$false"));
             run("$sw | Set-VDSwitch -Mtu 1600 -Confirm:$false");
             Assert.Equal("DSwitch-Lab|8.0.4", run("$sw | Set-VDSwitch -Version 8.0.4 -Confirm:$false | ForEach-Object { '{0}|{1}' -f $_.Name, $_.Version }").Single());
             Assert.Equal(Path.GetFileName(backup), run($"Export-VDSwitch -VDSwitch $sw -Destination '{backup}' | ForEach-Object {{ $_.Name }}").Single());
-            Assert.Contains("already exists", Error(run, $"Export-VDSwitch -VDSwitch $sw -Destination '{backup}' -WithoutPortGroups"));
+            Assert.Contains("already exists", ViServerJob.Error(run, $"Export-VDSwitch -VDSwitch $sw -Destination '{backup}' -WithoutPortGroups"));
             run("$sw | Set-VDSwitch -Mtu 2000 -Name DSwitch-Renamed -Confirm:$false");
             Assert.Equal(("DSwitch-Renamed", 2000), (inventory.Data.DistributedSwitches[0].Name, inventory.Data.DistributedSwitches[0].Mtu));
             Assert.Equal("DSwitch-Lab|1600", run($"Get-VDSwitch DSwitch-Renamed | Set-VDSwitch -BackupPath '{backup}' -Confirm:$false | ForEach-Object {{ '{{0}}|{{1}}' -f $_.Name, $_.Mtu }}").Single());
 
             // The backup (with its port groups) makes the switch again once it is removed, and a copy without them.
-            Assert.Contains("already exists", Error(run, $"New-VDSwitch -BackupPath '{backup}' -Location (Get-Datacenter DC1)"));
+            Assert.Contains("already exists", ViServerJob.Error(run, $"New-VDSwitch -BackupPath '{backup}' -Location (Get-Datacenter DC1)"));
             run("$sw | Remove-VDSwitch -Confirm:$false");
             Assert.Equal("DSwitch-Lab|1600", run($"New-VDSwitch -BackupPath '{backup}' -Location (Get-Datacenter DC1) | ForEach-Object {{ '{{0}}|{{1}}' -f $_.Name, $_.Mtu }}").Single());
             Assert.Equal("Copy|1600", run($"New-VDSwitch -BackupPath '{backup}' -Name Copy -WithoutPortGroups -Location (Get-Datacenter DC1) | ForEach-Object {{ '{{0}}|{{1}}' -f $_.Name, $_.Mtu }}").Single());
@@ -73,7 +49,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
       [Fact]
       public void PortgroupsPoliciesAndVlans()
       {
-         Jobs("vc.json", (run, inventory) =>
+         ViServerJob.Jobs("vc.json", Switch, (run, inventory) =>
          {
             const string Pg = "$pg = New-VDPortgroup -VDSwitch $sw -Name pgA -NumPorts 16 -VlanId 40; ";
             var backup = Path.Combine(Path.GetTempPath(), "vdpg-" + Guid.NewGuid().ToString("N") + ".zip");
@@ -92,7 +68,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
             Assert.Equal("True|False", run("$pg | Get-VDSecurityPolicy | Set-VDSecurityPolicy -ForgedTransmits $true" + Confirm + "'{0}|{1}' -f $_.ForgedTransmits, $_.ForgedTransmitsInherited }").Single());
             Assert.Equal(new[] { "True|False", "False|True" }, run("$pg, $sw | Get-VDBlockedPolicy | Select-Object -First 1 | Set-VDBlockedPolicy -Blocked $true" + Confirm
                + "'{0}|{1}' -f $_.Blocked, $_.BlockedInherited }; $sw | Get-VDBlockedPolicy | ForEach-Object { '{0}|{1}' -f $_.Blocked, $_.BlockedInherited }"));
-            Assert.Contains("Blocked or BlockedInherited", Error(run, "$pg | Get-VDBlockedPolicy | Set-VDBlockedPolicy -Confirm:$false"));
+            Assert.Contains("Blocked or BlockedInherited", ViServerJob.Error(run, "$pg | Get-VDBlockedPolicy | Set-VDBlockedPolicy -Confirm:$false"));
             Assert.Equal("True|100000|In", run("$sw | Get-VDTrafficShapingPolicy -Direction In | Set-VDTrafficShapingPolicy -Enabled $true -AverageBandwidth 100000" + Confirm
                + "'{0}|{1}|{2}' -f $_.Enabled, $_.AverageBandwidth, $_.Direction }").Single());
             Assert.Equal("True|Active", run("$pg | Get-VDUplinkLacpPolicy | Set-VDUplinkLacpPolicy -Enabled $true -Mode Active" + Confirm + "'{0}|{1}' -f $_.Enabled, $_.Mode }").Single());
@@ -116,24 +92,24 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
       [Fact]
       public void PortsPoliciesAndVlans()
       {
-         Jobs("vc.json", (run, inventory) =>
+         ViServerJob.Jobs("vc.json", Switch, (run, inventory) =>
          {
             // No cmdlet hands out ports: the VDS client of the connection (the public service factory) reads them.
             const string Ports = "$ports = [EvteTo.VimAutomation.Vds.Interop.V1.Service.VDServiceFactory]::VDCoreService.ClientManager.GetClientByConnectionId($global:DefaultVIServer.Id)"
                + ".VDPortgroupService.GetVDPort(@($sw), $null, @('2', '3'), $null, $null, $null); ";
             const string Confirm = " -Confirm:$false | ForEach-Object { ";
             Assert.Equal(new[] { "2|web-2|app tier", "3|web-3|app tier" }, run(Ports + "$ports | Set-VDPort -Description 'app tier'" + Confirm + "'{0}|{1}|{2}' -f $_.Key, $_.Name, $_.Description }"));
-            Assert.Contains("was changed by another operation", Error(run, Ports + "$ports[0] | Set-VDPort -Name web-2b -Confirm:$false | Out-Null; $ports[0] | Set-VDPort -Name web-2c -Confirm:$false"));
+            Assert.Contains("was changed by another operation", ViServerJob.Error(run, Ports + "$ports[0] | Set-VDPort -Name web-2b -Confirm:$false | Out-Null; $ports[0] | Set-VDPort -Name web-2c -Confirm:$false"));
             Assert.Equal("web-2b", inventory.Data.DistributedSwitches[0].Ports[2]["config"]["name"].ToString());
 
             run("$sw | New-VDSwitchPrivateVlan -PrimaryVlanId 100 -SecondaryVlanId 101 -PrivateVlanType Isolated -Confirm:$false");
             Assert.Equal(new[] { "VLAN 30", "Private VLAN 100-101 (Isolated)", "VLAN Trunk [10-20]" }, run(Ports + "$ports[0] | Set-VDVlanConfiguration -VlanId 30" + Confirm + "$_.VlanConfiguration.ToString() }; "
                + Ports + "$ports[1] | Set-VDVlanConfiguration -PrivateVlanId 101" + Confirm + "$_.VlanConfiguration.ToString() }; $ports[0] | Set-VDVlanConfiguration -VlanTrunkRange '10-20'" + Confirm + "$_.VlanConfiguration.ToString() }"));
-            Assert.Contains("Specify either VlanId or VlanTrunkRange or PrivateVlanId", Error(run, Ports + "$ports | Set-VDVlanConfiguration -VlanId 5 -PrivateVlanId 101 -Confirm:$false"));
+            Assert.Contains("Specify either VlanId or VlanTrunkRange or PrivateVlanId", ViServerJob.Error(run, Ports + "$ports | Set-VDVlanConfiguration -VlanId 5 -PrivateVlanId 101 -Confirm:$false"));
 
             Assert.Equal(new[] { "2|True|False", "3|True|False" }, run(Ports + "$ports | Get-VDSecurityPolicy | Set-VDSecurityPolicy -AllowPromiscuous $true" + Confirm + "'{0}|{1}|{2}' -f $_.VDPort.Key, $_.AllowPromiscuous, $_.AllowPromiscuousInherited }"));
             Assert.Equal(new[] { "True|False", "False|True" }, run(Ports + "$ports[0] | Get-VDBlockedPolicy | Set-VDBlockedPolicy -Blocked $true -Confirm:$false | Out-Null; " + Ports + "$ports | ForEach-Object { '{0}|{1}' -f $_.IsBlocked, $_.IsBlockedInherited }"));
-            Assert.Contains("Blocked or BlockedInherited", Error(run, Ports + "$ports | Get-VDBlockedPolicy | Set-VDBlockedPolicy -Confirm:$false"));
+            Assert.Contains("Blocked or BlockedInherited", ViServerJob.Error(run, Ports + "$ports | Get-VDBlockedPolicy | Set-VDBlockedPolicy -Confirm:$false"));
             Assert.Equal("3|True|200000|Out", run(Ports + "$ports[1] | Get-VDTrafficShapingPolicy -Direction Out | Set-VDTrafficShapingPolicy -Enabled $true -AverageBandwidth 200000"
                + Confirm + "'{0}|{1}|{2}|{3}' -f $_.VDPort.Key, $_.Enabled, $_.AverageBandwidth, $_.Direction }").Single());
             Assert.Equal("True|Passive", run(Ports + "$ports[0] | Get-VDUplinkLacpPolicy | Set-VDUplinkLacpPolicy -Enabled $true -Mode Passive" + Confirm + "'{0}|{1}' -f $_.Enabled, $_.Mode }").Single());
@@ -145,22 +121,22 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
       [Fact]
       public void HostMembersAndUplinks()
       {
-         Jobs(null, (run, inventory) =>
+         ViServerJob.Jobs("inventory.json", Switch, (run, inventory) =>
          {
             const string Host = "$h = Get-VMHost -Id HostSystem-ha-host; ";
             const string Proxy = "(Get-VMHost -Id HostSystem-ha-host).ExtensionData.Config.Network.ProxySwitch | ForEach-Object { $_.Pnic -join ',' }";
             run(Host + "Add-VDSwitchPhysicalNetworkAdapter -VMHostPhysicalNic (Get-VMHostNetworkAdapter -VMHost $h -Physical -Name vmnic3) -DistributedSwitch $sw -Confirm:$false");
             Assert.Equal("key-vim.host.PhysicalNic-vmnic3", run(Proxy).Single());
-            Assert.Contains("in use by a standard switch", Error(run, Host + "Add-VDSwitchPhysicalNetworkAdapter -VMHostPhysicalNic (Get-VMHostNetworkAdapter -VMHost $h -Physical -Name vmnic2) -DistributedSwitch $sw -Confirm:$false"));
+            Assert.Contains("in use by a standard switch", ViServerJob.Error(run, Host + "Add-VDSwitchPhysicalNetworkAdapter -VMHostPhysicalNic (Get-VMHostNetworkAdapter -VMHost $h -Physical -Name vmnic2) -DistributedSwitch $sw -Confirm:$false"));
             run(Host + "Get-VMHostNetworkAdapter -VMHost $h -Physical -Name vmnic3 | Remove-VDSwitchPhysicalNetworkAdapter -Confirm:$false");
             Assert.Equal("", run(Proxy).Single());
-            Assert.Contains("is not added to a distributed switch", Error(run, Host + "Get-VMHostNetworkAdapter -VMHost $h -Physical -Name vmnic3 | Remove-VDSwitchPhysicalNetworkAdapter -Confirm:$false"));
+            Assert.Contains("is not added to a distributed switch", ViServerJob.Error(run, Host + "Get-VMHostNetworkAdapter -VMHost $h -Physical -Name vmnic3 | Remove-VDSwitchPhysicalNetworkAdapter -Confirm:$false"));
 
             Assert.Equal("DSwitch-Lab", run(Host + "Get-VDSwitch -VMHost $h | ForEach-Object { $_.Name }").Single());
             run(Host + "Remove-VDSwitchVMHost -VDSwitch $sw -VMHost $h -Confirm:$false");
             Assert.Empty(run(Host + "Get-VDSwitch -VMHost $h"));
             Assert.Equal("DSwitch-Lab", run("Get-VDSwitch -VMHost (Get-VMHost -Id HostSystem-host-2) | ForEach-Object { $_.Name }").Single());
-            Assert.Contains("is not a member", Error(run, Host + "Remove-VDSwitchVMHost -VDSwitch $sw -VMHost $h -Confirm:$false"));
+            Assert.Contains("is not a member", ViServerJob.Error(run, Host + "Remove-VDSwitchVMHost -VDSwitch $sw -VMHost $h -Confirm:$false"));
          });
       }
    }

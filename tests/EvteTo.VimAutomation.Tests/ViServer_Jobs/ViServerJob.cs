@@ -57,6 +57,33 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          return output;
       }
 
+      /// <summary>
+      /// Runs the jobs of one family against the data file: connected, with the test's checks (each script run after
+      /// the prefix, its output as text); disconnects at the end.
+      /// </summary>
+      internal static void Jobs(string dataFile, string prefix, System.Action<System.Func<string, string[]>, Inventory> checks)
+      {
+         var (inventory, server, ps) = Start(dataFile);
+         using var _ = server;
+         using var __ = ps;
+         string[] Run(string script) => RunScript(ps, prefix + script).Select(o => o?.ToString()).ToArray();
+         RunScript(ps, $"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
+         try
+         {
+            checks(Run, inventory);
+         }
+         finally
+         {
+            RunScript(ps, "Disconnect-VIServer -Confirm:$false");
+         }
+      }
+
+      /// <summary>The message of the first error of a script run through a Jobs run.</summary>
+      internal static string Error(System.Func<string, string[]> run, string script)
+      {
+         return run("try { $ErrorActionPreference = 'Stop'; " + script + " } catch { $_.Exception.Message }").Single();
+      }
+
       /// <summary>The output's items as text.</summary>
       internal static string[] Lines(PSObject[] output)
       {
