@@ -122,10 +122,11 @@ namespace ViServer
          return null;
       }
 
-      // ---- syslog (esxcli on /sdk) ---------------------------------------------------------------
+      // ---- syslog and kernel modules (esxcli on /sdk) ---------------------------------------------
 
-      [Operation("VimEsxCLIsystemsyslogconfigget", "VimEsxCLIsystemsyslogconfigset")]
-      private WireValue SyslogOperation(Ref self, XElement operation, Session session)
+      /// <summary>The esxcli commands called straight on /sdk: syslog (InternalVim.Syslog.cs), kernel modules (InternalVim.Modules.cs).</summary>
+      [Operation("VimEsxCLIsystemsyslogconfigget", "VimEsxCLIsystemsyslogconfigset", "VimEsxCLIsystemmodulelist", "VimEsxCLIsystemmoduleset")]
+      private WireValue CliOperation(Ref self, XElement operation, Session session)
       {
          InternalVim.InvokeCli(operation.Name.LocalName, operation, Inventory, out var answer);
          return answer;

@@ -305,14 +305,6 @@ namespace ViServer
          }
       }
 
-      /// <summary>The esxcli kernel module commands called straight on /sdk (InternalVim.Modules.cs).</summary>
-      [Operation("VimEsxCLIsystemmodulelist", "VimEsxCLIsystemmoduleset")]
-      private WireValue CliModuleOperation(Ref self, XElement operation, Session session)
-      {
-         InternalVim.InvokeCli(operation.Name.LocalName, operation, Inventory, out var answer);
-         return answer;
-      }
-
       // ---- firmware ------------------------------------------------------------------------------
 
       /// <summary>The host a firmware system ("firmwareSystem-{host id}") belongs to.</summary>
