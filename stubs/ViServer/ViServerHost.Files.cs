@@ -249,12 +249,7 @@ namespace ViServer
             Reply(context, 404, "text/plain", "Not found");
             return;
          }
-         var bytes = File.ReadAllBytes(path);
-         context.Response.StatusCode = 200;
-         context.Response.ContentType = "application/octet-stream";
-         context.Response.ContentLength64 = bytes.Length;
-         context.Response.OutputStream.Write(bytes, 0, bytes.Length);
-         context.Response.Close();
+         Reply(context, 200, "application/octet-stream", File.ReadAllBytes(path));
       }
    }
 }

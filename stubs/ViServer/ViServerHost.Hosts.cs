@@ -371,12 +371,7 @@ namespace ViServer
                   { DataStream = new System.IO.MemoryStream(System.Text.Encoding.UTF8.GetBytes(state.ToJsonString())) });
             }
          }
-         var bytes = output.ToArray();
-         context.Response.StatusCode = 200;
-         context.Response.ContentType = "application/x-gzip";
-         context.Response.ContentLength64 = bytes.Length;
-         context.Response.OutputStream.Write(bytes, 0, bytes.Length);
-         context.Response.Close();
+         Reply(context, 200, "application/x-gzip", output.ToArray());
       }
 
       /// <summary>A configuration bundle put at a host's upload place, kept (base64) as its firmware system's "_uploaded".</summary>

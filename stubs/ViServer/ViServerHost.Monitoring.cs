@@ -534,12 +534,7 @@ namespace ViServer
                }
             }
          }
-         var bytes = output.ToArray();
-         context.Response.StatusCode = 200;
-         context.Response.ContentType = "application/x-gzip";
-         context.Response.ContentLength64 = bytes.Length;
-         context.Response.OutputStream.Write(bytes, 0, bytes.Length);
-         context.Response.Close();
+         Reply(context, 200, "application/x-gzip", output.ToArray());
       }
    }
 }

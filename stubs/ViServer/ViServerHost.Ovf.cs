@@ -555,12 +555,7 @@ namespace ViServer
             Reply(context, 201, "text/plain", "");
             return;
          }
-         var bytes = File.Exists(path) ? File.ReadAllBytes(path) : new byte[0];
-         context.Response.StatusCode = 200;
-         context.Response.ContentType = "application/octet-stream";
-         context.Response.ContentLength64 = bytes.Length;
-         context.Response.OutputStream.Write(bytes, 0, bytes.Length);
-         context.Response.Close();
+         Reply(context, 200, "application/octet-stream", File.Exists(path) ? File.ReadAllBytes(path) : new byte[0]);
       }
    }
 }

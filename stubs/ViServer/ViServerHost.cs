@@ -187,7 +187,11 @@ namespace ViServer
 
       private static void Reply(HttpListenerContext context, int status, string contentType, string text)
       {
-         var bytes = Encoding.UTF8.GetBytes(text);
+         Reply(context, status, contentType, Encoding.UTF8.GetBytes(text));
+      }
+
+      private static void Reply(HttpListenerContext context, int status, string contentType, byte[] bytes)
+      {
          context.Response.StatusCode = status;
          context.Response.ContentType = contentType;
          context.Response.ContentLength64 = bytes.Length;
