@@ -188,7 +188,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Util.ApiData
       /// <summary>
       /// Reads <paramref name="properties"/> (none: only the references) of every virtual machine
       /// of the inventory, found from the root folder through folders, datacenters' VM folders and
-      /// vApps.
+      /// vApps; templates are left out, as the container listing leaves them.
       /// </summary>
       internal static ObjectContent[] GetAllVMPropertiesWithPropertyCollector(EvteTo.Vim.VimClient client, string[] properties = null)
       {
@@ -227,9 +227,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Util.ApiData
             SelectSet = new SelectionSpec[] { folderTraversal, datacenterTraversal, vAppTraversal }
          };
 
-         var contents = Retrieve(client, new[] { objectSpec }, properties);
+         var contents = Retrieve(client, new[] { objectSpec }, (properties ?? new string[0]).Concat(new[] { "config.template" }).ToArray());
          // A machine of a vApp inside a folder is reached twice; it is listed once.
-         return contents.Where(content => content.Obj.Type == TypeName)
+         return contents.Where(content => content.Obj.Type == TypeName && Service.MoServiceImpl.GetTypeByObjectContent(content) != typeof(Inventory.TemplateImpl))
                         .GroupBy(content => content.Obj.Value)
                         .Select(group => group.First())
                         .ToArray();
