@@ -1,8 +1,8 @@
 // Stands in for the image factory server: its urn:imagefactory SOAP 1.1 port (document/literal, each call
 // acting on the managed object in _this, each reply wrapping its result as returnval), holding the depots
 // of depot.json. It answers the calls the image builder cmdlets make to add, list and remove depots, list
-// packages and profiles, and check, store and remove profiles in the user channel (the engine's other calls
-// are in ProfileEngine.cs).
+// packages and profiles, read a package from its .vib URL, and check, store and remove profiles in the user
+// channel (the engine's other calls are in ProfileEngine.cs).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -168,6 +168,7 @@ namespace ImageFactory
                     On(target, "DepotManager");
                     return Reply(call, inventory.Connected.Select(d => DepotSpec("returnval", d)));
                 case "QueryPackages": On(target, "DepotManager"); return Reply(call, QueryPackages(call.Element(If + "filterSpec")));
+                case "AddVibFromUrl": On(target, "DepotManager"); return Reply(call, PackageSpec("returnval", VibAt((string)call.Element(If + "url")), false));
                 case "QueryProfiles": On(target, "DepotManager"); return Reply(call, QueryProfiles(call.Element(If + "filterSpec")));
                 case "AddProfile": On(target, "DepotManager"); return Reply(call, AddProfile(call));
                 case "RemoveProfile": On(target, "DepotManager"); RemoveProfile((string)call.Element(If + "profileId"), (string)call.Element(If + "channelName")); return Reply(call);
@@ -294,6 +295,13 @@ namespace ImageFactory
                 found = found.Where(p => !found.Any(o => o.Name == p.Name && Inventory.CompareVersions(o.Version, p.Version) > 0)).ToList();
             }
             return found.Select(p => PackageSpec("returnval", p, false));
+        }
+
+        /// <summary>The package a .vib URL names, from the depots the stand-in can reach; a URL of no package is an error.</summary>
+        private PackageData VibAt(string url)
+        {
+            return inventory.Known.SelectMany(d => d.Packages).FirstOrDefault(p => p.SourceUrls.Contains(url, StringComparer.OrdinalIgnoreCase))
+                ?? throw new ArgumentException("Could not read a package from " + url + ": no package file found there.");
         }
 
         private static XElement PackageSpec(string element, PackageData p, bool typed)

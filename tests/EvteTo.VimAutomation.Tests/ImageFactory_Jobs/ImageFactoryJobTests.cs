@@ -129,6 +129,16 @@ namespace EvteTo.VimAutomation.Tests.ImageFactoryJobs
         }
 
         [Fact]
+        public void PackagesAreReadFromTheirUrls()
+        {
+            if (ps == null) return;
+            Run($"Add-EsxSoftwareDepot {Main}");
+            Assert.Equal(new[] { "base 1.0.0-1.10 Evteto", "storage-x 1.2.0-1 Acme" }, Run("Get-EsxSoftwarePackage -PackageUrl http://depot.test/main/vib20/base/base-1.0.0-1.10.vib, "
+                + "http://depot.test/acme/vib20/storage-x/storage-x-1.2.0-1.vib | % { '{0} {1} {2}' -f $_.Name, $_.Version, $_.Vendor }"));
+            Assert.Equal("Could not read a package from http://depot.test/main/nope.vib: no package file found there.", Fails("Get-EsxSoftwarePackage -PackageUrl http://depot.test/main/nope.vib"));
+        }
+
+        [Fact]
         public void ProfilesAreExportedToBundlesAndImages()
         {
             if (ps == null) return;
