@@ -29,7 +29,7 @@ namespace ViServer
       }
 
       // built when asked: the fields of the files of this partial class are set in no fixed order
-      private static List<CliHandler> CliHandlers => new List<CliHandler> { SyslogConfig, SystemModule };
+      private static List<CliHandler> CliHandlers => new List<CliHandler> { SyslogConfig, SystemModule, RoundRobinDeviceConfig };
 
       /// <summary>
       /// Answers an esxcli method called straight on /sdk (a host session: the operation is the wsdl name and the

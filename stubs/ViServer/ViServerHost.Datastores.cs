@@ -134,23 +134,12 @@ namespace ViServer
          var uuid = Guid.NewGuid().ToString();
          var major = Arg(vmfs, "majorVersion") ?? "6";
          var capacity = long.Parse(disk["capacity"]["block"].ToString()) * 512;
-         Items((JsonObject)storage["fileSystemVolumeInfo"], "mountInfo").Add(new JsonObject
+         var datastore = MountVmfs(storage, new JsonObject
          {
-            ["_type"] = "HostFileSystemMountInfo",
-            ["mountInfo"] = new JsonObject { ["_type"] = "HostMountInfo", ["path"] = "/vmfs/volumes/" + uuid, ["accessMode"] = "readWrite", ["mounted"] = true, ["accessible"] = true },
-            ["volume"] = new JsonObject
-            {
-               ["_type"] = "HostVmfsVolume", ["type"] = "VMFS", ["name"] = name, ["capacity"] = capacity, ["blockSizeMb"] = long.Parse(Arg(vmfs, "blockSizeMb") ?? "1"),
-               ["majorVersion"] = long.Parse(major), ["version"] = major + ".82", ["uuid"] = uuid,
-               ["extent"] = new JsonArray(new JsonObject { ["_type"] = "HostScsiDiskPartition", ["diskName"] = diskName, ["partition"] = long.Parse(Arg(vmfs.Element(Vim + "extent"), "partition")) })
-            }
+            ["_type"] = "HostVmfsVolume", ["type"] = "VMFS", ["name"] = name, ["capacity"] = capacity, ["blockSizeMb"] = long.Parse(Arg(vmfs, "blockSizeMb") ?? "1"),
+            ["majorVersion"] = long.Parse(major), ["version"] = major + ".82", ["uuid"] = uuid,
+            ["extent"] = new JsonArray(new JsonObject { ["_type"] = "HostScsiDiskPartition", ["diskName"] = diskName, ["partition"] = long.Parse(Arg(vmfs.Element(Vim + "extent"), "partition")) })
          });
-         var datastore = new DatastoreData
-         {
-            Id = "datastore-vmfs-" + uuid.Substring(0, 8), Name = name, Type = "VMFS", Url = "ds:///vmfs/volumes/" + uuid + "/",
-            CapacityGB = capacity >> 30, FreeGB = (capacity >> 30) - 1, VmfsVersion = major + ".82"
-         };
-         Inventory.Data.Datastores.Add(datastore);
          return new Ref("Datastore", datastore.Id);
       }
 

@@ -75,7 +75,8 @@ namespace ViServer
             var index = DeviceIndex(vm, key);
             // an edit keeps what the spec leaves out (the label among them)
             var old = index >= 0 ? vm.Devices[index].AsObject() : key == 2000 ? new JsonObject { ["_type"] = "VirtualDisk", ["key"] = "2000",
-               ["deviceInfo"] = new JsonObject { ["_type"] = "Description", ["label"] = "Hard disk 1", ["summary"] = "Hard disk 1" } } : null;
+               ["deviceInfo"] = new JsonObject { ["_type"] = "Description", ["label"] = "Hard disk 1", ["summary"] = "Hard disk 1" },
+               ["backing"] = new JsonObject { ["_type"] = "VirtualDiskFlatVer2BackingInfo", ["thinProvisioned"] = true } } : null;
             if (index >= 0)
             {
                vm.Devices.RemoveAt(index);
@@ -86,6 +87,15 @@ namespace ViServer
                foreach (var field in device.ToList())
                {
                   merged[field.Key] = field.Value?.DeepClone();
+               }
+               // a backing of the same type keeps the fields the spec does not set (a thin disk stays thin)
+               if (device["backing"] is JsonObject setBacking && old["backing"] is JsonObject kept && (string)setBacking["_type"] == (string)kept["_type"])
+               {
+                  merged["backing"] = kept.DeepClone();
+                  foreach (var field in setBacking.ToList())
+                  {
+                     merged["backing"][field.Key] = field.Value?.DeepClone();
+                  }
                }
                device = merged;
             }
@@ -117,9 +127,11 @@ namespace ViServer
                   var used = vm.Devices.Where(d => d["controllerKey"]?.ToString() == controller).Select(d => d["unitNumber"]?.ToString()).ToList();
                   device["unitNumber"] = Enumerable.Range(controller == "1000" ? 1 : 0, 15).First(u => u != 7 && !used.Contains(u.ToString())).ToString();
                }
-               if ((string)change.Element(Vim + "fileOperation") == "create" && device["backing"] is JsonObject disk && string.IsNullOrEmpty(disk["fileName"]?.ToString()))
+               // a new disk with no file name, or only a datastore's ("[name]"), gets a file in the machine's folder
+               if ((string)change.Element(Vim + "fileOperation") == "create" && device["backing"] is JsonObject disk && ((disk["fileName"]?.ToString() ?? "").Trim() is var file && (file == "" || file.EndsWith("]"))))
                {
                   var datastore = Inventory.Data.Datastores.FirstOrDefault(d => "Datastore:" + d.Id == (string)(disk["datastore"] as JsonObject)?["_ref"])
+                     ?? Inventory.Data.Datastores.FirstOrDefault(d => "[" + d.Name + "]" == file)
                      ?? Inventory.Data.Datastores.FirstOrDefault(d => d.Id == vm.Datastore);
                   disk["fileName"] = "[" + datastore?.Name + "] " + vm.Name + "/" + vm.Name + "_" + (key - 2000) + ".vmdk";
                   disk["datastore"] = new JsonObject { ["_ref"] = "Datastore:" + datastore?.Id };

@@ -600,11 +600,14 @@ namespace ViServer
          }
       }
 
-      /// <summary>A copy of <paramref name="under"/> with the fields <paramref name="over"/> sets put over it.</summary>
+      /// <summary>
+      /// A copy of <paramref name="under"/> with the fields <paramref name="over"/> sets put over it; a NIC order is taken
+      /// whole (an adapter it does not name is unused).
+      /// </summary>
       private static JsonNode Merge(JsonNode under, JsonNode over)
       {
          var merged = under?.DeepClone();
-         if (!(merged is JsonObject target) || !(over is JsonObject source))
+         if (!(merged is JsonObject target) || !(over is JsonObject source) || (string)source["_type"] == "HostNicOrderPolicy")
          {
             return over?.DeepClone() ?? merged;
          }

@@ -96,6 +96,13 @@ namespace ViServer
          return null;
       }
 
+      /// <summary>The round robin settings of the host's devices, esxcli called straight on /sdk (InternalVim.RoundRobin.cs).</summary>
+      [Operation("VimEsxCLIstoragenmppsproundrobindeviceconfigget", "VimEsxCLIstoragenmppsproundrobindeviceconfigset")]
+      private WireValue RoundRobinOperation(Ref self, XElement operation, Session session)
+      {
+         return CliOperation(self, operation, session);
+      }
+
       [Operation("UpdateInternetScsiName")]
       private WireValue UpdateInternetScsiName(Ref self, XElement operation, Session session)
       {
@@ -257,7 +264,29 @@ namespace ViServer
          return null;
       }
 
-      /// <summary>Makes a VMFS volume on a vmfs partition, mounted on the host; a name in use or a partition of another type is refused.</summary>
+      /// <summary>
+      /// Marks disks (each named by its uuid or canonical name) SSD or not, local or not, or turns their locator LED on or
+      /// off (the LED's state recorded as the disk's "_locatorLedOn"), in a task; a disk the host does not have is NotFound.
+      /// </summary>
+      [Operation("MarkAsSsd_Task", "MarkAsNonSsd_Task", "MarkAsLocal_Task", "MarkAsNonLocal_Task", "TurnDiskLocatorLedOn_Task", "TurnDiskLocatorLedOff_Task")]
+      private WireValue MarkDisks(Ref self, XElement operation, Session session)
+      {
+         var name = operation.Name.LocalName;
+         var luns = Items(DeviceInfo(StorageObject(self)), "scsiLun").OfType<JsonObject>().Where(l => (string)l["_type"] == "HostScsiDisk").ToList();
+         var disks = operation.Elements().Where(e => e.Name.LocalName.StartsWith("scsiDiskUuid")).Select(e => luns.FirstOrDefault(l => (string)l["uuid"] == e.Value || (string)l["canonicalName"] == e.Value)
+            ?? throw new VimFaultException("NotFound", "The object or item referred to could not be found: " + e.Value)).ToList();
+         var field = name.Contains("Ssd") ? "ssd" : name.Contains("Local") ? "localDisk" : "_locatorLedOn";
+         return Inventory.RunTask(name, "HostStorageSystem." + char.ToLowerInvariant(name[0]) + name.Substring(1, name.Length - 6), self, self.Value, session.UserName, () =>
+         {
+            disks.ForEach(d => d[field] = !name.Contains("Non") && !name.Contains("Off"));
+            return (null, null);
+         });
+      }
+
+      /// <summary>
+      /// Makes a VMFS volume on a vmfs partition, mounted on the host, and its datastore; a name in use or a partition of
+      /// another type is refused.
+      /// </summary>
       [Operation("FormatVmfs")]
       private WireValue FormatVmfs(Ref self, XElement operation, Session session)
       {
@@ -285,13 +314,28 @@ namespace ViServer
             ["capacity"] = (long.Parse(partition["endSector"].ToString()) - long.Parse(partition["startSector"].ToString()) + 1) * 512, ["version"] = (Arg(spec, "majorVersion") ?? "6") + ".82", ["uuid"] = uuid,
             ["extent"] = new JsonArray(new JsonObject { ["_type"] = "HostScsiDiskPartition", ["diskName"] = diskName, ["partition"] = long.Parse(number) })
          };
-         mounts.Add(new JsonObject
+         MountVmfs(storage, volume);
+         return Json.ToWire(volume);
+      }
+
+      /// <summary>Mounts a new VMFS volume on the host and adds its datastore.</summary>
+      private DatastoreData MountVmfs(JsonObject storage, JsonObject volume)
+      {
+         var uuid = (string)volume["uuid"];
+         var capacity = (long)volume["capacity"];
+         Items((JsonObject)storage["fileSystemVolumeInfo"], "mountInfo").Add(new JsonObject
          {
             ["_type"] = "HostFileSystemMountInfo",
             ["mountInfo"] = new JsonObject { ["_type"] = "HostMountInfo", ["path"] = "/vmfs/volumes/" + uuid, ["accessMode"] = "readWrite", ["mounted"] = true, ["accessible"] = true },
             ["volume"] = volume
          });
-         return Json.ToWire(volume);
+         var datastore = new DatastoreData
+         {
+            Id = "datastore-vmfs-" + uuid.Substring(0, 8), Name = (string)volume["name"], Type = "VMFS", Url = "ds:///vmfs/volumes/" + uuid + "/",
+            CapacityGB = capacity >> 30, FreeGB = (capacity >> 30) - 1, VmfsVersion = (string)volume["version"]
+         };
+         Inventory.Data.Datastores.Add(datastore);
+         return datastore;
       }
 
       [Operation("QueryAvailablePartition")]

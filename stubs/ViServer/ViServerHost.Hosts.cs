@@ -116,17 +116,17 @@ namespace ViServer
       }
 
       /// <summary>
-      /// Reboots or shuts down a host in a task: one not in maintenance mode only when forced (its running machines are
-      /// powered off then). A rebooted host shows its new boot time; one shut down is powered off and not responding.
+      /// Reboots or shuts down a host in a task: one with running machines only when forced (they are powered off then).
+      /// A rebooted host shows its new boot time; one shut down is powered off and not responding.
       /// </summary>
       [Operation("RebootHost_Task", "ShutdownHost_Task")]
       private WireValue RebootOrShutdown(Ref self, XElement operation, Session session)
       {
          var host = FindHost(self);
          var reboot = operation.Name.LocalName == "RebootHost_Task";
-         if ((bool?)operation.Element(Vim + "force") != true)
+         if ((bool?)operation.Element(Vim + "force") != true && Inventory.Data.Vms.Any(v => v.Host == host.Id && v.PowerState != "poweredOff"))
          {
-            RequireMaintenanceMode(host);
+            throw new VimFaultException("InvalidState", "The operation is not allowed in the current state: the host has running virtual machines.");
          }
          return Inventory.RunTask(operation.Name.LocalName, reboot ? "HostSystem.reboot" : "HostSystem.shutdown", self, host.Name, session.UserName, () =>
          {

@@ -47,6 +47,19 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Run("Disconnect-VIServer -Confirm:$false");
       }
 
+      /// <summary>New thin disks named in their machine's folder on the datastore given; thin disks grown stay thin; a disk does not shrink.</summary>
+      [Fact]
+      public void NewAndSetThinDisks()
+      {
+         ViServerJob.Jobs("inventory.json", "", (run, inventory) =>
+         {
+            run("Get-VM web01,db01 | % { New-HardDisk -VM $_ -CapacityGB 1 -Datastore datastore1 -StorageFormat Thin }; Get-VM web01,db01 | Get-HardDisk -Name 'Hard disk 1' | Set-HardDisk -CapacityGB 100 -Confirm:$false");
+            Assert.Equal(new[] { "[datastore1] web01/web01_1.vmdk|Thin|1", "[datastore1] web01/web01.vmdk|Thin|100", "[datastore1] db01/db01_1.vmdk|Thin|1", "[datastore1] db01/db01.vmdk|Thin|100" },
+               run("Get-VM web01,db01 | Get-HardDisk | % { '{0}|{1}|{2}' -f $_.Filename, $_.StorageFormat, $_.CapacityGB }"));
+            Assert.Equal("Invalid size.", ViServerJob.Error(run, "Get-VM web01 | Get-HardDisk -Name 'Hard disk 1' | Set-HardDisk -CapacityGB 10 -Confirm:$false"));
+         });
+      }
+
       /// <summary>Move disks of the VC's machines to the other datastore (their files move along); a format the cmdlet refuses.</summary>
       [Fact]
       public void MoveHardDisks()

@@ -119,6 +119,11 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
             run("Get-VirtualPortGroup -VMHost $h -Name Backend | Get-NicTeamingPolicy | Set-NicTeamingPolicy -InheritLoadBalancingPolicy $true -InheritFailoverOrder $true");
             Assert.Equal(new[] { "LoadBalanceSrcMac|vmnic1|vmnic0", "LoadBalanceSrcMac|vmnic1|vmnic0" }, run("Get-VirtualPortGroup -VMHost $h -Name 'VM Network',Backend" + Teaming));
 
+            // an adapter the order leaves out is unused, on two port groups
+            run("Get-VirtualPortGroup -VMHost $h -Name 'VM Network',Backend | Get-NicTeamingPolicy | Set-NicTeamingPolicy -MakeNicActive vmnic0 -MakeNicUnused vmnic1");
+            Assert.Equal(new[] { "vmnic0||vmnic1", "vmnic0||vmnic1" }, run("Get-VirtualPortGroup -VMHost $h -Name 'VM Network',Backend | Get-NicTeamingPolicy | " +
+               "ForEach-Object { '{0}|{1}|{2}' -f ($_.ActiveNic -join ','), ($_.StandbyNic -join ','), ($_.UnusedNic -join ',') }"));
+
             const string Security = " | Get-SecurityPolicy | ForEach-Object { '{0}|{1}|{2}' -f $_.AllowPromiscuous, $_.MacChanges, $_.ForgedTransmits }";
             run("Get-VirtualSwitch -VMHost $h -Name vSwitch1 | Get-SecurityPolicy | Set-SecurityPolicy -AllowPromiscuous $true -MacChanges $true");
             run("Get-VirtualPortGroup -VMHost $h -Name Backend | Get-SecurityPolicy | Set-SecurityPolicy -AllowPromiscuousInherited $true -ForgedTransmits $false");

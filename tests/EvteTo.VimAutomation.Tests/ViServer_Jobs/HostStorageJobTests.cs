@@ -55,6 +55,26 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
             "-PreferredPath (Get-ScsiLun -VmHost $h -CanonicalName naa*22 | Get-ScsiLunPath)"));
       }
 
+      /// <summary>Set-ScsiLun's round robin limits (esxcli), SSD and local marks and locator LED on two LUNs; two formatted partitions are datastores.</summary>
+      [Fact]
+      public void LunSettingsAndVmfsDatastores()
+      {
+         ViServerJob.Jobs("inventory.json", Host, (run, inventory) =>
+         {
+            run("Get-ScsiLun -VmHost $h -CanonicalName naa* | Set-ScsiLun -MultipathPolicy RoundRobin -CommandsToSwitchPath 50 -IsSsd $true -IsLocal $true -IsLocatorLedOn $true -Confirm:$false; " +
+               "Get-ScsiLun -VmHost $h -CanonicalName naa*22 | Set-ScsiLun -BlocksToSwitchPath 2048 -Confirm:$false");
+            Assert.Equal(new[] { "naa.6000eb3a1b2c3d4e0000000000000011|RoundRobin|50|10240|True", "naa.6000eb3a1b2c3d4e0000000000000022|RoundRobin|50|2048|True" },
+               run("Get-ScsiLun -VmHost $h -CanonicalName naa* | % { '{0}|{1}|{2}|{3}|{4}' -f $_.CanonicalName, $_.MultipathPolicy, $_.CommandsToSwitchPath, $_.BlocksToSwitchPath, $_.IsSsd }"));
+            var luns = inventory.Object(new Ref("HostStorageSystem", "storageSystem-ha-host"))["storageDeviceInfo"]["scsiLun"]["items"].AsArray().Skip(1).Take(2);
+            Assert.All(luns, l => Assert.True((bool)l["localDisk"] && (bool)l["_locatorLedOn"]));
+            Assert.Equal("Commands to switch collision (Set-ScsiLun).", ViServerJob.Error(run, "Get-ScsiLun -VmHost $h -CanonicalName naa*11 | Set-ScsiLun -CommandsToSwitchPath 5 -NoCommandsSwitch -Confirm:$false"));
+
+            run("$d = Get-VMHostDisk -ScsiLun (Get-ScsiLun -VmHost $h -CanonicalName naa*11) | Get-VMHostDiskPartition; $d[0] | Format-VMHostDiskPartition -VolumeName fcvol01 -Confirm:$false; " +
+               "$d[1] | Format-VMHostDiskPartition -VolumeName fcvol02 -Confirm:$false");
+            Assert.Equal(new[] { "datastore1|500", "fcvol01|197", "fcvol02|1" }, run("Get-Datastore | % { '{0}|{1}' -f $_.Name, [int]$_.CapacityGB }"));
+         });
+      }
+
       /// <summary>Get-VMHostHba, Set-VMHostHba (iSCSI name, CHAP), Get/New/Set/Remove-IScsiHbaTarget (send and static targets).</summary>
       [Fact]
       public void HbasAndIScsiTargets()

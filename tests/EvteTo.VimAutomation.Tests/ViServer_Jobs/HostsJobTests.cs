@@ -153,8 +153,22 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Run("Get-VMHost esx2.lab.local | Start-VMHost -Confirm:$false; Get-VMHost esx4.lab.local | Remove-VMHost -Confirm:$false");
          Assert.Equal(new[] { "esx1.lab.local|Cluster01|Connected|PoweredOn", "esx2.lab.local|Cluster01|Connected|PoweredOn", "esx3.lab.local|Cluster01|Maintenance|PoweredOn",
             "esx5.lab.local|Cluster01|Connected|PoweredOn" }, ViServerJob.Lines(Run("Get-VMHost | Sort-Object Name | S")));
-         Assert.Contains("not in maintenance mode", Error("Get-VMHost esx1.lab.local | Restart-VMHost -Confirm:$false"));
+         Assert.Contains("running virtual machines", Error("Get-VMHost esx1.lab.local | Restart-VMHost -Confirm:$false"));
          Run("Disconnect-VIServer -Confirm:$false");
+      }
+
+      /// <summary>The VC's hosts restarted and stopped without -Force once their machines are off; a host not responding needs it.</summary>
+      [Fact]
+      public void RestartAndStopWithoutForce()
+      {
+         ViServerJob.Jobs("vc.json", "", (run, inventory) =>
+         {
+            run("Get-VM | ? PowerState -eq PoweredOn | Stop-VM -Confirm:$false; Get-VMHost | Restart-VMHost -Confirm:$false");
+            Assert.All(inventory.Data.Hosts, h => Assert.True(System.DateTimeOffset.Parse((string)h.Props["runtime.bootTime"]["value"]) > System.DateTimeOffset.UtcNow.AddMinutes(-5)));
+            run("Get-VMHost | Stop-VMHost -Confirm:$false");
+            Assert.Equal(new[] { "NotResponding|PoweredOff" }, run("Get-VMHost | % { '{0}|{1}' -f $_.ConnectionState, $_.PowerState } | Select-Object -Unique"));
+            Assert.Equal("Force not specified.", ViServerJob.Error(run, "Get-VMHost esx1.lab.local | Restart-VMHost -Confirm:$false"));
+         });
       }
 
       /// <summary>Both hosts' kernel modules and one's options set; through esxcli (V2) the namespaces, the modules listed and one disabled; an unknown module.</summary>
