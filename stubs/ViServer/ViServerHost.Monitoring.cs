@@ -1,7 +1,7 @@
 // Stands in for the VI server's SOAP endpoint (/sdk, urn:vim25): the performance manager (its intervals,
 // counters and the samples the data file holds per entity and interval), the event manager and its
-// collectors (each task the server runs records an event), the diagnostic manager (the hosts' logs, their
-// lines and the log bundles, downloaded from /downloads/), and cancelling a task that runs slowly (the
+// collectors (each task the server runs records an event), the diagnostic manager (the server's and the hosts'
+// logs, their lines and the log bundles, downloaded from /downloads/), and cancelling a task that runs slowly (the
 // data's taskSeconds: how long a task of that name runs).
 using System;
 using System.Collections.Generic;
@@ -111,14 +111,14 @@ namespace ViServer
 
       /// <summary>
       /// Records the event of a task the server runs ("Task: label" on its entity, the datacenter and, for a machine,
-      /// its host), adds a line to the host agent's log and brings the event collectors' latest pages up to date.
+      /// its host), adds a line to the server's agent log (its first) and brings the event collectors' latest pages up to date.
       /// </summary>
       private void RecordEvent(TaskRecord task)
       {
          var manager = Manager("eventManager");
          if (manager == null)
          {
-            // data without an event manager (vc.json so far) keeps no events
+            // data without an event manager keeps no events
             return;
          }
          var events = Events();
@@ -148,8 +148,8 @@ namespace ViServer
          item["fullFormattedMessage"] = "Task: " + label;
          events.Add(item);
          manager["latestEvent"] = item.DeepClone();
-         var log = Logs().FirstOrDefault(l => (string)l["key"] == "hostd");
-         (log?["_lines"] as JsonArray)?.Add(item["createdTime"] + " info hostd[1001] Task " + task.Id + ": " + label + " (" + task.EntityName + ") by " + task.UserName);
+         var log = Logs().FirstOrDefault();
+         (log?["_lines"] as JsonArray)?.Add(item["createdTime"] + " info " + log?["creator"] + "[1001] Task " + task.Id + ": " + label + " (" + task.EntityName + ") by " + task.UserName);
          foreach (var collector in Data.Objects.Where(o => o.Key.StartsWith("EventHistoryCollector:")))
          {
             UpdateLatestPage(collector.Value);
@@ -220,9 +220,15 @@ namespace ViServer
 
       // ---- logs ------------------------------------------------------------------------------------
 
-      public List<JsonObject> Logs()
+      /// <summary>
+      /// The server's own logs (those naming no "_host"), or a host's: those naming it, else (a host that is the
+      /// server) the server's own.
+      /// </summary>
+      public List<JsonObject> Logs(Ref host = null)
       {
-         return (Manager("diagnosticManager")?["_logs"] as JsonArray)?.OfType<JsonObject>().ToList() ?? new List<JsonObject>();
+         var all = (Manager("diagnosticManager")?["_logs"] as JsonArray)?.OfType<JsonObject>().ToList() ?? new List<JsonObject>();
+         var own = all.Where(l => (string)l["_host"] == host?.Value).ToList();
+         return own.Count > 0 || host == null ? own : all.Where(l => l["_host"] == null).ToList();
       }
    }
 
@@ -463,17 +469,15 @@ namespace ViServer
       [Operation("QueryDescriptions")]
       private WireValue QueryDescriptions(Ref self, XElement operation, Session session)
       {
-         Entity(operation, "host");
-         return new Arr("DiagnosticManagerLogDescriptor", Inventory.Logs().Select(Json.ToWire));
+         return new Arr("DiagnosticManagerLogDescriptor", Inventory.Logs(Entity(operation, "host")).Select(Json.ToWire));
       }
 
       /// <summary>The lines of a log from line <c>start</c> (1 when not given), at most <c>lines</c> of them (1000 when not given).</summary>
       [Operation("BrowseDiagnosticLog")]
       private WireValue BrowseDiagnosticLog(Ref self, XElement operation, Session session)
       {
-         Entity(operation, "host");
          var key = (string)operation.Element(Vim + "key");
-         var log = Inventory.Logs().FirstOrDefault(l => (string)l["key"] == key) ?? throw InvalidArgument("key", "There is no log with the key '" + key + "'.");
+         var log = Inventory.Logs(Entity(operation, "host")).FirstOrDefault(l => (string)l["key"] == key) ?? throw InvalidArgument("key", "There is no log with the key '" + key + "'.");
          var all = log["_lines"].AsArray().Select(l => (string)l).ToList();
          var start = Math.Max(1, (int?)operation.Element(Vim + "start") ?? 1);
          var lines = all.Skip(start - 1).Take((int?)operation.Element(Vim + "lines") ?? 1000).ToList();
@@ -510,7 +514,7 @@ namespace ViServer
          return task;
       }
 
-      /// <summary>A log bundle made before: a gzipped tar of the logs' lines as they are now.</summary>
+      /// <summary>A log bundle made before: a gzipped tar of its host's (or the server's) logs' lines as they are now.</summary>
       [HttpPath("/downloads/")]
       private void DownloadBundle(HttpListenerContext context)
       {
@@ -518,8 +522,8 @@ namespace ViServer
          var output = new MemoryStream();
          lock (Inventory.Lock)
          {
-            var bundles = Inventory.Manager("diagnosticManager")?["_bundles"] as JsonArray;
-            if (bundles == null || !bundles.Any(b => (string)b["name"] == name))
+            var bundle = (Inventory.Manager("diagnosticManager")?["_bundles"] as JsonArray)?.FirstOrDefault(b => (string)b["name"] == name);
+            if (bundle == null)
             {
                Reply(context, 404, "text/plain", "No bundle " + name);
                return;
@@ -527,7 +531,7 @@ namespace ViServer
             using (var gzip = new GZipStream(output, CompressionLevel.Fastest, true))
             using (var tar = new TarWriter(gzip))
             {
-               foreach (var log in Inventory.Logs())
+               foreach (var log in Inventory.Logs(bundle["host"] == null ? null : new Ref("HostSystem", (string)bundle["host"])))
                {
                   var text = Encoding.UTF8.GetBytes(string.Join("\n", log["_lines"].AsArray().Select(l => (string)l)) + "\n");
                   tar.WriteEntry(new PaxTarEntry(TarEntryType.RegularFile, ((string)log["fileName"]).TrimStart('/')) { DataStream = new MemoryStream(text) });

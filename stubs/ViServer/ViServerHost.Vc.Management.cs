@@ -1,6 +1,6 @@
 // Stands in for the VI server's SOAP endpoint (/sdk, urn:vim25) as a VC: its custom fields manager (the custom
 // attribute definitions, held in the data file, and the values set on entities, kept in their customValue),
-// authorization manager (privileges, roles and permissions), alarm manager and customization spec manager.
+// authorization manager (privileges, roles and permissions; a host's too), alarm manager and customization spec manager.
 using System.Linq;
 using System.Text.Json.Nodes;
 using System.Xml.Linq;

@@ -12,7 +12,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host.Account
    public class HostGroupAccountImpl : EvteTo.VimAutomation.ViCore.Util10.VersionedObjectImpl,
       EvteTo.VimAutomation.ViCore.Interop.V1.Host.Account.HostGroupAccountInterop,
       EvteTo.VimAutomation.ViCore.Interop.V1.PermissionManagement.VIGroupAccountInterop,
-      EvteTo.VimAutomation.ViCore.Interop.V1.PermissionManagement.VIAccountInterop
+      EvteTo.VimAutomation.ViCore.Interop.V1.PermissionManagement.VIAccountInterop,
+      EvteTo.VimAutomation.ViCore.Interop.V1.NamedObjectInterop
    {
       private readonly string _id;
       private readonly string[] _users;
