@@ -55,6 +55,21 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Run("Disconnect-VIServer -Confirm:$false");
       }
 
+      /// <summary>Through the VC: two machines' advanced settings made, changed and removed; one made twice.</summary>
+      [Fact]
+      public void AdvancedSettingsOfVcMachines()
+      {
+         ViServerJob.Jobs("vc.json", "function F { process { '{0}|{1}|{2}' -f $_.Entity, $_.Name, $_.Value } }; ", (run, _) =>
+         {
+            run("New-AdvancedSetting -Entity (Get-VM db01) -Name guestinfo.role -Value db -Confirm:$false; New-AdvancedSetting -Entity (Get-VM web01) -Name guestinfo.env -Value lab -Confirm:$false");
+            run("Get-VM db01 | Get-AdvancedSetting -Name guestinfo.role | Set-AdvancedSetting -Value primary -Confirm:$false");
+            Assert.Equal(new[] { "db01|guestinfo.role|primary", "web01|guestinfo.env|lab" }, run("Get-VM db01, web01 | Get-AdvancedSetting | F"));
+            run("Get-VM web01 | Get-AdvancedSetting -Name guestinfo.env | Remove-AdvancedSetting -Confirm:$false");
+            Assert.Empty(run("Get-VM web01 | Get-AdvancedSetting"));
+            Assert.Equal("Option exists.", ViServerJob.Error(run, "New-AdvancedSetting -Entity (Get-VM db01) -Name guestinfo.role -Value x -Confirm:$false"));
+         });
+      }
+
       /// <summary>The VC's settings read, made and changed; removing one is refused by the cmdlet.</summary>
       [Fact]
       public void AdvancedSettingsOfTheVc()

@@ -58,6 +58,21 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Run("Disconnect-VIServer -Confirm:$false");
       }
 
+      /// <summary>Through the VC: its intervals (one changed), the real-time samples of two machines and two hosts; a counter a host has not.</summary>
+      [Fact]
+      public void StatisticsThroughTheVc()
+      {
+         ViServerJob.Jobs("vc.json", "", (run, _) =>
+         {
+            run("Set-StatInterval -Interval 'Past week' -StorageTimeSecs 1209600 -Confirm:$false");
+            Assert.Equal(new[] { "Past day|86400", "Past week|1209600", "Past month|2592000", "Past year|31536000" }, run("Get-StatInterval | ForEach-Object { '{0}|{1}' -f $_.Name, $_.StorageTimeSecs }"));
+            Assert.Equal(new[] { "cpu.usage.average", "cpu.usagemhz.average", "mem.usage.average" }, run("Get-StatType -Entity (Get-VMHost esx1.lab.local) -Realtime"));
+            Assert.Equal(new[] { "db01|24.1", "app01|7.15", "esx1.lab.local|20.4", "esx2.lab.local|29.15" },
+               run("Get-Stat -Entity (@(Get-VM db01, app01) + @(Get-VMHost esx1.lab.local, esx2.lab.local)) -Realtime -Stat cpu.usage.average -MaxSamples 1 | ForEach-Object { '{0}|{1}' -f $_.Entity, $_.Value }"));
+            Assert.Contains("\"cpu.usagemhz.average\" doesn't exist for entity \"esx2.lab.local\"", ViServerJob.Error(run, "Get-Stat -Entity (Get-VMHost esx2.lab.local) -Realtime -Stat cpu.usagemhz.average"));
+         });
+      }
+
       /// <summary>Get-VIEvent: the data's events, and the event of each task (Start-VM's) by entity, user and count.</summary>
       [Fact]
       public void Events()
@@ -73,6 +88,20 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Empty(Run("Get-VIEvent -Username nobody"));
          Assert.Contains("Invalid time frame", Error("Get-VIEvent -Start (Get-Date).AddDays(1) -Finish (Get-Date)"));
          Run("Disconnect-VIServer -Confirm:$false");
+      }
+
+      /// <summary>Through the VC: its event and those of two tasks, all and one machine's.</summary>
+      [Fact]
+      public void EventsThroughTheVc()
+      {
+         ViServerJob.Jobs("vc.json", "", (run, _) =>
+         {
+            run("Start-VM web01; Stop-VM db01 -Confirm:$false");
+            Assert.Equal(new[] { "3|db01|Task: Power Off virtual machine", "2|web01|Task: Power On virtual machine", "1|db01|db01 on esx2.lab.local in DC1 is powered on" },
+               run("Get-VIEvent | ForEach-Object { '{0}|{1}|{2}' -f $_.Key, $_.Vm.Name, $_.FullFormattedMessage }"));
+            Assert.Equal("2", run("Get-VIEvent -Entity (Get-VM web01) | ForEach-Object { $_.Key }").Single());
+            Assert.Contains("Invalid time frame", ViServerJob.Error(run, "Get-VIEvent -Start (Get-Date).AddDays(1) -Finish (Get-Date)"));
+         });
       }
 
       /// <summary>Get-Task, Stop-Task and Wait-Task on tasks the data makes slow.</summary>
@@ -138,6 +167,21 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
             Assert.Contains("terminated because it took more than 1 seconds", new StreamReader(zip.GetEntry("PowerCLI-Log.txt").Open()).ReadToEnd());
          }
          Run("Disconnect-VIServer -Confirm:$false");
+      }
+
+      /// <summary>Through the VC: its own log (with a task's line) and the logs of two hosts; a key it has not.</summary>
+      [Fact]
+      public void LogsThroughTheVc()
+      {
+         ViServerJob.Jobs("vc.json", "", (run, _) =>
+         {
+            Assert.Equal(new[] { "vpxd:vpxd.log|/var/log/vmware/vpxd/vpxd.log" }, run("Get-LogType | ForEach-Object { '{0}|{1}' -f $_.Key, $_.Filename }"));
+            Assert.Equal(new[] { "esx1.lab.local|2|Mounted shared01", "esx2.lab.local|3|Mounted nfs01" },
+               run("Get-Log -VMHost (Get-VMHost esx1.lab.local, esx2.lab.local) -Key vmkernel | ForEach-Object { '{0}|{1}|{2}' -f $_.Host, $_.LastLineNum, $_.Entries[-1].Split(' ', 3)[2] }"));
+            run("Start-VM web01");
+            Assert.EndsWith("Power On virtual machine (web01) by u", run("(Get-Log -Key vpxd:vpxd.log).Entries[-1]").Single());
+            Assert.Contains("Key not found", ViServerJob.Error(run, "Get-Log -VMHost (Get-VMHost esx1.lab.local) -Key hostd"));
+         });
       }
 
       /// <summary>Get-View (by object, id and filter), Get-VIObjectByVIView (by view and reference), New/Get/Remove-VIProperty read through Get-VM.</summary>

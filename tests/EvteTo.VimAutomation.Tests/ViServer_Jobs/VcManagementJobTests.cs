@@ -9,11 +9,11 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
    [Collection("ViCoreHelpers")]
    public class VcManagementJobTests : ScratchFolders
    {
-      private static (ViServer.ViServerHost, PowerShell) Start() => Start(out _);
+      private static (ViServer.ViServerHost, PowerShell) Start(string dataFile = "vc.json") => Start(out _, dataFile);
 
-      private static (ViServer.ViServerHost, PowerShell) Start(out ViServer.Inventory inventory)
+      private static (ViServer.ViServerHost, PowerShell) Start(out ViServer.Inventory inventory, string dataFile = "vc.json")
       {
-         (inventory, var server, var ps) = ViServerJob.Start("vc.json");
+         (inventory, var server, var ps) = ViServerJob.Start(dataFile);
          ViServerJob.RunScript(ps, $"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
          return (server, ps);
       }
@@ -39,11 +39,13 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          ViServerJob.Lines(ps, "Disconnect-VIServer -Confirm:$false");
       }
 
-      /// <summary>Lists privileges (groups and items) and roles; adds a role, changes its privileges and name, removes it; a role that is not there.</summary>
-      [Fact]
-      public void RolesAndPrivileges()
+      /// <summary>Lists privileges (groups and items) and roles; adds a role, changes its privileges and name, removes it; a role that is not there (the VC's and a host's own).</summary>
+      [Theory]
+      [InlineData("vc.json")]
+      [InlineData("inventory.json")]
+      public void RolesAndPrivileges(string dataFile)
       {
-         var (server, ps) = Start();
+         var (server, ps) = Start(dataFile);
          using var _ = server;
          using var __ = ps;
          Assert.Equal(new[] { "System", "VirtualMachine.Interact", "Folder" }, ViServerJob.Lines(ps, "Get-VIPrivilege -PrivilegeGroup | % Id"));
@@ -80,6 +82,23 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
             ViServerJob.Lines(ps, "Get-VIPermission | Select-Object -Skip 1 | F"));
          Assert.Contains("Could not find VIAccount with name 'LAB\\nobody'", ViServerJob.Lines(ps, "try { New-VIPermission -Entity (Get-VM db01) -Principal 'LAB\\nobody' -Role ReadOnly -ErrorAction Stop } catch { $_.Exception.Message }").Single());
          Assert.Contains("nosuchrole", ViServerJob.Lines(ps, "try { New-VIPermission -Entity (Get-VM db01) -Principal (Get-VIAccount -Domain LAB -Id bob) -Role nosuchrole -ErrorAction Stop } catch { $_.Exception.Message }").Single());
+         ViServerJob.Lines(ps, "Disconnect-VIServer -Confirm:$false");
+      }
+
+      /// <summary>On a host: a machine's permissions (its own and the root folder's); gives (to a local account by name, a domain one as an object), changes and takes back permissions on two machines.</summary>
+      [Fact]
+      public void PermissionsOnAHost()
+      {
+         var (server, ps) = Start("inventory.json");
+         using var _ = server;
+         using var __ = ps;
+         ViServerJob.Lines(ps, "function F { process { '{0}|{1}|{2}|{3}' -f $_.Entity.Name, $_.Principal, $_.Role, $_.Propagate } }");
+         Assert.Equal(new[] { "db01|ops|VmOperator|False", "ha-folder-root|root|Admin|True", "ha-folder-root|lab.local\\ESX Admins|Admin|True" }, ViServerJob.Lines(ps, "Get-VIPermission -Entity (Get-VM db01) | F"));
+         Assert.Equal("web01|dcui|ReadOnly|False", ViServerJob.Lines(ps, "New-VIPermission -Entity (Get-VM web01) -Principal dcui -Role ReadOnly -Propagate:$false | F").Single());
+         ViServerJob.Lines(ps, "New-VIPermission -Entity (Get-VM web01) -Principal (Get-VIAccount -Domain lab.local -Id bob) -Role VmOperator");
+         ViServerJob.Lines(ps, "Get-VIPermission -Entity (Get-VM db01) | ? Principal -eq ops | Set-VIPermission -Role ReadOnly; Get-VIPermission -Entity (Get-VM web01) | ? Principal -eq dcui | Remove-VIPermission -Confirm:$false");
+         Assert.Equal(new[] { "web01|lab.local\\bob|VmOperator|True", "db01|ops|ReadOnly|False" }, ViServerJob.Lines(ps, "Get-VIPermission -Entity (Get-VM db01, web01) | ? Principal -ne root | ? { $_.Entity.Name -ne 'ha-folder-root' } | F"));
+         Assert.Contains("Could not find VIAccount with name 'nobody'", ViServerJob.Lines(ps, "try { New-VIPermission -Entity (Get-VM db01) -Principal nobody -Role ReadOnly -ErrorAction Stop } catch { $_.Exception.Message }").Single());
          ViServerJob.Lines(ps, "Disconnect-VIServer -Confirm:$false");
       }
 
@@ -136,6 +155,35 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Equal(new[] { "win-std", "web-spec" }, ViServerJob.Lines(ps, "Get-OSCustomizationSpec | % Name"));
          Assert.Contains("'win-std' already exists", ViServerJob.Lines(ps, "try { New-OSCustomizationSpec -Name win-std -OSType Linux -Domain lab.local -ErrorAction Stop } catch { $_.Exception.Message }").Single());
          Assert.Equal("Specification 'nosuch' not found.", ViServerJob.Lines(ps, "try { Get-OSCustomizationSpec nosuch -ErrorAction Stop } catch { $_.Exception.Message }").Single());
+         ViServerJob.Lines(ps, "Disconnect-VIServer -Confirm:$false");
+      }
+
+      /// <summary>Windows customization specs whose passwords the VC's encryption key encrypts; one with neither domain nor workgroup.</summary>
+      [Fact]
+      public void WindowsCustomizationSpecs()
+      {
+         var (server, ps) = Start();
+         using var _ = server;
+         using var __ = ps;
+         ViServerJob.Lines(ps, "New-OSCustomizationSpec -Name win-a -OSType Windows -FullName Ann -OrgName Lab -AdminPassword 'P@ss1' -Workgroup WG; " +
+            "New-OSCustomizationSpec -Name win-b -OSType Windows -FullName Bob -OrgName Lab -AdminPassword 'P@ss2' -Domain lab.local -DomainUsername joiner -DomainPassword j01n");
+         Assert.Equal(new[] { "win-a|WG||False", "win-b||lab.local|False" }, ViServerJob.Lines(ps,
+            "Get-OSCustomizationSpec win-a, win-b | % { '{0}|{1}|{2}|{3}' -f $_.Name, $_.Workgroup, $_.Domain, $_.ExtensionData.Spec.Identity.GuiUnattended.Password.PlainText }"));
+         Assert.Contains("Required either domain or workgroup", ViServerJob.Lines(ps, "try { New-OSCustomizationSpec -Name win-c -OSType Windows -FullName C -OrgName Lab -AdminPassword x -ErrorAction Stop } catch { $_.Exception.Message }").Single());
+         ViServerJob.Lines(ps, "Disconnect-VIServer -Confirm:$false");
+      }
+
+      /// <summary>The VC's accounts: its own machine's users, a domain's users and groups; a server that is not connected.</summary>
+      [Fact]
+      public void AccountsOfTheVc()
+      {
+         var (server, ps) = Start();
+         using var _ = server;
+         using var __ = ps;
+         Assert.Equal(new[] { "root|Appliance Administrator", "vpxd|VC Service" }, ViServerJob.Lines(ps, "Get-VIAccount | % { '{0}|{1}' -f $_.Id, $_.Description }"));
+         Assert.Equal(new[] { "ops|LAB", "bob|LAB" }, ViServerJob.Lines(ps, "Get-VIAccount -Domain LAB -User | % { '{0}|{1}' -f $_.Id, $_.Domain }"));
+         Assert.Equal("Web Admins", ViServerJob.Lines(ps, "Get-VIAccount -Domain LAB -Group | % Id").Single());
+         Assert.Contains("nosuch", ViServerJob.Lines(ps, "try { Get-VIAccount -Server nosuch -ErrorAction Stop } catch { $_.Exception.Message }").Single());
          ViServerJob.Lines(ps, "Disconnect-VIServer -Confirm:$false");
       }
    }

@@ -196,5 +196,17 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Directory.Delete(local, true);
          Run("Disconnect-VIServer -Confirm:$false");
       }
+
+      /// <summary>Through the VC: scripts in the guests of two machines (each its own user and output); a wrong guest password.</summary>
+      [Fact]
+      public void GuestScriptsThroughTheVc()
+      {
+         ViServerJob.Jobs("vc.json", "", (run, _) =>
+         {
+            Assert.Equal(new[] { "0|Linux db01 6.1.0 x86_64 GNU/Linux\n", "0|Linux app01 6.6.0 x86_64 GNU/Linux\n" },
+               run("foreach ($g in ('db01', 'guestpw'), ('app01', 'app-pw')) { Invoke-VMScript -VM $g[0] -ScriptText 'uname -a' -GuestUser root -GuestPassword $g[1] | ForEach-Object { '{0}|{1}' -f $_.ExitCode, $_.ScriptOutput } }"));
+            Assert.Contains("Failed to authenticate with the guest operating system", ViServerJob.Error(run, "Invoke-VMScript -VM app01 -ScriptText 'uname' -GuestUser root -GuestPassword guestpw"));
+         });
+      }
    }
 }
