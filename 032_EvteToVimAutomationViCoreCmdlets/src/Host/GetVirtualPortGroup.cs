@@ -211,7 +211,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
 
          parameterName = "";
 
-         if (_vmHost != null)
+         if (_vmHost != null && !ParameterBinder.IsDefaultValue(_vmHost))
          {
             voList.AddRange(_vmHost);
             parameterName = "VMHost";

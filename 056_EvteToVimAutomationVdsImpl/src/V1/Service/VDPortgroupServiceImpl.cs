@@ -204,7 +204,7 @@ namespace EvteTo.VimAutomation.Vds.Impl.V1.Service
                DefaultPortConfig = config.DefaultPortConfig, Policy = config.Policy
             };
             return ((VDSwitchImpl)targetSwitch).View.AddDVPortgroup_Task(new[] { spec });
-         });
+         }, t => VDHelper.GetAllPortgroups(_client, null).First(pg => pg.Name == name && pg.View.Config.DistributedVirtualSwitch.Value == ((VDSwitchImpl)targetSwitch).MoRef.Value));
       }
 
       public TaskInterop SetVDPortgroup(VDPortgroupInterop portGroup, string backupPath, WriteInfoCallback writeInfoCallback)

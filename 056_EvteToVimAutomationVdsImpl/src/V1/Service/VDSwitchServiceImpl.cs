@@ -392,22 +392,24 @@ namespace EvteTo.VimAutomation.Vds.Impl.V1.Service
          try
          {
             reference.View.UpdateViewData(VDHelper.SwitchProperties);
-            var config = reference.View.Config;
-            var spec = BuildConfigSpec(config, null, null, null, null, null, null, name, null, null);
-            spec.ConfigVersion = null;
+            var config = (Vim.EvteToDVSConfigInfo)reference.View.Config;
+            var spec = BuildConfigSpec(null, null, null, null, null, config.MaxPorts, config.MaxMtu, name, config.Description, null);
+            spec.Contact = config.Contact;
+            spec.UplinkPortPolicy = config.UplinkPortPolicy;
+            spec.LinkDiscoveryProtocolConfig = config.LinkDiscoveryProtocolConfig;
             spec.DefaultPortConfig = config.DefaultPortConfig;
             var folder = new Vim.Folder(_client.VdsVimClient, GetNetworkFolder(location));
             var taskRef = folder.CreateDVS_Task(new Vim.DVSCreateSpec { ConfigSpec = spec, ProductInfo = config.ProductInfo });
             if (!includePortgroups)
             {
-               return VDHelper.ToTask(_client, taskRef);
+               return VDHelper.ToNewSwitchTask(_client, taskRef);
             }
             var newSwitch = new Vim.DistributedVirtualSwitch(_client.VdsVimClient, (Vim.ManagedObjectReference)VDHelper.WaitForTask(_client, taskRef));
             var specs = VDHelper.GetAllPortgroups(_client, null)
                .Where(pg => pg.View.Config.DistributedVirtualSwitch != null && pg.View.Config.DistributedVirtualSwitch.Value == reference.MoRef.Value && !pg.IsUplink)
                .Select(pg => new Vim.DVPortgroupConfigSpec { Name = pg.Name, NumPorts = pg.NumPorts, Type = pg.View.Config.Type, Description = pg.Notes, DefaultPortConfig = pg.View.Config.DefaultPortConfig })
                .ToArray();
-            return VDHelper.ToTask(_client, specs.Length > 0 ? newSwitch.AddDVPortgroup_Task(specs) : taskRef);
+            return VDHelper.ToCreateTask(_client, specs.Length > 0 ? newSwitch.AddDVPortgroup_Task(specs) : taskRef, t => VDHelper.GetSwitch(_client, newSwitch.MoRef));
          }
          catch (Exception ex)
          {
