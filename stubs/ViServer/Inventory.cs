@@ -187,6 +187,8 @@ namespace ViServer
       public string ContactDetails { get; set; }
       public string LinkDiscoveryProtocol { get; set; }
       public string LinkDiscoveryOperation { get; set; }
+      /// <summary>The ids of the hosts that are the switch's members.</summary>
+      public List<string> Hosts { get; set; } = new List<string>();
       /// <summary>The switch's ports as DistributedVirtualPort data (key, portgroupKey, config with its own setting, ...).</summary>
       public List<JsonObject> Ports { get; set; } = new List<JsonObject>();
    }
@@ -548,8 +550,7 @@ namespace ViServer
                return With(Entity("datastore", datacenter, new Ref("Folder", id)), ("childEntity", Refs(FolderChildren(id))),
                   ("childType", Strings("Folder", "Datastore", "StoragePod")));
             case NetworkFolder:
-               return With(Entity("network", datacenter, new Ref("Folder", id)), ("childEntity", Refs(Data.Networks.Select(n => new Ref("Network", n.Id)).Concat(Data.DistributedSwitches.Select(d => new Ref(SwitchType, d.Id)))
-                  .Concat(Data.Portgroups.Select(g => new Ref(PortgroupType, g.Id))))),
+               return With(Entity("network", datacenter, new Ref("Folder", id)), ("childEntity", Refs(Data.Networks.Select(n => new Ref("Network", n.Id)).Concat(DistributedChildren(id)))),
                   ("childType", Strings("Network", "DistributedVirtualSwitch", "DistributedVirtualPortgroup")));
             default:
                var folder = Data.Folders.FirstOrDefault(f => f.Id == id);
@@ -564,7 +565,7 @@ namespace ViServer
                // the (empty) folders of a datacenter of Data.Datacenters: "<datacenter>-vm" and so on
                var dc = Data.Datacenters.FirstOrDefault(d => id.StartsWith(d.Id + "-") && DatacenterFolders.Contains(id.Substring(d.Id.Length + 1)));
                return dc == null ? null : With(Entity(id.Substring(dc.Id.Length + 1), new Ref("Datacenter", dc.Id), new Ref("Folder", id)),
-                  ("childEntity", Refs(new Ref[0])), ("childType", Strings()));
+                  ("childEntity", Refs(DistributedChildren(id))), ("childType", Strings()));
          }
       }
 
@@ -589,7 +590,7 @@ namespace ViServer
             ("datastoreFolder", new Ref("Folder", datacenter.Id + "-datastore")),
             ("networkFolder", new Ref("Folder", datacenter.Id + "-network")),
             ("datastore", Refs("Datastore", new string[0])),
-            ("network", Refs("Network", new string[0])));
+            ("network", NetworkRefs(datacenter.Id + "-network")));
       }
 
       private static List<(string, WireValue)> With(List<(string, WireValue)> list, params (string, WireValue)[] more)
@@ -606,7 +607,7 @@ namespace ViServer
             ("datastoreFolder", new Ref("Folder", DatastoreFolder)),
             ("networkFolder", new Ref("Folder", NetworkFolder)),
             ("datastore", Refs("Datastore", Data.Datastores.Select(d => d.Id))),
-            ("network", Refs("Network", Data.Networks.Select(n => n.Id))));
+            ("network", NetworkRefs(NetworkFolder)));
       }
 
       /// <summary>A compute resource's properties: the main one (<paramref name="key"/> null) or one of Data.ComputeResources.</summary>
@@ -945,8 +946,8 @@ namespace ViServer
             .Set("uplinkPortPolicy", new Data("DVSNameArrayUplinkPortPolicy").Set("uplinkPortName", Strings(data.Uplinks.ToArray())))
             .Set("defaultPortConfig", new Data("EvteToDVSPortSetting")
                .Set("vlan", new Data("EvteToDistributedVirtualSwitchVlanIdSpec").Set("inherited", WireValue.Bool(false)).Set("vlanId", WireValue.Int(data.VlanId))))
-            .Set("host", new Arr("DistributedVirtualSwitchHostMember", Data.Hosts.Select(h => (WireValue)new Data("DistributedVirtualSwitchHostMember")
-               .Set("config", new Data("DistributedVirtualSwitchHostMemberConfigInfo").Set("host", new Ref("HostSystem", h.Id))))))
+            .Set("host", new Arr("DistributedVirtualSwitchHostMember", data.Hosts.Select(h => (WireValue)new Data("DistributedVirtualSwitchHostMember")
+               .Set("config", new Data("DistributedVirtualSwitchHostMemberConfigInfo").Set("host", new Ref("HostSystem", h))))))
             .Set("productInfo", new Data("DistributedVirtualSwitchProductSpec")
                .Set("name", WireValue.Str(Data.About.Name))
                .Set("vendor", WireValue.Str(Data.About.Vendor))
@@ -959,9 +960,11 @@ namespace ViServer
             .Set("linkDiscoveryProtocolConfig", new Data("LinkDiscoveryProtocolConfig")
                .Set("protocol", WireValue.Str(data.LinkDiscoveryProtocol))
                .Set("operation", WireValue.Str(data.LinkDiscoveryOperation)));
-         return With(Entity(data.Name, new Ref("Folder", NetworkFolder), self),
+         return With(Entity(data.Name, new Ref("Folder", NetworkFolderOf(data)), self),
             ("uuid", WireValue.Str(data.Uuid)),
             ("config", config),
+            ("summary", new Data("DVSSummary").Set("name", WireValue.Str(data.Name)).Set("uuid", WireValue.Str(data.Uuid)).Set("numPorts", WireValue.Int(data.NumPorts))
+               .Set("hostMember", Refs("HostSystem", data.Hosts))),
             ("portgroup", Refs(PortgroupType, Data.Portgroups.Where(g => g.Switch == data.Id).Select(g => g.Id))));
       }
 
@@ -979,12 +982,12 @@ namespace ViServer
             .Set("type", WireValue.Str(portgroup.Type))
             .Set("configVersion", WireValue.Str("1"))
             .Set("uplink", WireValue.Bool(portgroup.Uplink));
-         return With(Entity(portgroup.Name, new Ref("Folder", NetworkFolder), self),
+         return With(Entity(portgroup.Name, new Ref("Folder", NetworkFolderOf(portgroup)), self),
             ("summary", new Data("NetworkSummary")
                .Set("network", self)
                .Set("name", WireValue.Str(portgroup.Name))
                .Set("accessible", WireValue.Bool(true))),
-            ("host", Refs("HostSystem", Data.Hosts.Select(h => h.Id))),
+            ("host", Refs("HostSystem", Data.DistributedSwitches.Where(d => d.Id == portgroup.Switch).SelectMany(d => d.Hosts))),
             ("vm", Refs("VirtualMachine", new string[0])),
             ("key", WireValue.Str(portgroup.Id)),
             ("config", config));

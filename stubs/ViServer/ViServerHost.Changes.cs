@@ -376,13 +376,13 @@ namespace ViServer
       }
 
       /// <summary>
-      /// Creates a distributed switch in the network folder from the spec's config: its name, ports, uplink names
-      /// (four when none are given), MTU, description, contact and link discovery, and the product version; the
-      /// task's result is the switch. A switch of the same name is refused with DuplicateName.
+      /// Creates a distributed switch in a datacenter's network folder from the spec's config: its name, ports, uplink
+      /// names (four when none are given), MTU, description, contact, link discovery and default port settings, and the
+      /// product version; the task's result is the switch. A switch of the same name is refused with DuplicateName.
       /// </summary>
       private Ref CreateSwitch(Ref self, Session session, XElement spec)
       {
-         if (self == null || self.Type != "Folder" || self.Value != Inventory.NetworkFolder)
+         if (self == null || self.Type != "Folder" || (self.Value != Inventory.NetworkFolder && !Inventory.Data.Datacenters.Any(d => d.Id + "-network" == self.Value)))
          {
             throw Inventory.Exists(self) ? new VimFaultException("NotSupported", "The folder '" + self.Value + "' cannot hold distributed switches.") : NotFound(self);
          }
@@ -407,7 +407,7 @@ namespace ViServer
          var uuid = string.Join(" ", bytes.Take(8).Select(b => b.ToString("x2"))) + "-" + string.Join(" ", bytes.Skip(8).Select(b => b.ToString("x2")));
          var created = new SwitchData
          {
-            Id = "dvs-" + Guid.NewGuid().ToString("N").Substring(0, 8), Name = switchName, Uuid = uuid,
+            Id = "dvs-" + Guid.NewGuid().ToString("N").Substring(0, 8), Name = switchName, Uuid = uuid, Folder = self.Value == Inventory.NetworkFolder ? null : self.Value,
             Version = (string)spec.Element(Vim + "productInfo")?.Element(Vim + "version") ?? Inventory.Data.About.Version,
             NumPorts = (int?)config.Element(Vim + "numStandalonePorts") ?? uplinks.Count, MaxPorts = (int?)config.Element(Vim + "maxPorts") ?? 2147483647,
             Mtu = (int?)config.Element(Vim + "maxMtu") ?? 1500, Uplinks = uplinks,
@@ -415,6 +415,7 @@ namespace ViServer
             ContactName = (string)contact?.Element(Vim + "name"), ContactDetails = (string)contact?.Element(Vim + "contact"),
             LinkDiscoveryProtocol = (string)discovery?.Element(Vim + "protocol") ?? "cdp", LinkDiscoveryOperation = (string)discovery?.Element(Vim + "operation") ?? "listen"
          };
+         ApplyPortSetting(created.Props, "config.defaultPortConfig.", config.Element(Vim + "defaultPortConfig"), v => created.VlanId = v);
          var task = Inventory.RunTask("CreateDVS_Task", "Folder.createDistributedVirtualSwitch", self, "network", session.UserName, () =>
          {
             Inventory.Data.DistributedSwitches.Add(created);
@@ -430,8 +431,9 @@ namespace ViServer
       }
 
       /// <summary>
-      /// Adds port groups to the distributed switch in a task, each with its name, ports, VLAN, binding and
-      /// description. A name some network or port group has already is refused with DuplicateName.
+      /// Adds port groups to the distributed switch in a task, each with its name, ports, default port settings (VLAN
+      /// and policies), override policy, binding and description. A name some network or port group of the switch's
+      /// network folder has already is refused with DuplicateName.
       /// </summary>
       private Ref AddPortgroups(Ref self, Session session, System.Collections.Generic.List<XElement> specs)
       {
@@ -440,12 +442,20 @@ namespace ViServer
          {
             throw NotFound(self);
          }
-         var added = specs.Select(spec => new PortgroupData
+         var added = specs.Select(spec =>
          {
-            Id = "dvportgroup-" + Guid.NewGuid().ToString("N").Substring(0, 8), Name = (string)spec.Element(Vim + "name"), Switch = owner.Id,
-            NumPorts = (int?)spec.Element(Vim + "numPorts") ?? 8,
-            VlanId = (int?)spec.Element(Vim + "defaultPortConfig")?.Element(Vim + "vlan")?.Element(Vim + "vlanId") ?? 0,
-            Type = (string)spec.Element(Vim + "type") ?? "earlyBinding", Description = (string)spec.Element(Vim + "description")
+            var portgroup = new PortgroupData
+            {
+               Id = "dvportgroup-" + Guid.NewGuid().ToString("N").Substring(0, 8), Name = (string)spec.Element(Vim + "name"), Switch = owner.Id,
+               NumPorts = (int?)spec.Element(Vim + "numPorts") ?? 8,
+               Type = (string)spec.Element(Vim + "type") ?? "earlyBinding", Description = (string)spec.Element(Vim + "description")
+            };
+            ApplyPortSetting(portgroup.Props, "config.defaultPortConfig.", spec.Element(Vim + "defaultPortConfig"), v => portgroup.VlanId = v);
+            if (spec.Element(Vim + "policy") is XElement policy)
+            {
+               portgroup.Props["config.policy"] = Json.FromXml(policy);
+            }
+            return portgroup;
          }).ToList();
          foreach (var portgroup in added)
          {
@@ -453,7 +463,7 @@ namespace ViServer
             {
                throw new VimFaultException("InvalidArgument", "A specified parameter was not correct: spec.name", ("invalidProperty", WireValue.Str("spec.name")));
             }
-            if (Inventory.Data.Networks.Concat(Inventory.Data.Portgroups).Concat(added.Where(a => a != portgroup)).Any(n => n.Name == portgroup.Name))
+            if (Inventory.NetworksIn(Inventory.NetworkFolderOf(owner)).Concat(added.Where(a => a != portgroup)).Any(n => n.Name == portgroup.Name))
             {
                throw new VimFaultException("DuplicateName", "The name '" + portgroup.Name + "' already exists.", ("name", WireValue.Str(portgroup.Name)), ("object", self));
             }

@@ -148,15 +148,14 @@ namespace ViServer
                held.Add(entry.DeepClone());
             }
          }
-         var members = (sw.Props["config.host"]?["items"] as JsonArray)?.Select(m => (string)m["config"]["host"]["_ref"]).ToList()
-            ?? Inventory.Data.Hosts.Select(h => "HostSystem:" + h.Id).ToList();
+         var members = sw.Hosts.ToList();
          foreach (var change in spec.Elements(Vim + "host"))
          {
-            var host = "HostSystem:" + (string)change.Element(Vim + "host");
+            var host = (string)change.Element(Vim + "host");
             var adding = (string)change.Element(Vim + "operation") == "add";
-            if (adding == members.Contains(host) || !Inventory.Data.Hosts.Any(h => "HostSystem:" + h.Id == host))
+            if (adding == members.Contains(host) || !Inventory.Data.Hosts.Any(h => h.Id == host))
             {
-               throw new VimFaultException("InvalidArgument", "A specified parameter was not correct: host (" + host + (adding ? " is a member already)" : " is not a member)"),
+               throw new VimFaultException("InvalidArgument", "A specified parameter was not correct: host (HostSystem:" + host + (adding ? " is a member already)" : " is not a member)"),
                   ("invalidProperty", WireValue.Str("host")));
             }
             members.Remove(host);
@@ -168,14 +167,7 @@ namespace ViServer
          return Inventory.RunTask("ReconfigureDvs_Task", "DistributedVirtualSwitch.reconfigure", self, sw.Name, session.UserName, () =>
          {
             _vdsBefore[sw.Id] = JsonSerializer.Serialize(sw, BackupJson);
-            if (spec.Element(Vim + "host") != null)
-            {
-               sw.Props["config.host"] = new JsonObject { ["_arrayOf"] = "DistributedVirtualSwitchHostMember", ["items"] = new JsonArray(members.Select(m => (JsonNode)new JsonObject
-               {
-                  ["_type"] = "DistributedVirtualSwitchHostMember",
-                  ["config"] = new JsonObject { ["_type"] = "DistributedVirtualSwitchHostMemberConfigInfo", ["host"] = new JsonObject { ["_ref"] = m } }
-               }).ToArray()) };
-            }
+            sw.Hosts = members;
             sw.Name = name ?? sw.Name;
             sw.MaxPorts = (int?)spec.Element(Vim + "maxPorts") ?? sw.MaxPorts;
             sw.Mtu = (int?)spec.Element(Vim + "maxMtu") ?? sw.Mtu;
@@ -227,7 +219,7 @@ namespace ViServer
          var portgroup = DistributedPortgroup(self);
          var spec = operation.Element(Vim + "spec");
          var name = (string)spec.Element(Vim + "name");
-         if (name != null && name != portgroup.Name && Inventory.Data.Networks.Concat(Inventory.Data.Portgroups).Any(n => n.Name == name))
+         if (name != null && name != portgroup.Name && Inventory.NetworksIn(Inventory.NetworkFolderOf(portgroup)).Any(n => n.Name == name))
          {
             throw new VimFaultException("DuplicateName", "The name '" + name + "' already exists.", ("name", WireValue.Str(name)), ("object", self));
          }
@@ -452,7 +444,7 @@ namespace ViServer
             if (create && isSwitch)
             {
                var saved = JsonSerializer.Deserialize<SwitchData>(blob, BackupJson);
-               saved.Name = name;
+               (saved.Name, saved.Hosts) = (name, new List<string>());
                if (type != "createEntityWithOriginalIdentifier" || Inventory.Data.DistributedSwitches.Any(d => d.Uuid == saved.Uuid))
                {
                   var bytes = Guid.NewGuid().ToByteArray();
@@ -485,7 +477,7 @@ namespace ViServer
                var saved = JsonSerializer.Deserialize<SwitchData>(blob, BackupJson);
                changes.Add(() =>
                {
-                  (saved.Id, saved.Uuid) = (sw.Id, sw.Uuid);
+                  (saved.Id, saved.Uuid, saved.Hosts) = (sw.Id, sw.Uuid, sw.Hosts);
                   Inventory.Data.DistributedSwitches[Inventory.Data.DistributedSwitches.IndexOf(sw)] = saved;
                });
             }

@@ -119,6 +119,67 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
       }
 
       [Fact]
+      public void SwitchCopies()
+      {
+         ViServerJob.Jobs("vc.json", Switch, (run, inventory) =>
+         {
+            // A copy takes the reference's settings; with its port groups too, in the network folder of another datacenter.
+            run("$sw | Set-VDVlanConfiguration -VlanId 5 -Confirm:$false");
+            Assert.Equal(new[] { "Copy1|9000|2|netops|VLAN 5", "Copy2|9000|2|netops|VLAN 5" }, run("& { New-VDSwitch -ReferenceVDSwitch $sw -Name Copy1 -Location (Get-Datacenter DC1) -WithoutPortGroups; "
+               + "New-VDSwitch -ReferenceVDSwitch $sw -Name Copy2 -Location (Get-Datacenter Lab) } | ForEach-Object { '{0}|{1}|{2}|{3}|{4}' -f $_.Name, $_.Mtu, $_.NumUplinkPorts, $_.ContactName, $_.VlanConfiguration }"));
+            Assert.Equal("Copy2", run("Get-VDSwitch -Location (Get-Datacenter Lab) | ForEach-Object { $_.Name }").Single());
+            string Groups(string name) => string.Join(",", inventory.Data.Portgroups.Where(g => g.Switch == inventory.Data.DistributedSwitches.Single(d => d.Name == name).Id).Select(g => g.Name + ":" + g.VlanId));
+            Assert.Equal(("Copy1-DVUplinks:0", "Copy2-DVUplinks:0,Lab-VLAN20:20"), (Groups("Copy1"), Groups("Copy2")));
+            Assert.Contains("Could not find VDSwitch with name 'NoSuch'", ViServerJob.Error(run, "New-VDSwitch -ReferenceVDSwitch NoSuch -Name Copy3 -Location (Get-Datacenter DC1)"));
+         });
+      }
+
+      [Fact]
+      public void PortgroupCopiesAndTrunks()
+      {
+         ViServerJob.Jobs("vc.json", Switch, (run, inventory) =>
+         {
+            run("$pg = New-VDPortgroup -VDSwitch $sw -Name pgA -NumPorts 16 -VlanId 40; $pg | Get-VDSecurityPolicy | Set-VDSecurityPolicy -AllowPromiscuous $true -Confirm:$false; "
+               + "New-VDSwitch -Name DSwitch-Two -Location (Get-Datacenter DC1)");
+            Assert.Equal(new[] { "pgB|16|VLAN 40|DSwitch-Lab", "pgC|16|VLAN 40|DSwitch-Two" }, run("& { New-VDPortgroup -VDSwitch $sw -ReferencePortgroup $pg -Name pgB; "
+               + "New-VDPortgroup -VDSwitch DSwitch-Two -ReferencePortgroup pgA -Name pgC } | ForEach-Object { '{0}|{1}|{2}|{3}' -f $_.Name, $_.NumPorts, $_.VlanConfiguration, $_.VDSwitch }"));
+            Assert.Equal("True", run("(Get-VirtualPortGroup -Name pgC).ExtensionData.Config.DefaultPortConfig.SecurityPolicy.AllowPromiscuous.Value").Single());
+            Assert.Contains("Could not find VDPortgroup with name 'NoSuch'", ViServerJob.Error(run, "New-VDPortgroup -VDSwitch $sw -ReferencePortgroup NoSuch -Name pgD"));
+            Assert.Equal(new[] { "VLAN Trunk [100-200,300-300]", "VLAN Trunk [10-20]" }, run("& { New-VDPortgroup -VDSwitch $sw -Name pgT -VlanTrunkRange '100-200,300'; "
+               + "New-VDPortgroup -VDSwitch DSwitch-Two -Name pgU -VlanTrunkRange '10-20' } | ForEach-Object { $_.VlanConfiguration.ToString() }"));
+         });
+      }
+
+      [Fact]
+      public void VcHostMembers()
+      {
+         ViServerJob.Jobs("vc.json", Switch, (run, inventory) =>
+         {
+            // The members are the data's, and a new switch has none.
+            run("New-VDSwitch -Name DSwitch-Two -Location (Get-Datacenter DC1)");
+            Assert.Equal(new[] { "DSwitch-Lab|esx1.lab.local,esx2.lab.local", "DSwitch-Two|" }, run("Get-VDSwitch | ForEach-Object { '{0}|{1}' -f $_.Name, ((Get-VMHost -DistributedSwitch $_ | ForEach-Object { $_.Name }) -join ',') }"));
+            Assert.Equal(new[] { "DSwitch-Lab", "" }, run("'esx2.lab.local', 'esx3.lab.local' | ForEach-Object { (Get-VDSwitch -VMHost (Get-VMHost $_) | ForEach-Object { $_.Name }) -join ',' }"));
+            run("Remove-VDSwitchVMHost -VDSwitch $sw -VMHost esx1.lab.local -Confirm:$false");
+            Assert.Equal("esx2.lab.local", run("Get-VMHost -DistributedSwitch $sw | ForEach-Object { $_.Name }").Single());
+            Assert.Contains("is not a member", ViServerJob.Error(run, "Remove-VDSwitchVMHost -VDSwitch $sw -VMHost esx3.lab.local -Confirm:$false"));
+         });
+      }
+
+      [Fact]
+      public void DistributedPortgroupsAsVirtualPortGroups()
+      {
+         ViServerJob.Jobs("vc.json", Switch, (run, inventory) =>
+         {
+            run("New-VDSwitch -Name DSwitch-Two -Location (Get-Datacenter DC1)");
+            Assert.Equal(new[] { "DSwitch-Lab-DVUplinks-10,Lab-VLAN20", "DSwitch-Two-DVUplinks" },
+               run("Get-VDSwitch | ForEach-Object { (Get-VirtualPortGroup -VirtualSwitch $_ | ForEach-Object { $_.Name }) -join ',' }"));
+            Assert.Equal(3, run("Get-VirtualPortGroup -Distributed").Length);
+            Assert.Equal(new[] { "Lab-VLAN20", "VM Network" }, run("Get-VirtualPortGroup -Name Lab-VLAN20, 'VM Network' | ForEach-Object { $_.Name } | Sort-Object -Unique"));
+            Assert.Contains("Could not find VirtualPortGroup with Name 'NoSuch'", ViServerJob.Error(run, "Get-VirtualPortGroup -Name NoSuch"));
+         });
+      }
+
+      [Fact]
       public void HostMembersAndUplinks()
       {
          ViServerJob.Jobs("inventory.json", Switch, (run, inventory) =>
