@@ -4,9 +4,9 @@
 // config.policy), the switch's private VLAN map (config.pvlanConfig), and the switch manager's export and import
 // of their backups (a backup's config blob is the switch's or port group's data as JSON), applied to them or
 // imported as new ones; a rollback restores a switch or port group as it was before its last reconfiguration.
-// The switch's host members (config.host) and, on a host's network system, its proxy switches (the adapters a
-// distributed switch uses on the host, in config.network's proxySwitch). The switch's ports (its data's ports, each
-// with its own setting) fetched and edited.
+// The switch's host members (its data's hosts, config.host) and, on a host's network system, its proxy switches (the
+// adapters a distributed switch uses on the host, in config.network's proxySwitch). The switch's ports (its data's
+// ports, each with its own setting) fetched and edited.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -444,7 +444,7 @@ namespace ViServer
             if (create && isSwitch)
             {
                var saved = JsonSerializer.Deserialize<SwitchData>(blob, BackupJson);
-               (saved.Name, saved.Hosts) = (name, new List<string>());
+               (saved.Name, saved.Hosts, saved.Folder) = (name, new List<string>(), null);
                if (type != "createEntityWithOriginalIdentifier" || Inventory.Data.DistributedSwitches.Any(d => d.Uuid == saved.Uuid))
                {
                   var bytes = Guid.NewGuid().ToByteArray();
@@ -477,7 +477,7 @@ namespace ViServer
                var saved = JsonSerializer.Deserialize<SwitchData>(blob, BackupJson);
                changes.Add(() =>
                {
-                  (saved.Id, saved.Uuid, saved.Hosts) = (sw.Id, sw.Uuid, sw.Hosts);
+                  (saved.Id, saved.Uuid, saved.Hosts, saved.Folder) = (sw.Id, sw.Uuid, sw.Hosts, sw.Folder);
                   Inventory.Data.DistributedSwitches[Inventory.Data.DistributedSwitches.IndexOf(sw)] = saved;
                });
             }
