@@ -86,7 +86,7 @@ namespace ViServer
       public string VmSwapPlacement { get; set; }
    }
 
-   public sealed class HostData : EntityData
+   public sealed partial class HostData : EntityData
    {
       public string Vendor { get; set; }
       public string Model { get; set; }
@@ -263,6 +263,7 @@ namespace ViServer
       public Inventory(InventoryData data)
       {
          Data = data;
+         HoldHostObjects();
       }
 
       public InventoryData Data { get; }
@@ -422,10 +423,12 @@ namespace ViServer
                return owner == null ? null : SnapshotProperties(owner, owner.Snapshots.First(x => x.Id == obj.Value));
             case "HostNetworkSystem":
                var networkHost = Data.Hosts.FirstOrDefault(h => "networkSystem-" + h.Id == obj.Value);
-               // the host's config.network: held in its data (props) or built from its typed switches
-               var networkInfo = networkHost == null ? null : networkHost.Props["config.network"] is JsonNode held ? Json.ToWire(held) : HostNetworkInfo(networkHost);
+               // the host's config.network: built from its typed switches, with what its data (props) holds of it
+               var networkInfo = networkHost == null ? null : Properties(new Ref("HostSystem", networkHost.Id)).First(p => p.Name == "config").Value.Member("network");
                return networkHost == null ? null : new List<(string, WireValue)> { ("networkInfo", networkInfo), ("dnsConfig", networkInfo.Member("dnsConfig")),
                   ("ipRouteConfig", networkInfo.Member("ipRouteConfig")), ("consoleIpRouteConfig", networkInfo.Member("consoleIpRouteConfig")) };
+            case "HostDatastoreSystem":
+               return Data.Hosts.Any(h => "datastoreSystem-" + h.Id == obj.Value) ? new List<(string, WireValue)> { ("datastore", Refs("Datastore", Data.Datastores.Select(d => d.Id))) } : null;
             case "EnvironmentBrowser":
                return EnvironmentBrowserCompute(obj.Value) == null ? null
                   : new List<(string, WireValue)> { ("datastoreBrowser", new Ref("HostDatastoreBrowser", "ha-host-datastorebrowser")) };

@@ -1,0 +1,39 @@
+using System.Linq;
+using EvteTo.VimAutomation.Tests.ViCoreHelpers;
+using Xunit;
+
+namespace EvteTo.VimAutomation.Tests.ViServerJobs
+{
+   /// <summary>The host jobs on the VC's hosts (each carrying its own configuration) against the VI stand-in's VC data.</summary>
+   [Collection("ViCoreHelpers")]
+   public class VcHostsJobTests : ScratchFolders
+   {
+      /// <summary>The host Get- cmdlets on all the VC's hosts at once; changes to one host show on that host only; a server name the host has.</summary>
+      [Fact]
+      public void Hosts()
+      {
+         ViServerJob.Jobs("vc.json", "$h2 = Get-VMHost esx2.lab.local; $h3 = Get-VMHost esx3.lab.local; ", (run, _) =>
+         {
+            Assert.Equal(new[] { "Get-VMHostService=8", "Get-VMHostNetwork=3", "Get-VMHostStartPolicy=3", "Get-VMHostModule=8", "Get-VMHostPciDevice=9",
+               "Get-VMHostRoute=4", "Get-VMHostDiagnosticPartition=1", "Get-VMHostAdvancedConfiguration=3", "Get-ScsiLun=6", "Get-VMHostHba=5", "Get-VMHostDisk=5",
+               "Get-VMHostStorage=3", "Get-VMHostFirewallException=9", "Get-VMHostFirewallDefaultPolicy=3", "Get-VMHostNtpServer=1", "Get-VMHostAuthentication=3",
+               "Get-VMHostAvailableTimeZone=9", "Get-VMHostSysLogServer=3", "Get-VMHostFirmware=3", "Get-VMHostPatch=2", "Get-VMHostNetworkAdapter=10",
+               "Get-NicTeamingPolicy=3", "Get-SecurityPolicy=3", "Get-VMHostDiskPartition=5" },
+               run("'Get-VMHostService', 'Get-VMHostNetwork', 'Get-VMHostStartPolicy', 'Get-VMHostModule', 'Get-VMHostPciDevice', 'Get-VMHostRoute', 'Get-VMHostDiagnosticPartition', " +
+                  "'Get-VMHostAdvancedConfiguration', 'Get-ScsiLun', 'Get-VMHostHba', 'Get-VMHostDisk', 'Get-VMHostStorage', 'Get-VMHostFirewallException', 'Get-VMHostFirewallDefaultPolicy', " +
+                  "'Get-VMHostNtpServer', 'Get-VMHostAuthentication', 'Get-VMHostAvailableTimeZone', 'Get-VMHostSysLogServer', 'Get-VMHostFirmware', 'Get-VMHostPatch', 'Get-VMHostNetworkAdapter' | " +
+                  "% { $c = $_; '{0}={1}' -f $c, @(Get-VMHost | & $c 3> $null).Count }; 'Get-NicTeamingPolicy', 'Get-SecurityPolicy' | % { '{0}={1}' -f $_, @(Get-VirtualSwitch | & $_).Count }; " +
+                  "'Get-VMHostDiskPartition={0}' -f @(Get-VMHost | Get-VMHostDisk | Get-VMHostDiskPartition).Count"));
+            run("Get-VMHostService -VMHost $h3 | ? Key -eq ntpd | Start-VMHostService -Confirm:$false; Add-VMHostNtpServer -VMHost $h2 -NtpServer time.lab.local; " +
+               "Get-AdvancedSetting -Entity $h2 -Name Mem.ShareScanGHz | Set-AdvancedSetting -Value 8 -Confirm:$false; Set-VMHostSysLogServer -VMHost $h3 -SysLogServer syslog.lab.local:514; " +
+               "New-VirtualSwitch -VMHost $h2 -Name vSwitchX; Get-VMHostStartPolicy -VMHost $h2 | Set-VMHostStartPolicy -Enabled $true; Get-VM db01 | Get-VMStartPolicy | Set-VMStartPolicy -StartOrder 2");
+            Assert.Equal(new[] { "esx1.lab.local|True|ntp1.lab.local|4|log.lab.local|vSwitch0,vSwitch1|False|web01:1", "esx2.lab.local|False|time.lab.local|8|log2.lab.local|vSwitchA,vSwitchX|True|db01:2",
+               "esx3.lab.local|True||4|syslog.lab.local||False|app01:1" },
+               run("Get-VMHost | % { '{0}|{1}|{2}|{3}|{4}|{5}|{6}|{7}' -f $_.Name, (Get-VMHostService -VMHost $_ | ? Key -eq ntpd).Running, (Get-VMHostNtpServer -VMHost $_), " +
+                  "(Get-AdvancedSetting -Entity $_ -Name Mem.ShareScanGHz).Value, (Get-VMHostSysLogServer -VMHost $_).Host, ((Get-VirtualSwitch -VMHost $_ -Standard).Name -join ','), " +
+                  "(Get-VMHostStartPolicy -VMHost $_).Enabled, ((Get-VM -Location $_ | Get-VMStartPolicy | ? StartOrder | % { $_.VM.Name + ':' + $_.StartOrder }) -join ',') }"));
+            Assert.Equal("Name alredy exists.", ViServerJob.Error(run, "Add-VMHostNtpServer -VMHost esx1.lab.local -NtpServer ntp1.lab.local"));
+         });
+      }
+   }
+}
