@@ -393,7 +393,7 @@ namespace ViServer
                if (obj.Value.EndsWith(RootPoolSuffix) && FindComputeResource(obj.Value.Substring(0, obj.Value.Length - RootPoolSuffix.Length)) is EntityData poolOwner)
                {
                   var ownerRef = ComputeRef(poolOwner.Id);
-                  return With(Entity(Data.ResourcePool.Name, ownerRef, obj), ("owner", ownerRef), ("resourcePool", Refs(new Ref[0])),
+                  return With(Entity(Data.ResourcePool.Name, ownerRef, obj), ("owner", ownerRef), ("resourcePool", Refs(Data.ResourcePools.Where(p => p.Parent == obj.Value).Select(p => PoolRef(p.Id)))),
                      ("vm", Refs("VirtualMachine", Data.Vms.Where(v => v.ResourcePool == obj.Value).Select(v => v.Id))));
                }
                return obj.Value == Data.ResourcePool.Id ? ResourcePoolProperties(null)
@@ -743,8 +743,8 @@ namespace ViServer
       /// <summary>The root pool's properties (for null) or those of a pool or vApp below it.</summary>
       private List<(string, WireValue)> ResourcePoolProperties(PoolData pool)
       {
-         var owner = ComputeRef(Data.ComputeResource.Id);
          var id = pool?.Id;
+         var owner = ComputeRef(PoolCompute(id));
          var self = pool == null ? new Ref("ResourcePool", Data.ResourcePool.Id) : PoolRef(id);
          var list = With(Entity(pool == null ? Data.ResourcePool.Name : pool.Name, pool == null ? owner : PoolRef(pool.Parent), self),
             ("owner", owner),

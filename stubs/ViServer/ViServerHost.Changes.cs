@@ -521,12 +521,16 @@ namespace ViServer
          vm.BootTime = DateTime.UtcNow;
       }
 
-      /// <summary>The pool (root, pool or vApp) the reference names, its id (null for the root), or a fault.</summary>
+      /// <summary>The pool (root, pool or vApp; a root pool of another compute resource too) the reference names, its id (null for the main root), or a fault.</summary>
       private string PoolId(Ref pool)
       {
          if (pool != null && pool.Type == "ResourcePool" && pool.Value == Inventory.Data.ResourcePool.Id)
          {
             return null;
+         }
+         if (pool?.Type == "ResourcePool" && Inventory.RootPoolCompute(pool.Value) != null)
+         {
+            return pool.Value;
          }
          if (pool == null || (pool.Type != "ResourcePool" && pool.Type != "VirtualApp") || Inventory.FindPool(pool.Value) == null)
          {
@@ -577,7 +581,7 @@ namespace ViServer
                continue;
             }
             var pool = PoolId(item) is string id ? Inventory.FindPool(id) : throw new VimFaultException("InvalidArgument", "The root pool cannot be moved.", ("invalidProperty", WireValue.Str("list")));
-            for (var above = target; above != null; above = Inventory.FindPool(above).Parent)
+            for (var above = target; above != null; above = Inventory.FindPool(above)?.Parent)
             {
                if (above == pool.Id)
                {

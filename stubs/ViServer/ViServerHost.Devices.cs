@@ -219,6 +219,7 @@ namespace ViServer
             vm.Datastore = datastore?.Id ?? vm.Datastore;
             vm.Host = host?.Id ?? vm.Host;
             vm.ResourcePool = spec?.Element(Vim + "pool") == null ? vm.ResourcePool : PoolId(FilterSpec.ParseRef(spec.Element(Vim + "pool")));
+            vm.Host = Inventory.PoolHost(vm.ResourcePool, vm.Host);
             return (null, null);
          });
       }

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace EvteTo.VimAutomation.Tests.ViServerJobs
 {
-   /// <summary>The host jobs on the VC's hosts (each carrying its own configuration) against the VI stand-in's VC data.</summary>
+   /// <summary>The host jobs on the VC's hosts (each carrying its own configuration) and the compute resources' root pools against the VI stand-in's VC data.</summary>
    [Collection("ViCoreHelpers")]
    public class VcHostsJobTests : ScratchFolders
    {
@@ -33,6 +33,22 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
                   "(Get-AdvancedSetting -Entity $_ -Name Mem.ShareScanGHz).Value, (Get-VMHostSysLogServer -VMHost $_).Host, ((Get-VirtualSwitch -VMHost $_ -Standard).Name -join ','), " +
                   "(Get-VMHostStartPolicy -VMHost $_).Enabled, ((Get-VM -Location $_ | Get-VMStartPolicy | ? StartOrder | % { $_.VM.Name + ':' + $_.StartOrder }) -join ',') }"));
             Assert.Equal("Name alredy exists.", ViServerJob.Error(run, "Add-VMHostNtpServer -VMHost esx1.lab.local -NtpServer ntp1.lab.local"));
+         });
+      }
+
+      /// <summary>Pools and vApps in a new cluster's and the standalone host's root pools, machines moved there (to a cluster: onto one of its hosts); a name the pool has.</summary>
+      [Fact]
+      public void RootPools()
+      {
+         ViServerJob.Jobs("vc.json", "function P { process { '{0}|{1}' -f $_.Name, (Get-View $_.ExtensionData.Owner).Name } }; function M { process { '{0}|{1}|{2}' -f $_.Name, $_.VMHost.Name, $_.ResourcePool.Name } }; ", (run, _) =>
+         {
+            run("New-Cluster -Name c2 -Location (Get-Datacenter DC1)");
+            Assert.Equal(new[] { "va|c2", "p2|c2", "p|esx3.lab.local" }, run("New-VApp -Name va -Location (Get-Inventory -Name c2) | P; New-ResourcePool -Name p2 -Location (Get-Inventory -Name c2) | P; " +
+               "New-ResourcePool -Name p -Location (Get-VMHost esx3.lab.local) | P"));
+            Assert.Equal(new[] { "web01|esx3.lab.local|Resources", "app01|esx1.lab.local|Resources", "web01|esx3.lab.local|p" }, run("Move-VM web01 -Destination (Get-VMHost esx3.lab.local) | M; " +
+               "Move-VM app01 -Destination (Get-Inventory -Name Cluster01) | M; Move-VM web01 -Destination (Get-ResourcePool p) | M"));
+            Assert.Equal(new[] { "p|esx3.lab.local", "p2|c2" }, run("Get-ResourcePool p* | P"));
+            Assert.Equal("The name 'p' already exists.", ViServerJob.Error(run, "New-ResourcePool -Name p -Location (Get-VMHost esx3.lab.local)"));
          });
       }
    }
