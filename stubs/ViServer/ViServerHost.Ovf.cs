@@ -124,7 +124,7 @@ namespace ViServer
       {
          var envelope = OvfEnvelope((string)operation.Element(Vim + "ovfDescriptor"), out var error);
          var datastore = FindDatastore(FilterSpec.ParseRef(operation.Element(Vim + "datastore")));
-         ImportPool(FilterSpec.ParseRef(operation.Element(Vim + "resourcePool")));
+         PoolId(FilterSpec.ParseRef(operation.Element(Vim + "resourcePool")));
          if (envelope == null)
          {
             return new Data("OvfCreateImportSpecResult").Set("error", new Arr("LocalizedMethodFault", new WireValue[] { error }));
@@ -205,14 +205,6 @@ namespace ViServer
             .Set("deviceChange", new Arr("VirtualDeviceConfigSpec", changes));
       }
 
-      /// <summary>The pool (a root pool of a compute resource too) the reference names, its id (null for the cluster's root), or a fault.</summary>
-      private string ImportPool(Ref pool)
-      {
-         var compute = pool?.Type == "ResourcePool" && pool.Value.EndsWith(Inventory.RootPoolSuffix)
-            ? Inventory.FindComputeResource(pool.Value.Substring(0, pool.Value.Length - Inventory.RootPoolSuffix.Length)) : null;
-         return compute != null ? pool.Value : PoolId(pool);
-      }
-
       /// <summary>
       /// Creates the import spec's machine (powered off) in the pool and folder (the vm folder by default), or its stopped
       /// vApp (in a pool of a cluster) holding its machines, on the host (else the pool's first), and gives a ready lease whose
@@ -224,7 +216,7 @@ namespace ViServer
          var spec = operation.Element(Vim + "spec");
          // a machine's import spec has its config spec, a vApp's its children's
          var machine = spec?.Element(Vim + "configSpec");
-         var poolId = machine != null ? ImportPool(self) : PoolId(self);
+         var poolId = PoolId(self);
          var configs = machine != null ? new List<XElement> { machine }
             : spec?.Elements(Vim + "child").Select(c => c.Element(Vim + "configSpec")).Where(c => c != null).ToList() ?? new List<XElement>();
          // a machine's name is the inventory's only one, a vApp's its pool's
