@@ -59,12 +59,12 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
       [Fact]
       public void VmfsDatastores()
       {
-         var (_, server, ps) = ViServerJob.Start();
+         var (_, server, ps) = ViServerJob.Start("vc.json");
          using var __ = server;
          using var ___ = ps;
-         ViServerJob.RunScript(ps, $"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p; $h = Get-VMHost -Id HostSystem-ha-host");
-         ViServerJob.RunScript(ps, "New-Datastore -VMHost $h -Vmfs -Name vmfs02 -Path naa.6000eb3a1b2c3d4e0000000000000022; Get-VMHost -Id HostSystem-host-2 | New-Datastore -Vmfs -Name vmfs03 -Path t10.ATA_Local_Disk_LD0002 -FileSystemVersion 6");
-         Assert.Equal(new[] { "datastore1|VMFS|500", "vmfs02|VMFS|100", "vmfs03|VMFS|120" }, ViServerJob.Lines(ps, "Get-Datastore | % { '{0}|{1}|{2}' -f $_.Name, $_.Type, $_.CapacityGB }"));
+         ViServerJob.RunScript(ps, $"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p; $h = Get-VMHost esx1.lab.local");
+         ViServerJob.RunScript(ps, "New-Datastore -VMHost $h -Vmfs -Name vmfs02 -Path naa.6000eb3a1b2c3d4e0000000000000022; Get-VMHost esx2.lab.local | New-Datastore -Vmfs -Name vmfs03 -Path t10.ATA_Local_Disk_LD0012 -FileSystemVersion 6");
+         Assert.Equal(new[] { "shared01|VMFS|2000", "nfs01|NFS|1000", "vmfs02|VMFS|100", "vmfs03|VMFS|120" }, ViServerJob.Lines(ps, "Get-Datastore | % { '{0}|{1}|{2}' -f $_.Name, $_.Type, $_.CapacityGB }"));
          Assert.Contains("Disk not found.", ViServerJob.Fails(ps, "New-Datastore -VMHost $h -Vmfs -Name vmfs04 -Path naa.6000eb3a1b2c3d4e0000000000000022"));
          ViServerJob.RunScript(ps, "Disconnect-VIServer -Confirm:$false");
       }

@@ -89,6 +89,11 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
 
          Assert.Equal(new[] { "Floppy drive 1|[datastore1] web01/a.flp" }, Run("New-FloppyDrive -VM (Get-VM web01) -FloppyImagePath '[datastore1] web01/a.flp' | ForEach-Object { '{0}|{1}' -f $_.Name, $_.FloppyImagePath }"));
          Assert.Equal(new[] { "Floppy drive 1|" }, Run("Get-VM db01 | Get-FloppyDrive | Set-FloppyDrive -NoMedia -Confirm:$false | ForEach-Object { '{0}|{1}' -f $_.Name, $_.FloppyImagePath }"));
+         // an image is looked up through the host's datastore browser
+         inventory.Data.DatastoreFiles = System.IO.Path.Combine(Root, "datastores");
+         System.IO.Directory.CreateDirectory(System.IO.Path.Combine(Root, "datastores", inventory.Data.Datastores[0].Id, "db01"));
+         System.IO.File.WriteAllText(System.IO.Path.Combine(Root, "datastores", inventory.Data.Datastores[0].Id, "db01", "x.flp"), "");
+         Assert.Equal(new[] { "Floppy drive 1|[datastore1] db01/x.flp" }, Run("Get-VM db01 | Get-FloppyDrive | Set-FloppyDrive -FloppyImagePath '[datastore1] db01/x.flp' -Confirm:$false | ForEach-Object { '{0}|{1}' -f $_.Name, $_.FloppyImagePath }"));
          Run("Get-VM web01 | Get-FloppyDrive | Remove-FloppyDrive -Confirm:$false");
          Assert.Empty(Run("Get-VM web01 | Get-FloppyDrive"));
          Assert.Contains("must be PoweredOff", ViServerJob.Fails(ps, "Get-VM db01 | Get-FloppyDrive | Remove-FloppyDrive -Confirm:$false"));

@@ -65,7 +65,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
       {
          Jobs((run, network) =>
          {
-            Assert.Equal(new[] { "host1|lab.local|192.0.2.53,192.0.2.54|192.0.2.1", "host2|lab.local|192.0.2.53|192.0.2.1" },
+            Assert.Equal(new[] { "host1|lab.local|192.0.2.53,192.0.2.54|192.0.2.1" },
                run("Get-VMHost | Sort-Object Name | Get-VMHostNetwork | ForEach-Object { '{0}|{1}|{2}|{3}' -f $_.HostName, $_.DomainName, ($_.DnsAddress -join ','), $_.VMKernelGateway }"));
             Assert.Equal("esx1|corp.local|192.0.2.60|192.0.2.2", run("Get-VMHostNetwork -VMHost $h | Set-VMHostNetwork -HostName esx1 -DomainName corp.local -DnsAddress 192.0.2.60 -VMKernelGateway 192.0.2.2 -Confirm:$false"
                + " | ForEach-Object { '{0}|{1}|{2}|{3}' -f $_.HostName, $_.DomainName, ($_.DnsAddress -join ','), $_.VMKernelGateway }").Single());

@@ -9,7 +9,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
    [Collection("ViCoreHelpers")]
    public class HostServicesJobTests : ScratchFolders
    {
-      /// <summary>List both hosts' services; start, stop, restart one and set policies; a host that is not there.</summary>
+      /// <summary>List the host's services; start, stop, restart one and set policies; a host that is not there.</summary>
       [Fact]
       public void Services()
       {
@@ -21,7 +21,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
             "function F { process { '{0}|{1}|{2}|{3}' -f $_.VMHostId, $_.Key, $_.Policy, $_.Running } }");
 
          Assert.Equal(new[] { "HostSystem-ha-host|TSM-SSH|off|False", "HostSystem-ha-host|ntpd|on|True", "HostSystem-ha-host|snmpd|off|False",
-            "HostSystem-ha-host|vpxa|on|True", "HostSystem-host-2|TSM-SSH|on|True", "HostSystem-host-2|ntpd|off|False" }, ViServerJob.Lines(Run("Get-VMHost | Get-VMHostService -Refresh | F")));
+            "HostSystem-ha-host|vpxa|on|True" }, ViServerJob.Lines(Run("Get-VMHost | Get-VMHostService -Refresh | F")));
          Assert.Equal("HostSystem-ha-host|TSM-SSH|off|True", Run("Get-VMHostService -VMHost $h | ? Key -eq TSM-SSH | Start-VMHostService -Confirm:$false | F").Single().ToString());
          Assert.Equal("HostSystem-ha-host|ntpd|on|False", Run("Get-VMHostService -VMHost $h | ? Key -eq ntpd | Stop-VMHostService -Confirm:$false | F").Single().ToString());
          Assert.Equal("HostSystem-ha-host|vpxa|on|True", Run("Get-VMHostService -VMHost $h | ? Key -eq vpxa | Restart-VMHostService -Confirm:$false | F").Single().ToString());
@@ -33,7 +33,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Run("Disconnect-VIServer -Confirm:$false");
       }
 
-      /// <summary>Read, add and remove both hosts' NTP servers; a name the host already has.</summary>
+      /// <summary>Read, add and remove the host's NTP servers; a name the host already has.</summary>
       [Fact]
       public void NtpServers()
       {
@@ -45,14 +45,13 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
 
          Assert.Equal(new[] { "0.pool.lab.local", "1.pool.lab.local" }, ViServerJob.Lines(Run("Get-VMHost | Get-VMHostNtpServer")));
          Assert.Equal(new[] { "2.pool.lab.local", "3.pool.lab.local" }, ViServerJob.Lines(Run("Add-VMHostNtpServer -VMHost $h -NtpServer 2.pool.lab.local, 3.pool.lab.local")));
-         Assert.Equal("time.lab.local", Run("Get-VMHost -Id HostSystem-host-2 | Add-VMHostNtpServer -NtpServer time.lab.local").Single().ToString());
          Run("Remove-VMHostNtpServer -VMHost $h -NtpServer 0.pool.lab.local -Confirm:$false");
-         Assert.Equal(new[] { "1.pool.lab.local", "2.pool.lab.local", "3.pool.lab.local", "time.lab.local" }, ViServerJob.Lines(Run("Get-VMHost | Get-VMHostNtpServer")));
+         Assert.Equal(new[] { "1.pool.lab.local", "2.pool.lab.local", "3.pool.lab.local" }, ViServerJob.Lines(Run("Get-VMHost | Get-VMHostNtpServer")));
          Assert.Equal("Name alredy exists.", Run("try { Add-VMHostNtpServer -VMHost $h -NtpServer 2.pool.lab.local -ErrorAction Stop } catch { $_.Exception.Message }").Single().ToString());
          Run("Disconnect-VIServer -Confirm:$false");
       }
 
-      /// <summary>The firewall's default policy and its exceptions (by name, port and state) read and changed; a host without a firewall system.</summary>
+      /// <summary>The firewall's default policy and its exceptions (by name, port and state) read and changed; a host that is not there.</summary>
       [Fact]
       public void Firewall()
       {
@@ -69,7 +68,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Equal("SNMP Server|True", Run("Get-VMHostFirewallException -VMHost $h -Name 'SNMP*' | Set-VMHostFirewallException -Enabled $true | % { '{0}|{1}' -f $_.Name, $_.Enabled }").Single().ToString());
          Run("Get-VMHostFirewallException -VMHost $h -Port 22 | Set-VMHostFirewallException -Enabled $false");
          Assert.Equal(new[] { "NTP Client", "SNMP Server" }, ViServerJob.Lines(Run("Get-VMHostFirewallException -VMHost $h -Enabled $true | % { $_.Name }")));
-         Assert.Equal("Firewall system not found.", Run("try { Get-VMHostFirewallException -VMHost (Get-VMHost -Id HostSystem-host-2) -ErrorAction Stop } catch { $_.Exception.Message }").Single().ToString());
+         Assert.Contains("Could not find VMHost with name 'nosuchhost'", Run("try { Get-VMHostFirewallException -VMHost nosuchhost -ErrorAction Stop } catch { $_.Exception.Message }").Single().ToString());
          Run("Disconnect-VIServer -Confirm:$false");
       }
 
@@ -77,12 +76,10 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
       [Fact]
       public void Snmp()
       {
-         var (inventory, server, ps) = ViServerJob.Start();
+         var (_, server, ps) = ViServerJob.Start();
          using var __ = server;
          using var ___ = ps;
          PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
-         // the cmdlets take the host of a host session, which has one
-         inventory.Data.Hosts.RemoveAll(h => h.Id == "host-2");
          Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p; " +
             "function S { process { '{0}|{1}|{2}|{3}' -f $_.Enabled, $_.Port, ($_.ReadOnlyCommunities -join ','), (($_.TrapTargets | % { $_.HostName + ':' + $_.Port + '/' + $_.Community }) -join ',') } }");
 

@@ -17,9 +17,9 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
       private static string Error(PowerShell ps, string script) =>
          ViServerJob.RunScript(ps, "try { " + script + " -ErrorAction Stop } catch { $_.Exception.Message }").Single().ToString();
 
-      private static (Inventory, ViServerHost, PowerShell) Connect()
+      private static (Inventory, ViServerHost, PowerShell) Connect(string dataFile = "inventory.json")
       {
-         var (inventory, server, ps) = ViServerJob.Start();
+         var (inventory, server, ps) = ViServerJob.Start(dataFile);
          ViServerJob.RunScript(ps, $"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
          return (inventory, server, ps);
       }
@@ -28,7 +28,9 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
       [Fact]
       public void ScsiLunsAndPaths()
       {
-         var (inventory, server, ps) = Connect();
+         // on the VC (a host connection's one host is also the context of the -Datastore and -Hba lookups)
+         var (inventory, server, ps) = Connect("vc.json");
+         const string Host = "$h = Get-VMHost -Id HostSystem-host-11; ";
          using var _ = server;
          using var __ = ps;
          PSObject[] Run(string script) => ViServerJob.RunScript(ps, Host + script);
@@ -36,8 +38,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Equal(new[] { "mpx.vmhba0:C0:T0:L0|vmhba0:C0:T0:L0|Fixed|True", "naa.6000eb3a1b2c3d4e0000000000000011|vmhba1:C0:T0:L1|MostRecentlyUsed|False",
             "naa.6000eb3a1b2c3d4e0000000000000022|vmhba64:C0:T0:L0|RoundRobin|False" },
             ViServerJob.Lines(Run("Get-ScsiLun -VmHost $h -LunType disk | % { '{0}|{1}|{2}|{3}' -f $_.CanonicalName, $_.RuntimeName, $_.MultipathPolicy, $_.IsLocal }")));
-         Assert.Equal("t10.ATA_Local_Disk_LD0002", Run("(Get-VMHost -Id HostSystem-host-2 | Get-ScsiLun).CanonicalName").Single().ToString());
-         Assert.Equal("mpx.vmhba0:C0:T0:L0", Run("(Get-ScsiLun -Datastore (Get-Datastore datastore1)).CanonicalName").Single().ToString());
+         Assert.Equal("mpx.vmhba0:C0:T0:L0", Run("(Get-ScsiLun -Datastore (Get-Datastore shared01)).CanonicalName").Single().ToString());
          Assert.Equal("naa.6000eb3a1b2c3d4e0000000000000011", Run("(Get-VMHostHba -VMHost $h -Device vmhba1 | Get-ScsiLun).CanonicalName").Single().ToString());
          Run("$l = Get-ScsiLun -VmHost $h -CanonicalName naa*11; Set-ScsiLun -ScsiLun $l -MultipathPolicy RoundRobin -Confirm:$false");
          Assert.Equal("RoundRobin", Run("(Get-ScsiLun -VmHost $h -CanonicalName naa*11).MultipathPolicy").Single().ToString());
@@ -48,7 +49,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
             "$l | Get-ScsiLunPath -Name vmhba1:C0:T0:L1 | Set-ScsiLunPath -Preferred -Confirm:$false");
          Assert.Equal(new[] { "vmhba1:C0:T0:L1|Active|True", "vmhba1:C0:T1:L1|Disabled|False" },
             ViServerJob.Lines(Run("Get-ScsiLun -VmHost $h -CanonicalName naa*11 | Get-ScsiLunPath | % { '{0}|{1}|{2}' -f $_.Name, $_.State, $_.Preferred }")));
-         var unit = inventory.Object(new Ref("HostStorageSystem", "storageSystem-ha-host"))["storageDeviceInfo"]["multipathInfo"]["lun"][1];
+         var unit = inventory.Object(new Ref("HostStorageSystem", "storageSystem-host-11"))["storageDeviceInfo"]["multipathInfo"]["lun"][1];
          Assert.Equal("vmhba1:C0:T0:L1", (string)unit["policy"]["prefer"]);
          // a path of another LUN is refused before any call
          Assert.Equal("Different lun.", Error(ps, Host + "Set-ScsiLun -ScsiLun (Get-ScsiLun -VmHost $h -CanonicalName naa*11) -Confirm:$false " +
@@ -64,7 +65,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          using var __ = ps;
          PSObject[] Run(string script) => ViServerJob.RunScript(ps, Host + script);
 
-         Assert.Equal(new[] { "HostSystem-ha-host|vmhba0|Block|2", "HostSystem-ha-host|vmhba1|FibreChannel|1", "HostSystem-ha-host|vmhba64|IScsi|1", "HostSystem-host-2|vmhba0|Block|1" },
+         Assert.Equal(new[] { "HostSystem-ha-host|vmhba0|Block|2", "HostSystem-ha-host|vmhba1|FibreChannel|1", "HostSystem-ha-host|vmhba64|IScsi|1" },
             ViServerJob.Lines(Run("Get-VMHostHba | % { '{0}|{1}|{2}|{3}' -f $_.VMHostId, $_.Device, $_.Type, $_.ScsiLunUids.Count }")));
          Run("$hba = Get-VMHostHba -VMHost $h -Type IScsi; Set-VMHostHba -IScsiHba $hba -IScsiName iqn.1998-01.com.evteto:host1-new -Confirm:$false; " +
             "Set-VMHostHba -IScsiHba $hba -ChapType Required -ChapName chapuser -ChapPassword Secret12345 -Confirm:$false");
@@ -95,7 +96,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          using var __ = ps;
          PSObject[] Run(string script) => ViServerJob.RunScript(ps, Host + script);
 
-         Assert.Equal(new[] { "HostSystem-ha-host|True|4|datastore1", "HostSystem-host-2|False|1|" },
+         Assert.Equal(new[] { "HostSystem-ha-host|True|4|datastore1" },
             ViServerJob.Lines(Run("Get-VMHost | Get-VMHostStorage -RescanAllHba -RescanVmfs | % { '{0}|{1}|{2}|{3}' -f $_.VMHostId, $_.SoftwareIScsiEnabled, $_.ScsiLun.Count, ($_.FileSystemVolumeInfo.Name -join ',') }")));
          Assert.Contains("RescanVmfs", server.Operations);
          Assert.Equal("False", Run("Get-VMHostStorage -VMHost $h | Set-VMHostStorage -SoftwareIScsiEnabled $false | % SoftwareIScsiEnabled").Single().ToString());
@@ -113,7 +114,6 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
             ViServerJob.Lines(Run("Get-VMHostDiagnosticPartition -VMHost $h -All | % { '{0}|{1}' -f $_.CanonicalName, $_.Active }")));
          Assert.Equal("naa.6000eb3a1b2c3d4e0000000000000011",
             (string)inventory.Object(new Ref("HostDiagnosticSystem", "diagnosticSystem-ha-host"))["activePartition"]["id"]["diskName"]);
-         Assert.Empty(Run("Get-VMHostDiagnosticPartition -VMHost (Get-VMHost -Id HostSystem-host-2)"));
       }
    }
 }

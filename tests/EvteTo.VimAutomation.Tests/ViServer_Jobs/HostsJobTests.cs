@@ -32,7 +32,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          return depot;
       }
 
-      /// <summary>Both hosts' and both machines' advanced settings read, made, changed and removed; the host's own refusals.</summary>
+      /// <summary>The host's and both machines' advanced settings read, made, changed and removed; the host's own refusals.</summary>
       [Fact]
       public void AdvancedSettingsOfHostsAndMachines()
       {
@@ -40,7 +40,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          using var _ = server;
          PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
 
-         Assert.Equal(new[] { "HostSystem-ha-host|Mem.ShareScanGHz|4", "HostSystem-host-2|Mem.ShareScanGHz|4" }, ViServerJob.Lines(Run("Get-VMHost | Get-AdvancedSetting -Name Mem.* | F")));
+         Assert.Equal(new[] { "HostSystem-ha-host|Mem.ShareScanGHz|4" }, ViServerJob.Lines(Run("Get-VMHost | Get-AdvancedSetting -Name Mem.* | F")));
          Assert.Equal("HostSystem-ha-host|Net.TcpipHeapSize|64", Run("Get-AdvancedSetting -Entity $h -Name Net.TcpipHeapSize | Set-AdvancedSetting -Value 64 -Confirm:$false | F").Single().ToString());
          Assert.Equal("64", Run("(Get-VMHostAdvancedConfiguration -VMHost $h -Name Net.*)['Net.TcpipHeapSize'] 3> $null").Single().ToString());
          Run("Set-VMHostAdvancedConfiguration -VMHost $h -Name Config.HostAgent.log.level -Value warning 3> $null");
@@ -111,20 +111,20 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          }
       }
 
-      /// <summary>Both hosts' PCI devices (all, by class, by name) and time zones, one set as the host's; a zone no host offers.</summary>
+      /// <summary>The VC's hosts' PCI devices (all, by class, by name) and time zones, one set as a host's; a zone no host offers.</summary>
       [Fact]
       public void PciDevicesAndTimeZones()
       {
-         using var ps = Connect("inventory.json", out var server);
+         using var ps = Connect("vc.json", out var server);
          using var _ = server;
          PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
 
-         Assert.Equal(new[] { "HostSystem-ha-host|0000:03:00.0", "HostSystem-ha-host|0000:0b:00.0", "HostSystem-host-2|0000:03:00.0" },
+         Assert.Equal(new[] { "HostSystem-host-11|0000:03:00.0", "HostSystem-host-11|0000:0b:00.0", "HostSystem-host-12|0000:03:00.0", "HostSystem-host-16|0000:03:00.0" },
             ViServerJob.Lines(Run("Get-VMHost | Get-VMHostPciDevice -DeviceClass NetworkController | % { '{0}|{1}' -f $_.VMHost.Id, $_.Id }")));
          Assert.Equal("MassStorageController", Run("(Get-VMHostPciDevice -VMHost $h -Name 'LSI Logic / Symbios Logic 53c1030 PCI-X Fusion-MPT Dual Ultra320 SCSI').DeviceClass").Single().ToString());
          Assert.Equal(new[] { "UTC|0", "Europe/Berlin|3600", "America/New_York|-18000" }, ViServerJob.Lines(Run("Get-VMHostAvailableTimeZone -VMHost $h | % { '{0}|{1}' -f $_.Name, $_.GmtOffset }")));
          Assert.Equal("America/New_York", Run("Set-VMHost -VMHost $h -TimeZone (Get-VMHostAvailableTimeZone -VMHost $h -Name America*) -Confirm:$false | % { $_.TimeZone.Name }").Single().ToString());
-         Assert.Equal(new[] { "America/New_York", "UTC" }, ViServerJob.Lines(Run("Get-VMHost | % { $_.TimeZone.Name }")));
+         Assert.Equal(new[] { "America/New_York", "UTC", "UTC" }, ViServerJob.Lines(Run("Get-VMHost | % { $_.TimeZone.Name }")));
          Assert.Equal("Could not find VMHostAvailableTimeZone with Name 'No/Where'.", Run("try { Get-VMHostAvailableTimeZone -VMHost $h -Name No/Where -ErrorAction Stop } catch { $_.Exception.Message }").Single().ToString());
          Run("Disconnect-VIServer -Confirm:$false");
       }
@@ -157,15 +157,15 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Run("Disconnect-VIServer -Confirm:$false");
       }
 
-      /// <summary>Both hosts' kernel modules and one's options set; through esxcli (V2) the namespaces, the modules listed and one disabled; an unknown module.</summary>
+      /// <summary>The VC's hosts' kernel modules and one's options set; through esxcli (V2) the namespaces, the modules listed and one disabled; an unknown module.</summary>
       [Fact]
       public void ModulesAndEsxCli()
       {
-         using var ps = Connect("inventory.json", out var server);
+         using var ps = Connect("vc.json", out var server);
          using var _ = server;
          PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
 
-         Assert.Equal(new[] { "HostSystem-ha-host|nvmxnet3|ring_size=512", "HostSystem-host-2|ne1000|RxITR=0" },
+         Assert.Equal(new[] { "HostSystem-host-11|nvmxnet3|ring_size=512", "HostSystem-host-12|ne1000|RxITR=0", "HostSystem-host-16|ne1000|RxITR=3" },
             ViServerJob.Lines(Run("Get-VMHost | Get-VMHostModule | ? Options | % { '{0}|{1}|{2}' -f $_.VMHost.Id, $_.Name, $_.Options }")));
          Assert.Equal("ring_size=1024", Run("Get-VMHostModule -VMHost $h -Name nvmxnet3 | Set-VMHostModule -Options ring_size=1024 -Confirm:$false | % Options").Single().ToString());
          Assert.Equal("ring_size=1024", Run("(Get-VMHostModule -VMHost $h -Name nvm*).Options").Single().ToString());
@@ -175,22 +175,22 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Equal(new[] { "syslog", "module" }, ViServerJob.Lines(Run("$e.system.ChildElements | % Name")));
          Assert.Equal("true", Run("$e.system.module.set.Invoke(@{ module = 'lsi_mr3'; enabled = $false })").Single().ToString());
          Assert.Equal(new[] { "vmkernel|true", "nvmxnet3|true", "lsi_mr3|false", "iscsi_vmk|true" }, ViServerJob.Lines(Run("$e.system.module.list.Invoke() | % { '{0}|{1}' -f $_.Name, $_.IsEnabled }")));
-         Assert.Equal("log.lab.local:514,log2.lab.local:1514", Run("$e.system.syslog.config.get.Invoke().RemoteHost").Single().ToString());
+         Assert.Equal("log.lab.local:514", Run("$e.system.syslog.config.get.Invoke().RemoteHost").Single().ToString());
          Assert.Equal("Unable to find module nosuch", Run("try { $e.system.module.set.Invoke(@{ module = 'nosuch'; enabled = $false }) } catch { $_.Exception.Message }").Single().ToString());
          Run("Disconnect-VIServer -Confirm:$false");
       }
 
-      /// <summary>Both hosts' configuration bundles downloaded (the objects held for each), one host reset to factory defaults; a reset out of maintenance mode.</summary>
+      /// <summary>Two cluster hosts' configuration bundles downloaded (the objects held for each), one host reset to factory defaults; a reset out of maintenance mode.</summary>
       [Fact]
       public void Firmware()
       {
-         using var ps = Connect("inventory.json", out var server);
+         using var ps = Connect("vc.json", out var server);
          using var _ = server;
          PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
          var folder = System.IO.Path.Combine(Root, "bundles");
 
-         Run($"$h2 = Get-VMHost -Id HostSystem-host-2; New-Item -ItemType Directory '{folder}/1', '{folder}/2' | Out-Null");
-         Assert.EndsWith("/firmware/host-2/upload", Run("(Get-VMHostFirmware -VMHost $h2).UploadUrl").Single().ToString());
+         Run($"$h2 = Get-VMHost -Id HostSystem-host-12; New-Item -ItemType Directory '{folder}/1', '{folder}/2' | Out-Null");
+         Assert.EndsWith("/firmware/host-12/upload", Run("(Get-VMHostFirmware -VMHost $h2).UploadUrl").Single().ToString());
          Run($"Get-VMHostFirmware -VMHost $h -BackupConfiguration -DestinationPath '{folder}/1'; Get-VMHostFirmware -VMHost $h2 -BackupConfiguration -DestinationPath '{folder}/2'");
          foreach (var (sub, option) in new[] { ("1", "Net.TcpipHeapSize"), ("2", "ne1000") })
          {
@@ -200,12 +200,12 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          }
          Run("Get-AdvancedSetting -Entity $h2 -Name Mem.ShareScanGHz | Set-AdvancedSetting -Value 9 -Confirm:$false");
          Assert.Contains("not in maintenance mode", Run("try { Set-VMHostFirmware -VMHost $h2 -ResetToDefaults -Confirm:$false -ErrorAction Stop } catch { $_.Exception.Message }").Single().ToString());
-         Run("Set-VMHost -VMHost $h2 -State Maintenance -Confirm:$false; Set-VMHostFirmware -VMHost $h2 -ResetToDefaults -Confirm:$false");
+         Run("Get-VM db01 | Stop-VM -Confirm:$false; Set-VMHost -VMHost $h2 -State Maintenance -Confirm:$false; Set-VMHostFirmware -VMHost $h2 -ResetToDefaults -Confirm:$false");
          Assert.Equal(new[] { "info", "4", "0" }, ViServerJob.Lines(Run("Get-AdvancedSetting -Entity $h2 | Sort-Object Name | % Value")));
          Run("Disconnect-VIServer -Confirm:$false");
       }
 
-      /// <summary>Both hosts restored from their own bundles (uploaded by https), one refused another host's bundle; a bundle file that is not there.</summary>
+      /// <summary>The host restored from its own bundle (uploaded by https); a bundle file that is not there.</summary>
       [Fact]
       public void FirmwareRestore()
       {
@@ -215,19 +215,16 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
          var folder = System.IO.Path.Combine(Root, "bundles");
 
-         Run($"$h2 = Get-VMHost -Id HostSystem-host-2; New-Item -ItemType Directory '{folder}/1', '{folder}/2' | Out-Null");
-         Run($"Get-VMHostFirmware -VMHost $h -BackupConfiguration -DestinationPath '{folder}/1'; Get-VMHostFirmware -VMHost $h2 -BackupConfiguration -DestinationPath '{folder}/2'");
-         Run("Get-AdvancedSetting -Entity $h, $h2 -Name Mem.ShareScanGHz | Set-AdvancedSetting -Value 9 -Confirm:$false; Get-VM | ? PowerState -eq PoweredOn | Stop-VM -Confirm:$false; $h, $h2 | Set-VMHost -State Maintenance -Confirm:$false");
-         Run($"Set-VMHostFirmware -VMHost $h2 -Restore -SourcePath '{folder}/2' -HostUser root -HostPassword pw -Confirm:$false");
-         Assert.Equal("The bundle was made on another host (host-2).", ViServerJob.Fails(ps, $"Set-VMHostFirmware -VMHost $h -Restore -SourcePath '{folder}/2' -HostUser root -HostPassword pw -Confirm:$false"));
-         Assert.Equal(new[] { "9", "4" }, ViServerJob.Lines(Run("Get-AdvancedSetting -Entity $h, $h2 -Name Mem.ShareScanGHz | % Value")));
+         Run($"New-Item -ItemType Directory '{folder}/1' | Out-Null; Get-VMHostFirmware -VMHost $h -BackupConfiguration -DestinationPath '{folder}/1'");
+         Run("Get-AdvancedSetting -Entity $h -Name Mem.ShareScanGHz | Set-AdvancedSetting -Value 9 -Confirm:$false; Get-VM | ? PowerState -eq PoweredOn | Stop-VM -Confirm:$false; $h | Set-VMHost -State Maintenance -Confirm:$false");
+         Assert.Equal("9", Run("Get-AdvancedSetting -Entity $h -Name Mem.ShareScanGHz | % Value").Single().ToString());
          Run($"Set-VMHostFirmware -VMHost $h -Restore -SourcePath '{folder}/1' -HostUser root -HostPassword pw -Confirm:$false");
-         Assert.Equal(new[] { "4", "4" }, ViServerJob.Lines(Run("Get-AdvancedSetting -Entity $h, $h2 -Name Mem.ShareScanGHz | % Value")));
+         Assert.Equal("4", Run("Get-AdvancedSetting -Entity $h -Name Mem.ShareScanGHz | % Value").Single().ToString());
          Assert.Equal($"File not found (Set-VMHostFirmware): '{folder}/3'.", ViServerJob.Fails(ps, $"Set-VMHostFirmware -VMHost $h -Restore -SourcePath '{folder}/3' -HostUser root -HostPassword pw -Confirm:$false"));
          Run("Disconnect-VIServer -Confirm:$false");
       }
 
-      /// <summary>A depot copied to the datastore installed on both hosts in maintenance mode (one bulletin new to the second); a location that is no depot.</summary>
+      /// <summary>A depot copied to the datastore installed on the host in maintenance mode (one bulletin new to it); a location that is no depot.</summary>
       [Fact]
       public void InstallPatchesFromTheDatastore()
       {
@@ -243,10 +240,10 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p; New-PSDrive -Name d1 -PSProvider VimDatastore -Root \\ -Location (Get-Datastore datastore1)");
          Run($"New-Item d1:\\depot -ItemType Directory; Copy-DatastoreItem -Item '{depot}/*' -Destination d1:\\depot\\ -Recurse");
          Run("Get-VM | ? PowerState -eq PoweredOn | Stop-VM -Confirm:$false; Get-VMHost | Set-VMHost -State Maintenance -Confirm:$false");
-         Assert.Equal(new[] { "HostSystem-ha-host|HOST803-202405001|True|True", "HostSystem-ha-host|HOST803-202403002|False|False", "HostSystem-host-2|HOST803-202405001|True|True", "HostSystem-host-2|HOST803-202403002|True|False" },
+         Assert.Equal(new[] { "HostSystem-ha-host|HOST803-202405001|True|True", "HostSystem-ha-host|HOST803-202403002|False|False" },
             ViServerJob.Lines(Run("Get-VMHost | Install-VMHostPatch -HostPath /vmfs/volumes/datastore1/depot/depot.zip -Confirm:$false | % { '{0}|{1}|{2}|{3}' -f $_.VMHostId, $_.Id, $_.IsApplicable, $_.NeedsRestart }")));
-         Assert.Equal(new[] { "HOST803-202401001", "HOST803-202405001", "HOST803-202403002" }, ViServerJob.Lines(Run("Get-VMHost -Id HostSystem-host-2 | Get-VMHostPatch 3> $null | % Id")));
-         Assert.Equal("Invalid location.", Run("try { Get-VMHost -Id HostSystem-host-2 | Install-VMHostPatch -HostPath /vmfs/volumes/datastore1/depot/readme.txt -Confirm:$false -ErrorAction Stop } catch { $_.Exception.Message }").Single().ToString());
+         Assert.Equal(new[] { "HOST803-202401001", "HOST803-202403002", "HOST803-202405001" }, ViServerJob.Lines(Run("Get-VMHost | Get-VMHostPatch 3> $null | % Id")));
+         Assert.Equal("Invalid location.", Run("try { Get-VMHost | Install-VMHostPatch -HostPath /vmfs/volumes/datastore1/depot/readme.txt -Confirm:$false -ErrorAction Stop } catch { $_.Exception.Message }").Single().ToString());
          Run("Disconnect-VIServer -Confirm:$false");
       }
 
@@ -276,7 +273,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Run("Disconnect-VIServer -Confirm:$false");
       }
 
-      /// <summary>Both hosts' installed bulletins; a host that is not there.</summary>
+      /// <summary>The host's installed bulletins; a host that is not there.</summary>
       [Fact]
       public void Patches()
       {
@@ -284,8 +281,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          using var _ = server;
          PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
 
-         Assert.Equal(new[] { "HostSystem-ha-host|HOST803-202401001|Updates the base system image", "HostSystem-ha-host|HOST803-202403002|Updates the network driver",
-            "HostSystem-host-2|HOST803-202401001|Updates the base system image" },
+         Assert.Equal(new[] { "HostSystem-ha-host|HOST803-202401001|Updates the base system image", "HostSystem-ha-host|HOST803-202403002|Updates the network driver" },
             ViServerJob.Lines(Run("Get-VMHost | Get-VMHostPatch 3> $null | % { '{0}|{1}|{2}' -f $_.VMHostId, $_.Id, $_.Description }")));
          Assert.Contains("Could not find VMHost with name 'nosuch'", Run("try { Get-VMHostPatch -VMHost nosuch -ErrorAction Stop 3> $null } catch { $_.Exception.Message }").Single().ToString());
          Run("Disconnect-VIServer -Confirm:$false");

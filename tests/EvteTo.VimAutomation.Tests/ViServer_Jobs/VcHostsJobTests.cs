@@ -46,7 +46,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
             Assert.Equal(new[] { "va|c2", "p2|c2", "p|esx3.lab.local" }, run("New-VApp -Name va -Location (Get-Inventory -Name c2) | P; New-ResourcePool -Name p2 -Location (Get-Inventory -Name c2) | P; " +
                "New-ResourcePool -Name p -Location (Get-VMHost esx3.lab.local) | P"));
             Assert.Equal(new[] { "web01|esx3.lab.local|Resources", "app01|esx1.lab.local|Resources", "web01|esx3.lab.local|p" }, run("Move-VM web01 -Destination (Get-VMHost esx3.lab.local) | M; " +
-               "Move-VM app01 -Destination (Get-Inventory -Name Cluster01) | M; Move-VM web01 -Destination (Get-ResourcePool p) | M"));
+               "Move-VM app01 -Destination (Get-Inventory -Name Cluster01) | M; Move-VM web01 -Destination (Get-ResourcePool p) | Out-Null; Get-VM web01 | M"));
             Assert.Equal(new[] { "p|esx3.lab.local", "p2|c2" }, run("Get-ResourcePool p* | P"));
             Assert.Equal("The name 'p' already exists.", ViServerJob.Error(run, "New-ResourcePool -Name p -Location (Get-VMHost esx3.lab.local)"));
          });

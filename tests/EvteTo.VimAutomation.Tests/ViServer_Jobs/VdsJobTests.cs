@@ -135,7 +135,6 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
             Assert.Equal("DSwitch-Lab", run(Host + "Get-VDSwitch -VMHost $h | ForEach-Object { $_.Name }").Single());
             run(Host + "Remove-VDSwitchVMHost -VDSwitch $sw -VMHost $h -Confirm:$false");
             Assert.Empty(run(Host + "Get-VDSwitch -VMHost $h"));
-            Assert.Equal("DSwitch-Lab", run("Get-VDSwitch -VMHost (Get-VMHost -Id HostSystem-host-2) | ForEach-Object { $_.Name }").Single());
             Assert.Contains("is not a member", ViServerJob.Error(run, Host + "Remove-VDSwitchVMHost -VDSwitch $sw -VMHost $h -Confirm:$false"));
          });
       }

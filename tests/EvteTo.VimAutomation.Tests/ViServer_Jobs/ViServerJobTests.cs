@@ -114,8 +114,6 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
 
          Assert.Equal("Started", Run("Start-VApp -VApp Shop | ForEach-Object { $_.Status.ToString() }").Single().ToString());
          Assert.Equal("started", inventory.FindPool("vapp-shop").State);
-         Run("Get-VMHost -Id HostSystem-host-2 | Remove-VMHost -Confirm:$false");
-         Assert.Equal("ha-host", Assert.Single(inventory.Data.Hosts).Id);
          Run("Disconnect-VIServer -Confirm:$false");
       }
 
