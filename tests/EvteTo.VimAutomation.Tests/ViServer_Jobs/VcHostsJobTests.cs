@@ -18,12 +18,13 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
                "Get-VMHostRoute=4", "Get-VMHostDiagnosticPartition=1", "Get-VMHostAdvancedConfiguration=3", "Get-ScsiLun=6", "Get-VMHostHba=5", "Get-VMHostDisk=5",
                "Get-VMHostStorage=3", "Get-VMHostFirewallException=9", "Get-VMHostFirewallDefaultPolicy=3", "Get-VMHostNtpServer=1", "Get-VMHostAuthentication=3",
                "Get-VMHostAvailableTimeZone=9", "Get-VMHostSysLogServer=3", "Get-VMHostFirmware=3", "Get-VMHostPatch=2", "Get-VMHostNetworkAdapter=10",
-               "Get-NicTeamingPolicy=3", "Get-SecurityPolicy=3", "Get-VMHostDiskPartition=5" },
+               "Get-NicTeamingPolicy=3", "Get-SecurityPolicy=3", "Get-VMHostDiskPartition=5", "Get-View=6" },
                run("'Get-VMHostService', 'Get-VMHostNetwork', 'Get-VMHostStartPolicy', 'Get-VMHostModule', 'Get-VMHostPciDevice', 'Get-VMHostRoute', 'Get-VMHostDiagnosticPartition', " +
                   "'Get-VMHostAdvancedConfiguration', 'Get-ScsiLun', 'Get-VMHostHba', 'Get-VMHostDisk', 'Get-VMHostStorage', 'Get-VMHostFirewallException', 'Get-VMHostFirewallDefaultPolicy', " +
                   "'Get-VMHostNtpServer', 'Get-VMHostAuthentication', 'Get-VMHostAvailableTimeZone', 'Get-VMHostSysLogServer', 'Get-VMHostFirmware', 'Get-VMHostPatch', 'Get-VMHostNetworkAdapter' | " +
                   "% { $c = $_; '{0}={1}' -f $c, @(Get-VMHost | & $c 3> $null).Count }; 'Get-NicTeamingPolicy', 'Get-SecurityPolicy' | % { '{0}={1}' -f $_, @(Get-VirtualSwitch | & $_).Count }; " +
-                  "'Get-VMHostDiskPartition={0}' -f @(Get-VMHost | Get-VMHostDisk | Get-VMHostDiskPartition).Count"));
+                  "'Get-VMHostDiskPartition={0}' -f @(Get-VMHost | Get-VMHostDisk | Get-VMHostDiskPartition).Count; " +
+                  "'Get-View={0}' -f @(Get-VMHost | % { (Get-View $_.ExtensionData.ConfigManager.DatastoreSystem).Datastore }).Count"));
             run("Get-VMHostService -VMHost $h3 | ? Key -eq ntpd | Start-VMHostService -Confirm:$false; Add-VMHostNtpServer -VMHost $h2 -NtpServer time.lab.local; " +
                "Get-AdvancedSetting -Entity $h2 -Name Mem.ShareScanGHz | Set-AdvancedSetting -Value 8 -Confirm:$false; Set-VMHostSysLogServer -VMHost $h3 -SysLogServer syslog.lab.local:514; " +
                "New-VirtualSwitch -VMHost $h2 -Name vSwitchX; Get-VMHostStartPolicy -VMHost $h2 | Set-VMHostStartPolicy -Enabled $true; Get-VM db01 | Get-VMStartPolicy | Set-VMStartPolicy -StartOrder 2");
