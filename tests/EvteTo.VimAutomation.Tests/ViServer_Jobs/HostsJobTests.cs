@@ -205,21 +205,28 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Run("Disconnect-VIServer -Confirm:$false");
       }
 
-      /// <summary>The host restored from its own bundle (uploaded by https); a bundle file that is not there.</summary>
+      /// <summary>Two cluster hosts restored from their own bundles (uploaded by https), one refused another host's bundle; a bundle file that is not there.</summary>
       [Fact]
       public void FirmwareRestore()
       {
-         using var ps = Connect("inventory.json", out var server);
+         using var ps = Connect("vc.json", out var server);
          using var _ = server;
          server.StartTls(0);
+         // the client sends the bundles to https://<host name>/: the hosts are named by the stand-in's https address (a
+         // bundle is saved under the address's host, looked up under the host's name)
+         server.Inventory.Data.Hosts.Where(h => h.Id == "host-11" || h.Id == "host-12").ToList().ForEach(h => h.Name = "127.0.0.1:" + server.TlsPort);
          PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
          var folder = System.IO.Path.Combine(Root, "bundles");
 
-         Run($"New-Item -ItemType Directory '{folder}/1' | Out-Null; Get-VMHostFirmware -VMHost $h -BackupConfiguration -DestinationPath '{folder}/1'");
-         Run("Get-AdvancedSetting -Entity $h -Name Mem.ShareScanGHz | Set-AdvancedSetting -Value 9 -Confirm:$false; Get-VM | ? PowerState -eq PoweredOn | Stop-VM -Confirm:$false; $h | Set-VMHost -State Maintenance -Confirm:$false");
-         Assert.Equal("9", Run("Get-AdvancedSetting -Entity $h -Name Mem.ShareScanGHz | % Value").Single().ToString());
+         Run($"$h = Get-VMHost -Id HostSystem-host-11; $h2 = Get-VMHost -Id HostSystem-host-12; New-Item -ItemType Directory '{folder}/1', '{folder}/2' | Out-Null");
+         Run($"Get-VMHostFirmware -VMHost $h -BackupConfiguration -DestinationPath '{folder}/1'; Get-VMHostFirmware -VMHost $h2 -BackupConfiguration -DestinationPath '{folder}/2'; " +
+            $"Get-ChildItem '{folder}' -Recurse -File | Rename-Item -NewName ('configBundle-' + $h.Name + '.tgz')");
+         Run("Get-AdvancedSetting -Entity $h, $h2 -Name Mem.ShareScanGHz | Set-AdvancedSetting -Value 9 -Confirm:$false; Get-VM | ? PowerState -eq PoweredOn | Stop-VM -Confirm:$false; $h, $h2 | Set-VMHost -State Maintenance -Confirm:$false");
+         Run($"Set-VMHostFirmware -VMHost $h2 -Restore -SourcePath '{folder}/2' -HostUser root -HostPassword pw -Confirm:$false");
+         Assert.Equal("The bundle was made on another host (host-12).", ViServerJob.Fails(ps, $"Set-VMHostFirmware -VMHost $h -Restore -SourcePath '{folder}/2' -HostUser root -HostPassword pw -Confirm:$false"));
+         Assert.Equal(new[] { "9", "4" }, ViServerJob.Lines(Run("Get-AdvancedSetting -Entity $h, $h2 -Name Mem.ShareScanGHz | % Value")));
          Run($"Set-VMHostFirmware -VMHost $h -Restore -SourcePath '{folder}/1' -HostUser root -HostPassword pw -Confirm:$false");
-         Assert.Equal("4", Run("Get-AdvancedSetting -Entity $h -Name Mem.ShareScanGHz | % Value").Single().ToString());
+         Assert.Equal(new[] { "4", "4" }, ViServerJob.Lines(Run("Get-AdvancedSetting -Entity $h, $h2 -Name Mem.ShareScanGHz | % Value")));
          Assert.Equal($"File not found (Set-VMHostFirmware): '{folder}/3'.", ViServerJob.Fails(ps, $"Set-VMHostFirmware -VMHost $h -Restore -SourcePath '{folder}/3' -HostUser root -HostPassword pw -Confirm:$false"));
          Run("Disconnect-VIServer -Confirm:$false");
       }
