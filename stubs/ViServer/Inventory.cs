@@ -86,7 +86,7 @@ namespace ViServer
       public string VmSwapPlacement { get; set; }
    }
 
-   public sealed class HostData : EntityData
+   public sealed partial class HostData : EntityData
    {
       public string Vendor { get; set; }
       public string Model { get; set; }
@@ -265,6 +265,7 @@ namespace ViServer
       public Inventory(InventoryData data)
       {
          Data = data;
+         HoldHostObjects();
       }
 
       public InventoryData Data { get; }
@@ -394,7 +395,7 @@ namespace ViServer
                if (obj.Value.EndsWith(RootPoolSuffix) && FindComputeResource(obj.Value.Substring(0, obj.Value.Length - RootPoolSuffix.Length)) is EntityData poolOwner)
                {
                   var ownerRef = ComputeRef(poolOwner.Id);
-                  return With(Entity(Data.ResourcePool.Name, ownerRef, obj), ("owner", ownerRef), ("resourcePool", Refs(new Ref[0])),
+                  return With(Entity(Data.ResourcePool.Name, ownerRef, obj), ("owner", ownerRef), ("resourcePool", Refs(Data.ResourcePools.Where(p => p.Parent == obj.Value).Select(p => PoolRef(p.Id)))),
                      ("vm", Refs("VirtualMachine", Data.Vms.Where(v => v.ResourcePool == obj.Value).Select(v => v.Id))));
                }
                return obj.Value == Data.ResourcePool.Id ? ResourcePoolProperties(null)
@@ -424,10 +425,12 @@ namespace ViServer
                return owner == null ? null : SnapshotProperties(owner, owner.Snapshots.First(x => x.Id == obj.Value));
             case "HostNetworkSystem":
                var networkHost = Data.Hosts.FirstOrDefault(h => "networkSystem-" + h.Id == obj.Value);
-               // the host's config.network: held in its data (props) or built from its typed switches
-               var networkInfo = networkHost == null ? null : networkHost.Props["config.network"] is JsonNode held ? Json.ToWire(held) : HostNetworkInfo(networkHost);
+               // the host's config.network: built from its typed switches, with what its data (props) holds of it
+               var networkInfo = networkHost == null ? null : Properties(new Ref("HostSystem", networkHost.Id)).First(p => p.Name == "config").Value.Member("network");
                return networkHost == null ? null : new List<(string, WireValue)> { ("networkInfo", networkInfo), ("dnsConfig", networkInfo.Member("dnsConfig")),
                   ("ipRouteConfig", networkInfo.Member("ipRouteConfig")), ("consoleIpRouteConfig", networkInfo.Member("consoleIpRouteConfig")) };
+            case "HostDatastoreSystem":
+               return Data.Hosts.Any(h => "datastoreSystem-" + h.Id == obj.Value) ? new List<(string, WireValue)> { ("datastore", Refs("Datastore", Data.Datastores.Select(d => d.Id))) } : null;
             case "EnvironmentBrowser":
                return EnvironmentBrowserCompute(obj.Value) == null ? null
                   : new List<(string, WireValue)> { ("datastoreBrowser", new Ref("HostDatastoreBrowser", "ha-host-datastorebrowser")) };
@@ -741,8 +744,8 @@ namespace ViServer
       /// <summary>The root pool's properties (for null) or those of a pool or vApp below it.</summary>
       private List<(string, WireValue)> ResourcePoolProperties(PoolData pool)
       {
-         var owner = ComputeRef(Data.ComputeResource.Id);
          var id = pool?.Id;
+         var owner = ComputeRef(PoolCompute(id));
          var self = pool == null ? new Ref("ResourcePool", Data.ResourcePool.Id) : PoolRef(id);
          var list = With(Entity(pool == null ? Data.ResourcePool.Name : pool.Name, pool == null ? owner : PoolRef(pool.Parent), self),
             ("owner", owner),
