@@ -91,6 +91,8 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet
       protected override List<SdkTaskInterop> DoWork(VIConnection connection, List<SdkVIObjectCoreInterop> moList)
       {
          var client = GetClient(connection);
+         // The work reads the server's objects anew, not as earlier cmdlets or its own changes found them.
+         client?.MoCacheService.ClearCache();
          var tasks = DoWork(client, ToViCoreList(moList));
          // The objects the cmdlet changes are read again from the server from now on.
          if (client != null && AffectedObjectTypes != null)

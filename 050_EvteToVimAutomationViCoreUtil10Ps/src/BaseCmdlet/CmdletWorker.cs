@@ -37,6 +37,8 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet
 
       protected override List<SdkTaskInterop> DoWork(List<SdkVIObjectCoreInterop> moList)
       {
+         // as the cmdlet's own work: the server's objects read anew
+         Client?.MoCacheService.ClearCache();
          var tasks = DoWork(BaseCmdlet.ToViCoreList(moList));
          return tasks == null ? null : tasks.Cast<SdkTaskInterop>().ToList();
       }

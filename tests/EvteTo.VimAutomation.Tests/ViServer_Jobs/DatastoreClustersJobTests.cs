@@ -18,11 +18,12 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          ViServerJob.RunScript(ps, "New-DatastoreCluster -Name Pod02 -Location (Get-Datacenter DC1); New-DatastoreCluster -Name Pod03 -Location (Get-Folder Storage)");
          Assert.Equal(new[] { "Pod03" }, ViServerJob.Lines(ps, "Get-DatastoreCluster -Location (Get-Folder Storage) | % Name"));
          Assert.Equal(new[] { "Pod01|FullyAutomated|True|20|90", "Pod3|Disabled|False|15|80" }, ViServerJob.Lines(ps,
-            "(Get-DatastoreCluster Pod01 | Set-DatastoreCluster -SdrsAutomationLevel FullyAutomated -SpaceUtilizationThresholdPercent 90 -IOLatencyThresholdMillisecond 20),"
-            + " (Get-DatastoreCluster Pod03 | Set-DatastoreCluster -Name Pod3 -IOLoadBalanceEnabled $false)"
+            "(Set-DatastoreCluster -DatastoreCluster Pod01 -SdrsAutomationLevel FullyAutomated -SpaceUtilizationThresholdPercent 90 -IOLatencyThresholdMillisecond 20),"
+            + " (Set-DatastoreCluster -DatastoreCluster Pod03 -Name Pod3 -IOLoadBalanceEnabled $false)"
             + " | % { '{0}|{1}|{2}|{3}|{4}' -f $_.Name, $_.SdrsAutomationLevel, $_.IOLoadBalanceEnabled, $_.IOLatencyThresholdMillisecond, $_.SpaceUtilizationThresholdPercent }"));
-         ViServerJob.RunScript(ps, "Get-DatastoreCluster Pod02, Pod3 | Remove-DatastoreCluster -Confirm:$false");
+         ViServerJob.RunScript(ps, "Remove-DatastoreCluster Pod02, Pod3 -Confirm:$false");
          Assert.Equal(new[] { "Pod01" }, ViServerJob.Lines(ps, "Get-DatastoreCluster | % Name"));
+         Assert.Contains("Could not find DatastoreCluster with name 'Pod09'.", ViServerJob.Fails(ps, "Remove-DatastoreCluster Pod09 -Confirm:$false"));
          Assert.Contains("Invalid folder.", ViServerJob.Fails(ps, "New-DatastoreCluster -Name Pod04 -Location (Get-Folder Production)"));
          ViServerJob.RunScript(ps, "Disconnect-VIServer -Confirm:$false");
       }
@@ -35,13 +36,12 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          using var __ = server;
          using var ___ = ps;
          ViServerJob.RunScript(ps, $"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
-         ViServerJob.RunScript(ps, "Get-Datastore shared01, nfs01 | Move-Datastore -Destination (Get-DatastoreCluster Pod01)");
-         Assert.Equal(new[] { "shared01", "nfs01" }, ViServerJob.Lines(ps, "Get-Datastore -Location (Get-DatastoreCluster Pod01) | % Name"));
+         ViServerJob.RunScript(ps, "Move-Datastore shared01, nfs01 -Destination Pod01");
+         Assert.Equal(new[] { "shared01", "nfs01" }, ViServerJob.Lines(ps, "Get-Datastore -Location Pod01 | % Name"));
          ViServerJob.RunScript(ps, "Get-Datastore nfs01 | Move-Datastore -Destination (Get-Folder Storage)");
          Assert.Equal(new[] { "nfs01|Storage", "shared01|" }, ViServerJob.Lines(ps, "Get-Datastore | % { '{0}|{1}' -f $_.Name, $_.ParentFolder }"));
-         // the cluster's capacity is its datastores' (a new connection: the client keeps the clusters it read)
-         Assert.Equal(new[] { "2000|1500" }, ViServerJob.Lines(ps, "Disconnect-VIServer -Confirm:$false; "
-            + $"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p | Out-Null; Get-DatastoreCluster Pod01 | % {{ '{{0}}|{{1}}' -f $_.CapacityGB, $_.FreeSpaceGB }}"));
+         // the cluster's capacity is its datastores'
+         Assert.Equal(new[] { "2000|1500" }, ViServerJob.Lines(ps, "Get-DatastoreCluster Pod01 | % { '{0}|{1}' -f $_.CapacityGB, $_.FreeSpaceGB }"));
          Assert.Contains("'Production' cannot contain a datastore.", ViServerJob.Fails(ps, "Get-Datastore shared01 | Move-Datastore -Destination (Get-Folder Production)"));
          ViServerJob.RunScript(ps, "Disconnect-VIServer -Confirm:$false");
       }

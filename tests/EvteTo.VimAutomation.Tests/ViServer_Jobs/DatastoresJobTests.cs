@@ -9,7 +9,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
    [Collection("ViCoreHelpers")]
    public class DatastoresJobTests : ScratchFolders
    {
-      /// <summary>Make folders, copy local files up and back, list, copy and remove items on both datastores; a datastore path that is not there.</summary>
+      /// <summary>Make folders, copy local files up (also to a drive's root) and back, list, copy and remove items on both datastores; a datastore path that is not there.</summary>
       [Fact]
       public void DatastoreFiles()
       {
@@ -24,8 +24,8 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
          Run("New-PSDrive -Name s1 -PSProvider VimDatastore -Root \\ -Location (Get-Datastore shared01); New-PSDrive -Name n1 -PSProvider VimDatastore -Root \\ -Location (Get-Datastore nfs01)");
          Run("New-Item -Path s1:\\iso -ItemType Directory; New-Item -Path n1:\\backup -ItemType Directory");
-         Run($"Copy-DatastoreItem -Item '{local}/a.txt' -Destination s1:\\iso\\; Copy-Item s1:\\iso\\a.txt n1:\\backup\\b.txt");
-         Assert.Equal(new[] { "iso|True", "a.txt|False", "backup|True", "b.txt|False" }, ViServerJob.Lines(ps, "dir s1:\\, n1:\\ -Recurse | % { '{0}|{1}' -f $_.Name, $_.PSIsContainer }"));
+         Run($"Copy-DatastoreItem -Item '{local}/a.txt' -Destination s1:\\iso\\; Copy-DatastoreItem -Item '{local}/a.txt' -Destination n1:\\; Copy-Item s1:\\iso\\a.txt n1:\\backup\\b.txt");
+         Assert.Equal(new[] { "iso|True", "a.txt|False", "backup|True", "a.txt|False", "b.txt|False" }, ViServerJob.Lines(ps, "dir s1:\\, n1:\\ -Recurse | % { '{0}|{1}' -f $_.Name, $_.PSIsContainer }"));
          Run($"Copy-DatastoreItem -Item n1:\\backup\\b.txt -Destination '{local}/'");
          Assert.Equal("alpha", File.ReadAllText(Path.Combine(local, "b.txt")));
          Run("Remove-Item s1:\\iso -Recurse -Confirm:$false");
@@ -47,9 +47,9 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Run("New-Datastore -VMHost $h -Nfs -Name nfs02 -NfsHost nas.lab.local -Path /export/iso; New-Datastore -VMHost $h -Nfs -Name nfs03 -NfsHost nas2.lab.local -Path /export/b");
          Assert.Equal(new[] { "datastore1|VMFS", "nfs02|NFS", "nfs03|NFS" }, Lines("Get-Datastore | % { '{0}|{1}' -f $_.Name, $_.Type }"));
          Run("Get-Datastore nfs02 | Set-Datastore -Name nfs-iso");
-         Run("Get-Datastore nfs-iso | Set-Datastore -MaintenanceMode $true");
-         Assert.Equal(new[] { "datastore1|Available", "nfs-iso|Maintenance", "nfs03|Available" }, Lines("Get-Datastore | % { '{0}|{1}' -f $_.Name, $_.State }"));
-         Run("Get-Datastore nfs-iso | Set-Datastore -MaintenanceMode $false; Get-Datastore nfs-iso, nfs03 | Remove-Datastore -VMHost $h -Confirm:$false");
+         Assert.Equal(new[] { "nfs-iso|Maintenance", "nfs03|Maintenance" }, Lines("Get-Datastore nfs-iso, nfs03 | Set-Datastore -MaintenanceMode $true | % { '{0}|{1}' -f $_.Name, $_.State }"));
+         Assert.Equal(new[] { "nfs-iso|Available", "nfs03|Available" }, Lines("Set-Datastore -Datastore nfs-iso, nfs03 -MaintenanceMode $false | % { '{0}|{1}' -f $_.Name, $_.State }"));
+         Run("Get-Datastore nfs-iso, nfs03 | Remove-Datastore -VMHost $h -Confirm:$false");
          Assert.Equal(new[] { "datastore1" }, Lines("Get-Datastore | % Name"));
          Assert.Contains("The name 'datastore1' already exists.", ViServerJob.Fails(ps, "New-Datastore -VMHost $h -Nfs -Name datastore1 -NfsHost nas.lab.local -Path /x"));
          Run("Disconnect-VIServer -Confirm:$false");

@@ -25,7 +25,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p; $h3 = Get-VMHost esx3.lab.local; " +
             "function F { process { '{0}|{1}|{2}' -f $_.Name, $_.Description, $_.ReferenceHost.Name } }");
 
-         Run("New-VMHostProfile Branch -ReferenceHost (Get-VMHost esx2.lab.local) -Description standalone; Get-VMHostProfile Branch | Set-VMHostProfile -Description branch");
+         Assert.Equal(new[] { "Branch|standalone|esx2.lab.local", "Branch|branch|esx2.lab.local" }, Run("New-VMHostProfile Branch -ReferenceHost (Get-VMHost esx2.lab.local) -Description standalone | F; Get-VMHostProfile Branch | Set-VMHostProfile -Description branch | F"));
          Assert.Equal(new[] { "Branch|branch|esx2.lab.local", "Cluster01-Profile|Cluster01 hosts|esx1.lab.local" }, Run("Get-VMHostProfile | Sort-Object Name | F"));
          Assert.Equal("Cluster01-Profile", Run("Get-VMHost esx2.lab.local | Get-VMHostProfile | % Name").Single());
          Run($"Export-VMHostProfile -FilePath '{file}' -Profile (Get-VMHostProfile Branch); Get-VMHostProfile Branch | Remove-VMHostProfile -Confirm:$false");

@@ -127,7 +127,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Equal(new[] { "db01", "Shop", "web01" }, ViServerJob.Lines(ps, "Get-Inventory -Location (Get-Folder Prod) -NoRecursion | Sort-Object Name | ForEach-Object Name"));
          ViServerJob.RunScript(ps, "Move-Inventory -Item (Get-ResourcePool Test) -Destination (Get-ResourcePool Dev)");
          Assert.Equal("resgroup-41", inventory.FindPool("resgroup-42").Parent);
-         Assert.Equal("Dev2|High|2048", ViServerJob.Lines(ps, "Set-ResourcePool -ResourcePool Dev -CpuSharesLevel High -MemLimitMB 2048 -Name Dev2 | Out-Null; Get-ResourcePool Dev2 | ForEach-Object { '{0}|{1}|{2}' -f $_.Name, $_.CpuSharesLevel, $_.MemLimitMB }").Single());
+         Assert.Equal(new[] { "Dev|High|2048", "Test|High|2048", "Dev2" }, ViServerJob.Lines(ps, "Get-ResourcePool Dev, Test | Set-ResourcePool -CpuSharesLevel High -MemLimitMB 2048 | ForEach-Object { '{0}|{1}|{2}' -f $_.Name, $_.CpuSharesLevel, $_.MemLimitMB }; Set-ResourcePool -ResourcePool Dev -Name Dev2 | ForEach-Object Name"));
          ViServerJob.RunScript(ps, "Remove-Inventory -Item (Get-Folder Templates) -Confirm:$false");
          Assert.DoesNotContain(inventory.Data.Vms, v => v.Name == "linux-tmpl" || v.Name == "web01");
          Assert.DoesNotContain(inventory.Data.Folders, f => f.Name == "Templates" || f.Name == "Prod");
@@ -147,7 +147,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Equal("Shop|Stopped", ViServerJob.Lines(ps, "Get-VApp | ForEach-Object { '{0}|{1}' -f $_.Name, $_.Status }").Single());
          Assert.Equal(new[] { "shop01,web01", "web01|Shop|VirtualApp-resgroup-v43|", "shop01|Shop|VirtualApp-resgroup-v43|" }, ViServerJob.Lines(ps, "Get-VM web01 | Move-VM -Destination (Get-VApp Shop) | Out-Null; (Get-VApp Shop | Get-VM | Sort-Object Name).Name -join ','; Get-VM shop01, web01 | ForEach-Object { '{0}|{1}|{2}|{3}' -f $_.Name, $_.VApp.Name, $_.ResourcePoolId, [string]$_.ResourcePool }"));
          Assert.Equal("App2", ViServerJob.Lines(ps, "New-VApp -Name App2 -Location (Get-Inventory -Name Cluster01) | ForEach-Object Name").Single());
-         ViServerJob.RunScript(ps, "Set-VApp -VApp Shop -Name Shop2 -MemReservationMB 512 -Confirm:$false");
+         Assert.Equal(new[] { "Shop|512", "App2|512", "Shop2" }, ViServerJob.Lines(ps, "Get-VApp Shop, App2 | Set-VApp -MemReservationMB 512 -Confirm:$false | ForEach-Object { '{0}|{1}' -f $_.Name, $_.MemReservationMB }; Set-VApp -VApp Shop -Name Shop2 -Confirm:$false | ForEach-Object Name"));
          var shop = inventory.FindPool("resgroup-v43");
          Assert.Equal(("Shop2", 512L), (shop.Name, shop.Memory.Reservation));
          Assert.Equal("ResourcePool-resgroup-41", ViServerJob.Lines(ps, "Move-VApp -VApp Shop2 -Destination (Get-ResourcePool Dev) | ForEach-Object ParentId").Single());

@@ -577,8 +577,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                throw e;
          }
 
-         // A new wrapper is returned from the same Uid. A rename is not reflected until the pool
-         // is read again.
+         // A new wrapper is returned from the same Uid; it reads the pool as the change left it.
          return new ResourcePoolImpl(target.Uid);
       }
 

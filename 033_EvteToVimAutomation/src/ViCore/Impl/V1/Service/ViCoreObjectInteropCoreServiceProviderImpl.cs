@@ -352,7 +352,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          {
             if (client.ConnectivityService.IsApiVersionSupported(5, 0))
             {
-               list.AddRange(client.StorageService.GetDatastoreClusterStream((string[])null, null).CollectStreamToArray());
+               list.AddRange(client.StorageService.GetDatastoreClusterStream((VIObjectInterop[])null, null).CollectStreamToArray());
             }
          }
          else if (CheckRequestedTypeIsCompatibleForObnOfType(interfaceType, typeof(OSCustomizationSpec)))

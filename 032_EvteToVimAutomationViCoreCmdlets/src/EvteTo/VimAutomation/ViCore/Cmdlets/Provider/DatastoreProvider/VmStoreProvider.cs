@@ -542,7 +542,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Provider.DatastoreProvider
 
       /// <summary>
       /// Uploads a local file or folder to a datastore path, checking the parent container first
-      /// the same way CopyItem does.
+      /// the same way CopyItem does (the drive's root is its own container).
       /// </summary>
       public void UploadItem(string path, string destination, bool recurse)
       {
@@ -550,7 +550,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Provider.DatastoreProvider
          {
             destination = NormalizePath(destination);
 
-            string containerPath = GetParentPath(destination, null);
+            string containerPath = IsDrivePath(destination) ? destination : GetParentPath(destination, null);
             if (!this.ItemExists(containerPath))
             {
                if (Force)
