@@ -83,7 +83,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          ViServerJob.Lines(ps, "Disconnect-VIServer -Confirm:$false");
       }
 
-      /// <summary>Lists and changes alarm definitions; adds, lists and removes their actions and action triggers; the last trigger of an action.</summary>
+      /// <summary>Lists and changes alarm definitions; adds, lists and removes their actions and action triggers (two of one alarm or action at once); the last trigger of an action.</summary>
       [Fact]
       public void Alarms()
       {
@@ -97,9 +97,9 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Equal("False|cpu|10", ViServerJob.Lines(ps, "Get-AlarmDefinition $cpu | Set-AlarmDefinition -Enabled:$false -Description cpu -ActionRepeatMinutes 10 | % { '{0}|{1}|{2}' -f $_.Enabled, $_.Description, $_.ActionRepeatMinutes }").Single());
          Assert.Equal(new[] { "Virtual machine CPU usage", "Cluster high availability error" }, ViServerJob.Lines(ps, "Get-AlarmDefinition -Enabled:$false | % Name"));
          Assert.Equal("SendEmail|a@lab.local", ViServerJob.Lines(ps, "Get-AlarmDefinition $cpu | New-AlarmAction -Email -To a@lab.local -Subject cpu | % { '{0}|{1}' -f $_.ActionType, ($_.To -join ',') }").Single());
-         Assert.Equal("ExecuteScript|/bin/true", ViServerJob.Lines(ps, "Get-AlarmDefinition $ha | New-AlarmAction -Script -ScriptPath /bin/true | % { '{0}|{1}' -f $_.ActionType, $_.ScriptFilePath }").Single());
-         Assert.Equal("Green|Yellow|False", ViServerJob.Lines(ps, "Get-AlarmDefinition $cpu | Get-AlarmAction | New-AlarmActionTrigger -StartStatus Green -EndStatus Yellow | % { '{0}|{1}|{2}' -f $_.StartStatus, $_.EndStatus, $_.Repeat }").Single());
-         ViServerJob.Lines(ps, "Get-AlarmDefinition $cpu | Get-AlarmAction | Get-AlarmActionTrigger | ? StartStatus -eq Yellow | Remove-AlarmActionTrigger -Confirm:$false");
+         Assert.Equal("ExecuteScript|/bin/true", ViServerJob.Lines(ps, "Get-AlarmDefinition $ha | New-AlarmAction -Script -ScriptPath /bin/true | % { '{0}|{1}' -f $_.ActionType, $_.ScriptFilePath }; Get-AlarmDefinition $ha | New-AlarmAction -Script -ScriptPath /bin/false | Out-Null").Single());
+         Assert.Equal("Green|Yellow|False", ViServerJob.Lines(ps, "Get-AlarmDefinition $cpu | Get-AlarmAction | New-AlarmActionTrigger -StartStatus Green -EndStatus Yellow | % { '{0}|{1}|{2}' -f $_.StartStatus, $_.EndStatus, $_.Repeat }; Get-AlarmDefinition $cpu | Get-AlarmAction | New-AlarmActionTrigger -StartStatus Red -EndStatus Yellow | Out-Null").Single());
+         ViServerJob.Lines(ps, "Get-AlarmDefinition $cpu | Get-AlarmAction | Get-AlarmActionTrigger | ? StartStatus -ne Green | Remove-AlarmActionTrigger -Confirm:$false");
          Assert.Equal("Green|Yellow", ViServerJob.Lines(ps, "Get-AlarmDefinition $cpu | Get-AlarmAction | Get-AlarmActionTrigger | % { '{0}|{1}' -f $_.StartStatus, $_.EndStatus }").Single());
          ViServerJob.Lines(ps, "Get-AlarmDefinition $ha | Get-AlarmAction | Remove-AlarmAction -Confirm:$false");
          Assert.Equal(new[] { "Host connection state|SendEmail|ops@lab.local", "Virtual machine CPU usage|SendEmail|a@lab.local" },

@@ -22,7 +22,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    /// The alarm definitions of one client's server, read through the server's alarm manager. The
    /// actions of a definition and the triggers of an action are client-side objects built from the
    /// definition's spec; every change rewrites the whole spec with ReconfigureAlarm and bumps the
-   /// definition's version, so actions and triggers read before the change are refused as stale.
+   /// definition's version, so an action or trigger read before an action was removed is found
+   /// where the removal moved it, and refused as stale when its own action was removed.
    /// </summary>
    public class AlarmServiceImpl : AlarmService
    {
@@ -33,6 +34,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       private const string TRIGGER_DN_KEY = "AlarmActionTrigger";
 
       private static readonly string[] s_alarmProperties = new[] { "info" };
+
+      // each definition's removed action positions, with the version each removal gave it
+      private static readonly System.Collections.Concurrent.ConcurrentDictionary<string, List<KeyValuePair<ulong, int>>> s_removedActions =
+         new System.Collections.Concurrent.ConcurrentDictionary<string, List<KeyValuePair<ulong, int>>>();
 
       private readonly VimClient _client;
 
@@ -257,16 +262,25 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       }
 
       /// <summary>
-      /// The index of an action within its definition's spec, read from the action's uid; -1 when
-      /// the uid carries none.
+      /// The index of an action within its definition's spec, read from the action's uid and moved
+      /// by the actions removed since the version it was read at; -1 when the uid carries none or the
+      /// action was removed.
       /// </summary>
-      private static int GetActionIndex(string actionUid)
+      private static int GetActionIndex(string actionUid, ulong alarmVersion)
       {
          int index;
          var value = DistinguishedName.GetRdnValue(actionUid, ACTION_DN_KEY);
          if (value == null || !int.TryParse(value, out index))
          {
             return -1;
+         }
+         List<KeyValuePair<ulong, int>> removals;
+         if (s_removedActions.TryGetValue(DistinguishedName.GetParentDn(actionUid, ALARM_DN_KEY), out removals))
+         {
+            foreach (var removal in removals.FindAll(r => r.Key > alarmVersion))
+            {
+               index = removal.Value < index ? index - 1 : removal.Value == index ? -1 : index;
+            }
          }
          return index;
       }
@@ -470,7 +484,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          _client.ConnectivityService.TryVerifyIsConnected();
 
          var definitionUid = DistinguishedName.GetParentDn(alarmAction.Uid, ALARM_DN_KEY);
-         AssertAlarmIsUpToDate(alarmAction.AlarmVersion, definitionUid, alarmAction);
+         AssertAlarmIsUpToDate(alarmAction.AlarmVersion, alarmAction.Uid, alarmAction);
 
          var alarmView = GetAlarmView(DistinguishedName.GetRdnValue(definitionUid, ALARM_DN_KEY));
          var spec = CreateSpec(alarmView.Info);
@@ -484,10 +498,13 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                                                             ResourceHelper.ResourceService, _client.ConnectionId);
          }
 
+         var index = GetActionIndex(alarmAction.Uid, alarmAction.AlarmVersion);
          specActions.Remove(triggeringAction);
          SetSpecActions(spec, specActions);
 
          ReconfigureAlarm(alarmView, spec, definitionUid);
+         s_removedActions.GetOrAdd(definitionUid, uid => new List<KeyValuePair<ulong, int>>())
+            .Add(new KeyValuePair<ulong, int>(ObjectVersionService.GetVersion(definitionUid), index));
       }
 
       public List<AlarmActionTriggerInterop> GetAlarmActionTrigger(AlarmActionInterop[] alarmAction)
@@ -532,7 +549,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
 
          var definitionUid = DistinguishedName.GetParentDn(alarmAction.Uid, ALARM_DN_KEY);
-         AssertAlarmIsUpToDate(alarmAction.AlarmVersion, definitionUid, alarmAction);
+         AssertAlarmIsUpToDate(alarmAction.AlarmVersion, alarmAction.Uid, alarmAction);
 
          var alarmView = GetAlarmView(DistinguishedName.GetRdnValue(definitionUid, ALARM_DN_KEY));
          var spec = CreateSpec(alarmView.Info);
@@ -554,13 +571,13 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
          var actionUid = DistinguishedName.GetParentDn(alarmActionTrigger.Uid, ACTION_DN_KEY);
          var definitionUid = DistinguishedName.GetParentDn(alarmActionTrigger.Uid, ALARM_DN_KEY);
-         AssertAlarmIsUpToDate(alarmActionTrigger.AlarmVersion, definitionUid, alarmActionTrigger);
+         AssertAlarmIsUpToDate(alarmActionTrigger.AlarmVersion, actionUid, alarmActionTrigger);
 
          var alarmView = GetAlarmView(DistinguishedName.GetRdnValue(definitionUid, ALARM_DN_KEY));
          var spec = CreateSpec(alarmView.Info);
 
          var triggeringActions = GetTriggeringActions(spec);
-         var index = GetActionIndex(actionUid);
+         var index = GetActionIndex(actionUid, alarmActionTrigger.AlarmVersion);
          if (index < 0 || index >= triggeringActions.Count ||
              (alarmActionTrigger.AlarmAction != null && GetActionType(triggeringActions[index]) != alarmActionTrigger.AlarmAction.ActionType))
          {
@@ -720,7 +737,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       private static VimAlarmTriggeringAction FindTriggeringAction(VimAlarmSpec spec, AlarmActionInterop alarmAction)
       {
          var triggeringActions = GetTriggeringActions(spec);
-         var index = GetActionIndex(alarmAction.Uid);
+         var index = GetActionIndex(alarmAction.Uid, alarmAction.AlarmVersion);
          if (index < 0 || index >= triggeringActions.Count)
          {
             return null;
@@ -734,17 +751,12 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       }
 
       /// <summary>
-      /// Refuses a change made through an action or trigger read before the definition last
-      /// changed on this client.
+      /// Refuses a change made through an action, or a trigger of an action, removed on this client
+      /// since it was read.
       /// </summary>
-      private void AssertAlarmIsUpToDate(ulong alarmVersion, string definitionUid, object targetObject)
+      private void AssertAlarmIsUpToDate(ulong alarmVersion, string actionUid, object targetObject)
       {
-         ulong currentVersion;
-         if (!ObjectVersionService.TryGetVersion(definitionUid, out currentVersion))
-         {
-            currentVersion = 0;
-         }
-         if (alarmVersion < currentVersion)
+         if (GetActionIndex(actionUid, alarmVersion) < 0)
          {
             throw ExceptionHelper.CreateClientSideException("Client20_AlarmServiceImpl_AssertAlarmIsUpToDate_AlarmAutOfDate",
                                                             ErrorCategory.InvalidOperation, targetObject, null, typeof(ViError),
