@@ -22,7 +22,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
                run("'Get-VMHostService', 'Get-VMHostNetwork', 'Get-VMHostStartPolicy', 'Get-VMHostModule', 'Get-VMHostPciDevice', 'Get-VMHostRoute', 'Get-VMHostDiagnosticPartition', " +
                   "'Get-VMHostAdvancedConfiguration', 'Get-ScsiLun', 'Get-VMHostHba', 'Get-VMHostDisk', 'Get-VMHostStorage', 'Get-VMHostFirewallException', 'Get-VMHostFirewallDefaultPolicy', " +
                   "'Get-VMHostNtpServer', 'Get-VMHostAuthentication', 'Get-VMHostAvailableTimeZone', 'Get-VMHostSysLogServer', 'Get-VMHostFirmware', 'Get-VMHostPatch', 'Get-VMHostNetworkAdapter' | " +
-                  "% { $c = $_; '{0}={1}' -f $c, @(Get-VMHost | & $c 3> $null).Count }; 'Get-NicTeamingPolicy', 'Get-SecurityPolicy' | % { '{0}={1}' -f $_, @(Get-VirtualSwitch | & $_).Count }; " +
+                  "% { $c = $_; '{0}={1}' -f $c, @(Get-VMHost | & $c 3> $null).Count }; 'Get-NicTeamingPolicy', 'Get-SecurityPolicy' | % { '{0}={1}' -f $_, @(Get-VirtualSwitch -Standard | & $_).Count }; " +
                   "'Get-VMHostDiskPartition={0}' -f @(Get-VMHost | Get-VMHostDisk | Get-VMHostDiskPartition).Count; " +
                   "'Get-View={0}' -f @(Get-VMHost | % { (Get-View $_.ExtensionData.ConfigManager.DatastoreSystem).Datastore }).Count"));
             run("Get-VMHostService -VMHost $h3 | ? Key -eq ntpd | Start-VMHostService -Confirm:$false; Add-VMHostNtpServer -VMHost $h2 -NtpServer time.lab.local; " +
