@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Management.Automation;
 using EvteTo.VimAutomation.Cloud.Commands.Resources;
 using EvteTo.VimAutomation.Cloud.Interop.V1;
@@ -186,8 +187,9 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
          base.EndProcessingErrorHandled();
          // Runs after all records are processed. Any target that is disconnected or no longer
          // referenced is removed from the default list, including targets skipped by ShouldProcess
-         // only when they already meet that condition.
-         List<CIServerInterop> presentServerList = Server == null ? GetDefaultCloudServerList() : new List<CIServer>(Server).ConvertAll<CIServerInterop>(input => (CIServerInterop)input);
+         // only when they already meet that condition. Servers given by name are back to their names
+         // here; those the names found were removed as they were disconnected.
+         List<CIServerInterop> presentServerList = Server == null ? GetDefaultCloudServerList() : Server.OfType<CIServerInterop>().ToList();
 
          foreach (var server in presentServerList)
          {

@@ -6,7 +6,7 @@ namespace EvteTo.VimAutomation.Cloud.Interop.V1
    /// <summary>
    /// A connection to a cloud server.
    /// </summary>
-   public interface CIServerInterop : CIServer, CIObjectCoreInterop
+   public interface CIServerInterop : CIServer, CIObjectCoreInterop, NamedObjectInterop
    {
    }
 }

@@ -39,12 +39,13 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
       }
 
       /// <summary>
-      /// The connections names are looked up on: those of -Server, else every open connection.
+      /// The connections names are looked up on: those of -Server, else (also while -Server still
+      /// holds names, which are looked up first) every open connection.
       /// </summary>
       protected virtual List<VIConnection> GetConnectionListFromDispatchableParameters()
       {
          var fromParameter = _baseCmdlet.ConnectionListFromParameter;
-         if (fromParameter != null)
+         if (fromParameter != null && !fromParameter.OfType<StringWrapper>().Any())
          {
             return fromParameter;
          }
@@ -54,7 +55,8 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
       /// <summary>
       /// Replaces the name wrappers in the cmdlet's object-by-name parameters by the objects
       /// they name. Parameters without a context go first, so a context parameter is resolved
-      /// before the parameters that are looked up in it.
+      /// before the parameters that are looked up in it, and -Server before them all, so the
+      /// others are looked up on its connections.
       /// </summary>
       public virtual void ResolveParameters()
       {
@@ -63,12 +65,12 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
             .Select(p => new { Property = p, Attribute = p.GetCustomAttribute<ObnArgumentTransformationAttribute>(true) })
             .Where(p => p.Attribute != null)
             .OrderBy(p => p.Attribute.ContextPrincipalName == null ? 0 : 1)
+            .ThenBy(p => p.Property.Name == "Server" ? 0 : 1)
             .ToList();
          if (properties.Count == 0)
          {
             return;
          }
-         List<string> connectionIds = null;
          foreach (var item in properties)
          {
             var value = item.Property.GetValue(_baseCmdlet, null);
@@ -77,11 +79,8 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
             {
                continue;
             }
-            if (connectionIds == null)
-            {
-               var connections = GetConnectionListFromDispatchableParameters() ?? new List<VIConnection>();
-               connectionIds = connections.Where(c => c != null).Select(c => c.Id).ToList();
-            }
+            var connections = GetConnectionListFromDispatchableParameters() ?? new List<VIConnection>();
+            var connectionIds = connections.Where(c => c != null).Select(c => c.Id).ToList();
             var resolved = Resolve(item.Property, item.Attribute, values, connectionIds);
             item.Property.SetValue(_baseCmdlet, ToPropertyValue(resolved, item.Property.PropertyType), null);
          }

@@ -66,6 +66,22 @@ namespace EvteTo.VimAutomation.Tests.CiServerJobs
       }
 
       [Fact]
+      public void ServerGivenByNameIsTheConnectionOfThatName()
+      {
+         Run((inventory, run, ps) =>
+         {
+            Assert.Equal(new[] { "db", "web" }, run("Get-CIVApp -Server 127.0.0.1 | Sort-Object Name").Select(v => v.Properties["Name"].Value));
+            Assert.Equal(new[] { "o", "x" }, run("Get-Org -Server '*'").Select(o => o.Properties["Name"].Value));
+            Assert.Empty(ps.Streams.Error);
+            run("Get-Org -Server nope");
+            Assert.Contains("Could not find CIServer with name 'nope'", Error(ps));
+            run("Disconnect-CIServer -Server 127.0.0.1 -Confirm:$false");
+            Assert.Empty(ps.Streams.Error);
+            Assert.Empty((System.Collections.IEnumerable)ps.Runspace.SessionStateProxy.GetVariable("DefaultCIServers"));
+         });
+      }
+
+      [Fact]
       public void PowerCmdletsOfVAppsAndVMsChangeTheirStatus()
       {
          Run((inventory, run, ps) =>

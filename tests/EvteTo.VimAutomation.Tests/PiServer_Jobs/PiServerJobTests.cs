@@ -66,6 +66,16 @@ namespace EvteTo.VimAutomation.Tests.PiServerJobs
             .Select(i => i.Name + "|" + i.Region + "|" + inventory.ServiceGroups.Single(g => g.Id == i.ServiceGroupId).DisplayName);
          Assert.Equal(expected, instances);
          Run("Disconnect-PIServer -Confirm:$false");
+
+         // -Server given by name: the connection of that name.
+         int open = server.Api.OpenSessions;
+         Run($"Connect-PIServer -Server {server.Url} -User {user.Name} -Password {user.Password}");
+         Assert.Equal(datacenters, Run("Get-PIDatacenter -Server 127.0.0.1 | ForEach-Object { $_.Name }").Select(o => o.ToString()));
+         ps.Commands.Clear();
+         ps.AddScript("Get-PIDatacenter -Server nope").Invoke();
+         Assert.Contains("Could not find PIServer with name 'nope'", Assert.Single(ps.Streams.Error).Exception.Message);
+         Run("Disconnect-PIServer -Server * -Confirm:$false");
+         Assert.Equal(open, server.Api.OpenSessions);
       }
    }
 }
