@@ -340,10 +340,11 @@ namespace EvteTo.VimAutomation.Cloud.Views
 
             restClient.RequestInterceptors.Add(new RequestInterceptor(this));
 
-            // The shared converter is registered, so media type updates on it affect this
+            // The stream converter goes first: the XML one claims every type, streams (the uploaded
+            // files) too. The shared converter is registered, so media type updates on it affect this
             // template.
-            restClient.MessageConverters.Add(XmlSerializableHttpMessageConverter);
             restClient.MessageConverters.Add(new ContentStreamHttpMessageConverter());
+            restClient.MessageConverters.Add(XmlSerializableHttpMessageConverter);
 
             return restClient;
         }

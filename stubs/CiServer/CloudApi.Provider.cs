@@ -125,18 +125,6 @@ namespace CiServer
                   new XElement(Extension + "IsEnabled", "true"), new XElement(Extension + "IsConnected", "true"),
                   new XElement(Extension + "Uuid", vimServer.Uuid), new XElement(Extension + "Url", vimServer.Url ?? "")));
             }
-            if (segments.Length == 3 && segments[0] == "admin" && segments[1] == "role" && request.Method == "GET")
-            {
-               RoleEntry role = _inventory.Roles.FirstOrDefault(r => SameName(r.Id, segments[2]));
-               return role == null ? NotFound(request) : Ok(RoleMedia, RoleElement(role, api));
-            }
-            if (segments.Length == 3 && segments[0] == "admin" && segments[1] == "right" && request.Method == "GET"
-                && int.TryParse(segments[2], out int right) && right >= 0 && right < Rights.Count)
-            {
-               return Ok(RightMedia, new XElement(VCloud + "Right", new XAttribute("name", Rights[right]),
-                  new XAttribute("id", "urn:vcloud:right:" + right), new XAttribute("type", RightMedia), new XAttribute("href", api + path),
-                  new XElement(VCloud + "Description", Rights[right]), new XElement(VCloud + "Category", Rights[right].Split(':')[0])));
-            }
             if (segments.Length == 3 && segments[0] == "admin" && segments[1] == "user" && request.Method == "GET")
             {
                UserEntry seen = _inventory.FindUserById(segments[2]);
@@ -147,14 +135,6 @@ namespace CiServer
                   element.Add(new XElement(VCloud + "Role", new XAttribute("type", RoleMedia), new XAttribute("name", role.Name),
                      new XAttribute("href", api + "admin/role/" + role.Id)));
                   return Ok(UserMedia, element);
-               }
-            }
-            if (segments.Length == 2 && segments[0] == "network" && request.Method == "GET")
-            {
-               OrgVdcNetworkEntry network = _inventory.OrgVdcNetworks.FirstOrDefault(n => SameName(n.Id, segments[1]));
-               if (network != null)
-               {
-                  return Ok(OrgVdcNetworkMedia, OrgVdcNetworkElement(network, api));
                }
             }
             if (segments.Length >= 3 && segments[0] == "admin" && segments[1] == "vdc")
@@ -824,24 +804,15 @@ namespace CiServer
       /// <summary>The query types of the provider side; false for any other type.</summary>
       private bool ProviderRecords(string type, UserEntry user, string api, bool ids, out string recordType, out List<Dictionary<string, string>> records)
       {
-         recordType = null;
-         records = null;
-         if (!IsSystemAdmin(user))
+         if (MoreRecords(type, user, api, ids, out recordType, out records) || !IsSystemAdmin(user))
          {
-            return false;
+            return records != null;
          }
          switch (type)
          {
             case "adminOrgVdc":
                recordType = "QueryResultAdminVdcRecordType";
                records = _inventory.Vdcs.Select(d => AdminVdcRecord(d, api, ids)).ToList();
-               return true;
-            case "role":
-               recordType = "QueryResultRoleRecordType";
-               records = _inventory.Roles.Select(r => new Dictionary<string, string>
-               {
-                  { "name", r.Name }, { "isReadOnly", r.ReadOnly ? "true" : "false" }, { "href", api + "admin/role/" + r.Id },
-               }).ToList();
                return true;
             case "datastore":
                recordType = "QueryResultDatastoreRecordType";
@@ -871,6 +842,7 @@ namespace CiServer
             case "adminCatalog":
                recordType = "QueryResultAdminCatalogRecordType";
                records = _inventory.Catalogs.Select(c => CatalogRecord(c, api, ids)).ToList();
+               records.ForEach(r => r["org"] = api + "org/" + _inventory.FindOrg(r["orgName"])?.Id);
                return true;
             case "adminVAppTemplate":
                recordType = "QueryResultAdminVAppTemplateRecordType";
@@ -881,15 +853,12 @@ namespace CiServer
                records = _inventory.NetworkPools.Select(n => new Dictionary<string, string>
                {
                   { "name", n.Name }, { "networkPoolType", "1" }, { "isBusy", "false" }, { "href", api + "admin/extension/networkPool/" + n.Id },
+                  { "id", "urn:vcloud:networkpool:" + n.Id },
                }).ToList();
                return true;
             case "adminOrgNetwork":
                recordType = "QueryResultAdminOrgNetworkRecordType";
                records = _inventory.OrgNetworks.Select(n => AdminOrgNetworkRecord(n, api, ids)).ToList();
-               return true;
-            case "orgVdcNetwork":
-               recordType = "QueryResultOrgVdcNetworkRecordType";
-               records = _inventory.OrgVdcNetworks.Select(n => OrgVdcNetworkRecord(n, api)).ToList();
                return true;
             case "adminUser":
                recordType = "QueryResultAdminUserRecordType";

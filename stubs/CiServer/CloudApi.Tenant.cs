@@ -45,6 +45,14 @@ namespace CiServer
          {
             return CaptureVApp(request, user, segments[1], api);
          }
+         if (request.Method == "POST" && segments.Length == 4 && segments[0] == "vdc" && segments[2] == "action" && segments[3] == "uploadVAppTemplate")
+         {
+            return UploadTemplate(request, user, segments[1], api);
+         }
+         if (segments.Length == 3 && segments[0] == "transfer")
+         {
+            return TransferFile(request, segments[1], segments[2]);
+         }
          if (request.Method == "POST" && segments.Length == 3 && segments[0] == "catalog" && segments[2] == "catalogItems")
          {
             return AddCatalogItem(request, user, segments[1], api);
@@ -53,6 +61,11 @@ namespace CiServer
              && (request.Method == "PUT" || request.Method == "DELETE"))
          {
             return ChangeTemplate(request, user, segments[1].Substring("vappTemplate-".Length), api);
+         }
+         if (segments.Length == 3 && segments[0] == "vAppTemplate" && segments[1].StartsWith("vappTemplate-", StringComparison.Ordinal)
+             && segments[2] == "leaseSettingsSection")
+         {
+            return TemplateLeaseCall(request, user, segments[1].Substring("vappTemplate-".Length), api);
          }
          if (request.Method == "DELETE" && segments.Length == 2 && segments[0] == "catalogItem")
          {
@@ -81,7 +94,7 @@ namespace CiServer
          {
             return life;
          }
-         ApiResponse network = NetworkCall(request, user, segments, api);
+         ApiResponse network = NetworkCall(request, user, segments, api) ?? RoleCall(request, segments, api);
          if (network != null)
          {
             return network;
@@ -113,6 +126,8 @@ namespace CiServer
       /// <summary>The sections a vApp carries: its networks, leases and start rules.</summary>
       private IEnumerable<XElement> TenantSections(VAppEntry vApp, string api)
       {
+         yield return new XElement(Ovf + "NetworkSection", new XElement(Ovf + "Info", "The logical networks"),
+            vApp.Networks.Select(n => new XElement(Ovf + "Network", new XAttribute(Ovf + "name", n.Name), new XElement(Ovf + "Description", n.Description ?? ""))));
          yield return NetworkConfigSection(vApp, api);
          yield return LeaseSettingsSection(vApp, api);
          yield return StartupSection(vApp, api);
@@ -235,6 +250,10 @@ namespace CiServer
                return Error(400, "BAD_REQUEST", "The source " + source + " is not a vApp template.");
             }
             vApp.Vms.AddRange(item.Vms.Select(CopyVm));
+            // The organization networks the VMs' NICs name become the vApp's networks, bridged on them.
+            vApp.Networks.AddRange(_inventory.OrgNetworks.Where(o => SameName(o.Org, vdc.Org) && vApp.Vms.Any(m => m.Nics.Any(n => SameName(n.Network, o.Name))))
+               .Select(o => new VAppNetworkEntry { Id = Guid.NewGuid().ToString(), Name = o.Name, FenceMode = "bridged", ParentNetwork = o.Name,
+                  IsInherited = true, Gateway = o.Gateway, Netmask = o.Netmask, Dns1 = o.Dns1, Dns2 = o.Dns2, DnsSuffix = o.DnsSuffix }));
          }
          lock (_inventory)
          {

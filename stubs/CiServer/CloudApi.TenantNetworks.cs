@@ -1,5 +1,5 @@
 // Stands in for the cloud (CI) server's vApp networks and the VMs' network connections: the query service's
-// vAppNetwork records, the networks and their entities, a vApp's networkConfigSection and a VM's
+// vAppNetwork records, the networks (and the organization VDC networks) and their entities, a vApp's networkConfigSection and a VM's
 // networkConnectionSection, read and replaced.
 using System;
 using System.Collections.Generic;
@@ -26,6 +26,14 @@ namespace CiServer
          {
             string id = segments[1].Substring(segments[1].LastIndexOf(':') + 1);
             var (owner, network) = FindVAppNetwork(id);
+            OrgVdcNetworkEntry vdcNetwork = _inventory.OrgVdcNetworks.FirstOrDefault(n => SameName(n.Id, id));
+            if (vdcNetwork != null && (segments[0] == "network" || segments[1].StartsWith("urn:vcloud:network:", StringComparison.OrdinalIgnoreCase)))
+            {
+               return !InOrg(user, vdcNetwork.Org) ? NotFound(request) : segments[0] == "network" ? Ok(OrgVdcNetworkMedia, OrgVdcNetworkElement(vdcNetwork, api))
+                  : Ok(EntityMedia, new XElement(VCloud + "Entity", new XAttribute("name", vdcNetwork.Name), new XAttribute("id", segments[1]),
+                     new XAttribute("type", EntityMedia), new XAttribute("href", api + "entity/" + segments[1]),
+                     Link("alternate", OrgVdcNetworkMedia, api + "network/" + vdcNetwork.Id)));
+            }
             if (network == null || (segments[0] == "entity" && !segments[1].StartsWith("urn:vcloud:network:", StringComparison.OrdinalIgnoreCase)))
             {
                return null;

@@ -1,6 +1,6 @@
 // Stands in for the cloud (CI) server's vApp templates as an organization user works with them: captured from
 // vApps into a catalog, renamed, removed with their catalog items, and their VMs (listed by the query service,
-// added to vApps by recomposing them).
+// added to vApps by recomposing them), their storage leases, and templates uploaded from an OVF package.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -105,6 +105,119 @@ namespace CiServer
             item.Description = (string)Child(body, "Description") ?? item.Description;
          }
          return Accepted(NewTask(user, "vdcUpdateTemplate", "Updated template " + item.Name, item.Name, href, TemplateMedia), api);
+      }
+
+      /// <summary>Templates waiting for their files, by template id: each file's name, size (once known) and bytes received.</summary>
+      private readonly Dictionary<string, List<(string Name, long Size, long Received)>> _uploads = new Dictionary<string, List<(string, long, long)>>(StringComparer.OrdinalIgnoreCase);
+
+      /// <summary>POST vdc/&lt;id&gt;/action/uploadVAppTemplate: an empty template waiting for its descriptor, to be put in a catalog.</summary>
+      private ApiResponse UploadTemplate(ApiRequest request, UserEntry user, string vdcId, string api)
+      {
+         VdcEntry vdc = _inventory.FindVdc(vdcId);
+         XElement body = ParseBody(request);
+         if (vdc == null || !InOrg(user, vdc.Org))
+         {
+            return NotFound(request);
+         }
+         var item = new CatalogItemEntry { Id = Guid.NewGuid().ToString(), TemplateId = Guid.NewGuid().ToString(), Vdc = vdc.Name,
+            Name = (string)body?.Attribute("name") ?? "", Description = (string)Child(body, "Description") };
+         lock (_captured)
+         {
+            _captured[item.TemplateId] = (item, vdc);
+            _uploads[item.TemplateId] = new List<(string, long, long)> { ("descriptor.ovf", 0, 0) };
+         }
+         var element = new XElement(VCloud + "VAppTemplate", new XAttribute("name", item.Name),
+            new XAttribute("id", "urn:vcloud:vapptemplate:" + item.TemplateId), new XAttribute("type", TemplateMedia),
+            new XAttribute("href", api + "vAppTemplate/vappTemplate-" + item.TemplateId), Link("up", VdcMedia, api + "vdc/" + vdc.Id, vdc.Name),
+            new XElement(VCloud + "Description", item.Description ?? ""));
+         AddUploadState(element, item, api);
+         return new ApiResponse(201, TemplateMedia, element.ToString(SaveOptions.DisableFormatting));
+      }
+
+      /// <summary>A template waiting for files is unresolved (0), with the files and their upload links; else resolved (8).</summary>
+      private void AddUploadState(XElement template, CatalogItemEntry item, string api)
+      {
+         List<(string Name, long Size, long Received)> files;
+         lock (_captured)
+         {
+            _uploads.TryGetValue(item.TemplateId, out files);
+            files = files?.ToList();
+         }
+         template.SetAttributeValue("status", files == null ? "8" : "0");
+         template.SetAttributeValue("ovfDescriptorUploaded", files == null || files[0].Received > 0 ? "true" : "false");
+         if (files != null)
+         {
+            template.Element(VCloud + "Description").AddAfterSelf(new XElement(VCloud + "Files", files.Select(f => new XElement(VCloud + "File",
+               new XAttribute("name", f.Name), f.Size > 0 ? new XAttribute("size", f.Size) : null, new XAttribute("bytesTransferred", f.Received),
+               Link("upload:default", "application/octet-stream", api + "transfer/" + item.TemplateId + "/" + f.Name)))));
+         }
+      }
+
+      /// <summary>
+      /// PUT transfer/&lt;template id&gt;/&lt;file&gt;: a file of a template waiting for its files. The descriptor's
+      /// References name the files still to come and its virtual systems become the template's VMs; the template is
+      /// resolved once every file is in.
+      /// </summary>
+      private ApiResponse TransferFile(ApiRequest request, string templateId, string name)
+      {
+         long size = System.Text.Encoding.UTF8.GetByteCount(request.Body ?? "");
+         lock (_captured)
+         {
+            if (request.Method != "PUT" || !_uploads.TryGetValue(templateId, out List<(string Name, long Size, long Received)> files)
+                || !files.Any(f => f.Name == name))
+            {
+               return NotFound(request);
+            }
+            CatalogItemEntry item = _captured.TryGetValue(templateId, out var captured) ? captured.Item : _inventory.FindTemplate(templateId).Item;
+            if (name == "descriptor.ovf")
+            {
+               XElement envelope = ParseBody(request);
+               if (envelope == null)
+               {
+                  return Error(400, "BAD_REQUEST", "The OVF descriptor of " + item?.Name + " is not valid XML.");
+               }
+               files.AddRange(envelope.Descendants(Ovf + "File").Select(f => ((string)f.Attribute(Ovf + "href"), (long?)f.Attribute(Ovf + "size") ?? 1, 0L)));
+               item?.Vms.AddRange(envelope.Descendants(Ovf + "VirtualSystem").Select(v => new VmEntry { Id = Guid.NewGuid().ToString(),
+                  Name = (string)Child(v, "Name") ?? (string)v.Attribute(Ovf + "id"), Status = 8 }));
+            }
+            int index = files.FindIndex(f => f.Name == name);
+            files[index] = (name, files[index].Size > 0 ? files[index].Size : size, size);
+            if (files.All(f => f.Received > 0 && f.Received >= f.Size))
+            {
+               _uploads.Remove(templateId);
+            }
+         }
+         return new ApiResponse(200, null, null);
+      }
+
+      private static XElement TemplateLeaseSection(CatalogItemEntry item, string api)
+      {
+         return new XElement(VCloud + "LeaseSettingsSection",
+            new XAttribute(XNamespace.Xmlns + "ovf", Ovf), new XAttribute(Ovf + "required", "false"),
+            new XAttribute("type", LeaseMedia), new XAttribute("href", api + "vAppTemplate/vappTemplate-" + item.TemplateId + "/leaseSettingsSection/"),
+            new XElement(Ovf + "Info", "Lease settings section"),
+            new XElement(VCloud + "StorageLeaseInSeconds", item.StorageLeaseSeconds));
+      }
+
+      /// <summary>GET and PUT vAppTemplate/vappTemplate-&lt;id&gt;/leaseSettingsSection: the template's storage lease.</summary>
+      private ApiResponse TemplateLeaseCall(ApiRequest request, UserEntry user, string templateId, string api)
+      {
+         var (catalog, item) = _inventory.FindTemplate(templateId);
+         if (item == null || !CanSee(user, catalog))
+         {
+            return NotFound(request);
+         }
+         if (request.Method == "PUT" && InOrg(user, catalog.Org))
+         {
+            lock (_inventory)
+            {
+               item.StorageLeaseSeconds = (int?)Child(ParseBody(request), "StorageLeaseInSeconds") ?? item.StorageLeaseSeconds;
+            }
+            return Accepted(NewTask(user, "vdcUpdateTemplate", "Updated the lease of template " + item.Name, item.Name,
+               api + "vAppTemplate/vappTemplate-" + item.TemplateId, TemplateMedia), api);
+         }
+         return request.Method == "GET" ? Ok(LeaseMedia, TemplateLeaseSection(item, api))
+            : Error(405, "METHOD_NOT_ALLOWED", "The operation " + request.Method + " is not supported on " + request.Path + ".");
       }
 
       /// <summary>The template VM of that id with the catalog item (template) holding it, or nulls.</summary>

@@ -516,7 +516,8 @@ namespace CiServer
          }
          element.Add(Link("up", CatalogItemMedia, api + "catalogItem/" + item.Id, item.Name));
          element.Add(Link("catalogItem", CatalogItemMedia, api + "catalogItem/" + item.Id, item.Name));
-         element.Add(new XElement(VCloud + "Description", item.Description ?? ""));
+         element.Add(new XElement(VCloud + "Description", item.Description ?? ""), TemplateLeaseSection(item, api));
+         AddUploadState(element, item, api);
          UserEntry owner = _inventory.FindUserByName(catalog.Owner, catalog.Org);
          if (owner != null)
          {

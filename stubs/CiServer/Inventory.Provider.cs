@@ -16,6 +16,8 @@ namespace CiServer
       public List<RoleEntry> Roles { get; set; } = new List<RoleEntry>();
       public List<OrgVdcNetworkEntry> OrgVdcNetworks { get; set; } = new List<OrgVdcNetworkEntry>();
       public List<NetworkPoolEntry> NetworkPools { get; set; } = new List<NetworkPoolEntry>();
+      /// <summary>The networks outside the cloud that organization networks connect to directly.</summary>
+      public List<OrgVdcNetworkEntry> ExternalNetworks { get; set; } = new List<OrgVdcNetworkEntry>();
       /// <summary>The VI servers the cloud draws on (their datastores are added to provider VDCs).</summary>
       public List<VimServerEntry> VimServers { get; set; } = new List<VimServerEntry>();
       /// <summary>The API versions the server lists; when none are given, 1.5 and 5.1 (the client then speaks 5.1).</summary>

@@ -186,6 +186,8 @@ namespace CiServer
       /// <summary>The name of the VDC (of the catalog's organization) storing the template.</summary>
       public string Vdc { get; set; }
       public long StorageKB { get; set; }
+      /// <summary>How long the template may be stored, in seconds; 0 is for ever.</summary>
+      public int StorageLeaseSeconds { get; set; }
       /// <summary>The template's VMs (a vApp instantiated from it gets copies).</summary>
       public List<VmEntry> Vms { get; set; } = new List<VmEntry>();
    }

@@ -183,6 +183,25 @@ namespace EvteTo.VimAutomation.Tests.CiServerJobs
       }
 
       [Fact]
+      public void AccessControlRulesOfAllOrganizationsAsTheSystemAdministrator()
+      {
+         WithAdmin((inventory, run, fail) =>
+         {
+            Func<string, string[]> rules = script => run(script + " | ForEach-Object { '{0} {1} {2}' -f $_.Entity.Name, $_.User.Name, $_.AccessLevel }")
+               .Select(r => r.ToString()).ToArray();
+            Assert.Equal(new[] { "base v Read" }, rules("Get-CIAccessControlRule"));
+            Assert.Equal(new[] { "base v Read" }, rules("Get-CIAccessControlRule -Entity base"));
+            run("New-CIAccessControlRule -Entity (Get-CIVApp web) -User (Get-CIUser v) -AccessLevel ReadWrite -Confirm:$false");
+            Assert.Equal(new[] { "base v Read", "web v ReadWrite" }, rules("Get-CIAccessControlRule -User v"));
+            run("Get-CIVApp web | Get-CIAccessControlRule | Set-CIAccessControlRule -AccessLevel FullControl -Confirm:$false");
+            Assert.Equal(new[] { "web v FullControl" }, rules("Get-CIVApp | Get-CIAccessControlRule"));
+            run("Get-CIVApp web | Get-CIAccessControlRule | Remove-CIAccessControlRule -Confirm:$false");
+            Assert.Empty(inventory.VApps.Single(v => v.Name == "web").AccessSettings);
+            Assert.Contains("'nope'", fail("Get-CIAccessControlRule -User nope").Exception.Message);
+         });
+      }
+
+      [Fact]
       public void AddCIDatastoreAddsADatastoreOfTheViServerToAProviderVdc()
       {
          WithAdmin((inventory, run, fail) =>

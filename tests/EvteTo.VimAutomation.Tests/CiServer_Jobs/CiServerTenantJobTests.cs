@@ -82,6 +82,61 @@ namespace EvteTo.VimAutomation.Tests.CiServerJobs
       }
 
       [Fact]
+      public void RolesAndOrgVdcNetworksAreReadByAnOrganizationUser()
+      {
+         Run((inventory, run, ps) =>
+         {
+            Assert.Equal(inventory.Roles.Select(r => r.Name).OrderBy(n => n), run("Get-CIRole").Select(r => r.Properties["Name"].Value));
+            Assert.Equal(2, run("(Get-CIRole 'vApp User').Rights.Count").Single().BaseObject);
+            Assert.Equal("ovdc", run("(Get-OrgVdcNetwork ovdc-net).OrgVdc.Name").Single().ToString());
+            Assert.Empty(ps.Streams.Error);
+            run("Get-CIRole nope");
+            Assert.Contains("Could not find CIRole with Name 'nope'", Error(ps));
+         });
+      }
+
+      [Fact]
+      public void VAppsAndTheirNetworksAreFoundByTheOrgNetworkTheyConnectTo()
+      {
+         Run((inventory, run, ps) =>
+         {
+            Assert.Equal(new[] { "onet db", "onet web" }, run("Get-CIVAppNetwork -ParentOrgVdcNetwork (Get-OrgNetwork onet) | ForEach-Object { '{0} {1}' -f $_.Name, $_.VApp.Name } | Sort-Object")
+               .Select(n => n.ToString()));
+            Assert.Equal(new[] { "db", "web" }, run("Get-CIVApp -OrgVdcNetwork (Get-OrgNetwork onet) | Sort-Object Name").Select(v => v.Properties["Name"].Value));
+            // A vApp from a template gets the network its VMs connect to, so a routed network is added beside it.
+            run("New-CIVApp -Name small -VAppTemplate linux-small; New-CIVAppNetwork -VApp small -ParentOrgVdcNetwork (Get-OrgNetwork onet) -Routed -Name routed " +
+               "-Gateway 192.168.9.1 -Netmask 255.255.255.0 -Confirm:$false");
+            Assert.Empty(ps.Streams.Error);
+            Assert.Equal(new[] { "onet", "routed" }, inventory.VApps.Single(v => v.Name == "small").Networks.Select(n => n.Name));
+            run("Get-CIVApp -OrgVdcNetwork nope");
+            Assert.Contains("'nope'", Error(ps));
+         });
+      }
+
+      [Fact]
+      public void TemplatesAreImportedFromOvfPackagesAndTheirStorageLeaseSet()
+      {
+         Run((inventory, run, ps) =>
+         {
+            string folder = Directory.CreateTempSubdirectory().FullName;
+            File.WriteAllText(Path.Combine(folder, "app.ovf"), "<Envelope xmlns='http://schemas.dmtf.org/ovf/envelope/1' xmlns:ovf='http://schemas.dmtf.org/ovf/envelope/1'>" +
+               "<References><File ovf:href='app.vmdk' ovf:size='4'/></References><VirtualSystemCollection><VirtualSystem ovf:id='app-1'/>" +
+               "<VirtualSystem ovf:id='app-2'/></VirtualSystemCollection></Envelope>");
+            File.WriteAllText(Path.Combine(folder, "app.vmdk"), "disk");
+            run($"Import-CIVAppTemplate -SourcePath {folder}/app.ovf -OrgVdc ovdc -Catalog base; Import-CIVAppTemplate -SourcePath {folder}/app.ovf -Name app2 -OrgVdc ovdc -Catalog base");
+            Assert.Empty(ps.Streams.Error);
+            Assert.Equal(new[] { "app-1", "app-2" }, run("Get-CIVAppTemplate app2 | Get-CIVMTemplate").Select(m => m.Properties["Name"].Value));
+
+            var leases = run("Get-CIVAppTemplate linux-small,app | Set-CIVAppTemplate -StorageLease (New-TimeSpan -Days 30) | ForEach-Object { $_.StorageLease.Days }");
+            Assert.Equal(new object[] { 30, 30 }, leases.Select(l => l.BaseObject));
+            Assert.Equal(30 * 86400, inventory.Catalogs[0].Items.Single(i => i.Name == "app").StorageLeaseSeconds);
+            run($"Import-CIVAppTemplate -SourcePath {folder}/app.ovf -OrgVdc ovdc -Catalog base");
+            Assert.Contains("A vApp template named 'app' already exists in the catalog 'base'", Error(ps));
+            Directory.Delete(folder, true);
+         });
+      }
+
+      [Fact]
       public void PowerCmdletsOfVAppsAndVMsChangeTheirStatus()
       {
          Run((inventory, run, ps) =>
