@@ -2,8 +2,8 @@
 // the System organization) sees it: the admin root (/api/admin), the extension root (/api/admin/extension),
 // admin organizations (create, edit, enable, disable, delete) and their networks (create on network pools,
 // edit, delete), admin VDCs on provider VDCs (create, edit, delete), provider VDCs (adding datastores of the VI servers),
-// datastores, roles, admin users, organization VDC networks and VI servers (importing their VMs as vApps and
-// vApp templates), with their query records; the changes are made at once and answered with finished tasks.
+// datastores, roles, admin users, organization VDC networks and VI servers (importing their VMs as vApps, into
+// vApps and as vApp templates), with their query records; the changes are made at once and answered with finished tasks.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -115,6 +115,10 @@ namespace CiServer
                {
                   return ImportTemplate(request, api);
                }
+               if (vimServer != null && segments[4] == "importVmIntoExistingVApp")
+               {
+                  return ImportVmIntoVApp(request, user, api);
+               }
             }
             if (segments.Length == 4 && path.StartsWith("admin/extension/vimServer/", StringComparison.Ordinal) && request.Method == "GET")
             {
@@ -151,6 +155,16 @@ namespace CiServer
             {
                OrgNetworkEntry network = _inventory.FindOrgNetwork(segments[2]);
                return network == null ? NotFound(request) : AdminOrgNetworkCall(request, user, network, api);
+            }
+            if (segments.Length == 4 && path.StartsWith("admin/extension/datastore/", StringComparison.Ordinal) && request.Method == "GET")
+            {
+               DatastoreEntry datastore = _inventory.Datastores.FirstOrDefault(d => d.Added && SameName(d.Id, segments[3]));
+               return datastore == null ? NotFound(request) : Ok(DatastoreMedia, new XElement(Extension + "Datastore",
+                  new XAttribute("name", datastore.Name), new XAttribute("id", "urn:vcloud:datastore:" + datastore.Id),
+                  new XAttribute("type", DatastoreMedia), new XAttribute("href", api + path),
+                  new XElement(Extension + "Enabled", datastore.Enabled ? "true" : "false"), new XElement(Extension + "DatastoreFsType", datastore.Type ?? ""),
+                  new XElement(Extension + "TotalCapacityMb", datastore.CapacityMB), new XElement(Extension + "UsedCapacityMb", datastore.UsedMB),
+                  new XElement(Extension + "ProvisionedSpaceMb", datastore.UsedMB), new XElement(Extension + "RequestedStorageMb", 0)));
             }
             if (segments.Length == 4 && path.StartsWith("admin/extension/networkPool/", StringComparison.Ordinal) && request.Method == "GET")
             {
@@ -227,6 +241,13 @@ namespace CiServer
                else if (orgNetwork != null)
                {
                   (name, media, href) = (orgNetwork.Name, AdminNetworkMedia, api + "admin/network/" + orgNetwork.Id);
+               }
+               break;
+            case "datastore":
+               DatastoreEntry datastore = _inventory.Datastores.FirstOrDefault(d => d.Added && SameName(d.Id, parts[3]));
+               if (datastore != null)
+               {
+                  (name, media, href) = (datastore.Name, DatastoreMedia, api + "admin/extension/datastore/" + datastore.Id);
                }
                break;
             case "networkpool":
@@ -398,7 +419,7 @@ namespace CiServer
       }
 
       /// <summary>Takes the name, description, allocation model, capacities, quotas and enabled state an AdminVdc body gives.</summary>
-      private static void UpdateVdc(VdcEntry vdc, XElement body)
+      private void UpdateVdc(VdcEntry vdc, XElement body)
       {
          vdc.Name = (string)body.Attribute("name") ?? vdc.Name;
          vdc.Description = (string)body.Element(VCloud + "Description") ?? vdc.Description;
@@ -410,6 +431,13 @@ namespace CiServer
          TakeCapacity(vdc.Storage, body.Element(VCloud + "StorageCapacity"));
          TakeCapacity(vdc.Cpu, body.Element(VCloud + "ComputeCapacity")?.Element(VCloud + "Cpu"));
          TakeCapacity(vdc.Memory, body.Element(VCloud + "ComputeCapacity")?.Element(VCloud + "Memory"));
+         vdc.GuaranteedMemory = (double?)body.Element(VCloud + "ResourceGuaranteedMemory") ?? vdc.GuaranteedMemory;
+         vdc.GuaranteedCpu = (double?)body.Element(VCloud + "ResourceGuaranteedCpu") ?? vdc.GuaranteedCpu;
+         vdc.VCpuMhz = (long?)body.Element(VCloud + "VCpuInMhz") ?? vdc.VCpuMhz;
+         vdc.ThinProvision = (bool?)body.Element(VCloud + "IsThinProvision") ?? vdc.ThinProvision;
+         vdc.FastProvisioning = (bool?)body.Element(VCloud + "UsesFastProvisioning") ?? vdc.FastProvisioning;
+         string pool = (string)body.Element(VCloud + "NetworkPoolReference")?.Attribute("href");
+         vdc.NetworkPool = pool == null ? vdc.NetworkPool : _inventory.NetworkPools.FirstOrDefault(n => pool.EndsWith("/" + n.Id, StringComparison.OrdinalIgnoreCase))?.Name;
       }
 
       private static void TakeCapacity(CapacityEntry capacity, XElement element)
@@ -427,14 +455,21 @@ namespace CiServer
          element.Name = VCloud + "AdminVdc";
          element.SetAttributeValue("type", AdminVdcMedia);
          element.SetAttributeValue("href", api + "admin/vdc/" + vdc.Id);
-         element.Add(new XElement(VCloud + "ResourceGuaranteedMemory", 1), new XElement(VCloud + "ResourceGuaranteedCpu", 0),
-            new XElement(VCloud + "IsThinProvision", "false"), new XElement(VCloud + "UsesFastProvisioning", "false"));
+         element.Add(new XElement(VCloud + "ResourceGuaranteedMemory", vdc.GuaranteedMemory), new XElement(VCloud + "ResourceGuaranteedCpu", vdc.GuaranteedCpu),
+            new XElement(VCloud + "VCpuInMhz", vdc.VCpuMhz), new XElement(VCloud + "IsThinProvision", vdc.ThinProvision));
+         NetworkPoolEntry pool = _inventory.NetworkPools.FirstOrDefault(n => SameName(n.Name, vdc.NetworkPool));
+         if (pool != null)
+         {
+            element.Add(new XElement(VCloud + "NetworkPoolReference", new XAttribute("type", NetworkPoolMedia), new XAttribute("name", pool.Name),
+               new XAttribute("href", api + "admin/extension/networkPool/" + pool.Id)));
+         }
          ProviderVdcEntry providerVdc = _inventory.FindProviderVdc(vdc.ProviderVdc);
          if (providerVdc != null)
          {
             element.Add(new XElement(VCloud + "ProviderVdcReference", new XAttribute("type", ProviderVdcMedia), new XAttribute("name", providerVdc.Name),
                new XAttribute("href", api + "admin/providervdc/" + providerVdc.Id)));
          }
+         element.Add(new XElement(VCloud + "UsesFastProvisioning", vdc.FastProvisioning));
          return element;
       }
 
@@ -582,6 +617,28 @@ namespace CiServer
          };
          _inventory.VApps.Add(vApp);
          return new ApiResponse(201, VAppMedia, VAppElement(vApp, api).ToString(SaveOptions.DisableFormatting));
+      }
+
+      /// <summary>
+      /// POST /api/admin/extension/vimServer/&lt;id&gt;/importVmIntoExistingVApp (ImportVmIntoExistingVAppParams: the VM's
+      /// managed object id and name, and the vApp): the VM is added to the vApp, answered with the task.
+      /// </summary>
+      private ApiResponse ImportVmIntoVApp(ApiRequest request, UserEntry user, string api)
+      {
+         XElement body = ParseBody(request);
+         string href = (string)Child(body, "VApp")?.Attribute("href") ?? "";
+         VAppEntry vApp = _inventory.FindVApp(href.Substring(href.LastIndexOf("vapp-", StringComparison.Ordinal) + 5));
+         string name = (string)Child(body, "VmName");
+         if (vApp == null || string.IsNullOrEmpty(name) || Child(body, "VmMoRef") == null)
+         {
+            return Error(400, "BAD_REQUEST", "The import needs a VM, its name and a vApp.");
+         }
+         if (vApp.Vms.Any(m => SameName(m.Name, name)))
+         {
+            return Error(400, "DUPLICATE_NAME", "The vApp " + vApp.Name + " already has a VM named " + name + ".");
+         }
+         vApp.Vms.Add(new VmEntry { Id = Guid.NewGuid().ToString(), Name = name });
+         return Done("vdcRecomposeVapp", "Imported VM " + name + " into vApp " + vApp.Name, vApp.Name, api + "vApp/vapp-" + vApp.Id, VAppMedia, user, api);
       }
 
       /// <summary>
@@ -838,6 +895,7 @@ namespace CiServer
             case "adminVM":
                recordType = "QueryResultAdminVMRecordType";
                records = _inventory.VApps.SelectMany(v => v.Vms.Select(m => VmRecord(v, m, api, ids))).ToList();
+               records.AddRange(TemplateVmRecords(user, api, ids));
                return true;
             case "adminCatalog":
                recordType = "QueryResultAdminCatalogRecordType";

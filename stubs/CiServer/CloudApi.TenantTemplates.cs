@@ -264,6 +264,7 @@ namespace CiServer
                      { "isPublished", catalog.Published ? "true" : "false" },
                      { "hardwareVersion", vm.HardwareVersion.ToString(System.Globalization.CultureInfo.InvariantCulture) },
                      { "href", api + "vAppTemplate/vm-" + vm.Id },
+                     { "org", api + "org/" + _inventory.FindOrg(catalog.Org)?.Id },
                   };
                   if (vdc != null)
                   {

@@ -1119,6 +1119,7 @@ namespace CiServer
             { "hardwareVersion", vm.HardwareVersion.ToString(CultureInfo.InvariantCulture) },
             { "isInMaintenanceMode", "false" },
             { "href", api + "vApp/vm-" + vm.Id },
+            { "org", api + "org/" + _inventory.FindOrg(vApp.Org)?.Id },
          };
          VdcEntry vdc = _inventory.Vdcs.FirstOrDefault(d => SameName(d.Name, vApp.Vdc) && SameName(d.Org, vApp.Org));
          if (vdc != null)

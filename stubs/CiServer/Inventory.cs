@@ -125,6 +125,14 @@ namespace CiServer
       public int NicQuota { get; set; }
       /// <summary>The name of the provider VDC it draws on.</summary>
       public string ProviderVdc { get; set; }
+      /// <summary>The share of the allocated memory and CPU guaranteed (0 to 1), a virtual CPU's speed in MHz, thin and fast
+      /// provisioning, and the name of the network pool its networks draw on.</summary>
+      public double GuaranteedMemory { get; set; } = 1;
+      public double GuaranteedCpu { get; set; }
+      public long VCpuMhz { get; set; } = 1000;
+      public bool ThinProvision { get; set; }
+      public bool FastProvisioning { get; set; }
+      public string NetworkPool { get; set; }
    }
 
    public sealed class CapacityEntry

@@ -140,6 +140,11 @@ namespace EvteTo.VimAutomation.Tests.CiServerJobs
 
             run("Get-OrgVdc ovdc, dev | Set-OrgVdc -Description changed -VMMaxCount 20 -Confirm:$false");
             Assert.All(run("Get-OrgVdc ovdc, dev"), d => Assert.Equal(20, d.Properties["VMMaxCount"].Value));
+            run("Get-OrgVdc ovdc, xvdc | Set-OrgVdc -MemoryGuaranteedPercent 50 -CpuGuaranteedPercent 25 -ThinProvisioned $true " +
+               "-UseFastProvisioning $true -NetworkPool silver-pool -Confirm:$false; Set-OrgVdc -OrgVdc xvdc -VMCpuCoreMHz 2000 -Confirm:$false");
+            Assert.Equal(new[] { "50 25 True True silver-pool 1000", "50 25 True True silver-pool 2000" }, run("Get-OrgVdc ovdc, xvdc | ForEach-Object { " +
+               "'{0} {1} {2} {3} {4} {5}' -f $_.MemoryGuaranteedPercent, $_.CpuGuaranteedPercent, $_.ThinProvisioned, $_.UseFastProvisioning, $_.NetworkPool, $_.VMCpuCoreMHz }")
+               .Select(d => d.ToString()));
             Assert.StartsWith("The setting 'CpuAllocationGhz' cannot be used with the allocation model 'PayAsYouGo'",
                fail("Set-OrgVdc -OrgVdc xvdc -CpuAllocationGHz 2 -Confirm:$false").Exception.Message);
 
@@ -176,6 +181,7 @@ namespace EvteTo.VimAutomation.Tests.CiServerJobs
             Assert.Equal(inventory.Users.Select(u => u.Name).OrderBy(n => n), Names(run("Get-CIUser")));
             Assert.Equal(new[] { "sata-1", "ssd-1" }, Names(run("Get-CIDatastore")));
             Assert.Equal(new[] { "ssd-1" }, Names(run("Get-ProviderVdc gold | Get-CIDatastore")));
+            Assert.Equal(new[] { "sata-1", "ssd-1" }, Names(run("Get-CIDatastore -Id (Get-CIDatastore).Id")));
             Assert.Equal(inventory.OrgVdcNetworks.Select(n => n.Name), Names(run("Get-OrgVdcNetwork")));
             Assert.Equal("192.168.20.1", Assert.Single(run("Get-OrgVdc xvdc | Get-OrgVdcNetwork")).Properties["DefaultGateway"].Value.ToString());
             Assert.Contains("'nope'", fail("Get-CIRole nope").Exception.Message);
@@ -202,6 +208,38 @@ namespace EvteTo.VimAutomation.Tests.CiServerJobs
       }
 
       [Fact]
+      public void VAppNetworksAndNetworkAdaptersOfAllOrganizationsAreReadAndSet()
+      {
+         WithAdmin((inventory, run, fail) =>
+         {
+            Assert.Equal(new[] { "onet", "onet" }, Names(run("Get-CIVAppNetwork")));
+            Assert.Equal(new[] { "db", "web" }, run("Get-CIVApp | Get-CIVAppNetwork | ForEach-Object { $_.VApp.Name }").Select(v => v.ToString()));
+            run("Get-CIVApp web, db | Get-CIVAppNetwork | Set-CIVAppNetwork -DnsSuffix lab.example -Confirm:$false");
+            Assert.All(inventory.VApps, v => Assert.Equal("lab.example", v.Networks.Single().DnsSuffix));
+
+            Assert.Equal(new[] { "10.0.0.11", "10.0.0.12", "10.0.0.21" }, run("Get-CINetworkAdapter | ForEach-Object { $_.IPAddress }").Select(a => a.ToString()).OrderBy(a => a));
+            run("Get-CIVM web-1, db-1 | Get-CINetworkAdapter | Set-CINetworkAdapter -Connected:$false -Confirm:$false");
+            Assert.Equal(new object[] { false, false }, run("Get-CIVM web-1, db-1 | Get-CINetworkAdapter | ForEach-Object { $_.Connected }").Select(c => c.BaseObject));
+            Assert.Contains("'nope'", fail("Get-CIVAppNetwork -VApp nope").Exception.Message);
+         });
+      }
+
+      [Fact]
+      public void VMsTemplatesAndProviderRecordsOfAllOrganizationsAreFound()
+      {
+         WithAdmin((inventory, run, fail) =>
+         {
+            Assert.Equal(new[] { "large-1", "small-1" }, Names(run("Get-CIVMTemplate")));
+            Assert.Equal(new[] { "db-1", "web-1", "web-2" }, Names(run("Get-CIVM -Org o, x")));
+            Assert.Equal(new[] { "gold-pool", "silver-pool" }, Names(run("Search-Cloud -QueryType NetworkPool | Get-CIView")));
+            Assert.Equal(new[] { "gold", "silver" }, Names(run("Search-Cloud -QueryType ProviderVdc")));
+            Assert.Equal(inventory.ExternalNetworks.Select(n => n.Name), Names(run("Search-Cloud -QueryType ExternalNetwork")));
+            Assert.Equal("Could not find ExternalNetwork with name 'nope'.",
+               fail("try { New-OrgNetwork -Name direct -Org o -Direct -ExternalNetwork nope -ErrorAction Stop -Confirm:$false } catch { Write-Error $_.Exception.Message }").Exception.Message);
+         }, api15: true);
+      }
+
+      [Fact]
       public void AddCIDatastoreAddsADatastoreOfTheViServerToAProviderVdc()
       {
          WithAdmin((inventory, run, fail) =>
@@ -222,6 +260,10 @@ namespace EvteTo.VimAutomation.Tests.CiServerJobs
             run("Get-VM web01, db01 | ForEach-Object { Import-CIVApp -VM $_ -OrgVdc ovdc -Name ('imported-' + $_.Name) -Confirm:$false }");
             Assert.Equal(new[] { "db01", "web01" }, Names(run("Get-CIVApp imported-* | Get-CIVM")).OrderBy(n => n));
             Assert.Equal("ovdc", inventory.VApps.Single(v => v.Name == "imported-web01").Vdc);
+
+            run("Import-CIVApp -VM (Get-VM db01) -VApp (Get-CIVApp web) -NoCopy -Confirm:$false; Get-VM web01 | Import-CIVApp -VApp (Get-CIVApp db) -NoCopy -Confirm:$false");
+            Assert.Equal(new[] { "db01", "web-1", "web-2" }, Names(run("Get-CIVApp web | Get-CIVM")));
+            Assert.Equal("db01", inventory.VApps.Single(v => v.Name == "web").Vms.Last().Name);
 
             run("Get-VM web01 | Import-CIVAppTemplate -OrgVdc ovdc -Catalog base -Name web-template -Confirm:$false");
             Assert.Contains("web-template", Names(run("Get-CIVAppTemplate -Catalog base")));
