@@ -516,7 +516,8 @@ namespace CiServer
          }
          element.Add(Link("up", CatalogItemMedia, api + "catalogItem/" + item.Id, item.Name));
          element.Add(Link("catalogItem", CatalogItemMedia, api + "catalogItem/" + item.Id, item.Name));
-         element.Add(new XElement(VCloud + "Description", item.Description ?? ""));
+         element.Add(new XElement(VCloud + "Description", item.Description ?? ""), TemplateLeaseSection(item, api));
+         AddUploadState(element, item, api);
          UserEntry owner = _inventory.FindUserByName(catalog.Owner, catalog.Org);
          if (owner != null)
          {
@@ -1118,6 +1119,7 @@ namespace CiServer
             { "hardwareVersion", vm.HardwareVersion.ToString(CultureInfo.InvariantCulture) },
             { "isInMaintenanceMode", "false" },
             { "href", api + "vApp/vm-" + vm.Id },
+            { "org", api + "org/" + _inventory.FindOrg(vApp.Org)?.Id },
          };
          VdcEntry vdc = _inventory.Vdcs.FirstOrDefault(d => SameName(d.Name, vApp.Vdc) && SameName(d.Org, vApp.Org));
          if (vdc != null)
