@@ -3,7 +3,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1.Cluster;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.Cluster
 {
-   public partial interface DrsClusterGroupInterop : DrsClusterGroup, VIObjectCoreInterop
+   public partial interface DrsClusterGroupInterop : DrsClusterGroup, NamedObjectInterop
    {
    }
 }
