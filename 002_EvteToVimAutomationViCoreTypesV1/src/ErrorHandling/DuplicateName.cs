@@ -27,6 +27,15 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling
             _name = name;
             _objectInternal = objectInternal;
         }
+
+        /// <summary>
+        /// The standard eight-argument constructor that client-side errors use; no server fault
+        /// lies behind them.
+        /// </summary>
+        public DuplicateName(string errorId, ErrorCategory errorCategory, string message, VimExceptionSeverity severity, object targetObject, System.Exception innerException, string recommendedAction, string connectionId)
+           : this(errorId, errorCategory, message, severity, targetObject, innerException, recommendedAction, connectionId, null, null, null, null)
+        {
+        }
         
         public string Name
         {

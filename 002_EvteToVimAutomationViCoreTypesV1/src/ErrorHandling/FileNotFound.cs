@@ -13,5 +13,14 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling
 	    {
 	    }
 
+	    /// <summary>
+	    /// The standard eight-argument constructor that client-side errors use; no server fault
+	    /// lies behind them.
+	    /// </summary>
+	    public FileNotFound(string errorId, VimException.ErrorCategory errorCategory, string message, VimException.VimExceptionSeverity severity, object targetObject, System.Exception innerException, string recommendedAction, string connectionId)
+	       : this(errorId, errorCategory, message, severity, targetObject, innerException, recommendedAction, connectionId, null, null, null)
+	    {
+	    }
+
     }
 }

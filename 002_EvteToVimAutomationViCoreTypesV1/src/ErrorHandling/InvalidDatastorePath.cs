@@ -15,6 +15,15 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling {
     public InvalidDatastorePath (string errorId, EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory errorCategory, string message, EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity severity, object targetObject, System.Exception innerException, string recommendedAction, string connectionId, EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.MethodFault faultCause, System.Collections.Generic.List<EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.LocalizableMessage> faultMessage, string datastore, string name, string datastorePath) : base (errorId, errorCategory, message, severity, targetObject, innerException, recommendedAction, connectionId, faultCause, faultMessage, datastore, name) {
       this._datastorePath = datastorePath;
     }
+
+    /// <summary>
+    /// The standard eight-argument constructor that client-side errors use; no server fault
+    /// lies behind them.
+    /// </summary>
+    public InvalidDatastorePath(string errorId, EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory errorCategory, string message, EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity severity, object targetObject, System.Exception innerException, string recommendedAction, string connectionId)
+       : this(errorId, errorCategory, message, severity, targetObject, innerException, recommendedAction, connectionId, null, null, null, null, null)
+    {
+    }
     
     public string DatastorePath {
       get {

@@ -25,6 +25,15 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling {
         }
 
         /// <summary>
+        /// The standard eight-argument constructor that client-side errors use; no server fault
+        /// lies behind them.
+        /// </summary>
+        public ManagedObjectNotFound(string errorId, ErrorCategory errorCategory, string message, VimExceptionSeverity severity, object targetObject, System.Exception innerException, string recommendedAction, string connectionId)
+           : this(errorId, errorCategory, message, severity, targetObject, innerException, recommendedAction, connectionId, null, null, null)
+        {
+        }
+
+        /// <summary>
         /// Kept only so existing callers still compile. dynamicType and dynamicPropertyInternal are
         /// accepted but never stored or forwarded, so their values are lost.
         /// </summary>

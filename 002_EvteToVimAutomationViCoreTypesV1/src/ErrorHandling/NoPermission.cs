@@ -23,6 +23,15 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling
             connectionId, faultCause, faultMessage)
         {
         }
+
+        /// <summary>
+        /// The standard eight-argument constructor that client-side errors use; no server fault
+        /// lies behind them.
+        /// </summary>
+        public SecurityError(string errorId, VimException.ErrorCategory errorCategory, string message, VimException.VimExceptionSeverity severity, object targetObject, System.Exception innerException, string recommendedAction, string connectionId)
+           : this(errorId, errorCategory, message, severity, targetObject, innerException, recommendedAction, connectionId, null, null)
+        {
+        }
     }
 
     /// <summary>

@@ -31,6 +31,15 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling
         }
 
         /// <summary>
+        /// The standard eight-argument constructor that client-side errors use; no server fault
+        /// lies behind them.
+        /// </summary>
+        public NotFound(string errorId, VimException.ErrorCategory errorCategory, string message, VimException.VimExceptionSeverity severity, object targetObject, System.Exception innerException, string recommendedAction, string connectionId)
+           : this(errorId, errorCategory, message, severity, targetObject, innerException, recommendedAction, connectionId, null, null)
+        {
+        }
+
+        /// <summary>
         /// The dynamic type and property arguments are accepted but never passed on or stored, so
         /// both overloads build an identical exception.
         /// </summary>

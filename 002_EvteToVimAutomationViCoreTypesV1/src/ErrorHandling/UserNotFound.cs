@@ -23,6 +23,15 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling
             _unresolved = unresolved;
         }
 
+        /// <summary>
+        /// The standard eight-argument constructor that client-side errors use; no server fault
+        /// lies behind them.
+        /// </summary>
+        public UserNotFound(string errorId, VimException.ErrorCategory errorCategory, string message, VimException.VimExceptionSeverity severity, object targetObject, System.Exception innerException, string recommendedAction, string connectionId)
+           : this(errorId, errorCategory, message, severity, targetObject, innerException, recommendedAction, connectionId, null, null, null, false)
+        {
+        }
+
         public string Principal { get => _principal; set => _principal = value; }
         public bool Unresolved { get => _unresolved; set => _unresolved = value; }
     }
