@@ -276,7 +276,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
              {
                  throw new InvalidArgument("VdsImpl_VDSwitchServiceImpl_RemoveVDSwitchPhysicalNetworkAdapter_AdapterNotAdded",
                                      VimException.ErrorCategory.InvalidOperation,
-                                     string.Format(Strings.ViCore_VirtualNetworkServiceImpl_RemoveVirtualSwitchPhysicalNetworkAdapter_AdapterNotAdded, physicalNic.Name),
+                                     string.Format(Strings.ViCore_VirtualNetworkServiceImpl_RemoveVirtualSwitchPhysicalNetworkAdapter_AdapterNotAdded, physicalNic.Name, targetVirtualSwitch?.Name),
                                      VimException.VimExceptionSeverity.Error,
                                      null, null, null, _client.ConnectionId, null, null, null);
              }
@@ -285,7 +285,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          {
              throw new InvalidArgument("VdsImpl_VDSwitchServiceImpl_RemoveVDSwitchPhysicalNetworkAdapter_AdapterNotAdded",
                                      VimException.ErrorCategory.InvalidOperation,
-                                     string.Format(Strings.ViCore_VirtualNetworkServiceImpl_RemoveVirtualSwitchPhysicalNetworkAdapter_AdapterNotAdded, physicalNic.Name),
+                                     string.Format(Strings.ViCore_VirtualNetworkServiceImpl_RemoveVirtualSwitchPhysicalNetworkAdapter_AdapterNotAdded, physicalNic.Name, targetVirtualSwitch?.Name),
                                      VimException.VimExceptionSeverity.Error,
                                      null, null, null, _client.ConnectionId, null, null, null);
          }
