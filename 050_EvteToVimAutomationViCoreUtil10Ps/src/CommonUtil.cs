@@ -189,9 +189,9 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps
       }
 
       /// <summary>
-      /// Parses "host", "host:port", "[ipv6]:port" or a bare IPv6 address. The port is null when
-      /// none is given; text that is not a number after the last ':' of a non-IPv6 address is kept
-      /// as part of the host.
+      /// Parses "host", "host:port", "scheme://host:port", "[ipv6]:port" or a bare IPv6 address.
+      /// The port is null when none is given; text that is not a number after the last ':' of a
+      /// non-IPv6 address is kept as part of the host.
       /// </summary>
       public static NamedIPEndPoint TryParseAddress(string address)
       {
@@ -214,7 +214,7 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps
          }
 
          var colon = text.LastIndexOf(':');
-         if (colon > 0 && text.IndexOf(':') == colon)
+         if (colon > 0 && (text.IndexOf(':') == colon || text.IndexOf(':') == text.IndexOf("://")))
          {
             int port;
             if (Int32.TryParse(text.Substring(colon + 1), NumberStyles.Integer, CultureInfo.InvariantCulture, out port))
