@@ -153,9 +153,19 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.EsxCli
 
          // An empty filtered Hashtable still takes the parameter overload, with an empty
          // collection.
-         return parameters != null
+         var result = parameters != null
             ? extensionMethod.Invoke(parameters)
             : extensionMethod.Invoke();
+         // The command's records come as dictionaries: each becomes an object with its fields as
+         // properties.
+         var records = result as object[];
+         return records != null ? records.Select(ToRecordObject).ToArray() : ToRecordObject(result);
+      }
+
+      private static object ToRecordObject(object record)
+      {
+         var fields = record as Dictionary<string, object>;
+         return fields != null ? Util10Ps.ObjectCustomization.ObjectCustomizationUtil.CreateCustomPSObject(fields, null) : record;
       }
 
       private Util10Ps.ObjectCustomization.ExtensionMethod CreateGetSpecExtensionMethod(
