@@ -354,4 +354,48 @@ namespace EvteTo.VimAutomation.ViCore.Util10.Surrogate.DefaultValue
 
    }
 
+   public class StringWrapperVMHostTimeZone : StringWrapperImpl, global::EvteTo.VimAutomation.ViCore.Types.V1.Host.VMHostTimeZone
+   {
+      public StringWrapperVMHostTimeZone(string str)
+         : base(str)
+      {
+      }
+
+      global::System.String global::EvteTo.VimAutomation.ViCore.Types.V1.Host.VMHostTimeZone.VMHostId
+      {
+         get { throw new NotImplementedException(); }
+      }
+
+      global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VMHost global::EvteTo.VimAutomation.ViCore.Types.V1.Host.VMHostTimeZone.VMHost
+      {
+         get { throw new NotImplementedException(); }
+      }
+
+      global::System.String global::EvteTo.VimAutomation.ViCore.Types.V1.Host.VMHostTimeZone.Description
+      {
+         get { throw new NotImplementedException(); }
+      }
+
+      global::System.Int32 global::EvteTo.VimAutomation.ViCore.Types.V1.Host.VMHostTimeZone.GmtOffset
+      {
+         get { throw new NotImplementedException(); }
+      }
+
+      global::System.String global::EvteTo.VimAutomation.ViCore.Types.V1.Host.VMHostTimeZone.Key
+      {
+         get { throw new NotImplementedException(); }
+      }
+
+      global::System.String global::EvteTo.VimAutomation.Sdk.Types.V1.VIObjectCore.Uid
+      {
+         get { throw new NotImplementedException(); }
+      }
+
+      global::System.String global::EvteTo.VimAutomation.Sdk.Types.V1.NamedObject.Name
+      {
+         get { throw new NotImplementedException(); }
+      }
+
+   }
+
 }

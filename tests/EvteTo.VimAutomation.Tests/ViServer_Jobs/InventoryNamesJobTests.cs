@@ -30,5 +30,25 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          ViServerJob.Jobs("inventory.json", "", (run, _) =>
             Assert.Equal("File not found.", ViServerJob.Error(run, "Set-FloppyDrive -Floppy (Get-FloppyDrive -VM db01) -FloppyImagePath bad -Confirm:$false")));
       }
+
+      /// <summary>
+      /// Host data: the time zone by name on both hosts, a syslog server with a scheme and port, the esxcli V2 records
+      /// with their fields; a time zone that is not there and a physical adapter on no switch.
+      /// </summary>
+      [Fact]
+      public void HostSettings()
+      {
+         ViServerJob.Jobs("inventory.json", "", (run, _) =>
+         {
+            Assert.Equal(new[] { "Europe/Berlin", "Europe/Berlin" }, run("Get-VMHost | Set-VMHost -TimeZone Europe/Berlin -Confirm:$false | % TimeZone | % Name"));
+            Assert.Equal("Could not find VMHostTimeZone with name 'Nowhere'.", ViServerJob.Error(run, "Get-VMHost | Set-VMHost -TimeZone Nowhere -Confirm:$false"));
+            Assert.Equal(new[] { "log3.lab.local|514", "log3.lab.local|514" },
+               run("Get-VMHost | Set-VMHostSysLogServer -SysLogServer 'udp://log3.lab.local:514' | Out-Null; Get-VMHost | Get-VMHostSysLogServer | % { '{0}|{1}' -f ($_.Host -replace '^udp://'), $_.Port }"));
+            Assert.Equal(new[] { "vmkernel|true", "nvmxnet3|true" },
+               run("(Get-EsxCli -VMHost (Get-VMHost | Select -First 1) -V2).system.module.list.Invoke() | Select -First 2 | % { '{0}|{1}' -f $_.Name, $_.IsEnabled }"));
+            Assert.Equal("Cannot remove the physical network adapter 'vmnic3' from virtual switch '' because it is not connected to the virtual switch.",
+               ViServerJob.Error(run, "Get-VMHostNetworkAdapter -VMHost (Get-VMHost -Id HostSystem-ha-host) -Physical -Name vmnic3 | Remove-VirtualSwitchPhysicalNetworkAdapter -Confirm:$false"));
+         });
+      }
    }
 }

@@ -3,7 +3,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1.Host;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.Host
 {
-   public partial interface VMHostTimeZoneInterop : VMHostTimeZone, VIObjectCoreInterop
+   public partial interface VMHostTimeZoneInterop : VMHostTimeZone, NamedObjectInterop
    {
    }
 }
