@@ -173,8 +173,8 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.PermissionManagement
                      // A null name or privilege list means that part of the role is left
                      // unchanged.
                      WriteObject(client.InventoryService.SetRole(role, _name, 
-                        SharedParameterHelper.FilterListByClient<PrivilegeInterop>(_addPrivilege.ConvertToVersion<PrivilegeInterop>(), client),
-                        SharedParameterHelper.FilterListByClient<PrivilegeInterop>(_removePrivilege.ConvertToVersion<PrivilegeInterop>(), client)));
+                        _addPrivilege == null ? null : SharedParameterHelper.FilterListByClient<PrivilegeInterop>(_addPrivilege.ConvertToVersion<PrivilegeInterop>(), client),
+                        _removePrivilege == null ? null : SharedParameterHelper.FilterListByClient<PrivilegeInterop>(_removePrivilege.ConvertToVersion<PrivilegeInterop>(), client)));
                   }
                   catch (EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.DuplicateName ex)
                   {
