@@ -180,7 +180,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Framework
 
          // DHCP applies either when it is requested or when no mode was given and the adapter
          // already uses DHCP.
-         if (IpMode == OSCustomizationIPMode.UseDhcp || (!_ipModeSpecified && oldMode == OSCustomizationIPMode.UseDhcp))
+         if ((_ipModeSpecified ? IpMode : oldMode) == OSCustomizationIPMode.UseDhcp)
          {
             // Using DHCP => These parameters cannot be specified
             if (!String.IsNullOrEmpty(_defaultGateway) || !String.IsNullOrEmpty(_ipAddress)
