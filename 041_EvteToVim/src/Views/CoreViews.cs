@@ -11,6 +11,10 @@ namespace EvteTo.Vim
       {
       }
 
+      public ServiceContent Content { get; set; }
+
+      public DateTime ServerClock { get; set; }
+
       public ServiceContent RetrieveServiceContent()
       {
          var requestType = new RetrieveServiceContentRequestType();

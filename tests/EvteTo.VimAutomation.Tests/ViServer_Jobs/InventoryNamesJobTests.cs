@@ -50,5 +50,22 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
                ViServerJob.Error(run, "Get-VMHostNetworkAdapter -VMHost (Get-VMHost -Id HostSystem-ha-host) -Physical -Name vmnic3 | Remove-VirtualSwitchPhysicalNetworkAdapter -Confirm:$false"));
          });
       }
+
+      /// <summary>A role's privileges taken away, a static nic mapping's gateway changed without -IpMode, the service content of the service instance's view; a role that is not there.</summary>
+      [Fact]
+      public void RolesSpecsAndServiceContent()
+      {
+         ViServerJob.Jobs("vc.json", "", (run, _) =>
+         {
+            Assert.Equal("System.Anonymous,System.Read,System.View,VirtualMachine.Interact.PowerOff",
+               run("Set-VIRole -Role VmOperator -RemovePrivilege (Get-VIPrivilege -Id VirtualMachine.Interact.PowerOn) | % { $_.PrivilegeList -join ',' }").Single());
+            Assert.Equal("Cannot process argument transformation on parameter 'Role'. Could not find Role with name 'nope'.",
+               ViServerJob.Error(run, "Set-VIRole -Role nope -RemovePrivilege (Get-VIPrivilege -Id VirtualMachine.Interact.PowerOn)"));
+            Assert.Equal(new[] { "1|UseDhcp||", "2|UseStaticIP|10.0.1.20|10.0.1.254" },
+               run("Get-OSCustomizationSpec win-std | Get-OSCustomizationNicMapping | Select -Last 1 | Set-OSCustomizationNicMapping -SubnetMask 255.255.255.0 -DefaultGateway 10.0.1.254 | Out-Null; " +
+                  "Get-OSCustomizationSpec win-std | Get-OSCustomizationNicMapping | % { '{0}|{1}|{2}|{3}' -f $_.Position, $_.IPMode, $_.IPAddress, $_.DefaultGateway }"));
+            Assert.Equal("VirtualCenter|Folder-ha-folder-root", run("(Get-View ServiceInstance).Content | % { '{0}|{1}' -f $_.About.ApiType, $_.RootFolder }").Single());
+         });
+      }
    }
 }
