@@ -282,6 +282,7 @@ namespace ViServer
             "ResourcePool" or "VirtualApp" => Inventory.FindPool(self.Value),
             "Folder" => Inventory.Data.Folders.FirstOrDefault(f => f.Id == self.Value),
             "Datacenter" => Inventory.Data.Datacenters.FirstOrDefault(d => d.Id == self.Value),
+            "ClusterComputeResource" or "ComputeResource" => Inventory.AnyComputeResource(self.Value),
             Inventory.SwitchType => Inventory.Data.DistributedSwitches.FirstOrDefault(d => d.Id == self.Value),
             "Datastore" => Inventory.Data.Datastores.FirstOrDefault(d => d.Id == self.Value),
             _ => null
@@ -293,6 +294,10 @@ namespace ViServer
          if (string.IsNullOrEmpty(newName))
          {
             throw new VimFaultException("InvalidName", "The name '' is not valid.", ("name", WireValue.Str(newName ?? "")));
+         }
+         if (self.Type.EndsWith("ComputeResource") && Inventory.Data.ComputeResources.Append(Inventory.Data.ComputeResource).Any(c => c != entity && c.Name == newName))
+         {
+            throw new VimFaultException("DuplicateName", "The name '" + newName + "' already exists.", ("name", WireValue.Str(newName)), ("object", self));
          }
          return Inventory.RunTask("Rename_Task", self.Type + ".rename", self, entity.Name, session.UserName, () =>
          {
