@@ -52,17 +52,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
       [Fact]
       public void InventoryDrives()
       {
-         // The drives are registered once per process: those of an earlier test's session go, so this session's are made.
-         foreach (var drive in new[] { "vi", "vis" })
-         {
-            try
-            {
-               EvteTo.VimAutomation.ViCore.Cmdlets.Provider.DriveRegistry.InventoryDrives.UnregisterDrive(drive);
-            }
-            catch (System.Exception)
-            {
-            }
-         }
+         ViServerJob.DropInventoryDrives();
          Start(out var inventory, out var server, out var ps);
          using var _ = server;
          using var __ = ps;

@@ -78,6 +78,21 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          }
       }
 
+      /// <summary>The drives are registered once per process: those of an earlier test's session go, so the next session's are made.</summary>
+      internal static void DropInventoryDrives()
+      {
+         foreach (var drive in new[] { "vi", "vis" })
+         {
+            try
+            {
+               EvteTo.VimAutomation.ViCore.Cmdlets.Provider.DriveRegistry.InventoryDrives.UnregisterDrive(drive);
+            }
+            catch (System.Exception)
+            {
+            }
+         }
+      }
+
       /// <summary>The message of the first error of a script run through a Jobs run.</summary>
       internal static string Error(System.Func<string, string[]> run, string script)
       {

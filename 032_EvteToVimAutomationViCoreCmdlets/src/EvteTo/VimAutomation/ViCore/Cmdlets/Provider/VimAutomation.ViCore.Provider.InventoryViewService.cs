@@ -363,9 +363,10 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Provider
          }
          else if (newNameObject is ClusterInterop)
          {
-            newNameObject.GetClient().ComputeResourceService.SetCluster(
+            // The rename runs as a task: the wait reports its error.
+            newNameObject.GetClient().TaskService.WaitForTask(newNameObject.GetClient().ComputeResourceService.SetCluster(
                (ClusterInterop)newNameObject, newName, null, null, null, null, 
-               null, null, null, null, null, null, false, null);
+               null, null, null, null, null, null, false, null), null);
 
          }
          else if (newNameObject is TemplateInterop)
