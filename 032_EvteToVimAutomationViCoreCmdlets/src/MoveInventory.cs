@@ -33,11 +33,6 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
    [OutputType(typeof(InventoryItem))]
    public class MoveInventory : EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet.BaseCmdlet
    {
-      /// <summary>
-      /// Only items whose move finished synchronously are collected here and written out at end
-      /// processing.
-      /// </summary>
-      readonly List<InventoryItemInterop> _movedItemList = new List<InventoryItemInterop>();
       #region Constructors
       public MoveInventory()
       {
@@ -179,10 +174,9 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
                      {
                         client.TaskService.WaitForTask(task, ExceptionHelper.ErrorReportingProgressCallback);
                      }
+                     // The finished task's result (the moved item as it is now) is written once;
+                     // a failed move never gets here.
                      result.Add(task);
-                     // The item is added only after the wait returns without error, so failed
-                     // moves are never written out at the end.
-                     _movedItemList.Add(iMo);
                   }
                }
                catch (SdrsDisabledOnDatastoreClusterException)
@@ -204,22 +198,6 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
             }
          }
          return result;
-      }
-
-      protected override sealed void EndProcessingErrorHandled()
-      {
-         // With RunAsync the tasks are the output, so the moved items are written only for
-         // synchronous runs.
-         if (!ShouldRunAsync)
-         {
-            foreach (InventoryItem movedItem in _movedItemList)
-            {
-               // Items are written in the order their moves completed, after all records are
-               // processed, not one by one.
-               WriteObject(movedItem);
-            }    
-         }
-         base.EndProcessingErrorHandled();
       }
       #endregion
    }

@@ -67,5 +67,19 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
             Assert.Equal("VirtualCenter|Folder-ha-folder-root", run("(Get-View ServiceInstance).Content | % { '{0}|{1}' -f $_.About.ApiType, $_.RootFolder }").Single());
          });
       }
+
+      /// <summary>Clusters renamed by Set-Cluster and Rename-Item (a name taken), machines and a folder moved once each.</summary>
+      [Fact]
+      public void RenamesAndMoves()
+      {
+         ViServerJob.DropInventoryDrives();
+         ViServerJob.Jobs("vc.json", "", (run, _) =>
+         {
+            Assert.Equal(new[] { "ClusterA", "C2b" }, run("New-Cluster -Name C2 -Location (Get-Datacenter DC1) | Out-Null; Set-Cluster -Cluster Cluster01 -Name ClusterA -Confirm:$false | % Name; Set-Cluster -Cluster C2 -Name C2b -Confirm:$false | % Name"));
+            Assert.Equal("The name 'C2b' already exists.", ViServerJob.Error(run, "Rename-Item vi:\\DC1\\host\\ClusterA -NewName C2b"));
+            Assert.Equal(new[] { "ClusterX", "C2b" }, run("Rename-Item vi:\\DC1\\host\\ClusterA -NewName ClusterX; Get-Inventory -Name ClusterX, C2b | % Name"));
+            Assert.Equal(new[] { "web01|Production", "app01|Production", "Templates|" }, run("Get-VM web01, app01 | Move-Inventory -Destination (Get-Folder Production) | % { '{0}|{1}' -f $_.Name, $_.Folder }; Move-Inventory -Item (Get-Folder Templates) -Destination (Get-Folder Production) | % { $_.Name + '|' }"));
+         });
+      }
    }
 }
