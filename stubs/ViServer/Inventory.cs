@@ -540,17 +540,17 @@ namespace ViServer
                   ("childType", Strings("Datacenter", "Folder")));
             case VmFolder:
                return With(Entity("vm", datacenter, new Ref("Folder", id)), ("childEntity", Refs(FolderChildren(id))),
-                  ("childType", Strings("VirtualMachine", "VirtualApp")));
+                  ("childType", Strings("Folder", "VirtualMachine", "VirtualApp")));
             case HostFolder:
                return With(Entity("host", datacenter, new Ref("Folder", id)), ("childEntity", Refs(FolderChildren(id))),
-                  ("childType", Strings("ComputeResource")));
+                  ("childType", Strings("Folder", "ComputeResource")));
             case DatastoreFolder:
                return With(Entity("datastore", datacenter, new Ref("Folder", id)), ("childEntity", Refs(FolderChildren(id))),
                   ("childType", Strings("Folder", "Datastore", "StoragePod")));
             case NetworkFolder:
-               return With(Entity("network", datacenter, new Ref("Folder", id)), ("childEntity", Refs(Data.Networks.Select(n => new Ref("Network", n.Id)).Concat(Data.DistributedSwitches.Select(d => new Ref(SwitchType, d.Id)))
+               return With(Entity("network", datacenter, new Ref("Folder", id)), ("childEntity", Refs(FolderChildren(id).Concat(Data.Networks.Select(n => new Ref("Network", n.Id))).Concat(Data.DistributedSwitches.Select(d => new Ref(SwitchType, d.Id)))
                   .Concat(Data.Portgroups.Select(g => new Ref(PortgroupType, g.Id))))),
-                  ("childType", Strings("Network", "DistributedVirtualSwitch", "DistributedVirtualPortgroup")));
+                  ("childType", Strings("Folder", "Network", "DistributedVirtualSwitch", "DistributedVirtualPortgroup")));
             default:
                var folder = Data.Folders.FirstOrDefault(f => f.Id == id);
                if (folder != null)
@@ -559,7 +559,8 @@ namespace ViServer
                   return With(Entity(folder.Name, new Ref("Folder", folder.Parent), new Ref("Folder", id)), ("childEntity", Refs(FolderChildren(id))),
                      ("childType", Strings(kind == VmFolder ? new[] { "Folder", "VirtualMachine", "VirtualApp" }
                         : kind == HostFolder ? new[] { "Folder", "ComputeResource" }
-                        : kind == DatastoreFolder ? new[] { "Folder", "Datastore", "StoragePod" } : new[] { "Datacenter", "Folder" })));
+                        : kind == DatastoreFolder ? new[] { "Folder", "Datastore", "StoragePod" }
+                        : kind == NetworkFolder ? new[] { "Folder", "Network", "DistributedVirtualSwitch", "DistributedVirtualPortgroup" } : new[] { "Datacenter", "Folder" })));
                }
                // the (empty) folders of a datacenter of Data.Datacenters: "<datacenter>-vm" and so on
                var dc = Data.Datacenters.FirstOrDefault(d => id.StartsWith(d.Id + "-") && DatacenterFolders.Contains(id.Substring(d.Id.Length + 1)));
