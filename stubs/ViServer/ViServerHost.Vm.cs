@@ -80,12 +80,18 @@ namespace ViServer
          return task;
       }
 
+      /// <summary>The machine holding a snapshot and the snapshot; ManagedObjectNotFound for none.</summary>
+      private (VmData Vm, SnapshotData Snapshot) FindSnapshot(Ref self)
+      {
+         var vm = self?.Type == "VirtualMachineSnapshot" ? Inventory.FindSnapshotVm(self.Value) : null;
+         return (vm, vm?.Snapshots.First(x => x.Id == self.Value) ?? throw NotFound(self));
+      }
+
       /// <summary>Gives the snapshot the name and description given (each kept when not given); an empty name is refused.</summary>
       [Operation("RenameSnapshot")]
       private WireValue RenameSnapshot(Ref self, XElement operation, Session session)
       {
-         var vm = self?.Type == "VirtualMachineSnapshot" ? Inventory.FindSnapshotVm(self.Value) : null;
-         var snapshot = vm?.Snapshots.First(x => x.Id == self.Value) ?? throw NotFound(self);
+         var (_, snapshot) = FindSnapshot(self);
          var newName = (string)operation.Element(Vim + "name");
          if (newName == "")
          {
@@ -94,6 +100,20 @@ namespace ViServer
          snapshot.Name = newName ?? snapshot.Name;
          snapshot.Description = (string)operation.Element(Vim + "description") ?? snapshot.Description;
          return null;
+      }
+
+      /// <summary>Reverts the machine to the snapshot in a task: it becomes the current one, and the machine takes the power state it had then.</summary>
+      [Operation("RevertToSnapshot_Task")]
+      private WireValue RevertToSnapshot(Ref self, XElement operation, Session session)
+      {
+         var (vm, snapshot) = FindSnapshot(self);
+         // the task's entity is the machine (a snapshot is no managed entity)
+         return Inventory.RunTask("RevertToSnapshot_Task", "vm.Snapshot.revert", new Ref("VirtualMachine", vm.Id), vm.Name, session.UserName, () =>
+         {
+            vm.CurrentSnapshot = snapshot.Id;
+            vm.PowerState = snapshot.PowerState ?? vm.PowerState;
+            return (null, null);
+         });
       }
 
       /// <summary>What the guests were asked to do through their tools, in order ("vm: action arguments"; for the log and for tests).</summary>
