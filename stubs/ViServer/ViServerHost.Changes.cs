@@ -267,13 +267,17 @@ namespace ViServer
             vm.CoresPerSocket = cores ?? (numCpu.HasValue && numCpu % Math.Max(vm.CoresPerSocket, 1) != 0 ? 1 : vm.CoresPerSocket);
             vm.MemoryMB = (int)(memory ?? vm.MemoryMB);
             vm.GuestId = guestId ?? vm.GuestId;
+            if (spec?.Element(Vim + "annotation") is XElement annotation)
+            {
+               vm.Props["config.annotation"] = (string)annotation;
+            }
             ReconfigureResources(vm, spec);
             ApplyExtraConfig(vm, spec);
             return (null, null);
          });
       }
 
-      /// <summary>Renames a machine, pool, vApp, folder or datacenter in a task.</summary>
+      /// <summary>Renames a machine, pool, vApp, folder, datacenter or compute resource in a task.</summary>
       private Ref Rename(Ref self, Session session, string newName)
       {
          EntityData entity = self?.Type switch

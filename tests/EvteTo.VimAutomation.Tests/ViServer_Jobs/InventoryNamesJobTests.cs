@@ -81,5 +81,26 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
             Assert.Equal(new[] { "web01|Production", "app01|Production", "Templates|" }, run("Get-VM web01, app01 | Move-Inventory -Destination (Get-Folder Production) | % { '{0}|{1}' -f $_.Name, $_.Folder }; Move-Inventory -Item (Get-Folder Templates) -Destination (Get-Folder Production) | % { $_.Name + '|' }"));
          });
       }
+
+      /// <summary>Folders made in the datacenter's vm, host, datastore and network folders (a name taken); machines reverted to a snapshot and given notes, in both data files.</summary>
+      [Fact]
+      public void FoldersSnapshotsAndNotes()
+      {
+         ViServerJob.Jobs("vc.json", "", (run, _) =>
+         {
+            Assert.Equal(new[] { "f1|VM", "f2|HostAndCluster", "f3|Datastore", "f4|Network" },
+               run("$i = 0; 'vm', 'host', 'datastore', 'network' | % { New-Folder -Name ('f' + ++$i) -Location (Get-Folder $_ -Location (Get-Datacenter DC1)) } | % { '{0}|{1}' -f $_.Name, $_.Type }"));
+            Assert.Equal("The name 'f1' already exists.", ViServerJob.Error(run, "New-Folder -Name f1 -Location (Get-Folder vm -Location (Get-Datacenter DC1))"));
+         });
+         foreach (var (data, vms) in new[] { ("vc.json", "web01, app01"), ("inventory.json", "web01, db01") })
+         {
+            ViServerJob.Jobs(data, "$vms = Get-VM " + vms + "; ", (run, _) =>
+            {
+               Assert.Equal(new[] { "s1", "s1" }, run("$vms | % { New-Snapshot -VM $_ -Name s1 | Out-Null; New-Snapshot -VM $_ -Name s2 | Out-Null; " +
+                  "Set-VM -VM $_ -Snapshot (Get-Snapshot -VM $_ -Name s1) -Confirm:$false | Out-Null; Get-Snapshot -VM $_ | ? IsCurrent | % Name }"));
+               Assert.Equal(new[] { "hello", "hello" }, run("$vms | % { Set-VM -VM $_ -Notes hello -Confirm:$false } | Out-Null; Get-VM -Id $vms.Id | % Notes"));
+            });
+         }
+      }
    }
 }
