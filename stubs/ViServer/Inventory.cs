@@ -336,10 +336,18 @@ namespace ViServer
          return new Ref("Task", record.Id);
       }
 
-      /// <summary>Makes the task's change and ends the task with its outcome.</summary>
+      /// <summary>Makes the task's change and ends the task with its outcome (a fault the change throws ends it in error).</summary>
       private static void Finish(TaskRecord record, Func<(string Fault, string Message)> run)
       {
-         var outcome = run();
+         (string Fault, string Message) outcome;
+         try
+         {
+            outcome = run();
+         }
+         catch (VimFaultException fault)
+         {
+            outcome = (fault.FaultType, fault.Message);
+         }
          record.State = outcome.Fault == null ? "success" : "error";
          record.ErrorFault = outcome.Fault;
          record.ErrorMessage = outcome.Message;

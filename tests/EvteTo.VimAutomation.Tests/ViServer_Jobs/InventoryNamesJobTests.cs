@@ -102,5 +102,18 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
             });
          }
       }
+
+      /// <summary>A change that fails inside its task ends the task in error: the move's error comes back, and the tasks and machines go on working.</summary>
+      [Fact]
+      public void FailedTaskEndsInError()
+      {
+         ViServerJob.Jobs("vc.json", "", (run, _) =>
+         {
+            Assert.Equal("Operation failed: web01, The object 'ResourcePool:domain-s15-pool' has already been deleted or has not been completely created.",
+               ViServerJob.Error(run, "Move-VM -VM web01 -Destination (Get-VMHost esx3.lab.local) -Datastore (Get-Datastore | Select -Last 1)"));
+            Assert.Equal("RelocateVM_Task|Error", run("Get-Task | ? Name -eq RelocateVM_Task | % { '{0}|{1}' -f $_.Name, $_.State }").Single());
+            Assert.Equal(new[] { "PoweredOn", "PoweredOn" }, run("Start-VM -VM web01, shop01 | % PowerState"));
+         });
+      }
    }
 }
