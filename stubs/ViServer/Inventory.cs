@@ -339,10 +339,18 @@ namespace ViServer
          return new Ref("Task", record.Id);
       }
 
-      /// <summary>Makes the task's change and ends the task with its outcome.</summary>
+      /// <summary>Makes the task's change and ends the task with its outcome (a fault the change throws ends it in error).</summary>
       private static void Finish(TaskRecord record, Func<(string Fault, string Message)> run)
       {
-         var outcome = run();
+         (string Fault, string Message) outcome;
+         try
+         {
+            outcome = run();
+         }
+         catch (VimFaultException fault)
+         {
+            outcome = (fault.FaultType, fault.Message);
+         }
          record.State = outcome.Fault == null ? "success" : "error";
          record.ErrorFault = outcome.Fault;
          record.ErrorMessage = outcome.Message;
@@ -545,16 +553,16 @@ namespace ViServer
                   ("childType", Strings("Datacenter", "Folder")));
             case VmFolder:
                return With(Entity("vm", datacenter, new Ref("Folder", id)), ("childEntity", Refs(FolderChildren(id))),
-                  ("childType", Strings("VirtualMachine", "VirtualApp")));
+                  ("childType", Strings("Folder", "VirtualMachine", "VirtualApp")));
             case HostFolder:
                return With(Entity("host", datacenter, new Ref("Folder", id)), ("childEntity", Refs(FolderChildren(id))),
-                  ("childType", Strings("ComputeResource")));
+                  ("childType", Strings("Folder", "ComputeResource")));
             case DatastoreFolder:
                return With(Entity("datastore", datacenter, new Ref("Folder", id)), ("childEntity", Refs(FolderChildren(id))),
                   ("childType", Strings("Folder", "Datastore", "StoragePod")));
             case NetworkFolder:
-               return With(Entity("network", datacenter, new Ref("Folder", id)), ("childEntity", Refs(Data.Networks.Select(n => new Ref("Network", n.Id)).Concat(DistributedChildren(id)))),
-                  ("childType", Strings("Network", "DistributedVirtualSwitch", "DistributedVirtualPortgroup")));
+               return With(Entity("network", datacenter, new Ref("Folder", id)), ("childEntity", Refs(FolderChildren(id).Concat(Data.Networks.Select(n => new Ref("Network", n.Id))).Concat(DistributedChildren(id)))),
+                  ("childType", Strings("Folder", "Network", "DistributedVirtualSwitch", "DistributedVirtualPortgroup")));
             default:
                var folder = Data.Folders.FirstOrDefault(f => f.Id == id);
                if (folder != null)
@@ -563,7 +571,8 @@ namespace ViServer
                   return With(Entity(folder.Name, new Ref("Folder", folder.Parent), new Ref("Folder", id)), ("childEntity", Refs(FolderChildren(id))),
                      ("childType", Strings(kind == VmFolder ? new[] { "Folder", "VirtualMachine", "VirtualApp" }
                         : kind == HostFolder ? new[] { "Folder", "ComputeResource" }
-                        : kind == DatastoreFolder ? new[] { "Folder", "Datastore", "StoragePod" } : new[] { "Datacenter", "Folder" })));
+                        : kind == DatastoreFolder ? new[] { "Folder", "Datastore", "StoragePod" }
+                        : kind == NetworkFolder ? new[] { "Folder", "Network", "DistributedVirtualSwitch", "DistributedVirtualPortgroup" } : new[] { "Datacenter", "Folder" })));
                }
                // the (empty) folders of a datacenter of Data.Datacenters: "<datacenter>-vm" and so on
                var dc = Data.Datacenters.FirstOrDefault(d => id.StartsWith(d.Id + "-") && DatacenterFolders.Contains(id.Substring(d.Id.Length + 1)));

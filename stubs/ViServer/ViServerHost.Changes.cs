@@ -267,13 +267,17 @@ namespace ViServer
             vm.CoresPerSocket = cores ?? (numCpu.HasValue && numCpu % Math.Max(vm.CoresPerSocket, 1) != 0 ? 1 : vm.CoresPerSocket);
             vm.MemoryMB = (int)(memory ?? vm.MemoryMB);
             vm.GuestId = guestId ?? vm.GuestId;
+            if (spec?.Element(Vim + "annotation") is XElement annotation)
+            {
+               vm.Props["config.annotation"] = (string)annotation;
+            }
             ReconfigureResources(vm, spec);
             ApplyExtraConfig(vm, spec);
             return (null, null);
          });
       }
 
-      /// <summary>Renames a machine, pool, vApp, folder or datacenter in a task.</summary>
+      /// <summary>Renames a machine, pool, vApp, folder, datacenter or compute resource in a task.</summary>
       private Ref Rename(Ref self, Session session, string newName)
       {
          EntityData entity = self?.Type switch
@@ -282,6 +286,7 @@ namespace ViServer
             "ResourcePool" or "VirtualApp" => Inventory.FindPool(self.Value),
             "Folder" => Inventory.Data.Folders.FirstOrDefault(f => f.Id == self.Value),
             "Datacenter" => Inventory.Data.Datacenters.FirstOrDefault(d => d.Id == self.Value),
+            "ClusterComputeResource" or "ComputeResource" => Inventory.AnyComputeResource(self.Value),
             Inventory.SwitchType => Inventory.Data.DistributedSwitches.FirstOrDefault(d => d.Id == self.Value),
             "Datastore" => Inventory.Data.Datastores.FirstOrDefault(d => d.Id == self.Value),
             _ => null
@@ -293,6 +298,10 @@ namespace ViServer
          if (string.IsNullOrEmpty(newName))
          {
             throw new VimFaultException("InvalidName", "The name '' is not valid.", ("name", WireValue.Str(newName ?? "")));
+         }
+         if (self.Type.EndsWith("ComputeResource") && Inventory.Data.ComputeResources.Append(Inventory.Data.ComputeResource).Any(c => c != entity && c.Name == newName))
+         {
+            throw new VimFaultException("DuplicateName", "The name '" + newName + "' already exists.", ("name", WireValue.Str(newName)), ("object", self));
          }
          return Inventory.RunTask("Rename_Task", self.Type + ".rename", self, entity.Name, session.UserName, () =>
          {
@@ -477,12 +486,13 @@ namespace ViServer
       }
 
       /// <summary>
-      /// Creates a datacenter or folder in the root folder or a user folder; a child of the same name is refused
-      /// with DuplicateName.
+      /// Creates a datacenter or folder in the root folder or a user folder (a folder also in the datacenter's vm, host,
+      /// datastore or network folder); a child of the same name is refused with DuplicateName.
       /// </summary>
       private Ref CreateInFolder(Ref self, string entityName, string type, string idPrefix, System.Collections.Generic.List<PlacedData> list)
       {
-         if (self == null || self.Type != "Folder" || (self.Value != Inventory.RootFolder && !Inventory.Data.Folders.Any(f => f.Id == self.Value)))
+         var kinds = type == "Folder" ? new[] { Inventory.RootFolder, Inventory.VmFolder, Inventory.HostFolder, Inventory.DatastoreFolder, Inventory.NetworkFolder } : new[] { Inventory.RootFolder };
+         if (self == null || self.Type != "Folder" || (!kinds.Contains(self.Value) && !Inventory.Data.Folders.Any(f => f.Id == self.Value)))
          {
             throw Inventory.Exists(self) ? new VimFaultException("NotSupported", "The folder '" + self.Value + "' cannot hold a " + type + ".") : NotFound(self);
          }
