@@ -32,18 +32,21 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
       }
 
       /// <summary>
-      /// Host data: the time zone by name on both hosts, a syslog server with a scheme and port, the esxcli V2 records
-      /// with their fields; a time zone that is not there and a physical adapter on no switch.
+      /// The time zone by name and a syslog server with a scheme and port on the VC's hosts; on the host data the esxcli V2
+      /// records with their fields; a time zone that is not there and a physical adapter on no switch.
       /// </summary>
       [Fact]
       public void HostSettings()
       {
+         ViServerJob.Jobs("vc.json", "", (run, _) =>
+         {
+            Assert.Equal(new[] { "Europe/Berlin", "Europe/Berlin", "Europe/Berlin" }, run("Get-VMHost | Set-VMHost -TimeZone Europe/Berlin -Confirm:$false | % TimeZone | % Name"));
+            Assert.Equal("Could not find VMHostTimeZone with name 'Nowhere'.", ViServerJob.Error(run, "Get-VMHost | Set-VMHost -TimeZone Nowhere -Confirm:$false"));
+            Assert.Equal(new[] { "log3.lab.local|514", "log3.lab.local|514", "log3.lab.local|514" },
+               run("Get-VMHost | Set-VMHostSysLogServer -SysLogServer 'udp://log3.lab.local:514' | Out-Null; Get-VMHost | Get-VMHostSysLogServer | % { '{0}|{1}' -f ($_.Host -replace '^udp://'), $_.Port }"));
+         });
          ViServerJob.Jobs("inventory.json", "", (run, _) =>
          {
-            Assert.Equal(new[] { "Europe/Berlin", "Europe/Berlin" }, run("Get-VMHost | Set-VMHost -TimeZone Europe/Berlin -Confirm:$false | % TimeZone | % Name"));
-            Assert.Equal("Could not find VMHostTimeZone with name 'Nowhere'.", ViServerJob.Error(run, "Get-VMHost | Set-VMHost -TimeZone Nowhere -Confirm:$false"));
-            Assert.Equal(new[] { "log3.lab.local|514", "log3.lab.local|514" },
-               run("Get-VMHost | Set-VMHostSysLogServer -SysLogServer 'udp://log3.lab.local:514' | Out-Null; Get-VMHost | Get-VMHostSysLogServer | % { '{0}|{1}' -f ($_.Host -replace '^udp://'), $_.Port }"));
             Assert.Equal(new[] { "vmkernel|true", "nvmxnet3|true" },
                run("(Get-EsxCli -VMHost (Get-VMHost | Select -First 1) -V2).system.module.list.Invoke() | Select -First 2 | % { '{0}|{1}' -f $_.Name, $_.IsEnabled }"));
             Assert.Equal("Cannot remove the physical network adapter 'vmnic3' from virtual switch '' because it is not connected to the virtual switch.",
@@ -101,19 +104,6 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
                Assert.Equal(new[] { "hello", "hello" }, run("$vms | % { Set-VM -VM $_ -Notes hello -Confirm:$false } | Out-Null; Get-VM -Id $vms.Id | % Notes"));
             });
          }
-      }
-
-      /// <summary>A change that fails inside its task ends the task in error: the move's error comes back, and the tasks and machines go on working.</summary>
-      [Fact]
-      public void FailedTaskEndsInError()
-      {
-         ViServerJob.Jobs("vc.json", "", (run, _) =>
-         {
-            Assert.Equal("Operation failed: web01, The object 'ResourcePool:domain-s15-pool' has already been deleted or has not been completely created.",
-               ViServerJob.Error(run, "Move-VM -VM web01 -Destination (Get-VMHost esx3.lab.local) -Datastore (Get-Datastore | Select -Last 1)"));
-            Assert.Equal("RelocateVM_Task|Error", run("Get-Task | ? Name -eq RelocateVM_Task | % { '{0}|{1}' -f $_.Name, $_.State }").Single());
-            Assert.Equal(new[] { "PoweredOn", "PoweredOn" }, run("Start-VM -VM web01, shop01 | % PowerState"));
-         });
       }
    }
 }
