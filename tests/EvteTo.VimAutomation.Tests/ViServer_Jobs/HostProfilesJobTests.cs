@@ -42,7 +42,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Empty(Run("Get-VMHostProfileRequiredInput -VMHost (Get-VMHost esx1.lab.local) -Profile (Get-VMHostProfile Cluster01-Profile)"));
          Assert.Contains("nvalid variable", Run("try { Invoke-VMHostProfile -Entity $h3 -Variable @{ 'no.such' = 1 } -Confirm:$false -ErrorAction Stop } catch { $_.Exception.Message }").Single());
          Run("Invoke-VMHostProfile -Entity $h3 -Variable @{ 'datetime.TimeZonePolicy.timeZone' = 'Europe/Berlin' } -Confirm:$false");
-         Assert.Equal("vSwitch0|Backend,VM Network", Run("'{0}|{1}' -f (Get-VirtualSwitch -VMHost $h3 -Standard).Name, ((Get-VirtualPortGroup -VMHost $h3 | % Name | Sort-Object) -join ',')").Single());
+         Assert.Equal("Europe/Berlin", Run("'{0}' -f (Get-VMHost esx3.lab.local).TimeZone").Single());
          Assert.Empty(Run("Test-VMHostProfileCompliance -VMHost $h3"));
          Assert.Empty(Run("Get-VMHostProfileRequiredInput -VMHost $h3"));
          Assert.Empty(Run("Remove-VMHostProfile -Entity $h3 -Confirm:$false; $h3 | Get-VMHostProfile"));

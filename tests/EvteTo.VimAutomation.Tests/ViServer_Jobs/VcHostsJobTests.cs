@@ -8,7 +8,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
    [Collection("ViCoreHelpers")]
    public class VcHostsJobTests : ScratchFolders
    {
-      /// <summary>The host Get- cmdlets on all the VC's hosts at once; changes to one host show on that host only; a server name the host has.</summary>
+      /// <summary>The host Get- cmdlets on all the VC's hosts at once; changes to one host show on that host only (the standalone host's network too); a server name the host has, an adapter it has not.</summary>
       [Fact]
       public void Hosts()
       {
@@ -18,7 +18,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
                "Get-VMHostRoute=4", "Get-VMHostDiagnosticPartition=1", "Get-VMHostAdvancedConfiguration=3", "Get-ScsiLun=6", "Get-VMHostHba=5", "Get-VMHostDisk=5",
                "Get-VMHostStorage=3", "Get-VMHostFirewallException=9", "Get-VMHostFirewallDefaultPolicy=3", "Get-VMHostNtpServer=1", "Get-VMHostAuthentication=3",
                "Get-VMHostAvailableTimeZone=9", "Get-VMHostSysLogServer=3", "Get-VMHostFirmware=3", "Get-VMHostPatch=2", "Get-VMHostNetworkAdapter=10",
-               "Get-NicTeamingPolicy=3", "Get-SecurityPolicy=3", "Get-VMHostDiskPartition=5", "Get-View=6" },
+               "Get-NicTeamingPolicy=4", "Get-SecurityPolicy=4", "Get-VMHostDiskPartition=5", "Get-View=6" },
                run("'Get-VMHostService', 'Get-VMHostNetwork', 'Get-VMHostStartPolicy', 'Get-VMHostModule', 'Get-VMHostPciDevice', 'Get-VMHostRoute', 'Get-VMHostDiagnosticPartition', " +
                   "'Get-VMHostAdvancedConfiguration', 'Get-ScsiLun', 'Get-VMHostHba', 'Get-VMHostDisk', 'Get-VMHostStorage', 'Get-VMHostFirewallException', 'Get-VMHostFirewallDefaultPolicy', " +
                   "'Get-VMHostNtpServer', 'Get-VMHostAuthentication', 'Get-VMHostAvailableTimeZone', 'Get-VMHostSysLogServer', 'Get-VMHostFirmware', 'Get-VMHostPatch', 'Get-VMHostNetworkAdapter' | " +
@@ -27,13 +27,14 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
                   "'Get-View={0}' -f @(Get-VMHost | % { (Get-View $_.ExtensionData.ConfigManager.DatastoreSystem).Datastore }).Count"));
             run("Get-VMHostService -VMHost $h3 | ? Key -eq ntpd | Start-VMHostService -Confirm:$false; Add-VMHostNtpServer -VMHost $h2 -NtpServer time.lab.local; " +
                "Get-AdvancedSetting -Entity $h2 -Name Mem.ShareScanGHz | Set-AdvancedSetting -Value 8 -Confirm:$false; Set-VMHostSysLogServer -VMHost $h3 -SysLogServer syslog.lab.local:514; " +
-               "New-VirtualSwitch -VMHost $h2 -Name vSwitchX; Get-VMHostStartPolicy -VMHost $h2 | Set-VMHostStartPolicy -Enabled $true; Get-VM db01 | Get-VMStartPolicy | Set-VMStartPolicy -StartOrder 2");
-            Assert.Equal(new[] { "esx1.lab.local|True|ntp1.lab.local|4|log.lab.local|vSwitch0,vSwitch1|False|web01:1", "esx2.lab.local|False|time.lab.local|8|log2.lab.local|vSwitchA,vSwitchX|True|db01:2",
-               "esx3.lab.local|True||4|syslog.lab.local||False|app01:1" },
+               "$h2, $h3 | % { New-VirtualSwitch -VMHost $_ -Name vSwitchX | New-VirtualPortGroup -Name LabX }; Get-VMHostStartPolicy -VMHost $h2 | Set-VMHostStartPolicy -Enabled $true; Get-VM db01 | Get-VMStartPolicy | Set-VMStartPolicy -StartOrder 2");
+            Assert.Equal(new[] { "esx1.lab.local|True|ntp1.lab.local|4|log.lab.local|vSwitch0:3,vSwitch1:1|False|web01:1", "esx2.lab.local|False|time.lab.local|8|log2.lab.local|vSwitchA:1,vSwitchX:1|True|db01:2",
+               "esx3.lab.local|True||4|syslog.lab.local|vSwitch3:2,vSwitchX:1|False|app01:1" },
                run("Get-VMHost | % { '{0}|{1}|{2}|{3}|{4}|{5}|{6}|{7}' -f $_.Name, (Get-VMHostService -VMHost $_ | ? Key -eq ntpd).Running, (Get-VMHostNtpServer -VMHost $_), " +
-                  "(Get-AdvancedSetting -Entity $_ -Name Mem.ShareScanGHz).Value, (Get-VMHostSysLogServer -VMHost $_).Host, ((Get-VirtualSwitch -VMHost $_ -Standard).Name -join ','), " +
+                  "(Get-AdvancedSetting -Entity $_ -Name Mem.ShareScanGHz).Value, (Get-VMHostSysLogServer -VMHost $_).Host, ((Get-VirtualSwitch -VMHost $_ -Standard | % { $_.Name + ':' + @(Get-VirtualPortGroup -VirtualSwitch $_).Count }) -join ','), " +
                   "(Get-VMHostStartPolicy -VMHost $_).Enabled, ((Get-VM -Location $_ | Get-VMStartPolicy | ? StartOrder | % { $_.VM.Name + ':' + $_.StartOrder }) -join ',') }"));
             Assert.Equal("Name alredy exists.", ViServerJob.Error(run, "Add-VMHostNtpServer -VMHost esx1.lab.local -NtpServer ntp1.lab.local"));
+            Assert.Equal("Could not find PhysicalNic with name 'vmnic5'.", ViServerJob.Error(run, "New-VirtualSwitch -VMHost $h3 -Name vSwitch9 -Nic vmnic5"));
          });
       }
 
