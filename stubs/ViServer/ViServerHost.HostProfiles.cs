@@ -1,8 +1,8 @@
 // Stands in for the VI server's SOAP endpoint (/sdk, urn:vim25): the VC's host profile manager (profiles made from a
 // reference host or imported, associated with hosts and clusters, executed and applied on a host) and its profile
 // compliance manager. A profile is held in the data's "objects"; its "_content" is the reference host's data taken
-// when the profile is made (its standard switches), applied to a host as it is; the host's time zone is the input
-// each host answers once (kept in the manager's "_answers").
+// when the profile is made (the standard switches and port groups it shows), applied to a host as it is; the host's
+// time zone is the input each host answers once (kept in the manager's "_answers").
 using System;
 using System.Linq;
 using System.Text.Json;
@@ -41,9 +41,20 @@ namespace ViServer
             ?? throw new VimFaultException("ManagedObjectNotFound", "The object '" + text + "' has already been deleted or has not been completely created");
       }
 
+      /// <summary>The host's switches as it shows them: its held network's switches and port groups, else its typed switches.</summary>
       private static JsonObject Content(HostData host)
       {
-         return new JsonObject { ["virtualSwitches"] = JsonSerializer.SerializeToNode(host.VirtualSwitches, ProfileJson) };
+         return host.Props["config.network"] is JsonObject held
+            ? new JsonObject { ["vswitch"] = List(held, "vswitch").DeepClone(), ["portgroup"] = List(held, "portgroup").DeepClone() }
+            : new JsonObject { ["virtualSwitches"] = JsonSerializer.SerializeToNode(host.VirtualSwitches, ProfileJson) };
+      }
+
+      /// <summary>A switch of a profile's content (or a host's) with its port groups; empty where it has none of that name.</summary>
+      private static JsonArray ProfileSwitch(JsonNode content, string name)
+      {
+         return new JsonArray((content["virtualSwitches"] is JsonArray typed ? typed.Where(s => (string)s["name"] == name)
+            : Items(content["vswitch"]).Where(s => Text(s["name"]) == name).Concat(Items(content["portgroup"]).Where(g => Text(g["spec"]["vswitchName"]) == name)))
+            .Select(n => n.DeepClone()).ToArray());
       }
 
       [Operation("CreateProfile")]
@@ -177,7 +188,16 @@ namespace ViServer
                return ("InvalidState", "The host's configuration was not computed from a profile.");
             }
             var profile = Inventory.Data.Objects[(string)pending["profile"]];
-            host.VirtualSwitches = profile["_content"]["virtualSwitches"].Deserialize<System.Collections.Generic.List<VirtualSwitchData>>(ProfileJson);
+            if (host.Props["config.network"] is JsonObject held && profile["_content"]["vswitch"] is JsonNode switches)
+            {
+               held["vswitch"] = switches.DeepClone();
+               held["portgroup"] = profile["_content"]["portgroup"].DeepClone();
+               Refresh(held);
+            }
+            else
+            {
+               host.VirtualSwitches = profile["_content"]["virtualSwitches"].Deserialize<System.Collections.Generic.List<VirtualSwitchData>>(ProfileJson);
+            }
             host.TimeZone = (string)pending["timeZone"];
             manager["_answers"][host.Id] = host.TimeZone;
             return (null, null);
@@ -203,10 +223,10 @@ namespace ViServer
             if (operation.Name.LocalName == "CheckCompliance_Task")
             {
                var host = ProfileHost(entity);
-               var wanted = Inventory.Data.Objects[profile]["_content"]["virtualSwitches"].AsArray();
-               var failures = wanted.Where(w => !JsonNode.DeepEquals(w, JsonSerializer.SerializeToNode(host.VirtualSwitches.FirstOrDefault(s => s.Name == (string)w["name"]), ProfileJson)))
-                  .Select(w => (JsonNode)new JsonObject { ["_type"] = "ComplianceFailure", ["failureType"] = "network", ["expressionName"] = "vswitch." + (string)w["name"],
-                     ["message"] = new JsonObject { ["_type"] = "LocalizableMessage", ["key"] = "vswitch", ["message"] = "Virtual switch '" + (string)w["name"] + "' differs from the profile on " + host.Name + "." } }).ToArray();
+               var wanted = Inventory.Data.Objects[profile]["_content"];
+               var failures = Items(wanted["virtualSwitches"] ?? wanted["vswitch"]).Select(w => Text(w["name"])).Where(w => !JsonNode.DeepEquals(ProfileSwitch(wanted, w), ProfileSwitch(Content(host), w)))
+                  .Select(w => (JsonNode)new JsonObject { ["_type"] = "ComplianceFailure", ["failureType"] = "network", ["expressionName"] = "vswitch." + w,
+                     ["message"] = new JsonObject { ["_type"] = "LocalizableMessage", ["key"] = "vswitch", ["message"] = "Virtual switch '" + w + "' differs from the profile on " + host.Name + "." } }).ToArray();
                cache[entity + "|" + profile] = new JsonObject { ["_type"] = "ComplianceResult", ["profile"] = new JsonObject { ["_ref"] = profile },
                   ["complianceStatus"] = failures.Length == 0 ? "compliant" : "nonCompliant", ["entity"] = new JsonObject { ["_ref"] = entity },
                   ["checkTime"] = new JsonObject { ["_prim"] = "xsd:dateTime", ["value"] = DateTime.UtcNow.ToString("o") },

@@ -36,13 +36,13 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          // esx3 has no switch of the profile's and has not answered its time zone; esx1 has
          Run("Invoke-VMHostProfile -Entity $h3 -Profile (Get-VMHostProfile Imported) -AssociateOnly -Confirm:$false");
          Assert.Equal("Imported", Run("$h3 | Get-VMHostProfile | % Name").Single());
-         Assert.Equal("esx3.lab.local|Virtual switch 'vSwitch0' differs from the profile on esx3.lab.local.",
+         Assert.Equal("esx3.lab.local|Virtual switch 'vSwitchA' differs from the profile on esx3.lab.local.",
             Run("Test-VMHostProfileCompliance -VMHost $h3 | % { '{0}|{1}' -f $_.VMHost.Name, ($_.IncomplianceElementList | % Description) }").Single());
          Assert.Equal("datetime.TimeZonePolicy.timeZone|Required", Run("Get-VMHostProfileRequiredInput -VMHost $h3 | % { '{0}|{1}' -f $_.Key, $_.Type }").Single());
          Assert.Empty(Run("Get-VMHostProfileRequiredInput -VMHost (Get-VMHost esx1.lab.local) -Profile (Get-VMHostProfile Cluster01-Profile)"));
          Assert.Contains("nvalid variable", Run("try { Invoke-VMHostProfile -Entity $h3 -Variable @{ 'no.such' = 1 } -Confirm:$false -ErrorAction Stop } catch { $_.Exception.Message }").Single());
          Run("Invoke-VMHostProfile -Entity $h3 -Variable @{ 'datetime.TimeZonePolicy.timeZone' = 'Europe/Berlin' } -Confirm:$false");
-         Assert.Equal("Europe/Berlin", Run("'{0}' -f (Get-VMHost esx3.lab.local).TimeZone").Single());
+         Assert.Equal("vSwitchA|Management", Run("'{0}|{1}' -f (Get-VirtualSwitch -VMHost $h3 -Standard).Name, ((Get-VirtualPortGroup -VMHost $h3 | % Name | Sort-Object) -join ',')").Single());
          Assert.Empty(Run("Test-VMHostProfileCompliance -VMHost $h3"));
          Assert.Empty(Run("Get-VMHostProfileRequiredInput -VMHost $h3"));
          Assert.Empty(Run("Remove-VMHostProfile -Entity $h3 -Confirm:$false; $h3 | Get-VMHostProfile"));
