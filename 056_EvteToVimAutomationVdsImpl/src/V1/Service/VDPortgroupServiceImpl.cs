@@ -134,11 +134,7 @@ namespace EvteTo.VimAutomation.Vds.Impl.V1.Service
          try
          {
             // The new port group is found by its name on the switch once the task has ended.
-            return VDHelper.ToCreateTask(_client, switchView.AddDVPortgroup_Task(new[] { spec }), createTask =>
-            {
-               switchView.UpdateViewData("portgroup");
-               return switchView.Portgroup.Select(moRef => VDHelper.GetPortgroup(_client, moRef)).First(portgroup => portgroup.Name == name);
-            });
+            return VDHelper.ToCreateTask(_client, switchView.AddDVPortgroup_Task(new[] { spec }), createTask => PortgroupsNamed(targetSwitch, name).First());
          }
          catch (Exception ex)
          {
@@ -187,8 +183,7 @@ namespace EvteTo.VimAutomation.Vds.Impl.V1.Service
          }
          // The task's result is the new port group, found by its name on the switch once the import has ended.
          var portgroupName = entities.Select(e => e.Name).FirstOrDefault();
-         return Import(entities, keepIdentifiers ? "createEntityWithOriginalIdentifier" : "createEntityWithNewIdentifier", t => VDHelper.GetAllPortgroups(_client, null)
-            .FirstOrDefault(pg => pg.Name == portgroupName && pg.View.Config.DistributedVirtualSwitch.Value == ((VDSwitchImpl)targetSwitch).MoRef.Value));
+         return Import(entities, keepIdentifiers ? "createEntityWithOriginalIdentifier" : "createEntityWithNewIdentifier", t => PortgroupsNamed(targetSwitch, portgroupName).FirstOrDefault());
       }
 
       public TaskInterop CloneVDPortgroup(VDPortgroupInterop referencePortGroup, VDSwitchInterop targetSwitch, string name)
@@ -204,7 +199,15 @@ namespace EvteTo.VimAutomation.Vds.Impl.V1.Service
                DefaultPortConfig = config.DefaultPortConfig, Policy = config.Policy
             };
             return ((VDSwitchImpl)targetSwitch).View.AddDVPortgroup_Task(new[] { spec });
-         }, t => VDHelper.GetAllPortgroups(_client, null).First(pg => pg.Name == name && pg.View.Config.DistributedVirtualSwitch.Value == ((VDSwitchImpl)targetSwitch).MoRef.Value));
+         }, t => PortgroupsNamed(targetSwitch, name).First());
+      }
+
+      /// <summary>The switch's port groups of the name, read from the switch once a task that made one has ended.</summary>
+      private IEnumerable<VDPortgroupImpl> PortgroupsNamed(VDSwitchInterop targetSwitch, string name)
+      {
+         var switchView = ((VDSwitchImpl)targetSwitch).View;
+         switchView.UpdateViewData("portgroup");
+         return switchView.Portgroup.Select(moRef => VDHelper.GetPortgroup(_client, moRef)).Where(portgroup => portgroup.Name == name);
       }
 
       public TaskInterop SetVDPortgroup(VDPortgroupInterop portGroup, string backupPath, WriteInfoCallback writeInfoCallback)
