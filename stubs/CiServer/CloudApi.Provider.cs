@@ -664,6 +664,7 @@ namespace CiServer
             TemplateId = Guid.NewGuid().ToString(),
             Description = (string)Child(body, "Description"),
             Vdc = vdc.Name,
+            Vms = { new VmEntry { Id = Guid.NewGuid().ToString(), Name = (string)Child(body, "VmName") ?? name } },
          };
          catalog.Items.Add(item);
          return new ApiResponse(201, TemplateMedia, TemplateElement(catalog, item, api).ToString(SaveOptions.DisableFormatting));

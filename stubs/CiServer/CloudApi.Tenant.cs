@@ -240,7 +240,8 @@ namespace CiServer
             return Error(400, "BAD_REQUEST", "The vApp's name is missing.");
          }
          var vApp = new VAppEntry { Id = Guid.NewGuid().ToString(), Name = name, Org = vdc.Org, Vdc = vdc.Name, Owner = user.Name,
-            Description = (string)Child(body, "Description") };
+            Description = (string)Child(body, "Description"), RuntimeLeaseSeconds = LeaseSeconds(body, "DeploymentLeaseInSeconds"),
+            StorageLeaseSeconds = LeaseSeconds(body, "StorageLeaseInSeconds") };
          if (!compose)
          {
             string source = (string)Child(body, "Source")?.Attribute("href") ?? "";
@@ -453,6 +454,12 @@ namespace CiServer
       private ApiResponse Accepted(TaskEntry task, string api)
       {
          return new ApiResponse(202, TaskMedia, TaskElement(task, api).ToString(SaveOptions.DisableFormatting));
+      }
+
+      /// <summary>A lease (in seconds) of the lease settings section a new vApp's or template's request holds; 0 (for ever) without one.</summary>
+      private static int LeaseSeconds(XElement body, string name)
+      {
+         return (int?)body?.Descendants().FirstOrDefault(e => e.Name.LocalName == name) ?? 0;
       }
 
       /// <summary>The first child element of that local name, in whatever namespace.</summary>

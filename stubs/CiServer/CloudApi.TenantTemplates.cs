@@ -32,7 +32,7 @@ namespace CiServer
          }
          var item = new CatalogItemEntry { Id = Guid.NewGuid().ToString(), TemplateId = Guid.NewGuid().ToString(), Vdc = vdc.Name,
             Name = (string)body.Attribute("name") ?? vApp.Name, Description = (string)Child(body, "Description"),
-            StorageKB = vApp.Vms.Sum(m => (long)m.MemoryMB) * 1024 };
+            StorageKB = vApp.Vms.Sum(m => (long)m.MemoryMB) * 1024, StorageLeaseSeconds = LeaseSeconds(body, "StorageLeaseInSeconds") };
          item.Vms.AddRange(vApp.Vms.Select(CopyVm));
          lock (_captured)
          {
@@ -178,7 +178,8 @@ namespace CiServer
                }
                files.AddRange(envelope.Descendants(Ovf + "File").Select(f => ((string)f.Attribute(Ovf + "href"), (long?)f.Attribute(Ovf + "size") ?? 1, 0L)));
                item?.Vms.AddRange(envelope.Descendants(Ovf + "VirtualSystem").Select(v => new VmEntry { Id = Guid.NewGuid().ToString(),
-                  Name = (string)Child(v, "Name") ?? (string)v.Attribute(Ovf + "id"), Status = 8 }));
+                  Name = (string)Child(v, "Name") ?? (string)v.Attribute(Ovf + "id"), Status = 8,
+                  Cpus = HardwareQuantity(v, 3) ?? 1, MemoryMB = HardwareQuantity(v, 4) ?? 1024 }));
             }
             int index = files.FindIndex(f => f.Name == name);
             files[index] = (name, files[index].Size > 0 ? files[index].Size : size, size);
@@ -188,6 +189,13 @@ namespace CiServer
             }
          }
          return new ApiResponse(200, null, null);
+      }
+
+      /// <summary>The virtual quantity of a virtual system's hardware item of that resource type (3 CPUs, 4 memory in MB), if it has one.</summary>
+      private static int? HardwareQuantity(XElement system, int resourceType)
+      {
+         return (int?)system.Descendants().Where(e => e.Name.LocalName == "Item" && (int?)Child(e, "ResourceType") == resourceType)
+            .Select(e => Child(e, "VirtualQuantity")).FirstOrDefault();
       }
 
       private static XElement TemplateLeaseSection(CatalogItemEntry item, string api)

@@ -648,6 +648,12 @@ namespace CiServer
                   media = VmMedia;
                   href = api + "vApp/vm-" + vm.Id;
                }
+               else if (FindTemplateVm(id).Vm is VmEntry templateVm)
+               {
+                  name = templateVm.Name;
+                  media = TemplateMedia;
+                  href = api + "vAppTemplate/vm-" + templateVm.Id;
+               }
                break;
             case "task":
                TaskEntry task;
@@ -678,6 +684,15 @@ namespace CiServer
                   name = item.Name;
                   media = TemplateMedia;
                   href = api + "vAppTemplate/vappTemplate-" + item.TemplateId;
+               }
+               break;
+            case "catalogitem":
+               CatalogEntry itemCatalog = _inventory.Catalogs.FirstOrDefault(c => c.Items.Any(i => SameName(i.Id, id)));
+               if (itemCatalog != null)
+               {
+                  name = itemCatalog.Items.First(i => SameName(i.Id, id)).Name;
+                  media = CatalogItemMedia;
+                  href = api + "catalogItem/" + id;
                }
                break;
             case "network":
@@ -948,6 +963,11 @@ namespace CiServer
             recordType = "QueryResultCatalogRecordType";
             records = _inventory.Catalogs.Where(c => CanSee(user, c)).Select(c => CatalogRecord(c, api, ids)).ToList();
          }
+         else if ("catalogItem".Equals(type, StringComparison.OrdinalIgnoreCase) || ("adminCatalogItem".Equals(type, StringComparison.OrdinalIgnoreCase) && IsSystemAdmin(user)))
+         {
+            recordType = type.StartsWith("admin", StringComparison.OrdinalIgnoreCase) ? "QueryResultAdminCatalogItemRecordType" : "QueryResultCatalogItemRecordType";
+            records = _inventory.Catalogs.Where(c => CanSee(user, c)).SelectMany(c => c.Items.Select(i => CatalogItemRecord(c, i, api, ids))).ToList();
+         }
          else if (!ProviderRecords(type, user, api, ids, out recordType, out records))
          {
             return Error(400, "BAD_REQUEST", "The query type '" + type + "' is not supported.");
@@ -1056,6 +1076,9 @@ namespace CiServer
             { "href", api + "vApp/vapp-" + vApp.Id },
             { "numberOfVMs", vApp.Vms.Count.ToString(CultureInfo.InvariantCulture) },
             { "memoryAllocationMB", vApp.Vms.Sum(m => m.MemoryMB).ToString(CultureInfo.InvariantCulture) },
+            // The server's vApp record gives the VMs' CPU count as the CPU allocation, and the storage as for a captured template.
+            { "cpuAllocationMhz", vApp.Vms.Sum(m => m.Cpus).ToString(CultureInfo.InvariantCulture) },
+            { "storageKB", (vApp.Vms.Sum(m => (long)m.MemoryMB) * 1024).ToString(CultureInfo.InvariantCulture) },
          };
          VdcEntry vdc = _inventory.Vdcs.FirstOrDefault(d => SameName(d.Name, vApp.Vdc) && SameName(d.Org, vApp.Org));
          if (vdc != null)
@@ -1224,6 +1247,36 @@ namespace CiServer
          if (ids)
          {
             record["id"] = "urn:vcloud:vapptemplate:" + item.TemplateId;
+         }
+         return record;
+      }
+
+      private Dictionary<string, string> CatalogItemRecord(CatalogEntry catalog, CatalogItemEntry item, string api, bool ids)
+      {
+         VdcEntry vdc = _inventory.Vdcs.FirstOrDefault(d => SameName(d.Name, item.Vdc) && SameName(d.Org, catalog.Org));
+         var record = new Dictionary<string, string>
+         {
+            { "name", item.Name },
+            { "entity", api + "vAppTemplate/vappTemplate-" + item.TemplateId },
+            { "entityName", item.Name },
+            { "entityType", "vapptemplate" },
+            { "catalog", api + "catalog/" + catalog.Id },
+            { "catalogName", catalog.Name },
+            { "ownerName", catalog.Owner ?? "" },
+            { "isPublished", catalog.Published ? "true" : "false" },
+            { "status", "RESOLVED" },
+            { "isExpired", "false" },
+            { "creationDate", catalog.Created.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ss.fffZ", CultureInfo.InvariantCulture) },
+            { "href", api + "catalogItem/" + item.Id },
+         };
+         if (vdc != null)
+         {
+            record["vdc"] = api + "vdc/" + vdc.Id;
+            record["vdcName"] = vdc.Name;
+         }
+         if (ids)
+         {
+            record["id"] = "urn:vcloud:catalogitem:" + item.Id;
          }
          return record;
       }

@@ -230,6 +230,8 @@ namespace EvteTo.VimAutomation.Tests.CiServerJobs
          WithAdmin((inventory, run, fail) =>
          {
             Assert.Equal(new[] { "large-1", "small-1" }, Names(run("Get-CIVMTemplate")));
+            Assert.Equal(new[] { "linux-large", "linux-small" }, Names(run("Search-Cloud -QueryType AdminCatalogItem | Sort-Object Name")));
+            Assert.Equal(new[] { "db:4", "web:4" }, run("Get-CIVApp | Sort-Object Name | ForEach-Object { '{0}:{1}' -f $_.Name, $_.CpuCount }").Select(c => c.ToString()));
             Assert.Equal(new[] { "db-1", "web-1", "web-2" }, Names(run("Get-CIVM -Org o, x")));
             Assert.Equal(new[] { "gold-pool", "silver-pool" }, Names(run("Search-Cloud -QueryType NetworkPool | Get-CIView")));
             Assert.Equal(new[] { "gold", "silver" }, Names(run("Search-Cloud -QueryType ProviderVdc")));
@@ -266,7 +268,7 @@ namespace EvteTo.VimAutomation.Tests.CiServerJobs
             Assert.Equal("db01", inventory.VApps.Single(v => v.Name == "web").Vms.Last().Name);
 
             run("Get-VM web01 | Import-CIVAppTemplate -OrgVdc ovdc -Catalog base -Name web-template -Confirm:$false");
-            Assert.Contains("web-template", Names(run("Get-CIVAppTemplate -Catalog base")));
+            Assert.Equal(new[] { "web01" }, Names(run("Get-CIVAppTemplate web-template | Get-CIVMTemplate")));
             Assert.Equal("A vApp template named 'linux-small' already exists in the catalog 'base'.",
                fail("Get-VM web01 | Import-CIVAppTemplate -OrgVdc ovdc -Catalog base -Name linux-small -Confirm:$false").Exception.Message);
          }, viServer: true);

@@ -120,12 +120,15 @@ namespace EvteTo.VimAutomation.Tests.CiServerJobs
          {
             string folder = Directory.CreateTempSubdirectory().FullName;
             File.WriteAllText(Path.Combine(folder, "app.ovf"), "<Envelope xmlns='http://schemas.dmtf.org/ovf/envelope/1' xmlns:ovf='http://schemas.dmtf.org/ovf/envelope/1'>" +
-               "<References><File ovf:href='app.vmdk' ovf:size='4'/></References><VirtualSystemCollection><VirtualSystem ovf:id='app-1'/>" +
+               "<References><File ovf:href='app.vmdk' ovf:size='4'/></References><VirtualSystemCollection><VirtualSystem ovf:id='app-1'><VirtualHardwareSection " +
+               "xmlns:rasd='http://schemas.dmtf.org/wbem/wscim/1/cim-schema/2/CIM_ResourceAllocationSettingData'><Item><rasd:ResourceType>3</rasd:ResourceType>" +
+               "<rasd:VirtualQuantity>2</rasd:VirtualQuantity></Item><Item><rasd:ResourceType>4</rasd:ResourceType><rasd:VirtualQuantity>2048</rasd:VirtualQuantity></Item></VirtualHardwareSection></VirtualSystem>" +
                "<VirtualSystem ovf:id='app-2'/></VirtualSystemCollection></Envelope>");
             File.WriteAllText(Path.Combine(folder, "app.vmdk"), "disk");
             run($"Import-CIVAppTemplate -SourcePath {folder}/app.ovf -OrgVdc ovdc -Catalog base; Import-CIVAppTemplate -SourcePath {folder}/app.ovf -Name app2 -OrgVdc ovdc -Catalog base");
             Assert.Empty(ps.Streams.Error);
             Assert.Equal(new[] { "app-1", "app-2" }, run("Get-CIVAppTemplate app2 | Get-CIVMTemplate").Select(m => m.Properties["Name"].Value));
+            Assert.Equal((2, 2048), inventory.Catalogs[0].Items.Single(i => i.Name == "app2").Vms.Select(m => (m.Cpus, m.MemoryMB)).First());
 
             var leases = run("Get-CIVAppTemplate linux-small,app | Set-CIVAppTemplate -StorageLease (New-TimeSpan -Days 30) | ForEach-Object { $_.StorageLease.Days }");
             Assert.Equal(new object[] { 30, 30 }, leases.Select(l => l.BaseObject));
@@ -204,6 +207,24 @@ namespace EvteTo.VimAutomation.Tests.CiServerJobs
       }
 
       [Fact]
+      public void LeasesGivenAtCreationAreKeptAndVAppsCountTheirVMsCpus()
+      {
+         Run((inventory, run, ps) =>
+         {
+            run("New-CIVApp -Name l1 -OrgVdc ovdc -StorageLease (New-TimeSpan -Days 2) -RuntimeLease (New-TimeSpan -Hours 6); " +
+               "New-CIVApp -Name l2 -VApp (Get-CIVApp web) -StorageLease (New-TimeSpan -Days 3) -RuntimeLease (New-TimeSpan -Hours 7); " +
+               "New-CIVAppTemplate -Name webtpl -VApp (Get-CIVApp web) -Catalog base -StorageLease (New-TimeSpan -Days 4)");
+            Assert.Empty(ps.Streams.Error);
+            Assert.Equal(new[] { "2.00:00:00 06:00:00", "3.00:00:00 07:00:00" },
+               run("Get-CIVApp l1, l2 | ForEach-Object { '{0} {1}' -f $_.StorageLease, $_.RuntimeLease }").Select(l => l.ToString()));
+            Assert.Equal("4.00:00:00", run("(Get-CIVAppTemplate webtpl).StorageLease").Single().ToString());
+            Assert.Equal(new[] { "db:4", "l1:0", "l2:4", "web:4" }, run("Get-CIVApp | Sort-Object Name | ForEach-Object { '{0}:{1}' -f $_.Name, $_.CpuCount }").Select(c => c.ToString()));
+            run("New-CIVApp -Name l1 -OrgVdc ovdc -StorageLease (New-TimeSpan -Days 2)");
+            Assert.Contains("already has a vApp named l1", Error(ps));
+         });
+      }
+
+      [Fact]
       public void TemplatesAreCapturedChangedListedWithTheirVMsAndRemoved()
       {
          Run((inventory, run, ps) =>
@@ -246,6 +267,8 @@ namespace EvteTo.VimAutomation.Tests.CiServerJobs
 
             // Views from search results and by id; a view's method changes the server's data.
             Assert.Equal(new[] { "web-1", "web-2" }, run("Search-Cloud VM -Filter 'ContainerName==web' | Get-CIView").Select(v => v.Properties["Name"].Value));
+            Assert.Equal(new[] { "large-1", "small-1" }, run("Search-Cloud VM -Filter 'IsVAppTemplate==true' | Get-CIView | Sort-Object Name").Select(v => v.Properties["Name"].Value));
+            Assert.Equal(new[] { "linux-large", "linux-small" }, run("Search-Cloud -QueryType CatalogItem | Get-CIView | Sort-Object Name").Select(v => v.Properties["Name"].Value));
             run("$view = Get-CIView -Id (Get-CIVApp db).Id; $view.Description = 'through the view'; $view.UpdateServerData()");
             Assert.Empty(ps.Streams.Error);
             Assert.Equal("through the view", inventory.VApps.Single(v => v.Name == "db").Description);
