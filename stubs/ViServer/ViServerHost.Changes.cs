@@ -1,6 +1,6 @@
 // Stands in for the VI server's SOAP endpoint (/sdk, urn:vim25): the operations that change the
 // inventory beyond powering machines (snapshots, resource pools, destroying entities, guest reboot,
-// vApps, hosts and their maintenance mode, creating datacenters, folders and machines, moving into
+// vApps, hosts and their maintenance mode, creating datacenters, folders and machines (in folders and vApps), moving into
 // folders, reconfiguring (network cards added and removed) and renaming, distributed switches and their
 // port groups), each answered from and applied to the inventory.
 using System;
@@ -36,8 +36,9 @@ namespace ViServer
             case "Rename_Task":
                return Rename(self, session, (string)operation.Element(Vim + "newName"));
             case "CreateVM_Task":
+            case "CreateChildVM_Task":
                return CreateVm(self, session, operation.Element(Vim + "config"), FilterSpec.ParseRef(operation.Element(Vim + "pool")),
-                  operation.Element(Vim + "host") == null ? null : FilterSpec.ParseRef(operation.Element(Vim + "host")));
+                  FilterSpec.ParseRef(operation.Element(Vim + "host")));
             case "CreateDVS_Task":
                return CreateSwitch(self, session, operation.Element(Vim + "spec"));
             case "AddDVPortgroup_Task":
@@ -322,19 +323,22 @@ namespace ViServer
       }
 
       /// <summary>
-      /// Creates a machine in the host's vm folder, in the pool (and on the host, else the pool's host) from
-      /// the config spec: its name, guest, processors, memory, the datastore of its files, its disks and network
-      /// cards; the task's result is the machine. A machine of the same name is refused with DuplicateName.
+      /// Creates a machine in the vm folder or a folder below it (a vApp's machine in the vApp), in the pool (and on the host, else the
+      /// pool's first host; a host outside the pool's compute resource is refused) from the config spec: its name, guest, processors,
+      /// memory, notes, the datastore of its files, its controllers, disks and network cards; the task's result is the machine.
+      /// A machine of the same name is refused with DuplicateName.
       /// </summary>
       private Ref CreateVm(Ref self, Session session, XElement config, Ref pool, Ref hostRef)
       {
-         if (self == null || self.Type != "Folder" || self.Value != Inventory.VmFolder)
+         var vapp = self?.Type == "VirtualApp" ? FindVApp(self) : null;
+         if (vapp == null && (self == null || self.Type != "Folder" || (self.Value != Inventory.VmFolder && Inventory.FolderKind(self.Value) != Inventory.VmFolder)))
          {
             throw Inventory.Exists(self) ? new VimFaultException("NotSupported", "The folder '" + self.Value + "' cannot hold virtual machines.") : NotFound(self);
          }
-         var poolId = PoolId(pool);
-         var host = hostRef == null ? Inventory.Data.Hosts.First(h => h.ComputeResource == null) : Inventory.Data.Hosts.FirstOrDefault(h => h.Id == hostRef.Value);
-         if (host == null || host.ComputeResource != null)
+         var poolId = PoolId(vapp == null ? pool : self);
+         var hostId = Inventory.PoolHost(poolId, hostRef?.Value);
+         var host = Inventory.Data.Hosts.FirstOrDefault(h => h.Id == (hostRef?.Value ?? hostId));
+         if (host == null || host.Id != hostId)
          {
             throw hostRef != null && host == null ? NotFound(hostRef) : new VimFaultException("InvalidArgument", "The host is not in the pool's compute resource.", ("invalidProperty", WireValue.Str("host")));
          }
@@ -356,7 +360,6 @@ namespace ViServer
             throw new VimFaultException("InvalidDatastore", "The datastore '" + dsName + "' is not valid.", ("name", WireValue.Str(dsName)));
          }
          var devices = config.Elements(Vim + "deviceChange").Select(c => c.Element(Vim + "device")).Where(d => d != null).ToList();
-         var diskKB = devices.Select(d => (long?)d.Element(Vim + "capacityInKB")).Where(k => k.HasValue).Sum(k => k.Value);
          var nics = devices.Where(d => ((string)d.Element(Vim + "backing")?.Attribute(Xsi + "type") ?? "").Contains("EthernetCard"))
             .Select(d => new NicData
             {
@@ -372,12 +375,19 @@ namespace ViServer
             NumCpu = (int?)config.Element(Vim + "numCPUs") ?? 1, CoresPerSocket = (int?)config.Element(Vim + "numCoresPerSocket") ?? 1,
             MemoryMB = (int?)config.Element(Vim + "memoryMB") ?? 32,
             GuestId = guestId, GuestFullName = guestId, Version = (string)config.Element(Vim + "version") ?? "vmx-21",
-            Uuid = Guid.NewGuid().ToString(), Host = host.Id, Datastore = datastore.Id, DiskGB = diskKB / 1024 / 1024,
-            ResourcePool = poolId, Nics = nics
+            Uuid = Guid.NewGuid().ToString(), Host = host.Id, Datastore = datastore.Id,
+            ResourcePool = poolId, Nics = nics, Folder = vapp != null || self.Value == Inventory.VmFolder ? null : self.Value
          };
-         var task = Inventory.RunTask("CreateVM_Task", "Folder.createVm", self, "vm", session.UserName, () =>
+         if (config.Element(Vim + "annotation") is XElement annotation)
+         {
+            vm.Props["config.annotation"] = (string)annotation;
+         }
+         var deviceChanges = DeviceChanges(vm, config);
+         var task = Inventory.RunTask(vapp == null ? "CreateVM_Task" : "CreateChildVM_Task", vapp == null ? "Folder.createVm" : "VirtualApp.createVm", self, "vm", session.UserName, () =>
          {
             Inventory.Data.Vms.Add(vm);
+            // its controllers and disks (the first disk keyed 2000)
+            ApplyDeviceChanges(vm, deviceChanges);
             return (null, null);
          });
          Inventory.SetTaskResult(task, new Ref("VirtualMachine", vm.Id));

@@ -1,5 +1,5 @@
 // Stands in for the VI server's SOAP endpoint (/sdk, urn:vim25): the virtual machine operations beyond power,
-// create, change, move and remove: cloning (to a template), renaming a snapshot, the guest's tools (shut down,
+// create, change, move and remove: cloning (to a template), registering a machine's files, upgrading its hardware, renaming a snapshot, the guest's tools (shut down,
 // standby, installer mount and upgrade), answering a pending question, the machine's resource allocation and the
 // host's start policies (its autostart manager), the clone tickets a console URL carries, each answered from and
 // applied to the inventory.
@@ -78,6 +78,87 @@ namespace ViServer
          });
          Inventory.SetTaskResult(task, new Ref("VirtualMachine", clone.Id));
          return task;
+      }
+
+      /// <summary>
+      /// Registers the machine whose .vmx is at the path (a machine of the data's files) in a task, under the name given (else
+      /// the file's), into the vm folder or a folder below it: a template when asked (on the host given), else a powered-off
+      /// machine in the pool on the host given (else the pool's first host). The task's result is the machine. A path no
+      /// machine's files have is refused with FileNotFound, a name some machine has with DuplicateName.
+      /// </summary>
+      [Operation("RegisterVM_Task")]
+      private WireValue RegisterVm(Ref self, XElement operation, Session session)
+      {
+         var path = (string)operation.Element(Vim + "path");
+         var source = Inventory.Data.Vms.FirstOrDefault(v => ((Prim)Inventory.Properties(new Ref("VirtualMachine", v.Id)).First(p => p.Name == "config").Value
+            .Member("files").Member("vmPathName")).Text == path) ?? throw FileNotFound(path);
+         var name = (string)operation.Element(Vim + "name") ?? System.IO.Path.GetFileNameWithoutExtension(path);
+         var template = (bool?)operation.Element(Vim + "asTemplate") ?? false;
+         if (self?.Type != "Folder" || (self.Value != Inventory.VmFolder && Inventory.FolderKind(self.Value) != Inventory.VmFolder))
+         {
+            throw Inventory.Exists(self) ? new VimFaultException("NotSupported", "The folder '" + self.Value + "' cannot hold virtual machines.") : NotFound(self);
+         }
+         if (Inventory.Data.Vms.Any(v => v.Name == name))
+         {
+            throw new VimFaultException("DuplicateName", "The name '" + name + "' already exists.", ("name", WireValue.Str(name)), ("object", self));
+         }
+         var hostRef = FilterSpec.ParseRef(operation.Element(Vim + "host"));
+         var poolId = template ? null : PoolId(FilterSpec.ParseRef(operation.Element(Vim + "pool")));
+         var hostId = template ? hostRef?.Value : Inventory.PoolHost(poolId, hostRef?.Value);
+         if (hostRef != null && (Inventory.Data.Hosts.All(h => h.Id != hostRef.Value) || hostId != hostRef.Value))
+         {
+            throw Inventory.Data.Hosts.All(h => h.Id != hostRef.Value) ? NotFound(hostRef)
+               : new VimFaultException("InvalidArgument", "The host is not in the pool's compute resource.", ("invalidProperty", WireValue.Str("host")));
+         }
+         var vm = JsonSerializer.Deserialize<VmData>(JsonSerializer.Serialize(source));
+         vm.Id = NewVmId(vm.Nics);
+         vm.Name = name;
+         vm.Uuid = Guid.NewGuid().ToString();
+         vm.PowerState = "poweredOff";
+         vm.BootTime = null;
+         vm.Template = template;
+         vm.ResourcePool = poolId;
+         vm.Host = hostId ?? source.Host;
+         vm.Snapshots.Clear();
+         vm.CurrentSnapshot = null;
+         vm.Folder = self.Value == Inventory.VmFolder ? null : self.Value;
+         // its files stay where they are
+         vm.Props["config.files.vmPathName"] = path;
+         vm.Props["summary.config.vmPathName"] = path;
+         var task = Inventory.RunTask("RegisterVM_Task", "Folder.registerVm", self, "vm", session.UserName, () =>
+         {
+            Inventory.Data.Vms.Add(vm);
+            return (null, null);
+         });
+         Inventory.SetTaskResult(task, new Ref("VirtualMachine", vm.Id));
+         return task;
+      }
+
+      /// <summary>
+      /// Upgrades a powered-off machine's hardware in a task to the version given (else the host's highest, vmx-21); a
+      /// version not above the machine's is refused with AlreadyUpgraded.
+      /// </summary>
+      [Operation("UpgradeVM_Task")]
+      private WireValue UpgradeVm(Ref self, XElement operation, Session session)
+      {
+         var vm = FindVm(self);
+         var version = (string)operation.Element(Vim + "version") ?? "vmx-21";
+         static int Number(string v) => int.TryParse(v?.Replace("vmx-", ""), out var n) ? n : 0;
+         if (vm.PowerState != "poweredOff")
+         {
+            throw new VimFaultException("InvalidPowerState", "The attempted operation cannot be performed in the current state.",
+               ("requestedState", WireValue.Enum("VirtualMachinePowerState", "poweredOff")),
+               ("existingState", WireValue.Enum("VirtualMachinePowerState", vm.PowerState)));
+         }
+         if (Number(version) <= Number(vm.Version))
+         {
+            throw new VimFaultException("AlreadyUpgraded", "The virtual machine's hardware is version " + vm.Version + " already; it cannot be upgraded to " + version + ".");
+         }
+         return Inventory.RunTask("UpgradeVM_Task", "VirtualMachine.upgradeVirtualHardware", self, vm.Name, session.UserName, () =>
+         {
+            vm.Version = version;
+            return (null, null);
+         });
       }
 
       /// <summary>The machine holding a snapshot and the snapshot; ManagedObjectNotFound for none.</summary>

@@ -208,5 +208,28 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
             Assert.Contains("Failed to authenticate with the guest operating system", ViServerJob.Error(run, "Invoke-VMScript -VM app01 -ScriptText 'uname' -GuestUser root -GuestPassword guestpw"));
          });
       }
+
+      /// <summary>
+      /// Through the VC: new machines on its standalone host, in the cluster into a folder, with notes and two disks, in a vApp
+      /// (by -VApp and by -ResourcePool) and registered from a machine's files; a machine's hardware upgraded. A file that is no
+      /// .vmx is the cmdlet's error, an upgrade to a version not above the machine's the server's.
+      /// </summary>
+      [Fact]
+      public void NewMachinesThroughTheVc()
+      {
+         ViServerJob.Jobs("vc.json", "", (run, _) =>
+         {
+            run("New-VM -Name n1 -VMHost esx3.lab.local -DiskGB 1; New-VM -Name nc1 -ResourcePool Cluster01 -Location Production -Datastore shared01");
+            run("New-VM -Name n2 -VMHost esx1.lab.local -DiskGB 5,3 -Notes nn; New-VM -Name nva -VApp Shop; New-VM -Name nvb -ResourcePool (Get-VApp Shop)");
+            run("New-VM -VMFilePath '[shared01] web01/web01.vmx' -VMHost esx1.lab.local -Name reg1");
+            Assert.Equal(new[] { "n1|esx3.lab.local|vm|Resources|||1", "n2|esx1.lab.local|vm|Resources||nn|5,3", "nc1|esx1.lab.local|Production|Resources|||4",
+               "nva|esx1.lab.local|vm||Shop||4", "nvb|esx1.lab.local|vm||Shop||4", "reg1|esx1.lab.local|vm|Resources|||40" },
+               run("Get-VM n1, n2, nc1, nva, nvb, reg1 | Sort-Object Name | ForEach-Object { '{0}|{1}|{2}|{3}|{4}|{5}|{6}' -f $_.Name, $_.VMHost.Name, $_.Folder.Name, $_.ResourcePool.Name, $_.VApp.Name, $_.Notes, ((Get-HardDisk -VM $_).CapacityGB -join ',') }"));
+            Assert.Equal("[shared01] web01/web01.vmx", run("(Get-VM reg1).ExtensionData.Config.Files.VmPathName").Single());
+            Assert.Contains("Invalid vm file path", ViServerJob.Error(run, "New-VM -VMFilePath '[shared01] web01/web01.txt' -VMHost esx1.lab.local -Name reg2"));
+            Assert.Equal("vmx-19", run("Set-VM -VM web01 -HardwareVersion vmx-19 -Confirm:$false | ForEach-Object { $_.HardwareVersion }").Single());
+            Assert.Contains("cannot be upgraded to vmx-17", ViServerJob.Error(run, "Set-VM -VM web01 -HardwareVersion vmx-17 -Confirm:$false"));
+         });
+      }
    }
 }
