@@ -133,6 +133,11 @@ namespace ViServer
       public long CapacityGB { get; set; }
       public long FreeGB { get; set; }
       public string VmfsVersion { get; set; }
+      /// <summary>An NFS datastore's server and export.</summary>
+      public string RemoteHost { get; set; }
+      public string RemotePath { get; set; }
+      /// <summary>The hosts that mount the datastore.</summary>
+      public List<string> Hosts { get; set; } = new List<string>();
    }
 
    public sealed partial class VmData : EntityData
@@ -438,7 +443,8 @@ namespace ViServer
                return networkHost == null ? null : new List<(string, WireValue)> { ("networkInfo", networkInfo), ("dnsConfig", networkInfo.Member("dnsConfig")),
                   ("ipRouteConfig", networkInfo.Member("ipRouteConfig")), ("consoleIpRouteConfig", networkInfo.Member("consoleIpRouteConfig")) };
             case "HostDatastoreSystem":
-               return Data.Hosts.Any(h => "datastoreSystem-" + h.Id == obj.Value) ? new List<(string, WireValue)> { ("datastore", Refs("Datastore", Data.Datastores.Select(d => d.Id))) } : null;
+               var storageHost = Data.Hosts.FirstOrDefault(h => "datastoreSystem-" + h.Id == obj.Value);
+               return storageHost != null ? new List<(string, WireValue)> { ("datastore", Refs("Datastore", HostDatastores(storageHost.Id))) } : null;
             case "EnvironmentBrowser":
                return EnvironmentBrowserCompute(obj.Value) == null ? null
                   : new List<(string, WireValue)> { ("datastoreBrowser", new Ref("HostDatastoreBrowser", "ha-host-datastorebrowser")) };
@@ -631,7 +637,7 @@ namespace ViServer
          var list = With(Entity(compute.Name, new Ref("Folder", compute.Folder ?? HostFolder), ComputeRef(compute.Id)),
             ("resourcePool", new Ref("ResourcePool", key == null ? Data.ResourcePool.Id : key + RootPoolSuffix)),
             ("host", Refs("HostSystem", hosts.Select(h => h.Id))),
-            ("datastore", Refs("Datastore", Data.Datastores.Select(d => d.Id))),
+            ("datastore", Refs("Datastore", Data.Datastores.Where(d => hosts.Any(h => d.Hosts.Contains(h.Id))).Select(d => d.Id))),
             ("network", Refs("Network", Data.Networks.Select(n => n.Id))),
             ("environmentBrowser", new Ref("EnvironmentBrowser", EnvironmentBrowserPrefix + compute.Id)),
             ("configurationEx", new Data("ComputeResourceConfigInfo").Set("vmSwapPlacement", WireValue.Str(compute.VmSwapPlacement))),
@@ -674,7 +680,7 @@ namespace ViServer
             .Set("numCpus", WireValue.Int(hosts.Select(h => h.NumCpuThreads).DefaultIfEmpty(0).Max()))
             .Set("numCpuCores", WireValue.Int(hosts.Select(h => h.NumCpuCores).DefaultIfEmpty(0).Max()))
             .Set("numNumaNodes", WireValue.Int(1))
-            .Set("datastore", new Arr("VirtualMachineDatastoreInfo", Data.Datastores.Select(d => (WireValue)new Data("VirtualMachineDatastoreInfo")
+            .Set("datastore", new Arr("VirtualMachineDatastoreInfo", Data.Datastores.Where(d => hosts.Any(h => d.Hosts.Contains(h.Id))).Select(d => (WireValue)new Data("VirtualMachineDatastoreInfo")
                .Set("name", WireValue.Str(d.Name))
                .Set("datastore", new Data("DatastoreSummary")
                   .Set("datastore", new Ref("Datastore", d.Id))
@@ -860,7 +866,7 @@ namespace ViServer
                   .Set("overallMemoryUsage", WireValue.Int(usedMemory)))
                .Set("overallStatus", WireValue.Enum("ManagedEntityStatus", "green"))),
             ("vm", Refs("VirtualMachine", vms.Select(v => v.Id))),
-            ("datastore", Refs("Datastore", Data.Datastores.Select(d => d.Id))),
+            ("datastore", Refs("Datastore", HostDatastores(host.Id))),
             ("network", Refs("Network", Data.Networks.Select(n => n.Id))));
       }
 
@@ -889,6 +895,12 @@ namespace ViServer
             .Set("portgroup", new Arr("HostPortGroup", portgroups));
       }
 
+      /// <summary>The ids of the datastores the host mounts.</summary>
+      private IEnumerable<string> HostDatastores(string host)
+      {
+         return Data.Datastores.Where(d => d.Hosts.Contains(host)).Select(d => d.Id);
+      }
+
       private List<(string, WireValue)> DatastoreProperties(DatastoreData datastore)
       {
          var self = new Ref("Datastore", datastore.Id);
@@ -914,8 +926,9 @@ namespace ViServer
                .Set("type", WireValue.Str(datastore.Type))
                .Set("name", WireValue.Str(datastore.Name))
                .Set("capacity", WireValue.Long(datastore.CapacityGB * gb))
-               .Set("remoteHost", WireValue.Str(new Uri(datastore.Url).Host))
-               .Set("remotePath", WireValue.Str(new Uri(datastore.Url).AbsolutePath)));
+               .Set("remoteHost", WireValue.Str(datastore.RemoteHost))
+               .Set("remotePath", WireValue.Str(datastore.RemotePath))
+               .Set("remoteHostNames", Strings(datastore.RemoteHost)));
          return With(Entity(datastore.Name, DatastoreParent(datastore), self),
             ("info", info),
             ("capability", new Data("DatastoreCapability")
@@ -931,10 +944,10 @@ namespace ViServer
                .Set("freeSpace", WireValue.Long(datastore.FreeGB * gb))
                .Set("uncommitted", WireValue.Long(provisioned))
                .Set("accessible", WireValue.Bool(true))
-               .Set("multipleHostAccess", WireValue.Bool(false))
+               .Set("multipleHostAccess", WireValue.Bool(datastore.Hosts.Count > 1))
                .Set("type", WireValue.Str(datastore.Type))
                .Set("maintenanceMode", WireValue.Str("normal"))),
-            ("host", new Arr("DatastoreHostMount", Data.Hosts.Select(h => (WireValue)new Data("DatastoreHostMount")
+            ("host", new Arr("DatastoreHostMount", Data.Hosts.Where(h => datastore.Hosts.Contains(h.Id)).Select(h => (WireValue)new Data("DatastoreHostMount")
                .Set("key", new Ref("HostSystem", h.Id))
                .Set("mountInfo", new Data("HostMountInfo")
                   .Set("accessMode", WireValue.Str("readWrite"))

@@ -1,4 +1,6 @@
-// Stands in for the VI server's datastores: the host datastore system's CreateNasDatastore and RemoveDatastore
+// Stands in for the VI server's datastores: the host datastore system's CreateNasDatastore (the same export and
+// name mounted on another host joins that datastore; each datastore keeps its NFS server and export and the hosts
+// that mount it) and RemoveDatastore (an export other hosts mount is unmounted from the one host only)
 // and the datastore's maintenance mode (DatastoreEnterMaintenanceMode, DatastoreExitMaintenanceMode_Task); the
 // state is kept in the datastore's data (its "props" carry summary.maintenanceMode). VMFS datastores are made on a
 // disk of the host's storage system (its "objects" entry) that no mounted VMFS volume has an extent on
@@ -18,33 +20,49 @@ namespace ViServer
          return (datastore?.Type == "Datastore" ? Inventory.Data.Datastores.FirstOrDefault(d => d.Id == datastore.Value) : null) ?? throw NotFound(datastore);
       }
 
+      /// <summary>The host whose datastore system <paramref name="self"/> is.</summary>
+      private HostData DatastoreSystemHost(Ref self)
+      {
+         return (self?.Type == "HostDatastoreSystem" ? Inventory.Data.Hosts.FirstOrDefault(h => "datastoreSystem-" + h.Id == self.Value) : null) ?? throw NotFound(self);
+      }
+
+      /// <summary>Mounts an NFS export on the host: the datastore of that export and name, if there is one, joins the host.</summary>
       [Operation("CreateNasDatastore")]
       private WireValue CreateNasDatastore(Ref self, XElement operation, Session session)
       {
+         var host = DatastoreSystemHost(self);
          var spec = operation.Element(Vim + "spec");
          var name = (string)spec.Element(Vim + "localPath");
-         if (Inventory.Data.Datastores.Any(d => d.Name == name))
+         var remoteHost = (string)spec.Element(Vim + "remoteHost");
+         var remotePath = (string)spec.Element(Vim + "remotePath");
+         var datastore = Inventory.Data.Datastores.FirstOrDefault(d => d.Name == name);
+         if (datastore != null && (datastore.RemoteHost != remoteHost || datastore.RemotePath != remotePath || datastore.Hosts.Contains(host.Id)))
          {
             throw new VimFaultException("DuplicateName", "The name '" + name + "' already exists.", ("name", WireValue.Str(name)), ("object", self));
          }
-         var datastore = new DatastoreData
+         if (datastore == null)
          {
-            Id = "datastore-nfs-" + Guid.NewGuid().ToString("N").Substring(0, 8),
-            Name = name,
-            Type = (string)spec.Element(Vim + "type") == "NFS41" ? "NFS41" : "NFS",
-            Url = "ds://" + (string)spec.Element(Vim + "remoteHost") + "/" + ((string)spec.Element(Vim + "remotePath")).Trim('/') + "/",
-            CapacityGB = 1024,
-            FreeGB = 1024
-         };
-         Inventory.Data.Datastores.Add(datastore);
+            var id = Guid.NewGuid().ToString("N").Substring(0, 8);
+            Inventory.Data.Datastores.Add(datastore = new DatastoreData
+            {
+               Id = "datastore-nfs-" + id,
+               Name = name,
+               Type = (string)spec.Element(Vim + "type") == "NFS41" ? "NFS41" : "NFS",
+               Url = "ds:///vmfs/volumes/" + id + "/",
+               RemoteHost = remoteHost,
+               RemotePath = remotePath,
+               CapacityGB = 1024,
+               FreeGB = 1024
+            });
+         }
+         datastore.Hosts.Add(host.Id);
          return new Ref("Datastore", datastore.Id);
       }
 
       /// <summary>The storage system of the host whose datastore system <paramref name="self"/> is.</summary>
       private JsonObject DatastoreSystemStorage(Ref self)
       {
-         var host = self?.Type == "HostDatastoreSystem" ? Inventory.Data.Hosts.FirstOrDefault(h => "datastoreSystem-" + h.Id == self.Value) : null;
-         return (host == null ? null : Inventory.Object(new Ref("HostStorageSystem", "storageSystem-" + host.Id))) ?? throw NotFound(self);
+         return Inventory.Object(new Ref("HostStorageSystem", "storageSystem-" + DatastoreSystemHost(self).Id)) ?? throw NotFound(self);
       }
 
       /// <summary>The host's disks no mounted VMFS volume has an extent on.</summary>
@@ -134,7 +152,7 @@ namespace ViServer
          var uuid = Guid.NewGuid().ToString();
          var major = Arg(vmfs, "majorVersion") ?? "6";
          var capacity = long.Parse(disk["capacity"]["block"].ToString()) * 512;
-         var datastore = MountVmfs(storage, new JsonObject
+         var datastore = MountVmfs(storage, DatastoreSystemHost(self).Id, new JsonObject
          {
             ["_type"] = "HostVmfsVolume", ["type"] = "VMFS", ["name"] = name, ["capacity"] = capacity, ["blockSizeMb"] = long.Parse(Arg(vmfs, "blockSizeMb") ?? "1"),
             ["majorVersion"] = long.Parse(major), ["version"] = major + ".82", ["uuid"] = uuid,
@@ -147,9 +165,17 @@ namespace ViServer
       private WireValue RemoveDatastore(Ref self, XElement operation, Session session)
       {
          var datastore = FindDatastore(FilterSpec.ParseRef(operation.Element(Vim + "datastore")));
-         if (Inventory.Data.Vms.Any(v => v.Datastore == datastore.Id))
+         var host = DatastoreSystemHost(self).Id;
+         // an NFS export other hosts mount too is unmounted from this host only
+         var elsewhere = datastore.Type.StartsWith("NFS") && datastore.Hosts.Any(h => h != host);
+         if (Inventory.Data.Vms.Any(v => v.Datastore == datastore.Id && (!elsewhere || v.Host == host)))
          {
             throw new VimFaultException("ResourceInUse", "The resource '" + datastore.Name + "' is in use.", ("name", WireValue.Str(datastore.Name)));
+         }
+         if (elsewhere)
+         {
+            datastore.Hosts.Remove(host);
+            return null;
          }
          Inventory.Data.Datastores.Remove(datastore);
          // a VMFS datastore's volume goes from the hosts' storage systems (its disk is free again)

@@ -314,12 +314,12 @@ namespace ViServer
             ["capacity"] = (long.Parse(partition["endSector"].ToString()) - long.Parse(partition["startSector"].ToString()) + 1) * 512, ["version"] = (Arg(spec, "majorVersion") ?? "6") + ".82", ["uuid"] = uuid,
             ["extent"] = new JsonArray(new JsonObject { ["_type"] = "HostScsiDiskPartition", ["diskName"] = diskName, ["partition"] = long.Parse(number) })
          };
-         MountVmfs(storage, volume);
+         MountVmfs(storage, self.Value.Substring("storageSystem-".Length), volume);
          return Json.ToWire(volume);
       }
 
-      /// <summary>Mounts a new VMFS volume on the host and adds its datastore.</summary>
-      private DatastoreData MountVmfs(JsonObject storage, JsonObject volume)
+      /// <summary>Mounts a new VMFS volume on the host and adds its datastore, on that host.</summary>
+      private DatastoreData MountVmfs(JsonObject storage, string host, JsonObject volume)
       {
          var uuid = (string)volume["uuid"];
          var capacity = (long)volume["capacity"];
@@ -332,7 +332,8 @@ namespace ViServer
          var datastore = new DatastoreData
          {
             Id = "datastore-vmfs-" + uuid.Substring(0, 8), Name = (string)volume["name"], Type = "VMFS", Url = "ds:///vmfs/volumes/" + uuid + "/",
-            CapacityGB = capacity >> 30, FreeGB = (capacity >> 30) - 1, VmfsVersion = (string)volume["version"]
+            CapacityGB = capacity >> 30, FreeGB = (capacity >> 30) - 1, VmfsVersion = (string)volume["version"],
+            Hosts = { host }
          };
          Inventory.Data.Datastores.Add(datastore);
          return datastore;

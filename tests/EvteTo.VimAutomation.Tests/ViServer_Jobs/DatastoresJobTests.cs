@@ -69,6 +69,28 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          ViServerJob.RunScript(ps, "Disconnect-VIServer -Confirm:$false");
       }
 
+      /// <summary>
+      /// One NFS export mounted on two hosts is one datastore, another on a third host; a VMFS volume on esx1's disk is on
+      /// esx1 only; each keeps its NFS server and export; unmounted from one host it stays on the other; the same export again.
+      /// </summary>
+      [Fact]
+      public void DatastoresPerHost()
+      {
+         ViServerJob.Jobs("vc.json", "", (run, _) =>
+         {
+            run("'esx1', 'esx2' | % { New-Datastore -Nfs -VMHost \"$_.lab.local\" -Name nfs-new -NfsHost nfs02.lab.local -Path /export/x }; " +
+               "New-Datastore -Nfs -VMHost esx3.lab.local -Name nfs-three -NfsHost nfs03.lab.local -Path /export/y; " +
+               "New-Datastore -VMHost esx1.lab.local -Vmfs -Name vmfs02 -Path naa.6000eb3a1b2c3d4e0000000000000022");
+            Assert.Equal(new[] { "nfs01|nfs01.lab.local|/export/vms", "nfs-new|nfs02.lab.local|/export/x", "nfs-three|nfs03.lab.local|/export/y" },
+               run("Get-Datastore -Name nfs* | % { '{0}|{1}|{2}' -f $_.Name, ($_.RemoteHost -join ','), $_.RemotePath }"));
+            Assert.Equal(new[] { "esx1.lab.local|shared01,nfs01,nfs-new,vmfs02", "esx2.lab.local|shared01,nfs01,nfs-new", "esx3.lab.local|shared01,nfs01,nfs-three" },
+               run("Get-VMHost | % { '{0}|{1}' -f $_.Name, ((Get-Datastore -VMHost $_ | % Name) -join ',') }"));
+            run("Remove-Datastore -Datastore nfs-new -VMHost esx1.lab.local -Confirm:$false");
+            Assert.Equal(new[] { "esx2.lab.local" }, run("Get-Datastore nfs-new | % { $_.ExtensionData.Host.Key } | % { (Get-View $_).Name }"));
+            Assert.Equal("The name 'nfs-new' already exists.", ViServerJob.Error(run, "New-Datastore -Nfs -VMHost esx2.lab.local -Name nfs-new -NfsHost nfs02.lab.local -Path /export/x"));
+         });
+      }
+
       /// <summary>Copy a stopped machine's disk to two folders of the datastore; a running machine's disk.</summary>
       [Fact]
       public void CopyHardDisk()

@@ -76,6 +76,22 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          });
       }
 
+      /// <summary>Set-ScsiLun's round robin limits on two of the VC's hosts and esxcli's settings of a device; a device not on round robin.</summary>
+      [Fact]
+      public void VcRoundRobin()
+      {
+         ViServerJob.Jobs("vc.json", "", (run, _) =>
+         {
+            run("Get-ScsiLun -VMHost esx1.lab.local -LunType disk | Set-ScsiLun -MultipathPolicy RoundRobin -CommandsToSwitchPath 10 -Confirm:$false; " +
+               "Get-ScsiLun -VMHost esx2.lab.local -LunType disk | Set-ScsiLun -MultipathPolicy RoundRobin -BlocksToSwitchPath 4096 -Confirm:$false");
+            Assert.Equal(new[] { "mpx.vmhba0:C0:T0:L0|10", "naa.6000eb3a1b2c3d4e0000000000000011|10", "naa.6000eb3a1b2c3d4e0000000000000022|10", "t10.ATA_Local_Disk_LD0012|4096" },
+               run("Get-ScsiLun -VMHost esx1.lab.local, esx2.lab.local -LunType disk | % { '{0}|{1}' -f $_.CanonicalName, ($_.CommandsToSwitchPath, $_.BlocksToSwitchPath)[$_.CanonicalName -like 't10*'] }"));
+            Assert.Equal(new[] { "10|Iops" }, run("(Get-EsxCli -VMHost esx1.lab.local -V2).storage.nmp.psp.roundrobin.deviceconfig.get.Invoke(@{device='naa.6000eb3a1b2c3d4e0000000000000011'}) | % { '{0}|{1}' -f $_.IOOperationLimit, $_.LimitType }"));
+            Assert.Equal("Device mpx.vmhba0:C0:T0:L0 does not use the Round Robin path selection policy.",
+               ViServerJob.Error(run, "(Get-EsxCli -VMHost esx3.lab.local -V2).storage.nmp.psp.roundrobin.deviceconfig.get.Invoke(@{device='mpx.vmhba0:C0:T0:L0'})"));
+         });
+      }
+
       /// <summary>Get-VMHostHba, Set-VMHostHba (iSCSI name, CHAP), Get/New/Set/Remove-IScsiHbaTarget (send and static targets).</summary>
       [Fact]
       public void HbasAndIScsiTargets()
