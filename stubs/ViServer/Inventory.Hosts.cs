@@ -18,12 +18,15 @@ namespace ViServer
       /// <summary>Holds each host's own objects with the data's objects (the same properties: a change shows in both).</summary>
       private void HoldHostObjects()
       {
-         foreach (var host in Data.Hosts)
+         Data.Hosts.ForEach(HoldHostObjects);
+      }
+
+      /// <summary>Holds a host's own objects with the data's objects: a host of the data file's, or one added at run time.</summary>
+      public void HoldHostObjects(HostData host)
+      {
+         foreach (var held in host.Objects)
          {
-            foreach (var held in host.Objects)
-            {
-               Data.Objects[held.Key] = held.Value;
-            }
+            Data.Objects[held.Key] = held.Value;
          }
       }
    }

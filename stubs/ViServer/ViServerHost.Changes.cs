@@ -59,7 +59,8 @@ namespace ViServer
 
       /// <summary>
       /// Moves machines, vApps, compute resources, folders and datacenters into a folder, in a task. Machines and vApps go
-      /// into the vm folder or a folder below it, compute resources into the host folder or one below it, datacenters
+      /// into the vm folder or a folder below it, compute resources and hosts (a cluster's in maintenance mode, made
+      /// standalone: Standalone in ViServerHost.Hosts.cs) into the host folder or one below it, datacenters
       /// into the root folder or a folder below it, and folders into a folder of their own kind; a folder cannot go into
       /// itself or a folder below it.
       /// </summary>
@@ -84,6 +85,7 @@ namespace ViServer
             var fits = item.Type == "VirtualMachine" ? Inventory.FindVm(item.Value) != null && kind == Inventory.VmFolder
                : item.Type == "VirtualApp" ? Inventory.FindPool(item.Value)?.VApp == true && kind == Inventory.VmFolder
                : item.Type.EndsWith("ComputeResource") ? Inventory.Exists(item) && kind == Inventory.HostFolder
+               : item.Type == "HostSystem" ? HostMovable(item) && kind == Inventory.HostFolder
                : placed != null && !above.Contains(placed.Id) && (item.Type == "Datacenter" ? kind == Inventory.RootFolder : Inventory.FolderKind(placed.Id) == kind);
             if (!fits)
             {
@@ -107,6 +109,10 @@ namespace ViServer
                else if (item.Type.EndsWith("ComputeResource"))
                {
                   Inventory.AnyComputeResource(item.Value).Folder = folder;
+               }
+               else if (item.Type == "HostSystem")
+               {
+                  Standalone(FindHost(item), folder);
                }
                else
                {
@@ -614,7 +620,7 @@ namespace ViServer
 
       /// <summary>
       /// Destroys the entity in a task: a pool or vApp (its machines and child pools move to its parent), a
-      /// snapshot-free machine, the datacenter, a folder (its children with it) or a host.
+      /// snapshot-free machine, the datacenter, a folder (its children with it), a compute resource or a host (RemoveHost).
       /// </summary>
       private Ref Destroy(Ref self, Session session)
       {
@@ -699,6 +705,11 @@ namespace ViServer
                   Inventory.Data.Hosts.RemoveAll(h => h.ComputeResource == compute.Id);
                   Inventory.Data.ComputeResources.Remove(compute);
                };
+               break;
+            case "HostSystem":
+               var host = FindHost(self);
+               entityName = host.Name;
+               remove = RemoveHost(host);
                break;
             default:
                throw new VimFaultException("NotSupported", "Destroying the object '" + self + "' is not supported by this server.");

@@ -178,7 +178,89 @@ namespace ViServer
          });
       }
 
+      /// <summary>Disconnects a host from the VC or connects it again, in a task (its runtime's connection state).</summary>
+      [Operation("DisconnectHost_Task", "ReconnectHost_Task")]
+      private WireValue Reconnect(Ref self, XElement operation, Session session)
+      {
+         var host = FindHost(self);
+         var connect = operation.Name.LocalName == "ReconnectHost_Task";
+         return Inventory.RunTask(operation.Name.LocalName, connect ? "HostSystem.reconnect" : "HostSystem.disconnect", self, host.Name, session.UserName, () =>
+         {
+            host.Props["runtime.connectionState"] = new JsonObject { ["_prim"] = "HostSystemConnectionState", ["value"] = connect ? "connected" : "disconnected" };
+            return (null, null);
+         });
+      }
+
       // ---- lifecycle -----------------------------------------------------------------------------
+
+      /// <summary>
+      /// What destroying a host does (one in maintenance mode or disconnected, else refused): its machines and its own
+      /// objects go with it, it leaves the switches it is a member of, and a standalone host's compute resource goes too.
+      /// </summary>
+      private System.Action RemoveHost(HostData host)
+      {
+         if (!host.InMaintenanceMode && (string)host.Props["runtime.connectionState"]?["value"] != "disconnected")
+         {
+            throw new VimFaultException("InvalidState", "The operation is not allowed in the current state: the host is not in maintenance mode.");
+         }
+         return () =>
+         {
+            Inventory.Data.Vms.RemoveAll(v => v.Host == host.Id);
+            foreach (var key in host.Objects.Keys)
+            {
+               Inventory.Data.Objects.Remove(key);
+            }
+            Inventory.Data.DistributedSwitches.ForEach(d => d.Hosts.Remove(host.Id));
+            Inventory.Data.Hosts.Remove(host);
+            DropEmptyStandalone(host.ComputeResource);
+         };
+      }
+
+      /// <summary>Removes a standalone host's compute resource that holds no host any more.</summary>
+      private void DropEmptyStandalone(string id)
+      {
+         var standalone = Inventory.FindComputeResource(id ?? "");
+         if (standalone != null && standalone.Cluster != true && Inventory.Data.Hosts.All(h => h.ComputeResource != standalone.Id))
+         {
+            Inventory.Data.ComputeResources.Remove(standalone);
+         }
+      }
+
+      /// <summary>Whether a host can be moved into a host folder: one of a cluster only in maintenance mode (else refused).</summary>
+      private bool HostMovable(Ref item)
+      {
+         var host = FindHost(item);
+         if (Inventory.AnyComputeResource(host.ComputeResource ?? Inventory.Data.ComputeResource.Id)?.Cluster == true)
+         {
+            RequireMaintenanceMode(host);
+         }
+         return true;
+      }
+
+      /// <summary>The id of the compute resource a host made standalone gets.</summary>
+      private static string StandaloneId(HostData host)
+      {
+         return "domain-s" + host.Id.Replace("host-", "");
+      }
+
+      /// <summary>
+      /// Makes a host a standalone host in the host folder given (null: the datacenter's), in a compute resource of its
+      /// own (its machines in that one's root pool); a standalone host's compute resource just moves there.
+      /// </summary>
+      private void Standalone(HostData host, string folder)
+      {
+         folder = folder == Inventory.HostFolder ? null : folder;
+         var own = Inventory.FindComputeResource(host.ComputeResource ?? "");
+         if (own != null && own.Cluster != true)
+         {
+            own.Folder = folder;
+            return;
+         }
+         var compute = new EntityData { Id = StandaloneId(host), Name = host.Name, VmSwapPlacement = "vmDirectory", Folder = folder };
+         Inventory.Data.ComputeResources.Add(compute);
+         host.ComputeResource = compute.Id;
+         Inventory.Data.Vms.Where(v => v.Host == host.Id).ToList().ForEach(v => v.ResourcePool = compute.Id + Inventory.RootPoolSuffix);
+      }
 
       /// <summary>Sets (or clears) the datastore a host keeps its machines' swap files on.</summary>
       [Operation("UpdateLocalSwapDatastore")]
@@ -203,12 +285,9 @@ namespace ViServer
          RequireMaintenanceMode(host);
          return Inventory.RunTask("MoveHostInto_Task", "ClusterComputeResource.moveHostInto", self, host.Name, session.UserName, () =>
          {
-            var standalone = Inventory.FindComputeResource(host.ComputeResource ?? "");
+            var standalone = host.ComputeResource;
             host.ComputeResource = cluster == Inventory.Data.ComputeResource.Id ? null : cluster;
-            if (standalone != null && standalone.Cluster != true && Inventory.Data.Hosts.All(h => h.ComputeResource != standalone.Id))
-            {
-               Inventory.Data.ComputeResources.Remove(standalone);
-            }
+            DropEmptyStandalone(standalone);
             return (null, null);
          });
       }
@@ -253,26 +332,24 @@ namespace ViServer
          {
             throw new VimFaultException("AlreadyConnected", "The host " + (string)agent["name"] + " is already managed.", ("name", WireValue.Str((string)agent["name"])));
          }
-         var computeId = "domain-s" + ((string)agent["id"]).Replace("host-", "");
-         var task = Inventory.RunTask(operation.Name.LocalName, self.Type == "Folder" ? "Folder.addStandaloneHost" : "ClusterComputeResource.addHost", self, (string)agent["name"], session.UserName, () =>
+         // the host as the data file's hosts are read: its managers and own objects from its entry
+         var host = System.Text.Json.JsonSerializer.Deserialize<HostData>(agent.ToJsonString(), new System.Text.Json.JsonSerializerOptions { PropertyNameCaseInsensitive = true });
+         var task = Inventory.RunTask(operation.Name.LocalName, self.Type == "Folder" ? "Folder.addStandaloneHost" : "ClusterComputeResource.addHost", self, host.Name, session.UserName, () =>
          {
-            var host = System.Text.Json.JsonSerializer.Deserialize<HostData>(agent.ToJsonString(), new System.Text.Json.JsonSerializerOptions { PropertyNameCaseInsensitive = true });
             if (self.Type == "Folder")
             {
-               var compute = new EntityData { Id = computeId, Name = host.Name, VmSwapPlacement = "vmDirectory",
-                  Folder = self.Value == Inventory.HostFolder ? null : self.Value };
-               Inventory.Data.ComputeResources.Add(compute);
-               host.ComputeResource = compute.Id;
+               Standalone(host, self.Value);
             }
             else
             {
                host.ComputeResource = self.Value == Inventory.Data.ComputeResource.Id ? null : self.Value;
             }
             Inventory.Data.Hosts.Add(host);
+            Inventory.HoldHostObjects(host);
             return (null, null);
          });
          // a standalone host's task answers its new compute resource
-         Inventory.SetTaskResult(task, self.Type == "Folder" ? new Ref("ComputeResource", computeId) : new Ref("HostSystem", (string)agent["id"]));
+         Inventory.SetTaskResult(task, self.Type == "Folder" ? new Ref("ComputeResource", StandaloneId(host)) : new Ref("HostSystem", host.Id));
          return task;
       }
 

@@ -53,5 +53,41 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
             Assert.Equal("The name 'p' already exists.", ViServerJob.Error(run, "New-ResourcePool -Name p -Location (Get-VMHost esx3.lab.local)"));
          });
       }
+
+      /// <summary>A host disconnected and connected again; a cluster member in maintenance mode moved out (standalone, in DC1 then in the folder Branch) and one removed; a host the VC does not hold.</summary>
+      [Fact]
+      public void HostStatesAndMoves()
+      {
+         ViServerJob.Jobs("vc.json", "function S { process { '{0}|{1}|{2}' -f $_.Name, $_.ConnectionState, $_.Parent.Name } }; ", (run, _) =>
+         {
+            Assert.Equal(new[] { "esx3.lab.local|Disconnected|host", "esx3.lab.local|Disconnected|host", "esx3.lab.local|Connected|host" },
+               run("Set-VMHost -VMHost esx3.lab.local -State Disconnected -Confirm:$false | S; Get-VMHost esx3.lab.local | S; Set-VMHost -VMHost esx3.lab.local -State Connected -Confirm:$false | S"));
+            run("Get-VM db01 | Stop-VM -Confirm:$false; Set-VMHost esx1.lab.local, esx2.lab.local -State Maintenance -Confirm:$false");
+            Assert.Equal(new[] { "esx2.lab.local|Maintenance|host", "db01|Resources|esx2.lab.local", "esx2.lab.local|Maintenance|Branch" },
+               run("Move-VMHost -VMHost esx2.lab.local -Destination (Get-Datacenter DC1) -Confirm:$false | S; Get-VM db01 | % { '{0}|{1}|{2}' -f $_.Name, $_.ResourcePool, (Get-View $_.ResourcePool.ExtensionData.Owner).Name }; " +
+                  "Move-VMHost -VMHost esx2.lab.local -Destination (Get-Folder Branch) -Confirm:$false | S"));
+            run("Remove-VMHost esx1.lab.local -Confirm:$false");
+            Assert.Equal(new[] { "esx2.lab.local|Maintenance|Branch", "esx3.lab.local|Connected|host", "0" }, run("Get-VMHost | Sort-Object Name | S; @(Get-Inventory -Name Cluster01 | Get-VMHost).Count"));
+            Assert.Equal("Cannot process argument transformation on parameter 'VMHost'. Could not find VMHost with name 'esx9.lab.local'.", ViServerJob.Error(run, "Set-VMHost -VMHost esx9.lab.local -State Disconnected -Confirm:$false"));
+         });
+      }
+
+      /// <summary>Hosts added at run time serve the host jobs from their own managers: esx4's service, NTP, advanced setting, syslog, firewall and storage listed and changed; a host added twice.</summary>
+      [Fact]
+      public void AddedHosts()
+      {
+         ViServerJob.Jobs("vc.json", "", (run, _) =>
+         {
+            run("Add-VMHost -Name esx4.lab.local -Location (Get-Datacenter DC1) -User root -Password esx4pw -Force; Add-VMHost -Name esx5.lab.local -Location (Get-Inventory -Name Cluster01) -User root -Password esx5pw -Force");
+            run("$h4 = Get-VMHost esx4.lab.local; Get-VMHostService -VMHost $h4 | ? Key -eq ntpd | Start-VMHostService -Confirm:$false; Add-VMHostNtpServer -VMHost $h4 -NtpServer time4.lab.local; " +
+               "Get-AdvancedSetting -Entity $h4 -Name Mem.ShareScanGHz | Set-AdvancedSetting -Value 6 -Confirm:$false; Set-VMHostSysLogServer -VMHost $h4 -SysLogServer syslog4.lab.local:514; " +
+               "Get-VMHostFirewallException -VMHost $h4 -Name 'SNMP Server' | Set-VMHostFirewallException -Enabled $true");
+            Assert.Equal(new[] { "esx4.lab.local|True|time4.lab.local|6|syslog4.lab.local|True|1", "esx5.lab.local|False||4|log5.lab.local|False|1" },
+               run("Get-VMHost esx4.lab.local, esx5.lab.local | Sort-Object Name | % { '{0}|{1}|{2}|{3}|{4}|{5}|{6}' -f $_.Name, (Get-VMHostService -VMHost $_ | ? Key -eq ntpd).Running, (Get-VMHostNtpServer -VMHost $_), " +
+                  "(Get-AdvancedSetting -Entity $_ -Name Mem.ShareScanGHz).Value, (Get-VMHostSysLogServer -VMHost $_).Host, (Get-VMHostFirewallException -VMHost $_ -Name 'SNMP Server').Enabled, " +
+                  "@((Get-VMHostStorage -VMHost $_).ScsiLun).Count }"));
+            Assert.Equal("Already managed.", ViServerJob.Error(run, "Add-VMHost -Name esx4.lab.local -Location (Get-Datacenter DC1) -User root -Password esx4pw -Force"));
+         });
+      }
    }
 }
