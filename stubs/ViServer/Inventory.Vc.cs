@@ -42,6 +42,30 @@ namespace ViServer
          return RootFolder;
       }
 
+      /// <summary>The datacenter of Data.Datacenters whose vm, host, datastore or network folder ("&lt;datacenter&gt;-vm", ...) this is; null for another id.</summary>
+      public PlacedData DatacenterOfFolder(string id)
+      {
+         return Data.Datacenters.FirstOrDefault(d => id.StartsWith(d.Id + "-") && DatacenterFolders.Contains(id.Substring(d.Id.Length + 1)));
+      }
+
+      /// <summary>The child types of a folder in a datacenter's folder of this id (VmFolder, "&lt;datacenter&gt;-vm", ...; RootFolder: datacenters).</summary>
+      private static string[] ChildTypes(string kind)
+      {
+         switch (kind.Substring(kind.LastIndexOf('-') + 1))
+         {
+            case "vm":
+               return new[] { "Folder", "VirtualMachine", "VirtualApp" };
+            case "host":
+               return new[] { "Folder", "ComputeResource" };
+            case "datastore":
+               return new[] { "Folder", "Datastore", "StoragePod" };
+            case "network":
+               return new[] { "Folder", "Network", "DistributedVirtualSwitch", "DistributedVirtualPortgroup" };
+            default:
+               return new[] { "Datacenter", "Folder" };
+         }
+      }
+
       /// <summary>
       /// What a cluster adds to a compute resource's properties: its configuration, the parts of its configurationEx
       /// (its props: DRS and HA settings, rules, per-machine settings) that the older property carries too.

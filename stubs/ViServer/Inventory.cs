@@ -567,17 +567,13 @@ namespace ViServer
                var folder = Data.Folders.FirstOrDefault(f => f.Id == id);
                if (folder != null)
                {
-                  var kind = FolderKind(id);
                   return With(Entity(folder.Name, new Ref("Folder", folder.Parent), new Ref("Folder", id)), ("childEntity", Refs(FolderChildren(id))),
-                     ("childType", Strings(kind == VmFolder ? new[] { "Folder", "VirtualMachine", "VirtualApp" }
-                        : kind == HostFolder ? new[] { "Folder", "ComputeResource" }
-                        : kind == DatastoreFolder ? new[] { "Folder", "Datastore", "StoragePod" }
-                        : kind == NetworkFolder ? new[] { "Folder", "Network", "DistributedVirtualSwitch", "DistributedVirtualPortgroup" } : new[] { "Datacenter", "Folder" })));
+                     ("childType", Strings(ChildTypes(FolderKind(id)))));
                }
-               // the (empty) folders of a datacenter of Data.Datacenters: "<datacenter>-vm" and so on
-               var dc = Data.Datacenters.FirstOrDefault(d => id.StartsWith(d.Id + "-") && DatacenterFolders.Contains(id.Substring(d.Id.Length + 1)));
+               // the folders of a datacenter of Data.Datacenters: "<datacenter>-vm" and so on
+               var dc = DatacenterOfFolder(id);
                return dc == null ? null : With(Entity(id.Substring(dc.Id.Length + 1), new Ref("Datacenter", dc.Id), new Ref("Folder", id)),
-                  ("childEntity", Refs(DistributedChildren(id))), ("childType", Strings()));
+                  ("childEntity", Refs(FolderChildren(id).Concat(DistributedChildren(id)))), ("childType", Strings(ChildTypes(id))));
          }
       }
 

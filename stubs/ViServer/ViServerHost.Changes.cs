@@ -486,13 +486,14 @@ namespace ViServer
       }
 
       /// <summary>
-      /// Creates a datacenter or folder in the root folder or a user folder (a folder also in the datacenter's vm, host,
+      /// Creates a datacenter or folder in the root folder or a user folder (a folder also in a datacenter's vm, host,
       /// datastore or network folder); a child of the same name is refused with DuplicateName.
       /// </summary>
       private Ref CreateInFolder(Ref self, string entityName, string type, string idPrefix, System.Collections.Generic.List<PlacedData> list)
       {
          var kinds = type == "Folder" ? new[] { Inventory.RootFolder, Inventory.VmFolder, Inventory.HostFolder, Inventory.DatastoreFolder, Inventory.NetworkFolder } : new[] { Inventory.RootFolder };
-         if (self == null || self.Type != "Folder" || (!kinds.Contains(self.Value) && !Inventory.Data.Folders.Any(f => f.Id == self.Value)))
+         if (self == null || self.Type != "Folder" || (!kinds.Contains(self.Value) && !Inventory.Data.Folders.Any(f => f.Id == self.Value)
+            && (type != "Folder" || Inventory.DatacenterOfFolder(self.Value) == null)))
          {
             throw Inventory.Exists(self) ? new VimFaultException("NotSupported", "The folder '" + self.Value + "' cannot hold a " + type + ".") : NotFound(self);
          }

@@ -1,6 +1,6 @@
 // Stands in for the VC's Cis vAPI endpoint (JSON-RPC 2.0 at /api): sessions (created with a token of the token
 // service stand-in, or with the data file's user and password, which also serve each call by themselves), the
-// introspection service's list of the services answered here, the data service's resource model query over the
+// introspection service's list of the services answered here and of each one's operations, the data service's resource model query over the
 // data file's "cis" lists, and the operations of each area (ViServerHost.CisTagging.cs, ViServerHost.CisContent.cs), found by
 // "service.operation" in the methods marked [CisOperation]. Values go as the vAPI JSON data values: structures
 // {"STRUCTURE": {name: fields}}, optionals {"OPTIONAL": v}, secrets {"SECRET": s}, errors {"ERROR": {name: fields}}.
@@ -110,8 +110,11 @@ namespace ViServer
             case "com.evteto.cis.session.get":
                return CisStruct("com.evteto.cis.session.info", new JsonObject { ["user"] = user });
             case "com.evteto.vapi.std.introspection.service.list":
-               return new JsonArray(CisOperations.Keys.Select(k => k.Substring(0, k.LastIndexOf('.'))).Append("com.evteto.cis.session")
-                  .Append("com.evteto.vapi.std.introspection.service").Distinct().OrderBy(k => k).Select(k => (JsonNode)k).ToArray());
+               return new JsonArray(CisServiceOperations().Select(o => o.Service).Distinct().OrderBy(k => k).Select(k => (JsonNode)k).ToArray());
+            case "com.evteto.vapi.std.introspection.service.get":
+               var found = CisServiceOperations().Where(o => o.Service == (string)input["id"]).Select(o => (JsonNode)o.Operation).ToArray();
+               return found.Length > 0 ? CisStruct("com.evteto.vapi.std.introspection.service.info", new JsonObject { ["operations"] = new JsonArray(found) })
+                  : throw new CisErrorException("not_found", "The service " + (string)input["id"] + " was not found.");
             case "com.evteto.cis.session.delete":
                lock (_cisSessions)
                {
@@ -127,6 +130,14 @@ namespace ViServer
          {
             return (JsonNode)Call(method, input);
          }
+      }
+
+      /// <summary>The operations answered here, each by its service and operation id (those of [CisOperation] and the sessions' and introspection's own).</summary>
+      private static IEnumerable<(string Service, string Operation)> CisServiceOperations()
+      {
+         return CisOperations.Keys.Concat(new[] { "com.evteto.cis.session.create", "com.evteto.cis.session.get", "com.evteto.cis.session.delete",
+            "com.evteto.vapi.std.introspection.service.list", "com.evteto.vapi.std.introspection.service.get" })
+            .Select(k => (k.Substring(0, k.LastIndexOf('.')), k.Substring(k.LastIndexOf('.') + 1)));
       }
 
       /// <summary>A list of the Cis data ("categories", ...), made when missing.</summary>

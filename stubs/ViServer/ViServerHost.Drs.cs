@@ -1,6 +1,6 @@
 // Stands in for the VI server's SOAP endpoint (/sdk, urn:vim25) as a VC: a cluster's DRS rules, groups and
 // per-machine settings, changed by the rule, group and machine specs of a reconfiguration, and its recommendations
-// (the cluster's data) applied.
+// (the cluster's data) applied and refreshed.
 using System.Collections.Generic;
 using System.Linq;
 using System.Text.Json.Nodes;
@@ -126,6 +126,30 @@ namespace ViServer
             }
          }
          recommendations.Remove(recommendation);
+         return null;
+      }
+
+      /// <summary>
+      /// Recomputes the cluster's recommendations (its recommendation property in the data): one whose machines are gone
+      /// or already on their destination hosts is dropped, the others are dated now.
+      /// </summary>
+      [Operation("RefreshRecommendation")]
+      private WireValue RefreshRecommendation(Ref self, XElement operation, Session session)
+      {
+         var cluster = FindCompute(self);
+         var recommendations = cluster.Props["recommendation"] is JsonObject wrapped ? wrapped["items"] as JsonArray : new JsonArray();
+         var now = new JsonObject { ["_prim"] = "xsd:dateTime", ["value"] = System.DateTime.UtcNow.ToString("o") };
+         foreach (var recommendation in recommendations.ToList())
+         {
+            var migrations = Items(recommendation["action"]).Select(a => a?["drsMigration"]).Where(m => m != null).ToList();
+            if (migrations.Any(m => Inventory.FindVm(KeyText(m["vm"]).Split(':')[1]) is var vm && (vm == null || vm.Host == KeyText(m["destination"]).Split(':')[1])))
+            {
+               recommendations.Remove(recommendation);
+               continue;
+            }
+            recommendation["time"] = now.DeepClone();
+            migrations.ForEach(m => m["time"] = now.DeepClone());
+         }
          return null;
       }
    }

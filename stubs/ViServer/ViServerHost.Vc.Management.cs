@@ -24,9 +24,11 @@ namespace ViServer
             ?? throw new VimFaultException("InvalidArgument", "A specified parameter was not correct: key", ("invalidProperty", WireValue.Str("key")));
       }
 
-      private static void UniqueFieldName(JsonArray fields, string name)
+      /// <summary>Refuses a name that another field of the same object type has (a field of no type is of every type).</summary>
+      private static void UniqueFieldName(JsonArray fields, string name, string moType, JsonObject self = null)
       {
-         if (fields.OfType<JsonObject>().Any(f => (string)f["name"] == name))
+         if (fields.OfType<JsonObject>().Any(f => f != self && (string)f["name"] == name
+            && ((string)f["managedObjectType"] ?? "") is var type && (type == moType || type == "" || moType == "")))
          {
             throw new VimFaultException("DuplicateName", "The name '" + name + "' already exists.", ("name", WireValue.Str(name)));
          }
@@ -37,7 +39,7 @@ namespace ViServer
       {
          var fields = CustomFields(self);
          var name = (string)operation.Element(Vim + "name");
-         UniqueFieldName(fields, name);
+         UniqueFieldName(fields, name, (string)operation.Element(Vim + "moType") ?? "");
          var field = new JsonObject { ["_type"] = "CustomFieldDef", ["key"] = fields.OfType<JsonObject>().Select(f => (long)f["key"]).DefaultIfEmpty(100).Max() + 1,
             ["name"] = name, ["type"] = "string" };
          if ((string)operation.Element(Vim + "moType") is string moType && moType != "")
@@ -55,7 +57,7 @@ namespace ViServer
          var field = CustomField(fields, operation);
          if (operation.Name.LocalName == "RenameCustomFieldDef")
          {
-            UniqueFieldName(fields, (string)operation.Element(Vim + "name"));
+            UniqueFieldName(fields, (string)operation.Element(Vim + "name"), (string)field["managedObjectType"] ?? "", field);
             field["name"] = (string)operation.Element(Vim + "name");
             return null;
          }

@@ -114,6 +114,15 @@ namespace ViServer
          }
       }
 
+      /// <summary>The HA configuration's failover level: that of its admission control policy when the policy is a failover level one.</summary>
+      private static void FailoverLevelOfPolicy(JsonObject config)
+      {
+         if (config["dasConfig"]?["admissionControlPolicy"] is JsonObject policy && (string)policy["_type"] == "ClusterFailoverLevelAdmissionControlPolicy")
+         {
+            config["dasConfig"]["failoverLevel"] = policy["failoverLevel"]?.DeepClone();
+         }
+      }
+
       /// <summary>
       /// Creates a cluster in the host folder (or a folder below it) with the spec's settings; a compute resource or
       /// folder of the same name there is refused with DuplicateName.
@@ -139,6 +148,7 @@ namespace ViServer
             VmSwapPlacement = (string)spec["vmSwapPlacement"] ?? "vmDirectory"
          };
          MergeSpec(ClusterConfig(cluster), spec);
+         FailoverLevelOfPolicy(ClusterConfig(cluster));
          Inventory.Data.ComputeResources.Add(cluster);
          return Inventory.ComputeRef(cluster.Id);
       }
@@ -168,6 +178,7 @@ namespace ViServer
             var settings = new JsonObject(spec.Where(m => !m.Key.EndsWith("Spec")).Select(m => KeyValuePair.Create(m.Key, m.Value?.DeepClone())));
             MergeClusterOptions(config, settings, specXml);
             MergeSpec(config, settings);
+            FailoverLevelOfPolicy(config);
             ApplyClusterSpecs(compute, specXml);
             return (null, null);
          });

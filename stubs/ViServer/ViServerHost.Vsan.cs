@@ -1,6 +1,7 @@
 // Stands in for the VC's Vsan health endpoint (/vsanHealth, urn:vim25 requests in the /sdk session): its cluster
 // health system answers a cluster's health summary from the data's VsanVcClusterHealthSystem object ("_clusters" by
-// cluster id) and takes an uploaded HCL database, which brings each cluster's HCL age and overall health up to date.
+// cluster id, made for a cluster it lacks) and takes an uploaded HCL database, whose timestamp is the held database's
+// date (_hclDbLastUpdate) that each cluster's HCL age and overall health come from.
 using System;
 using System.IO;
 using System.Linq;
@@ -34,29 +35,43 @@ namespace ViServer
             WireValue result;
             lock (Inventory.Lock)
             {
-               var clusters = (JsonObject)Held(self, "VsanVcClusterHealthSystem")["_clusters"];
+               var system = Held(self, "VsanVcClusterHealthSystem");
                switch (operation.Name.LocalName)
                {
                   case "VsanQueryVcClusterHealthSummary":
                      var cluster = FilterSpec.ParseRef(operation.Element(Vim + "cluster"));
-                     result = Json.ToWire(clusters[cluster?.Value ?? ""] ?? throw NotFound(cluster));
+                     var compute = cluster?.Type == "ClusterComputeResource" ? Inventory.AnyComputeResource(cluster.Value) : null;
+                     var clusters = (JsonObject)system["_clusters"];
+                     if (compute?.Cluster != true)
+                     {
+                        throw NotFound(cluster);
+                     }
+                     if (!(clusters[compute.Id] is JsonObject summary))
+                     {
+                        clusters[compute.Id] = summary = new JsonObject { ["_type"] = "VsanClusterHealthSummary",
+                           ["clusterStatus"] = new JsonObject { ["_type"] = "VsanClusterHealthSystemStatusResult", ["status"] = "green", ["goalState"] = "installed",
+                              ["untrackedHosts"] = new JsonObject { ["_arrayOf"] = "string", ["items"] = new JsonArray() } },
+                           ["timestamp"] = new JsonObject { ["_prim"] = "xsd:dateTime", ["value"] = DateTime.UtcNow.ToString("o") } };
+                     }
+                     // the HCL age health: the database held (the last one uploaded) more than 90 days old is yellow
+                     var held = DateTime.Parse((string)system["_hclDbLastUpdate"]["value"], null, System.Globalization.DateTimeStyles.RoundtripKind);
+                     var age = DateTime.UtcNow - held.ToUniversalTime() > TimeSpan.FromDays(90) ? "yellow" : "green";
+                     summary["hclInfo"] = new JsonObject { ["_type"] = "VsanClusterHclInfo", ["hclDbLastUpdate"] = system["_hclDbLastUpdate"].DeepClone(), ["hclDbAgeHealth"] = age };
+                     summary["overallHealth"] = age;
+                     summary["overallHealthDescription"] = age == "green" ? "Overall health is green" : "The Vsan HCL database is more than 90 days old";
+                     result = Json.ToWire(summary);
                      break;
                   case "VsanVcUploadHclDb":
+                     long seconds;
                      try
                      {
-                        _ = JsonNode.Parse((string)operation.Element(Vim + "db")).AsObject();
+                        seconds = JsonNode.Parse((string)operation.Element(Vim + "db")).AsObject()["timestamp"].GetValue<long>();
                      }
-                     catch (Exception e) when (e is JsonException || e is InvalidOperationException)
+                     catch (Exception e) when (e is JsonException || e is InvalidOperationException || e is NullReferenceException || e is FormatException)
                      {
-                        throw new VimFaultException("InvalidArgument", "The HCL database is not a JSON document.", ("invalidProperty", WireValue.Str("db")));
+                        throw new VimFaultException("InvalidArgument", "The HCL database is not a JSON document with a timestamp.", ("invalidProperty", WireValue.Str("db")));
                      }
-                     foreach (var summary in clusters.Select(c => c.Value))
-                     {
-                        summary["hclInfo"]["hclDbLastUpdate"] = new JsonObject { ["_prim"] = "xsd:dateTime", ["value"] = DateTime.UtcNow.ToString("o") };
-                        summary["hclInfo"]["hclDbAgeHealth"] = "green";
-                        summary["overallHealth"] = "green";
-                        summary["overallHealthDescription"] = "Overall health is green";
-                     }
+                     system["_hclDbLastUpdate"] = new JsonObject { ["_prim"] = "xsd:dateTime", ["value"] = DateTimeOffset.FromUnixTimeSeconds(seconds).UtcDateTime.ToString("o") };
                      result = WireValue.Bool(true);
                      break;
                   default:
