@@ -14,7 +14,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
    [Collection("ViCoreHelpers")]
    public class CisPublicCallsJobTests : ScratchFolders
    {
-      /// <summary>The vAPI runtime lists the endpoint's services; CisServiceFactory and NsxtServiceFactory read and change tags.</summary>
+      /// <summary>The vAPI runtime lists the endpoint's services and a service's operations; CisServiceFactory and NsxtServiceFactory read and change tags.</summary>
       [Fact]
       public void RuntimeAndFactories()
       {
@@ -27,6 +27,8 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          var config = new evteto.vapi.bindings.StubConfiguration(new evteto.vapi.security.UserPassSecurityContext("u", "p".ToCharArray()));
          var services = new evteto.vapi.bindings.StubFactory(connection.GetApiProvider()).CreateStub<evteto.vapi.std.introspection.Service>(config);
          Assert.Contains("com.evteto.cis.tagging.tag", services.List());
+         Assert.Contains("list", services.Get("com.evteto.cis.tagging.tag").GetOperations());
+         Assert.ThrowsAny<System.Exception>(() => services.Get("com.evteto.no.such"));
 
          var password = new NetworkCredential("", "p").SecurePassword;
          var cis = CisServiceFactory.CisCoreService.ClientManager;

@@ -181,6 +181,34 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Contains("Ha cluster required", ViServerJob.Lines(ps, "New-Cluster -Name C3 -Location (Get-Datacenter DC1) | Out-Null; Get-HAPrimaryVMHost -Cluster C3 -ErrorAction SilentlyContinue; $Error[0].ToString()").Single());
       }
 
+      /// <summary>
+      /// HA failover level set (Cluster01 and a new cluster), DRS recommendations refreshed, a custom attribute of two
+      /// types, folders in the other datacenters' folders (Lab, Old, a new one), and mistakes the cmdlets and server refuse.
+      /// </summary>
+      [Fact]
+      public void ClusterFailoverRecommendationsAttributesAndFolders()
+      {
+         Start(out var inventory, out var server, out var ps);
+         using var _ = server;
+         using var __ = ps;
+         using var ___ = new Disconnecting(ps);
+         Assert.Equal(new[] { "2", "2" }, ViServerJob.Lines(ps, "(Get-Inventory -Name Cluster01 | Set-Cluster -HAFailoverLevel 2 -Confirm:$false).HAFailoverLevel; (Get-Inventory -Name Cluster01).HAFailoverLevel"));
+         Assert.Equal(new[] { "1", "3" }, ViServerJob.Lines(ps, "(New-Cluster -Name C2 -Location (Get-Datacenter DC1) -HAEnabled).HAFailoverLevel; Get-Inventory -Name C2 | Set-Cluster -HAFailoverLevel 3 -Confirm:$false | Out-Null; (Get-Inventory -Name C2).HAFailoverLevel"));
+         Assert.Contains("failover level", ViServerJob.Lines(ps, "try { Get-Inventory -Name Cluster01 | Set-Cluster -HAFailoverLevel 99 -Confirm:$false -ErrorAction Stop } catch { $_.ToString() }").Single());
+
+         Assert.Equal(System.DateTime.UtcNow.Year.ToString(), ViServerJob.Lines(ps, "Get-DrsRecommendation -Cluster Cluster01 -Refresh | ForEach-Object { $_.ExtensionData.Time.ToUniversalTime().Year }").Single());
+         Assert.Empty(ViServerJob.Lines(ps, "Move-VM -VM db01 -Destination (Get-VMHost esx1.lab.local) | Out-Null; Get-DrsRecommendation -Cluster Cluster01 -Refresh"));
+
+         Assert.Equal(new[] { "CA2|VirtualMachine", "CA2|VMHost" }, ViServerJob.Lines(ps, "New-CustomAttribute -Name CA2 -TargetType VMHost,VirtualMachine | Out-Null; Get-CustomAttribute -Name CA2 | Sort-Object { \"$($_.TargetType)\" } | ForEach-Object { '{0}|{1}' -f $_.Name, $_.TargetType }"));
+         Assert.Contains("already exists", ViServerJob.Lines(ps, "try { New-CustomAttribute -Name CA2 -TargetType VMHost -ErrorAction Stop } catch { $_.ToString() }").Single());
+
+         Assert.Equal(new[] { "f1|VM", "h1|HostAndCluster", "n1|Network" }, ViServerJob.Lines(ps, "New-Datacenter -Name DC9 -Location (Get-Folder -NoRecursion) | Out-Null; " +
+            "@(New-Folder -Name f1 -Location (Get-Folder -Type VM -Location Lab); New-Folder -Name h1 -Location (Get-Folder -Type HostAndCluster -Location Old); " +
+            "New-Folder -Name n1 -Location (Get-Folder -Type Network -Location DC9)) | ForEach-Object { '{0}|{1}' -f $_.Name, $_.Type }"));
+         Assert.DoesNotContain("Unknown", ViServerJob.Lines(ps, "Get-Folder -Location Lab,Old,DC9 | ForEach-Object Type"));
+         Assert.Contains("already exists", ViServerJob.Lines(ps, "try { New-Folder -Name f1 -Location (Get-Folder vm -Location Lab -NoRecursion) -ErrorAction Stop } catch { $_.ToString() }").Single());
+      }
+
       /// <summary>The cluster's DRM dump history read through the internal API, and a bundle of its latest two dumps downloaded.</summary>
       [Fact]
       public void DrmInfo()

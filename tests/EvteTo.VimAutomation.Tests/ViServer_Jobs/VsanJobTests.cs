@@ -25,9 +25,33 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
             "function S { $s = $health.VsanQueryVcClusterHealthSummary($cluster, $null, $null, $null, $null, $true); '{0}|{1}|{2}' -f $s.OverallHealth, $s.HclInfo.HclDbAgeHealth, $s.ClusterStatus.Status }");
 
          Assert.Equal("yellow|yellow|green", Run("S").Single());
-         Assert.Equal("True", Run("$health.VsanVcUploadHclDb('{\"timestamp\": 1767225600}')").Single());
+         Assert.Equal("True", Run("$health.VsanVcUploadHclDb('{\"timestamp\": ' + [DateTimeOffset]::UtcNow.ToUnixTimeSeconds() + '}')").Single());
          Assert.Equal("green|green|green", Run("S").Single());
          Assert.Contains("not a JSON document", Run("try { $health.VsanVcUploadHclDb('not json') } catch { $_.Exception.InnerException.Message }").Single());
+         Run("Disconnect-VIServer -Confirm:$false");
+      }
+
+      /// <summary>A database from 2023 uploaded: Cluster01's health and a new cluster's come from its date (yellow); a database without a timestamp.</summary>
+      [Fact]
+      public void HealthFromTheUploadedDatabaseOnEveryCluster()
+      {
+         var (_, server, ps) = ViServerJob.Start("vc.json");
+         using var __ = server;
+         using var ___ = ps;
+         string[] Run(string script) => ViServerJob.RunScript(ps, script).Select(o => o.ToString()).ToArray();
+         Run($"Add-Type -Path '{typeof(EvteTo.Vsan65.Views.VsanClientImpl).Assembly.Location}'");
+         Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p; " +
+            "$vsan = [EvteTo.Vsan65.Views.VsanClientImpl]@{ VimClient = (Get-View ServiceInstance).Client }; " +
+            "$health = [EvteTo.Vsan65.Views.VsanVcClusterHealthSystem]::new($vsan, [EvteTo.Vim.ManagedObjectReference]::new('VsanVcClusterHealthSystem-vsan-cluster-health-system')); " +
+            "function S($name) { $s = $health.VsanQueryVcClusterHealthSummary((Get-Inventory -Name $name).ExtensionData.MoRef, $null, $null, $null, $null, $true); " +
+            "'{0}|{1}|{2:yyyy-MM-dd}' -f $s.OverallHealth, $s.HclInfo.HclDbAgeHealth, $s.HclInfo.HclDbLastUpdate.ToUniversalTime() }");
+
+         Assert.Equal("True", Run("$health.VsanVcUploadHclDb('{\"timestamp\": 1700000000}')").Single());
+         Assert.Equal("yellow|yellow|2023-11-14", Run("S Cluster01").Single());
+         Assert.Equal("yellow|yellow|2023-11-14", Run("New-Cluster -Name Cluster02 -Location DC1 | Out-Null; S Cluster02").Single());
+         Run("$health.VsanVcUploadHclDb('{\"timestamp\": ' + [DateTimeOffset]::UtcNow.ToUnixTimeSeconds() + '}')");
+         Assert.Equal(new[] { "green|green", "green|green" }, Run("S Cluster01; S Cluster02").Select(l => l.Substring(0, l.LastIndexOf('|'))));
+         Assert.Contains("timestamp", Run("try { $health.VsanVcUploadHclDb('{}') } catch { $_.Exception.InnerException.Message }").Single());
          Run("Disconnect-VIServer -Confirm:$false");
       }
    }
