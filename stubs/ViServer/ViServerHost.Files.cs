@@ -2,7 +2,8 @@
 // SearchDatastoreSubFolders_Task), the file manager (MakeDirectory, DeleteDatastoreFile_Task,
 // CopyDatastoreFile_Task, MoveDatastoreFile_Task), the virtual disk manager (CopyVirtualDisk_Task) and the
 // datastore file URLs (/folder/path?dcPath=..&dsName=.., GET and PUT). The files live in a folder of the
-// stand-in's own: the data's "datastoreFiles" (or `--datastore-files PATH`), one subfolder per datastore id.
+// stand-in's own: the data's "datastoreFiles" (or `--datastore-files PATH`; else a new folder for each run), one subfolder per
+// datastore id, where each machine's .vmx and disk files (as its data names them) are put.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -22,7 +23,41 @@ namespace ViServer
 
    public sealed partial class ViServerHost
    {
-      private string FilesRoot => Inventory.Data.DatastoreFiles ?? Path.Combine(Path.GetTempPath(), "viserver-datastores");
+      /// <summary>The folder the machines' files were put in (once per folder).</summary>
+      private string _filesSeeded;
+
+      /// <summary>The run's datastore files (a new folder of its own unless given), holding each machine's .vmx and disks.</summary>
+      private string FilesRoot
+      {
+         get
+         {
+            var root = Inventory.Data.DatastoreFiles ??= Path.Combine(Path.GetTempPath(), "viserver-datastores", Guid.NewGuid().ToString("N"));
+            if (_filesSeeded != root)
+            {
+               _filesSeeded = root;
+               foreach (var vm in Inventory.Data.Vms)
+               {
+                  var config = Inventory.Properties(new Ref("VirtualMachine", vm.Id)).First(p => p.Name == "config").Value;
+                  var disks = ((Arr)config.Member("hardware").Member("device")).Items.Where(d => d.XsiType == "VirtualDisk")
+                     .Select(d => ((d.Member("backing")?.Member("fileName") as Prim)?.Text, "# Disk DescriptorFile\nRW " + long.Parse((d.Member("capacityInKB") as Prim)?.Text ?? "0") * 2 + " VMFS\n"));
+                  foreach (var (file, text) in disks.Prepend((((Prim)config.Member("files").Member("vmPathName")).Text, "displayName = \"" + vm.Name + "\"\n")))
+                  {
+                     if (!Inventory.Data.Datastores.Any(d => file?.StartsWith("[" + d.Name + "]") == true))
+                     {
+                        continue;
+                     }
+                     var path = LocalPath(file);
+                     Directory.CreateDirectory(Path.GetDirectoryName(path));
+                     if (!File.Exists(path))
+                     {
+                        File.WriteAllText(path, text);
+                     }
+                  }
+               }
+            }
+            return root;
+         }
+      }
 
       /// <summary>The local path of a datastore path "[name] a/b"; FileNotFound for an unknown datastore.</summary>
       private string LocalPath(string datastorePath)
@@ -70,7 +105,10 @@ namespace ViServer
             files.Add(new Data(type)
                .Set("path", WireValue.Str(entry.Name))
                .Set("fileSize", WireValue.Long(entry is FileInfo file ? file.Length : 0))
-               .Set("modification", WireValue.Time(entry.LastWriteTimeUtc)));
+               .Set("modification", WireValue.Time(entry.LastWriteTimeUtc))
+               // a disk's capacity from its descriptor's extent (in sectors of 512 bytes)
+               .Set("capacityKb", type == "VmDiskFileInfo" && Regex.Match(File.ReadAllText(entry.FullName), @"^RW (\d+)", RegexOptions.Multiline) is { Success: true } extent
+                  ? WireValue.Long(long.Parse(extent.Groups[1].Value) / 2) : null));
          }
          var datastore = Inventory.Data.Datastores.First(d => d.Name == name);
          var relative = Path.GetRelativePath(Path.Combine(FilesRoot, datastore.Id), folder);
