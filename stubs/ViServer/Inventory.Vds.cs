@@ -33,5 +33,17 @@ namespace ViServer
          return Data.DistributedSwitches.Where(d => NetworkFolderOf(d) == folder).Select(d => new Ref(SwitchType, d.Id))
             .Concat(Data.Portgroups.Where(g => NetworkFolderOf(g) == folder).Select(g => new Ref(PortgroupType, g.Id)));
       }
+
+      /// <summary>The distributed switches the hosts are members of and their port groups, as a config target lists them.</summary>
+      private void DistributedTargets(Data target, List<HostData> hosts)
+      {
+         var switches = Data.DistributedSwitches.Where(d => d.Hosts.Any(h => hosts.Any(x => x.Id == h))).ToList();
+         target.Set("distributedVirtualSwitch", new Arr("DistributedVirtualSwitchInfo", switches.Select(d => (WireValue)new Data("DistributedVirtualSwitchInfo")
+               .Set("switchName", WireValue.Str(d.Name)).Set("switchUuid", WireValue.Str(d.Uuid)).Set("distributedVirtualSwitch", new Ref(SwitchType, d.Id)))))
+            .Set("distributedVirtualPortgroup", new Arr("DistributedVirtualPortgroupInfo", Data.Portgroups.Where(g => switches.Any(d => d.Id == g.Switch)).Select(g => (WireValue)new Data("DistributedVirtualPortgroupInfo")
+               .Set("switchName", WireValue.Str(switches.First(d => d.Id == g.Switch).Name)).Set("switchUuid", WireValue.Str(switches.First(d => d.Id == g.Switch).Uuid))
+               .Set("portgroupName", WireValue.Str(g.Name)).Set("portgroupKey", WireValue.Str(g.Id)).Set("portgroupType", WireValue.Str(g.Type))
+               .Set("uplinkPortgroup", WireValue.Bool(g.Uplink)).Set("portgroup", new Ref(PortgroupType, g.Id)))));
+      }
    }
 }

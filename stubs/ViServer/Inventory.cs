@@ -223,6 +223,9 @@ namespace ViServer
       public string Network { get; set; }
       public string MacAddress { get; set; }
       public bool StartConnected { get; set; }
+      public bool WakeOnLanEnabled { get; set; } = true;
+      /// <summary>The card's device key (kept while the machine has it; see VmData.KeyedNics).</summary>
+      public int Key { get; set; }
    }
 
    /// <summary>A task the server ran: its TaskInfo fields.</summary>
@@ -699,6 +702,7 @@ namespace ViServer
                   .Set("accessible", WireValue.Bool(true))))))
             .Set("maxMemMB", WireValue.Int(hosts.Select(h => h.MemoryMB).DefaultIfEmpty(0).Max()))
             .Set("smcPresent", WireValue.Bool(false));
+         DistributedTargets(target, hosts);
          foreach (var field in hosts.SelectMany(h => h.ConfigTarget))
          {
             target.Set(field.Key, Json.ToWire(field.Value));
@@ -1000,7 +1004,7 @@ namespace ViServer
                .Set("name", WireValue.Str(portgroup.Name))
                .Set("accessible", WireValue.Bool(true))),
             ("host", Refs("HostSystem", Data.DistributedSwitches.Where(d => d.Id == portgroup.Switch).SelectMany(d => d.Hosts))),
-            ("vm", Refs("VirtualMachine", new string[0])),
+            ("vm", Refs("VirtualMachine", Data.Vms.Where(v => v.Nics.Any(n => n.Network == portgroup.Id)).Select(v => v.Id))),
             ("key", WireValue.Str(portgroup.Id)),
             ("config", config));
       }
@@ -1021,11 +1025,15 @@ namespace ViServer
       private Data Nic(VmData vm, NicData nic, int index)
       {
          var network = Data.Networks.FirstOrDefault(n => n.Id == nic.Network);
+         var portgroup = Data.Portgroups.FirstOrDefault(g => g.Id == nic.Network);
          var connected = vm.PowerState == "poweredOn" && nic.StartConnected;
          return new Data(nic.Type == "e1000" ? "VirtualE1000" : "VirtualVmxnet3")
-            .Set("key", WireValue.Int(4000 + index))
-            .Set("deviceInfo", new Data("Description").Set("label", WireValue.Str("Network adapter " + (index + 1))).Set("summary", WireValue.Str(network?.Name)))
-            .Set("backing", new Data("VirtualEthernetCardNetworkBackingInfo")
+            .Set("key", WireValue.Int(vm.KeyedNics()[index].Key))
+            .Set("deviceInfo", new Data("Description").Set("label", WireValue.Str("Network adapter " + (index + 1))).Set("summary", WireValue.Str(network?.Name ?? portgroup?.Name)))
+            // a card on a distributed port group is connected to its switch's port group
+            .Set("backing", portgroup != null ? new Data("VirtualEthernetCardDistributedVirtualPortBackingInfo").Set("port", new Data("DistributedVirtualSwitchPortConnection")
+                  .Set("switchUuid", WireValue.Str(Data.DistributedSwitches.FirstOrDefault(d => d.Id == portgroup.Switch)?.Uuid)).Set("portgroupKey", WireValue.Str(portgroup.Id)))
+               : new Data("VirtualEthernetCardNetworkBackingInfo")
                .Set("deviceName", WireValue.Str(network?.Name))
                .Set("network", network == null ? null : new Ref("Network", network.Id)))
             .Set("connectable", new Data("VirtualDeviceConnectInfo")
@@ -1036,7 +1044,7 @@ namespace ViServer
             .Set("unitNumber", WireValue.Int(7 + index))
             .Set("addressType", WireValue.Str("assigned"))
             .Set("macAddress", WireValue.Str(nic.MacAddress))
-            .Set("wakeOnLanEnabled", WireValue.Bool(true));
+            .Set("wakeOnLanEnabled", WireValue.Bool(nic.WakeOnLanEnabled));
       }
 
       private static string ToolsStatus(VmData vm)
@@ -1138,7 +1146,7 @@ namespace ViServer
             // the machine's datastore and those its disks moved to
             ("datastore", Refs("Datastore", (datastore == null ? new string[0] : new[] { datastore.Id }).Concat(vm.Devices
                .Select(d => (string)(d["backing"] as JsonObject)?["datastore"]?["_ref"]).Where(r => r != null).Select(r => r.Substring("Datastore:".Length))).Distinct())),
-            ("network", Refs("Network", vm.Nics.Select(n => n.Network).Distinct())),
+            ("network", Refs(vm.Nics.Select(n => n.Network).Distinct().Select(n => new Ref(Data.Portgroups.Any(g => g.Id == n) ? PortgroupType : "Network", n)))),
             ("snapshot", vm.Snapshots.Count == 0 ? null : new Data("VirtualMachineSnapshotInfo")
                .Set("currentSnapshot", vm.CurrentSnapshot == null ? null : new Ref("VirtualMachineSnapshot", vm.CurrentSnapshot))
                .Set("rootSnapshotList", SnapshotTrees(vm, null))),

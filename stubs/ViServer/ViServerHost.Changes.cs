@@ -215,7 +215,7 @@ namespace ViServer
          {
             throw new VimFaultException("InvalidArgument", "A specified parameter was not correct: memoryMB", ("invalidProperty", WireValue.Str("memoryMB")));
          }
-         // network cards added and removed (by their key: 4000 + their place)
+         // network cards added and removed (by their key)
          var changes = spec?.Elements(Vim + "deviceChange").Where(c => ((string)c.Element(Vim + "device")?.Element(Vim + "backing")?.Attribute(Xsi + "type") ?? "").Contains("EthernetCard")).ToList()
             ?? new System.Collections.Generic.List<XElement>();
          var removed = new System.Collections.Generic.List<NicData>();
@@ -226,17 +226,13 @@ namespace ViServer
             var operationName = (string)change.Element(Vim + "operation");
             if (operationName == "remove")
             {
-               var index = ((int?)device.Element(Vim + "key") ?? 0) - 4000;
-               if (index < 0 || index >= vm.Nics.Count)
-               {
-                  throw new VimFaultException("InvalidDeviceSpec", "Invalid configuration for device '" + index + "'.", ("property", WireValue.Str("virtualDeviceSpec.device.key")));
-               }
-               removed.Add(vm.Nics[index]);
+               var key = (int?)device.Element(Vim + "key") ?? 0;
+               removed.Add(vm.KeyedNics().FirstOrDefault(n => n.Key == key)
+                  ?? throw new VimFaultException("InvalidDeviceSpec", "Invalid configuration for device '" + key + "'.", ("property", WireValue.Str("virtualDeviceSpec.device.key"))));
             }
             else if (operationName == "add")
             {
-               var backing = device.Element(Vim + "backing");
-               var network = Inventory.Data.Networks.FirstOrDefault(n => n.Id == (string)backing.Element(Vim + "network") || n.Name == (string)backing.Element(Vim + "deviceName"));
+               var network = BackingNetwork(device.Element(Vim + "backing"));
                if (network == null)
                {
                   throw new VimFaultException("InvalidDeviceSpec", "Invalid configuration for device '0'.", ("property", WireValue.Str("virtualDeviceSpec.device.backing")));
@@ -244,8 +240,9 @@ namespace ViServer
                added.Add(new NicData
                {
                   Type = ((string)device.Attribute(Xsi + "type") ?? "").Contains("E1000") ? "e1000" : "vmxnet3",
-                  Network = network.Id,
+                  Network = network,
                   MacAddress = (string)device.Element(Vim + "macAddress"),
+                  WakeOnLanEnabled = (bool?)device.Element(Vim + "wakeOnLanEnabled") ?? true,
                   StartConnected = (bool?)device.Element(Vim + "connectable")?.Element(Vim + "startConnected") ?? true
                });
             }
@@ -257,9 +254,10 @@ namespace ViServer
             vm.Nics.RemoveAll(removed.Contains);
             foreach (var nic in added)
             {
-               // a generated address: the machine's id and the first number none of its cards has
-               var prefix = "00:0c:29:aa:" + (int.TryParse(vm.Id, out var n) ? n : 0).ToString("x2") + ":";
-               nic.MacAddress ??= prefix + Enumerable.Range(1, 255).First(i => vm.Nics.All(c => c.MacAddress != prefix + i.ToString("x2"))).ToString("x2");
+               // a generated address no card of the inventory has, and the next key of the machine's cards
+               nic.MacAddress ??= Enumerable.Range(1, 65535).Select(i => "00:0c:29:aa:" + (i / 256).ToString("x2") + ":" + (i % 256).ToString("x2"))
+                  .First(m => Inventory.Data.Vms.All(v => v.Nics.All(c => c.MacAddress != m)));
+               nic.Key = vm.KeyedNics().Select(c => c.Key).DefaultIfEmpty(3999).Max() + 1;
                vm.Nics.Add(nic);
             }
             vm.Name = newName ?? vm.Name;

@@ -14,6 +14,16 @@ namespace ViServer
    {
       /// <summary>The machine's other devices as data objects (a device with key 2000 stands for its first disk).</summary>
       public JsonArray Devices { get; set; } = new JsonArray();
+
+      /// <summary>The network cards, each with its key: a card the data gives none takes 4000 + its place, and keeps it.</summary>
+      public List<NicData> KeyedNics()
+      {
+         for (var i = 0; i < Nics.Count; i++)
+         {
+            Nics[i].Key = Nics[i].Key > 0 ? Nics[i].Key : 4000 + i;
+         }
+         return Nics;
+      }
    }
 
    public sealed partial class ViServerHost
@@ -43,7 +53,7 @@ namespace ViServer
             {
                continue;
             }
-            var known = nic ? key >= 4000 && key < 4000 + vm.Nics.Count : key == 2000 && vm.DiskGB > 0 || DeviceIndex(vm, key) >= 0;
+            var known = nic ? vm.KeyedNics().Any(n => n.Key == key) : key == 2000 && vm.DiskGB > 0 || DeviceIndex(vm, key) >= 0;
             if (operation != "add" && !known)
             {
                throw new VimFaultException("InvalidDeviceSpec", "Invalid configuration for device '" + key + "'.", ("property", WireValue.Str("virtualDeviceSpec.device.key")));
@@ -61,13 +71,12 @@ namespace ViServer
          {
             var device = given;
             var key = int.TryParse(device["key"]?.ToString(), out var k) ? k : 0;
-            if (key >= 4000 && key < 5000)
+            if (vm.KeyedNics().FirstOrDefault(n => n.Key == key) is NicData nic)
             {
-               // a network card's new network, connection, address and type
-               var nic = vm.Nics[key - 4000];
-               var backing = change.Element(Vim + "device").Element(Vim + "backing");
-               nic.Network = Inventory.Data.Networks.FirstOrDefault(n => n.Id == (string)backing?.Element(Vim + "network") || n.Name == (string)backing?.Element(Vim + "deviceName"))?.Id ?? nic.Network;
+               // a network card's new network, connection, address, Wake-on-LAN and type
+               nic.Network = BackingNetwork(change.Element(Vim + "device").Element(Vim + "backing")) ?? nic.Network;
                nic.StartConnected = (bool?)change.Element(Vim + "device").Element(Vim + "connectable")?.Element(Vim + "startConnected") ?? nic.StartConnected;
+               nic.WakeOnLanEnabled = (bool?)change.Element(Vim + "device").Element(Vim + "wakeOnLanEnabled") ?? nic.WakeOnLanEnabled;
                nic.MacAddress = device["macAddress"]?.ToString() ?? nic.MacAddress;
                nic.Type = device["_type"].ToString().Contains("E1000") ? "e1000" : "vmxnet3";
                continue;
@@ -234,6 +243,13 @@ namespace ViServer
             vm.Host = Inventory.PoolHost(vm.ResourcePool, vm.Host);
             return (null, null);
          });
+      }
+
+      /// <summary>The network, or distributed port group (by its key), a network card's backing names; null for none.</summary>
+      private string BackingNetwork(XElement backing)
+      {
+         return Inventory.Data.Networks.FirstOrDefault(n => n.Id == (string)backing?.Element(Vim + "network") || n.Name == (string)backing?.Element(Vim + "deviceName"))?.Id
+            ?? Inventory.Data.Portgroups.FirstOrDefault(g => g.Id == (string)backing?.Element(Vim + "port")?.Element(Vim + "portgroupKey"))?.Id;
       }
 
       private static int DeviceIndex(VmData vm, int key)

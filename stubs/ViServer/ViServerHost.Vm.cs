@@ -216,7 +216,7 @@ namespace ViServer
       /// <summary>
       /// The resource settings of a reconfiguration (ReconfigVM_Task's spec): the processor and memory allocation
       /// (reservation, limit, shares; shares by level: 500/1000/2000 a processor, 5/10/20 a megabyte) and the
-      /// hyperthreading sharing, kept in the machine's props.
+      /// hyperthreading sharing and the processor affinity, kept in the machine's props.
       /// </summary>
       private void ReconfigureResources(VmData vm, XElement spec)
       {
@@ -250,6 +250,17 @@ namespace ViServer
                };
             }
             vm.Props["config." + name] = current;
+         }
+         // the processors the machine may run on (none given: any)
+         var affinity = spec?.Element(Vim + "cpuAffinity");
+         if (affinity != null && !affinity.Elements(Vim + "affinitySet").Any())
+         {
+            vm.Props.Remove("config.cpuAffinity");
+         }
+         else if (affinity != null)
+         {
+            vm.Props["config.cpuAffinity"] = new JsonObject { ["_type"] = "VirtualMachineAffinityInfo",
+               ["affinitySet"] = new JsonArray(affinity.Elements(Vim + "affinitySet").Select(a => (JsonNode)(long)a).ToArray()) };
          }
          var htSharing = (string)spec?.Element(Vim + "flags")?.Element(Vim + "htSharing");
          if (htSharing != null)
