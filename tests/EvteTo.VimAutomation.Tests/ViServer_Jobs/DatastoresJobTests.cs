@@ -25,11 +25,11 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Run("New-PSDrive -Name s1 -PSProvider VimDatastore -Root \\ -Location (Get-Datastore shared01); New-PSDrive -Name n1 -PSProvider VimDatastore -Root \\ -Location (Get-Datastore nfs01)");
          Run("New-Item -Path s1:\\iso -ItemType Directory; New-Item -Path n1:\\backup -ItemType Directory");
          Run($"Copy-DatastoreItem -Item '{local}/a.txt' -Destination s1:\\iso\\; Copy-DatastoreItem -Item '{local}/a.txt' -Destination n1:\\; Copy-Item s1:\\iso\\a.txt n1:\\backup\\b.txt");
-         Assert.Equal(new[] { "iso|True", "a.txt|False", "backup|True", "a.txt|False", "b.txt|False" }, ViServerJob.Lines(ps, "dir s1:\\, n1:\\ -Recurse | % { '{0}|{1}' -f $_.Name, $_.PSIsContainer }"));
+         Assert.Equal(new[] { "iso|True", "a.txt|False", "backup|True", "a.txt|False", "b.txt|False" }, ViServerJob.Lines(ps, "dir s1:\\, n1:\\ -Recurse | ? Name -notmatch '^(db01|web01|shop01|app01|linux-tmpl)' | % { '{0}|{1}' -f $_.Name, $_.PSIsContainer }"));
          Run($"Copy-DatastoreItem -Item n1:\\backup\\b.txt -Destination '{local}/'");
          Assert.Equal("alpha", File.ReadAllText(Path.Combine(local, "b.txt")));
          Run("Remove-Item s1:\\iso -Recurse -Confirm:$false");
-         Assert.Empty(Run("dir s1:\\"));
+         Assert.Equal(new[] { "db01", "shop01", "web01" }, ViServerJob.Lines(ps, "dir s1:\\ | % Name"));
          Assert.Contains("Destination folder not exists", ViServerJob.Fails(ps, $"Copy-DatastoreItem -Item '{local}/a.txt' -Destination s1:\\nothere\\x.txt"));
          Run("Disconnect-VIServer -Confirm:$false");
       }

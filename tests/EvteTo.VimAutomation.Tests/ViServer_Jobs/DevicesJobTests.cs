@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using EvteTo.VimAutomation.Tests.ViCoreHelpers;
 using Xunit;
 
@@ -124,6 +125,53 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Run("Get-VM web01 | Get-PassthroughDevice | Remove-PassthroughDevice -Confirm:$false");
          Assert.Empty(Run("Get-VM web01 | Get-PassthroughDevice"));
          Run("Disconnect-VIServer -Confirm:$false");
+      }
+
+      /// <summary>
+      /// The VC's machines have their controllers, disk and CD drive: disks grown, drives added; their files are on their
+      /// datastores (disks found there and copied); every host's passthrough devices; a drive added to a running machine.
+      /// </summary>
+      [Fact]
+      public void VcMachinesDevices()
+      {
+         ViServerJob.Jobs("vc.json", "", (run, inventory) =>
+         {
+            Assert.Equal(new[] { "db01|100", "web01|100", "app01|100", "shop01|100" },
+               run("Get-VM db01,web01,app01,shop01 | Get-HardDisk | Set-HardDisk -CapacityGB 100 -Confirm:$false | % { '{0}|{1}' -f $_.Parent, $_.CapacityGB }"));
+            Assert.Equal(new[] { "db01|SCSI controller 0|ParaVirtual|CD/DVD drive 1", "web01|SCSI controller 0|VirtualLsiLogic|CD/DVD drive 1" },
+               run("Get-VM db01,web01 | % { '{0}|{1}|{2}|{3}' -f $_.Name, ($_ | Get-ScsiController).Name, ($_ | Get-ScsiController).Type, ($_ | Get-CDDrive).Name }"));
+            Assert.Equal(new[] { "web01|CD/DVD drive 2|Floppy drive 1", "shop01|CD/DVD drive 2|Floppy drive 1" },
+               run("Get-VM web01,shop01 | % { '{0}|{1}|{2}' -f $_.Name, ($_ | New-CDDrive).Name, ($_ | New-FloppyDrive).Name }"));
+            Assert.Equal(new[] { "[shared01] db01/db01.vmdk|100", "[shared01] shop01/shop01.vmdk|100", "[shared01] web01/web01.vmdk|100" },
+               run("Get-HardDisk -Datastore shared01 | Sort-Object Filename | % { '{0}|{1}' -f $_.Filename, $_.CapacityGB }"));
+            Assert.Equal(new[] { "[nfs01] copies/web01.vmdk", "[nfs01] copies/shop01.vmdk" }, run("Get-VM web01,shop01 | Get-HardDisk | Copy-HardDisk -DestinationPath '[nfs01] copies/' | % Filename"));
+            Assert.Equal(new[] { "VMXNET3 Ethernet Controller", "Acme Graphics", "82574L Gigabit Network Connection", "82574L Gigabit Network Connection" }, run("Get-PassthroughDevice -VMHost (Get-VMHost) -Type Pci | % Name"));
+            Assert.Contains("must be PoweredOff", ViServerJob.Error(run, "Get-VM db01 | New-CDDrive"));
+         });
+      }
+
+      /// <summary>
+      /// Adapters on the distributed port group (by the group and by its name) and new ones there, each with a MAC of its
+      /// own; Wake-on-LAN off; both adapters of a machine removed at once; the processor affinity; a network the host has not.
+      /// </summary>
+      [Fact]
+      public void Adapters()
+      {
+         ViServerJob.Jobs("vc.json", "", (run, inventory) =>
+         {
+            Assert.Equal(new[] { "db01|Lab-VLAN20", "web01|Lab-VLAN20" }, run("$pg = Get-VirtualPortGroup -Name Lab-VLAN20 -WarningAction SilentlyContinue; " +
+               "Get-VM web01,db01 | Get-NetworkAdapter -Name 'Network adapter 1' | Set-NetworkAdapter -Portgroup $pg -Confirm:$false | % { '{0}|{1}' -f $_.Parent, $_.NetworkName }"));
+            Assert.Equal(new[] { "db01|Lab-VLAN20", "web01|Lab-VLAN20" }, run("Get-VM web01,db01 | Get-NetworkAdapter -Name 'Network adapter 1' | " +
+               "Set-NetworkAdapter -NetworkName Lab-VLAN20 -Confirm:$false -WarningAction SilentlyContinue | % { '{0}|{1}' -f $_.Parent, $_.NetworkName }"));
+            Assert.Equal(2, run("Get-VM web01,db01 | New-NetworkAdapter -Portgroup (Get-VirtualPortGroup -Name Lab-VLAN20 -WarningAction SilentlyContinue) | % MacAddress").Distinct().Count());
+            Assert.Equal(new[] { "False" }, run("Get-VM | Get-NetworkAdapter | Set-NetworkAdapter -WakeOnLan:$false -Confirm:$false | Out-Null; Get-VM | Get-NetworkAdapter | % WakeOnLanEnabled").Distinct());
+            Assert.Equal(new[] { "Network adapter 1", "Network adapter 2", "Network adapter 3" }, run("Get-NetworkAdapter -VM db01 | % Name"));
+            run("Stop-VM db01 -Confirm:$false | Out-Null; Get-NetworkAdapter -VM db01 | Remove-NetworkAdapter -Confirm:$false");
+            Assert.Empty(run("Get-NetworkAdapter -VM db01"));
+            Assert.Equal(new[] { "web01|Cpu0, Cpu1|0,1", "app01|Cpu0, Cpu1|0,1" }, run("Get-VM web01,app01 | Get-VMResourceConfiguration | Set-VMResourceConfiguration -CpuAffinityList 0,1 -Confirm:$false | Out-Null; " +
+               "Get-VM web01,app01 | Get-VMResourceConfiguration | % { '{0}|{1}|{2}' -f $_.VM, $_.CpuAffinity, ($_.CpuAffinityList -join ',') }"));
+            Assert.Equal("Nonexistent network.", ViServerJob.Error(run, "Get-VM app01 | Get-NetworkAdapter | Set-NetworkAdapter -NetworkName Lab-VLAN20 -Confirm:$false"));
+         });
       }
    }
 }
