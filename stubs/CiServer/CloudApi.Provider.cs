@@ -31,6 +31,7 @@ namespace CiServer
       private const string NetworkPoolMedia = AdminPrefix + "networkPool+xml";
       private const string AdminOrgNetworkMedia = AdminPrefix + "orgNetwork+xml";
       private const string AdminNetworkMedia = AdminPrefix + "network+xml";
+      private const string ExternalNetworkMedia = AdminPrefix + "vmwexternalnet+xml";
 
       /// <summary>The organization whose users are system administrators (the client knows it by this name).</summary>
       private const string SystemOrgName = "System";
@@ -166,6 +167,11 @@ namespace CiServer
                   new XElement(Extension + "TotalCapacityMb", datastore.CapacityMB), new XElement(Extension + "UsedCapacityMb", datastore.UsedMB),
                   new XElement(Extension + "ProvisionedSpaceMb", datastore.UsedMB), new XElement(Extension + "RequestedStorageMb", 0)));
             }
+            if (segments.Length == 4 && path.StartsWith("admin/extension/externalnet/", StringComparison.Ordinal) && request.Method == "GET")
+            {
+               OrgVdcNetworkEntry external = _inventory.ExternalNetworks.FirstOrDefault(n => SameName(n.Id, segments[3]));
+               return external == null ? NotFound(request) : Ok(ExternalNetworkMedia, ExternalNetworkElement(external, api));
+            }
             if (segments.Length == 4 && path.StartsWith("admin/extension/networkPool/", StringComparison.Ordinal) && request.Method == "GET")
             {
                NetworkPoolEntry pool = _inventory.NetworkPools.FirstOrDefault(n => SameName(n.Id, segments[3]));
@@ -241,6 +247,10 @@ namespace CiServer
                else if (orgNetwork != null)
                {
                   (name, media, href) = (orgNetwork.Name, AdminNetworkMedia, api + "admin/network/" + orgNetwork.Id);
+               }
+               else if (_inventory.ExternalNetworks.FirstOrDefault(n => SameName(n.Id, parts[3])) is OrgVdcNetworkEntry external)
+               {
+                  (name, media, href) = (external.Name, ExternalNetworkMedia, api + "admin/extension/externalnet/" + external.Id);
                }
                break;
             case "datastore":
@@ -686,9 +696,13 @@ namespace CiServer
          string poolHref = (string)Child(body, "NetworkPool")?.Attribute("href");
          NetworkPoolEntry pool = poolHref == null ? null
             : _inventory.NetworkPools.FirstOrDefault(n => poolHref.EndsWith("/" + n.Id, StringComparison.OrdinalIgnoreCase));
-         if (string.IsNullOrEmpty(name) || scope == null || pool == null)
+         string parentHref = (string)Child(configuration, "ParentNetwork")?.Attribute("href");
+         OrgVdcNetworkEntry external = parentHref == null ? null
+            : _inventory.ExternalNetworks.FirstOrDefault(n => parentHref.EndsWith("/" + n.Id, StringComparison.OrdinalIgnoreCase));
+         string fenceMode = (string)Child(configuration, "FenceMode");
+         if (string.IsNullOrEmpty(name) || (fenceMode == "bridged" ? external == null : scope == null || pool == null || (parentHref != null && external == null)))
          {
-            return Error(400, "BAD_REQUEST", "The network needs a name, an IP scope and a network pool.");
+            return Error(400, "BAD_REQUEST", "The network needs a name and either an external network (direct) or an IP scope and a network pool.");
          }
          if (_inventory.OrgNetworks.Any(n => SameName(n.Name, name) && SameName(n.Org, org.Name)))
          {
@@ -705,9 +719,11 @@ namespace CiServer
             Dns1 = (string)Child(scope, "Dns1"),
             Dns2 = (string)Child(scope, "Dns2"),
             DnsSuffix = (string)Child(scope, "DnsSuffix"),
-            LinkType = (string)Child(configuration, "FenceMode") == "natRouted" ? 0 : 1,
-            IsLinked = true,
-            NetworkPool = pool.Name,
+            LinkType = fenceMode == "natRouted" ? 0 : 1,
+            IsLinked = fenceMode != "bridged",
+            NetworkPool = pool?.Name,
+            ExternalNetwork = external?.Name,
+            IpRanges = IpRangesOf(scope),
          };
          _inventory.OrgNetworks.Add(network);
          return new ApiResponse(201, AdminOrgNetworkMedia, AdminOrgNetworkElement(network, api).ToString(SaveOptions.DisableFormatting));
@@ -734,6 +750,7 @@ namespace CiServer
                network.Dns1 = (string)Child(scope, "Dns1") ?? network.Dns1;
                network.Dns2 = (string)Child(scope, "Dns2") ?? network.Dns2;
                network.DnsSuffix = (string)Child(scope, "DnsSuffix") ?? network.DnsSuffix;
+               network.IpRanges = scope == null ? network.IpRanges : IpRangesOf(scope);
                return Done("networkUpdateNetwork", "Updating network " + network.Name, network.Name, href, AdminNetworkMedia, user, api);
             case "DELETE":
                _inventory.OrgNetworks.Remove(network);
@@ -749,7 +766,15 @@ namespace CiServer
          element.SetAttributeValue("type", AdminOrgNetworkMedia);
          element.SetAttributeValue("href", api + "admin/network/" + network.Id);
          XElement configuration = element.Element(VCloud + "Configuration");
+         configuration.Element(VCloud + "IpScopes").Element(VCloud + "IpScope").Add(IpRangesElement(network.IpRanges));
          configuration.AddFirst(new XElement(configuration.Element(VCloud + "IpScopes").Element(VCloud + "IpScope")));
+         OrgVdcNetworkEntry external = _inventory.ExternalNetworks.FirstOrDefault(n => SameName(n.Name, network.ExternalNetwork));
+         if (external != null)
+         {
+            configuration.Element(VCloud + "FenceMode").SetValue(network.LinkType == 0 ? "natRouted" : "bridged");
+            configuration.Element(VCloud + "FenceMode").AddBeforeSelf(new XElement(VCloud + "ParentNetwork", new XAttribute("type", ExternalNetworkMedia),
+               new XAttribute("name", external.Name), new XAttribute("href", api + "admin/extension/externalnet/" + external.Id)));
+         }
          NetworkPoolEntry pool = _inventory.NetworkPools.FirstOrDefault(n => SameName(n.Name, network.NetworkPool));
          if (pool != null)
          {
@@ -764,6 +789,7 @@ namespace CiServer
          Dictionary<string, string> record = NetworkRecord(network, api, ids);
          record["orgName"] = network.Org;
          record["href"] = api + "admin/network/" + network.Id;
+         record["linkNetworkName"] = network.ExternalNetwork ?? "";
          NetworkPoolEntry pool = _inventory.NetworkPools.FirstOrDefault(n => SameName(n.Name, network.NetworkPool));
          if (pool != null)
          {
@@ -771,6 +797,19 @@ namespace CiServer
             record["networkPool"] = ids ? "urn:vcloud:networkpool:" + pool.Id : api + "admin/extension/networkPool/" + pool.Id;
          }
          return record;
+      }
+
+      /// <summary>An external network: its IP scope (given both as in API 1.5 and as later), as the organization VDC network's.</summary>
+      private XElement ExternalNetworkElement(OrgVdcNetworkEntry network, string api)
+      {
+         XElement element = OrgVdcNetworkElement(network, api);
+         element.Name = Extension + "VELLATROExternalNetwork";
+         element.SetAttributeValue("type", ExternalNetworkMedia);
+         element.SetAttributeValue("href", api + "admin/extension/externalnet/" + network.Id);
+         element.Element(VCloud + "IsShared")?.Remove();
+         XElement configuration = element.Element(VCloud + "Configuration");
+         configuration.AddFirst(new XElement(configuration.Element(VCloud + "IpScopes").Element(VCloud + "IpScope")));
+         return element;
       }
 
       /// <summary>A network pool: a fence pool, its used networks counted from the networks that draw on it.</summary>

@@ -80,7 +80,8 @@ namespace CiServer
                   string name = (string)item.Attribute("networkName");
                   string parent = (string)Child(configuration, "ParentNetwork")?.Attribute("href") ?? "";
                   OrgNetworkEntry parentNetwork = _inventory.FindOrgNetwork(parent.Substring(parent.LastIndexOf('/') + 1));
-                  if (string.IsNullOrEmpty(name) || (parent.Length > 0 && (parentNetwork == null || !SameName(parentNetwork.Org, vApp.Org))))
+                  OrgVdcNetworkEntry parentVdcNetwork = _inventory.OrgVdcNetworks.FirstOrDefault(n => SameName(n.Id, parent.Substring(parent.LastIndexOf('/') + 1)));
+                  if (string.IsNullOrEmpty(name) || (parent.Length > 0 && !SameName(parentNetwork?.Org ?? parentVdcNetwork?.Org, vApp.Org)))
                   {
                      return Error(400, "BAD_REQUEST", "The network configuration of " + (name ?? "a network") + " is not valid.");
                   }
@@ -90,13 +91,16 @@ namespace CiServer
                      Name = name,
                      Description = (string)Child(item, "Description"),
                      FenceMode = (string)Child(configuration, "FenceMode") ?? "isolated",
-                     ParentNetwork = parentNetwork?.Name,
+                     ParentNetwork = parentNetwork?.Name ?? parentVdcNetwork?.Name,
                      IsInherited = "true".Equals((string)Child(scope, "IsInherited"), StringComparison.OrdinalIgnoreCase),
                      Gateway = (string)Child(scope, "Gateway"),
                      Netmask = (string)Child(scope, "Netmask"),
                      Dns1 = (string)Child(scope, "Dns1"),
                      Dns2 = (string)Child(scope, "Dns2"),
                      DnsSuffix = (string)Child(scope, "DnsSuffix"),
+                     IpRanges = IpRangesOf(scope),
+                     NatEnabled = FeatureEnabled(configuration, "NatServiceType"),
+                     FirewallEnabled = FeatureEnabled(configuration, "FirewallServiceType"),
                   });
                }
                VmEntry connected = vApp.Vms.FirstOrDefault(m => m.Nics.Any(n => n.Network != "none" && !networks.Any(k => SameName(k.Name, n.Network))));
@@ -155,16 +159,48 @@ namespace CiServer
             network.Netmask != null ? new XElement(VCloud + "Netmask", network.Netmask) : null,
             network.Dns1 != null ? new XElement(VCloud + "Dns1", network.Dns1) : null,
             network.Dns2 != null ? new XElement(VCloud + "Dns2", network.Dns2) : null,
-            network.DnsSuffix != null ? new XElement(VCloud + "DnsSuffix", network.DnsSuffix) : null);
+            network.DnsSuffix != null ? new XElement(VCloud + "DnsSuffix", network.DnsSuffix) : null,
+            IpRangesElement(network.IpRanges));
          var configuration = new XElement(VCloud + "Configuration", new XElement(VCloud + "IpScopes", scope));
          OrgNetworkEntry parent = _inventory.OrgNetworks.FirstOrDefault(n => SameName(n.Name, network.ParentNetwork) && SameName(n.Org, vApp.Org));
-         if (parent != null)
+         OrgVdcNetworkEntry vdcParent = _inventory.OrgVdcNetworks.FirstOrDefault(n => SameName(n.Name, network.ParentNetwork) && SameName(n.Org, vApp.Org));
+         if (parent != null || vdcParent != null)
          {
-            configuration.Add(new XElement(VCloud + "ParentNetwork", new XAttribute("type", NetworkMedia), new XAttribute("name", parent.Name),
-               new XAttribute("href", api + "network/" + parent.Id)));
+            configuration.Add(new XElement(VCloud + "ParentNetwork", new XAttribute("type", parent != null ? NetworkMedia : OrgVdcNetworkMedia),
+               new XAttribute("name", network.ParentNetwork), new XAttribute("href", api + "network/" + (parent?.Id ?? vdcParent.Id))));
          }
-         configuration.Add(new XElement(VCloud + "FenceMode", network.FenceMode ?? "isolated"));
+         configuration.Add(new XElement(VCloud + "FenceMode", network.FenceMode ?? "isolated"),
+            Feature("FirewallServiceType", network.FirewallEnabled), Feature("NatServiceType", network.NatEnabled));
          return configuration;
+      }
+
+      /// <summary>The ranges "first - last" of an IpScope's IpRanges.</summary>
+      private static List<string> IpRangesOf(XElement scope)
+      {
+         return (Child(scope, "IpRanges")?.Elements() ?? Enumerable.Empty<XElement>()).Where(r => r.Name.LocalName == "IpRange")
+            .Select(r => (string)Child(r, "StartAddress") + " - " + (string)Child(r, "EndAddress")).ToList();
+      }
+
+      /// <summary>The IpRanges of an IpScope, from ranges "first - last"; null for none.</summary>
+      private static XElement IpRangesElement(List<string> ranges)
+      {
+         return ranges == null || ranges.Count == 0 ? null : new XElement(VCloud + "IpRanges", ranges.Select(r => r.Split(" - ")).Select(r =>
+            new XElement(VCloud + "IpRange", new XElement(VCloud + "StartAddress", r[0]), new XElement(VCloud + "EndAddress", r[r.Length - 1]))));
+      }
+
+      /// <summary>Whether the Configuration's network service (Features) of that type, such as NatServiceType, is on.</summary>
+      private static bool FeatureEnabled(XElement configuration, string type)
+      {
+         XElement feature = configuration?.Elements().LastOrDefault(e => e.Name.LocalName == "Features"
+            && ((string)e.Attribute(Xsi + "type") ?? "").EndsWith(type, StringComparison.Ordinal));
+         return "true".Equals((string)Child(feature, "IsEnabled"), StringComparison.OrdinalIgnoreCase);
+      }
+
+      /// <summary>A network service (Features) of that type, on or off.</summary>
+      private static XElement Feature(string type, bool enabled)
+      {
+         return new XElement(VCloud + "Features", new XAttribute(XNamespace.Xmlns + "vc", VCloud), new XAttribute(XNamespace.Xmlns + "xsi", Xsi),
+            new XAttribute(Xsi + "type", "vc:" + type), new XElement(VCloud + "IsEnabled", enabled ? "true" : "false"));
       }
 
       private XElement VAppNetworkElement(VAppEntry vApp, VAppNetworkEntry network, string api)

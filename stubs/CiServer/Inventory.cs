@@ -162,6 +162,9 @@ namespace CiServer
       public bool IsLinked { get; set; }
       /// <summary>The name of the network pool it draws on (networks the system administrator created).</summary>
       public string NetworkPool { get; set; }
+      /// <summary>The name of the external network it connects to (a direct or routed network), and its static IP pool ("first - last").</summary>
+      public string ExternalNetwork { get; set; }
+      public List<string> IpRanges { get; set; } = new List<string>();
    }
 
    public sealed class CatalogEntry
