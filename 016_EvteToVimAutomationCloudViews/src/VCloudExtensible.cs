@@ -35,6 +35,13 @@ namespace EvteTo.VimAutomation.Cloud.Views
             // The cast of the schema AnyAttr value to XmlAttributeCollection fails if that value
             // is an array.
             _anyAttr = (XmlAttributeCollection)elem.AnyAttr;
+            // The reader keeps the xsi:type of a derived type (a network service's) among these,
+            // and the writer writes its own, so a view sent back would carry it twice.
+            XmlAttribute xsiType = _anyAttr?.Find(a => a.LocalName == "type" && a.NamespaceURI == System.Xml.Schema.XmlSchema.InstanceNamespace);
+            if (xsiType != null)
+            {
+                _anyAttr.Remove(xsiType);
+            }
 
             if (elem.VCloudExtension != null)
             {
