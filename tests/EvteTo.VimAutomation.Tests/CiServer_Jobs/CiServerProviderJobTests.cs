@@ -172,6 +172,26 @@ namespace EvteTo.VimAutomation.Tests.CiServerJobs
       }
 
       [Fact]
+      public void DirectAndRoutedOrgNetworksOnExternalNetworksKeepTheirStaticIPPool()
+      {
+         WithAdmin((inventory, run, fail) =>
+         {
+            Assert.Equal(new[] { "internet", "corp-wan" }, Names(run("Search-Cloud -QueryType ExternalNetwork | Get-CIView")));
+            run("New-OrgNetwork -Name dir-o -Org o -Direct -ExternalNetwork internet -Confirm:$false;" +
+               "New-OrgNetwork -Name rt-x -Org x -Routed -ExternalNetwork corp-wan -NetworkPool silver-pool -Gateway 10.8.0.1 -Netmask 255.255.255.0 " +
+               "-StaticIPPool '10.8.0.10 - 10.8.0.20' -Confirm:$false");
+            Assert.Null(inventory.OrgNetworks.Single(n => n.Name == "dir-o").NetworkPool);
+            Func<string[]> networks = () => run("Get-OrgNetwork dir-o, rt-x | ForEach-Object { '{0} {1} {2} {3}' -f $_.Name, $_.NetworkType, $_.ExternalNetwork, \"$($_.StaticIPPool)\" }")
+               .Select(n => n.ToString().Trim()).ToArray();
+            Assert.Equal(new[] { "dir-o Direct internet", "rt-x Routed corp-wan 10.8.0.10 - 10.8.0.20" }, networks());
+            run("Get-OrgNetwork rt-x | Set-OrgNetwork -StaticIPPool '10.8.0.30 - 10.8.0.40' -Confirm:$false");
+            Assert.Equal("rt-x Routed corp-wan 10.8.0.30 - 10.8.0.40", networks()[1]);
+            Assert.Equal("The DNS settings and the static IP pool do not apply to the direct organization network 'dir-o'.",
+               fail("Set-OrgNetwork -OrgNetwork dir-o -StaticIPPool '10.9.0.1 - 10.9.0.2' -Confirm:$false").Exception.Message);
+         }, api15: true);
+      }
+
+      [Fact]
       public void GetRolesUsersDatastoresAndOrgVdcNetworksAsTheSystemAdministrator()
       {
          WithAdmin((inventory, run, fail) =>

@@ -335,5 +335,29 @@ namespace EvteTo.VimAutomation.Tests.CiServerJobs
             Assert.Contains("cannot be set with the IP address allocation mode 'Pool'", Error(ps));
          });
       }
+   
+
+      [Fact]
+      public void VAppNetworksOnTheOrgVdcNetworkKeepTheirNatFirewallAndStaticIPPool()
+      {
+         Run((inventory, run, ps) =>
+         {
+            run("New-CIVAppNetwork -VApp (Get-CIVApp web) -Routed -Name rnet -Gateway 172.16.0.1 -Netmask 255.255.255.0 -ParentOrgVdcNetwork (Get-OrgVdcNetwork ovdc-net) " +
+               "-StaticIPPool '172.16.0.10 - 172.16.0.20' -Confirm:$false; New-CIVAppNetwork -VApp (Get-CIVApp db) -Direct -ParentOrgVdcNetwork (Get-OrgVdcNetwork ovdc-net) -Confirm:$false;" +
+               "New-CIVAppNetwork -VApp (Get-CIVApp db) -Routed -Name rnet -Gateway 172.16.1.1 -Netmask 255.255.255.0 -ParentOrgVdcNetwork (Get-OrgVdcNetwork ovdc-net) -DisableFirewall -Confirm:$false");
+            Assert.Empty(ps.Streams.Error);
+            Func<string[]> networks = () => run("Get-CIVAppNetwork -Name rnet, ovdc-net | ForEach-Object { '{0} {1} {2} {3} {4} {5} {6}' -f $_.Name, $_.VApp.Name, " +
+               "$_.ConnectionType, $_.ParentOrgVdcNetwork.Name, $_.NatEnabled, $_.FirewallEnabled, \"$($_.StaticIPPool)\" }").Select(n => n.ToString().Trim()).ToArray();
+            Assert.Equal(new[] { "ovdc-net db Direct ovdc-net False False", "rnet web Routed ovdc-net True True 172.16.0.10 - 172.16.0.20", "rnet db Routed ovdc-net True False" }, networks());
+
+            run("Get-CIVAppNetwork -Name rnet | Set-CIVAppNetwork -NatEnabled $false -FirewallEnabled $true -Confirm:$false;" +
+               "Get-CIVAppNetwork -Name rnet | Set-CIVAppNetwork -StaticIPPool '172.16.0.30 - 172.16.0.40' -Confirm:$false");
+            Assert.Empty(ps.Streams.Error);
+            Assert.Equal(new[] { "ovdc-net db Direct ovdc-net False False", "rnet web Routed ovdc-net False True 172.16.0.30 - 172.16.0.40",
+               "rnet db Routed ovdc-net False True 172.16.0.30 - 172.16.0.40" }, networks());
+            run("New-CIVAppNetwork -VApp (Get-CIVApp web) -Routed -Name rnet -Gateway 172.16.2.1 -Netmask 255.255.255.0 -ParentOrgVdcNetwork (Get-OrgVdcNetwork ovdc-net) -Confirm:$false");
+            Assert.Equal("An object named 'rnet' of type 'CIVAppNetwork' already exists.", Error(ps));
+         });
+      }
    }
 }
