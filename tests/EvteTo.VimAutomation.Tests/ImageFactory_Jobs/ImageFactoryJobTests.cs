@@ -138,6 +138,29 @@ namespace EvteTo.VimAutomation.Tests.ImageFactoryJobs
             Assert.Equal("Could not read a package from http://depot.test/main/nope.vib: no package file found there.", Fails("Get-EsxSoftwarePackage -PackageUrl http://depot.test/main/nope.vib"));
         }
 
+        /// <summary>Exports with -RunAsync: the tasks Wait-Task takes, each file there once they are done; a profile that is not there.</summary>
+        [Fact]
+        public void ProfilesAreExportedAsynchronously()
+        {
+            if (ps == null) return;
+            string folder = Directory.CreateTempSubdirectory("imagefactory-jobs").FullName;
+            try
+            {
+                Run("Import-Module '" + typeof(EvteTo.VimAutomation.ViCore.Cmdlets.Commands.WaitTask).Assembly.Location + $"'; Add-EsxSoftwareDepot {Main}, {Acme}; Set-Location '{folder}'");
+                Run("$j = Export-EsxImageProfile Base-1.0-no-tools -ExportToIso -FilePath no-tools.iso -RunAsync; $k = Export-EsxImageProfile Acme-1.0-storage -ExportToBundle acme.zip -RunAsync; Wait-Task -Task $j, $k | Out-Null");
+                Assert.Contains("modules=base.v00 --- net-e1.v00\n", File.ReadAllText(Path.Combine(folder, "no-tools.iso")));
+                using (var bundle = ZipFile.OpenRead(Path.Combine(folder, "acme.zip")))
+                {
+                    Assert.Equal(4, bundle.Entries.Count);
+                }
+                Assert.Contains("No image profile has a name that matches 'Nope'.", Fails("Export-EsxImageProfile Nope -ExportToIso nope.iso -RunAsync"));
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
         [Fact]
         public void ProfilesAreExportedToBundlesAndImages()
         {

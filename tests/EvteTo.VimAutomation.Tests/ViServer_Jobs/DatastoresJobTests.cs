@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Management.Automation;
 using EvteTo.VimAutomation.Tests.ViCoreHelpers;
 using Xunit;
@@ -31,6 +32,28 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Run("Remove-Item s1:\\iso -Recurse -Confirm:$false");
          Assert.Empty(Run("dir s1:\\"));
          Assert.Contains("Destination folder not exists", ViServerJob.Fails(ps, $"Copy-DatastoreItem -Item '{local}/a.txt' -Destination s1:\\nothere\\x.txt"));
+         Run("Disconnect-VIServer -Confirm:$false");
+      }
+
+      /// <summary>Datastore items copied to another datastore's drive root (a file, a folder with -Recurse, files by a wildcard); a source that is not there.</summary>
+      [Fact]
+      public void CopyToAnotherDatastoresRoot()
+      {
+         var (inventory, server, ps) = ViServerJob.Start("vc.json");
+         using var __ = server;
+         using var ___ = ps;
+         inventory.Data.DatastoreFiles = Path.Combine(Root, "datastores");
+         var local = Path.Combine(Root, "local");
+         Directory.CreateDirectory(local);
+         File.WriteAllText(Path.Combine(local, "a.txt"), "alpha");
+         PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
+         Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
+         Run("New-PSDrive -Name dshared01 -PSProvider VimDatastore -Root \\ -Location (Get-Datastore shared01); New-PSDrive -Name dnfs01 -PSProvider VimDatastore -Root \\ -Location (Get-Datastore nfs01)");
+         Run($"New-Item -Path dshared01:\\iso -ItemType Directory; Copy-DatastoreItem -Item '{local}/a.txt' -Destination dshared01:\\; Copy-DatastoreItem -Item '{local}/a.txt' -Destination dshared01:\\iso\\b.txt");
+         Run("Copy-DatastoreItem -Item 'dshared01:\\a.txt' -Destination 'dnfs01:\\'; Copy-DatastoreItem -Item 'dshared01:\\iso' -Destination 'dnfs01:\\' -Recurse; Copy-DatastoreItem -Item 'dshared01:\\iso\\*.txt' -Destination 'dnfs01:\\'");
+         Assert.Equal(new[] { "a.txt|False", "b.txt|False", "iso|True", "b.txt|False" }, ViServerJob.Lines(ps, "dir dnfs01:\\ -Recurse | Sort-Object PSIsContainer | % { '{0}|{1}' -f $_.Name, $_.PSIsContainer }"));
+         Assert.Equal("alpha", File.ReadAllText(Directory.GetFiles(inventory.Data.DatastoreFiles, "b.txt", SearchOption.AllDirectories).First()));
+         Assert.Contains("nothere", ViServerJob.Fails(ps, "Copy-DatastoreItem -Item 'dshared01:\\nothere.txt' -Destination 'dnfs01:\\'"));
          Run("Disconnect-VIServer -Confirm:$false");
       }
 

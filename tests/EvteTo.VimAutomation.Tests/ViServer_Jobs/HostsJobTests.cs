@@ -234,6 +234,21 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Run("Disconnect-VIServer -Confirm:$false");
       }
 
+      /// <summary>The configuration bundles of all the VC's hosts backed up to one folder, one file per host named by the host; a folder that is not there.</summary>
+      [Fact]
+      public void FirmwareBackupThroughTheVc()
+      {
+         using var ps = Connect("vc.json", out var server);
+         using var _ = server;
+         var folder = System.IO.Path.Combine(Root, "bundles");
+         System.IO.Directory.CreateDirectory(folder);
+         ViServerJob.RunScript(ps, $"Get-VMHost | Get-VMHostFirmware -BackupConfiguration -DestinationPath '{folder}'");
+         Assert.Equal(new[] { "configBundle-esx1.lab.local.tgz", "configBundle-esx2.lab.local.tgz", "configBundle-esx3.lab.local.tgz" },
+            System.IO.Directory.GetFiles(folder).Select(System.IO.Path.GetFileName).OrderBy(f => f));
+         Assert.Contains("nothere", ViServerJob.Fails(ps, $"Get-VMHost esx1.lab.local | Get-VMHostFirmware -BackupConfiguration -DestinationPath '{folder}/nothere'"));
+         ViServerJob.RunScript(ps, "Disconnect-VIServer -Confirm:$false");
+      }
+
       /// <summary>Two cluster hosts restored from their own bundles (uploaded by https), one refused another host's bundle; a bundle file that is not there.</summary>
       [Fact]
       public void FirmwareRestore()

@@ -85,6 +85,22 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          });
       }
 
+      /// <summary>Machines moved into a pool by Move-Inventory show the new pool in its output, in both data files; a pool that is not there.</summary>
+      [Fact]
+      public void MoveInventoryIntoAPool()
+      {
+         foreach (var (data, vms) in new[] { ("vc.json", "web01, db01"), ("inventory.json", "web01, db01") })
+         {
+            ViServerJob.Jobs(data, "", (run, _) =>
+            {
+               var moved = run($"Get-VM {vms} | Move-Inventory -Destination (Get-ResourcePool Dev) | % {{ '{{0}}|{{1}}' -f $_.Name, $_.ResourcePool }}");
+               Assert.Equal(vms.Split(", ").Select(v => v + "|Dev"), moved);
+               Assert.Equal(moved, run($"Get-VM {vms} | % {{ '{{0}}|{{1}}' -f $_.Name, $_.ResourcePool }}"));
+               Assert.Contains("Nope", ViServerJob.Error(run, "Get-VM web01 | Move-Inventory -Destination Nope"));
+            });
+         }
+      }
+
       /// <summary>Folders made in the datacenter's vm, host, datastore and network folders (a name taken); machines reverted to a snapshot and given notes, in both data files.</summary>
       [Fact]
       public void FoldersSnapshotsAndNotes()

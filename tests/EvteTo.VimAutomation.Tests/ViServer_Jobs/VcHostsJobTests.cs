@@ -38,6 +38,18 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          });
       }
 
+      /// <summary>All the VC's hosts put in maintenance mode: one goes, the server fails the task of the host running db01 (its fault's text comes back), the cmdlet refuses the host running app01.</summary>
+      [Fact]
+      public void MaintenanceTaskFault()
+      {
+         ViServerJob.Jobs("vc.json", "", (run, _) =>
+         {
+            Assert.Equal("The operation is not allowed in the current state: the host has running virtual machines.|Has powered on VM (Set-VMHost): 'esx3.lab.local'.",
+               run("Get-VMHost | Set-VMHost -State Maintenance -Confirm:$false -ErrorVariable e -ErrorAction SilentlyContinue | Out-Null; ($e | % { $_.Exception.Message }) -join '|'").Single());
+            Assert.Equal(new[] { "esx1.lab.local|Maintenance", "esx2.lab.local|Connected", "esx3.lab.local|Connected" }, run("Get-VMHost | % { '{0}|{1}' -f $_.Name, $_.ConnectionState }"));
+         });
+      }
+
       /// <summary>Pools and vApps in a new cluster's and the standalone host's root pools, machines moved there (to a cluster: onto one of its hosts); a name the pool has.</summary>
       [Fact]
       public void RootPools()
