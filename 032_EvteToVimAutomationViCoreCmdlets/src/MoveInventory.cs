@@ -162,22 +162,9 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
                {
                   var task = client.InventoryService.MoveInventory(iMo,
                   _destination.ConvertToVersion<VIContainerInterop>(), ShouldRunAsync);
-                  if (ShouldRunAsync)
-                  {
-                     result.Add(task);
-                  }
-                  else
-                  {
-                     // Inside this scope, errors raised while waiting are terminating, so a failed
-                     // task jumps to the catch blocks and the item is never recorded as moved.
-                     using (ErrorCallbackScope.CreateTerminatingScope())
-                     {
-                        client.TaskService.WaitForTask(task, ExceptionHelper.ErrorReportingProgressCallback);
-                     }
-                     // The finished task's result (the moved item as it is now) is written once;
-                     // a failed move never gets here.
-                     result.Add(task);
-                  }
+                  // The cmdlet waits for the task after DoWork, as Move-VM does, and writes the moved item as it is
+                  // then (or the failed task's error).
+                  result.Add(task);
                }
                catch (SdrsDisabledOnDatastoreClusterException)
                {

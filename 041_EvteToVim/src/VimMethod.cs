@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Security;
@@ -45,7 +46,23 @@ namespace EvteTo.Vim
          {
             using (var reader = reply.GetReaderAtBodyContents())
             {
-               var response = (VimResponse<T>)VimSerializer.Get(typeof(VimResponse<T>), method + "Response").Deserialize(reader);
+               reader.MoveToContent();
+               var body = (XElement)XNode.ReadFrom(reader);
+               foreach (var type in body.DescendantsAndSelf().Attributes(XName.Get("type", "http://www.w3.org/2001/XMLSchema-instance")).ToList())
+               {
+                  // the envelope's declaration of a type's prefix (xsd:string) goes with the body
+                  var colon = type.Value.IndexOf(':');
+                  if (colon > 0 && body.GetNamespaceOfPrefix(type.Value.Substring(0, colon)) == null)
+                  {
+                     body.SetAttributeValue(XNamespace.Xmlns + type.Value.Substring(0, colon), reader.LookupNamespace(type.Value.Substring(0, colon)));
+                  }
+                  // a fault (a task's error, say) of a class this assembly lacks is read as its MethodFault base, as a call's fault is
+                  if (type.Parent.Name.LocalName == "fault" && typeof(MethodFault).Assembly.GetType(typeof(MethodFault).Namespace + "." + StripPrefix(type.Value)) == null)
+                  {
+                     type.Remove();
+                  }
+               }
+               var response = (VimResponse<T>)VimSerializer.Get(typeof(VimResponse<T>), method + "Response").Deserialize(body.CreateReader());
                return response == null ? default(T) : (T)VimSerializer.UnwrapArrays(response.returnval);
             }
          }

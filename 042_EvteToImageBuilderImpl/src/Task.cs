@@ -1,11 +1,13 @@
 using System;
+using EvteTo.VimAutomation.Sdk.Util10.Task;
 using ImagefactoryApi;
 
 namespace EvteTo.ImageBuilder.Impl {
    /// <summary>
-   /// A long-running job on the server (connecting depots, exporting a profile).
+   /// A long-running job on the server (connecting depots, exporting a profile). Once <see cref="ClientSideTaskImpl.Run()"/>
+   /// it is a task Wait-Task takes, waited for (and its file written) on a thread of its own.
    /// </summary>
-   public class Task {
+   public class Task : ClientSideTaskImpl {
       /// <summary>
       /// Seconds the server may hold each WaitUntilDone call before answering "not yet".
       /// </summary>
@@ -22,7 +24,8 @@ namespace EvteTo.ImageBuilder.Impl {
       /// A job that makes a file (an export): when it hands back the file's bytes as its result,
       /// <see cref="WaitUntilDone"/> writes them to <paramref name="filepath"/>.
       /// </summary>
-      public Task (ImagefactoryPortTypeClient service, ManagedObjectReference moRef, string filepath) {
+      public Task (ImagefactoryPortTypeClient service, ManagedObjectReference moRef, string filepath)
+         : base (moRef?.Value, filepath, (task, serverResult) => { ((Task)task).WaitUntilDone (); return null; }) {
          this.service = service;
          this.moRef = moRef;
          this.filepath = filepath;
@@ -48,7 +51,7 @@ namespace EvteTo.ImageBuilder.Impl {
       /// <summary>
       /// What the finished job returned.
       /// </summary>
-      public object Result {
+      public new object Result {
          get {
             return service.QueryResult (moRef);
          }

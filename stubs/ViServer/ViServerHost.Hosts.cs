@@ -325,7 +325,8 @@ namespace ViServer
          switch (operation.Name.LocalName)
          {
             case "BackupFirmwareConfiguration":
-               return WireValue.Str("http://*:" + Port + "/firmware/" + host.Id + "/configBundle-" + host.Name + ".tgz");
+               // the stand-in's own address, where every host's bundle is (a client would ask a VC's host by its name for "*")
+               return WireValue.Str("http://127.0.0.1:" + Port + "/firmware/" + host.Id + "/configBundle-" + host.Name + ".tgz");
             case "QueryFirmwareConfigUploadURL":
                // the https side when it runs (ViServerHost.Tls.cs): a client uploads by https
                return WireValue.Str((TlsPort > 0 ? "https://*:" + TlsPort : "http://*:" + Port) + "/firmware/" + host.Id + "/upload");

@@ -150,6 +150,7 @@ namespace EvteTo.ImageBuilder.Commands
             // is written to the pipeline.
             if (async)
             {
+                isoTask.Run();
                 WriteObject(isoTask);
             }
             else
@@ -176,6 +177,7 @@ namespace EvteTo.ImageBuilder.Commands
             // writes no output.
             if (async)
             {
+                bundleTask.Run();
                 WriteObject(bundleTask);
             }
             else

@@ -70,7 +70,7 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1
    {
       VirtualCenter,
       HostAgent,
-      VIServer,
+      VIServer = VirtualCenter,
       ViServer,
       ClassicAgent,
       library

@@ -146,7 +146,9 @@ namespace EvteTo.VimAutomation.Tests.ImageFactoryJobs
             string folder = Directory.CreateTempSubdirectory("imagefactory-jobs").FullName;
             try
             {
-                Run("Import-Module '" + typeof(EvteTo.VimAutomation.ViCore.Cmdlets.Commands.WaitTask).Assembly.Location + $"'; Add-EsxSoftwareDepot {Main}, {Acme}; Set-Location '{folder}'");
+                // Wait-Task's module (its drives may be there already from another test's import in this process)
+                ps.AddCommand("Import-Module").AddParameter("Name", typeof(EvteTo.VimAutomation.ViCore.Cmdlets.Commands.WaitTask).Assembly.Location).Invoke();
+                Run($"Add-EsxSoftwareDepot {Main}, {Acme}; Set-Location '{folder}'");
                 Run("$j = Export-EsxImageProfile Base-1.0-no-tools -ExportToIso -FilePath no-tools.iso -RunAsync; $k = Export-EsxImageProfile Acme-1.0-storage -ExportToBundle acme.zip -RunAsync; Wait-Task -Task $j, $k | Out-Null");
                 Assert.Contains("modules=base.v00 --- net-e1.v00\n", File.ReadAllText(Path.Combine(folder, "no-tools.iso")));
                 using (var bundle = ZipFile.OpenRead(Path.Combine(folder, "acme.zip")))

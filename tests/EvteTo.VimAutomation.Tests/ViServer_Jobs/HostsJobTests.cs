@@ -245,7 +245,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          ViServerJob.RunScript(ps, $"Get-VMHost | Get-VMHostFirmware -BackupConfiguration -DestinationPath '{folder}'");
          Assert.Equal(new[] { "configBundle-esx1.lab.local.tgz", "configBundle-esx2.lab.local.tgz", "configBundle-esx3.lab.local.tgz" },
             System.IO.Directory.GetFiles(folder).Select(System.IO.Path.GetFileName).OrderBy(f => f));
-         Assert.Contains("nothere", ViServerJob.Fails(ps, $"Get-VMHost esx1.lab.local | Get-VMHostFirmware -BackupConfiguration -DestinationPath '{folder}/nothere'"));
+         Assert.Contains("Non existing destination path", ViServerJob.Fails(ps, $"Get-VMHost esx1.lab.local | Get-VMHostFirmware -BackupConfiguration -DestinationPath '{folder}/nothere'"));
          ViServerJob.RunScript(ps, "Disconnect-VIServer -Confirm:$false");
       }
 

@@ -93,9 +93,9 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          {
             ViServerJob.Jobs(data, "", (run, _) =>
             {
-               var moved = run($"Get-VM {vms} | Move-Inventory -Destination (Get-ResourcePool Dev) | % {{ '{{0}}|{{1}}' -f $_.Name, $_.ResourcePool }}");
-               Assert.Equal(vms.Split(", ").Select(v => v + "|Dev"), moved);
-               Assert.Equal(moved, run($"Get-VM {vms} | % {{ '{{0}}|{{1}}' -f $_.Name, $_.ResourcePool }}"));
+               var moved = run($"Get-VM {vms} | Move-Inventory -Destination (Get-ResourcePool Dev) | Sort-Object Name | % {{ '{{0}}|{{1}}' -f $_.Name, $_.ResourcePool }}");
+               Assert.Equal(new[] { "db01|Dev", "web01|Dev" }, moved);
+               Assert.Equal(moved, run($"Get-VM {vms} | Sort-Object Name | % {{ '{{0}}|{{1}}' -f $_.Name, $_.ResourcePool }}"));
                Assert.Contains("Nope", ViServerJob.Error(run, "Get-VM web01 | Move-Inventory -Destination Nope"));
             });
          }

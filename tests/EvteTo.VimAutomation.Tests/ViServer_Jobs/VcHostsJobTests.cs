@@ -44,7 +44,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
       {
          ViServerJob.Jobs("vc.json", "", (run, _) =>
          {
-            Assert.Equal("The operation is not allowed in the current state: the host has running virtual machines.|Has powered on VM (Set-VMHost): 'esx3.lab.local'.",
+            Assert.Equal("The host has machines that are not powered off.|Has powered on VM (Set-VMHost): 'esx3.lab.local'.",
                run("Get-VMHost | Set-VMHost -State Maintenance -Confirm:$false -ErrorVariable e -ErrorAction SilentlyContinue | Out-Null; ($e | % { $_.Exception.Message }) -join '|'").Single());
             Assert.Equal(new[] { "esx1.lab.local|Maintenance", "esx2.lab.local|Connected", "esx3.lab.local|Connected" }, run("Get-VMHost | % { '{0}|{1}' -f $_.Name, $_.ConnectionState }"));
          });

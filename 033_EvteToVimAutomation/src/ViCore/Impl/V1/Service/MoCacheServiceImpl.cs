@@ -57,13 +57,16 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
         }
 
         /// <summary>
-        /// Reads without the lock that writers take, so a read may run at the same time as an add
-        /// or a clear. Returns null when the reference is not in the cache.
+        /// Reads under the lock that writers take (client-side tasks of one call add on threads of their own).
+        /// Returns null when the reference is not in the cache.
         /// </summary>
         public ViInterop.VIObjectInterop GetFromCache(ManagedObjectReference moRef)
         {
             ViInterop.VIObjectInterop result;
-            _moCache.TryGetValue(moRef, out result);
+            lock (_moCache)
+            {
+                _moCache.TryGetValue(moRef, out result);
+            }
             return result;
         }
 

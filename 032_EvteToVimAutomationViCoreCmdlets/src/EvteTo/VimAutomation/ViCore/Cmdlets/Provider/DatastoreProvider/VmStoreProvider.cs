@@ -354,9 +354,9 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Provider.DatastoreProvider
                return;
             }
 
-            // The parent of the destination must be an existing container; with -Force a missing
-            // parent is created first.
-            string dest = GetParentPath(copyPath, null);
+            // The parent of the destination (a drive root itself) must be an existing container; with
+            // -Force a missing parent is created first.
+            string dest = IsDrivePath(copyPath) ? copyPath : GetParentPath(copyPath, null);
             if (!this.ItemExists(dest))
             {
                if (Force)
