@@ -47,6 +47,7 @@ namespace EvteTo.Vim
             using (var reader = reply.GetReaderAtBodyContents())
             {
                reader.MoveToContent();
+               // read whole, then read again through a reader that reads binary content (base64Binary) as the first one does
                var body = (XElement)XNode.ReadFrom(reader);
                foreach (var type in body.DescendantsAndSelf().Attributes(XName.Get("type", "http://www.w3.org/2001/XMLSchema-instance")).ToList())
                {
@@ -62,7 +63,7 @@ namespace EvteTo.Vim
                      type.Remove();
                   }
                }
-               var response = (VimResponse<T>)VimSerializer.Get(typeof(VimResponse<T>), method + "Response").Deserialize(body.CreateReader());
+               var response = (VimResponse<T>)VimSerializer.Get(typeof(VimResponse<T>), method + "Response").Deserialize(XmlReader.Create(body.CreateReader(), new XmlReaderSettings()));
                return response == null ? default(T) : (T)VimSerializer.UnwrapArrays(response.returnval);
             }
          }

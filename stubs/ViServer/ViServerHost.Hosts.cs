@@ -325,11 +325,11 @@ namespace ViServer
          switch (operation.Name.LocalName)
          {
             case "BackupFirmwareConfiguration":
-               // the stand-in's own address, where every host's bundle is (a client would ask a VC's host by its name for "*")
+               // the stand-in's own address, where every host's bundle is (for "*" a client would ask a VC's host by its name)
                return WireValue.Str("http://127.0.0.1:" + Port + "/firmware/" + host.Id + "/configBundle-" + host.Name + ".tgz");
             case "QueryFirmwareConfigUploadURL":
                // the https side when it runs (ViServerHost.Tls.cs): a client uploads by https
-               return WireValue.Str((TlsPort > 0 ? "https://*:" + TlsPort : "http://*:" + Port) + "/firmware/" + host.Id + "/upload");
+               return WireValue.Str((TlsPort > 0 ? "https://127.0.0.1:" + TlsPort : "http://127.0.0.1:" + Port) + "/firmware/" + host.Id + "/upload");
          }
          RequireMaintenanceMode(host);
          var options = Inventory.Object(new Ref("OptionManager", "advancedOption-" + host.Id))?["setting"]?["items"] as JsonArray ?? new JsonArray();

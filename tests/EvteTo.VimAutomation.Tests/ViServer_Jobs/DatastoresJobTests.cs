@@ -42,8 +42,8 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          var (inventory, server, ps) = ViServerJob.Start("vc.json");
          using var __ = server;
          using var ___ = ps;
-         inventory.Data.DatastoreFiles = Path.Combine(Root, "datastores");
-         var local = Path.Combine(Root, "local");
+         inventory.Data.DatastoreFiles = Path.Combine(Root, "datastores-root");
+         var local = Path.Combine(Root, "local-root");
          Directory.CreateDirectory(local);
          File.WriteAllText(Path.Combine(local, "a.txt"), "alpha");
          PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
@@ -54,7 +54,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Equal(new[] { "[nfs01] a.txt", "[nfs01] b.txt", "[nfs01] iso", "[nfs01] iso/b.txt" }, ViServerJob.Lines(ps, "dir dnfs01:\\ -Recurse | % DatastoreFullPath | Sort-Object"));
          Assert.Equal("alpha", File.ReadAllText(Directory.GetFiles(inventory.Data.DatastoreFiles, "b.txt", SearchOption.AllDirectories).First()));
          Assert.Contains("nothere", ViServerJob.Fails(ps, "Copy-DatastoreItem -Item 'dshared01:\\nothere.txt' -Destination 'dnfs01:\\'"));
-         Run("Disconnect-VIServer -Confirm:$false");
+         Run("Remove-PSDrive dshared01, dnfs01; Disconnect-VIServer -Confirm:$false");
       }
 
       /// <summary>Add two NFS datastores to a host, rename one, put it in and out of maintenance, remove both; a name the host already has.</summary>
