@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Management.Automation;
 using EvteTo.VimAutomation.Tests.ViCoreHelpers;
 using Xunit;
@@ -32,6 +33,28 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Equal(new[] { "db01", "shop01", "web01" }, ViServerJob.Lines(ps, "dir s1:\\ | % Name"));
          Assert.Contains("Destination folder not exists", ViServerJob.Fails(ps, $"Copy-DatastoreItem -Item '{local}/a.txt' -Destination s1:\\nothere\\x.txt"));
          Run("Disconnect-VIServer -Confirm:$false");
+      }
+
+      /// <summary>Datastore items copied to another datastore's drive root (a file, a folder with -Recurse, files by a wildcard); a source that is not there.</summary>
+      [Fact]
+      public void CopyToAnotherDatastoresRoot()
+      {
+         var (inventory, server, ps) = ViServerJob.Start("vc.json");
+         using var __ = server;
+         using var ___ = ps;
+         inventory.Data.DatastoreFiles = Path.Combine(Root, "datastores-root");
+         var local = Path.Combine(Root, "local-root");
+         Directory.CreateDirectory(local);
+         File.WriteAllText(Path.Combine(local, "a.txt"), "alpha");
+         PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
+         Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
+         Run("New-PSDrive -Name dshared01 -PSProvider VimDatastore -Root \\ -Location (Get-Datastore shared01); New-PSDrive -Name dnfs01 -PSProvider VimDatastore -Root \\ -Location (Get-Datastore nfs01)");
+         Run($"New-Item -Path dshared01:\\iso -ItemType Directory; Copy-DatastoreItem -Item '{local}/a.txt' -Destination dshared01:\\; Copy-DatastoreItem -Item '{local}/a.txt' -Destination dshared01:\\iso\\b.txt");
+         Run("Copy-DatastoreItem -Item 'dshared01:\\a.txt' -Destination 'dnfs01:\\'; Copy-DatastoreItem -Item 'dshared01:\\iso' -Destination 'dnfs01:\\' -Recurse; Copy-DatastoreItem -Item 'dshared01:\\iso\\*.txt' -Destination 'dnfs01:\\'");
+         Assert.Equal(new[] { "[nfs01] a.txt", "[nfs01] b.txt", "[nfs01] iso", "[nfs01] iso/b.txt" }, ViServerJob.Lines(ps, "dir dnfs01:\\ -Recurse | % DatastoreFullPath | Sort-Object"));
+         Assert.Equal("alpha", File.ReadAllText(Directory.GetFiles(inventory.Data.DatastoreFiles, "b.txt", SearchOption.AllDirectories).First()));
+         Assert.Contains("nothere", ViServerJob.Fails(ps, "Copy-DatastoreItem -Item 'dshared01:\\nothere.txt' -Destination 'dnfs01:\\'"));
+         Run("Remove-PSDrive dshared01, dnfs01; Disconnect-VIServer -Confirm:$false");
       }
 
       /// <summary>Add two NFS datastores to a host, rename one, put it in and out of maintenance, remove both; a name the host already has.</summary>
