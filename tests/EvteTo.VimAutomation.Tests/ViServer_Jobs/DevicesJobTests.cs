@@ -137,7 +137,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          ViServerJob.Jobs("vc.json", "", (run, inventory) =>
          {
             Assert.Equal(new[] { "db01|100", "web01|100", "app01|100", "shop01|100" },
-               run("Get-VM db01,web01,app01,shop01 | Get-HardDisk | Set-HardDisk -CapacityGB 100 -Confirm:$false | % { '{0}|{1}' -f $_.Parent, $_.CapacityGB }"));
+               run("Get-VM db01,web01,app01,shop01 | Get-HardDisk | Set-HardDisk -CapacityGB 90 -Confirm:$false | Set-HardDisk -CapacityGB 100 -Confirm:$false | % { '{0}|{1}' -f $_.Parent, $_.CapacityGB }"));
             Assert.Equal(new[] { "db01|SCSI controller 0|ParaVirtual|CD/DVD drive 1", "web01|SCSI controller 0|VirtualLsiLogic|CD/DVD drive 1" },
                run("Get-VM db01,web01 | % { '{0}|{1}|{2}|{3}' -f $_.Name, ($_ | Get-ScsiController).Name, ($_ | Get-ScsiController).Type, ($_ | Get-CDDrive).Name }"));
             Assert.Equal(new[] { "web01|CD/DVD drive 2|Floppy drive 1", "shop01|CD/DVD drive 2|Floppy drive 1" },
