@@ -131,7 +131,7 @@ namespace ViServer
 
       /// <summary>
       /// Recomputes the cluster's recommendations (its recommendation property in the data): one whose machines are gone
-      /// or already on their destination hosts is dropped, the others are dated now.
+      /// or already on their destination hosts, or whose destination is no longer a host of the cluster, is dropped, the others are dated now.
       /// </summary>
       [Operation("RefreshRecommendation")]
       private WireValue RefreshRecommendation(Ref self, XElement operation, Session session)
@@ -142,7 +142,8 @@ namespace ViServer
          foreach (var recommendation in recommendations.ToList())
          {
             var migrations = Items(recommendation["action"]).Select(a => a?["drsMigration"]).Where(m => m != null).ToList();
-            if (migrations.Any(m => Inventory.FindVm(KeyText(m["vm"]).Split(':')[1]) is var vm && (vm == null || vm.Host == KeyText(m["destination"]).Split(':')[1])))
+            if (migrations.Any(m => Inventory.FindVm(KeyText(m["vm"]).Split(':')[1]) is var vm && (vm == null || vm.Host == KeyText(m["destination"]).Split(':')[1]
+                || Inventory.Data.Hosts.FirstOrDefault(h => h.Id == KeyText(m["destination"]).Split(':')[1])?.ComputeResource != cluster.Id)))
             {
                recommendations.Remove(recommendation);
                continue;
