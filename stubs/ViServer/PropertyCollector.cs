@@ -249,13 +249,14 @@ namespace ViServer
    }
 
    /// <summary>
-   /// A property filter of one session (CreateFilter): the spec, and the values the client was last
-   /// given for each object it reaches, so WaitForUpdates can report what changed.
+   /// A property filter of one session (CreateFilter): the spec, and the values the client was given
+   /// for each object it reaches at each version of the session, so WaitForUpdates can report what
+   /// changed since the version a caller gives.
    /// </summary>
    public sealed class PropertyFilter
    {
       public string Id;
       public FilterSpec Spec;
-      public Dictionary<Ref, Dictionary<string, (WireValue Value, string Xml)>> Reported = new Dictionary<Ref, Dictionary<string, (WireValue, string)>>();
+      public Dictionary<int, Dictionary<Ref, Dictionary<string, (WireValue Value, string Xml)>>> Reported = new Dictionary<int, Dictionary<Ref, Dictionary<string, (WireValue, string)>>>();
    }
 }

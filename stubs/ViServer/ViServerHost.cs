@@ -409,21 +409,23 @@ namespace ViServer
       }
 
       /// <summary>
-      /// The changes of the session's filters since the last call: objects entering with their
-      /// properties, properties whose value changed, objects that left. With a version given and
-      /// nothing changed, waits (up to a bound) for a change.
+      /// The changes of the session's filters since the version the caller gives (each caller its own;
+      /// everything for none): objects entering with their properties, properties whose value changed,
+      /// objects that left. With a version given and nothing changed, waits (up to a bound) for a change.
       /// </summary>
       private Data WaitForUpdates(Session session, string version)
       {
          var deadline = DateTime.UtcNow.AddSeconds(30);
+         var since = int.TryParse(version, out var given) ? given : -1;
          while (true)
          {
             var updates = new List<WireValue>();
             lock (Inventory.Lock)
             {
+               var seen = new Dictionary<PropertyFilter, Dictionary<Ref, Dictionary<string, (WireValue Value, string Xml)>>>();
                foreach (var filter in session.Filters.ToList())
                {
-                  var objectUpdates = FilterUpdates(filter);
+                  var objectUpdates = FilterUpdates(filter, since, seen[filter] = new Dictionary<Ref, Dictionary<string, (WireValue, string)>>());
                   if (objectUpdates.Count > 0)
                   {
                      updates.Add(new Data("PropertyFilterUpdate")
@@ -434,6 +436,11 @@ namespace ViServer
                if (updates.Count > 0 || string.IsNullOrEmpty(version) || DateTime.UtcNow > deadline)
                {
                   session.Version++;
+                  foreach (var filter in seen.Keys)
+                  {
+                     filter.Reported[session.Version] = seen[filter];
+                     filter.Reported.Remove(session.Version - 1000);
+                  }
                   return new Data("UpdateSet")
                      .Set("version", WireValue.Str(session.Version.ToString()))
                      .Set("filterSet", updates.Count == 0 ? null : new Arr("PropertyFilterUpdate", updates));
@@ -443,10 +450,10 @@ namespace ViServer
          }
       }
 
-      private List<WireValue> FilterUpdates(PropertyFilter filter)
+      private List<WireValue> FilterUpdates(PropertyFilter filter, int since, Dictionary<Ref, Dictionary<string, (WireValue Value, string Xml)>> now)
       {
          var updates = new List<WireValue>();
-         var now = new Dictionary<Ref, Dictionary<string, (WireValue Value, string Xml)>>();
+         var reported = filter.Reported.TryGetValue(since, out var at) ? at : new Dictionary<Ref, Dictionary<string, (WireValue Value, string Xml)>>();
          foreach (var content in Collector.Retrieve(filter.Spec))
          {
             now[content.Obj] = content.Props.ToDictionary(p => p.Path, p => (p.Value, string.Concat(p.Value.Write("val", true).Select(x => x.ToString()))));
@@ -454,7 +461,7 @@ namespace ViServer
          foreach (var entry in now)
          {
             var changes = new List<WireValue>();
-            filter.Reported.TryGetValue(entry.Key, out var before);
+            reported.TryGetValue(entry.Key, out var before);
             foreach (var property in entry.Value)
             {
                if (before == null || !before.TryGetValue(property.Key, out var old) || old.Xml != property.Value.Xml)
@@ -477,11 +484,10 @@ namespace ViServer
                   .Set("changeSet", new Arr("PropertyChange", changes)));
             }
          }
-         foreach (var left in filter.Reported.Keys.Where(k => !now.ContainsKey(k)))
+         foreach (var left in reported.Keys.Where(k => !now.ContainsKey(k)))
          {
             updates.Add(new Data("ObjectUpdate").Set("kind", WireValue.Enum("ObjectUpdateKind", "leave")).Set("obj", left));
          }
-         filter.Reported = now;
          return updates;
       }
 

@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Runtime.CompilerServices;
 using System.ServiceModel;
 using System.Linq;
 using InternalVimApi_50;
@@ -22,12 +24,12 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          "InternalDynamicTypeManager-ha-dynamic-type-manager";
 
       // host ID --> DTM ID map
-      private static readonly Dictionary<string, string> _hostToDtmMap =
-         new Dictionary<string, string>();
+      private static readonly ConcurrentDictionary<string, string> _hostToDtmMap =
+         new ConcurrentDictionary<string, string>();
 
       // DTM ID --> MME ID map
-      private static readonly Dictionary<string, ManagedObjectReference> _dtmToMmeMap =
-         new Dictionary<string, ManagedObjectReference>();
+      private static readonly ConcurrentDictionary<string, ManagedObjectReference> _dtmToMmeMap =
+         new ConcurrentDictionary<string, ManagedObjectReference>();
 
       // DTM ID --> MO instance ID map
       private readonly Dictionary<string, Dictionary<string, MoInstanceDescriptorImpl>> _dtmMoInstanceCache =
@@ -66,16 +68,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       /// Get MO Instance descriptors keyed by the managed object instance identifier.
       /// </summary>
       /// <returns>Dictionary of managed object instance descriptors</returns>
+      [MethodImpl(MethodImplOptions.Synchronized)]
       public Dictionary<string, MoInstanceDescriptorImpl> GetDtmMoInstances(
          string dtmId)
       {
-         // This method contains a race condition that can produce unexpected
-         // results on a multi-threaded platform. The race condition stems from
-         // the possibility of another thread adding the same element to one of
-         // the per-DTM dictionaries (_dtmMoInstanceCache, _dtmTypeInfoCache) between
-         // the check for existence of the element with the same key that is being
-         // added and the actual additon.
-         //
          if (!_dtmMoInstanceCache.ContainsKey(dtmId))
          {
             // Build per-DTM cache of managed object instances by type
@@ -90,17 +86,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       }
 
 
+      [MethodImpl(MethodImplOptions.Synchronized)]
       public DynamicData GetDtmTypeInfo(
          string dtmId, string typeName)
       {
-         // This method contains a race condition that can produce unexpected
-         // results on a multi-threaded platform. The race condition stems from
-         // the possibility of another thread adding the same element to one of
-         // the per-DTM dictionaries (_dtmMoInstanceCache, _dtmTypeInfoCache) between
-         // the check for existence of the element with the same key that is being
-         // added and the actual additon.
-         //
-
          // Is typeName in the DTM type info cache?
          if (!_dtmTypeInfoByTypeNameCache.ContainsKey(dtmId))
          {
@@ -153,17 +142,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       /// <param name="typeSubstring">Filter 1: Managed object type substring</param>
       /// <param name="dtmId">Dynamic Type Manager empty string (default), host-based ID</param>
       /// <returns>All type info object from the DTM API server</returns>
+      [MethodImpl(MethodImplOptions.Synchronized)]
       public DynamicTypeMgrAllTypeInfo GetDtmAllTypeInfo(
          string dtmId, string typeSubstring)
       {
-         // This method contains a race condition that can produce unexpected
-         // results on a multi-threaded platform. The race condition stems from
-         // the possibility of another thread adding the same element to one of
-         // the per-DTM dictionaries (_dtmMoInstanceCache, _dtmTypeInfoCache) between
-         // the check for existence of the element with the same key that is being
-         // added and the actual additon.
-         //
-
          // Does DTM type info cache contain type info with this DTM?
          if (!_dtmTypeInfoCache.ContainsKey(dtmId))
          {
@@ -236,16 +218,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       /// Get MO Instance descriptors keyed by the managed object instance identifier.
       /// </summary>
       /// <returns>Dictionary of managed object instance descriptors</returns>
+      [MethodImpl(MethodImplOptions.Synchronized)]
       public Dictionary<string, MoInstanceDescriptorImpl> GetEsxCliMoInstances(
          string esxCliId)
       {
-         // This method contains a race condition that can produce unexpected
-         // results on a multi-threaded platform. The race condition stems from
-         // the possibility of another thread adding the same element to one of
-         // the per-EsxCli dictionaries (_esxCliMoInstanceCache, _esxCliTypeInfoCache)
-         // between the check for existence of the element with the same key that is
-         // being added and the actual additon.
-         //
          if (!_esxCliMoInstanceCache.ContainsKey(esxCliId))
          {
             // Build per-EsxCli cache of managed object instances by type
@@ -260,17 +236,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       }
 
 
+      [MethodImpl(MethodImplOptions.Synchronized)]
       public DynamicData GetEsxCliTypeInfo(
          string esxCliId, string typeName)
       {
-         // This method contains a race condition that can produce unexpected
-         // results on a multi-threaded platform. The race condition stems from
-         // the possibility of another thread adding the same element to one of
-         // the per-EsxCli dictionaries (_esxCliMoInstanceCache, _esxCliTypeInfoCache)
-         // between the check for existence of the element with the same key that is
-         // being added and the actual additon.
-         //
-
          // Is typeName in the EsxCli type info cache?
          if (!_esxCliTypeInfoByTypeNameCache.ContainsKey(esxCliId))
          {
@@ -424,6 +393,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       /// Initialize Dtm MO Instance cache with moInstances
       /// </summary>
       /// <param name="moInstances">moInstances to fill the Dtm MO Instance cache with.</param>
+      [MethodImpl(MethodImplOptions.Synchronized)]
       public void InitMoInstanceCache(
          string sourceId, Dictionary<string, MoInstanceDescriptorImpl> moInstances)
       {
@@ -438,6 +408,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       /// Initialize Dtm Type Info cache with allTypeInfo for the source with Id sourceId
       /// </summary>
       /// <param name="sourceId">Id of the Dtm.</param>
+      [MethodImpl(MethodImplOptions.Synchronized)]
       public void InitTypeInfoCache(
          string sourceId, DynamicTypeMgrAllTypeInfo allTypeInfo)
       {

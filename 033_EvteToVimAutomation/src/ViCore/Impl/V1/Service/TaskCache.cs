@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Runtime.CompilerServices;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
 using EvteTo.VimAutomation.Sdk.Util10.Task;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Task;
@@ -16,6 +17,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       /// Returns the fresh task; when its id is known, the CmdletTaskInfo from the first time the
       /// task was seen is kept, otherwise the provider supplies it.
       /// </summary>
+      [MethodImpl(MethodImplOptions.Synchronized)] // several task-waiting threads share one cache
       public TaskImpl GetSetTask(TaskImpl newValue, CmdletTaskInfoProvider cmdletTaskInfoProvider)
       {
          TaskImpl cachedValue = UseTaskFromCacheIfPossible(newValue);
@@ -37,6 +39,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       /// <summary>
       /// Drops every cached task whose Id is not in the server's alive list.
       /// </summary>
+      [MethodImpl(MethodImplOptions.Synchronized)]
       public void CleanupByAliveServerObjectList(IEnumerable<TaskInterop> aliveTaskList)
       {
          var taskServerIdDictionary = new Dictionary<string, string>();
