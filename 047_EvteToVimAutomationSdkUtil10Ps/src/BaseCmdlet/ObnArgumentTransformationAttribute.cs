@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
+using System.Reflection;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 
 namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
@@ -11,7 +12,8 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
    /// Object by name: lets the user give an object parameter by name. Each string becomes a name
    /// wrapper of the first of the types that has one registered with the core service (the
    /// cmdlet looks the wrapped names up when it processes the record, on the servers it works
-   /// with and within the context parameter); when none of the types has a wrapper, the name is
+   /// with and within the context parameter); when none of the types has a wrapper, a name with a
+   /// context parameter is a <see cref="NameInContext"/> the cmdlet looks up so, and another is
    /// looked up at once on all connections. Objects pass unchanged.
    /// </summary>
    [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field)]
@@ -99,6 +101,13 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
                return new List<object> { wrapper };
             }
          }
+         // A name in the context parameter's objects waits for them: the cmdlet looks it up.
+         if (ContextPrincipalName != null && _types.Length > 0 && _types[0].IsInterface)
+         {
+            var placeholder = (NameInContext)DispatchProxy.Create(_types[0], typeof(NameInContext));
+            placeholder.String = name;
+            return new List<object> { placeholder };
+         }
          // No wrapper for these types: the name is looked up now on every open connection.
          var connectionIds = coreService.ConnectionService.ConnectionList.Select(c => c.Id).ToList();
          var found = coreService.GetObn(connectionIds, new List<string> { name }, _types.ToList(), null,
@@ -115,6 +124,32 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
       internal static string TypeNames(IEnumerable<Type> types)
       {
          return string.Join(" or ", types.Where(t => t != null).Select(t => t.Name));
+      }
+   }
+
+   /// <summary>
+   /// A name standing for an object of the type it is made for (every other member of that type throws), until the
+   /// cmdlet looks the name up in its context parameter's objects.
+   /// </summary>
+   public class NameInContext : DispatchProxy, StringWrapper
+   {
+      public string String { get; set; }
+
+      public object ExtendedInfo { get; set; }
+
+      public T ConvertToVersion<T>()
+      {
+         return (T)(object)this;
+      }
+
+      public bool IsConvertableTo(Type toType)
+      {
+         return toType.IsInstanceOfType(this);
+      }
+
+      protected override object Invoke(MethodInfo targetMethod, object[] args)
+      {
+         throw new NotSupportedException(targetMethod?.Name);
       }
    }
 
