@@ -1264,8 +1264,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Tagging.Cis
 
             var objectIDs = GetObjectIdListByTag<T>(tagList);
 
-            // filter
-            return EvteTo.VimAutomation.ViCore.Util10Ps.CommonUtil.FilterStream(entityStream, "Id", objectIDs, false);
+            // filter (a tag on nothing keeps nothing: FilterStream reads no ids as no filter)
+            return objectIDs.Length == 0 ? Enumerable.Empty<T>() : EvteTo.VimAutomation.ViCore.Util10Ps.CommonUtil.FilterStream(entityStream, "Id", objectIDs, false);
         }
     }
 
