@@ -60,6 +60,10 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet
                continue;
             if (_parameterHelper.IsParameterBound(property.Name))
                continue;
+            // A parameter of another parameter set than the active one is left unset.
+            var sets = property.GetCustomAttributes(typeof(ParameterAttribute), true).Cast<ParameterAttribute>().Select(p => p.ParameterSetName).ToList();
+            if (sets.Count > 0 && !sets.Any(s => s == ParameterAttribute.AllParameterSets || String.Equals(s, cmdlet.ParameterSetName, StringComparison.OrdinalIgnoreCase)))
+               continue;
 
             // Only context parameters are read: the getter of another one may throw while it is
             // unset (Set-Cluster's obsolete DrsMode cannot show the default automation level).
