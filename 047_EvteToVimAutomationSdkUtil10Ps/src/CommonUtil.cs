@@ -12,15 +12,15 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps
       /// <summary>
       /// One case-insensitive wildcard pattern per name; null when no name is given, which
       /// <see cref="MatchAny(List{WildcardPattern}, string)"/> reads as "match everything".
-      /// With <paramref name="escape"/> the names match literally, wildcard characters included.
+      /// Without <paramref name="wildcardSearch"/> the names match literally, wildcard characters included.
       /// </summary>
-      public static List<WildcardPattern> CreateMatcher(this IEnumerable<string> names, bool escape = false)
+      public static List<WildcardPattern> CreateMatcher(this IEnumerable<string> names, bool wildcardSearch = true)
       {
          if (names == null)
          {
             return null;
          }
-         var result = Sdk.Util10.CommonUtil.CreateMatcher(names.ToList(), escape)?.ToList();
+         var result = Sdk.Util10.CommonUtil.CreateMatcher(names.ToList(), !wildcardSearch)?.ToList();
          return result == null || result.Count == 0 ? null : result;
       }
 
