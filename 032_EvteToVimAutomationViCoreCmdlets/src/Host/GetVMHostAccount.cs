@@ -120,7 +120,8 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
 
          // Users and groups are checked separately, so an id found only among groups is still
          // reported as missing when User is set.
-         if (_user)
+         // The default to users made per record is undone with the record's parameters.
+         if (_user || !_group)
          {
             _outputHelper.ReportErrorIfNotFound(_id, typeof(VIAccount).GetProperty("Id"), user);
          }
