@@ -208,5 +208,61 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
             Assert.Contains("Failed to authenticate with the guest operating system", ViServerJob.Error(run, "Invoke-VMScript -VM app01 -ScriptText 'uname' -GuestUser root -GuestPassword guestpw"));
          });
       }
+
+      /// <summary>
+      /// Several machines given to one parameter, over several runs on both data files (their task threads share the
+      /// connection's caches and property collector): Set-VM sets every machine's notes and Stop-VM -Kill kills every
+      /// running machine, with no error and no hang; a machine already off is the cmdlet's own error.
+      /// </summary>
+      [Fact]
+      public void SeveralMachinesAtOnce()
+      {
+         var done = System.Threading.Tasks.Task.Run(() =>
+         {
+            foreach (var data in new[] { "inventory.json", "vc.json" })
+            {
+               ViServerJob.Jobs(data, "", (run, inventory) =>
+               {
+                  var names = inventory.Data.Vms.Where(v => !v.Template).Select(v => v.Name).OrderBy(n => n).ToArray();
+                  for (var i = 0; i < 3; i++)
+                  {
+                     Assert.Equal(names.Select(n => n + "|n" + i), run($"Set-VM -VM (Get-VM) -Notes n{i} -Confirm:$false | Sort-Object Name | ForEach-Object {{ $_.Name + '|' + $_.Notes }}"));
+                     run("Get-VM | Where-Object PowerState -ne PoweredOn | Start-VM -Confirm:$false");
+                     Assert.Equal(names.Select(n => n + "|PoweredOff"), run("Stop-VM -VM (Get-VM) -Kill -Confirm:$false | Sort-Object Name | ForEach-Object { $_.Name + '|' + $_.PowerState }"));
+                  }
+                  Assert.Equal("Vm not found: web01.", ViServerJob.Error(run, "Stop-VM -VM web01 -Kill -Confirm:$false"));
+               });
+            }
+         });
+         Assert.True(done.Wait(System.TimeSpan.FromMinutes(4)), "the runs did not end");
+         done.GetAwaiter().GetResult();
+      }
+
+      /// <summary>
+      /// Names looked up in their machine: a snapshot to revert to, the reference snapshot of a linked clone and the SCSI
+      /// controller of a new disk (another machine's snapshot is not found); host data filters: the LUNs of an HBA and of a
+      /// datastore, PCI devices by wildcard, an unknown account id; through the VC, a tag on nothing keeps no machine.
+      /// </summary>
+      [Fact]
+      public void NamesInTheirMachine()
+      {
+         ViServerJob.Jobs("inventory.json", "", (run, inventory) =>
+         {
+            run("New-Snapshot -VM web01 -Name snapA; New-Snapshot -VM web01 -Name snapA2; New-Snapshot -VM db01 -Name snapB");
+            run("Set-VM -VM web01 -Snapshot snapA -Confirm:$false");
+            var web01 = inventory.Data.Vms.Single(v => v.Name == "web01");
+            Assert.Equal("snapA", web01.Snapshots.Single(x => x.Id == web01.CurrentSnapshot).Name);
+            Assert.Equal("Could not find Snapshot with name 'snapB'.", ViServerJob.Error(run, "Set-VM -VM web01 -Snapshot snapB -Confirm:$false"));
+            Assert.Equal(new[] { "lc1" }, run("New-VM -Name lc1 -VM web01 -LinkedClone -ReferenceSnapshot snapA | ForEach-Object Name"));
+            Assert.Equal(new[] { "Hard disk 2|1" }, run("New-HardDisk -VM web01 -CapacityGB 1 -Controller 'SCSI controller 0' | ForEach-Object { $_.Name + '|' + $_.CapacityGB }"));
+            Assert.Equal(new[] { "4", "1" }, run("(Get-VMHostHba | Get-ScsiLun).Count; (Get-ScsiLun -Datastore datastore1).Count"));
+            Assert.Equal(new[] { "Acme Acme Graphics" }, run("Get-VMHostPciDevice -VMHost (Get-VMHost) -Name 'Acme*' | ForEach-Object Name"));
+            Assert.Equal("Could not find VMHostAccount with Id 'nosuch'.", ViServerJob.Error(run, "Get-VMHostAccount -Id nosuch"));
+         });
+         ViServerJob.Jobs("vc.json", "", (run, _) =>
+         {
+            Assert.Equal(new[] { "0|0" }, run("$c = New-TagCategory -Name CatX -Cardinality Multiple -EntityType VirtualMachine,VMHost; $null = New-Tag -Name Lonely -Category $c; '{0}|{1}' -f @(Get-VM -Tag Lonely).Count, @(Get-VMHost -Tag Lonely).Count"));
+         });
+      }
    }
 }
