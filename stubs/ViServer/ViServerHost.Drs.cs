@@ -143,7 +143,7 @@ namespace ViServer
          {
             var migrations = Items(recommendation["action"]).Select(a => a?["drsMigration"]).Where(m => m != null).ToList();
             if (migrations.Any(m => Inventory.FindVm(KeyText(m["vm"]).Split(':')[1]) is var vm && (vm == null || vm.Host == KeyText(m["destination"]).Split(':')[1]
-                || Inventory.Data.Hosts.FirstOrDefault(h => h.Id == KeyText(m["destination"]).Split(':')[1])?.ComputeResource != cluster.Id)))
+                || !Inventory.Data.Hosts.Any(h => h.Id == KeyText(m["destination"]).Split(':')[1] && (h.ComputeResource ?? Inventory.Data.ComputeResource.Id) == cluster.Id))))
             {
                recommendations.Remove(recommendation);
                continue;

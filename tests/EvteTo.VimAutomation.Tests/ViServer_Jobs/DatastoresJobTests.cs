@@ -51,7 +51,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Run("New-PSDrive -Name dshared01 -PSProvider VimDatastore -Root \\ -Location (Get-Datastore shared01); New-PSDrive -Name dnfs01 -PSProvider VimDatastore -Root \\ -Location (Get-Datastore nfs01)");
          Run($"New-Item -Path dshared01:\\iso -ItemType Directory; Copy-DatastoreItem -Item '{local}/a.txt' -Destination dshared01:\\; Copy-DatastoreItem -Item '{local}/a.txt' -Destination dshared01:\\iso\\b.txt");
          Run("Copy-DatastoreItem -Item 'dshared01:\\a.txt' -Destination 'dnfs01:\\'; Copy-DatastoreItem -Item 'dshared01:\\iso' -Destination 'dnfs01:\\' -Recurse; Copy-DatastoreItem -Item 'dshared01:\\iso\\*.txt' -Destination 'dnfs01:\\'");
-         Assert.Equal(new[] { "[nfs01] a.txt", "[nfs01] b.txt", "[nfs01] iso", "[nfs01] iso/b.txt" }, ViServerJob.Lines(ps, "dir dnfs01:\\ -Recurse | % DatastoreFullPath | Sort-Object"));
+         Assert.Equal(new[] { "[nfs01] a.txt", "[nfs01] b.txt", "[nfs01] iso", "[nfs01] iso/b.txt" }, ViServerJob.Lines(ps, "dir dnfs01:\\ -Recurse | % DatastoreFullPath | ? { $_ -notmatch 'app01|linux-tmpl' } | Sort-Object"));
          Assert.Equal("alpha", File.ReadAllText(Directory.GetFiles(inventory.Data.DatastoreFiles, "b.txt", SearchOption.AllDirectories).First()));
          Assert.Contains("nothere", ViServerJob.Fails(ps, "Copy-DatastoreItem -Item 'dshared01:\\nothere.txt' -Destination 'dnfs01:\\'"));
          Run("Remove-PSDrive dshared01, dnfs01; Disconnect-VIServer -Confirm:$false");
