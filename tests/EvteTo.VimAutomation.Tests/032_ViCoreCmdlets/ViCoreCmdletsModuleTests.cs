@@ -8,6 +8,10 @@ using EvteTo.VimAutomation.ViCore.Cmdlets.Commands;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.VimAutomation.ViCore.Util10;
 using Xunit;
+using Xunit.Abstractions;
+using Xunit.Sdk;
+
+[assembly: TestCollectionOrderer("EvteTo.VimAutomation.Tests.ViCoreCmdlets.ModuleCollectionFirst", "EvteTo.VimAutomation.Tests")]
 
 namespace EvteTo.VimAutomation.Tests.ViCoreCmdlets
 {
@@ -45,8 +49,22 @@ namespace EvteTo.VimAutomation.Tests.ViCoreCmdlets
       }
    }
 
+   /// <summary>
+   /// Runs the module's collection before the others (in their default order): the module must be the first import in
+   /// the process, before a job test's import makes the providers' drives.
+   /// </summary>
+   public sealed class ModuleCollectionFirst : ITestCollectionOrderer
+   {
+      private readonly DefaultTestCollectionOrderer _default = new DefaultTestCollectionOrderer();
+
+      public System.Collections.Generic.IEnumerable<ITestCollection> OrderTestCollections(System.Collections.Generic.IEnumerable<ITestCollection> testCollections)
+      {
+         return _default.OrderTestCollections(testCollections).OrderBy(c => c.DisplayName != "ViCoreModule");
+      }
+   }
+
    // Settings go to a temp dir: ScratchFolders re-points SettingsManager's folders (settable statics) per test, and its collection runs alone.
-   [Collection("ViCoreHelpers")]
+   [Collection("ViCoreModule")]
    public class ViCoreCmdletsModuleTests : ScratchFolders, IClassFixture<ViCoreModuleSession>
    {
       private readonly PowerShell ps;
