@@ -138,8 +138,9 @@ namespace ViServer
                   var used = vm.Devices.Where(d => d["controllerKey"]?.ToString() == controller).Select(d => d["unitNumber"]?.ToString()).ToList();
                   device["unitNumber"] = Enumerable.Range(controller == "1000" ? 1 : 0, 15).First(u => u != 7 && !used.Contains(u.ToString())).ToString();
                }
-               // a new disk with no file name, or only a datastore's ("[name]"), gets a file in the machine's folder
-               if ((string)change.Element(Vim + "fileOperation") == "create" && device["backing"] is JsonObject disk && ((disk["fileName"]?.ToString() ?? "").Trim() is var file && (file == "" || file.EndsWith("]"))))
+               // a new disk with no backing, no file name, or only a datastore's ("[name]"), gets a file in the machine's folder
+               if ((string)change.Element(Vim + "fileOperation") == "create" && type.Contains("VirtualDisk")
+                   && (device["backing"] ??= new JsonObject { ["_type"] = "VirtualDiskFlatVer2BackingInfo", ["diskMode"] = "persistent" }) is JsonObject disk && ((disk["fileName"]?.ToString() ?? "").Trim() is var file && (file == "" || file.EndsWith("]"))))
                {
                   var datastore = Inventory.Data.Datastores.FirstOrDefault(d => "Datastore:" + d.Id == (string)(disk["datastore"] as JsonObject)?["_ref"])
                      ?? Inventory.Data.Datastores.FirstOrDefault(d => "[" + d.Name + "]" == file)
