@@ -252,7 +252,7 @@ namespace CiServer
          {
             foreach (CatalogItemEntry item in catalog.Items.Where(i => i.TemplateId != null))
             {
-               VdcEntry vdc = _inventory.Vdcs.FirstOrDefault(d => SameName(d.Name, item.Vdc) && SameName(d.Org, catalog.Org));
+               VdcEntry vdc = TemplateVdc(catalog, item);
                foreach (VmEntry vm in item.Vms)
                {
                   var record = new Dictionary<string, string>

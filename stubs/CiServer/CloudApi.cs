@@ -476,7 +476,7 @@ namespace CiServer
                   new XAttribute("id", "urn:vcloud:catalogitem:" + i.Id), new XAttribute("name", i.Name),
                   new XAttribute("href", api + "catalogItem/" + i.Id)))),
             new XElement(VCloud + "IsPublished", catalog.Published ? "true" : "false"),
-            new XElement(VCloud + "DateCreated", catalog.Created.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ss.fffZ", CultureInfo.InvariantCulture)));
+            new XElement(VCloud + "DateCreated", Timestamp(catalog.Created)));
          return element;
       }
 
@@ -509,7 +509,7 @@ namespace CiServer
             new XAttribute("id", "urn:vcloud:vapptemplate:" + item.TemplateId),
             new XAttribute("type", TemplateMedia),
             new XAttribute("href", api + "vAppTemplate/vappTemplate-" + item.TemplateId));
-         VdcEntry vdc = _inventory.Vdcs.FirstOrDefault(d => SameName(d.Name, item.Vdc) && SameName(d.Org, catalog.Org));
+         VdcEntry vdc = TemplateVdc(catalog, item);
          if (vdc != null)
          {
             element.Add(Link("up", VdcMedia, api + "vdc/" + vdc.Id, vdc.Name));
@@ -882,6 +882,12 @@ namespace CiServer
          return element;
       }
 
+      /// <summary>The VDC (of the catalog's organization) storing a catalog item's template; null when there is none.</summary>
+      private VdcEntry TemplateVdc(CatalogEntry catalog, CatalogItemEntry item)
+      {
+         return _inventory.Vdcs.FirstOrDefault(d => SameName(d.Name, item.Vdc) && SameName(d.Org, catalog.Org));
+      }
+
       private static string Timestamp(DateTime time)
       {
          return time.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ss.fffZ", CultureInfo.InvariantCulture);
@@ -1238,7 +1244,7 @@ namespace CiServer
          {
             record["org"] = api + "org/" + org.Id;
          }
-         VdcEntry vdc = _inventory.Vdcs.FirstOrDefault(d => SameName(d.Name, item.Vdc) && SameName(d.Org, catalog.Org));
+         VdcEntry vdc = TemplateVdc(catalog, item);
          if (vdc != null)
          {
             record["vdc"] = api + "vdc/" + vdc.Id;
@@ -1253,7 +1259,7 @@ namespace CiServer
 
       private Dictionary<string, string> CatalogItemRecord(CatalogEntry catalog, CatalogItemEntry item, string api, bool ids)
       {
-         VdcEntry vdc = _inventory.Vdcs.FirstOrDefault(d => SameName(d.Name, item.Vdc) && SameName(d.Org, catalog.Org));
+         VdcEntry vdc = TemplateVdc(catalog, item);
          var record = new Dictionary<string, string>
          {
             { "name", item.Name },
@@ -1266,7 +1272,7 @@ namespace CiServer
             { "isPublished", catalog.Published ? "true" : "false" },
             { "status", "RESOLVED" },
             { "isExpired", "false" },
-            { "creationDate", catalog.Created.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ss.fffZ", CultureInfo.InvariantCulture) },
+            { "creationDate", Timestamp(catalog.Created) },
             { "href", api + "catalogItem/" + item.Id },
          };
          if (vdc != null)
@@ -1292,7 +1298,7 @@ namespace CiServer
             { "ownerName", catalog.Owner ?? "" },
             { "isPublished", catalog.Published ? "true" : "false" },
             { "isShared", catalog.Shared ? "true" : "false" },
-            { "creationDate", catalog.Created.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ss.fffZ", CultureInfo.InvariantCulture) },
+            { "creationDate", Timestamp(catalog.Created) },
             { "numberOfVAppTemplates", catalog.Items.Count.ToString(CultureInfo.InvariantCulture) },
             { "numberOfMedia", "0" },
             { "href", api + "catalog/" + catalog.Id },

@@ -895,6 +895,12 @@ namespace ViServer
             .Set("portgroup", new Arr("HostPortGroup", portgroups));
       }
 
+      /// <summary>The file of a machine's first disk (key 2000, made from its DiskGB): "[datastore] name/name.vmdk".</summary>
+      public string FirstDiskFile(VmData vm)
+      {
+         return "[" + Data.Datastores.FirstOrDefault(d => d.Id == vm.Datastore)?.Name + "] " + vm.Name + "/" + vm.Name + ".vmdk";
+      }
+
       /// <summary>The ids of the datastores the host mounts.</summary>
       private IEnumerable<string> HostDatastores(string host)
       {
@@ -1081,7 +1087,7 @@ namespace ViServer
             .Set("key", WireValue.Int(2000))
             .Set("deviceInfo", new Data("Description").Set("label", WireValue.Str("Hard disk 1")).Set("summary", WireValue.Str(vm.DiskGB * 1024 * 1024 + " KB")))
             .Set("backing", new Data("VirtualDiskFlatVer2BackingInfo")
-               .Set("fileName", WireValue.Str("[" + (datastore != null ? datastore.Name : "") + "] " + vm.Name + "/" + vm.Name + ".vmdk"))
+               .Set("fileName", WireValue.Str(FirstDiskFile(vm)))
                .Set("datastore", datastore == null ? null : new Ref("Datastore", datastore.Id))
                .Set("diskMode", WireValue.Str("persistent"))
                .Set("thinProvisioned", WireValue.Bool(true)))

@@ -326,6 +326,15 @@ namespace ViServer
          return id;
       }
 
+      /// <summary>Refuses a place that is not the vm folder or a folder below it (NotSupported; ManagedObjectNotFound for none).</summary>
+      private void RequireVmFolder(Ref self)
+      {
+         if (self?.Type != "Folder" || (self.Value != Inventory.VmFolder && Inventory.FolderKind(self.Value) != Inventory.VmFolder))
+         {
+            throw Inventory.Exists(self) ? new VimFaultException("NotSupported", "The folder '" + self.Value + "' cannot hold virtual machines.") : NotFound(self);
+         }
+      }
+
       /// <summary>
       /// Creates a machine in the vm folder or a folder below it (a vApp's machine in the vApp), in the pool (and on the host, else the
       /// pool's first host; a host outside the pool's compute resource is refused) from the config spec: its name, guest, processors,
@@ -335,9 +344,9 @@ namespace ViServer
       private Ref CreateVm(Ref self, Session session, XElement config, Ref pool, Ref hostRef)
       {
          var vapp = self?.Type == "VirtualApp" ? FindVApp(self) : null;
-         if (vapp == null && (self == null || self.Type != "Folder" || (self.Value != Inventory.VmFolder && Inventory.FolderKind(self.Value) != Inventory.VmFolder)))
+         if (vapp == null)
          {
-            throw Inventory.Exists(self) ? new VimFaultException("NotSupported", "The folder '" + self.Value + "' cannot hold virtual machines.") : NotFound(self);
+            RequireVmFolder(self);
          }
          var poolId = PoolId(vapp == null ? pool : self);
          var hostId = Inventory.PoolHost(poolId, hostRef?.Value);

@@ -83,11 +83,10 @@ namespace ViServer
             }
             var index = DeviceIndex(vm, key);
             // an edit keeps what the spec leaves out (the label among them)
-            var home = Inventory.Data.Datastores.FirstOrDefault(d => d.Id == vm.Datastore);
             var old = index >= 0 ? vm.Devices[index].AsObject() : key == 2000 ? new JsonObject { ["_type"] = "VirtualDisk", ["key"] = "2000",
                ["deviceInfo"] = new JsonObject { ["_type"] = "Description", ["label"] = "Hard disk 1", ["summary"] = "Hard disk 1" },
                ["backing"] = new JsonObject { ["_type"] = "VirtualDiskFlatVer2BackingInfo", ["thinProvisioned"] = true, ["diskMode"] = "persistent",
-                  ["fileName"] = "[" + home?.Name + "] " + vm.Name + "/" + vm.Name + ".vmdk", ["datastore"] = home == null ? null : new JsonObject { ["_ref"] = "Datastore:" + home.Id } } } : null;
+                  ["fileName"] = Inventory.FirstDiskFile(vm), ["datastore"] = Inventory.Data.Datastores.All(d => d.Id != vm.Datastore) ? null : new JsonObject { ["_ref"] = "Datastore:" + vm.Datastore } } } : null;
             if (index >= 0)
             {
                vm.Devices.RemoveAt(index);

@@ -142,8 +142,8 @@ namespace ViServer
          foreach (var recommendation in recommendations.ToList())
          {
             var migrations = Items(recommendation["action"]).Select(a => a?["drsMigration"]).Where(m => m != null).ToList();
-            if (migrations.Any(m => Inventory.FindVm(KeyText(m["vm"]).Split(':')[1]) is var vm && (vm == null || vm.Host == KeyText(m["destination"]).Split(':')[1]
-                || !Inventory.Data.Hosts.Any(h => h.Id == KeyText(m["destination"]).Split(':')[1] && (h.ComputeResource ?? Inventory.Data.ComputeResource.Id) == cluster.Id))))
+            if (migrations.Any(m => Inventory.FindVm(KeyText(m["vm"]).Split(':')[1]) is var vm && KeyText(m["destination"]).Split(':')[1] is var destination
+                && (vm == null || vm.Host == destination || !Inventory.Data.Hosts.Any(h => h.Id == destination && (h.ComputeResource ?? Inventory.Data.ComputeResource.Id) == cluster.Id))))
             {
                recommendations.Remove(recommendation);
                continue;

@@ -398,11 +398,10 @@ namespace ViServer
       /// <summary>The disks of a machine: their datastore paths and capacities in KB.</summary>
       private List<(string Path, long CapacityKB)> VmDisks(VmData vm)
       {
-         var datastore = Inventory.Data.Datastores.FirstOrDefault(d => d.Id == vm.Datastore);
          var disks = new List<(string, long)>();
          if (vm.DiskGB > 0 && DeviceIndex(vm, 2000) < 0)
          {
-            disks.Add(("[" + datastore?.Name + "] " + vm.Name + "/" + vm.Name + ".vmdk", vm.DiskGB * 1024 * 1024));
+            disks.Add((Inventory.FirstDiskFile(vm), vm.DiskGB * 1024 * 1024));
          }
          disks.AddRange(vm.Devices.OfType<JsonObject>().Where(d => d["_type"]?.ToString() == "VirtualDisk")
             .Select(d => (d["backing"]?["fileName"]?.ToString(), long.TryParse(d["capacityInKB"]?.ToString(), out var kb) ? kb : 0)));

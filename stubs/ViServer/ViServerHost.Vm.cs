@@ -94,10 +94,7 @@ namespace ViServer
             .Member("files").Member("vmPathName")).Text == path) ?? throw FileNotFound(path);
          var name = (string)operation.Element(Vim + "name") ?? System.IO.Path.GetFileNameWithoutExtension(path);
          var template = (bool?)operation.Element(Vim + "asTemplate") ?? false;
-         if (self?.Type != "Folder" || (self.Value != Inventory.VmFolder && Inventory.FolderKind(self.Value) != Inventory.VmFolder))
-         {
-            throw Inventory.Exists(self) ? new VimFaultException("NotSupported", "The folder '" + self.Value + "' cannot hold virtual machines.") : NotFound(self);
-         }
+         RequireVmFolder(self);
          if (Inventory.Data.Vms.Any(v => v.Name == name))
          {
             throw new VimFaultException("DuplicateName", "The name '" + name + "' already exists.", ("name", WireValue.Str(name)), ("object", self));
