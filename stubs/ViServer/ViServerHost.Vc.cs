@@ -14,7 +14,7 @@ namespace ViServer
    {
       /// <summary>
       /// The options of the option manager whose key is the name given or begins with it when it ends in a dot; a
-      /// name no option has matches none.
+      /// literal name no option has is an InvalidName fault, as a server answers it.
       /// </summary>
       [Operation("QueryOptions")]
       private WireValue QueryOptions(Ref self, XElement operation, Session session)
@@ -22,6 +22,10 @@ namespace ViServer
          var name = (string)operation.Element(Vim + "name") ?? "";
          var options = (Inventory.Object(self) ?? throw NotFound(self))["setting"]?["items"] as JsonArray ?? new JsonArray();
          var found = options.Where(o => (string)o["key"] == name || (name.EndsWith(".") && ((string)o["key"]).StartsWith(name)) || name == "").ToList();
+         if (found.Count == 0 && name != "" && !name.EndsWith("."))
+         {
+            throw new VimFaultException("InvalidName", "A specified parameter was not correct: " + name, ("name", WireValue.Str(name)));
+         }
          return new Arr("OptionValue", found.Select(o => Json.ToWire(o)));
       }
 

@@ -32,7 +32,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          return depot;
       }
 
-      /// <summary>The host's and both machines' advanced settings read, made, changed and removed; the host's own refusals.</summary>
+      /// <summary>The host's and both machines' advanced settings read, made, changed and removed; an unknown name and the host's own refusals.</summary>
       [Fact]
       public void AdvancedSettingsOfHostsAndMachines()
       {
@@ -41,6 +41,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
 
          Assert.Equal(new[] { "HostSystem-ha-host|Mem.ShareScanGHz|4" }, ViServerJob.Lines(Run("Get-VMHost | Get-AdvancedSetting -Name Mem.* | F")));
+         Assert.Equal(new[] { "Option not found." }, ViServerJob.Lines(Run("Get-AdvancedSetting -Entity $h -Name nosuch.option 2>&1 | % { $_.Exception.Message }")));
          Assert.Equal("HostSystem-ha-host|Net.TcpipHeapSize|64", Run("Get-AdvancedSetting -Entity $h -Name Net.TcpipHeapSize | Set-AdvancedSetting -Value 64 -Confirm:$false | F").Single().ToString());
          Assert.Equal("64", Run("(Get-VMHostAdvancedConfiguration -VMHost $h -Name Net.*)['Net.TcpipHeapSize'] 3> $null").Single().ToString());
          Run("Set-VMHostAdvancedConfiguration -VMHost $h -Name Config.HostAgent.log.level -Value warning 3> $null");
