@@ -895,10 +895,13 @@ namespace ViServer
             .Set("portgroup", new Arr("HostPortGroup", portgroups));
       }
 
-      /// <summary>The file of a machine's first disk (key 2000, made from its DiskGB): "[datastore] name/name.vmdk".</summary>
+      /// <summary>
+      /// The file of a machine's first disk (key 2000, made from its DiskGB): "[datastore] name/name.vmdk", or beside the
+      /// .vmx a registered machine was given.
+      /// </summary>
       public string FirstDiskFile(VmData vm)
       {
-         return "[" + Data.Datastores.FirstOrDefault(d => d.Id == vm.Datastore)?.Name + "] " + vm.Name + "/" + vm.Name + ".vmdk";
+         return vm.Props["config.files.vmPathName"] is JsonNode vmx ? Path.ChangeExtension((string)vmx, ".vmdk") : "[" + Data.Datastores.FirstOrDefault(d => d.Id == vm.Datastore)?.Name + "] " + vm.Name + "/" + vm.Name + ".vmdk";
       }
 
       /// <summary>The ids of the datastores the host mounts.</summary>

@@ -225,7 +225,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
             Assert.Equal(new[] { "n1|esx3.lab.local|vm|Resources|||1", "n2|esx1.lab.local|vm|Resources||nn|5,3", "nc1|esx1.lab.local|Production|Resources|||4",
                "nva|esx1.lab.local|vm||Shop||4", "nvb|esx1.lab.local|vm||Shop||4", "reg1|esx1.lab.local|vm|Resources|||40" },
                run("Get-VM n1, n2, nc1, nva, nvb, reg1 | Sort-Object Name | ForEach-Object { '{0}|{1}|{2}|{3}|{4}|{5}|{6}' -f $_.Name, $_.VMHost.Name, $_.Folder.Name, $_.ResourcePool.Name, $_.VApp.Name, $_.Notes, ((Get-HardDisk -VM $_).CapacityGB -join ',') }"));
-            Assert.Equal("[shared01] web01/web01.vmx", run("(Get-VM reg1).ExtensionData.Config.Files.VmPathName").Single());
+            Assert.Equal(new[] { "[shared01] web01/web01.vmx", "[shared01] web01/web01.vmdk" }, run("(Get-VM reg1).ExtensionData.Config.Files.VmPathName; (Get-HardDisk -VM reg1).Filename"));
             Assert.Equal(new[] { "n2/n2_0.vmdk", "n2/n2_1.vmdk" }, run("Get-HardDisk -VM n2 | ForEach-Object { $_.Filename.Split(' ')[1] }"));
             Assert.Contains("Invalid vm file path", ViServerJob.Error(run, "New-VM -VMFilePath '[shared01] web01/web01.txt' -VMHost esx1.lab.local -Name reg2"));
             Assert.Equal("vmx-19", run("Set-VM -VM web01 -HardwareVersion vmx-19 -Confirm:$false | ForEach-Object { $_.HardwareVersion }").Single());
