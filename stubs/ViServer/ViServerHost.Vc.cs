@@ -21,8 +21,10 @@ namespace ViServer
       {
          var name = (string)operation.Element(Vim + "name") ?? "";
          var options = (Inventory.Object(self) ?? throw NotFound(self))["setting"]?["items"] as JsonArray ?? new JsonArray();
-         var found = options.Where(o => (string)o["key"] == name || (name.EndsWith(".") && ((string)o["key"]).StartsWith(name)) || name == "").ToList();
-         if (found.Count == 0 && name != "" && !name.EndsWith("."))
+         // no name, or one ending in a dot, is a prefix of the keys; another is a literal key
+         var prefix = name == "" || name.EndsWith(".");
+         var found = options.Where(o => prefix ? ((string)o["key"]).StartsWith(name) : (string)o["key"] == name).ToList();
+         if (found.Count == 0 && !prefix)
          {
             throw new VimFaultException("InvalidName", "A specified parameter was not correct: " + name, ("name", WireValue.Str(name)));
          }
