@@ -919,6 +919,8 @@ advancedOptions.Contains(EvteTo.VimAutomation.ViCore.Types.V1.VM.VFlashCacheMigr
          {
             throw _client.ErrorService.ConvertRawServerException("Client20_VMServiceImpl_MoveIntoResourcePool_ViError", ex);
          }
+         // The entity is in another pool now, so the cached objects (read before the move) are stale.
+         _client.MoCacheService.ClearCache();
       }
 
       private InvalidArgument CreateInvalidAdvancedOptionException(string errorId, bool isDte, params string[] formatParams)
