@@ -32,7 +32,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          return depot;
       }
 
-      /// <summary>The host's and both machines' advanced settings read, made, changed and removed; an unknown name and the host's own refusals.</summary>
+      /// <summary>The host's, its agent's and both machines' advanced settings read, made, changed and removed; an unknown name and the host's own refusals.</summary>
       [Fact]
       public void AdvancedSettingsOfHostsAndMachines()
       {
@@ -48,6 +48,9 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Equal("HostSystem-ha-host|Config.HostAgent.log.level|warning", Run("Get-AdvancedSetting -Entity $h -Name Config.* | F").Single().ToString());
          Assert.Contains("No.Such", Run("try { Set-VMHostAdvancedConfiguration -VMHost $h -Name No.Such -Value 1 -ErrorAction Stop 3> $null } catch { $_.Exception.Message }").Single().ToString());
          Assert.NotEmpty(Run("try { New-AdvancedSetting -Entity $h -Name X.Y -Value 1 -Confirm:$false -ErrorAction Stop } catch { $_.Exception.Message }"));
+         // the host agent's own settings, through the connection
+         Assert.Equal("2|verbose", Run("$v = $global:DefaultVIServer; Get-AdvancedSetting -Entity $v -Name Config.HostAgent.log.level | Set-AdvancedSetting -Value verbose -Confirm:$false | Out-Null; " +
+            "'{0}|{1}' -f (Get-AdvancedSetting -Entity $v).Count, (Get-AdvancedSetting -Entity $v -Name Config.HostAgent.log.level).Value").Single().ToString());
 
          Run("New-AdvancedSetting -Entity (Get-VM web01) -Name guestinfo.env -Value lab -Confirm:$false; Get-VM db01 | Get-AdvancedSetting -Name tools.syncTime | Set-AdvancedSetting -Value FALSE -Confirm:$false");
          Run("Get-VM db01 | Get-AdvancedSetting -Name guestinfo.role | Remove-AdvancedSetting -Confirm:$false");
