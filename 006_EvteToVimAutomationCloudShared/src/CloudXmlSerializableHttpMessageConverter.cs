@@ -16,8 +16,7 @@ namespace EvteTo.VimAutomation.Cloud.Shared
    public class CloudXmlSerializableHttpMessageConverter : AbstractXmlHttpMessageConverter
    {
       /// <summary>
-      /// Static and shared by every instance, with no locking, so concurrent first reads of the
-      /// same key may each build a serializer and the last one stored wins.
+      /// Static and shared by every instance; every access locks on the dictionary itself.
       /// </summary>
       private static readonly Dictionary<string, XmlSerializer> _xmlSerializerCache = new Dictionary<string, XmlSerializer>();
 
@@ -131,14 +130,17 @@ namespace EvteTo.VimAutomation.Cloud.Shared
          // For example, type A.B with root "item" in namespace urn:x gives "A.B:urn:x item"; the
          // same type under another root name gets its own entry.
          var key = string.Format(CultureInfo.InvariantCulture, "{0}:{1} {2}", type.FullName, root.Namespace, root.ElementName);
-         if (_xmlSerializerCache.ContainsKey(key))
+         lock (_xmlSerializerCache)
          {
-            ser = _xmlSerializerCache[key];
-         }
-         else
-         {
-            ser = new XmlSerializer(type, root);
-            _xmlSerializerCache[key] = ser;
+            if (_xmlSerializerCache.ContainsKey(key))
+            {
+               ser = _xmlSerializerCache[key];
+            }
+            else
+            {
+               ser = new XmlSerializer(type, root);
+               _xmlSerializerCache[key] = ser;
+            }
          }
          return ser;
       }
