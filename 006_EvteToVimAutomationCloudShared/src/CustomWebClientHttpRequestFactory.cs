@@ -95,9 +95,8 @@ namespace EvteTo.VimAutomation.Cloud.Shared
          {
             foreach (X509Certificate clientCerticate in _clientCertificates)
             {
-               // Every entry must be an X509Certificate2; a plain X509Certificate throws
-               // InvalidCastException here when the request is created.
-               X509Certificate2 cert = (X509Certificate2)clientCerticate;
+               // Entries may be plain X509Certificate objects as well as X509Certificate2.
+               X509Certificate cert = clientCerticate;
 
                httpWebRequest.ClientCertificates.Add(cert);
             }
