@@ -35,6 +35,7 @@ namespace EvteTo.VimAutomation.Cloud.Shared
             var request = (WebClientHttpRequest)_template.RequestFactory.CreateRequest(requestUri, execution.Method);
             // Copies the original headers, including the session header, onto the retried request.
             request.Headers.Add(execution.Headers);
+            firstResponse.Dispose();
             response = request.Execute();
          }
          else
