@@ -44,8 +44,8 @@ namespace EvteTo.VimAutomation.Cis.Core.Types.V1
 
         public static bool operator ==(ID x, ID y)
         {
-            // A null left operand gives false, even when both sides are null.
-            return ((object)x != null) && x.Equals(y);
+            // Two null operands are equal; a single null operand is not.
+            return ((object)x == null) ? ((object)y == null) : x.Equals(y);
         }
 
         public override bool Equals(object obj)
