@@ -77,7 +77,7 @@ namespace EvteTo.VimAutomation.Cis.Core.Types.V1
 
         public static bool operator ==(Secret x, Secret y)
         {
-            return ((object)x != null) && x.Equals(y);
+            return ((object)x == null) ? ((object)y == null) : x.Equals(y);
         }
         
         public static bool operator !=(Secret x, Secret y)
