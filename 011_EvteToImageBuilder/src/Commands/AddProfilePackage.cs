@@ -127,7 +127,8 @@ namespace EvteTo.ImageBuilder.Commands
 
             // Any validation message blocks the commit, and then nothing is written to the
             // pipeline.
-            if (valResult.GetLength(0) == 0)
+            if (valResult.GetLength(0) == 0 &&
+                ShouldProcess(inputProfile.Name, "Add software packages"))
             {
                 inputProfile.VibList = temporaryImageProfile.VibList;
                 inputProfile.UpdateModifiedTime();
