@@ -34,7 +34,9 @@ namespace EvteTo.ImageBuilder.Commands {
          if (profilesToRemove != null) {
             foreach (ImageProfile profile in profilesToRemove) {
                profileNames.Add (profile.Guid);
-               dm.RemoveProfile (profile.Guid, SoftwareChannel.userChannel);
+               if (ShouldProcess (profile.Guid)) {
+                  dm.RemoveProfile (profile.Guid, SoftwareChannel.userChannel);
+               }
             }
          }
       }
