@@ -117,6 +117,7 @@ namespace EvteTo.ImageBuilder.Commands
          //validate the image profile 
          ImageProfileEngine engine = IfServer.Instance.ImageProfileEngine;
          string[] msgs;
+         ImageProfile result = profile;
          switch( base.ParameterSetName )
          {
             // A new profile gets equal creation and modification times, taken from local time.
@@ -155,7 +156,7 @@ namespace EvteTo.ImageBuilder.Commands
                { throw new ArgumentException("Either the Name or the Vendor must be changed when cloning an image profile."); }
 
                // From here on, validation and publishing work on the clone.
-               profile = newProfile;
+               result = newProfile;
             }
                break;
             default:
@@ -163,17 +164,17 @@ namespace EvteTo.ImageBuilder.Commands
          }
          // Each message becomes a non-terminating error, so the cmdlet keeps running. Any message
          // at all stops the sync and the output below.
-         msgs = profile.Validate( engine, false );
+         msgs = result.Validate( engine, false );
          foreach( string msg in msgs )
          {
             base.WriteError( new ErrorRecord( new Exception( msg ),
               "EsxImageProfileValidationError",
-              ErrorCategory.InvalidData, profile ) );
+              ErrorCategory.InvalidData, result ) );
          }
          if(msgs.GetLength(0) == 0)
          {
              // Only a profile with no validation messages is synced to the server.
-             profile.ServerSync(depotManager, false, true);
+             result.ServerSync(depotManager, false, true);
              var depotList = new List<SoftwareDepot>();
             // When no depot is configured, an empty array is still stored, which replaces any
             // earlier value of the session variable.
@@ -188,7 +189,7 @@ namespace EvteTo.ImageBuilder.Commands
             // after this sync.
             base.SessionState.PSVariable.Set("DefaultSoftwareDepots", depotList.ToArray());
             //Return the new ImageProfile
-            base.WriteObject(profile);
+            base.WriteObject(result);
          }
       }
    }
