@@ -479,7 +479,7 @@ namespace EvteTo.ImageBuilder.Types
         SoftwareVersion otherVersion = new SoftwareVersion(provide.Version);
         int comparison;
 
-        if (thisVersion.Release == null)
+        if (thisVersion.Release.Length == 0)
         {
             comparison = otherVersion.Version.CompareTo(thisVersion.Version);
         }
@@ -530,11 +530,14 @@ namespace EvteTo.ImageBuilder.Types
          }
          else
          {
-            foreach (SoftwareProvide provide in pkg.Provides)
+            if (pkg.Provides != null)
             {
-               if (MatchesProvide(provide))
+               foreach (SoftwareProvide provide in pkg.Provides)
                {
-                  return true;
+                  if (MatchesProvide(provide))
+                  {
+                     return true;
+                  }
                }
             }
             return false;
