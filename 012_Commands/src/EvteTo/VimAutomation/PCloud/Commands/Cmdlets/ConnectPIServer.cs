@@ -218,6 +218,8 @@ namespace EvteTo.VimAutomation.PCloud.Commands.Cmdlets
          // and the loop goes on to the next.
          foreach (string serverParameter in Server)
          {
+            string givenUser = User;
+            string givenPassword = Password;
             try
             {
                // Connect to server
@@ -248,6 +250,11 @@ namespace EvteTo.VimAutomation.PCloud.Commands.Cmdlets
             catch (VimException ex)
             {
                CoreServiceFactory.CoreService.ErrorService.ProcessError(ex);
+            }
+            finally
+            {
+               User = givenUser;
+               Password = givenPassword;
             }
          }
       }
