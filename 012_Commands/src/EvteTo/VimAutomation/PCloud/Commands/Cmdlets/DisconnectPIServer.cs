@@ -234,7 +234,7 @@ namespace EvteTo.VimAutomation.PCloud.Commands.Cmdlets
             if (!client.ConnectivityService.IsConnected)
             {
                // An already disconnected server is reported and cleaned out of $DefaultCIServers
-               // and the registry, yet flow continues to the confirm step below.
+               // and the registry, and nothing more is done for it.
                CoreServiceFactory.CoreService.ErrorService.ProcessError(
                   ExceptionHelper.CreateClientSideException(
                   "DisconnectPIServer_DoWork_ServerNotConnected", 
@@ -252,6 +252,7 @@ namespace EvteTo.VimAutomation.PCloud.Commands.Cmdlets
 
                // Unregister disconnected connection
                CoreServiceFactory.CoreService.ConnectionService.UnregisterConnection(client.ConnectionId);
+               return null;
             }
 
             string confirmActionConfirmation = String.Format(EvteTo.VimAutomation.PCloud.Commands.Resources.Strings.DisconnectPIServer_DoWork_WhatifServerFormat,
