@@ -283,6 +283,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
                 _restClient.RequestInterceptors.Add(new AuthenticationRequestFactoryInterceptor(AUTHORIZATION_HEADER, _sessionKey));
 
                 session = new Session(response.Body, this);
+                _session = session;
                 _isConnected = true;
             }
             else
