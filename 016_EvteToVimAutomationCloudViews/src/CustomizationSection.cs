@@ -107,10 +107,10 @@ namespace EvteTo.VimAutomation.Cloud.Views {
 
          TaskType response;
          try {
-            // Sends to Href directly; if Href is null the request has no target, since GetHref's
-            // fallback is not used here.
+            // Sends through GetHref so a view created only from an original href can still be
+            // updated.
             response = this.Client.RestClient.Execute<TaskType>(
-               this.Href,
+               GetHref(),
                HttpMethod.PUT,
                requestCallback,
                responseNoContent
