@@ -40,9 +40,16 @@ namespace EvteTo.VimAutomation.Cloud.Views
                             // CanDeserialize checks the root element, so a body that is not an
                             // error document, such as HTML, leaves responseData null and the
                             // original message stands.
-                            if (responseSerializer.CanDeserialize(xmlReader))
+                            try
                             {
-                                responseData = responseSerializer.Deserialize(xmlReader) as Schema.ErrorType;
+                                if (responseSerializer.CanDeserialize(xmlReader))
+                                {
+                                    responseData = responseSerializer.Deserialize(xmlReader) as Schema.ErrorType;
+                                }
+                            }
+                            catch (XmlException)
+                            {
+                                responseData = null;
                             }
                         }
 
