@@ -164,7 +164,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
                 // Element names are written in the list order, so the output order never depends
                 // on the input order.
                 schemaObject.ItemsElementName[i] = notNull[i];
-                schemaObject.Items[i] = true;
+                schemaObject.Items[i] = notNull[i] == Schema.ItemsChoiceType.ANY ? this.Any.Value : notNull[i] == Schema.ItemsChoiceType.ICMP ? this.Icmp.Value : notNull[i] == Schema.ItemsChoiceType.TCP ? this.Tcp.Value : this.Udp.Value;
             }
             return schemaObject;
         }
