@@ -465,7 +465,7 @@ namespace EvteTo.VimAutomation.Cloud.Views {
              {
                 // The reply body is read as a TaskType through the client's own message
                 // converters.
-                task = this.Client.RestClient.Execute<TaskType>(this.Href, HttpMethod.PUT, requestCallback, responseExtractor);
+                task = this.Client.RestClient.Execute<TaskType>(GetHref(), HttpMethod.PUT, requestCallback, responseExtractor);
              }
              catch (Exception t)
              {
