@@ -234,9 +234,9 @@ namespace EvteTo.VimAutomation.Cloud.Views
          Schema.TaskType resBody;
          try
          {
-            // The PUT goes to Href, not GetHref, so a section known only by its original href is
-            // sent to a null address.
-            resBody = Client.RestClient.Execute<Schema.TaskType>(Href, Spring.Http.HttpMethod.PUT, reqCallback, resExtractor);
+            // The PUT goes to GetHref, so a section known only by its original href is
+            // sent to that original href.
+            resBody = Client.RestClient.Execute<Schema.TaskType>(GetHref(), Spring.Http.HttpMethod.PUT, reqCallback, resExtractor);
          }
          catch (Exception e)
          {
