@@ -27,15 +27,22 @@ namespace EvteTo.VimAutomation.Cloud.Views
          base.PopulateFromSchemaObject(schemaObjectData, client);
          OrgVAppTemplateLeaseSettingsType schemaObject = (OrgVAppTemplateLeaseSettingsType)schemaObjectData;
          // Each value is assigned only when the server marks it as specified. An omitted value
-         // does not reset the field to null, so a value from an earlier load or a local edit
-         // survives a reload.
+         // resets the field to null, so the view matches the server after a reload.
          if (schemaObject.DeleteOnStorageLeaseExpirationSpecified)
          {
             _deleteOnStorageLeaseExpiration = schemaObject.DeleteOnStorageLeaseExpiration;
          }
+         else
+         {
+            _deleteOnStorageLeaseExpiration = null;
+         }
          if (schemaObject.StorageLeaseSecondsSpecified)
          {
             _storageLeaseSeconds = schemaObject.StorageLeaseSeconds;
+         }
+         else
+         {
+            _storageLeaseSeconds = null;
          }
          this.AfterUpdateFromServer();
       }
