@@ -81,17 +81,18 @@ namespace EvteTo.VimAutomation.Cloud.Views
             if (Name!=null )
                  schemaObj.Name = (Msg_Type)Name.GetSchemaObject();
             if(Section!=null) {
-  schemaObj.Items = new Section_Type[Section.Length];      
+  schemaObj.Items = new object[Section.Length + (Content != null ? Content.Length : 0)];      
           for (int i = 0; i < Section.Length; i++)
                 {
                     schemaObj.Items[i] = (Section_Type)Section[i].GetSchemaObject();
             }
                 }
             if(Content!=null) {
-  schemaObj.Items = new Content_Type[Content.Length];      
+  int offset = Section != null ? Section.Length : 0;
+  if (schemaObj.Items == null) schemaObj.Items = new object[Content.Length];      
           for (int i = 0; i < Content.Length; i++)
                 {
-                    schemaObj.Items[i] = (Content_Type)Content[i].GetSchemaObject();
+                    schemaObj.Items[offset + i] = (Content_Type)Content[i].GetSchemaObject();
             }
                 }
             
