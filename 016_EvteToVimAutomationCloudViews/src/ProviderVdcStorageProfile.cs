@@ -28,20 +28,32 @@ namespace EvteTo.VimAutomation.Cloud.Views
         {
             base.PopulateFromSchemaObject(schemaObjectData, client);
             Schema.ProviderVdcStorageProfileType data = (Schema.ProviderVdcStorageProfileType)schemaObjectData;
-            // Only specified values are copied. An omitted one keeps the field's current value, so
-            // a reload through UpdateViewData does not reset it to null.
+            // Only specified values are copied. An omitted one sets the field to null, so
+            // a reload through UpdateViewData does not keep a value the server no longer reports.
             if(data.EnabledSpecified)
             {
                 _enabled = data.Enabled;
+            }
+            else
+            {
+                _enabled = null;
             }
             _units = data.Units;
             if(data.CapacityTotalSpecified)
             {
                 _capacityTotal = data.CapacityTotal;
             }
+            else
+            {
+                _capacityTotal = null;
+            }
             if(data.CapacityUsedSpecified)
             {
                 _capacityUsed = data.CapacityUsed;
+            }
+            else
+            {
+                _capacityUsed = null;
             }
             AfterUpdateFromServer();
         }
