@@ -52,8 +52,8 @@ namespace EvteTo.VimAutomation.Cloud.Views
 
          var schemaObject = (ReferencesType)schemaObjectData;
 
-         // When the server sends no Reference element, the earlier array is kept rather than
-         // cleared.
+         // When the server sends no Reference element, the earlier array is cleared.
+         _reference = null;
          if( schemaObject.Reference != null )
          {
             _reference = new Reference[schemaObject.Reference.Length];
