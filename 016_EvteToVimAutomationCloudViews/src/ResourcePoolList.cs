@@ -24,8 +24,8 @@ namespace EvteTo.VimAutomation.Cloud.Views
         {
             base.PopulateFromSchemaObject(schemaObjectData, client);
             ResourcePoolListType schemaObject = (ResourcePoolListType)schemaObjectData;
-            // When the wire list has no pool elements, the previous array is kept as it is, so a
-            // refresh that returns an empty list does not clear pools read earlier.
+            // When the wire list has no pool elements, the array is cleared, so a refresh that
+            // returns an empty list drops pools read earlier.
             if (schemaObject.ResourcePool != null)
             {
                 _resourcePool = new ResourcePool[schemaObject.ResourcePool.Length];
@@ -35,6 +35,10 @@ namespace EvteTo.VimAutomation.Cloud.Views
                     // to one.
                     _resourcePool[i] = SchemaConvertable.ConvertFromSchemaObject<ResourcePool>(schemaObject.ResourcePool[i], client);
                 }
+            }
+            else
+            {
+                _resourcePool = null;
             }
             AfterUpdateFromServer();
         }
