@@ -691,9 +691,9 @@ namespace EvteTo.VimAutomation.Cloud.Views
             // The source pool id has any URI/URN prefix trimmed before it is placed in the path.
             string Uri = CommonUtils.BuildUrl(Href, string.Format("resourcePool/{0}/action/migrateVms", CommonUtils.TrimUriUrnPrefix(sourceResourcePoolId)));
             requestEntity = new MigrateParamsType();
-            // The schema form of vmRef is cast to an array of references, so the request body
+            // The schema form of vmRef is wrapped in an array of references, so the request body
             // carries a list of VMs even though one Reference is passed.
-            requestEntity.VmRef = (ReferenceType[])vmRef.GetSchemaObject();
+            requestEntity.VmRef = new ReferenceType[] { (ReferenceType)vmRef.GetSchemaObject() };
             requestEntity.ResourcePoolRef = (VimObjectRefType)destinationResourcePoolRef.GetSchemaObject();
             TaskType returnValue;
             try
