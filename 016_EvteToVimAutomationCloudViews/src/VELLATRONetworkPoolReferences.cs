@@ -30,7 +30,8 @@ namespace EvteTo.VimAutomation.Cloud.Views {
 			VELLATRONetworkPoolReferencesType schemaObject =  (VELLATRONetworkPoolReferencesType)schemaObjectData;
 			                 
 
-			// A response without pool references leaves the previous array unchanged.
+			// A response without pool references clears the array.
+			this._networkPoolReference = null;
 			if (schemaObject.NetworkPoolReference != null) {
 				this._networkPoolReference = new Reference[schemaObject.NetworkPoolReference.Length];
 				for(int i =0; i < schemaObject.NetworkPoolReference.Length; i++){
