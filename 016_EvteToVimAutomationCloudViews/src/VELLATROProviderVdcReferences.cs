@@ -31,8 +31,8 @@ public class VELLATROProviderVdcReferences : Resource {
 
         VELLATROProviderVdcReferencesType data = (VELLATROProviderVdcReferencesType) schemaObjectData;
 
-        // A null reference list on the wire keeps the previous array instead of clearing it, so an
-        // empty refresh does not wipe the references.
+        // A null reference list on the wire clears the previous array, so references removed on the
+        // server do not linger after a refresh.
         if (data.ProviderVdcReference != null)
         {
             this._providerVdcReference = new Reference[data.ProviderVdcReference.Length];
@@ -40,6 +40,10 @@ public class VELLATROProviderVdcReferences : Resource {
             {
                 this._providerVdcReference[i] = SchemaConvertable.ConvertFromSchemaObject<Reference>(data.ProviderVdcReference[i], client);
             }
+        }
+        else
+        {
+            this._providerVdcReference = null;
         }
 
         AfterUpdateFromServer();
