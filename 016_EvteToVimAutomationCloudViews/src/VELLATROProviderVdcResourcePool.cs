@@ -42,12 +42,15 @@ namespace EvteTo.VimAutomation.Cloud.Views
             // line throws InvalidCastException if the caller passed a different schema type.
             base.PopulateFromSchemaObject(schemaObjectData, client);
             EvteTo.VimAutomation.Cloud.Schema.VELLATROProviderVdcResourcePoolType _VELLATROProviderVdcResourcePoolData = (EvteTo.VimAutomation.Cloud.Schema.VELLATROProviderVdcResourcePoolType)schemaObjectData;
-            // Primary is copied only when the server sent it. When it is absent, _primary keeps
-            // its previous value instead of being reset to null, so reloading never clears a value
-            // set earlier.
+            // Primary is copied only when the server sent it. When it is absent, _primary is
+            // reset to null, so reloading reflects the omitted attribute.
             if (_VELLATROProviderVdcResourcePoolData.primarySpecified)
             {
                 this._primary = _VELLATROProviderVdcResourcePoolData.primary;
+            }
+            else
+            {
+                this._primary = null;
             }
             this._resourcePoolVimObjectRef = SchemaConvertable.ConvertFromSchemaObject<EvteTo.VimAutomation.Cloud.Views.VimObjectRef>(_VELLATROProviderVdcResourcePoolData.ResourcePoolVimObjectRef, client);
             this._resourcePoolRef = SchemaConvertable.ConvertFromSchemaObject<EvteTo.VimAutomation.Cloud.Views.Reference>(_VELLATROProviderVdcResourcePoolData.ResourcePoolRef, client);
