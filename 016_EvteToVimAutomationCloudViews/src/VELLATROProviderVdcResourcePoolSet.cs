@@ -31,9 +31,8 @@ namespace EvteTo.VimAutomation.Cloud.Views
         {
             base.PopulateFromSchemaObject(schemaObjectData, client);
             EvteTo.VimAutomation.Cloud.Schema.VELLATROProviderVdcResourcePoolSetType _VELLATROProviderVdcResourcePoolSetData = (EvteTo.VimAutomation.Cloud.Schema.VELLATROProviderVdcResourcePoolSetType)schemaObjectData;
-            // When the server sends no pools, the array keeps its previous contents instead of
-            // being cleared. A populated object reloaded against an empty set therefore still
-            // lists the old pools.
+            // When the server sends no pools, the array is cleared so that a reloaded object
+            // does not keep listing old pools.
             if (_VELLATROProviderVdcResourcePoolSetData.VELLATROProviderVdcResourcePool != null)
             {
                 this._vellaTroProviderVdcResourcePool = new EvteTo.VimAutomation.Cloud.Views.VELLATROProviderVdcResourcePool[_VELLATROProviderVdcResourcePoolSetData.VELLATROProviderVdcResourcePool.Length];
@@ -43,6 +42,10 @@ namespace EvteTo.VimAutomation.Cloud.Views
                     // own data and open its linked object.
                     this._vellaTroProviderVdcResourcePool[i] = SchemaConvertable.ConvertFromSchemaObject<EvteTo.VimAutomation.Cloud.Views.VELLATROProviderVdcResourcePool>(_VELLATROProviderVdcResourcePoolSetData.VELLATROProviderVdcResourcePool[i], client);
                 }
+            }
+            else
+            {
+                this._vellaTroProviderVdcResourcePool = null;
             }
             // Called only after the whole array is rebuilt, so the hook never sees a partly
             // converted list.
