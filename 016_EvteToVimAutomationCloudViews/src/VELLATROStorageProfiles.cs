@@ -31,7 +31,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
         {
             base.PopulateFromSchemaObject(schemaObjectData, client);
             EvteTo.VimAutomation.Cloud.Schema.VELLATROStorageProfilesType _VELLATROStorageProfilesData = (EvteTo.VimAutomation.Cloud.Schema.VELLATROStorageProfilesType)schemaObjectData;
-            // An absent list keeps the previous profiles, so it is not treated as empty.
+            // An absent list clears the previous profiles, so it is treated as empty.
             if (_VELLATROStorageProfilesData.VELLATROStorageProfile != null)
             {
                 this._vellaTroStorageProfile = new EvteTo.VimAutomation.Cloud.Views.VELLATROStorageProfile[_VELLATROStorageProfilesData.VELLATROStorageProfile.Length];
@@ -40,6 +40,10 @@ namespace EvteTo.VimAutomation.Cloud.Views
                     // Each profile is built with the same client as the container.
                     this._vellaTroStorageProfile[i] = SchemaConvertable.ConvertFromSchemaObject<EvteTo.VimAutomation.Cloud.Views.VELLATROStorageProfile>(_VELLATROStorageProfilesData.VELLATROStorageProfile[i], client);
                 }
+            }
+            else
+            {
+                this._vellaTroStorageProfile = null;
             }
             this.AfterUpdateFromServer();
         }
