@@ -477,8 +477,7 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
         /// <see cref="EvteTo.VimAutomation.Cloud.Commands.Cmdlets.CIBaseCmdlet.DoWork"/>
         protected override List<TaskInterop> DoWork(List<CIObjectCoreInterop> moList)
         {
-            // This persists between loop passes, so a search record with no id writes the previous
-            // object's result again.
+            // This is reset on each loop pass, so a search record with no id writes nothing.
             IEnumerable<SchemaConvertable> streamContent = null;
 
             // Process Id vs ObnId
@@ -486,6 +485,7 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
             {
                 foreach (CIObjectCoreInterop obj in moList)
                 {
+                    streamContent = null;
                     if (obj is CIObjectInterop)
                     {
                         // A single-element list is used per object, so results are written object
