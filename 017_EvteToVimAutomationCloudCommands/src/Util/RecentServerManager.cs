@@ -254,16 +254,24 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Util
 
             // check to see if the month has been changed since last invocation
             XmlNode currentMonthNode = xmlDocument.SelectSingleNode("/ServerList/CurrentMonth");
+            int lastMonthIndex = Array.IndexOf(MonthNames, currentMonthNode.InnerText);
+            DateTime lastWriteTime = File.GetLastWriteTime(_serversFilePath);
+            int elapsedMonths = (_currentTime.Year - lastWriteTime.Year) * 12 + _currentTime.Month - lastWriteTime.Month;
             // When a new month begins, that month's slot still holds the count from a year
             // earlier, so it is cleared before counting. Ratings are recalculated because the
             // month weights have moved.
-            if (currentMonthNode.InnerText != MonthNames[currentMonthIndex])
+            if (currentMonthNode.InnerText != MonthNames[currentMonthIndex] || elapsedMonths >= 12)
             {
-               // current month entries are reset to 0
+               // entries of every month since the last recorded month are reset to 0
+               int monthsToReset = elapsedMonths >= 12 ? 12
+                  : lastMonthIndex < 0 ? 1 : (currentMonthIndex - lastMonthIndex + 12) % 12;
                currentMonthNode.InnerText = MonthNames[currentMonthIndex];
                foreach (var serverEntry in serverEntries)
                {
-                  serverEntry.MonthlyUsages[MonthNames[currentMonthIndex]] = 0;
+                  for (int i = 0; i < monthsToReset; i++)
+                  {
+                     serverEntry.MonthlyUsages[MonthNames[(currentMonthIndex - i + 12) % 12]] = 0;
+                  }
                   serverEntry.Rating = CalculateEntryRating(serverEntry);
                }
             }
