@@ -118,13 +118,14 @@ namespace EvteTo.VimAutomation.Logging.SoapInterceptor
 			{
 				// Parsing errors leave textContent unchanged, so the raw XML, passwords included,
 				// is logged.
-				TempDocument.InnerXml = textContent;
+				var tempDocument = new XmlDocument { XmlResolver = null };
+				tempDocument.InnerXml = textContent;
 
 				foreach (var sensitiveElementName in SensitiveSoapElements)
 				{
 					// Matches by local tag name only, so a "password" element in any namespace is
 					// masked.
-					var elements = TempDocument.GetElementsByTagName(sensitiveElementName);
+					var elements = tempDocument.GetElementsByTagName(sensitiveElementName);
 					if (elements.Count > 0)
 					{
 						foreach (XmlNode element in elements)
@@ -135,9 +136,9 @@ namespace EvteTo.VimAutomation.Logging.SoapInterceptor
 				}
 
 				var settings = new XmlWriterSettings { Indent = true, IndentChars = "\t" };
-				var sb = new StringBuilder(TempDocument.InnerXml.Length);
+				var sb = new StringBuilder(tempDocument.InnerXml.Length);
 				using (var writer = XmlWriter.Create(sb, settings))
-					TempDocument.WriteTo(writer);
+					tempDocument.WriteTo(writer);
 
 				textContent = sb.ToString();
 			}
