@@ -220,7 +220,7 @@ namespace evteto.vapi.bindings
       {
          Dictionary<string, string> data = new Dictionary<string, string>();
          // A fresh operation id is added for every call. If caller data also holds the key "opId",
-         // Dictionary.Add throws.
+         // the caller's value is used.
          data.Add("opId", System.Guid.NewGuid().ToString());
          if (invocationConfig != null && invocationConfig.ExecutionContext != null
              && invocationConfig.ExecutionContext.ExecApplicationData != null)
@@ -229,7 +229,7 @@ namespace evteto.vapi.bindings
                     invocationConfig.ExecutionContext.ExecApplicationData.WireData;
             foreach (System.Collections.Generic.KeyValuePair<string, string> kvp in propData)
             {
-               data.Add(kvp.Key, kvp.Value);
+               data[kvp.Key] = kvp.Value;
             }
          }
          return new ExecutionContext.ApplicationData(data);
