@@ -153,7 +153,7 @@ namespace evteto.vapi.dsig.json {
         private IDictionary<string, object> CanonicalizeJsonObject(dynamic json) {
             // The sorted map gives each object level one key order, whatever order the keys
             // arrived in.
-            var tosort = new SortedDictionary<string, object>();
+            var tosort = new SortedDictionary<string, object>(StringComparer.Ordinal);
             JObject jsonobj = json as JObject;
             if (jsonobj != null) {
                 // Converting to a Dictionary leaves one entry per key, so the Add calls below do
