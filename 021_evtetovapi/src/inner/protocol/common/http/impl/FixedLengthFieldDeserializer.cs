@@ -50,6 +50,10 @@ namespace evteto.vapi.inner.protocol.common.http.impl {
          if(this.done) {
             throw new Exception("Field already extracted. The deserializer can be used only for a single field.");
          } else {
+            if(this.capacity == 0) {
+               this.done = true;
+               return this.data;
+            }
             while(true) {
                // The buffer grows only when it is full, for example 8192 then 16384 then up to the
                // target length.
