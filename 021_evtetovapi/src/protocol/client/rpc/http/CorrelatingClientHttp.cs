@@ -117,6 +117,7 @@ namespace evteto.vapi.protocol.client.rpc.http {
             var frameDeserializer = new ChunkedTransferEncodingFrameDeserializer();
             MemoryStream stream = new MemoryStream();
             response.Content.CopyToAsync(stream).Wait();
+            stream.Position = 0;
             var input = new InputStreamBinaryInput(stream);
             byte[] frame;
             while ((frame = frameDeserializer.ReadFrame(input)) != null) {
