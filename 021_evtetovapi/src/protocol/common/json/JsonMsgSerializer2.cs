@@ -94,7 +94,7 @@ namespace evteto.vapi.protocol.common.json
                 // The format always gives one integer digit and at least one decimal digit, as the
                 // regex requires. For example, 1234.5 gives "1.2345E3", 2.0 gives "2.0E0" and
                 // 0.001 gives "1.0E-3".
-                return doubleValuePrefix + value.Value.ToString("0.0############################E0");
+                return doubleValuePrefix + value.Value.ToString("0.0############################E0", System.Globalization.CultureInfo.InvariantCulture);
             } else if (dataType == DataType.BOOLEAN) {
                 BooleanValue value = dataValue as BooleanValue;
                 return value.Value;
