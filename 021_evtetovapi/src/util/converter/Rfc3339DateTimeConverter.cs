@@ -167,8 +167,8 @@ namespace evteto.vapi.util.converter {
         }
 
         /// <summary>
-        /// Strips the leading '.' and keeps at most three digits: ".5" gives 5, ".123456" gives
-        /// 123; ".5" is read as 5 ms, not 500.
+        /// Strips the leading '.' and keeps at most three digits, padded to milliseconds: ".5"
+        /// gives 500, ".123456" gives 123.
         /// </summary>
         private int ParseFraction(string strFraction) {
             if (string.IsNullOrEmpty(strFraction)) {
@@ -177,7 +177,7 @@ namespace evteto.vapi.util.converter {
 
             // [.][ddddd...]
             var bondary = strFraction.Length < 4 ? strFraction.Length - 1 : 3;
-            return int.Parse(strFraction.Substring(1, bondary));
+            return int.Parse(strFraction.Substring(1, bondary).PadRight(3, '0'));
         }
 
         /// <summary>
