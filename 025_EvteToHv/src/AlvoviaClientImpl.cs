@@ -151,7 +151,7 @@ namespace EvteTo.Hv
             var timeSpan = (timeout <= 0) ? TimeSpan.MaxValue : TimeSpan.FromMilliseconds(timeout);
             // MaxReceivedMessageSize 1073741824 is 2^30 bytes (1 GiB); larger replies are
             // rejected.
-            return new BasicHttpsBinding() {
+            return new BasicHttpBinding(BasicHttpSecurityMode.Transport) {
                 AllowCookies = true,
                 CloseTimeout = timeSpan,
                 OpenTimeout = timeSpan,
@@ -167,7 +167,11 @@ namespace EvteTo.Hv
         /// channel.
         /// </summary>
         private viewApiPortType CreateClientChannel(Uri serviceUri, int timeout) {
-            var factory = new ChannelFactory<viewApiPortType>(GetBinding(timeout), new EndpointAddress(serviceUri));
+            var binding = (BasicHttpBinding) GetBinding(timeout);
+            if(string.Equals(serviceUri.Scheme, Uri.UriSchemeHttp, StringComparison.OrdinalIgnoreCase)) {
+                binding.Security.Mode = BasicHttpSecurityMode.None;
+            }
+            var factory = new ChannelFactory<viewApiPortType>(binding, new EndpointAddress(serviceUri));
 
             if(UserAgent != null) {
                 factory.Endpoint.EndpointBehaviors.Add(new UserAgentBehavior(UserAgent));
