@@ -237,10 +237,9 @@ The maximum length is 1024 characters.
             if (vlsi.Data == null) {
                return null;
             }
-            // The cached child is not rebuilt after setData. Once the cache exists, getDataHelper
-            // keeps returning the helper for the old data object while the spec now holds the new
-            // one.
-            if (wrappedData == null) {
+            // The cached child is rebuilt when it no longer wraps the spec's current data object,
+            // for example after setData.
+            if (wrappedData == null || wrappedData.getDataObject() != vlsi.Data) {
                wrappedData = new CertificateSSOConnectorDataHelper(vlsi.Data, prefix + "data.", updates);
             }
             return wrappedData;
