@@ -211,6 +211,7 @@ namespace EvteTo.Hv {
             /// <summary>User or group details.</summary>
             public void setData(GatewayAccessUserOrGroupData value) {
                vlsi.Data = value;
+               wrappedData = null;
                updates[prefix + _Data] = vlsi.Data;
             }
 
