@@ -601,9 +601,9 @@ namespace EvteTo.Hv {
                // Adopts the given helper's object and records it whole under "base".
                vlsi.Base = value.getDataObject();
                updates[prefix + _Base] = vlsi.Base;
-               wrappedBase = value;
-               // The helper's later setters now write into this map, under the prefix it already
-               // had.
+               wrappedBase = new GlobalApplicationEntitlementBaseHelper(value.getDataObject(), prefix + _Base + ".", null);
+               // The wrapped helper writes into this map under the "base." prefix. The given
+               // helper keeps its own map, and its edits change the object recorded under "base".
                wrappedBase.setUpdates(updates);
             }
 
