@@ -113,12 +113,13 @@ public class PermissionService {
          return wrappedBase;
       }
       /// <summary>
-      /// Replaces the whole base and records it under "base"; the cached wrapper is left in place
-      /// and still points at the old object.
+      /// Replaces the whole base and records it under "base"; the cached wrapper is dropped
+      /// so the next getBaseHelper wraps the new object.
       /// </summary>
       public void setBase(PermissionBase value) {
          vlsi.Base = value;
          updates[prefix + "base"] = vlsi.Base;
+         wrappedBase = null;
       }
       /// <summary>
       /// Adopts the given helper as the cached wrapper and points it at this map, so its later
