@@ -195,12 +195,13 @@ namespace EvteTo.Hv {
 
 
          /// <summary>
-         /// Records the whole Data object under "data". A cached wrappedData is not reset and still
-         /// wraps the old object.
+         /// Records the whole Data object under "data". A cached wrappedData is dropped so the next
+         /// getDataHelper wraps the new object.
          /// </summary>
          public void setData(PodAssignmentData value)  {
             this.vlsi.Data = value;
             updates[prefix + "data"] = vlsi.Data;
+            wrappedData = null;
          }
 
          /// <summary>
