@@ -301,8 +301,9 @@ namespace EvteTo.Hv {
           */
          public void setBase(UserEntitlementBase value) {
             _userEntitlementInfo.Base = value;
-            // Records the whole replacement base. A cached base helper is not reset here and still
-            // wraps the old object.
+            _base = null;
+            // Records the whole replacement base. The cached base helper is cleared so the next
+            // getBaseHelper call wraps the new object.
             updates[_prefix + "base"] = _userEntitlementInfo.Base;
          }
 
