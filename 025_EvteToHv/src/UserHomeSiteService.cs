@@ -115,6 +115,7 @@ namespace EvteTo.Hv {
          }
          public void setBase(UserHomeSiteBase value) {
             vlsi.Base = value;
+            wrappedBase = null;
             updates[prefix + "base"] = vlsi.Base;
          }
          /// <summary>
