@@ -210,6 +210,7 @@ namespace EvteTo.Hv {
          }
          public void setCertificateHealth(CertificateHealthData value) {
             vlsi.CertificateHealth = value;
+            wrappedCertificateHealth = null;
             updates[prefix + "certificateHealth"] = vlsi.CertificateHealth;
          }
          public void setCertificateHealthHelper(CertificateHealthDataHelper value) {
@@ -276,6 +277,7 @@ namespace EvteTo.Hv {
          }
          public void setData(ViewComposerHealthData value) {
             vlsi.Data = value;
+            wrappedData = null;
             updates[prefix + "data"] = vlsi.Data;
          }
          /// <summary>
