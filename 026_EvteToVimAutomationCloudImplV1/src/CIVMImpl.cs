@@ -352,6 +352,12 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
          // Reloads the view unconditionally, so a stale or missing cached view is replaced; if
          // loading fails, _extensionData may still be null here.
          InitializeExtensionData();
+         if (_extensionData == null)
+         {
+            var msg = String.Format("Unable to convert VM '{0}' to a virtual machine.", Name);
+            throw new CIException("CloudImpl_CIVMImpl_ToVirtualMachine_NoView",
+               ErrorCategory.Fatal, msg, VimExceptionSeverity.Major, this, null, null, CIClient.ConnectionId);
+         }
          IList<VmVimInfo> vmVimInfo = VCloudExtensionUtil.GetVmVimInfo(_extensionData.VCloudExtension, CIClient.ConnectivityService.ViewClient);
          // A VM may map to several backing objects. Entries without an object reference are
          // skipped, and the result is produced lazily, so no server call happens until it is
