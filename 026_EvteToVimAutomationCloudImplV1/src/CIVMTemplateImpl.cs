@@ -174,9 +174,13 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
             // next read.
             if (_description == null)
             {
-               // Throws if the view could not be loaded because access was denied, since
+               // Stays null if the view could not be loaded because access was denied, since
                // ExtensionData is then null.
-               _description = ((VAppTemplate)ExtensionData).Description;
+               VAppTemplate view = (VAppTemplate)ExtensionData;
+               if (view != null)
+               {
+                  _description = view.Description;
+               }
             }
             return _description;
          }
