@@ -152,11 +152,9 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
                 // Loads the server view by Href and Type, which the partial constructor already
                 // holds, so this path needs no extra lookup by Id.
                 _extensionData = CIClient.OrganizationNetworkService.GetExtensionData(this.Href, this.Type);
-                // This call reads _extensionData.Configuration before the null check below, so a
-                // null view fails here rather than being skipped.
-                IpScope ipScope = CIClient.VAppNetworkService.GetIpScopeFromNetworkConfig(_extensionData.Configuration);
                 if (_extensionData != null)
                 {
+                    IpScope ipScope = CIClient.VAppNetworkService.GetIpScopeFromNetworkConfig(_extensionData.Configuration);
                     // Values the caller already supplied (gateway, DNS, netmask, links) are
                     // reused; only the description, DNS suffix and static pool come from the
                     // fetched view.
@@ -211,8 +209,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
         }
 
         /// <summary>
-        /// Network type is not copied. On the Id-only path _networkType keeps its default value,
-        /// even after initialization.
+        /// Copies the loaded values, including the network type, from the given object.
         /// </summary>
         private void CopyData(OrgNetworkImpl value)
         {
@@ -226,6 +223,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
             _networkPool = value._networkPool;
             _extensionData = value._extensionData;
             _staticIPPool = value._staticIPPool;
+            _networkType = value._networkType;
         }
         #endregion
 
@@ -367,11 +365,11 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
         /// </summary>
         public IEnumerable<VirtualPortGroupBase> ToVirtualPortGroup()
         {
-            // After Initialize, _extensionData can still be null if the lookup failed, and the
-            // next line then throws NullReferenceException.
+            // After Initialize, _extensionData can still be null if the lookup failed, and an
+            // empty list is then returned.
             Initialize();
 
-            if(_extensionData.VCloudExtension != null)
+            if(_extensionData != null && _extensionData.VCloudExtension != null)
             {
                 IList<VimObjectRef> extensionsRef = VCloudExtensionUtil.GetVimObjectRef(_extensionData.VCloudExtension, this.CIClient.ConnectivityService.ViewClient);
                 return CIClient.VIObjectInteropService.GetVirtualPortGroup(extensionsRef);
@@ -387,7 +385,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
         {
             Initialize();
 
-            if (_extensionData.VCloudExtension != null)
+            if (_extensionData != null && _extensionData.VCloudExtension != null)
             {
                 IList<VimObjectRef> extensionsRef = VCloudExtensionUtil.GetVimObjectRef(_extensionData.VCloudExtension, this.CIClient.ConnectivityService.ViewClient);
                 return CIClient.VIObjectInteropService.GetVDPortgroup(extensionsRef);
