@@ -56,10 +56,10 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
       #endregion
 
       /// <summary>
-      /// This is registered with typeof(OrgImpl), not OrgVdcImpl, under the vdc URN. Callers that
-      /// read ApiTypeInfo.Type get the organization class.
+      /// This is registered with typeof(OrgVdcImpl) under the vdc URN. Callers that
+      /// read ApiTypeInfo.Type get the organization vdc class.
       /// </summary>
-      private static ApiTypeInfo _apiTypeInfo = new ApiTypeInfo(typeof(OrgImpl), "urn:vcloud:vdc");
+      private static ApiTypeInfo _apiTypeInfo = new ApiTypeInfo(typeof(OrgVdcImpl), "urn:vcloud:vdc");
 
       #region Constructors
       public OrgVdcImpl(string id, string name, EvteTo.VimAutomation.Cloud.Interop.V1.CIClient client) 
