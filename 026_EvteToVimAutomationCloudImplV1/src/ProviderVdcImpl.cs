@@ -21,10 +21,10 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
         #region Constructors
 
         /// <summary>
-        /// The API type info registers typeof(OrgImpl) together with the provider vDC URN prefix.
+        /// The API type info registers typeof(ProviderVdcImpl) together with the provider vDC URN prefix.
         /// </summary>
         private static readonly ApiTypeInfo _apiTypeInfo = new ApiTypeInfo(
-            typeof(OrgImpl), "urn:vcloud:providervdc"
+            typeof(ProviderVdcImpl), "urn:vcloud:providervdc"
         );
 
         /// <summary>
