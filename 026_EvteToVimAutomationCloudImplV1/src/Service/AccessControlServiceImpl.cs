@@ -473,13 +473,14 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          {
             return;
          }
-         string userOrgId = (user is OrgInterop) ? user.Id : ((CIUserInterop)user).Org.Id;
+         string userOrgId = (user is OrgInterop) ? user.Id :
+            ((((CIUserInterop)user).Org != null) ? ((CIUserInterop)user).Org.Id : null);
          string entityOrgId = (entity is CatalogInterop) ? ((CatalogInterop)entity).Org.Id : 
             ((CIVAppInterop)entity).Org.Id;
 
          // Only raised when both organization ids are known and differ. A rule on an item in one
          // organization can never be given to a user or organization from another.
-         if (userOrgId != entityOrgId)
+         if (userOrgId != null && entityOrgId != null && userOrgId != entityOrgId)
          {
             throw new InvalidArgument ("CloudImpl_AccessControlService_NewAccessControlRule_InvalidOrgScope",
                Resources.Strings.CloudImpl_AccessControlService_NewAccessControlRule_InvalidOrgScope,
