@@ -307,9 +307,9 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          int ret = 0;
          foreach (var range in numericRange)
          {
-            // End minus start per range, for example a range of 100 to 109 adds 9; the sum is
+            // End minus start plus one per range, for example a range of 100 to 109 adds 10; the sum is
             // taken over all ranges.
-            ret += (range.End - range.Start);
+            ret += (range.End - range.Start + 1);
          }
          return ret;
       }
