@@ -111,8 +111,8 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          CIVM[] vmList)
       {
          // Names are grouped per org id because a network name is only unique within one
-         // organization. Duplicate names are kept, so a network connected to several of the listed
-         // VMs is queried and returned once per connection.
+         // organization. Duplicate names are skipped, so a network connected to several of the listed
+         // VMs is queried and returned only once.
          var networkNamesByOrgId = new Dictionary<string, List<string>>();
 
          foreach (CIVM vm in vmList)
@@ -142,7 +142,10 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                      networkNamesByOrgId.Add(vm.Org.Id, networkNames);
                   }
 
-                  networkNames.Add(connection.Network);
+                  if (!networkNames.Contains(connection.Network))
+                  {
+                     networkNames.Add(connection.Network);
+                  }
                }
             }
          }
