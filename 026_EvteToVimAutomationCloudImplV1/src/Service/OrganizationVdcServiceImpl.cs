@@ -243,10 +243,10 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             // match the queried IDs to filter out ID wildcard mismatches.
             foreach (TResultRecord record in records)
             {
-               // The comparison is an exact, case-sensitive match on the record ID. Other VDCs
+               // The record ID is matched against the requested IDs as wildcard patterns. Other VDCs
                // that share a name with a requested one are dropped here. For example, if IDs A
                // and B both resolve to the name "dev" and only A was requested, B is not returned.
-               if (Array.Exists(ids, id => id == record.Id))
+               if (CommonUtilPs.MatchAny(ids, record.Id))
                {
                   yield return record;
                }
@@ -392,11 +392,11 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             int? vmQuota = adminVdc.VmQuota == 0 ? null : adminVdc.VmQuota;
             int? nicQuota = adminVdc.NicQuota == 0 ? null : adminVdc.NicQuota;
             // The server stores guaranteed resources as a fraction between 0 and 1. Multiplying by
-            // 100 gives a whole percent, and the cast truncates toward zero, so 0.255 becomes 25.
+            // 100 and rounding to the nearest integer gives a whole percent, so 0.29 becomes 29.
             int? resourceGuaranteedCpuPercent =
-               (adminVdc.ResourceGuaranteedCpu == null) ? null : (int?)(adminVdc.ResourceGuaranteedCpu.Value * 100);
+               (adminVdc.ResourceGuaranteedCpu == null) ? null : (int?)Math.Round(adminVdc.ResourceGuaranteedCpu.Value * 100);
             int? resourceGuaranteedMemPercent =
-               (adminVdc.ResourceGuaranteedMemory == null) ? null : (int?)(adminVdc.ResourceGuaranteedMemory.Value * 100);
+               (adminVdc.ResourceGuaranteedMemory == null) ? null : (int?)Math.Round(adminVdc.ResourceGuaranteedMemory.Value * 100);
 
             orgVdc = new OrgVdcImpl(
                id, name, description, href, type, client, allocationModel,
