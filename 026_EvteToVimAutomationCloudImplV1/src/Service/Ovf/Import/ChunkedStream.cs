@@ -150,26 +150,23 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service.Ovf.Import
 
             Initialize();
 
-            long oldOffset = offset;
-            _currentStream.Seek(offset, SeekOrigin.Current);
             // The part of the offset that reaches beyond this chunk is carried into the next
-            // chunks. For example, an offset of 10 with a 4-byte chunk leaves 6 for the next
-            // chunk.
-            long newOffset = System.Math.Min(offset, _currentStream.Length);
-            while (newOffset < offset)
+            // chunks. For example, an offset of 10 with 4 bytes left in the chunk leaves 6 for
+            // the next chunk.
+            while (_currentStream != null)
             {
+                long newOffset = System.Math.Min(offset, _currentStream.Length - _currentStream.Position);
+                _currentStream.Seek(newOffset, SeekOrigin.Current);
                 offset -= newOffset;
                 _globalPosition += newOffset;
-                MoveToNextStream();
-                if (_currentStream == null)
+                if (offset == 0)
                 {
                     break;
                 }
-                _currentStream.Seek(offset, SeekOrigin.Current);
-                newOffset = System.Math.Min(offset, _currentStream.Length);
+                MoveToNextStream();
             }
 
-            return oldOffset - offset;
+            return _globalPosition;
         }
 
         public override void SetLength(long value) =>
