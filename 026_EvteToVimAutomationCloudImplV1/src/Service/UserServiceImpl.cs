@@ -85,7 +85,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                // href comes from that view. A record that fails the filter is skipped even though
                // its user object was built.
                if (!CommonUtil.IsEmpty(roleList) && !Array.Exists(roleList,
-                  interop => interop.Id.Equals(IdUtil.GetIdFromUrl(roleHref, CIRoleImpl.ApiTypeInfo.IdTypeName))))
+                  interop => roleHref != null && interop.Id.Equals(IdUtil.GetIdFromUrl(roleHref, CIRoleImpl.ApiTypeInfo.IdTypeName))))
                {
                   continue;
                }
@@ -181,8 +181,8 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             isLdapUser, emailAddress, telephone, im, isLocked,
             nameInSource, isExternal, isGroupRole,
             (Org)Client.OrganizationService.GetLazyOrganization(userRecord.Org), user);
-         // Unlike the org-admin overload, Role is not null-checked here.
-         roleHref = user.Role.Href;
+         // The role may be absent; a null role href then matches no role in a non-empty role filter.
+         roleHref = user.Role != null ? user.Role.Href : null;
       }
 
       private IEnumerable<QueryResultAdminUserRecord> GetAllAdminUsers(string[] nameFilter)
