@@ -158,8 +158,8 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             for (int i = 0; i < ipRangeListView.Length; i++)
             {
                 // IP Address strings may be formatted differently
-                if ((ipRangeListView[i].StartAddress != ipRangeListCmdlet[i].FirstAddress.ToString())
-                    || (ipRangeListView[i].EndAddress != ipRangeListCmdlet[i].LastAddress.ToString()))
+                if (!Equals(ParseIpAddress(ipRangeListView[i].StartAddress), ipRangeListCmdlet[i].FirstAddress)
+                    || !Equals(ParseIpAddress(ipRangeListView[i].EndAddress), ipRangeListCmdlet[i].LastAddress))
                 {
                     differ = true;
                     break;
