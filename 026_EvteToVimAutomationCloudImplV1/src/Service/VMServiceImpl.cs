@@ -37,9 +37,9 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                 // Admins and organisation users run the same search through different query record
                 // types. Admin records carry the organisation as a string, while user records get
                 // an organisation object attached on the client.
-                return IsSysAdmin ?
+                return ConvertGetCloudVMErrors(IsSysAdmin ?
                        GetCloudVMSysAdmin(ids, names, status, organizations, organizationNetworks, organizationVdc, vapps) :
-                       GetCloudVMOrgUser(ids, names, status, organizations, organizationNetworks, organizationVdc, vapps);
+                       GetCloudVMOrgUser(ids, names, status, organizations, organizationNetworks, organizationVdc, vapps));
             }
             catch (Exception ex)
             {  
@@ -53,6 +53,35 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
         #endregion
 
         #region Private Methods
+
+        private IEnumerable<CIVMInterop> ConvertGetCloudVMErrors(IEnumerable<CIVMInterop> vms)
+        {
+            using (var enumerator = vms.GetEnumerator())
+            {
+                while (true)
+                {
+                    bool hasNext;
+                    CIVMInterop current = null;
+                    try
+                    {
+                        hasNext = enumerator.MoveNext();
+                        if (hasNext)
+                        {
+                            current = enumerator.Current;
+                        }
+                    }
+                    catch (Exception ex)
+                    {
+                        throw ExceptionUtil.ConvertException(ex, "CloudImpl_VMServiceImpl_GetCloudVM_Error", Client.ConnectionId);
+                    }
+                    if (!hasNext)
+                    {
+                        yield break;
+                    }
+                    yield return current;
+                }
+            }
+        }
         
         private IEnumerable<CIVMInterop> GetCloudVMOrgUser(
             string[] ids,
