@@ -27,8 +27,8 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             {
                 // Admins query the admin VM record type and other users the plain one; both go
                 // through the same generic path.
-                return this.IsSysAdmin ? GetCIVMTemplate<QueryResultAdminVMRecord>(names, vAppTemplates)
-                    : GetCIVMTemplate<QueryResultVMRecord>(names, vAppTemplates);
+                return new List<CIVMTemplateInterop>(this.IsSysAdmin ? GetCIVMTemplate<QueryResultAdminVMRecord>(names, vAppTemplates)
+                    : GetCIVMTemplate<QueryResultVMRecord>(names, vAppTemplates));
             }
             catch (Exception e)
             {
@@ -226,7 +226,12 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
                     null,
                     catalogs,
                     null);
-            return GetCIVMTemplate(names, new List<CIVAppTemplateInterop>(vAppTemplates));
+            var templateList = new List<CIVAppTemplateInterop>(vAppTemplates);
+            if (templateList.Count == 0)
+            {
+                return new List<CIVMTemplateInterop>();
+            }
+            return GetCIVMTemplate(names, templateList);
         }
 
         #endregion
