@@ -146,6 +146,7 @@ namespace EvteTo.VimAutomation.PCloud.Views
             catch (System.Exception ex)
             {
                 RestClient = null;
+                IsConnected = false;
                 // A 404 from that host gets an added hint about the connection mode. Every other
                 // failure is rethrown unchanged.
                 if (serverUrl.Contains("vca.evteto.com") && ex.Message.Contains("404"))
@@ -182,6 +183,7 @@ namespace EvteTo.VimAutomation.PCloud.Views
             else
             {
                 RestClient = null;
+                IsConnected = false;
                 SessionKey = null;
                 throw new PCloudException(String.Format(Resources.Strings.Views_PCloudClient_Connect_ConnectionFailed, responseMessage.StatusCode, responseMessage.StatusDescription));
             }
@@ -320,9 +322,10 @@ namespace EvteTo.VimAutomation.PCloud.Views
                 foreach (InstanceType instance in instanceList.instances)
                 {
                     // Array.Find returns null when no plan matches the instance's planId, and
-                    // reading serviceName then throws. Only instances whose plan matches that
+                    // such instances are skipped. Only instances whose plan matches that
                     // service name are yielded.
-                    if (Array.Find<PlanType>(planList.plans, plan => plan.id == instance.planId).serviceName == "com.evteto.vchs.compute")
+                    PlanType matchingPlan = Array.Find<PlanType>(planList.plans, plan => plan.id == instance.planId);
+                    if (matchingPlan != null && matchingPlan.serviceName == "com.evteto.vchs.compute")
                     {
                         yield return new Instance(instance, this);
                     }
