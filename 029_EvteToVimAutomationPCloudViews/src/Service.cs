@@ -60,9 +60,9 @@ namespace EvteTo.VimAutomation.PCloud.Views
 
       public override void UpdateViewData()
       {
-         // The href is read as a compute resource, so only compute services refresh correctly.
-         var computeType = _client.RestClient.GetForObject<ComputeType>(Href);
-         PopulateFromSchemaObject(computeType);
+         // The href is read as a generic service resource.
+         var serviceType = _client.RestClient.GetForObject<ServiceType>(Href);
+         PopulateFromSchemaObject(serviceType);
       }
 
       /// <summary>
