@@ -278,16 +278,20 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
 
                   if (password != null)
                   {
-                     returnValue.Add(client.ComputeResourceService.AddVmHost(
-                         (VIContainerInterop)moList[0],
-                         Name,
-                         _portSpecified ? new int?(Port) : null,
-                         logins[0],
-                         new string(password),
-                         Force,
-                         ShouldRunAsync));
-                     // Returns the task right away, so the steps below, including the
-                     // ShouldProcess call, do not run for a stored login.
+                     description = String.Format(ResourceHelper.ResourceService.GetString("Core_AddVMHost_DoWork_ActionMessage"),
+                                                 Name, Location.Name);
+                     if (ShouldProcess(description, GetSpecifiedParameters(), description))
+                     {
+                        returnValue.Add(client.ComputeResourceService.AddVmHost(
+                            (VIContainerInterop)moList[0],
+                            Name,
+                            _portSpecified ? new int?(Port) : null,
+                            logins[0],
+                            new string(password),
+                            Force,
+                            ShouldRunAsync));
+                     }
+                     // Returns right away, so the steps below do not run for a stored login.
                      return returnValue;
                   }
                }
