@@ -303,7 +303,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Provider.DatastoreProvider
          {
             // Recursion handles one inventory level per call and ends when a level yields no new
             // containers.
-            results.AddRange(GetChildItems(recursion, recurse, namesOnly));
+            results.AddRange(GetFilteredChildItems(recursion, recurse, namesOnly, filter));
          }
 
          return results;
