@@ -1190,11 +1190,11 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Provider.DatastoreProvider
          try
          {
             var fileInfo = new FileInfo(path);
-            // A file that exists has its directory flag read from its attributes; a path that does
+            // A file or folder that exists has its directory flag read from its attributes; a path that does
             // not exist is treated as a folder only when it ends in a directory separator, so
             // "C:\out\" yields a DirectoryInfo and "C:\out" a FileInfo. The attribute check guards
             // against the -1 value FileAttributes reports when the attributes could not be read.
-            var isDirectory = (fileInfo.Exists && (int) fileInfo.Attributes > -1) ?
+            var isDirectory = ((fileInfo.Exists || Directory.Exists(path)) && (int) fileInfo.Attributes > -1) ?
                (fileInfo.Attributes & FileAttributes.Directory) == FileAttributes.Directory :
                path.EndsWith(Path.DirectorySeparatorChar.ToString());
             if (!isDirectory)
