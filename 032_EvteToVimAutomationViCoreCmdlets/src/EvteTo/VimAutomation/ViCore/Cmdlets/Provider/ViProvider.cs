@@ -98,6 +98,8 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Provider
 
             using (new ErrorCallbackScope(_bottomErrorCallback))
             {
+            try
+            {
             // A drive that is already an InventoryDriveInfo, such as the default drives, is
             // registered as it is.
             if (requestedDrive is InventoryDriveInfo)
@@ -126,7 +128,11 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Provider
                 {
                     DriveRegistry.InventoryDrives.RegisterDrive(vimDrive);
                 }
+            }
+            finally
+            {
                 _newPsDriveDynamicParameters = new NewPsDriveDynamicParameters();
+            }
             }
 
             return vimDrive;
