@@ -211,7 +211,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Provider
             string activity = string.IsNullOrEmpty(task.Description) ? task.Name : task.Description;
             // When both the description and the name are empty or missing, a default activity text
             // naming the provider is used.
-            activity = activity ?? string.Format(Strings.Core_DatastoreProvider_ProgressCallback_DefaultActivityId, ProviderInfo.Name);
+            activity = string.IsNullOrEmpty(activity) ? string.Format(Strings.Core_DatastoreProvider_ProgressCallback_DefaultActivityId, ProviderInfo.Name) : activity;
 
             ProgressRecord progressRecord = new ProgressRecord(activityId, activity, ResourceHelper.ResourceService.GetString("Core_ProgressCallback_PercentComplete") + percentComplete);
             progressRecord.PercentComplete = (int)percentComplete;
