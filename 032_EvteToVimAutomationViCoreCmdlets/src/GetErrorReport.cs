@@ -137,7 +137,13 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
                      // The watchdog gets the script's pipeline as its argument and stops it; the
                      // stopped script is logged after Invoke returns.
                      var script = (PowerShell)o;
-                     Thread.Sleep(_scriptTimeout);
+                     var remaining = _scriptTimeout;
+                     while (remaining > TimeSpan.Zero)
+                     {
+                        var chunk = remaining.TotalMilliseconds > Int32.MaxValue ? TimeSpan.FromMilliseconds(Int32.MaxValue) : remaining;
+                        Thread.Sleep(chunk);
+                        remaining -= chunk;
+                     }
                      // scriptFinished is set in the finally, so a script that ends before the
                      // timeout is not aborted. With the 2-minute default, the watchdog sleeps 120
                      // s before checking.
@@ -255,6 +261,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
          catch (Exception ex)
          {
             DiagnosticManager.WriteLogGeneral(" Error while generating error report", DiagnosticManager.ToStringForLog(ex));
+            WriteError(new ErrorRecord(ex, "ErrorReportGenerationFailed", System.Management.Automation.ErrorCategory.NotSpecified, null));
          }
          finally
          {
