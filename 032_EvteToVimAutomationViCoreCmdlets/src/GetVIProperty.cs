@@ -109,10 +109,10 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
          // missing types.
          if (_objectType != null && _objectTypeList != null)
          {
-            foreach (System.Type entityType in _objectTypeList)
+            foreach (string typeName in _objectType)
             {
-               // Types whose Name contains wildcard characters are never reported as not found.
-               if (!System.Management.Automation.WildcardPattern.ContainsWildcardCharacters(entityType.Name))
+               // ObjectType values that contain wildcard characters are never reported as not found.
+               if (!System.Management.Automation.WildcardPattern.ContainsWildcardCharacters(typeName))
                {
                   // Not found if we didn't get a hit against DeclaringType or RetrievingType
                   bool found = false;
@@ -120,8 +120,9 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
                   {
                      // Use DeclaringType or RetrievingType depending on which -DeclaredOnly passed in
                      string typeToExamine = _declaredOnly ? viProperty.DeclaringType : viProperty.RetrievingType;
-                     // The comparison is ordinal and ignores case.
-                     if (entityType.Name.Equals(typeToExamine, System.StringComparison.OrdinalIgnoreCase))
+                     // The comparison is ordinal and ignores case; a full type name matches by its last part.
+                     if (typeName.Equals(typeToExamine, System.StringComparison.OrdinalIgnoreCase) ||
+                         typeName.EndsWith("." + typeToExamine, System.StringComparison.OrdinalIgnoreCase))
                      {
                         found = true;
                         break;
@@ -141,7 +142,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
                         null,
                         // ErrorDetails.Message args
                         _declaredOnly ? "DeclaringType" : "RetrievingType",
-                        entityType.Name));
+                        typeName));
                   }
                }
             }
