@@ -522,7 +522,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
                    var tempPortGroups = new List<VirtualPortGroupBaseInterop>(_portGroup);
                    portGroupFilterList =
                        tempPortGroups.FindAll(
-                           (VirtualPortGroupBaseInterop pg) => { return pg.VirtualSwitch.Uid == virtualSwitch.Uid; });
+                           (VirtualPortGroupBaseInterop pg) => { return pg.VirtualSwitch != null && pg.VirtualSwitch.Uid == virtualSwitch.Uid; });
                }
 
                // Check for empty list here to avoid the case when a list of no port groups 
