@@ -103,6 +103,12 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
          isServerParameterObnOnly = true;
       }
 
+      // Without a host list, Server picks the connections.
+      public override List<VIConnection> ConnectionListFromParameter
+      {
+         get { return GetConnectionListFromParameter(_server); }
+      }
+
       // Not being used, cmdlet logic is implemented in the worker DoWork method
       protected override List<TaskInterop> DoWork(
          VIAutomation client, List<VIObjectCoreInterop_v41> moList)
