@@ -111,6 +111,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
       /// <para type="description">Describes the account.</para>
       /// </summary>
       [Parameter(ParameterSetName = USER_PARAMETER_SET)]
+      [Parameter(ParameterSetName = GROUP_PARAMETER_SET)]
       [ValidateNotNullOrEmpty]
       [ValidateLength(0, 255)]
       public string Description
@@ -221,7 +222,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
             {
                if (ParameterSetName == USER_PARAMETER_SET)
                {
-                  // Password, Description, AssignGroups and GrantShellAccess bind only in the User
+                  // Password, AssignGroups and GrantShellAccess bind only in the User
                   // set, so this is the only call that receives values for them. An unused switch
                   // passes false.
                   hostAccount = client.SystemManagementService.NewVmHostUserAccount(_id, _password, _description,
@@ -229,8 +230,8 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
                }
                else
                {
-                  // Password and Description belong only to the User set, so here they are still
-                  // null. AssignUsers may be null when no members are given.
+                  // Password belongs only to the User set, so here it is still null. Description
+                  // and AssignUsers may be null when not given.
                   hostAccount = client.SystemManagementService.NewVmHostGroupAccount(_id, _password, _description,
                                                                                      _assignUsers);
                }
