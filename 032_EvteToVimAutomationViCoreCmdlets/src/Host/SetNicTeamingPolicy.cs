@@ -114,6 +114,14 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host {
       /// </summary>
       private int? _beaconInterval;
 
+      /// <summary>
+      /// NICs for each role as given, before names are resolved against a host.
+      /// </summary>
+      private PhysicalNic[] _givenNicToMakeActive;
+      private PhysicalNic[] _givenNicToMakeStandby;
+      private PhysicalNic[] _givenNicToMakeUnused;
+      private bool _givenNicsSaved;
+
       // The listed parameters are left out of the parameter backup because their nullable backing
       // fields carry "not specified" as null, and that state must reach the service calls
       // unchanged.
@@ -383,11 +391,11 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host {
                }
             }
          } else {
-            // In the port group set there is one confirmation for all port groups. The try wraps
-            // the whole loop, so a VimException on one port group skips every port group after it.
+            // In the port group set there is one confirmation for all port groups. A VimException
+            // on one port group is written as a non-terminating error, and the loop continues.
             if (ShouldProcess(shouldProcessMessage, shouldProcessMessage, shouldProcessMessage)) {
-               try {
-                  foreach (NicTeamingVirtualPortGroupPolicyInterop portGroupPolicy in moList) {
+               foreach (NicTeamingVirtualPortGroupPolicyInterop portGroupPolicy in moList) {
+                  try {
                      SelectPhysicalNicsByName(portGroupPolicy);
                      NicTeamingPolicy policy = client.VirtualNetworkService.SetNicTeamingVirtualPortGroupPolicy(
                                                    portGroupPolicy,
@@ -404,9 +412,9 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host {
                                                    _inheritNetworkFailoverDetectionPolicy,
                                                    _inheritNotifySwitches);
                      WriteObject(policy);
+                  } catch (VimException ve) {
+                     _messageHelper.WriteNonTerminatingError(ve);
                   }
-               } catch (VimException ve) {
-                  _messageHelper.WriteNonTerminatingError(ve);
                }
             }
          }
@@ -445,9 +453,17 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host {
       /// </summary>
       /// <param name="policy">Nic teaming policy.</param>
       private void SelectPhysicalNicsByName(NicTeamingPolicyInterop policy) {
-         // UpdateNicArray replaces the fields in place, so patterns are resolved against the host
-         // of the first policy processed. Later policies receive the NICs already resolved,
-         // because no string wrappers remain by then.
+         // The fields are reset to the NICs as given before each resolution, so patterns are
+         // resolved against the host of each policy processed.
+         if (!_givenNicsSaved) {
+            _givenNicToMakeActive = _nicToMakeActive;
+            _givenNicToMakeStandby = _nicToMakeStandby;
+            _givenNicToMakeUnused = _nicToMakeUnused;
+            _givenNicsSaved = true;
+         }
+         _nicToMakeActive = _givenNicToMakeActive;
+         _nicToMakeStandby = _givenNicToMakeStandby;
+         _nicToMakeUnused = _givenNicToMakeUnused;
          List<PhysicalNicInterop> physicalNics = GetPhysicalNics(policy);
          // Replace nics with actual names
          UpdateNicArray(ref _nicToMakeActive, physicalNics);
