@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Management.Automation;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1;
@@ -179,7 +180,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
       protected override bool TryValidateParameterListEx_OnProcessRecord()
       {
          // A count above zero is taken as at least one name appearing in both lists.
-         if (CommonUtil.Union(_assignUsers, _unassignUsers).Count > 0)
+         if (_assignUsers != null && _unassignUsers != null && _assignUsers.Intersect(_unassignUsers).Count() > 0)
          {
             throw ExceptionHelper.CreateClientSideException("Core_SetVmHostAccount_TryValidateParameterList_AssignUnassignUser",
                                                             ErrorCategory.InvalidArgument,
@@ -190,7 +191,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
                                                             null);
          }
 
-         if (CommonUtil.Union(_assignGroups, _unassignGroups).Count > 0)
+         if (_assignGroups != null && _unassignGroups != null && _assignGroups.Intersect(_unassignGroups).Count() > 0)
          {
             throw ExceptionHelper.CreateClientSideException("Core_SetVmHostAccount_TryValidateParameterList_AssignUnassignGroup",
                                                             ErrorCategory.InvalidArgument,
