@@ -154,9 +154,9 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
       {
          get
          {
-            // VMHost is listed as affected because ReferenceHost is a host object that takes part
-            // in the operation.
-            return new Type[] { typeof(VMHost) };
+            // VMHostProfile is listed as affected because the profiles are the objects the
+            // operation modifies.
+            return new Type[] { typeof(VMHostProfile) };
          }
       }
 
