@@ -333,9 +333,9 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
                               GetSpecifiedParameters(),
                               ResourceHelper.ResourceService.GetString("Core_SetResourcePool_DoWork_ActionCaption")))
             {
-                // Iterates the bound parameter array rather than moList, casting each item to
+                // Iterates the resolved moList, casting each item to
                 // ResourcePoolInterop.
-                foreach (ResourcePoolInterop resourcePool in _resourcePools)
+                foreach (ResourcePoolInterop resourcePool in moList)
                 {
                     try
                     {
