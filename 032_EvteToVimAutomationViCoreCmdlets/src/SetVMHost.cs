@@ -456,7 +456,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
                   {
                      // we want to check if we have Drs cluster with drs level other than Fully automated
                      // before starting action of putting host in maintenance mode
-                     if (_stateSpecified && moObj.IsStandalone && _state == VMHostState.Maintenance && 
+                     if (_stateSpecified && _state == VMHostState.Maintenance && 
                                             !_evacuate && !RunAsync)
                      {
                         // The pre-check runs only on a synchronous maintenance request without
