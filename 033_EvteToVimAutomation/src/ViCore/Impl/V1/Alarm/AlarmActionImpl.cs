@@ -19,8 +19,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Alarm
       private readonly ulong _alarmVersion;
 
       /// <summary>
-      /// This overload leaves _connectionId null, so GetClient passes null to the client manager's
-      /// lookup. GetVersion is assumed to succeed for the definition's Uid.
+      /// This overload takes _connectionId from the action's Uid, as the other overload does.
+      /// GetVersion is assumed to succeed for the definition's Uid.
       /// </summary>
       protected AlarmActionImpl(string uid, ActionType actionType, AlarmDefinition alarmDefinition, AlarmActionTrigger[] trigger)
       {
@@ -28,6 +28,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Alarm
          _actionType = actionType;
          _alarmDefinition = alarmDefinition;
          _trigger = trigger;
+         _connectionId = EvteTo.VimAutomation.Sdk.Types.V1.DistinguishedName.GetConnectionDn(uid);
          _alarmVersion = EvteTo.VimAutomation.ViCore.Impl.V1.Service.ObjectVersionService.GetVersion(alarmDefinition.Uid);
       }
 
