@@ -73,7 +73,6 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
          // GetDirectParentOfObject would then dereference that null.
          var selfData = Array.Find(objectTree, obj => InteropHelper.ConvertToStringId(obj.Obj) == viObject.Id);
          var parentData = ContainerGetter<T>.GetDirectParentOfObject(selfData, objectTree);
-         var extensionData = ExtensionDataHelper.GetExtensionDataByObjectContent(_client, selfData);
 
          if (parentData != null)
          {
@@ -82,8 +81,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
                parentData = ContainerGetter<T>.GetDirectParentOfObject(parentData, objectTree);
             }
             var objType = V1.Service.MoServiceImpl.GetTypeByObjectContent(parentData);
+            var extensionData = ExtensionDataHelper.GetExtensionDataByObjectContent(_client, parentData);
             resultVIObject = GetViObjectByContentAndType(parentData, objType, _client,
-                  extensionData[InteropHelper.ConvertToStringId(selfData.Obj)]);
+                  extensionData[InteropHelper.ConvertToStringId(parentData.Obj)]);
          }
          return resultVIObject;
       }
