@@ -248,10 +248,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.DatastoreManagement
 
       internal static DatastoreImpl Create(EvteTo.Vim.Datastore datastore, VimClient client, EvteTo.Vim.Datastore extensionData, string datacenterId)
       {
-         // Falls back to the parent reference id when no datacenter id is given.
+         // Looks up the datacenter of the datastore when no datacenter id is given.
          if (datacenterId == null)
          {
-            datacenterId = InteropHelper.ConvertToStringId(datastore.Parent);
+            VIObjectInterop vio = client.DatastoreService.GetDatacenter(InteropHelper.ConvertToStringId(datastore.MoRef));
+            datacenterId = vio == null ? null : ((EvteTo.VimAutomation.Sdk.Types.V1.VIObject)vio).Id;
          }
 
          string datastoreName = MoServiceImpl.DecodeViName(datastore.Summary.Name);
