@@ -66,6 +66,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host.Networking
          get
          {
             // With no switch id, even after loading, this stays null instead of making a lookup.
+            Initialize();
             if (_virtualSwitch == null && !string.IsNullOrEmpty(_virtualSwitchId))
             {
                InitializeVirtualSwitch();
