@@ -74,6 +74,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host.Storage
          // The caller has just received the HttpNfcLease from the server. It is in an
          // "initializing" state.  Wait until the lease becomes ready.
          WaitForNfcLeaseToInitialize();
+         _lastRenewTime = DateTime.Now;
 
          // Start the keep alive thread to make sure the lease doesn't time out.
          // The thread loop exits when the lease is no longer ready or the caller has
@@ -111,7 +112,14 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host.Storage
          while (_state == State.Ready && DateTime.Now - _lastRenewTime < TimeSpan.FromSeconds(_leaseTimeout))
          {
             // The lease is valid.  Keep it from timing out.
-            RenewNfcLease();
+            try
+            {
+               RenewNfcLease();
+            }
+            catch (Exception)
+            {
+               return;
+            }
             // Recorded after the call, so an exception from RenewNfcLease ends the thread without
             // updating the time.
             _lastRenewTime = DateTime.Now;
