@@ -101,9 +101,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Ovf.Export
                 {
                     using (var compositeHashingStream = new SimpleValidatingStream(downloadStream, fileItem.Name))
                     {
-                        // OpenWrite does not truncate, so overwriting a larger file with force set
-                        // can leave old bytes after the new data.
-                        using (var writer = downloadTarget.OpenWrite())
+                        // FileMode.Create truncates an existing file, so overwriting a larger file
+                        // with force set leaves no old bytes after the new data.
+                        using (var writer = downloadTarget.Open(FileMode.Create, FileAccess.Write))
                         {
                             downloadSize = OvfUtil.CopyStream(compositeHashingStream, writer, lease, task);
                         }
