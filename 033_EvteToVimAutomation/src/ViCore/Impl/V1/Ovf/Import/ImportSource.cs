@@ -335,7 +335,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Ovf.Import
          using (HttpClient client = HttpClientUtil.CreateHttpClient(validationHandler))
          {
             var request = new HttpRequestMessage(HttpMethod.Get, uri);
-            var response = client.SendAsync(request).GetAwaiter().GetResult();
+            var response = client.SendAsync(request, HttpCompletionOption.ResponseHeadersRead).GetAwaiter().GetResult();
 
             if (response.StatusCode == System.Net.HttpStatusCode.NotFound)
             {
