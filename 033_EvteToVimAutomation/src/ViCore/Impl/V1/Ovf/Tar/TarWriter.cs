@@ -338,8 +338,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Ovf.Tar
       {
          var entry = TarEntry.CreateTarEntry(name);
          entry.Size = size;
-         // A header written before the previous entry was closed lands after any leftover data
-         // bytes that have not yet been written, so CloseEntry must be called first.
+         // The previous entry is closed first, so any leftover data bytes that have not yet been
+         // written land before this header.
          PutNextEntry(entry);
          return entry;
       }
@@ -353,6 +353,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Ovf.Tar
       /// <param name="entry">The entry to write.</param>
       private void PutNextEntry(TarEntry entry)
       {
+         CloseEntry();
          // Save the absolute position in the output stream where this entry's record was once written.
          // This information is needed in order to be able to easily patch the record's size later. 
          _currentEntryStartPos = _outputStream.Position;
