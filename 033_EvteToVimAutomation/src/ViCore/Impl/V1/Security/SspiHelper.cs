@@ -398,6 +398,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Security
             {
                string message = string.Format(Strings.ViCore_SspiHelper_InitializeSecurityContextError, sspiPackage, targetName, ret);
                ExceptionHelper.WriteVerbose("ViCore_SspiHelper_InitializeSecurityContext_Win32_Failed", message);
+               DeleteClientContext();
                throw new SecurityException(message);
             }
 
@@ -410,13 +411,33 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Security
          }
          finally
          {
-            // The output buffer is freed even when the result check throws.
+            // The output buffer and the credentials handle are freed even when the result check throws.
             clientOutput.Dispose();
+            FreeCredentialsHandle(ref cred_Handle);
          }
          
          // Set flag to indicate if continue processing with the client
          continueProcessing = ret != SEC_E_OK;
+         if (!continueProcessing)
+         {
+            DeleteClientContext();
+         }
       }
+
+      /// <summary>
+      /// Deletes the client security context and clears the stored handle.
+      /// </summary>
+      private void DeleteClientContext()
+      {
+         DeleteSecurityContext(ref _clientContext);
+         _clientContext = new SSPI_HANDLE();
+      }
+
+      [DllImport("secur32", CharSet = CharSet.Auto, SetLastError = false)]
+      private static extern int FreeCredentialsHandle(ref SSPI_HANDLE phCredential);
+
+      [DllImport("secur32", CharSet = CharSet.Auto, SetLastError = false)]
+      private static extern int DeleteSecurityContext(ref SSPI_HANDLE phContext);
 
       /// <summary>
       /// Acquires a handle to preexisting credentials of a security principal.
