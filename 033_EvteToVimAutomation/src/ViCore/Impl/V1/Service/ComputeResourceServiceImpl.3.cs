@@ -61,12 +61,12 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          var vimNetClient = _client.ConnectivityService.ViNetClient;
          var vmHost = new Vim.HostSystem(vimNetClient, host.Id.ConvertToMoRef());
 
-         // Evacuation takes this path only for a NotResponding host; for a Connected host it is
+         // Evacuation takes this path only for a Connected host; for a NotResponding host it is
          // ignored and a plain reboot task is issued.
-         if (evacuate && host.ConnectionState == VMHostState.NotResponding)
+         if (evacuate && host.ConnectionState == VMHostState.Connected)
          {
             TryValidateVmHostEvacuateState(host, evacuate);
-            // A NotResponding host cannot run the normal reboot task, so evacuation and reboot run
+            // The normal reboot task does not evacuate the host, so evacuation and reboot run
             // inside a client-side task; the returned task tracks this whole sequence rather than
             // a server task.
             return ClientSideTaskImpl.Run(null, null, (result, errorContext) =>
