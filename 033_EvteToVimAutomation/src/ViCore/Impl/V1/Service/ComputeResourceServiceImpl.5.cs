@@ -90,9 +90,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
       internal void GetClusterHAandDRSInfo(ManagedObjectReference clusterMoRef, out bool haEnabled, out bool drsEnabled)
       {
-         // Both flags are read in one call. The property order in this array fixes PropSet[0] as
-         // the HA flag and PropSet[1] as the DRS flag, so reordering the names swaps the two
-         // outputs.
+         // Both flags are read in one call. Each returned property is matched to its output by
+         // name, so the order of the names in this array does not matter.
          var objectContents = _client.MoService.GetMoPropertyList(clusterMoRef, ClusterImpl.ClassInfo.TypeName, new[] { "configuration.dasConfig.enabled", "configuration.drsConfig.enabled" });
          // Both outputs default to false, so a cluster that returns no object contents or an empty
          // property set reports HA and DRS as off rather than failing.
@@ -100,10 +99,18 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          drsEnabled = false;
          if (objectContents != null && objectContents.Length != 0 && objectContents[0].PropSet != null && objectContents[0].PropSet.Length != 0)
          {
-            // This cast assumes both properties came back in request order. A property set holding
-            // only one entry would throw here, because only an empty set is guarded against.
-            haEnabled = (bool)objectContents[0].PropSet[0].Val;
-            drsEnabled = (bool)objectContents[0].PropSet[1].Val;
+            // A property the server leaves out keeps its default of false.
+            foreach (var prop in objectContents[0].PropSet)
+            {
+               if (prop.Name == "configuration.dasConfig.enabled")
+               {
+                  haEnabled = (bool)prop.Val;
+               }
+               else if (prop.Name == "configuration.drsConfig.enabled")
+               {
+                  drsEnabled = (bool)prop.Val;
+               }
+            }
          }
       }
 
