@@ -269,11 +269,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             bool isRequestedAsync)
         {
             List<DrsVMHostRuleInterop> rulesConsolidated =
-                rules.Where(p => p.Cluster == rules[0].Cluster).ToList();
+                rules.Where(p => p.Cluster.Id == rules[0].Cluster.Id).ToList();
 
             var ruleSpecs = new List<Vim.ClusterRuleSpec>();
 
-            foreach (var rule in rules)
+            foreach (var rule in rulesConsolidated)
             {
                 var ruleSpec = new Vim.ClusterRuleSpec();
                 ruleSpec.Operation = Vim.ArrayUpdateOperation.remove;
@@ -323,23 +323,23 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             if (!rules.HasValue()) return null;
 
             List<DrsVMHostRuleInterop> rulesConsolidated =
-                rules.Where(p => p.Cluster == rules[0].Cluster).ToList();
+                rules.Where(p => p.Cluster.Id == rules[0].Cluster.Id).ToList();
 
             if (vmGroup != null)
             {
-                rulesConsolidated = rules.Where(p => p.Cluster == vmGroup.Cluster).ToList();
+                rulesConsolidated = rules.Where(p => p.Cluster.Id == vmGroup.Cluster.Id).ToList();
             }
             
             if (vmHostGroup != null)
             {
-                rulesConsolidated = rules.Where(p => p.Cluster == vmHostGroup.Cluster).ToList();
+                rulesConsolidated = rules.Where(p => p.Cluster.Id == vmHostGroup.Cluster.Id).ToList();
             }
 
             var ruleSpecs = new List<Vim.ClusterRuleSpec>();
 
             // Each rule gets its own edit spec, and all of them go in one reconfigure call. If a
             // name is given, every rule in the list receives that same name.
-            foreach (DrsVMHostRuleInterop rule in rules)
+            foreach (DrsVMHostRuleInterop rule in rulesConsolidated)
             {
                 var ruleSpec = new Vim.ClusterRuleSpec();
                 ruleSpec.Operation = Vim.ArrayUpdateOperation.edit;
@@ -358,10 +358,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             CmdletTaskInfoProvider taskInfoProvider = task =>
                 new CmdletTaskInfoImpl(CmdletTaskNameListViCore.SET_DRSVMHOSTRULE, isRequestedAsync);
 
-            // The target cluster is taken from the first rule only.
+            // The target cluster is taken from the first selected rule only.
             var vimMoClusterReference = new Vim.ClusterComputeResource(
                 _client.ConnectivityService.ViNetClient,
-                rules[0].Cluster.Id.ConvertToMoRef());
+                (rulesConsolidated.Count > 0 ? rulesConsolidated[0] : rules[0]).Cluster.Id.ConvertToMoRef());
 
             TaskInterop rawTask;
 
@@ -379,7 +379,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                 (t, o) =>
                 {
                     var drsVMHostRules = new List<DrsVMHostRuleInterop>();
-                    foreach (DrsVMHostRuleInterop rule in rules)
+                    foreach (DrsVMHostRuleInterop rule in rulesConsolidated)
                     {
                         // The rule is looked up under its new name when one was given, and under
                         // its old name otherwise. A rule that cannot be found adds a null entry to
