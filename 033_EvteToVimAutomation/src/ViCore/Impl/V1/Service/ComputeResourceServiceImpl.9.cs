@@ -224,8 +224,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                catch (Vim.VimException vimEx)
                {
                   // InvalidArgument is reported as a non-terminating error and tied to the
-                  // recommendation. Other VIM faults are rethrown and then handled by the general
-                  // catch below.
+                  // recommendation. Other VIM faults are converted, marked as Failure and processed
+                  // in the same way as in the general catch below.
                   if (vimEx.MethodFault is Vim.InvalidArgument)
                      CoreServiceFactory.CoreService.ErrorService.ProcessError(
                         ExceptionHelper.CreateClientSideException(
@@ -238,7 +238,13 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                            _client.ConnectionId,
                            new object[] { recommendation.Recommendation }));
                   else
-                     throw;
+                  {
+                     ViError viError = _client.ErrorService.ConvertRawServerException(
+                         "Client20_ComputeResourceServiceImpl_ApplyDrsRecommendation_ViNetException",
+                         vimEx);
+                     viError.Severity = VimExceptionSeverity.Failure;
+                     CoreServiceFactory.CoreService.ErrorService.ProcessError(viError);
+                  }
                }
                catch (Exception ex)
                {
