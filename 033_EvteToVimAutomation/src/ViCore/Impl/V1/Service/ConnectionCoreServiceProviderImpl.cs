@@ -16,9 +16,12 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
       public void DisconnectViServer(string connectionId)
       {
-         // The result is used without a null check, so an unknown connection id fails on the next
-         // line.
+         // The result is null for an unknown connection id, which is reported as an argument error.
          var client = ViCoreServiceFactory.ViCoreService.ClientManager.TryGetClientByConnectionId(connectionId);
+         if (client == null)
+         {
+            throw new System.ArgumentException("No connection exists with the given id.", nameof(connectionId));
+         }
          client.ConnectivityService.Disconnect();
       }
 
