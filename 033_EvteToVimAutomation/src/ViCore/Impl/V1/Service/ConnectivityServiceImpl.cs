@@ -744,7 +744,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                   // The certificates registered in the Lookup Service are expected from the token service,
                   // while the BadCertificateAction of the connection controls how otherwise invalid
                   // certificates are handled.
-                  var sspiHandler = new ExpectedCertificateValidationHandler(stsUri, certificateValidationCallback.BadCertificateAction,expectedServerCertificates);
+                  var sspiHandler = new ExpectedCertificateValidationHandler(stsUri, certificateValidationCallback != null ? certificateValidationCallback.BadCertificateAction : default,expectedServerCertificates);
 
                   // Configure the certificate validation for Wcf Client
                   var wcfValidation = EvteTo.VimAutomation.Common.Util10.HttpClientUtil.GetWcfCertificateValidationSettings(stsUri, sspiHandler);
@@ -812,7 +812,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                   // The certificates registered in the Lookup Service are expected from the token service,
                   // while the BadCertificateAction of the connection controls how otherwise invalid
                   // certificates are handled.
-                  var sspiHandler = new ExpectedCertificateValidationHandler(stsUri, certificateValidationCallback.BadCertificateAction, expectedServerCertificates);
+                  var sspiHandler = new ExpectedCertificateValidationHandler(stsUri, certificateValidationCallback != null ? certificateValidationCallback.BadCertificateAction : default, expectedServerCertificates);
 
                   // Configure the certificate validation for Wcf Client
                   var wcfValidation = EvteTo.VimAutomation.Common.Util10.HttpClientUtil.GetWcfCertificateValidationSettings(stsUri, sspiHandler);
