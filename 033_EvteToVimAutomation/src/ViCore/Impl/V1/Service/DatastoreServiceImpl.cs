@@ -953,7 +953,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                         {
                             result.Add(item.DatastoreFullPath, item);
                         }
-                        else if (forceMarkVmdkFlag)
+                        else if (forceMarkVmdkFlag && item is DatastoreVMDiskFileImpl)
                         {
                             // Force mark now the item as a vmdk file.
                             result[item.DatastoreFullPath] = item;
