@@ -19,9 +19,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
       public void UnregisterSoapCaptureForErrorReport()
       {
-         // This adds a handler to ErrorReportStopping rather than removing the start handler, so
-         // the start hook stays registered and later reports still capture SOAP.
+         // Removes the start hook so later reports do not capture SOAP, and the SOAP handler that
+         // the report started, since a report is stopped before capture is unregistered.
+         DiagnosticManager.ErrorReportStarting -= OnDiagnosticManager_ErrorReportStarting;
          DiagnosticManager.ErrorReportStopping += OnDiagnosticManager_ErrorReportStopping;
+         SoapInterceptor.SoapMessage -= SoapInterceptor_SoapMessage;
       }
 
       /// <summary>
