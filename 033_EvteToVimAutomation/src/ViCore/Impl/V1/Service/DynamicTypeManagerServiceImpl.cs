@@ -203,6 +203,13 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          // The caller may pass the method name with or without the wsdl-name prefix. The stripped
          // form is used for the metadata lookup, and methodInfo is null when nothing matches.
          var methodInfo = GetMethodInfo(moTypeInfo, GetMethodNameAsDefined(moTypeInfo.wsdlName, name));
+         if (methodInfo == null)
+         {
+            throw new VimException(
+               "Client20_DynamicTypeManagerServiceImpl_InvokeOperation_MethodNotFound", ErrorCategory.InvalidArgument,
+               string.Format("Method '{0}' is not defined for type '{1}'.", name, moTypeInfo.name),
+               VimExceptionSeverity.Fatal, null, null, null, null);
+         }
 
          object result = null;
          // Without an executer reference, the call goes straight to the /sdk SOAP endpoint.
