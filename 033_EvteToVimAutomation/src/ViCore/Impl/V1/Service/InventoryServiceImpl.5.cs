@@ -466,7 +466,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
             collector.UpdateViewData("latestPage");
 
-            EvteTo.Vim.Event[] eventPage = collector.LatestPage;
+            EvteTo.Vim.Event[] eventPage = collector.LatestPage ?? new EvteTo.Vim.Event[] { };
             //The view doesn't have event history and the collector must be refreshed. Otherwise nothing will come.
             collector.ResetCollector();
 
