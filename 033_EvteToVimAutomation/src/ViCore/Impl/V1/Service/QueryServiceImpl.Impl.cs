@@ -680,10 +680,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                catch (Exception e)
                {
                   var error = _client.ErrorService.ConvertRawServerException("Client20_QueryServiceImpl_ContinueRetrievePropertiesEx_ViError", e);
-                  // If the error service does not throw, retrieveResult still holds the previous
-                  // page, whose Token is unchanged. The loop would then ask for that same token
-                  // again.
+                  // If the error service does not throw, the remaining pages are not read and the
+                  // stream ends here.
                   CoreServiceFactory.CoreService.ErrorService.ProcessError(error);
+                  break;
                }
 
                if (retrieveResult.Objects != null)
