@@ -395,9 +395,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service {
             // so normally the first interval is taken.
             int biggestSamplingRate = Int32.MaxValue;
 
-            // finishLocal is UTC "now", even though sample timestamps are converted to local time
-            // elsewhere.
-            DateTime finishLocal = DateTime.UtcNow;
+            // finishLocal is local "now", matching sample timestamps that are converted to local
+            // time elsewhere.
+            DateTime finishLocal = DateTime.Now;
             if(finish == null) {
                 finish = finishLocal;
             }
@@ -576,10 +576,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service {
             }
             foreach(var series in input) {
                 List<Int64> valuesArray = new List<Int64>();
-                // Every run of digits in the series CSV becomes one value. A minus sign or a
-                // decimal point is not part of a match, so "-1" yields 1, and "1.5" yields the two
-                // values 1 and 5.
-                MatchCollection matches = Regex.Matches(series.Value, @"\d+", RegexOptions.Compiled);
+                // Every run of digits in the series CSV becomes one value, with a leading minus
+                // sign kept, so "-1" yields -1. A decimal point is not part of a match, so "1.5"
+                // yields the two values 1 and 5.
+                MatchCollection matches = Regex.Matches(series.Value, @"-?\d+", RegexOptions.Compiled);
                 foreach(Match match in matches) {
                     if(match.Groups[0].Success) {
                         valuesArray.Add(Int64.Parse(match.Groups[0].Value));
