@@ -69,9 +69,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             // concurrent callers.
             if (_taskDescriptionList != null) return;
 
-            // The dictionary is set before the server call. If the call throws, the empty
-            // dictionary stays cached and the load is never retried, so later lookups return empty
-            // labels.
+            // The dictionary is set before the server call. If the call throws, the cache is
+            // cleared again so that a later lookup retries the load.
             _taskDescriptionList = new Dictionary<string, ElementDescription>();
             var viClient = _client.ConnectivityService.ViNetClient;
             var taskManager = new TaskManager(viClient, viClient.ServiceContent.TaskManager);
@@ -81,6 +80,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             }
             catch (System.Exception e)
             {
+               _taskDescriptionList = null;
                throw _client.ErrorService.ConvertRawServerException("Client20_StaticDataServiceImpl_PopulateTaskDescriptionDictionary_VIError", e);
             }
 
@@ -105,8 +105,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          {
             if (_optionDefinitionList != null) return;
 
-            // The same rule applies here: a failed load leaves an empty cache that is never
-            // refilled.
+            // The same rule applies here: a failed load clears the cache so it is refilled later.
             _optionDefinitionList = new Dictionary<string, OptionDef>();
             var viClient = _client.ConnectivityService.ViNetClient;
             var optionManager = new OptionManager(viClient, viClient.ServiceContent.Setting);
@@ -116,6 +115,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             }
             catch (System.Exception e)
             {
+               _optionDefinitionList = null;
                throw _client.ErrorService.ConvertRawServerException("Client20_StaticDataServiceImpl_PopulateOptionDefinitionDictionary_VIError", e);
             }
 
