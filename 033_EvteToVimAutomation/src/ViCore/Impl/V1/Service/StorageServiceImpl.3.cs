@@ -613,14 +613,19 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                {
                   retObjList.Add((VIObjectInterop)container);
                }
+            }
 
-               // vmFilter and templateFilter are only walked when containerFilter is not null, and
-               // they are walked without a null check of their own.
+            // vmFilter and templateFilter are walked independently of containerFilter, each when not null.
+            if (vmFilter != null)
+            {
                foreach (var vm in vmFilter)
                {
                   retObjList.Add((VIObjectInterop)vm);
                }
+            }
 
+            if (templateFilter != null)
+            {
                foreach (var template in templateFilter)
                {
                   retObjList.Add((VIObjectInterop)template);
