@@ -33,10 +33,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       {
          var result = originalSettings == null ? new Vim.HostInternetScsiHbaAuthenticationProperties() : originalSettings;
 
-         // Validation uses the effective values after merging: the requested type or else the
-         // stored one, and the requested name or else the stored one. A stored Prohibited type
-         // plus a new password is checked the same way as an explicit Prohibited request.
-         TryValidateAuthenticationProperties(chapType ?? ConvertChapAuthenticationType(result.ChapAuthenticationType), chapName ?? result.ChapName, chapPassword);
+         // Validation uses the requested type or else the stored one, with the requested name and
+         // password only, so a name the host keeps does not stop CHAP from being prohibited. A
+         // stored Prohibited type plus a new password is checked the same way as an explicit
+         // Prohibited request.
+         TryValidateAuthenticationProperties(chapType ?? ConvertChapAuthenticationType(result.ChapAuthenticationType), chapName, chapPassword);
 
          result.ChapInherited = inheritChap ?? result.ChapInherited;
          // Explicit CHAP fields are applied only when inheritance is not being switched on. With
@@ -117,7 +118,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          // as an invalid argument.
          if (!string.IsNullOrEmpty(chapName) || !string.IsNullOrEmpty(chapPassword))
          {
-            ExceptionHelper.CreateClientSideException("Client20_StorageServiceImpl_TryValidateAuthenticationProperties_ChapDisabled",
+            throw ExceptionHelper.CreateClientSideException("Client20_StorageServiceImpl_TryValidateAuthenticationProperties_ChapDisabled",
                                                       VimException.ErrorCategory.InvalidArgument,
                                                       null,
                                                       null,
