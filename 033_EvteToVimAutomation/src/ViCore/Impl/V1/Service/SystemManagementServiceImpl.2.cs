@@ -347,11 +347,20 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                             "Client20_SystemManagementServiceImpl_GetVMHostService_ViError", ex);
             }
 
-            // The refresh runs after config.service was read, so the list returned below still
-            // reflects the state from before the refresh.
+            // The refresh runs after config.service was read, so config.service is read again
+            // and the list returned below reflects the state after the refresh.
             if (refresh)
             {
                 RefreshServices(viHostSys.ConfigManager.ServiceSystem);
+                try
+                {
+                    viHostSys.UpdateViewData("config.service");
+                }
+                catch (Exception ex)
+                {
+                    throw _client.ErrorService.ConvertRawServerException(
+                                "Client20_SystemManagementServiceImpl_GetVMHostService_ViError", ex);
+                }
             }
 
             if ((viHostSys.Config.Service != null) && (viHostSys.Config.Service.Service != null))
