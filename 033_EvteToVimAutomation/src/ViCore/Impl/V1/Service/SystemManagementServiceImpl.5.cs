@@ -202,11 +202,16 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             // value for the argument "flush": "flush=true") which may cause performance issues.
 
             var notCheckedEntityMoRef = GetHostProfileComplianceUnknownStatusEntityList(testResult, entityMoRef);
-            // Re-checking replaces the whole result with that of the unknown entities only, so
-            // entities resolved in the first check are absent from what is returned.
+            // Re-checked results replace those of the unknown entities only; entities resolved in
+            // the first check keep their first results.
             if (notCheckedEntityMoRef.Count > 0)
             {
-               testResult = ExecuteHostProfileCheckCompliance(notCheckedEntityMoRef, profileMoRef, false);
+               var recheckResult = ExecuteHostProfileCheckCompliance(notCheckedEntityMoRef, profileMoRef, false);
+               var notCheckedIds = notCheckedEntityMoRef.Select(m => m.ToString()).ToList();
+               testResult = (testResult ?? new ComplianceResult[0])
+                  .Where(r => !notCheckedIds.Contains(r.Entity.ToString()))
+                  .Concat(recheckResult ?? new ComplianceResult[0])
+                  .ToArray();
             }
          }
 
