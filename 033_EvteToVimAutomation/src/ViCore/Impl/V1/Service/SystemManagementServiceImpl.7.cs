@@ -203,7 +203,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                     string isoId = null;
                     try
                     {
-                        TryValidateUpdateLocation25(isoPath, true);
+                        if (!ParseRemotePatchLocation(isoPath, out isoRepository, out isoId))
+                        {
+                            TryValidateUpdateLocation25(isoPath, true);
+                        }
 
                         if (ParseRemotePatchLocation(isoPath, out isoRepository, out isoId))
                         {
