@@ -56,6 +56,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             // literally; the match is still case-insensitive for cluster, VM and datastore cluster
             // options.
             OptionValue setting = GetAdvancedOptionData(entity, WildcardPattern.Escape(name), type);
+            ArrayUpdateOperation operation = setting == null ? ArrayUpdateOperation.add : ArrayUpdateOperation.edit;
 
             if (setting == null)
             {
@@ -79,7 +80,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
             // The server is updated before the result object is built. That object is made from
             // the local option and is not read back from the server.
-            UpdateAdvancedOption(entity, setting, ArrayUpdateOperation.add, type);
+            UpdateAdvancedOption(entity, setting, operation, type);
             // For a cluster the caller's type is used. For other entities the type comes from the
             // entity kind, and the argument is ignored.
             AdvancedSettingType supposedSettingType = GetSupposedSettingType(entity, type);
