@@ -367,7 +367,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          List<string> groupsForUpdate = new List<string>();
 
          // If the groupList was null all groups should be removed.
-         UserSearchResult[] assignedGroups = RetrieveUserGroups("", null, null, id, false, false, true);
+         UserSearchResult[] assignedGroups = RetrieveUserGroups("", null, null, id, false, false, true) ?? new UserSearchResult[0];
 
          if (groupList != null)
          {
