@@ -654,11 +654,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Tagging.Cis
             var vDiskTagAssigments = GetVDiskTagAssignments(entities).ToList();
             var remainingEntities = entities.Where(e => !(e is Types.V1.Storage.VDisk.VDisk)).ToArray();
 
-            // When every requested entity is a vDisk and at least one vDisk assignment was found,
-            // the server query is skipped. If the vDisks had no assignments, the code falls
-            // through and queries with an empty entity list, which puts no entity filter on the
-            // query.
-            if (!CommonUtil.HasValue(remainingEntities) && CommonUtil.HasValue(vDiskTagAssigments))
+            // When every requested entity is a vDisk, the server query is skipped and the vDisk
+            // assignments, possibly none, are returned. Only when no entities were requested at
+            // all does the code fall through and query with no entity filter.
+            if (!CommonUtil.HasValue(remainingEntities) && (CommonUtil.HasValue(vDiskTagAssigments) || CommonUtil.HasValue(entities)))
             {
                 return vDiskTagAssigments;
             }
