@@ -388,10 +388,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Tagging
       /// </summary>
       public static string AppendApiEndpointPath(string serviceBaseUrl)
       {
-         // UriBuilder normalizes the base, so a host-only URL gets path "/" and appending yields
-         // "//vmomi/sdk". The result depends on the path form of the input.
+         // UriBuilder normalizes the base, so a host-only URL gets path "/"; trailing slashes are
+         // trimmed before appending so the result is a single "/vmomi/sdk".
          var uri = new UriBuilder(serviceBaseUrl);
-         uri.Path += API_ENDPOINT_PATH;
+         uri.Path = uri.Path.TrimEnd('/') + API_ENDPOINT_PATH;
          return uri.Uri.ToString();
       }
 
