@@ -950,7 +950,7 @@ return
    if ($doc/fn:local-name(/*) = 'VirtualMachine') then
       <entity id='{{$doc/@qs:id}}' name='{{$doc/vim25:name/text()}}' xmlns=''>
          <additionalInfo>
-            <isTemplate>{{$doc/*/vim25:config/vim25:template/text()}}</isTemplate>
+            <isTemplate>{{$doc/vim25:config/vim25:template/text()}}</isTemplate>
          </additionalInfo>
          {{local:GetTagByObject($doc/@qs:id)}}
       </entity>
@@ -1717,7 +1717,16 @@ for $entity in $docs[fn:contains(./xhive:metadata(., 'tags'),$tag)]/{2}
                     continue;
                 }
 
-                var e = CreateSmartLazyEntity(entity);
+                VIObjectCoreInterop e;
+                try
+                {
+                    e = CreateSmartLazyEntity(entity);
+                }
+                catch (InvalidArgument ex)
+                {
+                    CoreServiceFactory.CoreService.ErrorService.ProcessError(ex);
+                    continue;
+                }
                 foreach (var tag in entity.tag)
                 {
                     yield return CreateSmartLazyTagAssignment(tag, tag.category, e);
