@@ -44,7 +44,7 @@ return
    if ($doc/fn:local-name(/*) = 'VirtualMachine') then
       <entity id='{{$doc/@qs:id}}' name='{{$doc/vim25:name/text()}}' xmlns=''>
          <additionalInfo>
-            <isTemplate>{{$doc/*/vim25:config/vim25:template/text()}}</isTemplate>
+            <isTemplate>{{$doc/vim25:config/vim25:template/text()}}</isTemplate>
          </additionalInfo>
          {{local:GetTagByObject($doc/@qs:id)}}
       </entity>
@@ -89,7 +89,7 @@ let $portgroup := $host/config/network/portgroup[key = $portgroupKey]
 let $vswitch := $host/config/network/vswitch[fn:ends-with($portgroup/vswitch/@xlink:href, @qs:id)]
 let $doc := local:GetNetworkByPortGroup($portgroup, $host)
 return
-   <entity id='{{$doc/@qs:id}}' name='{{$doc/*/vim25:name/text()}}' xmlns=''>
+   <entity id='{{$doc/@qs:id}}' name='{{$doc/vim25:name/text()}}' xmlns=''>
       <additionalInfo>
          <portgroup>
             <key>{{$portgroup/vim25:key/text()}}</key>
