@@ -159,7 +159,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Tagging
 
    // This is a CLI tag data object.
    // The CLI data objects are serialized\deserialized with XmlSerializer.
-   [Serializable, XmlRoot("entity")]
+   [Serializable, XmlRoot("tag")]
    public class tag
    {
       /// <summary>
