@@ -150,7 +150,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                         {
                             // Each host is fetched on its own, so one missing host costs only its
                             // own entry and the loop carries on with the rest.
-                            var minimalHostView = (HostSystem)_client.ConnectivityService.ViNetClient.GetView(currentHostMoref, new [] { "summary.hardware", "hardware.biosInfo.biosVersion" } );
+                            var minimalHostView = (HostSystem)_client.ConnectivityService.ViNetClient.GetView(currentHostMoref, new [] { "name", "hardware.pciDevice", "runtime.connectionState", "runtime.inMaintenanceMode" } );
                             hostSystems.Add(minimalHostView);
                         }
                         catch (Exception retrieveHostErr)
