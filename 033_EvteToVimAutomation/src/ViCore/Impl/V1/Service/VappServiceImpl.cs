@@ -614,8 +614,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          if (host == null)
             throw new ArgumentNullException("host");
 
-         // The import source is disposed by HandleImportVAppTask once the lease task runs, and is
-         // not disposed on the early failure paths.
+         // The import source is disposed by HandleImportVAppTask once the lease task runs, and by
+         // the catch below when a step before the task fails.
          Ovf.Import.ImportSource importManager = Ovf.Import.ImportSource.CreateImportSource(ovfDescriptor, force);
 
          try
@@ -673,6 +673,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
          catch (Exception error)
          {
+            importManager.Dispose();
             throw _client.ErrorService.ConvertRawServerException(
                "Client20_VappServiceImpl_ExportVApp_Error", error);
          }
