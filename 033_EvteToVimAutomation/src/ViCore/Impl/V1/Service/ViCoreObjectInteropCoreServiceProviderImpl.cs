@@ -189,6 +189,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             // The client is cast to VimClient, so an id whose connection has some other client
             // type makes this cast throw.
             var viCoreService = (VimClient)ViCoreServiceFactory.ViCoreService.ClientManager.TryGetClientByConnectionId(DistinguishedName.GetConnectionDn(id));
+            if (viCoreService == null)
+            {
+               return null;
+            }
+
             var typeByMoRef = viCoreService.MoService.GetTypeByMoRef(InteropHelper.ConvertToMoRef(DistinguishedName.GetRdnValue(id)), true);
             if (!IsTypeDisabled(typeByMoRef))
             {
