@@ -412,6 +412,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
       public void RegisterClientService(VIAutomation client, Type serviceInteropType, object serviceInstance)
       {
+         lock (_clientServiceAssociationList)
+         {
          // search to see if there is an equivalent association in list
          foreach (ClientServiceAssociation item in _clientServiceAssociationList)
          {
@@ -426,10 +428,13 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          clientServiceAssociation.ServiceInteropType = serviceInteropType;
          clientServiceAssociation.ServiceInstance = serviceInstance;
          _clientServiceAssociationList.Add(clientServiceAssociation);
+         }
       }
 
       public void UnregisterClientService(VIAutomation client, Type serviceInteropType, object serviceInstance)
       {
+         lock (_clientServiceAssociationList)
+         {
          bool removed = false;
 
          for (int i = 0; i < _clientServiceAssociationList.Count; i++)
@@ -450,6 +455,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          if (!removed)
          {
             throw new IndexOutOfRangeException();
+         }
          }
       }
 
