@@ -342,6 +342,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
             // The disks associated with the removed controller have to be
             // attached to the new controller.
+            if (CommonUtil.HasValue(newController.Device))
             foreach (var key in newController.Device)
             {
                var device = Array.Find(vmView.Config.Hardware.Device, virtualDevice => virtualDevice.Key == key);
