@@ -291,9 +291,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
          return ClientSideTaskImpl.Run(null, copyHardDiskTask, null, (task, taskResult) =>
          {
-            // The result of the server copy task is treated as the destination disk path, and a
+            // The computed destination path is used as the destination disk path, and a
             // disk object is built from that file.
-            string destinationHardDiskPath = (string)taskResult;
+            string destinationHardDiskPath = destinationPath;
             return CreateHardDiskFromFile(destinationDatastore.Id, destinationHardDiskPath);
          });
       }
@@ -561,9 +561,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
           {
             throw _client.ErrorService.ConvertRawServerException("Client20_VirtualDeviceServiceImpl_MoveVirtualHardDiskFile_ViError", ex);
           }
-         // The destination datastore is looked up from the new path within the source disk's
-         // datacenter, not the destination datacenter computed above.
-         Datastore destinationDatastore = GetDatastoreFromDatastorePath(destinationHardDiskPath, hardDiskDatacenterId);
+         // The destination datastore is looked up from the new path within the destination
+         // datacenter computed above.
+         Datastore destinationDatastore = GetDatastoreFromDatastorePath(destinationHardDiskPath, destinationDatacenterId);
          return CreateHardDiskFromFile(destinationDatastore.Id, destinationHardDiskPath);
       }
    }
