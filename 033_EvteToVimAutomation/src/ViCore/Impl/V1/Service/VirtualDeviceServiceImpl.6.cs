@@ -229,7 +229,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                   }
                   else
                   {
-                     resizeDiskOnVmView.UpdateViewData(new string[] { "Guest" });
+                     resizeDiskOnVmView.UpdateViewData(new string[] { "Guest", "Config.Hardware" });
                   }
                }
                catch (Exception getConfigHardware_ex)
@@ -283,10 +283,15 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                   }
 
                   // The script can run only once tools are running and the guest has reported its
-                  // guest id, which is needed to pick the script. This loop has no timeout of its
-                  // own and polls once per second until both hold.
+                  // guest id, which is needed to pick the script. This loop polls once per second
+                  // until both hold or the tools wait time has passed (-1 waits without limit).
+                  DateTime toolsWaitDeadline = DateTime.UtcNow.AddSeconds(toolsWaitSeconds);
                   while (resizeDiskOnVmView.Guest.ToolsStatus == VimApi.VirtualMachineToolsStatus.toolsNotRunning || string.IsNullOrEmpty(resizeDiskOnVmView.Guest.GuestId))
                   {
+                     if (toolsWaitSeconds != -1 && DateTime.UtcNow >= toolsWaitDeadline)
+                     {
+                        throw _client.ErrorService.ConvertRawServerException("Client20_VirtualDeviceServiceImpl_ResizeVirtualHardDisk_ViError", new TimeoutException("The guest tools did not start within the given wait time."));
+                     }
                      // Check once per second
                      Thread.Sleep(1000);
                      try
@@ -402,6 +407,16 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                hardDisk.Name,
                helperVM.Name,
                datastorePath);
+         }
+
+         // The device list is reloaded so it includes any controller added by the attach.
+         try
+         {
+            helperVmView.UpdateViewData(new string[] { "Config.Hardware" });
+         }
+         catch (Exception vmView_UpdateViewData_ex)
+         {
+            throw _client.ErrorService.ConvertRawServerException("Client20_VirtualDeviceServiceImpl_ResizeVirtualHardDisk_ViError", vmView_UpdateViewData_ex);
          }
 
          return helperVmView;
