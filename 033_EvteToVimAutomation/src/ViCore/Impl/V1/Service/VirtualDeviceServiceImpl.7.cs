@@ -246,12 +246,15 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             // datastore.
             dskSpec[counter].Datastore = datastoreRef;
             dskSpec[counter].DiskId = virtualDiskList[counter].Key;
-            // The disk's own backing object is set on the locator and its flags are changed on
-            // that object.
+            // The disk's own backing object is set on the locator and, for a flat backing, its
+            // flags are changed on that object.
             dskSpec[counter].DiskBackingInfo = virtualDiskList[counter].Backing;
-            ((VirtualDiskFlatVer2BackingInfo)dskSpec[counter].DiskBackingInfo).EagerlyScrub = eagerlyScrub;
-            ((VirtualDiskFlatVer2BackingInfo)dskSpec[counter].DiskBackingInfo).ThinProvisioned = thinProvisioned;
-            ((VirtualDiskFlatVer2BackingInfo)dskSpec[counter].DiskBackingInfo).Split = split;
+            if (dskSpec[counter].DiskBackingInfo is VirtualDiskFlatVer2BackingInfo)
+            {
+               ((VirtualDiskFlatVer2BackingInfo)dskSpec[counter].DiskBackingInfo).EagerlyScrub = eagerlyScrub;
+               ((VirtualDiskFlatVer2BackingInfo)dskSpec[counter].DiskBackingInfo).ThinProvisioned = thinProvisioned;
+               ((VirtualDiskFlatVer2BackingInfo)dskSpec[counter].DiskBackingInfo).Split = split;
+            }
 
          }
 
