@@ -333,9 +333,12 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                            break;
                         }
                      }
-                     // USB devices never get their own remove spec. Only their controller is
-                     // queued, and only when it becomes empty. A USB device that shares its
-                     // controller with other devices adds no change at all.
+                     // USB devices get their own remove spec without any file operation. Their
+                     // controller is also queued, but only when it becomes empty.
+                     VirtualDeviceConfigSpec usbDeviceConfig = new VirtualDeviceConfigSpec();
+                     usbDeviceConfig.Operation = VirtualDeviceConfigSpecOperation.remove;
+                     usbDeviceConfig.Device = restrictedDevice.VimConfig;
+                     changeSpecList.Add(usbDeviceConfig);
                      continue;
                   }
 
