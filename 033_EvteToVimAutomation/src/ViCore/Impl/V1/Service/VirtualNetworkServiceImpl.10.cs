@@ -329,11 +329,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                {
                   foreach (DynamicProperty hostProperty in host.PropSet)
                   {
-                     // A host with no network system would yield a null value here, and the
-                     // dereference on the next line would then throw.
+                     // A host with no network system yields a null value here, and such a host
+                     // is skipped.
                      ManagedObjectReference nwSystem = (ManagedObjectReference)hostProperty.Val;
 
-                     if (nwSystem.Value == nwSystemMoRef.Value)
+                     if (nwSystem != null && nwSystem.Value == nwSystemMoRef.Value)
                      {
                         hostId = InteropHelper.ConvertToStringId(host.Obj);
                         // This break leaves only the inner property loop; the outer loop keeps
