@@ -459,12 +459,15 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
       private IEnumerable<DistributedSwitchInterop> GetDistributedSwitchByIdList(string[] idList)
       {
-         // Yields one entry per ID. An ID that resolves to no switch yields null, which
-         // ProcessVirtualSwitchStream takes as the end of the stream.
+         // Yields one entry per ID. An ID that resolves to no switch is skipped, so the
+         // remaining IDs are still looked up.
          foreach (string id in idList)
          {
             var result = GetDistributedSwitchById(id);
-            yield return result;
+            if (result != null)
+            {
+               yield return result;
+            }
          }
       }
 
