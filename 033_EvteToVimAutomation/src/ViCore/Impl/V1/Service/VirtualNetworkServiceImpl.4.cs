@@ -478,11 +478,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                   }
                }
 
-               // Only the first switch with a matching portgroup is yielded; the whole search
-               // stops there.
+               // Each switch with a matching portgroup is yielded once; the search goes on with
+               // the next switch.
                if (isHit)
                {
-                  break;
+                  continue;
                }
             }
          }
@@ -592,8 +592,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
       public HostNicInterop[] GetVMHostNetworkAdapter(VirtualSwitchBaseInterop virtualSwitch, IList<VirtualPortGroupBaseInterop> portGroup, bool retrievePhysical, bool retrieveConsole, bool retrieveVmKernel, string[] name, string[] id)
       {
-         // The portgroup argument is dropped here, so adapters are not narrowed by portgroup.
-         return GetVMHostNetworkAdapter(virtualSwitch, null, null, retrievePhysical, retrieveConsole, retrieveVmKernel, name, id);
+         // The portgroup argument is passed on, so adapters are narrowed by portgroup.
+         return GetVMHostNetworkAdapter(virtualSwitch, portGroup, null, retrievePhysical, retrieveConsole, retrieveVmKernel, name, id);
       }
 
       public HostNicInterop[] GetVMHostNetworkAdapter(VirtualSwitchBaseInterop virtualSwitch, IList<VirtualPortGroupBaseInterop> portGroup, IList<VMHostInterop> vmHost, bool retrievePhysical, bool retrieveConsole, bool retrieveVmKernel, string[] name, string[] id)
