@@ -132,7 +132,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                isOverrideActiveStandbyNicsEnabled = (additionalProperties.NicOrder == null);
                // The port group's own spec decides this flag. When the spec leaves the field null,
                // the value is inherited from the switch and the flag stays true.
-               isOverrideFailbackEnabled = (additionalProperties.FailureCriteria == null);
+               isOverrideFailbackEnabled = (additionalProperties.RollingOrder == null);
             }
 
             var policyImpl = new NicTeamingVirtualPortGroupPolicyImpl(
