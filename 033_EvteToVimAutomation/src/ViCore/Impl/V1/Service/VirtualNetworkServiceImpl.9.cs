@@ -676,9 +676,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             return new NicTeamingVirtualSwitchPolicyImpl(this._client, virtualSwitch.Key, virtualSwitch.Uid,
                   beaconInterval, loadBalancingPolicy, networkFailoverDetectionPolicy,
                   teaming.NotifySwitches != null ? teaming.NotifySwitches.Value : false,
-                  !teaming.RollingOrder.Value,
-                  teaming.NicOrder.ActiveNic, teaming.NicOrder.StandbyNic, unusedNicList,
-                  teaming.FailureCriteria.CheckBeacon != null ? teaming.FailureCriteria.CheckBeacon.Value : false,
+                  !(teaming.RollingOrder ?? false),
+                  teaming.NicOrder != null ? teaming.NicOrder.ActiveNic : null, teaming.NicOrder != null ? teaming.NicOrder.StandbyNic : null, unusedNicList,
+                  teaming.FailureCriteria != null && teaming.FailureCriteria.CheckBeacon != null ? teaming.FailureCriteria.CheckBeacon.Value : false,
                   virtualSwitch.VMHostId, teaming);
          }
          catch (ErrorHandling.VimException.VimException)
