@@ -390,7 +390,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                 {
                     var propDictionary = MoGetterHelper.ExtractProperties(content.PropSet);
                     // Hosts without these properties give null values.
-                    // HostPortGroupListToVirtualPortGroupList then runs foreach over a null list.
+                    // A null port group list is passed on as an empty list.
                     var hostPortGroup = propDictionary.ContainsKey("config.network.portgroup")
                         ? (HostPortGroup[])propDictionary["config.network.portgroup"]
                         : null;
@@ -399,7 +399,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                         : null;
 
                     var hostId = content.Obj.ToString();
-                    var virtualPGList = HostPortGroupListToVirtualPortGroupList(hostId, networkSystemId, hostPortGroup);
+                    var virtualPGList = HostPortGroupListToVirtualPortGroupList(hostId, networkSystemId, hostPortGroup ?? new HostPortGroup[0]);
                     foreach (VirtualPortGroupInterop virtualPg in virtualPGList)
                     {
                         yield return virtualPg;
