@@ -123,10 +123,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Vm {
             } else {
                drsCfg.Info = new ClusterDrsVmConfigInfo();
                drsCfg.Info.Key = InteropHelper.ConvertToMoRef(vmId);
-               // Manual turns the per-VM DRS override off instead of mapping to a behavior value.
+               // Disabled turns the per-VM DRS override off instead of mapping to a behavior value.
                // Every other level is converted by its lower-cased name into DrsBehavior, so the
                // two enums must keep matching names.
-               if (drsAutomationLevel.Value == DrsAutomationLevel.Manual) {
+               if (drsAutomationLevel.Value == DrsAutomationLevel.Disabled) {
                   drsCfg.Info.Enabled = false;
                } else {
                   drsCfg.Info.Enabled = true;
@@ -192,13 +192,13 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Vm {
             cfg.Operation = isDasConfigured ? ArrayUpdateOperation.edit : ArrayUpdateOperation.add;
             spec.DasVmConfigSpec = new ClusterDasVmConfigSpec[] { cfg };
          }
-         // The 2.0 path has no remove branch. Disabled is not Manual, so it is converted through
-         // DrsBehavior by name like the other levels.
+         // The 2.0 path has no remove branch. Disabled turns the per-VM DRS override off, and the
+         // other levels are converted through DrsBehavior by name.
          if (drsAutomationLevel.HasValue) {
             var drsCfg = new ClusterDrsVmConfigSpec();
             drsCfg.Info = new ClusterDrsVmConfigInfo();
             drsCfg.Info.Key = InteropHelper.ConvertToMoRef(vmId);
-            if (drsAutomationLevel.Value == DrsAutomationLevel.Manual) {
+            if (drsAutomationLevel.Value == DrsAutomationLevel.Disabled) {
                drsCfg.Info.Enabled = false;
             } else {
                drsCfg.Info.Enabled = true;
