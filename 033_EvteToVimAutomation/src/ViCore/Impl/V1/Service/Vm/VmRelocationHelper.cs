@@ -755,7 +755,7 @@ advancedOptions.Contains(EvteTo.VimAutomation.ViCore.Types.V1.VM.VFlashCacheMigr
          {
             #region No Relocation
             // The folder move starts before the pool move and is the task the pool move waits for.
-            TaskInterop moveToFolder = (inventoryLocation != null) ? MoveIntoFolder(vmToMove, inventoryLocation, CmdletTaskNameListViCore.MOVE_VM, false) : null;
+            TaskInterop moveToFolder = (inventoryLocation != null) ? MoveIntoFolder(vmToMove, _client.InventoryService.GetAdjustedMoveDestination(vmToMove.GetType(), vmToMove, inventoryLocation), CmdletTaskNameListViCore.MOVE_VM, false) : null;
             task = ClientSideTaskImpl.Run(null, moveToFolder, null, (t, r) =>
             {
                if (adjustedDestination != null)
