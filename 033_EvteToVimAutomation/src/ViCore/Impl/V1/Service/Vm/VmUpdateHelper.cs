@@ -219,7 +219,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Vm
                                      drsAutomationLevel,
                                      toTemplate,
                                      vmSwapfilePolicy,
-                                     VMVersionConverter.ConvertToString(version.GetValueOrDefault())));
+                                     !version.HasValue ? null : VMVersionConverter.ConvertToString(version.Value)));
       }
 
       /// <summary>
