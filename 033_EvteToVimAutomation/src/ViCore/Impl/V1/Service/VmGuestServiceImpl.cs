@@ -8,6 +8,7 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Runtime.InteropServices;
 using System.Security;
+using System.Text.RegularExpressions;
 using System.Xml.Serialization;
 using EvteTo.Vim;
 using EvteTo.VimAutomation.Sdk.Types.V1;
@@ -457,8 +458,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             // Start listening for changes
             filterMoRef = _client.QueryService.CreateFilter(VirtualMachineImpl.ClassInfo.TypeName, moRefList, detectedChangesFor, false);
             string version = null;
-            // TimeSpan.Seconds is only the seconds component (0 to 59), so waits of a minute or
-            // more wrap around rather than counting total seconds.
+            // The elapsed wait is measured in total seconds from this start time.
             var startTime = System.DateTime.Now;
 
             while (remainingVMs.Count > 0)
@@ -480,7 +480,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                   }
                if (timeoutSeconds != -1)
                {
-                  if (System.DateTime.Now.Subtract(startTime).Seconds > timeoutSeconds)
+                  if (System.DateTime.Now.Subtract(startTime).TotalSeconds > timeoutSeconds)
                   {
                      throw ExceptionHelper.CreateClientSideException(
                         "Client20_VmGuestServiceImpl_WaitTools_Timeout",
@@ -527,10 +527,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          {
             if (objectUpdate.ChangeSet != null && objectUpdate.Obj.Type == VirtualMachineImpl.ClassInfo.TypeName)
             {
+               bool? isRunning = null;
+               bool? isVersionCurrent = null;
                foreach (var property in objectUpdate.ChangeSet)
                {
-                  bool? isRunning = null;
-                  bool? isVersionCurrent = null;
 
                   if (property.Name.Equals("guest.toolsRunningStatus"))
                   {
@@ -548,12 +548,14 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                      isRunning = toolsStatus != VirtualMachineToolsStatus.toolsNotRunning;
                      isVersionCurrent = toolsStatus != VirtualMachineToolsStatus.toolsNotInstalled;
                   }
+               }
 
                   // convert the id
                   var vmIdToCheck = InteropHelper.ConvertToStringId(objectUpdate.Obj);
                   // A VM whose tools are installed but not yet running stays in the waiting list.
-                  // A VM reported without tools is removed and reported as an error.
-                  if (isVersionCurrent ?? false)
+                  // A VM reported without tools is removed and reported as an error; an update
+                  // that does not carry the version status leaves it unknown, not missing.
+                  if (isVersionCurrent ?? true)
                   {
                      if (isRunning ?? false)
                      {
@@ -598,7 +600,6 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                                 vmInError.Name));
                      }
                   }
-               }
             }
          }
       }
@@ -2399,7 +2400,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                      var fileName = GuestFileSystem.GetFileName(source, osType);
                      // The file name is used as an anchored pattern so that the parent listing
                      // returns only that file.
-                     var fileMatcher = String.Format("^{0}$", fileName);
+                     var fileMatcher = String.Format("^{0}$", Regex.Escape(fileName));
 
                      var listFileResult = guestFileManager.ListFilesInGuest(
                                                        InteropHelper.ConvertToMoRef(vm.Id),
@@ -3002,9 +3003,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
          using (var httpClient = HttpClientUtil.CreateHttpClient(WebClientEx.GetCertificateValidationForVm(new Uri(transferUrl), _client, vm)))
          {
-            // Two upload attempts are allowed. After a failed PUT, a small probe PUT is sent, and
-            // only a probe that fails with HttpRequestException decrements the counter. While
-            // probes succeed, the loop keeps retrying the real upload.
+            // Two upload attempts are allowed, and each failed PUT decrements the counter. After
+            // a failed PUT, a small probe PUT is sent before the next attempt.
             var nroftries = 1;
             var success = false;
             while (!success && nroftries >= 0)
@@ -3025,6 +3025,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                   {
                      throw _client.ErrorService.ConvertRawServerException("Client20_VmGuestServiceImpl_UploadFileToGuest_UploadError", e);
                   }
+                  nroftries--;
                }
                if (!success)
                {
@@ -3034,7 +3035,6 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                   }
                   catch (HttpRequestException)
                   {
-                     nroftries--;
                   }
                }
             }
@@ -3154,7 +3154,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             {
                var fault = e.MethodFault;
                // A fault that is neither a challenge nor OperationNotSupportedByGuest is
-               // swallowed, and the loop runs again with the previous token.
+               // converted and thrown.
                if (fault != null)
                {
                   var challenge = fault as GuestAuthenticationChallenge;
@@ -3177,6 +3177,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                         typeof(VimException),
                         ResourceHelper.ResourceService,
                         _client.ConnectionId);
+                  }
+                  else
+                  {
+                     throw _client.ErrorService.ConvertRawServerException(
+                         "Client20_VmGuestServiceImpl_GetGuestAuthentication_ViError", e);
                   }
                }
                else
