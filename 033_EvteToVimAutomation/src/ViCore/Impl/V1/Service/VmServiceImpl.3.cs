@@ -597,12 +597,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          CustomizationSpecItem specItem = null;
          if (spec != null)
          {
-            // When the spec has no name, the item is looked up by that empty or null name. When it
-            // has a name, the item is built from the spec fetched by its escaped id. Because of
-            // this branch order, named specs always go through the id lookup.
-            specItem = String.IsNullOrEmpty(spec.Name) ?
-                        _client.VmGuestService.GetCustomizationSpecItem(spec.Name) :
-                        _client.VmGuestService.InitCustomizationSpecItem(
+            // Named or not, persistent or not, the item is built from the spec fetched by its
+            // escaped id.
+            specItem = _client.VmGuestService.InitCustomizationSpecItem(
                            ViCoreServiceFactory.ViCoreService.GetOSCustomizationSpec(
                               new[] { spec.Id.Replace("[", "`[").Replace("]", "`]") },
                               null, null, _client)[0]);
