@@ -104,9 +104,14 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          {
             foreach (AutoStartPowerInfo info in autoStartPowerInfo)
             {
-               // Each power-info key is expected to belong to a machine on this host, because Find
-               // returns null when nothing matches.
-               var vmName = virtualMachines.Find(item => item.Id == InteropHelper.ConvertToStringId(info.Key)).Name;
+               // A power-info key may refer to a machine that is not in the fetched list; Find
+               // returns null then, and such an entry is skipped.
+               var vm = virtualMachines.Find(item => item.Id == InteropHelper.ConvertToStringId(info.Key));
+               if (vm == null)
+               {
+                  continue;
+               }
+               var vmName = vm.Name;
 
                output.Add(AutoStartPowerInfoToVMStartPolicy(info, vmName, vmHost.Id, hostAutoStartDefaults));
             }
