@@ -292,6 +292,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                                                                                   diskStorageFormat, null, null, null,
                                                                                   null, null, null, false));
                     unitNumber++;
+                    if (scsiControllertUnitNumber != null && unitNumber == scsiControllertUnitNumber.Value)
+                    {
+                        unitNumber++;
+                    }
+
                     key--;
                 }
             }
