@@ -1526,9 +1526,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       /// <returns></returns>
       public IServerCertificateValidationHandler GetValidationHandlerForCurrentServer()
       {
-         // Reads CertificateValidationCallback from the config without a null check. Configs built
-         // by the login overloads that pass null fail here.
-         return new TrustCertStoreValidationHandler(new Uri(this._vimClient.ServiceUrl), _client.Config.CertificateValidationCallback.BadCertificateAction);
+         // Configs built by the login overloads that pass a null CertificateValidationCallback get
+         // the default action.
+         return new TrustCertStoreValidationHandler(new Uri(this._vimClient.ServiceUrl), _client.Config.CertificateValidationCallback != null ? _client.Config.CertificateValidationCallback.BadCertificateAction : default);
       }
 
       /// <summary>
