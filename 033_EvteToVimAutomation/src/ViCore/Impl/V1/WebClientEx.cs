@@ -37,7 +37,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
             // The configured bad-certificate action still decides what happens when the presented
             // certificate matches none of the listed thumbprints.
             handler = HttpClientUtil.GetValidationHandlerForCertThumbprint(
-               targetUri, client.Config.CertificateValidationCallback.BadCertificateAction, thumbprints);
+               targetUri, client.Config.CertificateValidationCallback != null ? client.Config.CertificateValidationCallback.BadCertificateAction : default, thumbprints);
          }
          else
          {
