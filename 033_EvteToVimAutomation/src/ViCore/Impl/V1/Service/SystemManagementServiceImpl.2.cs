@@ -757,7 +757,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             using (var httpClient =
                 HttpClientUtil.CreateHttpClientWithCredentialAuth(
                     HttpClientUtil.GetValidationHandlerForCertThumbprint(
-                        new Uri(hostFwPath), _client.Config.CertificateValidationCallback.BadCertificateAction, thumbprints),
+                        new Uri(hostFwPath), _client.Config.CertificateValidationCallback != null ? _client.Config.CertificateValidationCallback.BadCertificateAction : default, thumbprints),
                     hostUser, hostPassword))
             {
                 const int httpRetryCount = 3;
