@@ -782,7 +782,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             // for bad certificates decides what happens on a mismatch.
             _client.StorageService.UploadFile(fileLocalPath, fileTargetPath, username, password, eventHandler,
                 HttpClientUtil.GetValidationHandlerForCertThumbprint(new Uri(fileTargetPath),
-                    _client.Config.CertificateValidationCallback.BadCertificateAction, hostThumbprints));
+                    _client.Config.CertificateValidationCallback != null ? _client.Config.CertificateValidationCallback.BadCertificateAction : default, hostThumbprints));
 
             return fileTargetPath;
         }
@@ -826,7 +826,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             var uriString = ViCore.Util10Ps.CommonUtil.BuildServerUrl("https", host.Name, -1, "/folder?dcPath=ha-datacenter");
 
             var hostThumbprints = _client.ConnectivityService.GetVMHostThumbprints(host.Uid);
-            var handlerPipelining = HttpClientUtil.GetValidationHandlerForCertThumbprint(new Uri(uriString), _client.Config.CertificateValidationCallback.BadCertificateAction, hostThumbprints);
+            var handlerPipelining = HttpClientUtil.GetValidationHandlerForCertThumbprint(new Uri(uriString), _client.Config.CertificateValidationCallback != null ? _client.Config.CertificateValidationCallback.BadCertificateAction : default, hostThumbprints);
             using (var httpClient = HttpClientUtil.CreateHttpClientWithCredentialAuth(handlerPipelining, username, password))
             {
                 try
