@@ -743,9 +743,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Tagging
 
       private IServerCertificateValidationHandler GetCertValidationHandler(Uri targetUri)
       {
-         // Both branches use the same BadCertificateAction from the client config; the second
-         // reads it again instead of reusing the local.
-         var badCertificateAction = _client.Config.CertificateValidationCallback.BadCertificateAction;
+         // Both branches use the same BadCertificateAction from the client config.
+         var badCertificateAction = _client.Config.CertificateValidationCallback != null ? _client.Config.CertificateValidationCallback.BadCertificateAction : default;
 
          IServerCertificateValidationHandler certValidationHandler;
          // Explicit trust certificates take precedence over a thumbprint. With neither available,
@@ -761,7 +760,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Tagging
          {
             certValidationHandler =
                HttpClientUtil.GetValidationHandlerForCertThumbprint(targetUri,
-                  _client.Config.CertificateValidationCallback.BadCertificateAction,
+                  badCertificateAction,
                   InventoryServiceInfo.sslThumbprint);
          }
          else
