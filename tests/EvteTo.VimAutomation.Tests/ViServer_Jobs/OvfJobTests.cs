@@ -94,6 +94,10 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Equal(new[] { "web01.ovf", "web01_disk0.vmdk", "web01.mf", "shopx.ova" },
             ViServerJob.Lines(ps, $"Get-VM web01 | Export-VApp -Destination '{exports}' | % Name; Get-VApp Shop | Export-VApp -Destination '{exports}' -Name shopx -Format Ova | % Name"));
          Assert.Equal("disk of web01", File.ReadAllText(Path.Combine(exports, "web01", "web01_disk0.vmdk")));
+         // exported again with -Force over a longer file of the same name, the disk holds the new data only
+         File.WriteAllText(Path.Combine(exports, "web01", "web01_disk0.vmdk"), "a longer disk left from an earlier export");
+         ViServerJob.RunScript(ps, $"Get-VM web01 | Export-VApp -Destination '{exports}' -Force");
+         Assert.Equal("disk of web01", File.ReadAllText(Path.Combine(exports, "web01", "web01_disk0.vmdk")));
          Assert.Equal(new[] { "web01copy|2|4096|[shared01] web01copy/web01copy.vmdk" }, ViServerJob.Lines(ps,
             $"Import-VApp -Source '{exports}/web01/web01.ovf' -VMHost (Get-VMHost esx2.lab.local) -Name web01copy | % {{ '{{0}}|{{1}}|{{2}}|{{3}}' -f $_.Name, $_.NumCpu, $_.MemoryMB, ($_ | Get-HardDisk).Filename }}"));
          Assert.Equal("disk of web01", File.ReadAllText(Path.Combine(Root, "datastores", "datastore-17", "web01copy", "web01copy.vmdk")));
