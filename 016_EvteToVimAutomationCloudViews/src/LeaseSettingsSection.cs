@@ -460,8 +460,8 @@ namespace EvteTo.VimAutomation.Cloud.Views
 
             try
             {
-                // The PUT targets Href directly, without the OriginalHref fallback that reads use.
-                resultObject = Client.RestClient.Execute(this.Href,
+                // The PUT goes through GetHref, with the same OriginalHref fallback that reads use.
+                resultObject = Client.RestClient.Execute(this.GetHref(),
                                                          HttpMethod.PUT,
                                                          requestCallback,
                                                          responsExtractor);
