@@ -195,8 +195,8 @@ namespace EvteTo.VimAutomation.Cloud.Views
       }
       
        /// <summary>
-       /// Sends the whole section with PUT to Href, not GetHref(), so a view that has only an
-       /// original href cannot be saved this way; returns the server task.
+       /// Sends the whole section with PUT to GetHref(), so a view that has only an
+       /// original href is saved there too; returns the server task.
        /// </summary>
        public Views.Task UpdateServerData_Task()
        {
@@ -209,7 +209,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
 
            try
            {
-               responseObject = this.Client.RestClient.Execute<TaskType>(this.Href, Spring.Http.HttpMethod.PUT, requestCallback, responseExtractor, new object[0]);
+               responseObject = this.Client.RestClient.Execute<TaskType>(this.GetHref(), Spring.Http.HttpMethod.PUT, requestCallback, responseExtractor, new object[0]);
            }
            catch (Exception ex)
            {
