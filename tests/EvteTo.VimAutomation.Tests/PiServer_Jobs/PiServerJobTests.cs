@@ -57,12 +57,15 @@ namespace EvteTo.VimAutomation.Tests.PiServerJobs
          Assert.Equal(0, server.Api.OpenSessions);
          Assert.Empty((System.Collections.IEnumerable)ps.Runspace.SessionStateProxy.GetVariable("DefaultPIServers"));
 
-         // On-demand connection: the compute instances are those whose plan is a compute plan.
+         // On-demand connection: the compute instances are those whose plan is a compute plan; one
+         // whose plan is not in the plan list is left out and does not stop the others.
+         inventory.Instances.Add(new InstanceEntry { Id = "inst-0b0b", Name = "old-compute", Region = "us-east", PlanId = "plan-gone",
+            ServiceGroupId = "sg-0001", Org = "east-org", InstanceVersion = "1.0" });
          Run($"Connect-PIServer -Server {server.Url} -User {user.Name} -Password {user.Password} -VCA");
          var instances = Run("Get-PIComputeInstance | ForEach-Object { '{0}|{1}|{2}' -f $_.Name, $_.Region, $_.ServiceGroup.Name }")
             .Select(o => o.ToString());
          var expected = inventory.Instances
-            .Where(i => inventory.Plans.Single(p => p.Id == i.PlanId).ServiceName == PiApi.ComputeServiceName)
+            .Where(i => inventory.Plans.Any(p => p.Id == i.PlanId && p.ServiceName == PiApi.ComputeServiceName))
             .Select(i => i.Name + "|" + i.Region + "|" + inventory.ServiceGroups.Single(g => g.Id == i.ServiceGroupId).DisplayName);
          Assert.Equal(expected, instances);
          Run("Disconnect-PIServer -Confirm:$false");
