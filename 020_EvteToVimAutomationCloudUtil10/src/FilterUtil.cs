@@ -86,7 +86,7 @@ namespace EvteTo.VimAutomation.Cloud.Util10
             // Restricted characters are replaced before URI escaping, so that escaping cannot hide
             // them. For example, "a=b*" becomes "a*b*".
             var queryServiceWildcard = Uri.EscapeUriString(
-                System.Text.RegularExpressions.Regex.Replace(cloudWildcard, QueryServiceCharsRegex, CloudStar));
+                System.Text.RegularExpressions.Regex.Replace(cloudWildcard, QueryServiceCharsRegex, CloudStar)).Replace("&", "%26");
 
             // An over-long value falls back to match-all rather than sending a filter the service
             // would reject.
