@@ -88,6 +88,8 @@ namespace EvteTo.VimAutomation.Tests.CiServerJobs
          {
             Assert.Equal(inventory.Roles.Select(r => r.Name).OrderBy(n => n), run("Get-CIRole").Select(r => r.Properties["Name"].Value));
             Assert.Equal(2, run("(Get-CIRole 'vApp User').Rights.Count").Single().BaseObject);
+            inventory.Roles.Single(r => r.Name == "vApp User").Name = "R&D User";
+            Assert.Equal(2, run("(Get-CIRole 'R&D User').Rights.Count").Single().BaseObject);
             Assert.Equal("ovdc", run("(Get-OrgVdcNetwork ovdc-net).OrgVdc.Name").Single().ToString());
             Assert.Empty(ps.Streams.Error);
             run("Get-CIRole nope");
