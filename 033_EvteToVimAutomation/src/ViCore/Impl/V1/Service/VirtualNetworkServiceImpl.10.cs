@@ -60,7 +60,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
 
          // A null CheckBeacon counts as false, so only an explicit true selects beacon probing.
-         failoverDetectionPolicy = (nicTeamingPolicy.FailureCriteria.CheckBeacon == true)
+         failoverDetectionPolicy = (nicTeamingPolicy.FailureCriteria?.CheckBeacon == true)
                                       ? NetworkFailoverDetectionPolicy.BeaconProbing
                                       : NetworkFailoverDetectionPolicy.LinkStatus;
          // Unused NICs are the switch's NICs minus the active and standby lists. For example, NICs
@@ -69,14 +69,14 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          if (virtualSwitch.Nic != null)
          {
             unusedNicList.AddRange(virtualSwitch.Nic);
-            if (nicTeamingPolicy.NicOrder.ActiveNic != null)
+            if (nicTeamingPolicy.NicOrder?.ActiveNic != null)
                foreach (var activeNicName in nicTeamingPolicy.NicOrder.ActiveNic)
                {
                   // List.Remove drops only the first match and ignores names not on the switch, so
                   // a name in both lists, or missing from the switch, does no harm.
                   unusedNicList.Remove(activeNicName);
                }
-            if (nicTeamingPolicy.NicOrder.StandbyNic != null)
+            if (nicTeamingPolicy.NicOrder?.StandbyNic != null)
                foreach (var standByNicName in nicTeamingPolicy.NicOrder.StandbyNic)
                {
                   unusedNicList.Remove(standByNicName);
