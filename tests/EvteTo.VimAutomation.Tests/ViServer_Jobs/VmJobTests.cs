@@ -230,6 +230,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
             Assert.Contains("Invalid vm file path", ViServerJob.Error(run, "New-VM -VMFilePath '[shared01] web01/web01.txt' -VMHost esx1.lab.local -Name reg2"));
             Assert.Equal("vmx-19", run("Set-VM -VM web01 -HardwareVersion vmx-19 -Confirm:$false | ForEach-Object { $_.HardwareVersion }").Single());
             Assert.Contains("cannot be upgraded to vmx-17", ViServerJob.Error(run, "Set-VM -VM web01 -HardwareVersion vmx-17 -Confirm:$false"));
+            Assert.Equal("Manual", run("Set-VM -VM web01 -DrsAutomationLevel Manual -Confirm:$false | Out-Null; (Get-VM web01).DrsAutomationLevel").Single());
          });
       }
 
