@@ -401,7 +401,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Tagging
       public static string AppendLoginEndpointPath(string serviceBaseUrl)
       {
          var uri = new UriBuilder(serviceBaseUrl);
-         uri.Path += LOGIN_ENDPOINT_PATH;
+         uri.Path = uri.Path.TrimEnd('/') + LOGIN_ENDPOINT_PATH;
          return uri.Uri.ToString();
       }
 
@@ -411,7 +411,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Tagging
       public static string AppendXQueryEndpointPath(string serviceBaseUrl)
       {
          var uri = new UriBuilder(serviceBaseUrl);
-         uri.Path += QUERY_ENDPOINT_PATH;
+         uri.Path = uri.Path.TrimEnd('/') + QUERY_ENDPOINT_PATH;
          return uri.Uri.ToString();
       }
 
