@@ -898,7 +898,7 @@ let $portgroup := $host/config/network/portgroup[key = $portgroupKey]
 let $vswitch := $host/config/network/vswitch[fn:ends-with($portgroup/vswitch/@xlink:href, @qs:id)]
 let $doc := local:GetNetworkByPortGroup($portgroup, $host)
 return
-   <entity id='{{$doc/@qs:id}}' name='{{$doc/*/vim25:name/text()}}' xmlns=''>
+   <entity id='{{$doc/@qs:id}}' name='{{$doc/vim25:name/text()}}' xmlns=''>
       <additionalInfo>
          <portgroup>
             <key>{{$portgroup/vim25:key/text()}}</key>
