@@ -169,7 +169,7 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
       protected void ProgressCallback(TaskInterop task, object result, bool completed)
       {
          var record = new ProgressRecord(Math.Abs((task.Uid ?? string.Empty).GetHashCode() % 100000),
-            MyInvocation.MyCommand.Name, task.Description ?? task.Name ?? "Task");
+            MyInvocation.MyCommand.Name, new[] { task.Description, task.Name, "Task" }.First(text => !string.IsNullOrEmpty(text)));
          if (completed)
          {
             record.RecordType = ProgressRecordType.Completed;
