@@ -147,6 +147,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Equal(new[] { "root|Administrator|root|True", "dcui|DCUI User||False", "ops|Operator||False" }, ViServerJob.Lines(Run("Get-VMHostAccount | U")));
          Assert.Equal("backup|Backup agent||True", Run("New-VMHostAccount -Id backup -Password 'B@ckup1' -Description 'Backup agent' -GrantShellAccess | U").Single().ToString());
          Assert.Equal("backup|Backup service||False", Run("Get-VMHostAccount -Id backup | Set-VMHostAccount -Description 'Backup service' -GrantShellAccess:$false | U").Single().ToString());
+         Assert.Equal("Try validate esx version supports groups failed.", Run("try { Get-VMHostAccount -Id backup | Set-VMHostAccount -AssignGroups root -ErrorAction Stop } catch { $_.Exception.Message }").Single().ToString());
          Run("Get-VMHostAccount -Id ops | Remove-VMHostAccount -Confirm:$false");
          Assert.Equal(new[] { "root", "dcui", "backup" }, ViServerJob.Lines(Run("Get-VIAccount | % { $_.Id }")));
          Assert.Equal(new[] { "alice|lab.local", "bob|lab.local" }, ViServerJob.Lines(Run("Get-VIAccount -Domain lab.local -User | % { '{0}|{1}' -f $_.Id, $_.Domain }")));
