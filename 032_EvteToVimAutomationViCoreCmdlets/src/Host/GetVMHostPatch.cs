@@ -146,6 +146,11 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
          isServerParameterObnOnly = false;
       }
 
+      public override List<EvteTo.VimAutomation.Sdk.Types.V1.VIConnection> ConnectionListFromParameter
+      {
+         get { return GetConnectionListFromParameter(_server); }
+      }
+
       /// <summary>
       /// Never reached on this path. The work is done per connection in GetVMHostPatchWorker.
       /// </summary>
