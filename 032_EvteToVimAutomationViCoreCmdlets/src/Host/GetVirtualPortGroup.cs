@@ -249,6 +249,11 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
          isServerParameterObnOnly = false;
       }
 
+      public override List<VIConnection> ConnectionListFromParameter
+      {
+         get { return GetConnectionListFromParameter(_server); }
+      }
+
       #endregion
 
       #region ParallelConnectionExecutor overrides
