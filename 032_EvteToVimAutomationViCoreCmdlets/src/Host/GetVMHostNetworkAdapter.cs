@@ -226,6 +226,11 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
          isServerParameterObnOnly = false;
       }           
 
+      public override List<VIConnection> ConnectionListFromParameter
+      {
+         get { return GetConnectionListFromParameter(_server); }
+      }
+
       protected override Type[] AffectedObjectTypes
       {
          get
