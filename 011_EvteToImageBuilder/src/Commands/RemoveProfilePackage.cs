@@ -96,7 +96,7 @@ namespace EvteTo.ImageBuilder.Commands {
          }
 
          // Only save/return success if no errors
-         if (validationErrors.GetLength (0) == 0) {
+         if (validationErrors.GetLength (0) == 0 && ShouldProcess (inputProfile.Name, "Remove software packages")) {
             // Work is done on a clone so the input profile stays unchanged if validation fails;
             // only the package list is copied back.
             inputProfile.VibList = result.VibList;
