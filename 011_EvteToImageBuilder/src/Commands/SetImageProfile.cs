@@ -125,7 +125,7 @@ namespace EvteTo.ImageBuilder.Commands {
          }
 
          // Only modify and sync if it was successful
-         if (validationErrors.GetLength (0) == 0) {
+         if (validationErrors.GetLength (0) == 0 && ShouldProcess (inputProfile.Name)) {
             inputProfile.Name = result.Name;
             inputProfile.Vendor = result.Vendor;
             inputProfile.VibList = result.VibList;
