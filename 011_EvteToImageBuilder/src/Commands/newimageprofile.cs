@@ -171,7 +171,7 @@ namespace EvteTo.ImageBuilder.Commands
               "EsxImageProfileValidationError",
               ErrorCategory.InvalidData, result ) );
          }
-         if(msgs.GetLength(0) == 0)
+         if(msgs.GetLength(0) == 0 && ShouldProcess(result.Name))
          {
              // Only a profile with no validation messages is synced to the server.
              result.ServerSync(depotManager, false, true);
