@@ -104,6 +104,8 @@ namespace EvteTo.VimAutomation.Tests.ImageFactoryJobs
                 Assert.Single(Run("Compare-EsxImageProfile Base-1.0-no-tools Acme-1.0-storage | " + diff)));
             Assert.Contains("No image profile has a name that matches 'Nope'.", Fails("Compare-EsxImageProfile Base-1.0-no-tools Nope"));
 
+            Run("Get-EsxImageProfile Mine* | Remove-EsxImageProfile -WhatIf");
+            Assert.Equal(new[] { "Mine-A2", "Mine-B" }, Run("Get-EsxImageProfile Mine* | % Name"));
             Run("Get-EsxImageProfile Mine* | Remove-EsxImageProfile");
             Assert.Equal(new[] { "Base-1.0-standard", "Base-1.0-no-tools", "Acme-1.0-storage" }, Run("Get-EsxImageProfile | % Name"));
             Assert.Contains("No image profile has a name that matches 'Mine-B'.", Fails("Remove-EsxImageProfile Mine-B"));
