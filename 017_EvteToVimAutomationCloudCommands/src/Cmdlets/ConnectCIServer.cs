@@ -328,6 +328,7 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
          // service and the loop moves on to the next host.
          foreach (var host in _server)
          {
+            string givenOrganization = _organization, givenUser = _user, givenPassword = _password;
             try
             {
                CIServerInterop server = null;
@@ -401,6 +402,12 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
             catch (VimException vex)
             {
                CoreServiceFactory.CoreService.ErrorService.ProcessError(vex);
+            }
+            finally
+            {
+               _organization = givenOrganization;
+               _user = givenUser;
+               _password = givenPassword;
             }
          }
       }
@@ -513,8 +520,8 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
 
       /// <summary>
       /// Priority is -Org, then a unique store entry for this host when no -Credential was given,
-      /// then "System". The result is cached in _organization, so later hosts in the same call
-      /// reuse it.
+      /// then "System". The result is cached in _organization for this host; the next host starts
+      /// again from the given values.
       /// </summary>
       private string GetOrganization(string host)
       {
@@ -659,8 +666,8 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
             throw new ParameterBindingException("Couldn't determine password.");
          }
 
-         // The value is cached, so later hosts reuse this password, and UseCredentialStore returns
-         // false from then on.
+         // The value is cached for this host, and UseCredentialStore returns false until the next
+         // host starts again from the given values.
          _password = passString; 
          return passString;
       }
@@ -673,7 +680,7 @@ namespace EvteTo.VimAutomation.Cloud.Commands.Cmdlets
       private bool UseCredentialStore()
       {
          // The store is consulted only while no password is known. Once a password is cached or
-         // prompted, the store is never read again in this call.
+         // prompted, the store is not read again for this host.
          return _password == null && CredentialStoreIsAvailable();
       }
 
