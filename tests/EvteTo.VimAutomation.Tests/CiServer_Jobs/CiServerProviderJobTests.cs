@@ -145,6 +145,9 @@ namespace EvteTo.VimAutomation.Tests.CiServerJobs
             Assert.Equal(new[] { "50 25 True True silver-pool 1000", "50 25 True True silver-pool 2000" }, run("Get-OrgVdc ovdc, xvdc | ForEach-Object { " +
                "'{0} {1} {2} {3} {4} {5}' -f $_.MemoryGuaranteedPercent, $_.CpuGuaranteedPercent, $_.ThinProvisioned, $_.UseFastProvisioning, $_.NetworkPool, $_.VMCpuCoreMHz }")
                .Select(d => d.ToString()));
+            // Stored as fractions, 0.29 and 0.57 times 100 fall just below 29 and 57.
+            run("Set-OrgVdc -OrgVdc ovdc -MemoryGuaranteedPercent 29 -CpuGuaranteedPercent 57 -Confirm:$false");
+            Assert.Equal("29 57", run("Get-OrgVdc ovdc | ForEach-Object { '{0} {1}' -f $_.MemoryGuaranteedPercent, $_.CpuGuaranteedPercent }").Single().ToString());
             Assert.StartsWith("The setting 'CpuAllocationGhz' cannot be used with the allocation model 'PayAsYouGo'",
                fail("Set-OrgVdc -OrgVdc xvdc -CpuAllocationGHz 2 -Confirm:$false").Exception.Message);
 
