@@ -24,8 +24,8 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
 
       static CIVMTemplateImpl()
       {
-         // The type info is built from the vApp template type with the VM urn.
-         _apiTypeInfo = new ApiTypeInfo(typeof(CIVAppTemplateImpl), "urn:vcloud:vm");
+         // The type info is built from this type with the VM urn.
+         _apiTypeInfo = new ApiTypeInfo(typeof(CIVMTemplateImpl), "urn:vcloud:vm");
       }
 
       /// <summary>
