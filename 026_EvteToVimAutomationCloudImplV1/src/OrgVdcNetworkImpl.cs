@@ -278,9 +278,9 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
         public IEnumerable<VirtualPortGroupBase> ToVirtualPortGroup()
         {
             Initialize();
-            // Relies on _extensionData being set by the constructor or by Initialize; if it is
-            // still null this line throws.
-            if (_extensionData.VCloudExtension != null)
+            // _extensionData is set by the constructor or by Initialize; if it is still null an
+            // empty list is returned.
+            if (_extensionData != null && _extensionData.VCloudExtension != null)
             {
                 IList<VimObjectRef> vimObjectRefs = VCloudExtensionUtil.GetVimObjectRef(_extensionData.VCloudExtension, CIClient.ConnectivityService.ViewClient);
                 return CIClient.VIObjectInteropService.GetVirtualPortGroup(vimObjectRefs);
@@ -297,7 +297,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
         public IEnumerable<VDPortgroupInterop> ToVDPortgroup()
         {
             Initialize();
-            if (_extensionData.VCloudExtension != null)
+            if (_extensionData != null && _extensionData.VCloudExtension != null)
             {
                 IList<VimObjectRef> vimObjectRef = VCloudExtensionUtil.GetVimObjectRef(_extensionData.VCloudExtension, CIClient.ConnectivityService.ViewClient);
                 return CIClient.VIObjectInteropService.GetVDPortgroup(vimObjectRef);
