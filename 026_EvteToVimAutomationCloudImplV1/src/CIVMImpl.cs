@@ -253,8 +253,9 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
       {
          get
          {
-            // Throws if the view could not be loaded, since ExtensionData is then null.
-            return ((Vm)ExtensionData).Description;
+            // Null if the view could not be loaded, since ExtensionData is then null.
+            Vm view = (Vm)ExtensionData;
+            return view != null ? view.Description : null;
          }
       }
 
