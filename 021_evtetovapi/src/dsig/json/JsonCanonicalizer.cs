@@ -103,7 +103,7 @@ namespace evteto.vapi.dsig.json {
                 // Gives one exponent form with at least one fraction digit, e.g. 1.5 becomes
                 // "1.5E0", 100 becomes "1.0E2" and 0.001 becomes "1.0E-3", so equal values always
                 // print the same way.
-                var s = doubleValue.ToString("0.0############################E0");
+                var s = doubleValue.ToString("0.0############################E0", System.Globalization.CultureInfo.InvariantCulture);
                 // The text is held only as a relative Uri; any dictionary access on the result
                 // throws.
                 return new CustomString(s);
