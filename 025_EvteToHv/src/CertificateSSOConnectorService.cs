@@ -328,8 +328,9 @@ The maximum length is 1024 characters.
                return null;
             }
             // The child writes into this helper's map, so its changes are included when this
-            // helper is passed to update().
-            if (wrappedData == null) {
+            // helper is passed to update(). It is rebuilt when it no longer wraps the current data
+            // object, for example after setData.
+            if (wrappedData == null || wrappedData.getDataObject() != vlsi.Data) {
                wrappedData = new CertificateSSOConnectorDataHelper(vlsi.Data, prefix + "data.", updates);
             }
             return wrappedData;
