@@ -105,6 +105,8 @@ namespace EvteTo.VimAutomation.Tests.CiServerJobs
             Assert.Equal(new[] { "onet db", "onet web" }, run("Get-CIVAppNetwork -ParentOrgVdcNetwork (Get-OrgNetwork onet) | ForEach-Object { '{0} {1}' -f $_.Name, $_.VApp.Name } | Sort-Object")
                .Select(n => n.ToString()));
             Assert.Equal(new[] { "db", "web" }, run("Get-CIVApp -OrgVdcNetwork (Get-OrgNetwork onet) | Sort-Object Name").Select(v => v.Properties["Name"].Value));
+            // Two VMs on one network give that network once.
+            Assert.Equal("onet", run("Get-OrgNetwork -VM (Get-CIVM web-1, web-2)").Single().Properties["Name"].Value);
             // A vApp from a template gets the network its VMs connect to, so a routed network is added beside it.
             run("New-CIVApp -Name small -VAppTemplate linux-small; New-CIVAppNetwork -VApp small -ParentOrgVdcNetwork (Get-OrgNetwork onet) -Routed -Name routed " +
                "-Gateway 192.168.9.1 -Netmask 255.255.255.0 -Confirm:$false");
