@@ -27,12 +27,11 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
         {
             try
             {
-                // Both branches are iterators, so no query runs here. The records are fetched only
-                // when the caller enumerates the result, and that happens after this try block has
-                // returned.
-                return IsSysAdmin ? 
+                // Both branches are iterators; the list runs them here, so a failed query is
+                // converted below.
+                return new List<MediaInterop>(IsSysAdmin ? 
                     GetCloudMediaSysAdmin(null, names, catalogs, owners) :
-                    GetCloudMediaRegularUser(null, names, catalogs, owners);
+                    GetCloudMediaRegularUser(null, names, catalogs, owners));
             }
             catch (Exception ex)
             {
@@ -46,9 +45,9 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             {
                 // Ids are the only filter on this overload, so name, catalog and owner filtering
                 // are all skipped in the callee.
-                return IsSysAdmin ? 
+                return new List<MediaInterop>(IsSysAdmin ? 
                     GetCloudMediaSysAdmin(ids, null, null, null) : 
-                    GetCloudMediaRegularUser(ids, null, null, null);
+                    GetCloudMediaRegularUser(ids, null, null, null));
             }
             catch (Exception ex)
             {
