@@ -47,9 +47,9 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
       {
          try
          {
-            return IsSysAdmin
+            return new List<CIVAppTemplateInterop>(IsSysAdmin
                ? GetCloudVAppTemplateSysAdmin(null, name, catalogs, owners)
-               : GetCloudVAppTemplateRegularUser(null, name, catalogs, owners);
+               : GetCloudVAppTemplateRegularUser(null, name, catalogs, owners));
          }
          catch (Exception ex)
          {
@@ -61,9 +61,9 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
       {
          try
          {
-            return IsSysAdmin
+            return new List<CIVAppTemplateInterop>(IsSysAdmin
                ? GetCloudVAppTemplateSysAdmin(id, null, null, null)
-               : GetCloudVAppTemplateRegularUser(id, null, null, null);
+               : GetCloudVAppTemplateRegularUser(id, null, null, null));
          }
          catch (Exception ex)
          {
