@@ -268,6 +268,7 @@ namespace EvteTo.Hv
             public void setBase(AccessGroupBase value)
             {
                 vlsi.Base = value;
+                wrappedBase = null;
                 updates[prefix + "base"] = vlsi.Base;
             }
             /// <summary>

@@ -185,6 +185,7 @@ namespace EvteTo.Hv
             public void setBase(ADUserOrGroupBase value)
             {
                 vlsi.Base = value;
+                wrappedBase = null;
                 updates[prefix + "base"] = vlsi.Base;
             }
             /// <summary>

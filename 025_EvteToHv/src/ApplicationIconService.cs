@@ -358,6 +358,7 @@ namespace EvteTo.Hv {
             /// </summary>
             public void setExecutionData(ApplicationIconBase value) {
                 this.vlsi.ExecutionData = value;
+                this.wrappedExecutionData = null;
                 this.updates[(prefix + "executionData")] = this.vlsi.ExecutionData;
             }
             
@@ -453,6 +454,7 @@ namespace EvteTo.Hv {
             /// </summary>
             public void setBase(ApplicationIconBase value) {
                 this.vlsi.Base = value;
+                this.wrappedBase = null;
                 this.updates[(prefix + "base")] = this.vlsi.Base;
             }
             
@@ -541,6 +543,7 @@ namespace EvteTo.Hv {
             /// </summary>
             public void setBase(ApplicationIconSummaryBase value) {
                 this.vlsi.Base = value;
+                this.wrappedBase = null;
                 this.updates[(prefix + "base")] = this.vlsi.Base;
             }
             

@@ -299,6 +299,7 @@ namespace EvteTo.Hv {
          
          public void setApplicationSummaryData(ApplicationSummaryData value) {
             vlsi.ApplicationSummaryData = value;
+            wrappedApplicationSummaryData = null;
             updates[prefix + "applicationSummaryData"] = vlsi.ApplicationSummaryData;
          }
          
@@ -537,6 +538,7 @@ namespace EvteTo.Hv {
          
          public void setExecutionData(ApplicationExecutionData value) {
             vlsi.ExecutionData = value;
+            wrappedExecutionData = null;
             updates[prefix + "executionData"] = vlsi.ExecutionData;
          }
          
@@ -835,6 +837,7 @@ namespace EvteTo.Hv {
          
          public void setData(ApplicationData value) {
             vlsi.Data = value;
+            wrappedData = null;
             updates[prefix + "data"] = vlsi.Data;
          }
          
@@ -866,6 +869,7 @@ namespace EvteTo.Hv {
          
          public void setExecutionData(ApplicationExecutionData value) {
             vlsi.ExecutionData = value;
+            wrappedExecutionData = null;
             updates[prefix + "executionData"] = vlsi.ExecutionData;
          }
          
@@ -952,6 +956,7 @@ namespace EvteTo.Hv {
          
          public void setData(ApplicationData value) {
             vlsi.Data = value;
+            wrappedData = null;
             updates[prefix + "data"] = vlsi.Data;
          }
          
@@ -983,6 +988,7 @@ namespace EvteTo.Hv {
          
          public void setExecutionData(ApplicationExecutionData value) {
             vlsi.ExecutionData = value;
+            wrappedExecutionData = null;
             updates[prefix + "executionData"] = vlsi.ExecutionData;
          }
          

@@ -76,6 +76,7 @@ namespace EvteTo.Hv {
       }
       public void setIncompatibleReasons(BaseImageSnapshotIncompatibleReasons value) {
         vlsi.IncompatibleReasons = value;
+        wrappedIncompatibleReasons = null;
         updates[prefix + "incompatibleReasons"] = vlsi.IncompatibleReasons;
       }
       /// <summary>

@@ -92,6 +92,7 @@ namespace EvteTo.Hv {
       }
       public void setIncompatibleReasons(BaseImageVmIncompatibleReasons value) {
         vlsi.IncompatibleReasons = value;
+        wrappedIncompatibleReasons = null;
         updates[prefix + "incompatibleReasons"] = vlsi.IncompatibleReasons;
       }
       /// <summary>

@@ -620,6 +620,7 @@ namespace EvteTo.Hv {
          /// </summary>
          public void setPrimaryEnrollmentServerHealth(CertificateSSOConnectorHealthEnrollmentServerHealthData value) {
             vlsi.PrimaryEnrollmentServerHealth = value;
+            wrappedPrimaryEnrollmentServerHealth = null;
             updates[prefix + "primaryEnrollmentServerHealth"] = vlsi.PrimaryEnrollmentServerHealth;
             return ;
          }
@@ -651,6 +652,7 @@ namespace EvteTo.Hv {
          }        
          public void setSecondaryEnrollmentServerHealth(CertificateSSOConnectorHealthEnrollmentServerHealthData value) {
             vlsi.SecondaryEnrollmentServerHealth = value;
+            wrappedSecondaryEnrollmentServerHealth = null;
             updates[prefix + "secondaryEnrollmentServerHealth"] = vlsi.SecondaryEnrollmentServerHealth;
             return ;
          }
@@ -676,6 +678,7 @@ namespace EvteTo.Hv {
          }        
          public void setDomainHealth(CertificateSSOConnectorHealthEnrollmentServerDomainHealthData value) {
             vlsi.DomainHealth = value;
+            wrappedDomainHealth = null;
             updates[prefix + "domainHealth"] = vlsi.DomainHealth;
             return ;
          }
@@ -701,6 +704,7 @@ namespace EvteTo.Hv {
          }        
          public void setTemplateHealth(CertificateSSOConnectorHealthEnrollmentServerTemplateHealthData value) {
             vlsi.TemplateHealth = value;
+            wrappedTemplateHealth = null;
             updates[prefix + "templateHealth"] = vlsi.TemplateHealth;
             return ;
          }
@@ -843,6 +847,7 @@ namespace EvteTo.Hv {
          /// </summary>
          public void setData(CertificateSSOConnectorConnectorHealthData value) {
             vlsi.Data = value;
+            wrappedData = null;
             updates[prefix + "data"] = vlsi.Data;
             return ;
          }

@@ -218,6 +218,7 @@ namespace EvteTo.Hv {
             /// </summary>
             public void setConnectionData(ConnectionServerHealthConnectionData value) {
                vlsi.ConnectionData = value;
+               wrappedConnectionData = null;
                updates[prefix + "connectionData"] = vlsi.ConnectionData;
             }
             /// <summary>
@@ -254,6 +255,7 @@ namespace EvteTo.Hv {
             }
             public void setCertificateHealth(CertificateHealthData value) {
                vlsi.CertificateHealth = value;
+               wrappedCertificateHealth = null;
                updates[prefix + "certificateHealth"] = vlsi.CertificateHealth;
             }
             /// <summary>

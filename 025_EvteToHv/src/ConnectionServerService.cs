@@ -570,6 +570,7 @@ public ConnectionServerRSASecureIdDataHelper getRsaSecureIdConfigHelper() {
 
 public void setRsaSecureIdConfig(ConnectionServerRSASecureIdData value) {
     this.vlsi.RsaSecureIdConfig = value;
+    this.wrappedRsaSecureIdConfig = null;
     updates[prefix + "rsaSecureIdConfig"] = this.vlsi.RsaSecureIdConfig;
 }
 
@@ -967,6 +968,7 @@ public ConnectionServerGeneralDataHelper getGeneralHelper() {
 // Setter method of field general
 public void setGeneral(ConnectionServerGeneralData value) {
     this.vlsi.General = value;
+    this.wrappedGeneral = null;
     updates[prefix + "general"] = this.vlsi.General;
 }
 

@@ -528,6 +528,7 @@ namespace EvteTo.Hv
             public void setViewComposerStorageSettings(DesktopViewComposerStorageSettings value)
             {
                 vlsi.ViewComposerStorageSettings = value;
+                wrappedViewComposerStorageSettings = null;
                 // Records the whole object under the plain key. A helper already cached by
                 // getViewComposerStorageSettingsHelper stays in place.
                 updates[prefix + "viewComposerStorageSettings"] = vlsi.ViewComposerStorageSettings;
@@ -575,6 +576,7 @@ namespace EvteTo.Hv
             public void setViewStorageAcceleratorSettings(DesktopViewStorageAcceleratorSettings value)
             {
                 vlsi.ViewStorageAcceleratorSettings = value;
+                wrappedViewStorageAcceleratorSettings = null;
                 // Records the whole settings object under the plain key
                 // "viewStorageAcceleratorSettings" with this helper's prefix.
                 updates[prefix + "viewStorageAcceleratorSettings"] = vlsi.ViewStorageAcceleratorSettings;
@@ -1535,6 +1537,7 @@ namespace EvteTo.Hv
             public void setNoCustomizationSettings(DesktopNoCustomizationSettings value)
             {
                 vlsi.NoCustomizationSettings = value;
+                wrappedNoCustomizationSettings = null;
                 // Records the whole object. This is also the path setCustomizationType takes when
                 // NONE needs defaults.
                 updates[prefix + "noCustomizationSettings"] = vlsi.NoCustomizationSettings;

@@ -803,6 +803,7 @@ namespace EvteTo.Hv {
             public void setUserAssignment(
             DesktopUserAssignment value) {
                 vlsi.UserAssignment = value;
+                wrappedUserAssignment = null;
                 updates[prefix + "userAssignment"] = vlsi.UserAssignment;
             }
 

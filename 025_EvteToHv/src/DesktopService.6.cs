@@ -94,6 +94,7 @@ ViewStorageAcceleratorSettings = DesktopViewStorageAcceleratorSettingsHelper.cre
          public void setUserAssignment(DesktopUserAssignment
                     value) {
             vlsi.UserAssignment = value;
+            wrappedUserAssignment = null;
             // Storing the value just assigned means that assigning null records a null entry,
             // which is different from having no key at all.
             updates[prefix + "userAssignment"] = vlsi.UserAssignment;
@@ -311,6 +312,7 @@ ViewStorageAcceleratorSettings = DesktopViewStorageAcceleratorSettingsHelper.cre
          }
          public void setBase(DesktopBase value) {
             vlsi.Base = value;
+            wrappedBase = null;
             updates[prefix + "base"] = vlsi.Base;
          }
          public void setBaseHelper(DesktopBaseHelper
@@ -331,6 +333,7 @@ ViewStorageAcceleratorSettings = DesktopViewStorageAcceleratorSettingsHelper.cre
          }
          public void setDesktopSettings(DesktopSettings value) {
             vlsi.DesktopSettings = value;
+            wrappedDesktopSettings = null;
             updates[prefix + "desktopSettings"] = vlsi.DesktopSettings;
          }
          public void setDesktopSettingsHelper(DesktopSettingsHelper
@@ -415,6 +418,7 @@ ViewStorageAcceleratorSettings = DesktopViewStorageAcceleratorSettingsHelper.cre
          }
          public void setRdsDesktopSpec(DesktopRDSDesktopSpec value) {
             vlsi.RdsDesktopSpec = value;
+            wrappedRdsDesktopSpec = null;
             updates[prefix + "rdsDesktopSpec"] = vlsi.RdsDesktopSpec;
          }
          public void setRdsDesktopSpecHelper(DesktopRDSDesktopSpecHelper

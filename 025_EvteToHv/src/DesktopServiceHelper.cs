@@ -240,6 +240,7 @@ namespace EvteTo.Hv {
          /// </summary>
          public void setDesktopSummaryData(DesktopSummaryData value) {
             vlsi.DesktopSummaryData = value;
+            wrappedDesktopSummaryData = null;
             updates[prefix + "desktopSummaryData"] = vlsi.DesktopSummaryData;
          }
          /// <summary>
@@ -305,6 +306,7 @@ namespace EvteTo.Hv {
          }
          public void setDesktopDetailData(DesktopDetailData value) {
             vlsi.DesktopDetailData = value;
+            wrappedDesktopDetailData = null;
             updates[prefix + "desktopDetailData"] = vlsi.DesktopDetailData;
          }
          /// <summary>
@@ -396,6 +398,7 @@ namespace EvteTo.Hv {
          /// </summary>
          public void setBase(DesktopBase value) {
             vlsi.Base = value;
+            wrappedBase = null;
             updates[prefix + "base"] = vlsi.Base;
          }
          public void setBaseHelper(DesktopBaseHelper value) {
@@ -415,6 +418,7 @@ namespace EvteTo.Hv {
          }
          public void setDesktopSettings(DesktopSettings value) {
             vlsi.DesktopSettings = value;
+            wrappedDesktopSettings = null;
             updates[prefix + "desktopSettings"] = vlsi.DesktopSettings;
          }
          public void setDesktopSettingsHelper(DesktopSettingsHelper value) {
@@ -444,6 +448,7 @@ namespace EvteTo.Hv {
          }
          public void setAutomatedDesktopData(DesktopAutomatedDesktopData value) {
             vlsi.AutomatedDesktopData = value;
+            wrappedAutomatedDesktopData = null;
             updates[prefix + "automatedDesktopData"] = vlsi.AutomatedDesktopData;
          }
          /// <summary>
@@ -467,6 +472,7 @@ namespace EvteTo.Hv {
          }
          public void setManualDesktopData(DesktopManualDesktopData value) {
             vlsi.ManualDesktopData = value;
+            wrappedManualDesktopData = null;
             updates[prefix + "manualDesktopData"] = vlsi.ManualDesktopData;
          }
          public void setManualDesktopDataHelper(DesktopManualDesktopDataHelper value) {
@@ -490,6 +496,7 @@ namespace EvteTo.Hv {
          }
          public void setRdsDesktopData(DesktopRDSDesktopData value) {
             vlsi.RdsDesktopData = value;
+            wrappedRdsDesktopData = null;
             updates[prefix + "rdsDesktopData"] = vlsi.RdsDesktopData;
          }
          public void setRdsDesktopDataHelper(DesktopRDSDesktopDataHelper value) {
@@ -509,6 +516,7 @@ namespace EvteTo.Hv {
          }
          public void setGlobalEntitlementData(DesktopGlobalEntitlementData value) {
             vlsi.GlobalEntitlementData = value;
+            wrappedGlobalEntitlementData = null;
             updates[prefix + "globalEntitlementData"] = vlsi.GlobalEntitlementData;
          }
          public void setGlobalEntitlementDataHelper(DesktopGlobalEntitlementDataHelper value) {
@@ -834,6 +842,7 @@ namespace EvteTo.Hv {
          }
          public void setSettings(DesktopPushImageSettings value) {
             vlsi.Settings = value;
+            wrappedSettings = null;
             updates[prefix + "settings"] = vlsi.Settings;
          }
          /// <summary>

@@ -230,6 +230,7 @@ public class DesktopTaskService {
     /// </summary>
     public void setData(DesktopTaskData value) {
       this.vlsi.Data = value;
+      this.wrappedData = null;
       updates[this.prefix + "data"] = this.vlsi.Data;
     }
 

@@ -194,6 +194,7 @@ namespace EvteTo.Hv {
 
          public void setBase(SiteBase value) {
             vlsi.Base = value;
+            wrappedBase = null;
             updates[prefix + "base"] = vlsi.Base;
          }
 
@@ -574,6 +575,7 @@ namespace EvteTo.Hv {
 
          public void setFileData(SyslogFileData value) {
             vlsi.FileData = value;
+            wrappedFileData = null;
             updates[prefix + "fileData"] = vlsi.FileData;
          }
 
@@ -600,6 +602,7 @@ namespace EvteTo.Hv {
 
          public void setUdpData(SyslogUDPData value) {
             vlsi.UdpData = value;
+            wrappedUdpData = null;
             updates[prefix + "udpData"] = vlsi.UdpData;
          }
 
@@ -794,6 +797,7 @@ namespace EvteTo.Hv {
 
          public void setResult(TaskResult value) {
             vlsi.Result = value;
+            wrappedResult = null;
             updates[prefix + "result"] = vlsi.Result;
          }
 

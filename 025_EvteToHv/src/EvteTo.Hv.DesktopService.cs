@@ -235,6 +235,7 @@ namespace EvteTo.Hv {
          /// </summary>
          public void setVirtualCenterProvisioningData(DesktopVirtualCenterProvisioningData value) {
             vlsi.VirtualCenterProvisioningData = value;
+            wrappedVirtualCenterProvisioningData = null;
             updates[prefix + "virtualCenterProvisioningData"] = vlsi.VirtualCenterProvisioningData;
          }
 
@@ -275,6 +276,7 @@ namespace EvteTo.Hv {
          /// </summary>
          public void setVirtualCenterStorageSettings(DesktopVirtualCenterStorageSettings value) {
             vlsi.VirtualCenterStorageSettings = value;
+            wrappedVirtualCenterStorageSettings = null;
             updates[prefix + "virtualCenterStorageSettings"] = vlsi.VirtualCenterStorageSettings;
          }
 
@@ -309,6 +311,7 @@ namespace EvteTo.Hv {
          /// </summary>
          public void setVirtualCenterNetworkingSettings(DesktopVirtualCenterNetworkingSettings value) {
             vlsi.VirtualCenterNetworkingSettings = value;
+            wrappedVirtualCenterNetworkingSettings = null;
             updates[prefix + "virtualCenterNetworkingSettings"] = vlsi.VirtualCenterNetworkingSettings;
          }
 
@@ -851,6 +854,7 @@ namespace EvteTo.Hv {
          /// </summary>
          public void setPushImageSettings(DesktopPushImageSettings value) {
             vlsi.PushImageSettings = value;
+            wrappedPushImageSettings = null;
             updates[prefix + "pushImageSettings"] = vlsi.PushImageSettings;
          }
 
@@ -942,6 +946,7 @@ namespace EvteTo.Hv {
          /// </summary>
          public void setInstantCloneProvisioningStatusData(DesktopInstantCloneDesktopProvisioningStatusData value) {
             vlsi.InstantCloneProvisioningStatusData = value;
+            wrappedInstantCloneProvisioningStatusData = null;
             updates[prefix + "instantCloneProvisioningStatusData"] = vlsi.InstantCloneProvisioningStatusData;
          }
 

@@ -283,6 +283,7 @@ namespace EvteTo.Hv {
          // The cached helper is not reset, so after this call getBaseHelper may still return a
          // helper that wraps the old base.
          this.vlsi.Base = value;
+         this.wrappedBase = null;
          this.updates[(prefix + "base")] = this.vlsi.Base;
       }
 
@@ -395,6 +396,7 @@ namespace EvteTo.Hv {
       public void setBase(ADUserOrGroupBase value) {
          // Any cached base helper still wraps the previous object.
          this.vlsi.Base = value;
+         this.wrappedBase = null;
          this.updates[(prefix + "base")] = this.vlsi.Base;
       }
 
@@ -476,6 +478,7 @@ namespace EvteTo.Hv {
       // The 'base' mutator.
       public void setBase(ADUserOrGroupBase value) {
          this.vlsi.Base = value;
+         this.wrappedBase = null;
          this.updates[(prefix + "base")] = this.vlsi.Base;
       }
 
@@ -501,6 +504,7 @@ namespace EvteTo.Hv {
       // The 'extendedData' mutator.
       public void setExtendedData(ADUserOrGroupExtendedData value) {
          this.vlsi.ExtendedData = value;
+         this.wrappedExtendedData = null;
          this.updates[(prefix + "extendedData")] = this.vlsi.ExtendedData;
       }
 

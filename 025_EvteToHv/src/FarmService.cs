@@ -583,6 +583,7 @@ namespace EvteTo.Hv {
          /// </summary>
          public void setSysprepCustomizationSettings(FarmSysprepCustomizationSettings value) {
             vlsi.SysprepCustomizationSettings = value;
+            wrappedSysprepCustomizationSettings = null;
             updates[prefix + "sysprepCustomizationSettings"] = vlsi.SysprepCustomizationSettings;
          }
 
@@ -617,6 +618,7 @@ namespace EvteTo.Hv {
 
          public void setCloneprepCustomizationSettings(FarmCloneprepCustomizationSettings value) {
             vlsi.CloneprepCustomizationSettings = value;
+            wrappedCloneprepCustomizationSettings = null;
             updates[prefix + "cloneprepCustomizationSettings"] = vlsi.CloneprepCustomizationSettings;
          }
 
@@ -732,6 +734,7 @@ namespace EvteTo.Hv {
 
          public void setPatternNamingSettings(FarmPatternNamingSettings value) {
             vlsi.PatternNamingSettings = value;
+            wrappedPatternNamingSettings = null;
             updates[prefix + "patternNamingSettings"] = vlsi.PatternNamingSettings;
          }
 
@@ -803,6 +806,7 @@ namespace EvteTo.Hv {
 
          public void setPatternNamingSettings(FarmPatternNamingSettings value) {
             vlsi.PatternNamingSettings = value;
+            wrappedPatternNamingSettings = null;
             updates[prefix + "patternNamingSettings"] = vlsi.PatternNamingSettings;
          }
 
@@ -987,6 +991,7 @@ namespace EvteTo.Hv {
 
          public void setSpaceReclamationSettings(FarmSpaceReclamationSettings value) {
             vlsi.SpaceReclamationSettings = value;
+            wrappedSpaceReclamationSettings = null;
             updates[prefix + "spaceReclamationSettings"] = vlsi.SpaceReclamationSettings;
          }
 
@@ -1345,6 +1350,7 @@ namespace EvteTo.Hv {
 
          public void setViewComposerStorageSettings(FarmViewComposerStorageSettings value) {
             vlsi.ViewComposerStorageSettings = value;
+            wrappedViewComposerStorageSettings = null;
             updates[prefix + "viewComposerStorageSettings"] = vlsi.ViewComposerStorageSettings;
          }
 
@@ -1370,6 +1376,7 @@ namespace EvteTo.Hv {
 
          public void setViewStorageAcceleratorSettings(FarmViewStorageAcceleratorSettings value) {
             vlsi.ViewStorageAcceleratorSettings = value;
+            wrappedViewStorageAcceleratorSettings = null;
             updates[prefix + "viewStorageAcceleratorSettings"] = vlsi.ViewStorageAcceleratorSettings;
          }
 
@@ -1662,6 +1669,7 @@ namespace EvteTo.Hv {
 
          public void setVirtualCenterProvisioningData(FarmVirtualCenterProvisioningData value) {
             vlsi.VirtualCenterProvisioningData = value;
+            wrappedVirtualCenterProvisioningData = null;
             updates[prefix + "virtualCenterProvisioningData"] = vlsi.VirtualCenterProvisioningData;
          }
 
@@ -1687,6 +1695,7 @@ namespace EvteTo.Hv {
 
          public void setVirtualCenterStorageSettings(FarmVirtualCenterStorageSettings value) {
             vlsi.VirtualCenterStorageSettings = value;
+            wrappedVirtualCenterStorageSettings = null;
             updates[prefix + "virtualCenterStorageSettings"] = vlsi.VirtualCenterStorageSettings;
          }
 
@@ -1709,6 +1718,7 @@ namespace EvteTo.Hv {
 
          public void setVirtualCenterNetworkingSettings(FarmVirtualCenterNetworkingSettings value) {
             vlsi.VirtualCenterNetworkingSettings = value;
+            wrappedVirtualCenterNetworkingSettings = null;
             updates[prefix + "virtualCenterNetworkingSettings"] = vlsi.VirtualCenterNetworkingSettings;
          }
 
@@ -1970,6 +1980,7 @@ namespace EvteTo.Hv {
 
          public void setRecurringMaintenanceSettings(FarmRecurringMaintenanceSettings value) {
             vlsi.RecurringMaintenanceSettings = value;
+            wrappedRecurringMaintenanceSettings = null;
             updates[prefix + "recurringMaintenanceSettings"] = vlsi.RecurringMaintenanceSettings;
          }
 
@@ -2188,6 +2199,7 @@ namespace EvteTo.Hv {
 
          public void setRecurringMaintenanceSettings(FarmRecurringMaintenanceSettings value) {
             vlsi.RecurringMaintenanceSettings = value;
+            wrappedRecurringMaintenanceSettings = null;
             updates[prefix + "recurringMaintenanceSettings"] = vlsi.RecurringMaintenanceSettings;
          }
 
@@ -2214,6 +2226,7 @@ namespace EvteTo.Hv {
 
          public void setImageMaintenanceSettings(FarmImageMaintenanceSettings value) {
             vlsi.ImageMaintenanceSettings = value;
+            wrappedImageMaintenanceSettings = null;
             updates[prefix + "imageMaintenanceSettings"] = vlsi.ImageMaintenanceSettings;
          }
 
@@ -2348,6 +2361,7 @@ namespace EvteTo.Hv {
 
          public void setScheduledMaintenanceData(FarmScheduledMaintenanceData value) {
             vlsi.ScheduledMaintenanceData = value;
+            wrappedScheduledMaintenanceData = null;
             updates[prefix + "scheduledMaintenanceData"] = vlsi.ScheduledMaintenanceData;
          }
 
@@ -2405,6 +2419,7 @@ namespace EvteTo.Hv {
 
          public void setInstantCloneProvisioningStatusData(FarmInstantCloneProvisioningStatusData value) {
             vlsi.InstantCloneProvisioningStatusData = value;
+            wrappedInstantCloneProvisioningStatusData = null;
             updates[prefix + "instantCloneProvisioningStatusData"] = vlsi.InstantCloneProvisioningStatusData;
          }
 
@@ -2535,6 +2550,7 @@ namespace EvteTo.Hv {
 
          public void setRdsServerNamingSpec(FarmRDSServerNamingSpec value) {
             vlsi.RdsServerNamingSpec = value;
+            wrappedRdsServerNamingSpec = null;
             updates[prefix + "rdsServerNamingSpec"] = vlsi.RdsServerNamingSpec;
          }
 
@@ -2560,6 +2576,7 @@ namespace EvteTo.Hv {
 
          public void setVirtualCenterProvisioningSettings(FarmVirtualCenterProvisioningSettings value) {
             vlsi.VirtualCenterProvisioningSettings = value;
+            wrappedVirtualCenterProvisioningSettings = null;
             updates[prefix + "virtualCenterProvisioningSettings"] = vlsi.VirtualCenterProvisioningSettings;
          }
 
@@ -2582,6 +2599,7 @@ namespace EvteTo.Hv {
 
          public void setVirtualCenterManagedCommonSettings(FarmVirtualCenterManagedCommonSettings value) {
             vlsi.VirtualCenterManagedCommonSettings = value;
+            wrappedVirtualCenterManagedCommonSettings = null;
             updates[prefix + "virtualCenterManagedCommonSettings"] = vlsi.VirtualCenterManagedCommonSettings;
          }
 
@@ -2608,6 +2626,7 @@ namespace EvteTo.Hv {
 
          public void setCustomizationSettings(FarmCustomizationSettings value) {
             vlsi.CustomizationSettings = value;
+            wrappedCustomizationSettings = null;
             updates[prefix + "customizationSettings"] = vlsi.CustomizationSettings;
          }
 
@@ -2630,6 +2649,7 @@ namespace EvteTo.Hv {
 
          public void setRdsServerMaxSessionsData(FarmRDSServerMaxSessionsData value) {
             vlsi.RdsServerMaxSessionsData = value;
+            wrappedRdsServerMaxSessionsData = null;
             updates[prefix + "rdsServerMaxSessionsData"] = vlsi.RdsServerMaxSessionsData;
          }
 
@@ -2708,6 +2728,7 @@ namespace EvteTo.Hv {
 
          public void setRdsServerNamingSettings(FarmRDSServerNamingSettings value) {
             vlsi.RdsServerNamingSettings = value;
+            wrappedRdsServerNamingSettings = null;
             updates[prefix + "rdsServerNamingSettings"] = vlsi.RdsServerNamingSettings;
          }
 
@@ -2730,6 +2751,7 @@ namespace EvteTo.Hv {
 
          public void setVirtualCenterProvisioningSettings(FarmVirtualCenterProvisioningSettings value) {
             vlsi.VirtualCenterProvisioningSettings = value;
+            wrappedVirtualCenterProvisioningSettings = null;
             updates[prefix + "virtualCenterProvisioningSettings"] = vlsi.VirtualCenterProvisioningSettings;
          }
 
@@ -2752,6 +2774,7 @@ namespace EvteTo.Hv {
 
          public void setVirtualCenterManagedCommonSettings(FarmVirtualCenterManagedCommonSettings value) {
             vlsi.VirtualCenterManagedCommonSettings = value;
+            wrappedVirtualCenterManagedCommonSettings = null;
             updates[prefix + "virtualCenterManagedCommonSettings"] = vlsi.VirtualCenterManagedCommonSettings;
          }
 
@@ -2774,6 +2797,7 @@ namespace EvteTo.Hv {
 
          public void setVirtualCenterNamesData(FarmVirtualCenterNamesData value) {
             vlsi.VirtualCenterNamesData = value;
+            wrappedVirtualCenterNamesData = null;
             updates[prefix + "virtualCenterNamesData"] = vlsi.VirtualCenterNamesData;
          }
 
@@ -2796,6 +2820,7 @@ namespace EvteTo.Hv {
 
          public void setProvisioningStatusData(FarmProvisioningStatusData value) {
             vlsi.ProvisioningStatusData = value;
+            wrappedProvisioningStatusData = null;
             updates[prefix + "provisioningStatusData"] = vlsi.ProvisioningStatusData;
          }
 
@@ -2818,6 +2843,7 @@ namespace EvteTo.Hv {
 
          public void setCustomizationSettings(FarmCustomizationSettings value) {
             vlsi.CustomizationSettings = value;
+            wrappedCustomizationSettings = null;
             updates[prefix + "customizationSettings"] = vlsi.CustomizationSettings;
          }
 
@@ -2840,6 +2866,7 @@ namespace EvteTo.Hv {
 
          public void setRdsServerMaxSessionsData(FarmRDSServerMaxSessionsData value) {
             vlsi.RdsServerMaxSessionsData = value;
+            wrappedRdsServerMaxSessionsData = null;
             updates[prefix + "rdsServerMaxSessionsData"] = vlsi.RdsServerMaxSessionsData;
          }
 
@@ -3215,6 +3242,7 @@ namespace EvteTo.Hv {
 
          public void setSettings(FarmSessionSettings value) {
             vlsi.Settings = value;
+            wrappedSettings = null;
             updates[prefix + "settings"] = vlsi.Settings;
          }
 
@@ -3238,6 +3266,7 @@ namespace EvteTo.Hv {
 
          public void setDisplayProtocolSettings(FarmDisplayProtocolSettings value) {
             vlsi.DisplayProtocolSettings = value;
+            wrappedDisplayProtocolSettings = null;
             updates[prefix + "displayProtocolSettings"] = vlsi.DisplayProtocolSettings;
          }
 
@@ -3270,6 +3299,7 @@ namespace EvteTo.Hv {
 
          public void setMirageConfigurationOverrides(FarmMirageConfigurationOverrides value) {
             vlsi.MirageConfigurationOverrides = value;
+            wrappedMirageConfigurationOverrides = null;
             updates[prefix + "mirageConfigurationOverrides"] = vlsi.MirageConfigurationOverrides;
          }
 
@@ -3412,6 +3442,7 @@ namespace EvteTo.Hv {
 
          public void setData(FarmData value) {
             vlsi.Data = value;
+            wrappedData = null;
             updates[prefix + "data"] = vlsi.Data;
          }
 
@@ -3438,6 +3469,7 @@ namespace EvteTo.Hv {
 
          public void setAutomatedFarmSpec(FarmAutomatedFarmSpec value) {
             vlsi.AutomatedFarmSpec = value;
+            wrappedAutomatedFarmSpec = null;
             updates[prefix + "automatedFarmSpec"] = vlsi.AutomatedFarmSpec;
          }
 
@@ -3460,6 +3492,7 @@ namespace EvteTo.Hv {
 
          public void setManualFarmSpec(FarmManualFarmSpec value) {
             vlsi.ManualFarmSpec = value;
+            wrappedManualFarmSpec = null;
             updates[prefix + "manualFarmSpec"] = vlsi.ManualFarmSpec;
          }
 
@@ -3540,6 +3573,7 @@ namespace EvteTo.Hv {
 
          public void setData(FarmData value) {
             vlsi.Data = value;
+            wrappedData = null;
             updates[prefix + "data"] = vlsi.Data;
          }
 
@@ -3565,6 +3599,7 @@ namespace EvteTo.Hv {
 
          public void setAutomatedFarmData(FarmAutomatedFarmData value) {
             vlsi.AutomatedFarmData = value;
+            wrappedAutomatedFarmData = null;
             updates[prefix + "automatedFarmData"] = vlsi.AutomatedFarmData;
          }
 
@@ -3685,6 +3720,7 @@ namespace EvteTo.Hv {
 
          public void setData(FarmSummaryData value) {
             vlsi.Data = value;
+            wrappedData = null;
             updates[prefix + "data"] = vlsi.Data;
          }
 

@@ -593,6 +593,7 @@ namespace EvteTo.Hv {
             public void setBase(GlobalApplicationEntitlementBase value) {
                // Records the whole base object under the single key "base".
                vlsi.Base = value;
+               wrappedBase = null;
                updates[prefix + _Base] = vlsi.Base;
             }
 
@@ -627,6 +628,7 @@ namespace EvteTo.Hv {
                // Data is read-only on the server side, so this whole value is still recorded even
                // though its counts are ignored.
                vlsi.Data = value;
+               wrappedData = null;
                updates[prefix + _Data] = vlsi.Data;
             }
 
@@ -659,6 +661,7 @@ namespace EvteTo.Hv {
             public void setExecutionData(GlobalApplicationEntitlementExecutionData value) {
                // Recorded whole under "executionData".
                vlsi.ExecutionData = value;
+               wrappedExecutionData = null;
                updates[prefix + _ExecutionData] = vlsi.ExecutionData;
             }
 

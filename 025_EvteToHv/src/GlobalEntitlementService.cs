@@ -479,6 +479,7 @@ public class GlobalEntitlementService {
         /// </summary>
         public void setBase(GlobalEntitlementBase value) {
             vlsi.Base = value;
+            wrappedBase = null;
             updates[prefix + "base"] = vlsi.Base;
         }
 
@@ -508,6 +509,7 @@ public class GlobalEntitlementService {
 
         public void setData(GlobalEntitlementData value) {
             vlsi.Data = value;
+            wrappedData = null;
             updates[prefix + "data"] = vlsi.Data;
         }
 
@@ -580,6 +582,7 @@ public class GlobalEntitlementService {
 
     public void setBase(GlobalEntitlementBase value) {
       vlsi.Base = value;
+      wrappedBase = null;
       updates[prefix + "base"] = vlsi.Base;
     }
 

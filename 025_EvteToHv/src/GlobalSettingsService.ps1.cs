@@ -809,6 +809,7 @@ namespace EvteTo.Hv
             public void setGeneralData(GlobalSettingsGeneralData value)
             {
                 this.vlsi.GeneralData = value;
+                this.wrappedGeneralData = null;
                 // Replacing the whole object records it under the bare key "generalData". Any
                 // cached wrappedGeneralData still points at the previous object.
                 this.updates[(this.prefix + "generalData")] = this.vlsi.GeneralData;

@@ -723,6 +723,7 @@ public class MachineService {
       /// </summary>
       public void setVirtualCenterData(MachineVirtualCenterData value) {
          vlsi.VirtualCenterData = value;
+         wrappedVirtualCenterData = null;
          updates[prefix + "virtualCenterData"] = vlsi.VirtualCenterData;
       }
 
@@ -754,6 +755,7 @@ public class MachineService {
 
       public void setViewComposerData(MachineViewComposerData value) {
          vlsi.ViewComposerData = value;
+         wrappedViewComposerData = null;
          updates[prefix + "viewComposerData"] = vlsi.ViewComposerData;
       }
 
@@ -987,6 +989,7 @@ public class MachineService {
 
       public void setBase(MachineBase value) {
          vlsi.Base = value;
+         wrappedBase = null;
          updates[prefix + "base"] = vlsi.Base;
       }
 
@@ -1018,6 +1021,7 @@ public class MachineService {
 
       public void setNamesData(MachineNamesData value) {
          vlsi.NamesData = value;
+         wrappedNamesData = null;
          updates[prefix + "namesData"] = vlsi.NamesData;
       }
 
@@ -1048,6 +1052,7 @@ public class MachineService {
 
       public void setMessageSecurityData(MachineMessageSecurityData value) {
          vlsi.MessageSecurityData = value;
+         wrappedMessageSecurityData = null;
          updates[prefix + "messageSecurityData"] = vlsi.MessageSecurityData;
       }
 
@@ -1077,6 +1082,7 @@ public class MachineService {
 
       public void setManagedMachineNamesData(MachineManagedMachineNamesData value) {
          vlsi.ManagedMachineNamesData = value;
+         wrappedManagedMachineNamesData = null;
          updates[prefix + "managedMachineNamesData"] = vlsi.ManagedMachineNamesData;
       }
 
@@ -1162,6 +1168,7 @@ public class MachineService {
 
       public void setBase(MachineBase value) {
          vlsi.Base = value;
+         wrappedBase = null;
          updates[prefix + "base"] = vlsi.Base;
       }
 
@@ -1194,6 +1201,7 @@ public class MachineService {
 
       public void setMessageSecurityData(MachineMessageSecurityData value) {
          vlsi.MessageSecurityData = value;
+         wrappedMessageSecurityData = null;
          updates[prefix + "messageSecurityData"] = vlsi.MessageSecurityData;
       }
 
@@ -1224,6 +1232,7 @@ public class MachineService {
 
       public void setManagedMachineData(MachineManagedMachineData value) {
          vlsi.ManagedMachineData = value;
+         wrappedManagedMachineData = null;
          updates[prefix + "managedMachineData"] = vlsi.ManagedMachineData;
       }
 
@@ -1256,6 +1265,7 @@ public class MachineService {
 
       public void setMachineAgentPairingData(MachineAgentPairingData value) {
          vlsi.MachineAgentPairingData = value;
+         wrappedMachineAgentPairingData = null;
          updates[prefix + "machineAgentPairingData"] = vlsi.MachineAgentPairingData;
       }
 
@@ -1332,6 +1342,7 @@ public class MachineService {
 
       public void setBase(MachineBase value) {
          vlsi.Base = value;
+         wrappedBase = null;
          updates[prefix + "base"] = vlsi.Base;
       }
 
@@ -1361,6 +1372,7 @@ public class MachineService {
 
       public void setMessageSecurityData(MachineMessageSecurityData value) {
          vlsi.MessageSecurityData = value;
+         wrappedMessageSecurityData = null;
          updates[prefix + "messageSecurityData"] = vlsi.MessageSecurityData;
       }
 
@@ -1391,6 +1403,7 @@ public class MachineService {
 
       public void setSummaryData(MachineSummaryData value) {
          vlsi.SummaryData = value;
+         wrappedSummaryData = null;
          updates[prefix + "summaryData"] = vlsi.SummaryData;
       }
 

@@ -476,6 +476,7 @@ namespace EvteTo.Hv {
 
          public void setData(PodFederationData value)  {
             this.vlsi.Data = value;
+            this.wrappedData = null;
             updates[prefix + "data"] = vlsi.Data;
          }
 

@@ -111,6 +111,7 @@ namespace EvteTo.Hv {
 
          public void setEndpointInfo(PodEndpointInfo value)  {
             this.vlsi.EndpointInfo = value;
+            this.wrappedEndpointInfo = null;
             updates[prefix + "endpointInfo"] = vlsi.EndpointInfo;
          }
 
@@ -269,6 +270,7 @@ namespace EvteTo.Hv {
 
          public void setData(PodHealthData value)  {
             this.vlsi.Data = value;
+            this.wrappedData = null;
             updates[prefix + "data"] = vlsi.Data;
          }
 

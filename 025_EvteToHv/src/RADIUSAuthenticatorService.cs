@@ -226,6 +226,7 @@ namespace EvteTo.Hv
             }
             public void setGeneral(RADIUSAuthenticatorGeneralData value) {
                 vlsi.General = value;
+                wrappedGeneral = null;
                 updates[this.prefix + "general"] = vlsi.General;
             }
             public void setGeneralHelper(RADIUSAuthenticatorGeneralDataHelper value) {
@@ -251,6 +252,7 @@ namespace EvteTo.Hv
             }
             public void setPrimaryServer(RADIUSAuthenticatorServerSpec value) {
                 vlsi.PrimaryServer = value;
+                wrappedPrimaryServer = null;
                 updates[this.prefix + "primaryServer"] = vlsi.PrimaryServer;
             }
             public void setPrimaryServerHelper(RADIUSAuthenticatorServerSpecHelper value) {
@@ -275,6 +277,7 @@ namespace EvteTo.Hv
             }
             public void setSecondaryServer(RADIUSAuthenticatorServerSpec value) {
                 vlsi.SecondaryServer = value;
+                wrappedSecondaryServer = null;
                 updates[this.prefix + "secondaryServer"] = vlsi.SecondaryServer;
             }
             public void setSecondaryServerHelper(RADIUSAuthenticatorServerSpecHelper value) {
@@ -350,6 +353,7 @@ namespace EvteTo.Hv
             }
             public void setGeneral(RADIUSAuthenticatorGeneralData value) {
                 vlsi.General = value;
+                wrappedGeneral = null;
                 updates[this.prefix + "general"] = vlsi.General;
             }
             public void setGeneralHelper(RADIUSAuthenticatorGeneralDataHelper value) {
@@ -370,6 +374,7 @@ namespace EvteTo.Hv
             }
             public void setPrimaryServer(RADIUSAuthenticatorServerSpec value) {
                 vlsi.PrimaryServer = value;
+                wrappedPrimaryServer = null;
                 updates[this.prefix + "primaryServer"] = vlsi.PrimaryServer;
             }
             public void setPrimaryServerHelper(RADIUSAuthenticatorServerSpecHelper value) {
@@ -390,6 +395,7 @@ namespace EvteTo.Hv
             }
             public void setSecondaryServer(RADIUSAuthenticatorServerSpec value) {
                 vlsi.SecondaryServer = value;
+                wrappedSecondaryServer = null;
                 updates[this.prefix + "secondaryServer"] = vlsi.SecondaryServer;
             }
             public void setSecondaryServerHelper(RADIUSAuthenticatorServerSpecHelper value) {

@@ -284,6 +284,7 @@ using System.Collections.Generic;
          public void setSessionSettings(RDSServerSessionSettings value) 
          {
             vlsi.SessionSettings = value;
+            wrappedSessionSettings = null;
             updates[prefix + "sessionSettings"] = vlsi.SessionSettings;
 
          }
@@ -713,6 +714,7 @@ using System.Collections.Generic;
          public void setBase(RDSServerBase value) 
          {
             vlsi.Base = value;
+            wrappedBase = null;
             updates[prefix + "base"] = vlsi.Base;
 
          }
@@ -962,6 +964,7 @@ using System.Collections.Generic;
          public void setBase(RDSServerBase value) 
          {
             vlsi.Base = value;
+            wrappedBase = null;
             updates[prefix + "base"] = vlsi.Base;
 
          }

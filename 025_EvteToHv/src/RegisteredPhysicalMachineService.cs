@@ -238,6 +238,7 @@ namespace EvteTo.Hv {
          /// </summary>
          public void setMachineBase(RegisteredPhysicalMachineBase value) {
             vlsi.MachineBase = value;
+            wrappedMachineBase = null;
             updates[prefix + "machineBase"] = vlsi.MachineBase;
          }
 
@@ -269,6 +270,7 @@ namespace EvteTo.Hv {
 
          public void setMessageSecurityData(RegisteredPhysicalMachineMessageSecurityData value) {
             vlsi.MessageSecurityData = value;
+            wrappedMessageSecurityData = null;
             updates[prefix + "messageSecurityData"] = vlsi.MessageSecurityData;
          }
 

@@ -114,6 +114,7 @@ namespace EvteTo.Hv {
 
          public void setResourcePoolData(ResourcePoolData value) {
             vlsi.ResourcePoolData = value;
+            wrappedResourcePoolData = null;
             updates[prefix + "resourcePoolData"] = vlsi.ResourcePoolData;
          }
 

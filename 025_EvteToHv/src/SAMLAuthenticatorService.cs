@@ -305,6 +305,7 @@ namespace EvteTo.Hv {
          /// </summary>
          public void setCertificateSSOData(EvteTo.Hv.SAMLAuthenticatorCertificateSSOData value) {
             vlsi.CertificateSSOData = value;
+            wrappedCertificateSSOData = null;
             // Records the whole nested object under one key, not its separate fields.
             updates[prefix + "certificateSSOData"] = vlsi.CertificateSSOData;
          }
@@ -477,6 +478,7 @@ namespace EvteTo.Hv {
          /// </summary>
          public void setGeneral(EvteTo.Hv.SAMLAuthenticatorGeneralData value) {
             vlsi.General = value;
+            wrappedGeneral = null;
             updates[prefix + "general"] = vlsi.General;
          }
          /// <summary>
@@ -507,6 +509,7 @@ namespace EvteTo.Hv {
          /// </summary>
          public void setServer(EvteTo.Hv.SAMLAuthenticatorServerData value) {
             vlsi.Server = value;
+            wrappedServer = null;
             updates[prefix + "server"] = vlsi.Server;
          }
          /// <summary>
@@ -621,6 +624,7 @@ namespace EvteTo.Hv {
          /// </summary>
          public void setGeneral(EvteTo.Hv.SAMLAuthenticatorGeneralData value) {
             vlsi.General = value;
+            wrappedGeneral = null;
             updates[prefix + "general"] = vlsi.General;
          }
          /// <summary>
@@ -651,6 +655,7 @@ namespace EvteTo.Hv {
          /// </summary>
          public void setServer(EvteTo.Hv.SAMLAuthenticatorServerData value) {
             vlsi.Server = value;
+            wrappedServer = null;
             updates[prefix + "server"] = vlsi.Server;
          }
          /// <summary>

@@ -231,6 +231,7 @@ namespace EvteTo.Hv {
          /// </summary>
          public void setConnectionData(EvteTo.Hv.SecurityServerHealthConnectionData value) {
             vlsi.ConnectionData = value;
+            wrappedConnectionData = null;
             updates[prefix + "connectionData"] = vlsi.ConnectionData;
          }
          /// <summary>
@@ -269,6 +270,7 @@ namespace EvteTo.Hv {
          }
          public void setCertificateHealth(EvteTo.Hv.CertificateHealthData value) {
             vlsi.CertificateHealth = value;
+            wrappedCertificateHealth = null;
             updates[prefix + "certificateHealth"] = vlsi.CertificateHealth;
          }
          public void setCertificateHealthHelper(EvteTo.Hv.CertificateHealthDataHelper value) {

@@ -237,6 +237,7 @@ namespace EvteTo.Hv {
    
    public void setGeneral(SecurityServerGeneralData value) {
       vlsi.General = value;
+      wrappedGeneral = null;
       updates[prefix + "general"] = vlsi.General;
    }
    
@@ -269,6 +270,7 @@ namespace EvteTo.Hv {
    
    public void setMessageSecurity(SecurityServerMessageSecurityData value) {
       vlsi.MessageSecurity = value;
+      wrappedMessageSecurity = null;
       updates[prefix + "messageSecurity"] = vlsi.MessageSecurity;
    }
    

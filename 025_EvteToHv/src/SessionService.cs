@@ -951,6 +951,7 @@ namespace EvteTo.Hv
          public void setBaseNames(SessionNamesData value)
          {
             this.vlsi.BaseNames = value;
+            this.wrappedBaseNames = null;
             updates[prefix + "baseNames"] = this.vlsi.BaseNames;
          }
 
@@ -1126,6 +1127,7 @@ namespace EvteTo.Hv
          public void setNamesData(SessionNamesData value)
          {
             this.vlsi.NamesData = value;
+            this.wrappedNamesData = null;
             updates[prefix + "namesData"] = this.vlsi.NamesData;
          }
 
@@ -1276,6 +1278,7 @@ namespace EvteTo.Hv
          public void setNamesData(SessionGlobalNamesData value)
          {
             this.vlsi.NamesData = value;
+            this.wrappedNamesData = null;
             updates[prefix + "namesData"] = this.vlsi.NamesData;
          }
 

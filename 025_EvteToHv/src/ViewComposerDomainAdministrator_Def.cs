@@ -137,6 +137,7 @@ namespace EvteTo.Hv {
       }
       public void setBase(ViewComposerDomainAdministratorBase value) {
          vlsi.Base = value;
+         wrappedBase = null;
          updates[prefix + "base"] = vlsi.Base;
       }
       /// <summary>
@@ -201,6 +202,7 @@ namespace EvteTo.Hv {
       }
       public void setBase(ViewComposerDomainAdministratorBase value) {
          vlsi.Base = value;
+         wrappedBase = null;
          updates[prefix + "base"] = vlsi.Base;
       }
       public void setBaseHelper(ViewComposerDomainAdministratorBaseHelper value) {

@@ -180,6 +180,7 @@ namespace EvteTo.Hv {
          /// </summary>
          public void setData(VirtualDiskData value) {
             vlsi.Data = value;
+            wrappedData = null;
             updates[prefix + "data"] = vlsi.Data; 
          }
    

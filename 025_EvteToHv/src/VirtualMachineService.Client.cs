@@ -227,6 +227,7 @@ namespace EvteTo.Hv {
          /// </summary>
          public void setIncompatibleReasons(VirtualMachineIncompatibleReasons value) {
             vlsi.IncompatibleReasons = value;
+            wrappedIncompatibleReasons = null;
             updates[prefix + "incompatibleReasons"] = vlsi.IncompatibleReasons; 
          }
    

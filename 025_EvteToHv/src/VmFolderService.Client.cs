@@ -165,6 +165,7 @@ namespace EvteTo.Hv {
          /// </summary>
          public void setIncompatibleReasons(VmFolderIncompatibleReasons value) {
             vlsi.IncompatibleReasons = value;
+            wrappedIncompatibleReasons = null;
             updates[prefix + "incompatibleReasons"] = vlsi.IncompatibleReasons; 
          }
    
@@ -235,6 +236,7 @@ namespace EvteTo.Hv {
    
          public void setFolderData(VmFolderData value) {
             vlsi.FolderData = value;
+            wrappedFolderData = null;
             updates[prefix + "folderData"] = vlsi.FolderData; 
          }
    

@@ -209,6 +209,7 @@ namespace EvteTo.Hv {
          /// </summary>
          public void setIncompatibleReasons(VmTemplateIncompatibleReasons value) {
             vlsi.IncompatibleReasons = value;
+            wrappedIncompatibleReasons = null;
             updates[prefix + "incompatibleReasons"] = vlsi.IncompatibleReasons; 
          }
    

@@ -267,6 +267,7 @@ namespace EvteTo.Hv
             /// </summary>
             public void setData(EvteTo.Hv.NetworkInterfaceCardData value) {
                 this.vlsi.Data = value;
+                this.wrappedData = null;
                 // Setting null is allowed and is recorded as a null value under "data".
                 updates[prefix + "data"] = this.vlsi.Data;  
             }
@@ -603,6 +604,7 @@ namespace EvteTo.Hv
             /// </summary>
             public void setData(EvteTo.Hv.NetworkLabelData value) {
                 this.vlsi.Data = value;
+                this.wrappedData = null;
                 updates[prefix + "data"] = this.vlsi.Data;  
             }
 
