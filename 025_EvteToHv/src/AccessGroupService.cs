@@ -263,7 +263,7 @@ namespace EvteTo.Hv
             
             /// <summary>
             /// Replaces the whole Base object and records it under "base". A previously cached
-            /// wrappedBase still points at the old object.
+            /// wrappedBase is dropped, so the next getBaseHelper call wraps the new object.
             /// </summary>
             public void setBase(AccessGroupBase value)
             {
@@ -305,7 +305,7 @@ namespace EvteTo.Hv
             }
             
             /// <summary>
-            /// Like setBase, this does not refresh a cached wrappedData.
+            /// Unlike setBase, this does not refresh a cached wrappedData.
             /// </summary>
             public void setData(AccessGroupData value)
             {

@@ -352,9 +352,8 @@ namespace EvteTo.Hv {
             }
             
             /// <summary>
-            /// Replacing the data object leaves any cached wrapper from getExecutionDataHelper
-            /// pointing at the old object, so later edits through that wrapper do not reach the new
-            /// value.
+            /// Replacing the data object drops any cached wrapper from getExecutionDataHelper, so
+            /// the next call wraps the new value.
             /// </summary>
             public void setExecutionData(ApplicationIconBase value) {
                 this.vlsi.ExecutionData = value;
@@ -449,8 +448,8 @@ namespace EvteTo.Hv {
             }
             
             /// <summary>
-            /// The cached wrapper from getBaseHelper is not replaced here and keeps editing the
-            /// previous base object.
+            /// The cached wrapper from getBaseHelper is dropped here, so the next call wraps the
+            /// new base object.
             /// </summary>
             public void setBase(ApplicationIconBase value) {
                 this.vlsi.Base = value;
@@ -538,8 +537,8 @@ namespace EvteTo.Hv {
             }
             
             /// <summary>
-            /// A cached wrapper from getBaseHelper keeps referring to the earlier base object after
-            /// this call.
+            /// A cached wrapper from getBaseHelper is dropped, so the next call wraps the new base
+            /// object.
             /// </summary>
             public void setBase(ApplicationIconSummaryBase value) {
                 this.vlsi.Base = value;

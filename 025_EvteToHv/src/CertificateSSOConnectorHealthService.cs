@@ -615,8 +615,8 @@ namespace EvteTo.Hv {
             return wrappedPrimaryEnrollmentServerHealth;
          }        
          /// <summary>
-         /// Setting the raw data object does not refresh the cached wrapper, so a helper obtained
-         /// earlier keeps editing the object it was built over.
+         /// Setting the raw data object drops the cached wrapper, so the next
+         /// getPrimaryEnrollmentServerHealthHelper call wraps the new object.
          /// </summary>
          public void setPrimaryEnrollmentServerHealth(CertificateSSOConnectorHealthEnrollmentServerHealthData value) {
             vlsi.PrimaryEnrollmentServerHealth = value;
@@ -825,8 +825,8 @@ namespace EvteTo.Hv {
 
          /// <summary>
          /// The nested wrapper is created lazily on first request and then kept, so later calls
-         /// return the same helper; setData does not clear it, so after setData a cached helper
-         /// still wraps the previous data object.
+         /// return the same helper; setData clears it, so after setData the next call wraps the
+         /// new data object.
          /// </summary>
          private CertificateSSOConnectorHealthService.CertificateSSOConnectorConnectorHealthDataHelper wrappedData;
          public CertificateSSOConnectorHealthService.CertificateSSOConnectorConnectorHealthDataHelper getDataHelper() {
@@ -842,8 +842,8 @@ namespace EvteTo.Hv {
             return wrappedData;
          }        
          /// <summary>
-         /// Unlike setDataHelper, this leaves any cached data helper in place, so getDataHelper may
-         /// go on returning a helper over the old object.
+         /// This drops any cached data helper, so the next getDataHelper call wraps the new
+         /// object.
          /// </summary>
          public void setData(CertificateSSOConnectorConnectorHealthData value) {
             vlsi.Data = value;

@@ -205,8 +205,8 @@ namespace EvteTo.Hv {
                if (vlsi.ConnectionData == null) {
                   return null;
                }
-               // The cached helper is not rebuilt when setConnectionData replaces the object, so
-               // after that call it can still point at the old object.
+               // setConnectionData drops the cached helper when it replaces the object, so the
+               // next call wraps the new object.
                if (wrappedConnectionData == null) {
                   wrappedConnectionData = new ConnectionServerHealthService.ConnectionServerHealthConnectionDataHelper(vlsi.ConnectionData, prefix + "connectionData.", updates);
                }

@@ -954,8 +954,8 @@ public ConnectionServerGeneralDataHelper getGeneralHelper() {
     if (vlsi.General == null) {
         return null;
     }
-    // The cached child helper is returned without checking whether the General object was replaced
-    // after it was built, so after setGeneral it still wraps the old object.
+    // The cached child helper is returned as is; setGeneral drops it when it replaces the General
+    // object, so after setGeneral a new helper wraps the new object.
     if (!((wrappedGeneral == null))) {
         return wrappedGeneral;
     }

@@ -530,7 +530,7 @@ namespace EvteTo.Hv
                 vlsi.ViewComposerStorageSettings = value;
                 wrappedViewComposerStorageSettings = null;
                 // Records the whole object under the plain key. A helper already cached by
-                // getViewComposerStorageSettingsHelper stays in place.
+                // getViewComposerStorageSettingsHelper is dropped above.
                 updates[prefix + "viewComposerStorageSettings"] = vlsi.ViewComposerStorageSettings;
             }
     

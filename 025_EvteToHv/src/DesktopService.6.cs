@@ -80,8 +80,7 @@ ViewStorageAcceleratorSettings = DesktopViewStorageAcceleratorSettingsHelper.cre
          }
          public DesktopUserAssignmentHelper getUserAssignmentHelper() {
             // When the field is null the getter returns null and does not create a default. A
-            // wrapper built earlier stays cached even after the field is replaced, so it can point
-            // at an object that is no longer held.
+            // wrapper built earlier is dropped when setUserAssignment replaces the field.
             if (vlsi.UserAssignment == null) { return null; }
             if (wrappedUserAssignment == null) {
                // The nested prefix adds the field name and a dot. For example, with prefix "base."

@@ -236,7 +236,7 @@ namespace EvteTo.Hv {
          }
          /// <summary>
          /// Records the whole nested object under one key, so every field of it travels together.
-         /// The cached wrapper, if one exists, is not replaced here.
+         /// The cached wrapper, if one exists, is dropped here.
          /// </summary>
          public void setDesktopSummaryData(DesktopSummaryData value) {
             vlsi.DesktopSummaryData = value;
@@ -393,8 +393,8 @@ namespace EvteTo.Hv {
             return this.wrappedBase;
          }
          /// <summary>
-         /// Replaces the whole record under key "base". A wrapper cached earlier still refers to
-         /// the object it was built with.
+         /// Replaces the whole record under key "base". A wrapper cached earlier is dropped, so
+         /// the next getBaseHelper call wraps the new object.
          /// </summary>
          public void setBase(DesktopBase value) {
             vlsi.Base = value;

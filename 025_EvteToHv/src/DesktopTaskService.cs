@@ -225,8 +225,7 @@ public class DesktopTaskService {
     }
 
     /// <summary>
-    /// Leaves any cached data helper in place, so getDataHelper may still hand back a helper that
-    /// wraps the previous object.
+    /// Drops any cached data helper, so the next getDataHelper call wraps the new object.
     /// </summary>
     public void setData(DesktopTaskData value) {
       this.vlsi.Data = value;

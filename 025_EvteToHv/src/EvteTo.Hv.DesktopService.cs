@@ -231,7 +231,7 @@ namespace EvteTo.Hv {
 
          /// <summary>
          /// Replaces the nested object and records it whole under one key. A wrapper that was
-         /// already cached is not replaced here.
+         /// already cached is dropped here.
          /// </summary>
          public void setVirtualCenterProvisioningData(DesktopVirtualCenterProvisioningData value) {
             vlsi.VirtualCenterProvisioningData = value;
@@ -850,7 +850,7 @@ namespace EvteTo.Hv {
          }
 
          /// <summary>
-         /// Records the whole object under one key. A previously cached wrapper is kept.
+         /// Records the whole object under one key. A previously cached wrapper is dropped.
          /// </summary>
          public void setPushImageSettings(DesktopPushImageSettings value) {
             vlsi.PushImageSettings = value;
@@ -942,7 +942,7 @@ namespace EvteTo.Hv {
          }
 
          /// <summary>
-         /// Records the whole status object under one key; a cached wrapper is not replaced.
+         /// Records the whole status object under one key; a cached wrapper is dropped.
          /// </summary>
          public void setInstantCloneProvisioningStatusData(DesktopInstantCloneDesktopProvisioningStatusData value) {
             vlsi.InstantCloneProvisioningStatusData = value;

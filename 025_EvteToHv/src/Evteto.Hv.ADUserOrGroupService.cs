@@ -280,8 +280,7 @@ namespace EvteTo.Hv {
 
       // The 'base' mutator.
       public void setBase(ADUserOrGroupBase value) {
-         // The cached helper is not reset, so after this call getBaseHelper may still return a
-         // helper that wraps the old base.
+         // The cached helper is reset, so after this call getBaseHelper wraps the new base.
          this.vlsi.Base = value;
          this.wrappedBase = null;
          this.updates[(prefix + "base")] = this.vlsi.Base;
@@ -313,7 +312,7 @@ namespace EvteTo.Hv {
 
       // The 'extendedData' mutator.
       public void setExtendedData(ADUserOrGroupExtendedData value) {
-         // Like setBase, this leaves any cached helper pointing at the earlier object.
+         // Unlike setBase, this leaves any cached helper pointing at the earlier object.
          this.vlsi.ExtendedData = value;
          this.updates[(prefix + "extendedData")] = this.vlsi.ExtendedData;
       }
@@ -394,7 +393,7 @@ namespace EvteTo.Hv {
 
       // The 'base' mutator.
       public void setBase(ADUserOrGroupBase value) {
-         // Any cached base helper still wraps the previous object.
+         // Any cached base helper is dropped, so the next one wraps the new object.
          this.vlsi.Base = value;
          this.wrappedBase = null;
          this.updates[(prefix + "base")] = this.vlsi.Base;

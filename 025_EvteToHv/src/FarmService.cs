@@ -579,7 +579,7 @@ namespace EvteTo.Hv {
 
          /// <summary>
          /// This replaces the whole nested object and records it as one entry. The cached wrapper,
-         /// if any, is left as it was.
+         /// if any, is dropped.
          /// </summary>
          public void setSysprepCustomizationSettings(FarmSysprepCustomizationSettings value) {
             vlsi.SysprepCustomizationSettings = value;

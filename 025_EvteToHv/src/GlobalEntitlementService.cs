@@ -474,8 +474,8 @@ public class GlobalEntitlementService {
         }
 
         /// <summary>
-        /// Records the whole base object under "base". The cached wrappedBase is not reset, so
-        /// getBaseHelper() can still return a helper around the previous object.
+        /// Records the whole base object under "base". The cached wrappedBase is reset, so
+        /// getBaseHelper() then returns a helper around the new object.
         /// </summary>
         public void setBase(GlobalEntitlementBase value) {
             vlsi.Base = value;

@@ -811,7 +811,7 @@ namespace EvteTo.Hv
                 this.vlsi.GeneralData = value;
                 this.wrappedGeneralData = null;
                 // Replacing the whole object records it under the bare key "generalData". Any
-                // cached wrappedGeneralData still points at the previous object.
+                // cached wrappedGeneralData is dropped above, so a new helper wraps the new object.
                 this.updates[(this.prefix + "generalData")] = this.vlsi.GeneralData;
             }
             

@@ -719,7 +719,7 @@ public class MachineService {
 
       /// <summary>
       /// Records the whole object under "virtualCenterData". The cached helper from an earlier
-      /// getVirtualCenterDataHelper call is left untouched by this setter.
+      /// getVirtualCenterDataHelper call is dropped by this setter.
       /// </summary>
       public void setVirtualCenterData(MachineVirtualCenterData value) {
          vlsi.VirtualCenterData = value;

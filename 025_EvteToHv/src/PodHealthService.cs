@@ -253,8 +253,8 @@ namespace EvteTo.Hv {
 
 
          /// <summary>
-         /// Cached after the first call; if Data is replaced through setData, this still returns
-         /// the helper for the old object.
+         /// Cached after the first call; if Data is replaced through setData, the cache is dropped
+         /// and the next call wraps the new object.
          /// </summary>
          public EvteTo.Hv.PodHealthService.PodHealthDataHelper getDataHelper()  {
             if (vlsi.Data == null) {

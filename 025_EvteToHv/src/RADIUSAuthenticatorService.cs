@@ -213,8 +213,8 @@ namespace EvteTo.Hv
                 if (vlsi.General == null) {
                     return null;
                 }
-                // The cache is not cleared by setGeneral, so after replacing the record with a raw
-                // object this can still return a helper wrapping the previous object.
+                // The cache is cleared by setGeneral, so after replacing the record with a raw
+                // object this returns a new helper wrapping the new object.
                 if (wrappedGeneral == null) {
                     // The child helper writes into this helper's own dictionary with a dotted key
                     // prefix, so setting the label here records "general.label" (or

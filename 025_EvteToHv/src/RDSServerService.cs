@@ -267,8 +267,8 @@ using System.Collections.Generic;
             }
                         
             // The cached helper keeps the nested object that existed when it was first built. If
-            // setSessionSettings later replaces that object, this cache still points at the old
-            // one, and edits made through it no longer reach the data being sent.
+            // setSessionSettings later replaces that object, it drops this cache, so the next call
+            // wraps the new one.
             if (wrappedSessionSettings == null) {
                wrappedSessionSettings = new RDSServerService.RDSServerSessionSettingsHelper(vlsi.SessionSettings, prefix + "sessionSettings.", updates);
             }
@@ -708,8 +708,8 @@ using System.Collections.Generic;
          }
 
          /// <summary>
-         /// This does not reset the cached base helper. If one was already obtained, it keeps
-         /// editing the object that has just been replaced.
+         /// This resets the cached base helper, so the next getBaseHelper call wraps the new
+         /// object.
          /// </summary>
          public void setBase(RDSServerBase value) 
          {

@@ -224,8 +224,8 @@ namespace EvteTo.Hv {
             if (vlsi.MachineBase == null) {
                return null;
             }
-            // The cache is not cleared when the nested object changes, so a wrapper made earlier
-            // keeps pointing at the old object until a helper setter replaces it.
+            // setMachineBase clears the cache and setMachineBaseHelper replaces it, so the cache
+            // never holds a wrapper over a replaced object.
             if (wrappedMachineBase == null) {
                wrappedMachineBase = new RegisteredPhysicalMachineService.RegisteredPhysicalMachineBaseHelper(vlsi.MachineBase, prefix + "machineBase.", updates);
             }
@@ -233,8 +233,8 @@ namespace EvteTo.Hv {
          }
 
          /// <summary>
-         /// Records the whole object under "machineBase" but leaves any cached wrapper in place,
-         /// which may then wrap a stale object.
+         /// Records the whole object under "machineBase" and drops any cached wrapper, so the next
+         /// getMachineBaseHelper call wraps the new object.
          /// </summary>
          public void setMachineBase(RegisteredPhysicalMachineBase value) {
             vlsi.MachineBase = value;

@@ -59,8 +59,8 @@ namespace EvteTo.Hv {
          private string prefix;
          public System.Collections.Generic.IDictionary<string, Object> updates;
          /// <summary>
-         /// Cached once created and never reset, so replacing the data with setResourcePoolData
-         /// leaves a wrapper over the old object.
+         /// Cached once created and reset by setResourcePoolData, so replacing the data there
+         /// leaves no wrapper over the old object.
          /// </summary>
          private ResourcePoolService.ResourcePoolDataHelper wrappedResourcePoolData;
 

@@ -945,8 +945,7 @@ namespace EvteTo.Hv
          }
 
          /// <summary>
-         /// Does not refresh the cached wrapper, so edits through an earlier getBaseNamesHelper
-         /// result go to the old object.
+         /// Drops the cached wrapper, so the next getBaseNamesHelper call wraps the new object.
          /// </summary>
          public void setBaseNames(SessionNamesData value)
          {

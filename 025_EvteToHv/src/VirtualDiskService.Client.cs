@@ -175,8 +175,8 @@ namespace EvteTo.Hv {
          }
    
          /// <summary>
-         /// Records the whole object under prefix + "data"; an existing cached child helper is left
-         /// in place and still wraps the old object.
+         /// Records the whole object under prefix + "data"; an existing cached child helper is
+         /// dropped, so the next getDataHelper call wraps the new object.
          /// </summary>
          public void setData(VirtualDiskData value) {
             vlsi.Data = value;

@@ -207,8 +207,8 @@ namespace EvteTo.Hv {
       
          /// <summary>
          /// Returns null if IncompatibleReasons is null. The first call builds and caches the
-         /// child; later calls reuse it even if the field has since been replaced through
-         /// setIncompatibleReasons.
+         /// child; later calls reuse it until setIncompatibleReasons replaces the field and drops
+         /// it.
          /// </summary>
          public VirtualMachineIncompatibleReasonsHelper getIncompatibleReasonsHelper() {
             if (vlsi.IncompatibleReasons == null) {
@@ -222,8 +222,7 @@ namespace EvteTo.Hv {
          }
    
          /// <summary>
-         /// Records the whole object under one key; the cached child, if any, still wraps the
-         /// previous object.
+         /// Records the whole object under one key; the cached child, if any, is dropped.
          /// </summary>
          public void setIncompatibleReasons(VirtualMachineIncompatibleReasons value) {
             vlsi.IncompatibleReasons = value;

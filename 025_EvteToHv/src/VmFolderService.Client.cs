@@ -161,7 +161,7 @@ namespace EvteTo.Hv {
          }
    
          /// <summary>
-         /// The cached child is not replaced, so it can go on wrapping the previous object.
+         /// The cached child is dropped, so the next helper wraps the new object.
          /// </summary>
          public void setIncompatibleReasons(VmFolderIncompatibleReasons value) {
             vlsi.IncompatibleReasons = value;

@@ -205,7 +205,7 @@ namespace EvteTo.Hv {
          }
    
          /// <summary>
-         /// Records the new object but keeps any cached child pointing at the old one.
+         /// Records the new object and drops any cached child, so the next helper wraps it.
          /// </summary>
          public void setIncompatibleReasons(VmTemplateIncompatibleReasons value) {
             vlsi.IncompatibleReasons = value;

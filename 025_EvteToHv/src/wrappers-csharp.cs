@@ -250,8 +250,7 @@ namespace EvteTo.Hv
                } else {
                    // The child wrapper is cached on first use, so later calls return the same
                    // instance and keep writing into the same map; setData replaces the data object
-                   // but does not clear this cache, so a cached wrapper may still point at the old
-                   // object.
+                   // and clears this cache, so the next call wraps the new object.
                    if (wrappedData == null) {
                        // The child wrapper shares this wrapper's updates map and nests its keys
                        // under "data.", so a change made through it lands in the same change set
@@ -588,8 +587,7 @@ namespace EvteTo.Hv
                if (this.vlsi.Data == null) {
                  return null;
                } else {
-                   // Cached on first use; setData replaces the data object without resetting this
-                   // cache.
+                   // Cached on first use; setData replaces the data object and resets this cache.
                    if (wrappedData == null) {
                        // The child wrapper writes into this wrapper's updates map under "data."
                        // keys, so nested changes travel with the parent's change set.
