@@ -310,6 +310,7 @@ namespace EvteTo.Hv
             public void setData(AccessGroupData value)
             {
                 vlsi.Data = value;
+                wrappedData = null;
                 updates[prefix + "data"] = vlsi.Data;
             }
             public void setDataHelper(AccessGroupDataHelper value)

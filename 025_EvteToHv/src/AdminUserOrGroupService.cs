@@ -224,6 +224,7 @@ namespace EvteTo.Hv
             public void setPermissionData(AdminUserOrGroupPermissionData value)
             {
                 vlsi.PermissionData = value;
+                wrappedPermissionData = null;
                 updates[prefix + "permissionData"] = vlsi.PermissionData;
             }
             public void setPermissionDataHelper(AdminUserOrGroupService.AdminUserOrGroupPermissionDataHelper value)

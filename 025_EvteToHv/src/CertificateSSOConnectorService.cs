@@ -247,6 +247,7 @@ The maximum length is 1024 characters.
 
          public void setData(EvteTo.Hv.CertificateSSOConnectorData value) {
             vlsi.Data = value;
+            wrappedData = null;
             // Records the whole data object under "data" in addition to any "data.*" keys already
             // recorded.
             updates[prefix + "data"] = vlsi.Data;
@@ -338,6 +339,7 @@ The maximum length is 1024 characters.
 
          public void setData(EvteTo.Hv.CertificateSSOConnectorData value) {
             vlsi.Data = value;
+            wrappedData = null;
             updates[prefix + "data"] = vlsi.Data;
          }
 

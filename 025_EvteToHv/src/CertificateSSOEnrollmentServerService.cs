@@ -667,6 +667,7 @@ namespace EvteTo.Hv {
 
          public void setData(EvteTo.Hv.CertificateSSOEnrollmentServerData value) {
             vlsi.Data = value;
+            wrappedData = null;
             updates[prefix + "data"] = vlsi.Data;
          }
 

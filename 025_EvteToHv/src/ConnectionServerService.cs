@@ -478,6 +478,7 @@ public ConnectionServerWorkspaceOneDataHelper getWorkspaceOneDataHelper() {
 
 public void setWorkspaceOneData(ConnectionServerWorkspaceOneData value) {
     this.vlsi.WorkspaceOneData = value;
+    this.wrappedWorkspaceOneData = null;
     updates[prefix + "workspaceOneData"] = this.vlsi.WorkspaceOneData;
 }
 
@@ -594,6 +595,7 @@ public ConnectionServerRADIUSDataHelper getRadiusConfigHelper() {
 
 public void setRadiusConfig(ConnectionServerRADIUSData value) {
     this.vlsi.RadiusConfig = value;
+    this.wrappedRadiusConfig = null;
     updates[prefix + "radiusConfig"] = this.vlsi.RadiusConfig;
 }
 
@@ -617,6 +619,7 @@ public ConnectionServerSAMLDataHelper getSamlConfigHelper() {
 
 public void setSamlConfig(ConnectionServerSAMLData value) {
     this.vlsi.SamlConfig = value;
+    this.wrappedSamlConfig = null;
     updates[prefix + "samlConfig"] = this.vlsi.SamlConfig;
 }
 
@@ -640,6 +643,7 @@ public UnauthenticatedAccessConfigHelper getUnauthenticatedAccessConfigHelper() 
 
 public void setUnauthenticatedAccessConfig(UnauthenticatedAccessConfig value) {
     this.vlsi.UnauthenticatedAccessConfig = value;
+    this.wrappedUnauthenticatedAccessConfig = null;
     updates[prefix + "unauthenticatedAccessConfig"] = this.vlsi.UnauthenticatedAccessConfig;
 }
 
@@ -999,6 +1003,7 @@ public ConnectionServerAuthenticationDataHelper getAuthenticationHelper() {
 // Setter method of field authentication
 public void setAuthentication(ConnectionServerAuthenticationData value) {
     this.vlsi.Authentication = value;
+    this.wrappedAuthentication = null;
     updates[prefix + "authentication"] = this.vlsi.Authentication;
 }
 
@@ -1026,6 +1031,7 @@ public ConnectionServerBackupDataHelper getBackupHelper() {
 // Setter method of field backup
 public void setBackup(ConnectionServerBackupData value) {
     this.vlsi.Backup = value;
+    this.wrappedBackup = null;
     updates[prefix + "backup"] = this.vlsi.Backup;
 }
 
@@ -1065,6 +1071,7 @@ public ConnectionServerMessageSecurityDataHelper getMessageSecurityHelper() {
 // Setter method of field messageSecurity
 public void setMessageSecurity(ConnectionServerMessageSecurityData value) {
     this.vlsi.MessageSecurity = value;
+    this.wrappedMessageSecurity = null;
     updates[prefix + "messageSecurity"] = this.vlsi.MessageSecurity;
 }
 

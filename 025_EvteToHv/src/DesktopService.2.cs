@@ -137,6 +137,7 @@ namespace EvteTo.Hv {
 
         public void setPcoipDisplaySettings(DesktopPCoIPDisplaySettings value) {
             vlsi.PcoipDisplaySettings = value;
+            wrappedPcoipDisplaySettings = null;
             // Replacing the whole object records it under the parent key. Keys already recorded
             // under "pcoipDisplaySettings." stay in the dictionary next to it.
             updates[prefix + "pcoipDisplaySettings"] = vlsi.PcoipDisplaySettings;
@@ -432,6 +433,7 @@ namespace EvteTo.Hv {
 
         public void setLogoffSettings(DesktopLogoffSettings value) {
             vlsi.LogoffSettings = value;
+            wrappedLogoffSettings = null;
             updates[prefix + "logoffSettings"] = vlsi.LogoffSettings;
         }
 
@@ -459,6 +461,7 @@ namespace EvteTo.Hv {
 
         public void setDisplayProtocolSettings(DesktopDisplayProtocolSettings value) {
             vlsi.DisplayProtocolSettings = value;
+            wrappedDisplayProtocolSettings = null;
             updates[prefix + "displayProtocolSettings"] = vlsi.DisplayProtocolSettings;
         }
 
@@ -485,6 +488,7 @@ namespace EvteTo.Hv {
 
         public void setFlashSettings(DesktopAdobeFlashSettings value) {
             vlsi.FlashSettings = value;
+            wrappedFlashSettings = null;
             updates[prefix + "flashSettings"] = vlsi.FlashSettings;
         }
 
@@ -508,6 +512,7 @@ namespace EvteTo.Hv {
 
         public void setMirageConfigurationOverrides(DesktopMirageConfigurationOverrides value) {
             vlsi.MirageConfigurationOverrides = value;
+            wrappedMirageConfigurationOverrides = null;
             updates[prefix + "mirageConfigurationOverrides"] = vlsi.MirageConfigurationOverrides;
         }
 

@@ -95,6 +95,7 @@ namespace EvteTo.Hv
   /// </summary>
   public void setPatternNamingSettings(DesktopPatternNamingSettings value) {
     vlsi.PatternNamingSettings = value;
+    wrappedPatternNamingSettings = null;
     updates[prefix + "patternNamingSettings"] = vlsi.PatternNamingSettings;
   }
 
@@ -126,6 +127,7 @@ namespace EvteTo.Hv
 
   public void setSpecificNamingSpec(DesktopSpecificNamingSpec value) {
     vlsi.SpecificNamingSpec = value;
+    wrappedSpecificNamingSpec = null;
     updates[prefix + "specificNamingSpec"] = vlsi.SpecificNamingSpec;
   }
 
@@ -218,6 +220,7 @@ namespace EvteTo.Hv
 
   public void setPatternNamingSettings(DesktopPatternNamingSettings value) {
     vlsi.PatternNamingSettings = value;
+    wrappedPatternNamingSettings = null;
     updates[prefix + "patternNamingSettings"] = vlsi.PatternNamingSettings;
   }
 
@@ -247,6 +250,7 @@ namespace EvteTo.Hv
 
   public void setSpecificNamingSettings(DesktopSpecificNamingSettings value) {
     vlsi.SpecificNamingSettings = value;
+    wrappedSpecificNamingSettings = null;
     updates[prefix + "specificNamingSettings"] = vlsi.SpecificNamingSettings;
   }
 
@@ -810,6 +814,7 @@ namespace EvteTo.Hv
 
   public void setSpaceReclamationSettings(DesktopSpaceReclamationSettings value) {
     vlsi.SpaceReclamationSettings = value;
+    wrappedSpaceReclamationSettings = null;
     updates[prefix + "spaceReclamationSettings"] = vlsi.SpaceReclamationSettings;
   }
 
@@ -836,6 +841,7 @@ namespace EvteTo.Hv
 
   public void setPersistentDiskSettings(DesktopPersistentDiskSettings value) {
     vlsi.PersistentDiskSettings = value;
+    wrappedPersistentDiskSettings = null;
     updates[prefix + "persistentDiskSettings"] = vlsi.PersistentDiskSettings;
   }
 
@@ -862,6 +868,7 @@ namespace EvteTo.Hv
 
   public void setNonPersistentDiskSettings(DesktopNonPersistentDiskSettings value) {
     vlsi.NonPersistentDiskSettings = value;
+    wrappedNonPersistentDiskSettings = null;
     updates[prefix + "nonPersistentDiskSettings"] = vlsi.NonPersistentDiskSettings;
   }
 

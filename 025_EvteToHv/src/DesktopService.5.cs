@@ -38,6 +38,7 @@ namespace EvteTo.Hv {
             public void setSysprepCustomizationSettings(
             DesktopSysprepCustomizationSettings value) {
                 vlsi.SysprepCustomizationSettings = value;
+                wrappedSysprepCustomizationSettings = null;
                 updates[prefix + "sysprepCustomizationSettings"] = vlsi.SysprepCustomizationSettings;
             }
 
@@ -73,6 +74,7 @@ namespace EvteTo.Hv {
             public void setQuickprepCustomizationSettings(
             DesktopQuickprepCustomizationSettings value) {
                 vlsi.QuickprepCustomizationSettings = value;
+                wrappedQuickprepCustomizationSettings = null;
                 updates[prefix + "quickprepCustomizationSettings"] = vlsi.QuickprepCustomizationSettings;
             }
 
@@ -101,6 +103,7 @@ namespace EvteTo.Hv {
             public void setCloneprepCustomizationSettings(
             DesktopCloneprepCustomizationSettings value) {
                 vlsi.CloneprepCustomizationSettings = value;
+                wrappedCloneprepCustomizationSettings = null;
                 updates[prefix + "cloneprepCustomizationSettings"] = vlsi.CloneprepCustomizationSettings;
             }
 
@@ -309,6 +312,7 @@ namespace EvteTo.Hv {
             public void setUserAssignment(
             DesktopUserAssignment value) {
                 vlsi.UserAssignment = value;
+                wrappedUserAssignment = null;
                 updates[prefix + "userAssignment"] = vlsi.UserAssignment;
             }
 
@@ -341,6 +345,7 @@ namespace EvteTo.Hv {
             public void setVmNamingSpec(
             DesktopVirtualMachineNamingSpec value) {
                 vlsi.VmNamingSpec = value;
+                wrappedVmNamingSpec = null;
                 updates[prefix + "vmNamingSpec"] = vlsi.VmNamingSpec;
             }
 
@@ -369,6 +374,7 @@ namespace EvteTo.Hv {
             public void setVirtualCenterProvisioningSettings(
             DesktopVirtualCenterProvisioningSettings value) {
                 vlsi.VirtualCenterProvisioningSettings = value;
+                wrappedVirtualCenterProvisioningSettings = null;
                 updates[prefix + "virtualCenterProvisioningSettings"] = vlsi.VirtualCenterProvisioningSettings;
             }
 
@@ -397,6 +403,7 @@ namespace EvteTo.Hv {
             public void setVirtualCenterManagedCommonSettings(
             DesktopVirtualCenterManagedCommonSettings value) {
                 vlsi.VirtualCenterManagedCommonSettings = value;
+                wrappedVirtualCenterManagedCommonSettings = null;
                 updates[prefix + "virtualCenterManagedCommonSettings"] = vlsi.VirtualCenterManagedCommonSettings;
             }
 
@@ -425,6 +432,7 @@ namespace EvteTo.Hv {
             public void setCustomizationSettings(
             DesktopCustomizationSettings value) {
                 vlsi.CustomizationSettings = value;
+                wrappedCustomizationSettings = null;
                 updates[prefix + "customizationSettings"] = vlsi.CustomizationSettings;
             }
 
@@ -546,6 +554,7 @@ namespace EvteTo.Hv {
             public void setUserAssignment(
             DesktopUserAssignment value) {
                 vlsi.UserAssignment = value;
+                wrappedUserAssignment = null;
                 updates[prefix + "userAssignment"] = vlsi.UserAssignment;
             }
 
@@ -574,6 +583,7 @@ namespace EvteTo.Hv {
             public void setVmNamingSettings(
             DesktopVirtualMachineNamingSettings value) {
                 vlsi.VmNamingSettings = value;
+                wrappedVmNamingSettings = null;
                 updates[prefix + "vmNamingSettings"] = vlsi.VmNamingSettings;
             }
 
@@ -602,6 +612,7 @@ namespace EvteTo.Hv {
             public void setVirtualCenterProvisioningSettings(
             DesktopVirtualCenterProvisioningSettings value) {
                 vlsi.VirtualCenterProvisioningSettings = value;
+                wrappedVirtualCenterProvisioningSettings = null;
                 updates[prefix + "virtualCenterProvisioningSettings"] = vlsi.VirtualCenterProvisioningSettings;
             }
 
@@ -630,6 +641,7 @@ namespace EvteTo.Hv {
             public void setVirtualCenterManagedCommonSettings(
             DesktopVirtualCenterManagedCommonSettings value) {
                 vlsi.VirtualCenterManagedCommonSettings = value;
+                wrappedVirtualCenterManagedCommonSettings = null;
                 updates[prefix + "virtualCenterManagedCommonSettings"] = vlsi.VirtualCenterManagedCommonSettings;
             }
 
@@ -658,6 +670,7 @@ namespace EvteTo.Hv {
             public void setVirtualCenterNamesData(
             DesktopVirtualCenterNamesData value) {
                 vlsi.VirtualCenterNamesData = value;
+                wrappedVirtualCenterNamesData = null;
                 updates[prefix + "virtualCenterNamesData"] = vlsi.VirtualCenterNamesData;
             }
 
@@ -686,6 +699,7 @@ namespace EvteTo.Hv {
             public void setProvisioningStatusData(
             DesktopProvisioningStatusData value) {
                 vlsi.ProvisioningStatusData = value;
+                wrappedProvisioningStatusData = null;
                 updates[prefix + "provisioningStatusData"] = vlsi.ProvisioningStatusData;
             }
 
@@ -718,6 +732,7 @@ namespace EvteTo.Hv {
             public void setCustomizationSettings(
             DesktopCustomizationSettings value) {
                 vlsi.CustomizationSettings = value;
+                wrappedCustomizationSettings = null;
                 updates[prefix + "customizationSettings"] = vlsi.CustomizationSettings;
             }
 
@@ -904,6 +919,7 @@ namespace EvteTo.Hv {
             public void setViewStorageAcceleratorSettings(
             DesktopViewStorageAcceleratorSettings value) {
                 vlsi.ViewStorageAcceleratorSettings = value;
+                wrappedViewStorageAcceleratorSettings = null;
                 updates[prefix + "viewStorageAcceleratorSettings"] = vlsi.ViewStorageAcceleratorSettings;
             }
 

@@ -132,6 +132,7 @@ ViewStorageAcceleratorSettings = DesktopViewStorageAcceleratorSettingsHelper.cre
          public void setViewStorageAcceleratorSettings(DesktopViewStorageAcceleratorSettings
                     value) {
             vlsi.ViewStorageAcceleratorSettings = value;
+            wrappedViewStorageAcceleratorSettings = null;
             updates[prefix + "viewStorageAcceleratorSettings"] = vlsi.ViewStorageAcceleratorSettings;
          }
          public void setViewStorageAcceleratorSettingsHelper(DesktopViewStorageAcceleratorSettingsHelper
@@ -152,6 +153,7 @@ ViewStorageAcceleratorSettings = DesktopViewStorageAcceleratorSettingsHelper.cre
          public void setVirtualCenterManagedCommonSettings(DesktopVirtualCenterManagedCommonSettings
                     value) {
             vlsi.VirtualCenterManagedCommonSettings = value;
+            wrappedVirtualCenterManagedCommonSettings = null;
             updates[prefix + "virtualCenterManagedCommonSettings"] = vlsi.VirtualCenterManagedCommonSettings;
          }
          public void setVirtualCenterManagedCommonSettingsHelper(DesktopVirtualCenterManagedCommonSettingsHelper
@@ -376,6 +378,7 @@ ViewStorageAcceleratorSettings = DesktopViewStorageAcceleratorSettingsHelper.cre
          public void setAutomatedDesktopSpec(DesktopAutomatedDesktopSpec
                     value) {
             vlsi.AutomatedDesktopSpec = value;
+            wrappedAutomatedDesktopSpec = null;
             // Setting a spec directly does not change Type. Keeping the two consistent is left to
             // the caller.
             updates[prefix + "automatedDesktopSpec"] = vlsi.AutomatedDesktopSpec;
@@ -398,6 +401,7 @@ ViewStorageAcceleratorSettings = DesktopViewStorageAcceleratorSettingsHelper.cre
          public void setManualDesktopSpec(DesktopManualDesktopSpec
                     value) {
             vlsi.ManualDesktopSpec = value;
+            wrappedManualDesktopSpec = null;
             updates[prefix + "manualDesktopSpec"] = vlsi.ManualDesktopSpec;
          }
          public void setManualDesktopSpecHelper(DesktopManualDesktopSpecHelper
@@ -440,6 +444,7 @@ ViewStorageAcceleratorSettings = DesktopViewStorageAcceleratorSettingsHelper.cre
          public void setGlobalEntitlementData(DesktopGlobalEntitlementData
                     value) {
             vlsi.GlobalEntitlementData = value;
+            wrappedGlobalEntitlementData = null;
             updates[prefix + "globalEntitlementData"] = vlsi.GlobalEntitlementData;
          }
          public void setGlobalEntitlementDataHelper(DesktopGlobalEntitlementDataHelper

@@ -1080,6 +1080,7 @@ namespace EvteTo.Hv {
             // Replaces the whole Base object. A helper cached earlier still wraps the object it
             // was built on.
             vlsi.Base = value;
+            wrappedBase = null;
             updates[prefix + "base"] = vlsi.Base;
          }
 
@@ -1123,6 +1124,7 @@ namespace EvteTo.Hv {
             // Records the whole LocalData object under "localData". Any nested "localData.*"
             // entries already in the map are kept.
             vlsi.LocalData = value;
+            wrappedLocalData = null;
             updates[prefix + "localData"] = vlsi.LocalData;
          }
 
@@ -1165,6 +1167,7 @@ namespace EvteTo.Hv {
          public void setSessionData(EntitledUserOrGroupUserSessionData value) {
             // Records the whole SessionData object under "sessionData".
             vlsi.SessionData = value;
+            wrappedSessionData = null;
             updates[prefix + "sessionData"] = vlsi.SessionData;
          }
 
@@ -1206,6 +1209,7 @@ namespace EvteTo.Hv {
          public void setGlobalData(EntitledUserOrGroupGloballyEntitledData value) {
             // Records the whole GlobalData object under "globalData".
             vlsi.GlobalData = value;
+            wrappedGlobalData = null;
             updates[prefix + "globalData"] = vlsi.GlobalData;
          }
 
@@ -1342,6 +1346,7 @@ namespace EvteTo.Hv {
          public void setBase(ADUserOrGroupBase value) {
             // Replaces the whole Base object and records it under "base".
             vlsi.Base = value;
+            wrappedBase = null;
             updates[prefix + "base"] = vlsi.Base;
          }
 
@@ -1384,6 +1389,7 @@ namespace EvteTo.Hv {
             // Passing null clears LocalData, and later getLocalDataHelper calls return null unless
             // a helper was already cached.
             vlsi.LocalData = value;
+            wrappedLocalData = null;
             updates[prefix + "localData"] = vlsi.LocalData;
          }
 
@@ -1424,6 +1430,7 @@ namespace EvteTo.Hv {
          public void setSessionData(EntitledUserOrGroupUserSessionData value) {
             // Records the whole SessionData object under "sessionData".
             vlsi.SessionData = value;
+            wrappedSessionData = null;
             updates[prefix + "sessionData"] = vlsi.SessionData;
          }
 
@@ -1559,6 +1566,7 @@ namespace EvteTo.Hv {
          public void setBase(ADUserOrGroupBase value) {
             // Replaces the whole Base object and records it under "base".
             vlsi.Base = value;
+            wrappedBase = null;
             updates[prefix + "base"] = vlsi.Base;
          }
 
@@ -1601,6 +1609,7 @@ namespace EvteTo.Hv {
             // Passing null clears GlobalData. An already cached helper is still returned
             // afterwards.
             vlsi.GlobalData = value;
+            wrappedGlobalData = null;
             updates[prefix + "globalData"] = vlsi.GlobalData;
          }
 
@@ -1641,6 +1650,7 @@ namespace EvteTo.Hv {
          public void setSessionData(EntitledUserOrGroupUserSessionData value) {
             // Records the whole SessionData object under "sessionData".
             vlsi.SessionData = value;
+            wrappedSessionData = null;
             updates[prefix + "sessionData"] = vlsi.SessionData;
          }
 

@@ -263,6 +263,7 @@ namespace  EvteTo.Hv {
          /// </summary>
          public void setData(EventDatabaseHealthData value) {
             vlsi.Data = value;
+            wrappedData = null;
             updates[prefix + "data"] = vlsi.Data;
          }
 

@@ -312,6 +312,7 @@ namespace  EvteTo.Hv {
          /// </summary>
          public void setDatabase(EventDatabaseSettings value) {
             vlsi.Database = value;
+            wrappedDatabase = null;
             updates[prefix + "database"] = vlsi.Database;
          }
 
@@ -339,6 +340,7 @@ namespace  EvteTo.Hv {
 
          public void setSettings(EventDatabaseEventSettings value) {
             vlsi.Settings = value;
+            wrappedSettings = null;
             updates[prefix + "settings"] = vlsi.Settings;
          }
 
@@ -810,6 +812,7 @@ namespace  EvteTo.Hv {
 
          public void setData(EventData value) {
             vlsi.Data = value;
+            wrappedData = null;
             updates[prefix + "data"] = vlsi.Data;
          }
 
@@ -833,6 +836,7 @@ namespace  EvteTo.Hv {
 
          public void setNamesData(EventNamesData value) {
             vlsi.NamesData = value;
+            wrappedNamesData = null;
             updates[prefix + "namesData"] = vlsi.NamesData;
          }
 

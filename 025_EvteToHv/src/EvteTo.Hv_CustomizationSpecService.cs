@@ -254,6 +254,7 @@ namespace EvteTo.Hv {
           */
          public void setIncompatibleReasons(CustomizationSpecIncompatibleReasons value) {
             vlsi.IncompatibleReasons = value;
+            wrappedIncompatibleReasons = null;
             // The key has no trailing dot because it names this field itself, for example
             // "incompatibleReasons" with an empty prefix.
             updates[prefix + "incompatibleReasons"] = vlsi.IncompatibleReasons;
@@ -404,6 +405,7 @@ namespace EvteTo.Hv {
           */
          public void setCustomizationSpecData(CustomizationSpecData value) {
             vlsi.CustomizationSpecData = value;
+            wrappedCustomizationSpecData = null;
             // Each call overwrites the same key, so the map holds only the latest value for this
             // field.
             updates[prefix + "customizationSpecData"] = vlsi.CustomizationSpecData;

@@ -296,6 +296,7 @@ namespace EvteTo.Hv {
           */
          public void setIncompatibleReasons(DatastoreIncompatibleReasons value) {
             vlsi.IncompatibleReasons = value;
+            wrappedIncompatibleReasons = null;
             // The key names the field itself without a trailing dot.
             updates[prefix + "incompatibleReasons"] = vlsi.IncompatibleReasons;
          }
@@ -587,6 +588,7 @@ namespace EvteTo.Hv {
           */
          public void setDatastoreData(DatastoreData value) {
             vlsi.DatastoreData = value;
+            wrappedDatastoreData = null;
             // Repeated calls overwrite the single key for this field.
             updates[prefix + "datastoreData"] = vlsi.DatastoreData;
          }
@@ -730,6 +732,7 @@ namespace EvteTo.Hv {
           */
          public void setDatastoreClusterData(DatastoreClusterData value) {
             vlsi.DatastoreClusterData = value;
+            wrappedDatastoreClusterData = null;
             // The key names this field without a trailing dot.
             updates[prefix + "datastoreClusterData"] = vlsi.DatastoreClusterData;
          }

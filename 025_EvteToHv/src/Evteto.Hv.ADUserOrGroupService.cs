@@ -314,6 +314,7 @@ namespace EvteTo.Hv {
       public void setExtendedData(ADUserOrGroupExtendedData value) {
          // Unlike setBase, this leaves any cached helper pointing at the earlier object.
          this.vlsi.ExtendedData = value;
+         this.wrappedExtendedData = null;
          this.updates[(prefix + "extendedData")] = this.vlsi.ExtendedData;
       }
 

@@ -847,6 +847,7 @@ namespace EvteTo.Hv
             public void setSecurityData(GlobalSettingsSecurityData value)
             {
                 this.vlsi.SecurityData = value;
+                this.wrappedSecurityData = null;
                 this.updates[(this.prefix + "securityData")] = this.vlsi.SecurityData;
             }
             
@@ -882,6 +883,7 @@ namespace EvteTo.Hv
             public void setMirageConfiguration(GlobalSettingsMirageConfiguration value)
             {
                 this.vlsi.MirageConfiguration = value;
+                this.wrappedMirageConfiguration = null;
                 this.updates[(this.prefix + "mirageConfiguration")] = this.vlsi.MirageConfiguration;
             }
             
@@ -933,6 +935,7 @@ namespace EvteTo.Hv
             public void setJmpConfiguration(GlobalSettingsJmpConfiguration value)
             {
                 this.vlsi.JmpConfiguration = value;
+                this.wrappedJmpConfiguration = null;
                 this.updates[(this.prefix + "jmpConfiguration")] = this.vlsi.JmpConfiguration;
             }
             

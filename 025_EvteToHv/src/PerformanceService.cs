@@ -652,6 +652,7 @@ using System.Collections.Generic;
          /// </summary>
          public void setBlastPerformanceData(BlastPerformanceData value) {
             vlsi.BlastPerformanceData = value;
+            wrappedBlastPerformanceData = null;
             // The key has no trailing dot. The value stored is the object reference itself, so
             // later changes made to that object show up through the dictionary entry.
             updates[prefix + "blastPerformanceData"] = vlsi.BlastPerformanceData;
@@ -688,6 +689,7 @@ using System.Collections.Generic;
          /// </summary>
          public void setPcoipPerformanceData(PcoipPerformanceData value) {
             vlsi.PcoipPerformanceData = value;
+            wrappedPcoipPerformanceData = null;
             updates[prefix + "pcoipPerformanceData"] = vlsi.PcoipPerformanceData;
          }
          /// <summary>
@@ -799,6 +801,7 @@ using System.Collections.Generic;
          /// </summary>
          public void setBlastSessionStatistics(BlastSessionStatistics value) {
             vlsi.BlastSessionStatistics = value;
+            wrappedBlastSessionStatistics = null;
             updates[prefix + "blastSessionStatistics"] = vlsi.BlastSessionStatistics;
          }
          /// <summary>
@@ -830,6 +833,7 @@ using System.Collections.Generic;
          /// </summary>
          public void setBlastImagingStatistics(BlastImagingStatistics value) {
             vlsi.BlastImagingStatistics = value;
+            wrappedBlastImagingStatistics = null;
             updates[prefix + "blastImagingStatistics"] = vlsi.BlastImagingStatistics;
          }
          public void setBlastImagingStatisticsHelper(PerformanceService.BlastImagingStatisticsHelper value) {
@@ -857,6 +861,7 @@ using System.Collections.Generic;
          /// </summary>
          public void setBlastAudioStatistics(BlastAudioStatistics value) {
             vlsi.BlastAudioStatistics = value;
+            wrappedBlastAudioStatistics = null;
             updates[prefix + "blastAudioStatistics"] = vlsi.BlastAudioStatistics;
          }
          public void setBlastAudioStatisticsHelper(PerformanceService.BlastAudioStatisticsHelper value) {
@@ -884,6 +889,7 @@ using System.Collections.Generic;
          /// </summary>
          public void setBlastCDRStatistics(BlastCDRStatistics value) {
             vlsi.BlastCDRStatistics = value;
+            wrappedBlastCDRStatistics = null;
             updates[prefix + "blastCDRStatistics"] = vlsi.BlastCDRStatistics;
          }
          public void setBlastCDRStatisticsHelper(PerformanceService.BlastCDRStatisticsHelper value) {
@@ -1232,6 +1238,7 @@ using System.Collections.Generic;
          /// </summary>
          public void setPcoipGeneralStatistics(PcoipGeneralStatistics value) {
             vlsi.PcoipGeneralStatistics = value;
+            wrappedPcoipGeneralStatistics = null;
             updates[prefix + "pcoipGeneralStatistics"] = vlsi.PcoipGeneralStatistics;
          }
          /// <summary>
@@ -1263,6 +1270,7 @@ using System.Collections.Generic;
          /// </summary>
          public void setPcoipNetworkStatistics(PcoipNetworkStatistics value) {
             vlsi.PcoipNetworkStatistics = value;
+            wrappedPcoipNetworkStatistics = null;
             updates[prefix + "pcoipNetworkStatistics"] = vlsi.PcoipNetworkStatistics;
          }
          public void setPcoipNetworkStatisticsHelper(PerformanceService.PcoipNetworkStatisticsHelper value) {
@@ -1291,6 +1299,7 @@ using System.Collections.Generic;
          /// </summary>
          public void setPcoipUsbStatistics(PcoipUSBStatistics value) {
             vlsi.PcoipUsbStatistics = value;
+            wrappedPcoipUsbStatistics = null;
             updates[prefix + "pcoipUsbStatistics"] = vlsi.PcoipUsbStatistics;
          }
          public void setPcoipUsbStatisticsHelper(PerformanceService.PcoipUSBStatisticsHelper value) {
@@ -1318,6 +1327,7 @@ using System.Collections.Generic;
          /// </summary>
          public void setPcoipAudioStatistics(PcoipAudioStatistics value) {
             vlsi.PcoipAudioStatistics = value;
+            wrappedPcoipAudioStatistics = null;
             updates[prefix + "pcoipAudioStatistics"] = vlsi.PcoipAudioStatistics;
          }
          public void setPcoipAudioStatisticsHelper(PerformanceService.PcoipAudioStatisticsHelper value) {
@@ -1345,6 +1355,7 @@ using System.Collections.Generic;
          /// </summary>
          public void setPcoipImagingStatistics(PcoipImagingStatistics value) {
             vlsi.PcoipImagingStatistics = value;
+            wrappedPcoipImagingStatistics = null;
             updates[prefix + "pcoipImagingStatistics"] = vlsi.PcoipImagingStatistics;
          }
          public void setPcoipImagingStatisticsHelper(PerformanceService.PcoipImagingStatisticsHelper value) {

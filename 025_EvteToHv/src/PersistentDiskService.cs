@@ -513,6 +513,7 @@ public class PersistentDiskService {
       /// </summary>
       public void setGeneral(PersistentDiskGeneralData value) {
          vlsi.General = value;
+         wrappedGeneral = null;
          updates[prefix + "general"] = vlsi.General;
       }
       /// <summary>
@@ -543,6 +544,7 @@ public class PersistentDiskService {
       /// </summary>
       public void setStorage(PersistentDiskStorageData value) {
          vlsi.Storage = value;
+         wrappedStorage = null;
          updates[prefix + "storage"] = vlsi.Storage;
       }
       /// <summary>

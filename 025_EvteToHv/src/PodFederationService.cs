@@ -509,6 +509,7 @@ namespace EvteTo.Hv {
          /// </summary>
          public void setLocalPodStatus(PodFederationLocalPodStatus value)  {
             this.vlsi.LocalPodStatus = value;
+            this.wrappedLocalPodStatus = null;
             updates[prefix + "localPodStatus"] = vlsi.LocalPodStatus;
          }
 

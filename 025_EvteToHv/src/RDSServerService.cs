@@ -324,6 +324,7 @@ using System.Collections.Generic;
          public void setAgentMaxSessionsData(RDSServerAgentMaxSessionsData value) 
          {
             vlsi.AgentMaxSessionsData = value;
+            wrappedAgentMaxSessionsData = null;
             updates[prefix + "agentMaxSessionsData"] = vlsi.AgentMaxSessionsData;
 
          }
@@ -747,6 +748,7 @@ using System.Collections.Generic;
          public void setMessageSecurityData(RDSServerMessageSecurityData value) 
          {
             vlsi.MessageSecurityData = value;
+            wrappedMessageSecurityData = null;
             updates[prefix + "messageSecurityData"] = vlsi.MessageSecurityData;
 
          }
@@ -775,6 +777,7 @@ using System.Collections.Generic;
          public void setAgentData(RDSServerAgentData value) 
          {
             vlsi.AgentData = value;
+            wrappedAgentData = null;
             updates[prefix + "agentData"] = vlsi.AgentData;
 
          }
@@ -807,6 +810,7 @@ using System.Collections.Generic;
          public void setSettings(RDSServerSettings value) 
          {
             vlsi.Settings = value;
+            wrappedSettings = null;
             updates[prefix + "settings"] = vlsi.Settings;
 
          }
@@ -839,6 +843,7 @@ using System.Collections.Generic;
          public void setRuntimeData(RDSServerRuntimeData value) 
          {
             vlsi.RuntimeData = value;
+            wrappedRuntimeData = null;
             updates[prefix + "runtimeData"] = vlsi.RuntimeData;
 
          }
@@ -993,6 +998,7 @@ using System.Collections.Generic;
          public void setMessageSecurityData(RDSServerMessageSecurityData value) 
          {
             vlsi.MessageSecurityData = value;
+            wrappedMessageSecurityData = null;
             updates[prefix + "messageSecurityData"] = vlsi.MessageSecurityData;
 
          }
@@ -1024,6 +1030,7 @@ using System.Collections.Generic;
          public void setSummaryData(RDSServerSummaryData value) 
          {
             vlsi.SummaryData = value;
+            wrappedSummaryData = null;
             updates[prefix + "summaryData"] = vlsi.SummaryData;
 
          }
@@ -1052,6 +1059,7 @@ using System.Collections.Generic;
          public void setAgentData(RDSServerAgentData value) 
          {
             vlsi.AgentData = value;
+            wrappedAgentData = null;
             updates[prefix + "agentData"] = vlsi.AgentData;
 
          }
@@ -1080,6 +1088,7 @@ using System.Collections.Generic;
          public void setSettings(RDSServerSettings value) 
          {
             vlsi.Settings = value;
+            wrappedSettings = null;
             updates[prefix + "settings"] = vlsi.Settings;
 
          }
@@ -1108,6 +1117,7 @@ using System.Collections.Generic;
          public void setRuntimeData(RDSServerRuntimeData value) 
          {
             vlsi.RuntimeData = value;
+            wrappedRuntimeData = null;
             updates[prefix + "runtimeData"] = vlsi.RuntimeData;
 
          }

@@ -438,6 +438,7 @@ public class RoleService {
          // The whole base object is recorded under "base", alongside any field keys such as
          // "base.name" already in the map.
          vlsi.Base = value;
+         wrappedBase = null;
          updates[prefix + "base"] = vlsi.Base;
       }
 
@@ -476,6 +477,7 @@ public class RoleService {
        */
       public void setData(RoleData value) {
          vlsi.Data = value;
+         wrappedData = null;
          updates[prefix + "data"] = vlsi.Data;
       }
 

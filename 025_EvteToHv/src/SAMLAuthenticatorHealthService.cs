@@ -292,6 +292,7 @@ public class SAMLAuthenticatorHealthService {
        */
       public void setCertificateHealth(CertificateHealthData value) {
          vlsi.CertificateHealth = value;
+         wrappedCertificateHealth = null;
          updates[prefix + "certificateHealth"] = vlsi.CertificateHealth;
       }
 
@@ -400,6 +401,7 @@ public class SAMLAuthenticatorHealthService {
        */
       public void setData(SAMLAuthenticatorHealthData value) {
          vlsi.Data = value;
+         wrappedData = null;
          updates[prefix + "data"] = vlsi.Data;
       }
 

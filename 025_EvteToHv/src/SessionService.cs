@@ -668,6 +668,7 @@ namespace EvteTo.Hv
          public void setLocalReferenceData(SessionLocalReferenceData value)
          {
             this.vlsi.LocalReferenceData = value;
+            this.wrappedLocalReferenceData = null;
             updates[prefix + "localReferenceData"] = this.vlsi.LocalReferenceData;
          }
 
@@ -1156,6 +1157,7 @@ namespace EvteTo.Hv
          public void setReferenceData(SessionLocalReferenceData value)
          {
             this.vlsi.ReferenceData = value;
+            this.wrappedReferenceData = null;
             updates[prefix + "referenceData"] = this.vlsi.ReferenceData;
          }
 
@@ -1185,6 +1187,7 @@ namespace EvteTo.Hv
          public void setSessionData(SessionData value)
          {
             this.vlsi.SessionData = value;
+            this.wrappedSessionData = null;
             updates[prefix + "sessionData"] = this.vlsi.SessionData;
          }
 
@@ -1307,6 +1310,7 @@ namespace EvteTo.Hv
          public void setReferenceData(SessionGlobalReferenceData value)
          {
             this.vlsi.ReferenceData = value;
+            this.wrappedReferenceData = null;
             updates[prefix + "referenceData"] = this.vlsi.ReferenceData;
          }
 
@@ -1336,6 +1340,7 @@ namespace EvteTo.Hv
          public void setSessionData(SessionData value)
          {
             this.vlsi.SessionData = value;
+            this.wrappedSessionData = null;
             updates[prefix + "sessionData"] = this.vlsi.SessionData;
          }
 

@@ -415,6 +415,7 @@ namespace EvteTo.Hv {
 				// handed out, it keeps pointing at the previous data object, and
 				// getCertificateHealthHelper goes on returning that stale helper.
 				vlsi.CertificateHealth = value;
+				wrappedCertificateHealth = null;
 				updates[prefix + "certificateHealth"] = vlsi.CertificateHealth;
 			}
 
@@ -1009,6 +1010,7 @@ namespace EvteTo.Hv {
 				// The cached wrappedData is not cleared here. If a helper was already cached,
 				// getDataHelper keeps returning the helper for the previous Data object.
 				vlsi.Data = value;
+				wrappedData = null;
 				updates[prefix + "data"] = vlsi.Data;
 			}
 

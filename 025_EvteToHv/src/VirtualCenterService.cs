@@ -769,6 +769,7 @@ namespace EvteTo.Hv
         // Replacing the spec object does not reset wrappedServerSpec. A helper obtained earlier
         // keeps wrapping the old spec, and its later edits change that object, not the new one.
         vlsi.ServerSpec = value;
+        wrappedServerSpec = null;
         updates[prefix + "serverSpec"] = vlsi.ServerSpec;
       }
 
@@ -931,6 +932,7 @@ namespace EvteTo.Hv
         // Setting a new spec object leaves any cached wrapper pointing at the previous spec, so
         // edits made through that earlier wrapper no longer reach this data object.
         vlsi.ServerSpec = value;
+        wrappedServerSpec = null;
         updates[prefix + "serverSpec"] = vlsi.ServerSpec;
       }
 
@@ -1084,6 +1086,7 @@ namespace EvteTo.Hv
         // Replacing the limits object does not refresh the cached wrapper. Get the wrapper again
         // only after setLimitsHelper, or it still edits the old object.
         vlsi.Limits = value;
+        wrappedLimits = null;
         updates[prefix + "limits"] = vlsi.Limits;
       }
 
@@ -1135,6 +1138,7 @@ namespace EvteTo.Hv
       {
         // The cached wrapper is not replaced here, so it keeps the previous data object.
         vlsi.StorageAcceleratorData = value;
+        wrappedStorageAcceleratorData = null;
         updates[prefix + "storageAcceleratorData"] = vlsi.StorageAcceleratorData;
       }
 
@@ -1186,6 +1190,7 @@ namespace EvteTo.Hv
       {
         // The cached wrapper still wraps the old object after this call.
         vlsi.ViewComposerData = value;
+        wrappedViewComposerData = null;
         updates[prefix + "viewComposerData"] = vlsi.ViewComposerData;
       }
 
@@ -1376,6 +1381,7 @@ namespace EvteTo.Hv
       {
         // Any cached wrapper keeps referring to the previous spec object after this replacement.
         vlsi.ServerSpec = value;
+        wrappedServerSpec = null;
         updates[prefix + "serverSpec"] = vlsi.ServerSpec;
       }
 
@@ -1552,6 +1558,7 @@ namespace EvteTo.Hv
       {
         // The cached limits wrapper is not replaced here and stays bound to the old object.
         vlsi.Limits = value;
+        wrappedLimits = null;
         updates[prefix + "limits"] = vlsi.Limits;
       }
 
@@ -1601,6 +1608,7 @@ namespace EvteTo.Hv
       {
         // Any cached storage accelerator wrapper stays bound to the previous object.
         vlsi.StorageAcceleratorData = value;
+        wrappedStorageAcceleratorData = null;
         updates[prefix + "storageAcceleratorData"] = vlsi.StorageAcceleratorData;
       }
 
@@ -1650,6 +1658,7 @@ namespace EvteTo.Hv
       {
         // Any cached View Composer wrapper stays bound to the previous object.
         vlsi.ViewComposerData = value;
+        wrappedViewComposerData = null;
         updates[prefix + "viewComposerData"] = vlsi.ViewComposerData;
       }
 

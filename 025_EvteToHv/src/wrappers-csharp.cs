@@ -481,6 +481,7 @@ namespace EvteTo.Hv
             /// </summary>
             public void setIncompatibleReasons(EvteTo.Hv.NetworkLabelIncompatibleReasons value) {
                 this.vlsi.IncompatibleReasons = value;
+                this.wrappedIncompatibleReasons = null;
                 updates[prefix + "incompatibleReasons"] = this.vlsi.IncompatibleReasons;  
             }
 
