@@ -281,7 +281,7 @@ namespace EvteTo.Hv
                 vlsi.Base = value.getDataObject();
                 updates[prefix + "base"] = vlsi.Base;
                 // set the wrapper
-                wrappedBase = value;
+                wrappedBase = new AccessGroupBaseHelper(vlsi.Base, prefix+"base.", updates);
                 // The adopted helper keeps its own prefix. Its keys are not rewritten to start
                 // with "base.".
                 wrappedBase.setUpdates(updates);
@@ -319,7 +319,7 @@ namespace EvteTo.Hv
                 vlsi.Data = value.getDataObject();
                 updates[prefix + "data"] = vlsi.Data;
                 // set the wrapper
-                wrappedData = value;
+                wrappedData = new AccessGroupDataHelper(vlsi.Data, prefix+"data.", updates);
                 wrappedData.setUpdates(updates);
             }
             

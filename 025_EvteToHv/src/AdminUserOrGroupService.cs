@@ -198,7 +198,8 @@ namespace EvteTo.Hv
                 vlsi.Base = value.getDataObject();
                 updates[prefix + "base"] = vlsi.Base;
                 // set the wrapper
-                wrappedBase = value;
+                wrappedBase = new ADUserOrGroupService.ADUserOrGroupBaseHelper(
+                   vlsi.Base, prefix+"base.", updates);
                 wrappedBase.setUpdates(updates);
             }
             
@@ -233,7 +234,8 @@ namespace EvteTo.Hv
                 vlsi.PermissionData = value.getDataObject();
                 updates[prefix + "permissionData"] = vlsi.PermissionData;
                 // set the wrapper
-                wrappedPermissionData = value;
+                wrappedPermissionData = new AdminUserOrGroupService.AdminUserOrGroupPermissionDataHelper(
+                   vlsi.PermissionData, prefix+"permissionData.", updates);
                 wrappedPermissionData.setUpdates(updates);
             }
         }

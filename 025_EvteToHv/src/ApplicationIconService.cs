@@ -370,7 +370,8 @@ namespace EvteTo.Hv {
             public void setExecutionDataHelper(ApplicationIconService.ApplicationIconBaseHelper value) {
                 this.vlsi.ExecutionData = value.getDataObject();
                 this.updates[(prefix + "executionData")] = this.vlsi.ExecutionData;
-                this.wrappedExecutionData = value;
+                this.wrappedExecutionData = new ApplicationIconService.ApplicationIconBaseHelper(
+                   this.vlsi.ExecutionData, (prefix + "executionData."), this.updates);
                 // Passes the current map field, so if setUpdates is called on this helper later,
                 // the adopted wrapper keeps writing to the earlier map.
                 this.wrappedExecutionData.setUpdates(updates);
@@ -464,7 +465,8 @@ namespace EvteTo.Hv {
             public void setBaseHelper(ApplicationIconService.ApplicationIconBaseHelper value) {
                 this.vlsi.Base = value.getDataObject();
                 this.updates[(prefix + "base")] = this.vlsi.Base;
-                this.wrappedBase = value;
+                this.wrappedBase = new ApplicationIconService.ApplicationIconBaseHelper(
+                   this.vlsi.Base, (prefix + "base."), this.updates);
                 this.wrappedBase.setUpdates(updates);
             }
         }
@@ -553,7 +555,8 @@ namespace EvteTo.Hv {
             public void setBaseHelper(ApplicationIconService.ApplicationIconSummaryBaseHelper value) {
                 this.vlsi.Base = value.getDataObject();
                 this.updates[(prefix + "base")] = this.vlsi.Base;
-                this.wrappedBase = value;
+                this.wrappedBase = new ApplicationIconService.ApplicationIconSummaryBaseHelper(
+                   this.vlsi.Base, (prefix + "base."), this.updates);
                 this.wrappedBase.setUpdates(updates);
             }
         }

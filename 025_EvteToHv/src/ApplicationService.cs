@@ -312,7 +312,8 @@ namespace EvteTo.Hv {
          public void setApplicationSummaryDataHelper(ApplicationSummaryDataHelper value) {
             vlsi.ApplicationSummaryData = value.getDataObject();
             updates[prefix + "applicationSummaryData"] = vlsi.ApplicationSummaryData;
-            wrappedApplicationSummaryData = value;
+            wrappedApplicationSummaryData = new ApplicationSummaryDataHelper(
+               vlsi.ApplicationSummaryData, prefix + "applicationSummaryData.", updates);
             wrappedApplicationSummaryData.setUpdates(updates);
          }
       }
@@ -550,7 +551,8 @@ namespace EvteTo.Hv {
          public void setExecutionDataHelper(ApplicationExecutionDataHelper value) {
             vlsi.ExecutionData = value.getDataObject();
             updates[prefix + "executionData"] = vlsi.ExecutionData;
-            wrappedExecutionData = value;
+            wrappedExecutionData = new ApplicationExecutionDataHelper(
+               vlsi.ExecutionData, prefix + "executionData.", updates);
             wrappedExecutionData.setUpdates(updates);
          }
          
@@ -848,7 +850,7 @@ namespace EvteTo.Hv {
          public void setDataHelper(ApplicationDataHelper value) {
             vlsi.Data = value.getDataObject();
             updates[prefix + "data"] = vlsi.Data;
-            wrappedData = value;
+            wrappedData = new ApplicationDataHelper(vlsi.Data, prefix + "data.", updates);
             wrappedData.setUpdates(updates);
          }
          
@@ -880,7 +882,8 @@ namespace EvteTo.Hv {
          public void setExecutionDataHelper(ApplicationExecutionDataHelper value) {
             vlsi.ExecutionData = value.getDataObject();
             updates[prefix + "executionData"] = vlsi.ExecutionData;
-            wrappedExecutionData = value;
+            wrappedExecutionData = new ApplicationExecutionDataHelper(
+               vlsi.ExecutionData, prefix + "executionData.", updates);
             wrappedExecutionData.setUpdates(updates);
          }
       }
@@ -967,7 +970,7 @@ namespace EvteTo.Hv {
          public void setDataHelper(ApplicationDataHelper value) {
             vlsi.Data = value.getDataObject();
             updates[prefix + "data"] = vlsi.Data;
-            wrappedData = value;
+            wrappedData = new ApplicationDataHelper(vlsi.Data, prefix + "data.", updates);
             wrappedData.setUpdates(updates);
          }
          
@@ -999,7 +1002,8 @@ namespace EvteTo.Hv {
          public void setExecutionDataHelper(ApplicationExecutionDataHelper value) {
             vlsi.ExecutionData = value.getDataObject();
             updates[prefix + "executionData"] = vlsi.ExecutionData;
-            wrappedExecutionData = value;
+            wrappedExecutionData = new ApplicationExecutionDataHelper(
+               vlsi.ExecutionData, prefix + "executionData.", updates);
             wrappedExecutionData.setUpdates(updates);
          }
          

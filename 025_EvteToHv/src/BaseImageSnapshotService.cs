@@ -86,7 +86,8 @@ namespace EvteTo.Hv {
       public void setIncompatibleReasonsHelper(BaseImageSnapshotIncompatibleReasonsHelper value) {
         vlsi.IncompatibleReasons = value.getDataObject();
         updates[prefix + "incompatibleReasons"] = vlsi.IncompatibleReasons;
-        wrappedIncompatibleReasons = value;
+        wrappedIncompatibleReasons =
+          new BaseImageSnapshotIncompatibleReasonsHelper(vlsi.IncompatibleReasons, prefix + "incompatibleReasons.", updates);
         wrappedIncompatibleReasons.setUpdates(updates);
       }
       public Nullable<int> getMemoryMB() { return vlsi.MemoryMB; }

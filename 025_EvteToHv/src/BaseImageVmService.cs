@@ -102,7 +102,8 @@ namespace EvteTo.Hv {
       public void setIncompatibleReasonsHelper(BaseImageVmIncompatibleReasonsHelper value) {
         vlsi.IncompatibleReasons = value.getDataObject();
         updates[prefix + "incompatibleReasons"] = vlsi.IncompatibleReasons;
-        wrappedIncompatibleReasons = value;
+        wrappedIncompatibleReasons =
+          new BaseImageVmIncompatibleReasonsHelper(vlsi.IncompatibleReasons, prefix + "incompatibleReasons.", updates);
         wrappedIncompatibleReasons.setUpdates(updates);
       }
     }

@@ -262,7 +262,7 @@ The maximum length is 1024 characters.
             // The adopted helper is pointed at this map so its later setters are recorded here.
             // Its own prefix is kept as it was built. A helper made with the default constructor
             // therefore records keys without "data.".
-            wrappedData = value;
+            wrappedData = new CertificateSSOConnectorDataHelper(vlsi.Data, prefix + "data.", updates);
             wrappedData.setUpdates(updates);
          }
       }
@@ -350,7 +350,7 @@ The maximum length is 1024 characters.
          public void setDataHelper(CertificateSSOConnectorDataHelper value) {
             vlsi.Data = value.getDataObject();
             updates[prefix + "data"] = vlsi.Data;
-            wrappedData = value;
+            wrappedData = new CertificateSSOConnectorDataHelper(vlsi.Data, prefix + "data.", updates);
             wrappedData.setUpdates(updates);
          }
       }

@@ -678,7 +678,7 @@ namespace EvteTo.Hv {
          public void setDataHelper(CertificateSSOEnrollmentServerDataHelper value) {
             vlsi.Data = value.getDataObject();
             updates[prefix + "data"] = vlsi.Data;
-            wrappedData = value;
+            wrappedData = new CertificateSSOEnrollmentServerDataHelper(vlsi.Data, prefix + "data.", updates);
             wrappedData.setUpdates(updates);
          }
       }

@@ -228,7 +228,8 @@ namespace EvteTo.Hv {
             public void setConnectionDataHelper(ConnectionServerHealthService.ConnectionServerHealthConnectionDataHelper value) {
                vlsi.ConnectionData = value.getDataObject();
                updates[prefix + "connectionData"] = vlsi.ConnectionData;
-               wrappedConnectionData = value;
+               wrappedConnectionData = new ConnectionServerHealthService.ConnectionServerHealthConnectionDataHelper(
+                  vlsi.ConnectionData, prefix + "connectionData.", updates);
                wrappedConnectionData.setUpdates(updates);
             }
 
@@ -265,7 +266,8 @@ namespace EvteTo.Hv {
             public void setCertificateHealthHelper(CertificateHealthDataHelper value) {
                vlsi.CertificateHealth = value.getDataObject();
                updates[prefix + "certificateHealth"] = vlsi.CertificateHealth;
-               wrappedCertificateHealth = value;
+               wrappedCertificateHealth = new CertificateHealthDataHelper(
+                  vlsi.CertificateHealth, prefix + "certificateHealth.", updates);
                wrappedCertificateHealth.setUpdates(updates);
             }
         }

@@ -487,7 +487,8 @@ public void setWorkspaceOneDataHelper(ConnectionServerWorkspaceOneDataHelper val
     // Replacing the whole nested object records it under the bare field name; any earlier
     // per-field keys under "workspaceOneData." stay in the dictionary alongside it.
     updates[prefix + "workspaceOneData"] = this.vlsi.WorkspaceOneData;
-    wrappedWorkspaceOneData = value;
+    wrappedWorkspaceOneData = new ConnectionServerWorkspaceOneDataHelper(
+       vlsi.WorkspaceOneData, prefix + "workspaceOneData.", updates);
     // The supplied helper is rebound to this helper's dictionary so its later setter calls land in
     // the same set of updates, but its prefix is left as it was, so those later keys carry the
     // value helper's own prefix rather than "workspaceOneData.".
@@ -578,7 +579,8 @@ public void setRsaSecureIdConfig(ConnectionServerRSASecureIdData value) {
 public void setRsaSecureIdConfigHelper(ConnectionServerRSASecureIdDataHelper value) {
     this.vlsi.RsaSecureIdConfig = value.getDataObject();
     updates[prefix + "rsaSecureIdConfig"] = this.vlsi.RsaSecureIdConfig;
-    wrappedRsaSecureIdConfig = value;
+    wrappedRsaSecureIdConfig = new ConnectionServerRSASecureIdDataHelper(
+       vlsi.RsaSecureIdConfig, prefix + "rsaSecureIdConfig.", updates);
     wrappedRsaSecureIdConfig.setUpdates(updates);
 }
 
@@ -602,7 +604,8 @@ public void setRadiusConfig(ConnectionServerRADIUSData value) {
 public void setRadiusConfigHelper(ConnectionServerRADIUSDataHelper value) {
     this.vlsi.RadiusConfig = value.getDataObject();
     updates[prefix + "radiusConfig"] = this.vlsi.RadiusConfig;
-    wrappedRadiusConfig = value;
+    wrappedRadiusConfig = new ConnectionServerRADIUSDataHelper(
+       vlsi.RadiusConfig, prefix + "radiusConfig.", updates);
     wrappedRadiusConfig.setUpdates(updates);
 }
 
@@ -626,7 +629,7 @@ public void setSamlConfig(ConnectionServerSAMLData value) {
 public void setSamlConfigHelper(ConnectionServerSAMLDataHelper value) {
     this.vlsi.SamlConfig = value.getDataObject();
     updates[prefix + "samlConfig"] = this.vlsi.SamlConfig;
-    wrappedSamlConfig = value;
+    wrappedSamlConfig = new ConnectionServerSAMLDataHelper(vlsi.SamlConfig, prefix + "samlConfig.", updates);
     wrappedSamlConfig.setUpdates(updates);
 }
 
@@ -650,7 +653,8 @@ public void setUnauthenticatedAccessConfig(UnauthenticatedAccessConfig value) {
 public void setUnauthenticatedAccessConfigHelper(UnauthenticatedAccessConfigHelper value) {
     this.vlsi.UnauthenticatedAccessConfig = value.getDataObject();
     updates[prefix + "unauthenticatedAccessConfig"] = this.vlsi.UnauthenticatedAccessConfig;
-    wrappedUnauthenticatedAccessConfig = value;
+    wrappedUnauthenticatedAccessConfig = new UnauthenticatedAccessConfigHelper(
+       vlsi.UnauthenticatedAccessConfig, prefix + "unauthenticatedAccessConfig.", updates);
     wrappedUnauthenticatedAccessConfig.setUpdates(updates);
 }
 
@@ -981,7 +985,7 @@ public void setGeneralHelper(ConnectionServerGeneralDataHelper value) {
     // The value must be non-null; a null helper throws here before anything is recorded.
     this.vlsi.General = value.getDataObject();
     updates[prefix + "general"] = this.vlsi.General;
-    wrappedGeneral = value;
+    wrappedGeneral = new ConnectionServerGeneralDataHelper(vlsi.General, prefix + "general.", updates);
     // The helper passed in keeps its own prefix; only its dictionary is switched to this one, so
     // fields it sets afterwards are recorded under its prefix, not under "general.".
     wrappedGeneral.setUpdates(updates);
@@ -1011,7 +1015,8 @@ public void setAuthentication(ConnectionServerAuthenticationData value) {
 public void setAuthenticationHelper(ConnectionServerAuthenticationDataHelper value) {
     this.vlsi.Authentication = value.getDataObject();
     updates[prefix + "authentication"] = this.vlsi.Authentication;
-    wrappedAuthentication = value;
+    wrappedAuthentication = new ConnectionServerAuthenticationDataHelper(
+       vlsi.Authentication, prefix + "authentication.", updates);
     wrappedAuthentication.setUpdates(updates);
 }
 
@@ -1039,7 +1044,7 @@ public void setBackup(ConnectionServerBackupData value) {
 public void setBackupHelper(ConnectionServerBackupDataHelper value) {
     this.vlsi.Backup = value.getDataObject();
     updates[prefix + "backup"] = this.vlsi.Backup;
-    wrappedBackup = value;
+    wrappedBackup = new ConnectionServerBackupDataHelper(vlsi.Backup, prefix + "backup.", updates);
     wrappedBackup.setUpdates(updates);
 }
 
@@ -1079,7 +1084,8 @@ public void setMessageSecurity(ConnectionServerMessageSecurityData value) {
 public void setMessageSecurityHelper(ConnectionServerMessageSecurityDataHelper value) {
     this.vlsi.MessageSecurity = value.getDataObject();
     updates[prefix + "messageSecurity"] = this.vlsi.MessageSecurity;
-    wrappedMessageSecurity = value;
+    wrappedMessageSecurity = new ConnectionServerMessageSecurityDataHelper(
+       vlsi.MessageSecurity, prefix + "messageSecurity.", updates);
     wrappedMessageSecurity.setUpdates(updates);
 }
 

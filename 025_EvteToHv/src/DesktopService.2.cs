@@ -146,7 +146,8 @@ namespace EvteTo.Hv {
         public void setPcoipDisplaySettingsHelper(DesktopService.DesktopPCoIPDisplaySettingsHelper value) {
             vlsi.PcoipDisplaySettings = value.getDataObject();
             updates[prefix + "pcoipDisplaySettings"] = vlsi.PcoipDisplaySettings;
-            wrappedPcoipDisplaySettings = value;
+            wrappedPcoipDisplaySettings = new DesktopService.DesktopPCoIPDisplaySettingsHelper(
+               vlsi.PcoipDisplaySettings, prefix + "pcoipDisplaySettings.", updates);
             // The adopted helper is switched to this object's updates dictionary, so later setters
             // on it land in the same change set. Its own prefix is kept as it was built, so a
             // helper created standalone keeps writing keys without the "pcoipDisplaySettings."
@@ -440,7 +441,8 @@ namespace EvteTo.Hv {
         public void setLogoffSettingsHelper(DesktopService.DesktopLogoffSettingsHelper value) {
             vlsi.LogoffSettings = value.getDataObject();
             updates[prefix + "logoffSettings"] = vlsi.LogoffSettings;
-            wrappedLogoffSettings = value;
+            wrappedLogoffSettings = new DesktopService.DesktopLogoffSettingsHelper(
+               vlsi.LogoffSettings, prefix + "logoffSettings.", updates);
             // The adopted helper keeps its own prefix and only shares the dictionary. A helper
             // made with the one-argument constructor will therefore record bare keys such as
             // "enabled" rather than "logoffSettings.enabled".
@@ -468,7 +470,8 @@ namespace EvteTo.Hv {
         public void setDisplayProtocolSettingsHelper(DesktopService.DesktopDisplayProtocolSettingsHelper value) {
             vlsi.DisplayProtocolSettings = value.getDataObject();
             updates[prefix + "displayProtocolSettings"] = vlsi.DisplayProtocolSettings;
-            wrappedDisplayProtocolSettings = value;
+            wrappedDisplayProtocolSettings = new DesktopService.DesktopDisplayProtocolSettingsHelper(
+               vlsi.DisplayProtocolSettings, prefix + "displayProtocolSettings.", updates);
             // Same rule as the other adopt methods: the dictionary is shared from here on, but the
             // helper's key prefix is not rewritten.
             wrappedDisplayProtocolSettings.setUpdates(updates);
@@ -495,7 +498,8 @@ namespace EvteTo.Hv {
         public void setFlashSettingsHelper(DesktopService.DesktopAdobeFlashSettingsHelper value) {
             vlsi.FlashSettings = value.getDataObject();
             updates[prefix + "flashSettings"] = vlsi.FlashSettings;
-            wrappedFlashSettings = value;
+            wrappedFlashSettings = new DesktopService.DesktopAdobeFlashSettingsHelper(
+               vlsi.FlashSettings, prefix + "flashSettings.", updates);
             wrappedFlashSettings.setUpdates(updates);
         }
 
@@ -519,7 +523,8 @@ namespace EvteTo.Hv {
         public void setMirageConfigurationOverridesHelper(DesktopService.DesktopMirageConfigurationOverridesHelper value) {
             vlsi.MirageConfigurationOverrides = value.getDataObject();
             updates[prefix + "mirageConfigurationOverrides"] = vlsi.MirageConfigurationOverrides;
-            wrappedMirageConfigurationOverrides = value;
+            wrappedMirageConfigurationOverrides = new DesktopService.DesktopMirageConfigurationOverridesHelper(
+               vlsi.MirageConfigurationOverrides, prefix + "mirageConfigurationOverrides.", updates);
             wrappedMirageConfigurationOverrides.setUpdates(updates);
         }
 

@@ -107,7 +107,8 @@ namespace EvteTo.Hv
   public void setPatternNamingSettingsHelper(DesktopService.DesktopPatternNamingSettingsHelper value) {
     vlsi.PatternNamingSettings = value.getDataObject();
     updates[prefix + "patternNamingSettings"] = vlsi.PatternNamingSettings;
-    wrappedPatternNamingSettings = value;
+    wrappedPatternNamingSettings = new DesktopPatternNamingSettingsHelper(
+       vlsi.PatternNamingSettings, prefix + "patternNamingSettings.", updates);
     wrappedPatternNamingSettings.setUpdates(updates);
   }
 
@@ -137,7 +138,8 @@ namespace EvteTo.Hv
   public void setSpecificNamingSpecHelper(DesktopService.DesktopSpecificNamingSpecHelper value) {
     vlsi.SpecificNamingSpec = value.getDataObject();
     updates[prefix + "specificNamingSpec"] = vlsi.SpecificNamingSpec;
-    wrappedSpecificNamingSpec = value;
+    wrappedSpecificNamingSpec = new DesktopSpecificNamingSpecHelper(
+       vlsi.SpecificNamingSpec, prefix + "specificNamingSpec.", updates);
     wrappedSpecificNamingSpec.setUpdates(updates);
   }
 
@@ -230,7 +232,8 @@ namespace EvteTo.Hv
   public void setPatternNamingSettingsHelper(DesktopService.DesktopPatternNamingSettingsHelper value) {
     vlsi.PatternNamingSettings = value.getDataObject();
     updates[prefix + "patternNamingSettings"] = vlsi.PatternNamingSettings;
-    wrappedPatternNamingSettings = value;
+    wrappedPatternNamingSettings = new DesktopPatternNamingSettingsHelper(
+       vlsi.PatternNamingSettings, prefix + "patternNamingSettings.", updates);
     wrappedPatternNamingSettings.setUpdates(updates);
   }
 
@@ -257,7 +260,8 @@ namespace EvteTo.Hv
   public void setSpecificNamingSettingsHelper(DesktopService.DesktopSpecificNamingSettingsHelper value) {
     vlsi.SpecificNamingSettings = value.getDataObject();
     updates[prefix + "specificNamingSettings"] = vlsi.SpecificNamingSettings;
-    wrappedSpecificNamingSettings = value;
+    wrappedSpecificNamingSettings = new DesktopSpecificNamingSettingsHelper(
+       vlsi.SpecificNamingSettings, prefix + "specificNamingSettings.", updates);
     wrappedSpecificNamingSettings.setUpdates(updates);
   }
 
@@ -821,7 +825,8 @@ namespace EvteTo.Hv
   public void setSpaceReclamationSettingsHelper(DesktopService.DesktopSpaceReclamationSettingsHelper value) {
     vlsi.SpaceReclamationSettings = value.getDataObject();
     updates[prefix + "spaceReclamationSettings"] = vlsi.SpaceReclamationSettings;
-    wrappedSpaceReclamationSettings = value;
+    wrappedSpaceReclamationSettings = new DesktopSpaceReclamationSettingsHelper(
+       vlsi.SpaceReclamationSettings, prefix + "spaceReclamationSettings.", updates);
     wrappedSpaceReclamationSettings.setUpdates(updates);
   }
 
@@ -848,7 +853,8 @@ namespace EvteTo.Hv
   public void setPersistentDiskSettingsHelper(DesktopService.DesktopPersistentDiskSettingsHelper value) {
     vlsi.PersistentDiskSettings = value.getDataObject();
     updates[prefix + "persistentDiskSettings"] = vlsi.PersistentDiskSettings;
-    wrappedPersistentDiskSettings = value;
+    wrappedPersistentDiskSettings = new DesktopPersistentDiskSettingsHelper(
+       vlsi.PersistentDiskSettings, prefix + "persistentDiskSettings.", updates);
     wrappedPersistentDiskSettings.setUpdates(updates);
   }
 
@@ -875,7 +881,8 @@ namespace EvteTo.Hv
   public void setNonPersistentDiskSettingsHelper(DesktopService.DesktopNonPersistentDiskSettingsHelper value) {
     vlsi.NonPersistentDiskSettings = value.getDataObject();
     updates[prefix + "nonPersistentDiskSettings"] = vlsi.NonPersistentDiskSettings;
-    wrappedNonPersistentDiskSettings = value;
+    wrappedNonPersistentDiskSettings = new DesktopNonPersistentDiskSettingsHelper(
+       vlsi.NonPersistentDiskSettings, prefix + "nonPersistentDiskSettings.", updates);
     wrappedNonPersistentDiskSettings.setUpdates(updates);
   }
 

@@ -546,7 +546,8 @@ namespace EvteTo.Hv
                 // the plain property key.
                 vlsi.ViewComposerStorageSettings = value.getDataObject();
                 updates[prefix + "viewComposerStorageSettings"] = vlsi.ViewComposerStorageSettings;
-                wrappedViewComposerStorageSettings = value;
+                wrappedViewComposerStorageSettings = new DesktopViewComposerStorageSettingsHelper(
+                   vlsi.ViewComposerStorageSettings, prefix+"viewComposerStorageSettings.", updates);
                 // The adopted helper is pointed at this helper's map, so the edits it makes
                 // afterwards land in the same map as this helper's own edits.
                 wrappedViewComposerStorageSettings.setUpdates(updates);
@@ -593,7 +594,8 @@ namespace EvteTo.Hv
                 // current settings, and that whole object is recorded as one update.
                 vlsi.ViewStorageAcceleratorSettings = value.getDataObject();
                 updates[prefix + "viewStorageAcceleratorSettings"] = vlsi.ViewStorageAcceleratorSettings;
-                wrappedViewStorageAcceleratorSettings = value;
+                wrappedViewStorageAcceleratorSettings = new DesktopViewStorageAcceleratorSettingsHelper(
+                   vlsi.ViewStorageAcceleratorSettings, prefix+"viewStorageAcceleratorSettings.", updates);
                 // From here on, the adopted helper writes into this map instead of the one it was
                 // created with.
                 wrappedViewStorageAcceleratorSettings.setUpdates(updates);
@@ -1554,7 +1556,8 @@ namespace EvteTo.Hv
                 // this helper's map through setUpdates.
                 vlsi.NoCustomizationSettings = value.getDataObject();
                 updates[prefix + "noCustomizationSettings"] = vlsi.NoCustomizationSettings;
-                wrappedNoCustomizationSettings = value;
+                wrappedNoCustomizationSettings = new DesktopNoCustomizationSettingsHelper(
+                   vlsi.NoCustomizationSettings, prefix+"noCustomizationSettings.", updates);
                 wrappedNoCustomizationSettings.setUpdates(updates);
             }
         }    

@@ -51,7 +51,8 @@ namespace EvteTo.Hv {
             DesktopSysprepCustomizationSettingsHelper value) {
                 vlsi.SysprepCustomizationSettings = value.getDataObject();
                 updates[prefix + "sysprepCustomizationSettings"] = vlsi.SysprepCustomizationSettings;
-                wrappedSysprepCustomizationSettings = value;
+                wrappedSysprepCustomizationSettings = new DesktopSysprepCustomizationSettingsHelper(
+                   vlsi.SysprepCustomizationSettings, prefix + "sysprepCustomizationSettings.", updates);
                 // Entries the adopted helper recorded in its previous map are not copied over;
                 // only edits made after this call land in this map.
                 wrappedSysprepCustomizationSettings.setUpdates(updates);
@@ -82,7 +83,8 @@ namespace EvteTo.Hv {
             DesktopQuickprepCustomizationSettingsHelper value) {
                 vlsi.QuickprepCustomizationSettings = value.getDataObject();
                 updates[prefix + "quickprepCustomizationSettings"] = vlsi.QuickprepCustomizationSettings;
-                wrappedQuickprepCustomizationSettings = value;
+                wrappedQuickprepCustomizationSettings = new DesktopQuickprepCustomizationSettingsHelper(
+                   vlsi.QuickprepCustomizationSettings, prefix + "quickprepCustomizationSettings.", updates);
                 wrappedQuickprepCustomizationSettings.setUpdates(updates);
             }
 
@@ -111,7 +113,8 @@ namespace EvteTo.Hv {
             DesktopCloneprepCustomizationSettingsHelper value) {
                 vlsi.CloneprepCustomizationSettings = value.getDataObject();
                 updates[prefix + "cloneprepCustomizationSettings"] = vlsi.CloneprepCustomizationSettings;
-                wrappedCloneprepCustomizationSettings = value;
+                wrappedCloneprepCustomizationSettings = new DesktopCloneprepCustomizationSettingsHelper(
+                   vlsi.CloneprepCustomizationSettings, prefix + "cloneprepCustomizationSettings.", updates);
                 wrappedCloneprepCustomizationSettings.setUpdates(updates);
             }
         }
@@ -324,7 +327,8 @@ namespace EvteTo.Hv {
             DesktopUserAssignmentHelper value) {
                 vlsi.UserAssignment = value.getDataObject();
                 updates[prefix + "userAssignment"] = vlsi.UserAssignment;
-                wrappedUserAssignment = value;
+                wrappedUserAssignment = new DesktopUserAssignmentHelper(
+                   vlsi.UserAssignment, prefix + "userAssignment.", updates);
                 wrappedUserAssignment.setUpdates(updates);
             }
 
@@ -353,7 +357,8 @@ namespace EvteTo.Hv {
             DesktopVirtualMachineNamingSpecHelper value) {
                 vlsi.VmNamingSpec = value.getDataObject();
                 updates[prefix + "vmNamingSpec"] = vlsi.VmNamingSpec;
-                wrappedVmNamingSpec = value;
+                wrappedVmNamingSpec = new DesktopVirtualMachineNamingSpecHelper(
+                   vlsi.VmNamingSpec, prefix + "vmNamingSpec.", updates);
                 wrappedVmNamingSpec.setUpdates(updates);
             }
 
@@ -382,7 +387,8 @@ namespace EvteTo.Hv {
             DesktopVirtualCenterProvisioningSettingsHelper value) {
                 vlsi.VirtualCenterProvisioningSettings = value.getDataObject();
                 updates[prefix + "virtualCenterProvisioningSettings"] = vlsi.VirtualCenterProvisioningSettings;
-                wrappedVirtualCenterProvisioningSettings = value;
+                wrappedVirtualCenterProvisioningSettings = new DesktopVirtualCenterProvisioningSettingsHelper(
+                   vlsi.VirtualCenterProvisioningSettings, prefix + "virtualCenterProvisioningSettings.", updates);
                 wrappedVirtualCenterProvisioningSettings.setUpdates(updates);
             }
 
@@ -411,7 +417,8 @@ namespace EvteTo.Hv {
             DesktopVirtualCenterManagedCommonSettingsHelper value) {
                 vlsi.VirtualCenterManagedCommonSettings = value.getDataObject();
                 updates[prefix + "virtualCenterManagedCommonSettings"] = vlsi.VirtualCenterManagedCommonSettings;
-                wrappedVirtualCenterManagedCommonSettings = value;
+                wrappedVirtualCenterManagedCommonSettings = new DesktopVirtualCenterManagedCommonSettingsHelper(
+                   vlsi.VirtualCenterManagedCommonSettings, prefix + "virtualCenterManagedCommonSettings.", updates);
                 wrappedVirtualCenterManagedCommonSettings.setUpdates(updates);
             }
 
@@ -440,7 +447,8 @@ namespace EvteTo.Hv {
             DesktopCustomizationSettingsHelper value) {
                 vlsi.CustomizationSettings = value.getDataObject();
                 updates[prefix + "customizationSettings"] = vlsi.CustomizationSettings;
-                wrappedCustomizationSettings = value;
+                wrappedCustomizationSettings = new DesktopCustomizationSettingsHelper(
+                   vlsi.CustomizationSettings, prefix + "customizationSettings.", updates);
                 wrappedCustomizationSettings.setUpdates(updates);
             }
         }
@@ -562,7 +570,8 @@ namespace EvteTo.Hv {
             DesktopUserAssignmentHelper value) {
                 vlsi.UserAssignment = value.getDataObject();
                 updates[prefix + "userAssignment"] = vlsi.UserAssignment;
-                wrappedUserAssignment = value;
+                wrappedUserAssignment = new DesktopUserAssignmentHelper(
+                   vlsi.UserAssignment, prefix + "userAssignment.", updates);
                 wrappedUserAssignment.setUpdates(updates);
             }
 
@@ -591,7 +600,8 @@ namespace EvteTo.Hv {
             DesktopVirtualMachineNamingSettingsHelper value) {
                 vlsi.VmNamingSettings = value.getDataObject();
                 updates[prefix + "vmNamingSettings"] = vlsi.VmNamingSettings;
-                wrappedVmNamingSettings = value;
+                wrappedVmNamingSettings = new DesktopVirtualMachineNamingSettingsHelper(
+                   vlsi.VmNamingSettings, prefix + "vmNamingSettings.", updates);
                 wrappedVmNamingSettings.setUpdates(updates);
             }
 
@@ -620,7 +630,8 @@ namespace EvteTo.Hv {
             DesktopVirtualCenterProvisioningSettingsHelper value) {
                 vlsi.VirtualCenterProvisioningSettings = value.getDataObject();
                 updates[prefix + "virtualCenterProvisioningSettings"] = vlsi.VirtualCenterProvisioningSettings;
-                wrappedVirtualCenterProvisioningSettings = value;
+                wrappedVirtualCenterProvisioningSettings = new DesktopVirtualCenterProvisioningSettingsHelper(
+                   vlsi.VirtualCenterProvisioningSettings, prefix + "virtualCenterProvisioningSettings.", updates);
                 wrappedVirtualCenterProvisioningSettings.setUpdates(updates);
             }
 
@@ -649,7 +660,8 @@ namespace EvteTo.Hv {
             DesktopVirtualCenterManagedCommonSettingsHelper value) {
                 vlsi.VirtualCenterManagedCommonSettings = value.getDataObject();
                 updates[prefix + "virtualCenterManagedCommonSettings"] = vlsi.VirtualCenterManagedCommonSettings;
-                wrappedVirtualCenterManagedCommonSettings = value;
+                wrappedVirtualCenterManagedCommonSettings = new DesktopVirtualCenterManagedCommonSettingsHelper(
+                   vlsi.VirtualCenterManagedCommonSettings, prefix + "virtualCenterManagedCommonSettings.", updates);
                 wrappedVirtualCenterManagedCommonSettings.setUpdates(updates);
             }
 
@@ -678,7 +690,8 @@ namespace EvteTo.Hv {
             DesktopVirtualCenterNamesDataHelper value) {
                 vlsi.VirtualCenterNamesData = value.getDataObject();
                 updates[prefix + "virtualCenterNamesData"] = vlsi.VirtualCenterNamesData;
-                wrappedVirtualCenterNamesData = value;
+                wrappedVirtualCenterNamesData = new DesktopVirtualCenterNamesDataHelper(
+                   vlsi.VirtualCenterNamesData, prefix + "virtualCenterNamesData.", updates);
                 wrappedVirtualCenterNamesData.setUpdates(updates);
             }
 
@@ -711,7 +724,8 @@ namespace EvteTo.Hv {
             DesktopProvisioningStatusDataHelper value) {
                 vlsi.ProvisioningStatusData = value.getDataObject();
                 updates[prefix + "provisioningStatusData"] = vlsi.ProvisioningStatusData;
-                wrappedProvisioningStatusData = value;
+                wrappedProvisioningStatusData = new DesktopProvisioningStatusDataHelper(
+                   vlsi.ProvisioningStatusData, prefix + "provisioningStatusData.", updates);
                 wrappedProvisioningStatusData.setUpdates(updates);
             }
 
@@ -740,7 +754,8 @@ namespace EvteTo.Hv {
             DesktopCustomizationSettingsHelper value) {
                 vlsi.CustomizationSettings = value.getDataObject();
                 updates[prefix + "customizationSettings"] = vlsi.CustomizationSettings;
-                wrappedCustomizationSettings = value;
+                wrappedCustomizationSettings = new DesktopCustomizationSettingsHelper(
+                   vlsi.CustomizationSettings, prefix + "customizationSettings.", updates);
                 wrappedCustomizationSettings.setUpdates(updates);
             }
         }
@@ -826,7 +841,8 @@ namespace EvteTo.Hv {
             DesktopUserAssignmentHelper value) {
                 vlsi.UserAssignment = value.getDataObject();
                 updates[prefix + "userAssignment"] = vlsi.UserAssignment;
-                wrappedUserAssignment = value;
+                wrappedUserAssignment = new DesktopUserAssignmentHelper(
+                   vlsi.UserAssignment, prefix + "userAssignment.", updates);
                 wrappedUserAssignment.setUpdates(updates);
             }
 
@@ -927,7 +943,8 @@ namespace EvteTo.Hv {
             DesktopViewStorageAcceleratorSettingsHelper value) {
                 vlsi.ViewStorageAcceleratorSettings = value.getDataObject();
                 updates[prefix + "viewStorageAcceleratorSettings"] = vlsi.ViewStorageAcceleratorSettings;
-                wrappedViewStorageAcceleratorSettings = value;
+                wrappedViewStorageAcceleratorSettings = new DesktopViewStorageAcceleratorSettingsHelper(
+                   vlsi.ViewStorageAcceleratorSettings, prefix + "viewStorageAcceleratorSettings.", updates);
                 wrappedViewStorageAcceleratorSettings.setUpdates(updates);
             }
 

@@ -7,6 +7,7 @@ namespace EvteTo.Hv {
          public void setVirtualCenterManagedCommonSettings(DesktopVirtualCenterManagedCommonSettings
                     value) {
             vlsi.VirtualCenterManagedCommonSettings = value;
+            wrappedVirtualCenterManagedCommonSettings = null;
             // Replacing the whole object records it under the field path itself, for example
             // "manualDesktopSpec.virtualCenterManagedCommonSettings" when the prefix is
             // "manualDesktopSpec.". The cached wrapper is not reset here, so a helper fetched
@@ -24,7 +25,8 @@ namespace EvteTo.Hv {
                     value) {
             vlsi.VirtualCenterManagedCommonSettings = value.getDataObject();
             updates[prefix + "virtualCenterManagedCommonSettings"] = vlsi.VirtualCenterManagedCommonSettings;
-            wrappedVirtualCenterManagedCommonSettings = value;
+            wrappedVirtualCenterManagedCommonSettings = new DesktopVirtualCenterManagedCommonSettingsHelper(
+               vlsi.VirtualCenterManagedCommonSettings, prefix + "virtualCenterManagedCommonSettings.", updates);
             wrappedVirtualCenterManagedCommonSettings.setUpdates(updates);
          }
       }
@@ -104,7 +106,8 @@ ViewStorageAcceleratorSettings = DesktopViewStorageAcceleratorSettingsHelper.cre
             // The call to value.getDataObject comes first, so a null helper throws before either
             // the field or the map has changed.
             updates[prefix + "userAssignment"] = vlsi.UserAssignment;
-            wrappedUserAssignment = value;
+            wrappedUserAssignment = new DesktopUserAssignmentHelper(
+               vlsi.UserAssignment, prefix + "userAssignment.", updates);
             // The adopted helper now writes into this map, so its later edits are included in the
             // same request.
             wrappedUserAssignment.setUpdates(updates);
@@ -139,7 +142,8 @@ ViewStorageAcceleratorSettings = DesktopViewStorageAcceleratorSettingsHelper.cre
                     value) {
             vlsi.ViewStorageAcceleratorSettings = value.getDataObject();
             updates[prefix + "viewStorageAcceleratorSettings"] = vlsi.ViewStorageAcceleratorSettings;
-            wrappedViewStorageAcceleratorSettings = value;
+            wrappedViewStorageAcceleratorSettings = new DesktopViewStorageAcceleratorSettingsHelper(
+               vlsi.ViewStorageAcceleratorSettings, prefix + "viewStorageAcceleratorSettings.", updates);
             wrappedViewStorageAcceleratorSettings.setUpdates(updates);
          }
          public DesktopVirtualCenterManagedCommonSettingsHelper getVirtualCenterManagedCommonSettingsHelper() {
@@ -160,7 +164,8 @@ ViewStorageAcceleratorSettings = DesktopViewStorageAcceleratorSettingsHelper.cre
                     value) {
             vlsi.VirtualCenterManagedCommonSettings = value.getDataObject();
             updates[prefix + "virtualCenterManagedCommonSettings"] = vlsi.VirtualCenterManagedCommonSettings;
-            wrappedVirtualCenterManagedCommonSettings = value;
+            wrappedVirtualCenterManagedCommonSettings = new DesktopVirtualCenterManagedCommonSettingsHelper(
+               vlsi.VirtualCenterManagedCommonSettings, prefix + "virtualCenterManagedCommonSettings.", updates);
             wrappedVirtualCenterManagedCommonSettings.setUpdates(updates);
          }
       }
@@ -320,7 +325,7 @@ ViewStorageAcceleratorSettings = DesktopViewStorageAcceleratorSettingsHelper.cre
                     value) {
             vlsi.Base = value.getDataObject();
             updates[prefix + "base"] = vlsi.Base;
-            wrappedBase = value;
+            wrappedBase = new DesktopBaseHelper(vlsi.Base, prefix + "base.", updates);
             // After this call, changes made through the adopted base helper are recorded in this
             // spec's map.
             wrappedBase.setUpdates(updates);
@@ -341,7 +346,8 @@ ViewStorageAcceleratorSettings = DesktopViewStorageAcceleratorSettingsHelper.cre
                     value) {
             vlsi.DesktopSettings = value.getDataObject();
             updates[prefix + "desktopSettings"] = vlsi.DesktopSettings;
-            wrappedDesktopSettings = value;
+            wrappedDesktopSettings = new DesktopSettingsHelper(
+               vlsi.DesktopSettings, prefix + "desktopSettings.", updates);
             wrappedDesktopSettings.setUpdates(updates);
          }
          public string getType() {
@@ -387,7 +393,8 @@ ViewStorageAcceleratorSettings = DesktopViewStorageAcceleratorSettingsHelper.cre
                     value) {
             vlsi.AutomatedDesktopSpec = value.getDataObject();
             updates[prefix + "automatedDesktopSpec"] = vlsi.AutomatedDesktopSpec;
-            wrappedAutomatedDesktopSpec = value;
+            wrappedAutomatedDesktopSpec = new DesktopAutomatedDesktopSpecHelper(
+               vlsi.AutomatedDesktopSpec, prefix + "automatedDesktopSpec.", updates);
             wrappedAutomatedDesktopSpec.setUpdates(updates);
          }
          public DesktopManualDesktopSpecHelper getManualDesktopSpecHelper() {
@@ -408,7 +415,8 @@ ViewStorageAcceleratorSettings = DesktopViewStorageAcceleratorSettingsHelper.cre
                     value) {
             vlsi.ManualDesktopSpec = value.getDataObject();
             updates[prefix + "manualDesktopSpec"] = vlsi.ManualDesktopSpec;
-            wrappedManualDesktopSpec = value;
+            wrappedManualDesktopSpec = new DesktopManualDesktopSpecHelper(
+               vlsi.ManualDesktopSpec, prefix + "manualDesktopSpec.", updates);
             wrappedManualDesktopSpec.setUpdates(updates);
          }
          public DesktopRDSDesktopSpecHelper getRdsDesktopSpecHelper() {
@@ -430,7 +438,8 @@ ViewStorageAcceleratorSettings = DesktopViewStorageAcceleratorSettingsHelper.cre
             // The RDS spec helper has no setters of its own, so adopting it adds only the
             // "rdsDesktopSpec" entry.
             updates[prefix + "rdsDesktopSpec"] = vlsi.RdsDesktopSpec;
-            wrappedRdsDesktopSpec = value;
+            wrappedRdsDesktopSpec = new DesktopRDSDesktopSpecHelper(
+               vlsi.RdsDesktopSpec, prefix + "rdsDesktopSpec.", updates);
             wrappedRdsDesktopSpec.setUpdates(updates);
          }
          public DesktopGlobalEntitlementDataHelper getGlobalEntitlementDataHelper() {
@@ -451,7 +460,8 @@ ViewStorageAcceleratorSettings = DesktopViewStorageAcceleratorSettingsHelper.cre
                     value) {
             vlsi.GlobalEntitlementData = value.getDataObject();
             updates[prefix + "globalEntitlementData"] = vlsi.GlobalEntitlementData;
-            wrappedGlobalEntitlementData = value;
+            wrappedGlobalEntitlementData = new DesktopGlobalEntitlementDataHelper(
+               vlsi.GlobalEntitlementData, prefix + "globalEntitlementData.", updates);
             wrappedGlobalEntitlementData.setUpdates(updates);
          }
       }

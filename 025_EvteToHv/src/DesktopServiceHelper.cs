@@ -253,7 +253,8 @@ namespace EvteTo.Hv {
             // The wrapper is cached before its dictionary is swapped, so later
             // getDesktopSummaryDataHelper calls return this same object bound to the shared
             // record.
-            this.wrappedDesktopSummaryData = value;
+            this.wrappedDesktopSummaryData = new DesktopSummaryDataHelper(
+               vlsi.DesktopSummaryData, prefix+"desktopSummaryData.", updates);
             this.wrappedDesktopSummaryData.setUpdates(updates);
          }
       }
@@ -316,7 +317,8 @@ namespace EvteTo.Hv {
          public void setDesktopDetailDataHelper(DesktopDetailDataHelper value) {
             vlsi.DesktopDetailData = value.getDataObject();
             updates[prefix + "desktopDetailData"] = vlsi.DesktopDetailData;
-            this.wrappedDesktopDetailData = value;
+            this.wrappedDesktopDetailData = new DesktopDetailDataHelper(
+               vlsi.DesktopDetailData, prefix+"desktopDetailData.", updates);
             this.wrappedDesktopDetailData.setUpdates(updates);
          }
       }
@@ -404,7 +406,7 @@ namespace EvteTo.Hv {
          public void setBaseHelper(DesktopBaseHelper value) {
             vlsi.Base = value.getDataObject();
             updates[prefix + "base"] = vlsi.Base;
-            this.wrappedBase = value;
+            this.wrappedBase = new DesktopBaseHelper(vlsi.Base, prefix+"base.", updates);
             this.wrappedBase.setUpdates(updates);
          }
          public DesktopSettingsHelper getDesktopSettingsHelper() {
@@ -424,7 +426,8 @@ namespace EvteTo.Hv {
          public void setDesktopSettingsHelper(DesktopSettingsHelper value) {
             vlsi.DesktopSettings = value.getDataObject();
             updates[prefix + "desktopSettings"] = vlsi.DesktopSettings;
-            this.wrappedDesktopSettings = value;
+            this.wrappedDesktopSettings = new DesktopSettingsHelper(
+               vlsi.DesktopSettings, prefix+"desktopSettings.", updates);
             this.wrappedDesktopSettings.setUpdates(updates);
          }
          public string getType() {
@@ -458,7 +461,8 @@ namespace EvteTo.Hv {
          public void setAutomatedDesktopDataHelper(DesktopAutomatedDesktopDataHelper value) {
             vlsi.AutomatedDesktopData = value.getDataObject();
             updates[prefix + "automatedDesktopData"] = vlsi.AutomatedDesktopData;
-            this.wrappedAutomatedDesktopData = value;
+            this.wrappedAutomatedDesktopData = new DesktopAutomatedDesktopDataHelper(
+               vlsi.AutomatedDesktopData, prefix+"automatedDesktopData.", updates);
             this.wrappedAutomatedDesktopData.setUpdates(updates);
          }
          public DesktopManualDesktopDataHelper getManualDesktopDataHelper() {
@@ -478,7 +482,8 @@ namespace EvteTo.Hv {
          public void setManualDesktopDataHelper(DesktopManualDesktopDataHelper value) {
             vlsi.ManualDesktopData = value.getDataObject();
             updates[prefix + "manualDesktopData"] = vlsi.ManualDesktopData;
-            this.wrappedManualDesktopData = value;
+            this.wrappedManualDesktopData = new DesktopManualDesktopDataHelper(
+               vlsi.ManualDesktopData, prefix+"manualDesktopData.", updates);
             this.wrappedManualDesktopData.setUpdates(updates);
          }
          /// <summary>
@@ -502,7 +507,8 @@ namespace EvteTo.Hv {
          public void setRdsDesktopDataHelper(DesktopRDSDesktopDataHelper value) {
             vlsi.RdsDesktopData = value.getDataObject();
             updates[prefix + "rdsDesktopData"] = vlsi.RdsDesktopData;
-            this.wrappedRdsDesktopData = value;
+            this.wrappedRdsDesktopData = new DesktopRDSDesktopDataHelper(
+               vlsi.RdsDesktopData, prefix+"rdsDesktopData.", updates);
             this.wrappedRdsDesktopData.setUpdates(updates);
          }
          public DesktopGlobalEntitlementDataHelper getGlobalEntitlementDataHelper() {
@@ -522,7 +528,8 @@ namespace EvteTo.Hv {
          public void setGlobalEntitlementDataHelper(DesktopGlobalEntitlementDataHelper value) {
             vlsi.GlobalEntitlementData = value.getDataObject();
             updates[prefix + "globalEntitlementData"] = vlsi.GlobalEntitlementData;
-            this.wrappedGlobalEntitlementData = value;
+            this.wrappedGlobalEntitlementData = new DesktopGlobalEntitlementDataHelper(
+               vlsi.GlobalEntitlementData, prefix+"globalEntitlementData.", updates);
             this.wrappedGlobalEntitlementData.setUpdates(updates);
          }
       }
@@ -852,7 +859,8 @@ namespace EvteTo.Hv {
          public void setSettingsHelper(DesktopPushImageSettingsHelper value) {
             vlsi.Settings = value.getDataObject();
             updates[prefix + "settings"] = vlsi.Settings;
-            this.wrappedSettings = value;
+            this.wrappedSettings = new DesktopPushImageSettingsHelper(
+               vlsi.Settings, prefix+"settings.", updates);
             this.wrappedSettings.setUpdates(updates);
          }
       }

@@ -241,7 +241,7 @@ public class DesktopTaskService {
     public void setDataHelper(DesktopTaskDataHelper value) {
       this.vlsi.Data = value.getDataObject();
       updates[this.prefix + "data"] = this.vlsi.Data;
-      this.wrappedData = value;
+      this.wrappedData = new DesktopTaskDataHelper(vlsi.Data, prefix + "data.", updates);
       this.wrappedData.setUpdates(updates);
     }
   }

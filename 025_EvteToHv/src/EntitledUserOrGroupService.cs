@@ -1091,7 +1091,8 @@ namespace EvteTo.Hv {
          public void setBaseHelper(ADUserOrGroupService.ADUserOrGroupBaseHelper value) {
             vlsi.Base = value.getDataObject();
             updates[prefix + "base"] = vlsi.Base;
-            wrappedBase = value;
+            this.wrappedBase = new ADUserOrGroupService.ADUserOrGroupBaseHelper(
+               vlsi.Base, prefix + "base.", updates);
             wrappedBase.setUpdates(updates);
          }
 
@@ -1135,7 +1136,8 @@ namespace EvteTo.Hv {
          public void setLocalDataHelper(EntitledUserOrGroupService.EntitledUserOrGroupLocallyEntitledDataHelper value) {
             vlsi.LocalData = value.getDataObject();
             updates[prefix + "localData"] = vlsi.LocalData;
-            wrappedLocalData = value;
+            this.wrappedLocalData = new EntitledUserOrGroupService.EntitledUserOrGroupLocallyEntitledDataHelper(
+               vlsi.LocalData, prefix + "localData.", updates);
             wrappedLocalData.setUpdates(updates);
          }
 
@@ -1177,7 +1179,8 @@ namespace EvteTo.Hv {
          public void setSessionDataHelper(EntitledUserOrGroupService.EntitledUserOrGroupUserSessionDataHelper value) {
             vlsi.SessionData = value.getDataObject();
             updates[prefix + "sessionData"] = vlsi.SessionData;
-            wrappedSessionData = value;
+            this.wrappedSessionData = new EntitledUserOrGroupService.EntitledUserOrGroupUserSessionDataHelper(
+               vlsi.SessionData, prefix + "sessionData.", updates);
             wrappedSessionData.setUpdates(updates);
          }
 
@@ -1220,7 +1223,8 @@ namespace EvteTo.Hv {
          public void setGlobalDataHelper(EntitledUserOrGroupService.EntitledUserOrGroupGloballyEntitledDataHelper value) {
             vlsi.GlobalData = value.getDataObject();
             updates[prefix + "globalData"] = vlsi.GlobalData;
-            wrappedGlobalData = value;
+            this.wrappedGlobalData = new EntitledUserOrGroupService.EntitledUserOrGroupGloballyEntitledDataHelper(
+               vlsi.GlobalData, prefix + "globalData.", updates);
             wrappedGlobalData.setUpdates(updates);
          }
 
@@ -1357,7 +1361,8 @@ namespace EvteTo.Hv {
          public void setBaseHelper(ADUserOrGroupService.ADUserOrGroupBaseHelper value) {
             vlsi.Base = value.getDataObject();
             updates[prefix + "base"] = vlsi.Base;
-            wrappedBase = value;
+            this.wrappedBase = new ADUserOrGroupService.ADUserOrGroupBaseHelper(
+               vlsi.Base, prefix + "base.", updates);
             wrappedBase.setUpdates(updates);
          }
 
@@ -1399,7 +1404,8 @@ namespace EvteTo.Hv {
          public void setLocalDataHelper(EntitledUserOrGroupService.EntitledUserOrGroupLocallyEntitledDataHelper value) {
             vlsi.LocalData = value.getDataObject();
             updates[prefix + "localData"] = vlsi.LocalData;
-            wrappedLocalData = value;
+            this.wrappedLocalData = new EntitledUserOrGroupService.EntitledUserOrGroupLocallyEntitledDataHelper(
+               vlsi.LocalData, prefix + "localData.", updates);
             wrappedLocalData.setUpdates(updates);
          }
 
@@ -1440,7 +1446,8 @@ namespace EvteTo.Hv {
          public void setSessionDataHelper(EntitledUserOrGroupService.EntitledUserOrGroupUserSessionDataHelper value) {
             vlsi.SessionData = value.getDataObject();
             updates[prefix + "sessionData"] = vlsi.SessionData;
-            wrappedSessionData = value;
+            this.wrappedSessionData = new EntitledUserOrGroupService.EntitledUserOrGroupUserSessionDataHelper(
+               vlsi.SessionData, prefix + "sessionData.", updates);
             wrappedSessionData.setUpdates(updates);
          }
 
@@ -1577,7 +1584,8 @@ namespace EvteTo.Hv {
          public void setBaseHelper(ADUserOrGroupService.ADUserOrGroupBaseHelper value) {
             vlsi.Base = value.getDataObject();
             updates[prefix + "base"] = vlsi.Base;
-            wrappedBase = value;
+            this.wrappedBase = new ADUserOrGroupService.ADUserOrGroupBaseHelper(
+               vlsi.Base, prefix + "base.", updates);
             wrappedBase.setUpdates(updates);
          }
 
@@ -1619,7 +1627,8 @@ namespace EvteTo.Hv {
          public void setGlobalDataHelper(EntitledUserOrGroupService.EntitledUserOrGroupGloballyEntitledDataHelper value) {
             vlsi.GlobalData = value.getDataObject();
             updates[prefix + "globalData"] = vlsi.GlobalData;
-            wrappedGlobalData = value;
+            this.wrappedGlobalData = new EntitledUserOrGroupService.EntitledUserOrGroupGloballyEntitledDataHelper(
+               vlsi.GlobalData, prefix + "globalData.", updates);
             wrappedGlobalData.setUpdates(updates);
          }
 
@@ -1660,7 +1669,8 @@ namespace EvteTo.Hv {
          public void setSessionDataHelper(EntitledUserOrGroupService.EntitledUserOrGroupUserSessionDataHelper value) {
             vlsi.SessionData = value.getDataObject();
             updates[prefix + "sessionData"] = vlsi.SessionData;
-            wrappedSessionData = value;
+            this.wrappedSessionData = new EntitledUserOrGroupService.EntitledUserOrGroupUserSessionDataHelper(
+               vlsi.SessionData, prefix + "sessionData.", updates);
             wrappedSessionData.setUpdates(updates);
          }
 

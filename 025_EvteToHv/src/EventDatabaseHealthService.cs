@@ -274,7 +274,7 @@ namespace  EvteTo.Hv {
          public void setDataHelper(EventDatabaseHealthDataHelper value) {
             vlsi.Data = value.getDataObject();
             updates[prefix + "data"] = vlsi.Data;
-            this.wrappedData = value;
+            this.wrappedData = new EventDatabaseHealthDataHelper(vlsi.Data, prefix + "data.", updates);
             wrappedData.setUpdates(updates);
          }
       

@@ -323,7 +323,8 @@ namespace  EvteTo.Hv {
          public void setDatabaseHelper(EventDatabaseSettingsHelper value) {
             vlsi.Database = value.getDataObject();
             updates[prefix + "database"] = vlsi.Database;
-            this.wrappedDatabase = value;
+            this.wrappedDatabase = new EventDatabaseSettingsHelper(
+               vlsi.Database, prefix + "database.", updates);
             wrappedDatabase.setUpdates(updates);
          }
          
@@ -350,7 +351,8 @@ namespace  EvteTo.Hv {
          public void setSettingsHelper(EventDatabaseEventSettingsHelper value) {
             vlsi.Settings = value.getDataObject();
             updates[prefix + "settings"] = vlsi.Settings;
-            this.wrappedSettings = value;
+            this.wrappedSettings = new EventDatabaseEventSettingsHelper(
+               vlsi.Settings, prefix + "settings.", updates);
             wrappedSettings.setUpdates(updates);
          }
       
@@ -819,7 +821,7 @@ namespace  EvteTo.Hv {
          public void setDataHelper(EventDataHelper value) {
             vlsi.Data = value.getDataObject();
             updates[prefix + "data"] = vlsi.Data;
-            this.wrappedData = value;
+            this.wrappedData = new EventDataHelper(vlsi.Data, prefix + "data.", updates);
             wrappedData.setUpdates(updates);
          }
          
@@ -843,7 +845,7 @@ namespace  EvteTo.Hv {
          public void setNamesDataHelper(EventNamesDataHelper value) {
             vlsi.NamesData = value.getDataObject();
             updates[prefix + "namesData"] = vlsi.NamesData;
-            this.wrappedNamesData = value;
+            this.wrappedNamesData = new EventNamesDataHelper(vlsi.NamesData, prefix + "namesData.", updates);
             wrappedNamesData.setUpdates(updates);
          }
       }

@@ -208,7 +208,7 @@ namespace EvteTo.Hv {
             // The whole base object is recorded under "base", so a later nested edit adds a
             // "base.xxx" key alongside it rather than replacing it.
             updates[prefix + "base"] = vlsi.Base;
-            wrappedBase = value;
+            wrappedBase = new SiteBaseHelper(vlsi.Base, prefix + "base.", updates);
             wrappedBase.setUpdates(updates);
          }
 
@@ -585,7 +585,7 @@ namespace EvteTo.Hv {
          public void setFileDataHelper(SyslogFileDataHelper value) {
             vlsi.FileData = value.getDataObject();
             updates[prefix + "fileData"] = vlsi.FileData;
-            wrappedFileData = value;
+            wrappedFileData = new SyslogFileDataHelper(vlsi.FileData, prefix + "fileData.", updates);
             wrappedFileData.setUpdates(updates);
          }
 
@@ -612,7 +612,7 @@ namespace EvteTo.Hv {
          public void setUdpDataHelper(SyslogUDPDataHelper value) {
             vlsi.UdpData = value.getDataObject();
             updates[prefix + "udpData"] = vlsi.UdpData;
-            wrappedUdpData = value;
+            wrappedUdpData = new SyslogUDPDataHelper(vlsi.UdpData, prefix + "udpData.", updates);
             wrappedUdpData.setUpdates(updates);
          }
 
@@ -807,7 +807,7 @@ namespace EvteTo.Hv {
          public void setResultHelper(TaskResultHelper value) {
             vlsi.Result = value.getDataObject();
             updates[prefix + "result"] = vlsi.Result;
-            wrappedResult = value;
+            wrappedResult = new TaskResultHelper(vlsi.Result, prefix + "result.", updates);
             wrappedResult.setUpdates(updates);
          }
 

@@ -250,7 +250,8 @@ namespace EvteTo.Hv {
          public void setVirtualCenterProvisioningDataHelper(DesktopVirtualCenterProvisioningDataHelper value) {
             vlsi.VirtualCenterProvisioningData = value.getDataObject();
             updates[prefix + "virtualCenterProvisioningData"] = vlsi.VirtualCenterProvisioningData;
-            wrappedVirtualCenterProvisioningData = value;
+            wrappedVirtualCenterProvisioningData = new DesktopVirtualCenterProvisioningDataHelper(
+               vlsi.VirtualCenterProvisioningData, prefix + "virtualCenterProvisioningData.", updates);
             // This must follow the cache assignment: once the helper is cached here,
             // getVirtualCenterProvisioningDataHelper returns this same instance, and it has to
             // write into the shared dictionary.
@@ -288,7 +289,8 @@ namespace EvteTo.Hv {
          public void setVirtualCenterStorageSettingsHelper(DesktopVirtualCenterStorageSettingsHelper value) {
             vlsi.VirtualCenterStorageSettings = value.getDataObject();
             updates[prefix + "virtualCenterStorageSettings"] = vlsi.VirtualCenterStorageSettings;
-            wrappedVirtualCenterStorageSettings = value;
+            wrappedVirtualCenterStorageSettings = new DesktopVirtualCenterStorageSettingsHelper(
+               vlsi.VirtualCenterStorageSettings, prefix + "virtualCenterStorageSettings.", updates);
             wrappedVirtualCenterStorageSettings.setUpdates(updates);
          }
 
@@ -322,7 +324,8 @@ namespace EvteTo.Hv {
          public void setVirtualCenterNetworkingSettingsHelper(DesktopVirtualCenterNetworkingSettingsHelper value) {
             vlsi.VirtualCenterNetworkingSettings = value.getDataObject();
             updates[prefix + "virtualCenterNetworkingSettings"] = vlsi.VirtualCenterNetworkingSettings;
-            wrappedVirtualCenterNetworkingSettings = value;
+            wrappedVirtualCenterNetworkingSettings = new DesktopVirtualCenterNetworkingSettingsHelper(
+               vlsi.VirtualCenterNetworkingSettings, prefix + "virtualCenterNetworkingSettings.", updates);
             wrappedVirtualCenterNetworkingSettings.setUpdates(updates);
          }
       }
@@ -866,7 +869,8 @@ namespace EvteTo.Hv {
          public void setPushImageSettingsHelper(DesktopPushImageSettingsHelper value) {
             vlsi.PushImageSettings = value.getDataObject();
             updates[prefix + "pushImageSettings"] = vlsi.PushImageSettings;
-            wrappedPushImageSettings = value;
+            wrappedPushImageSettings = new DesktopPushImageSettingsHelper(
+               vlsi.PushImageSettings, prefix + "pushImageSettings.", updates);
             wrappedPushImageSettings.setUpdates(updates);
          }
       }
@@ -957,7 +961,8 @@ namespace EvteTo.Hv {
          public void setInstantCloneProvisioningStatusDataHelper(DesktopInstantCloneDesktopProvisioningStatusDataHelper value) {
             vlsi.InstantCloneProvisioningStatusData = value.getDataObject();
             updates[prefix + "instantCloneProvisioningStatusData"] = vlsi.InstantCloneProvisioningStatusData;
-            wrappedInstantCloneProvisioningStatusData = value;
+            wrappedInstantCloneProvisioningStatusData = new DesktopInstantCloneDesktopProvisioningStatusDataHelper(
+               vlsi.InstantCloneProvisioningStatusData, prefix + "instantCloneProvisioningStatusData.", updates);
             wrappedInstantCloneProvisioningStatusData.setUpdates(updates);
          }
       }

@@ -276,7 +276,8 @@ namespace EvteTo.Hv {
             updates[prefix + "incompatibleReasons"] = vlsi.IncompatibleReasons;
             // The cached helper is replaced, so a previously returned nested helper no longer
             // reflects this object's field.
-            wrappedIncompatibleReasons = value;
+            wrappedIncompatibleReasons = new CustomizationSpecIncompatibleReasonsHelper(
+               vlsi.IncompatibleReasons, prefix + "incompatibleReasons.", updates);
             // The supplied helper is rebound to this helper's map so its later changes are
             // recorded in the same place; its own prefix is kept as it was.
             wrappedIncompatibleReasons.setUpdates(updates);
@@ -425,7 +426,8 @@ namespace EvteTo.Hv {
             updates[prefix + "customizationSpecData"] = vlsi.CustomizationSpecData;
             // Replacing the cache means getCustomizationSpecDataHelper returns this same helper
             // from now on.
-            wrappedCustomizationSpecData = value;
+            wrappedCustomizationSpecData = new CustomizationSpecDataHelper(
+               vlsi.CustomizationSpecData, prefix + "customizationSpecData.", updates);
             wrappedCustomizationSpecData.setUpdates(updates);
          }
       }

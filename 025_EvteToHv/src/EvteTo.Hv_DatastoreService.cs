@@ -315,7 +315,8 @@ namespace EvteTo.Hv {
             updates[prefix + "incompatibleReasons"] = vlsi.IncompatibleReasons;
             // The new helper replaces the cached one, so an earlier nested helper stops tracking
             // this field.
-            wrappedIncompatibleReasons = value;
+            wrappedIncompatibleReasons = new DatastoreIncompatibleReasonsHelper(
+               vlsi.IncompatibleReasons, prefix + "incompatibleReasons.", updates);
             // The supplied helper reports into this helper's map from now on; its prefix stays as
             // it was.
             wrappedIncompatibleReasons.setUpdates(updates);
@@ -605,7 +606,8 @@ namespace EvteTo.Hv {
             // A null value throws here before any state changes.
             vlsi.DatastoreData = value.getDataObject();
             updates[prefix + "datastoreData"] = vlsi.DatastoreData;
-            wrappedDatastoreData = value;
+            wrappedDatastoreData = new DatastoreDataHelper(
+               vlsi.DatastoreData, prefix + "datastoreData.", updates);
             // The helper is rebound to this map so that its later changes are recorded alongside
             // this helper's own.
             wrappedDatastoreData.setUpdates(updates);
@@ -749,7 +751,8 @@ namespace EvteTo.Hv {
             // A null value throws before any state changes.
             vlsi.DatastoreClusterData = value.getDataObject();
             updates[prefix + "datastoreClusterData"] = vlsi.DatastoreClusterData;
-            wrappedDatastoreClusterData = value;
+            wrappedDatastoreClusterData = new DatastoreClusterDataHelper(
+               vlsi.DatastoreClusterData, prefix + "datastoreClusterData.", updates);
             // The cluster data helper records into this helper's map from now on.
             wrappedDatastoreClusterData.setUpdates(updates);
          }

@@ -294,7 +294,7 @@ namespace EvteTo.Hv {
       public void setBaseHelper(ADUserOrGroupBaseHelper value) {
          this.vlsi.Base = value.getDataObject();
          this.updates[(prefix + "base")] = this.vlsi.Base;
-         wrappedBase = value;
+         this.wrappedBase = new ADUserOrGroupBaseHelper(this.vlsi.Base, prefix + "base.", updates);
          wrappedBase.setUpdates(this.updates);
       }
 
@@ -324,7 +324,8 @@ namespace EvteTo.Hv {
       public void setExtendedDataHelper(ADUserOrGroupExtendedDataHelper value) {
          this.vlsi.ExtendedData = value.getDataObject();
          this.updates[(prefix + "extendedData")] = this.vlsi.ExtendedData;
-         wrappedExtendedData = value;
+         this.wrappedExtendedData = new ADUserOrGroupExtendedDataHelper(
+            this.vlsi.ExtendedData, prefix + "extendedData.", updates);
          wrappedExtendedData.setUpdates(this.updates);
       }
 
@@ -406,7 +407,7 @@ namespace EvteTo.Hv {
       public void setBaseHelper(ADUserOrGroupBaseHelper value) {
          this.vlsi.Base = value.getDataObject();
          this.updates[(prefix + "base")] = this.vlsi.Base;
-         wrappedBase = value;
+         this.wrappedBase = new ADUserOrGroupBaseHelper(this.vlsi.Base, prefix + "base.", updates);
          wrappedBase.setUpdates(this.updates);
       }
 
@@ -485,7 +486,7 @@ namespace EvteTo.Hv {
       public void setBaseHelper(ADUserOrGroupBaseHelper value) {
          this.vlsi.Base = value.getDataObject();
          this.updates[(prefix + "base")] = this.vlsi.Base;
-         wrappedBase = value;
+         this.wrappedBase = new ADUserOrGroupBaseHelper(this.vlsi.Base, prefix + "base.", updates);
          wrappedBase.setUpdates(this.updates);
       }
 
@@ -513,7 +514,8 @@ namespace EvteTo.Hv {
          // records keys without that path.
          this.vlsi.ExtendedData = value.getDataObject();
          this.updates[(prefix + "extendedData")] = this.vlsi.ExtendedData;
-         wrappedExtendedData = value;
+         this.wrappedExtendedData = new ADUserOrGroupExtendedDataHelper(
+            this.vlsi.ExtendedData, prefix + "extendedData.", updates);
          wrappedExtendedData.setUpdates(this.updates);
       }
 

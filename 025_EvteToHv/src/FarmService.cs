@@ -596,7 +596,8 @@ namespace EvteTo.Hv {
             // If value is null, the method call on it throws before anything is changed.
             vlsi.SysprepCustomizationSettings = value.getDataObject();
             updates[prefix + "sysprepCustomizationSettings"] = vlsi.SysprepCustomizationSettings;
-            wrappedSysprepCustomizationSettings = value;
+            wrappedSysprepCustomizationSettings = new FarmSysprepCustomizationSettingsHelper(
+               vlsi.SysprepCustomizationSettings, prefix + "sysprepCustomizationSettings.", updates);
             // This must come after the assignment above: from this point, edits made through the
             // adopted helper land in the same dictionary as the parent's.
             wrappedSysprepCustomizationSettings.setUpdates(updates);
@@ -629,7 +630,8 @@ namespace EvteTo.Hv {
          public void setCloneprepCustomizationSettingsHelper(FarmCloneprepCustomizationSettingsHelper value) {
             vlsi.CloneprepCustomizationSettings = value.getDataObject();
             updates[prefix + "cloneprepCustomizationSettings"] = vlsi.CloneprepCustomizationSettings;
-            wrappedCloneprepCustomizationSettings = value;
+            wrappedCloneprepCustomizationSettings = new FarmCloneprepCustomizationSettingsHelper(
+               vlsi.CloneprepCustomizationSettings, prefix + "cloneprepCustomizationSettings.", updates);
             wrappedCloneprepCustomizationSettings.setUpdates(updates);
          }
       }
@@ -741,7 +743,8 @@ namespace EvteTo.Hv {
          public void setPatternNamingSettingsHelper(FarmPatternNamingSettingsHelper value) {
             vlsi.PatternNamingSettings = value.getDataObject();
             updates[prefix + "patternNamingSettings"] = vlsi.PatternNamingSettings;
-            wrappedPatternNamingSettings = value;
+            wrappedPatternNamingSettings = new FarmPatternNamingSettingsHelper(
+               vlsi.PatternNamingSettings, prefix + "patternNamingSettings.", updates);
             wrappedPatternNamingSettings.setUpdates(updates);
          }
       }
@@ -813,7 +816,8 @@ namespace EvteTo.Hv {
          public void setPatternNamingSettingsHelper(FarmPatternNamingSettingsHelper value) {
             vlsi.PatternNamingSettings = value.getDataObject();
             updates[prefix + "patternNamingSettings"] = vlsi.PatternNamingSettings;
-            wrappedPatternNamingSettings = value;
+            wrappedPatternNamingSettings = new FarmPatternNamingSettingsHelper(
+               vlsi.PatternNamingSettings, prefix + "patternNamingSettings.", updates);
             wrappedPatternNamingSettings.setUpdates(updates);
          }
       }
@@ -998,7 +1002,8 @@ namespace EvteTo.Hv {
          public void setSpaceReclamationSettingsHelper(FarmSpaceReclamationSettingsHelper value) {
             vlsi.SpaceReclamationSettings = value.getDataObject();
             updates[prefix + "spaceReclamationSettings"] = vlsi.SpaceReclamationSettings;
-            wrappedSpaceReclamationSettings = value;
+            wrappedSpaceReclamationSettings = new FarmSpaceReclamationSettingsHelper(
+               vlsi.SpaceReclamationSettings, prefix + "spaceReclamationSettings.", updates);
             wrappedSpaceReclamationSettings.setUpdates(updates);
          }
       }
@@ -1357,7 +1362,8 @@ namespace EvteTo.Hv {
          public void setViewComposerStorageSettingsHelper(FarmViewComposerStorageSettingsHelper value) {
             vlsi.ViewComposerStorageSettings = value.getDataObject();
             updates[prefix + "viewComposerStorageSettings"] = vlsi.ViewComposerStorageSettings;
-            wrappedViewComposerStorageSettings = value;
+            wrappedViewComposerStorageSettings = new FarmViewComposerStorageSettingsHelper(
+               vlsi.ViewComposerStorageSettings, prefix + "viewComposerStorageSettings.", updates);
             wrappedViewComposerStorageSettings.setUpdates(updates);
          }
 
@@ -1383,7 +1389,8 @@ namespace EvteTo.Hv {
          public void setViewStorageAcceleratorSettingsHelper(FarmViewStorageAcceleratorSettingsHelper value) {
             vlsi.ViewStorageAcceleratorSettings = value.getDataObject();
             updates[prefix + "viewStorageAcceleratorSettings"] = vlsi.ViewStorageAcceleratorSettings;
-            wrappedViewStorageAcceleratorSettings = value;
+            wrappedViewStorageAcceleratorSettings = new FarmViewStorageAcceleratorSettingsHelper(
+               vlsi.ViewStorageAcceleratorSettings, prefix + "viewStorageAcceleratorSettings.", updates);
             wrappedViewStorageAcceleratorSettings.setUpdates(updates);
          }
       }
@@ -1679,7 +1686,8 @@ namespace EvteTo.Hv {
          public void setVirtualCenterProvisioningDataHelper(FarmVirtualCenterProvisioningDataHelper value) {
             vlsi.VirtualCenterProvisioningData = value.getDataObject();
             updates[prefix + "virtualCenterProvisioningData"] = vlsi.VirtualCenterProvisioningData;
-            wrappedVirtualCenterProvisioningData = value;
+            wrappedVirtualCenterProvisioningData = new FarmVirtualCenterProvisioningDataHelper(
+               vlsi.VirtualCenterProvisioningData, prefix + "virtualCenterProvisioningData.", updates);
             wrappedVirtualCenterProvisioningData.setUpdates(updates);
          }
 
@@ -1702,7 +1710,8 @@ namespace EvteTo.Hv {
          public void setVirtualCenterStorageSettingsHelper(FarmVirtualCenterStorageSettingsHelper value) {
             vlsi.VirtualCenterStorageSettings = value.getDataObject();
             updates[prefix + "virtualCenterStorageSettings"] = vlsi.VirtualCenterStorageSettings;
-            wrappedVirtualCenterStorageSettings = value;
+            wrappedVirtualCenterStorageSettings = new FarmVirtualCenterStorageSettingsHelper(
+               vlsi.VirtualCenterStorageSettings, prefix + "virtualCenterStorageSettings.", updates);
             wrappedVirtualCenterStorageSettings.setUpdates(updates);
          }
 
@@ -1725,7 +1734,8 @@ namespace EvteTo.Hv {
          public void setVirtualCenterNetworkingSettingsHelper(FarmVirtualCenterNetworkingSettingsHelper value) {
             vlsi.VirtualCenterNetworkingSettings = value.getDataObject();
             updates[prefix + "virtualCenterNetworkingSettings"] = vlsi.VirtualCenterNetworkingSettings;
-            wrappedVirtualCenterNetworkingSettings = value;
+            wrappedVirtualCenterNetworkingSettings = new FarmVirtualCenterNetworkingSettingsHelper(
+               vlsi.VirtualCenterNetworkingSettings, prefix + "virtualCenterNetworkingSettings.", updates);
             wrappedVirtualCenterNetworkingSettings.setUpdates(updates);
          }
       }
@@ -1987,7 +1997,8 @@ namespace EvteTo.Hv {
          public void setRecurringMaintenanceSettingsHelper(FarmRecurringMaintenanceSettingsHelper value) {
             vlsi.RecurringMaintenanceSettings = value.getDataObject();
             updates[prefix + "recurringMaintenanceSettings"] = vlsi.RecurringMaintenanceSettings;
-            wrappedRecurringMaintenanceSettings = value;
+            wrappedRecurringMaintenanceSettings = new FarmRecurringMaintenanceSettingsHelper(
+               vlsi.RecurringMaintenanceSettings, prefix + "recurringMaintenanceSettings.", updates);
             wrappedRecurringMaintenanceSettings.setUpdates(updates);
          }
       }
@@ -2206,7 +2217,8 @@ namespace EvteTo.Hv {
          public void setRecurringMaintenanceSettingsHelper(FarmRecurringMaintenanceSettingsHelper value) {
             vlsi.RecurringMaintenanceSettings = value.getDataObject();
             updates[prefix + "recurringMaintenanceSettings"] = vlsi.RecurringMaintenanceSettings;
-            wrappedRecurringMaintenanceSettings = value;
+            wrappedRecurringMaintenanceSettings = new FarmRecurringMaintenanceSettingsHelper(
+               vlsi.RecurringMaintenanceSettings, prefix + "recurringMaintenanceSettings.", updates);
             wrappedRecurringMaintenanceSettings.setUpdates(updates);
          }
 
@@ -2233,7 +2245,8 @@ namespace EvteTo.Hv {
          public void setImageMaintenanceSettingsHelper(FarmImageMaintenanceSettingsHelper value) {
             vlsi.ImageMaintenanceSettings = value.getDataObject();
             updates[prefix + "imageMaintenanceSettings"] = vlsi.ImageMaintenanceSettings;
-            wrappedImageMaintenanceSettings = value;
+            wrappedImageMaintenanceSettings = new FarmImageMaintenanceSettingsHelper(
+               vlsi.ImageMaintenanceSettings, prefix + "imageMaintenanceSettings.", updates);
             wrappedImageMaintenanceSettings.setUpdates(updates);
          }
       }
@@ -2368,7 +2381,8 @@ namespace EvteTo.Hv {
          public void setScheduledMaintenanceDataHelper(FarmScheduledMaintenanceDataHelper value) {
             vlsi.ScheduledMaintenanceData = value.getDataObject();
             updates[prefix + "scheduledMaintenanceData"] = vlsi.ScheduledMaintenanceData;
-            wrappedScheduledMaintenanceData = value;
+            wrappedScheduledMaintenanceData = new FarmScheduledMaintenanceDataHelper(
+               vlsi.ScheduledMaintenanceData, prefix + "scheduledMaintenanceData.", updates);
             wrappedScheduledMaintenanceData.setUpdates(updates);
          }
       }
@@ -2426,7 +2440,8 @@ namespace EvteTo.Hv {
          public void setInstantCloneProvisioningStatusDataHelper(FarmInstantCloneProvisioningStatusDataHelper value) {
             vlsi.InstantCloneProvisioningStatusData = value.getDataObject();
             updates[prefix + "instantCloneProvisioningStatusData"] = vlsi.InstantCloneProvisioningStatusData;
-            wrappedInstantCloneProvisioningStatusData = value;
+            wrappedInstantCloneProvisioningStatusData = new FarmInstantCloneProvisioningStatusDataHelper(
+               vlsi.InstantCloneProvisioningStatusData, prefix + "instantCloneProvisioningStatusData.", updates);
             wrappedInstantCloneProvisioningStatusData.setUpdates(updates);
          }
       }
@@ -2560,7 +2575,8 @@ namespace EvteTo.Hv {
          public void setRdsServerNamingSpecHelper(FarmRDSServerNamingSpecHelper value) {
             vlsi.RdsServerNamingSpec = value.getDataObject();
             updates[prefix + "rdsServerNamingSpec"] = vlsi.RdsServerNamingSpec;
-            wrappedRdsServerNamingSpec = value;
+            wrappedRdsServerNamingSpec = new FarmRDSServerNamingSpecHelper(
+               vlsi.RdsServerNamingSpec, prefix + "rdsServerNamingSpec.", updates);
             wrappedRdsServerNamingSpec.setUpdates(updates);
          }
 
@@ -2583,7 +2599,8 @@ namespace EvteTo.Hv {
          public void setVirtualCenterProvisioningSettingsHelper(FarmVirtualCenterProvisioningSettingsHelper value) {
             vlsi.VirtualCenterProvisioningSettings = value.getDataObject();
             updates[prefix + "virtualCenterProvisioningSettings"] = vlsi.VirtualCenterProvisioningSettings;
-            wrappedVirtualCenterProvisioningSettings = value;
+            wrappedVirtualCenterProvisioningSettings = new FarmVirtualCenterProvisioningSettingsHelper(
+               vlsi.VirtualCenterProvisioningSettings, prefix + "virtualCenterProvisioningSettings.", updates);
             wrappedVirtualCenterProvisioningSettings.setUpdates(updates);
          }
 
@@ -2606,7 +2623,8 @@ namespace EvteTo.Hv {
          public void setVirtualCenterManagedCommonSettingsHelper(FarmVirtualCenterManagedCommonSettingsHelper value) {
             vlsi.VirtualCenterManagedCommonSettings = value.getDataObject();
             updates[prefix + "virtualCenterManagedCommonSettings"] = vlsi.VirtualCenterManagedCommonSettings;
-            wrappedVirtualCenterManagedCommonSettings = value;
+            wrappedVirtualCenterManagedCommonSettings = new FarmVirtualCenterManagedCommonSettingsHelper(
+               vlsi.VirtualCenterManagedCommonSettings, prefix + "virtualCenterManagedCommonSettings.", updates);
             wrappedVirtualCenterManagedCommonSettings.setUpdates(updates);
          }
 
@@ -2633,7 +2651,8 @@ namespace EvteTo.Hv {
          public void setCustomizationSettingsHelper(FarmCustomizationSettingsHelper value) {
             vlsi.CustomizationSettings = value.getDataObject();
             updates[prefix + "customizationSettings"] = vlsi.CustomizationSettings;
-            wrappedCustomizationSettings = value;
+            wrappedCustomizationSettings = new FarmCustomizationSettingsHelper(
+               vlsi.CustomizationSettings, prefix + "customizationSettings.", updates);
             wrappedCustomizationSettings.setUpdates(updates);
          }
 
@@ -2656,7 +2675,8 @@ namespace EvteTo.Hv {
          public void setRdsServerMaxSessionsDataHelper(FarmRDSServerMaxSessionsDataHelper value) {
             vlsi.RdsServerMaxSessionsData = value.getDataObject();
             updates[prefix + "rdsServerMaxSessionsData"] = vlsi.RdsServerMaxSessionsData;
-            wrappedRdsServerMaxSessionsData = value;
+            wrappedRdsServerMaxSessionsData = new FarmRDSServerMaxSessionsDataHelper(
+               vlsi.RdsServerMaxSessionsData, prefix + "rdsServerMaxSessionsData.", updates);
             wrappedRdsServerMaxSessionsData.setUpdates(updates);
          }
       }
@@ -2735,7 +2755,8 @@ namespace EvteTo.Hv {
          public void setRdsServerNamingSettingsHelper(FarmRDSServerNamingSettingsHelper value) {
             vlsi.RdsServerNamingSettings = value.getDataObject();
             updates[prefix + "rdsServerNamingSettings"] = vlsi.RdsServerNamingSettings;
-            wrappedRdsServerNamingSettings = value;
+            wrappedRdsServerNamingSettings = new FarmRDSServerNamingSettingsHelper(
+               vlsi.RdsServerNamingSettings, prefix + "rdsServerNamingSettings.", updates);
             wrappedRdsServerNamingSettings.setUpdates(updates);
          }
 
@@ -2758,7 +2779,8 @@ namespace EvteTo.Hv {
          public void setVirtualCenterProvisioningSettingsHelper(FarmVirtualCenterProvisioningSettingsHelper value) {
             vlsi.VirtualCenterProvisioningSettings = value.getDataObject();
             updates[prefix + "virtualCenterProvisioningSettings"] = vlsi.VirtualCenterProvisioningSettings;
-            wrappedVirtualCenterProvisioningSettings = value;
+            wrappedVirtualCenterProvisioningSettings = new FarmVirtualCenterProvisioningSettingsHelper(
+               vlsi.VirtualCenterProvisioningSettings, prefix + "virtualCenterProvisioningSettings.", updates);
             wrappedVirtualCenterProvisioningSettings.setUpdates(updates);
          }
 
@@ -2781,7 +2803,8 @@ namespace EvteTo.Hv {
          public void setVirtualCenterManagedCommonSettingsHelper(FarmVirtualCenterManagedCommonSettingsHelper value) {
             vlsi.VirtualCenterManagedCommonSettings = value.getDataObject();
             updates[prefix + "virtualCenterManagedCommonSettings"] = vlsi.VirtualCenterManagedCommonSettings;
-            wrappedVirtualCenterManagedCommonSettings = value;
+            wrappedVirtualCenterManagedCommonSettings = new FarmVirtualCenterManagedCommonSettingsHelper(
+               vlsi.VirtualCenterManagedCommonSettings, prefix + "virtualCenterManagedCommonSettings.", updates);
             wrappedVirtualCenterManagedCommonSettings.setUpdates(updates);
          }
 
@@ -2804,7 +2827,8 @@ namespace EvteTo.Hv {
          public void setVirtualCenterNamesDataHelper(FarmVirtualCenterNamesDataHelper value) {
             vlsi.VirtualCenterNamesData = value.getDataObject();
             updates[prefix + "virtualCenterNamesData"] = vlsi.VirtualCenterNamesData;
-            wrappedVirtualCenterNamesData = value;
+            wrappedVirtualCenterNamesData = new FarmVirtualCenterNamesDataHelper(
+               vlsi.VirtualCenterNamesData, prefix + "virtualCenterNamesData.", updates);
             wrappedVirtualCenterNamesData.setUpdates(updates);
          }
 
@@ -2827,7 +2851,8 @@ namespace EvteTo.Hv {
          public void setProvisioningStatusDataHelper(FarmProvisioningStatusDataHelper value) {
             vlsi.ProvisioningStatusData = value.getDataObject();
             updates[prefix + "provisioningStatusData"] = vlsi.ProvisioningStatusData;
-            wrappedProvisioningStatusData = value;
+            wrappedProvisioningStatusData = new FarmProvisioningStatusDataHelper(
+               vlsi.ProvisioningStatusData, prefix + "provisioningStatusData.", updates);
             wrappedProvisioningStatusData.setUpdates(updates);
          }
 
@@ -2850,7 +2875,8 @@ namespace EvteTo.Hv {
          public void setCustomizationSettingsHelper(FarmCustomizationSettingsHelper value) {
             vlsi.CustomizationSettings = value.getDataObject();
             updates[prefix + "customizationSettings"] = vlsi.CustomizationSettings;
-            wrappedCustomizationSettings = value;
+            wrappedCustomizationSettings = new FarmCustomizationSettingsHelper(
+               vlsi.CustomizationSettings, prefix + "customizationSettings.", updates);
             wrappedCustomizationSettings.setUpdates(updates);
          }
 
@@ -2873,7 +2899,8 @@ namespace EvteTo.Hv {
          public void setRdsServerMaxSessionsDataHelper(FarmRDSServerMaxSessionsDataHelper value) {
             vlsi.RdsServerMaxSessionsData = value.getDataObject();
             updates[prefix + "rdsServerMaxSessionsData"] = vlsi.RdsServerMaxSessionsData;
-            wrappedRdsServerMaxSessionsData = value;
+            wrappedRdsServerMaxSessionsData = new FarmRDSServerMaxSessionsDataHelper(
+               vlsi.RdsServerMaxSessionsData, prefix + "rdsServerMaxSessionsData.", updates);
             wrappedRdsServerMaxSessionsData.setUpdates(updates);
          }
       }
@@ -3249,7 +3276,7 @@ namespace EvteTo.Hv {
          public void setSettingsHelper(FarmSessionSettingsHelper value) {
             vlsi.Settings = value.getDataObject();
             updates[prefix + "settings"] = vlsi.Settings;
-            wrappedSettings = value;
+            wrappedSettings = new FarmSessionSettingsHelper(vlsi.Settings, prefix + "settings.", updates);
             wrappedSettings.setUpdates(updates);
          }
          public DesktopId getDesktop() { return vlsi.Desktop; }
@@ -3273,7 +3300,8 @@ namespace EvteTo.Hv {
          public void setDisplayProtocolSettingsHelper(FarmDisplayProtocolSettingsHelper value) {
             vlsi.DisplayProtocolSettings = value.getDataObject();
             updates[prefix + "displayProtocolSettings"] = vlsi.DisplayProtocolSettings;
-            wrappedDisplayProtocolSettings = value;
+            wrappedDisplayProtocolSettings = new FarmDisplayProtocolSettingsHelper(
+               vlsi.DisplayProtocolSettings, prefix + "displayProtocolSettings.", updates);
             wrappedDisplayProtocolSettings.setUpdates(updates);
          }
 
@@ -3306,7 +3334,8 @@ namespace EvteTo.Hv {
          public void setMirageConfigurationOverridesHelper(FarmMirageConfigurationOverridesHelper value) {
             vlsi.MirageConfigurationOverrides = value.getDataObject();
             updates[prefix + "mirageConfigurationOverrides"] = vlsi.MirageConfigurationOverrides;
-            wrappedMirageConfigurationOverrides = value;
+            wrappedMirageConfigurationOverrides = new FarmMirageConfigurationOverridesHelper(
+               vlsi.MirageConfigurationOverrides, prefix + "mirageConfigurationOverrides.", updates);
             wrappedMirageConfigurationOverrides.setUpdates(updates);
          }
       }
@@ -3449,7 +3478,7 @@ namespace EvteTo.Hv {
          public void setDataHelper(FarmDataHelper value) {
             vlsi.Data = value.getDataObject();
             updates[prefix + "data"] = vlsi.Data;
-            wrappedData = value;
+            wrappedData = new FarmDataHelper(vlsi.Data, prefix + "data.", updates);
             wrappedData.setUpdates(updates);
          }
 
@@ -3476,7 +3505,8 @@ namespace EvteTo.Hv {
          public void setAutomatedFarmSpecHelper(FarmAutomatedFarmSpecHelper value) {
             vlsi.AutomatedFarmSpec = value.getDataObject();
             updates[prefix + "automatedFarmSpec"] = vlsi.AutomatedFarmSpec;
-            wrappedAutomatedFarmSpec = value;
+            wrappedAutomatedFarmSpec = new FarmAutomatedFarmSpecHelper(
+               vlsi.AutomatedFarmSpec, prefix + "automatedFarmSpec.", updates);
             wrappedAutomatedFarmSpec.setUpdates(updates);
          }
 
@@ -3499,7 +3529,8 @@ namespace EvteTo.Hv {
          public void setManualFarmSpecHelper(FarmManualFarmSpecHelper value) {
             vlsi.ManualFarmSpec = value.getDataObject();
             updates[prefix + "manualFarmSpec"] = vlsi.ManualFarmSpec;
-            wrappedManualFarmSpec = value;
+            wrappedManualFarmSpec = new FarmManualFarmSpecHelper(
+               vlsi.ManualFarmSpec, prefix + "manualFarmSpec.", updates);
             wrappedManualFarmSpec.setUpdates(updates);
          }
       }
@@ -3580,7 +3611,7 @@ namespace EvteTo.Hv {
          public void setDataHelper(FarmDataHelper value) {
             vlsi.Data = value.getDataObject();
             updates[prefix + "data"] = vlsi.Data;
-            wrappedData = value;
+            wrappedData = new FarmDataHelper(vlsi.Data, prefix + "data.", updates);
             wrappedData.setUpdates(updates);
          }
 
@@ -3606,7 +3637,8 @@ namespace EvteTo.Hv {
          public void setAutomatedFarmDataHelper(FarmAutomatedFarmDataHelper value) {
             vlsi.AutomatedFarmData = value.getDataObject();
             updates[prefix + "automatedFarmData"] = vlsi.AutomatedFarmData;
-            wrappedAutomatedFarmData = value;
+            wrappedAutomatedFarmData = new FarmAutomatedFarmDataHelper(
+               vlsi.AutomatedFarmData, prefix + "automatedFarmData.", updates);
             wrappedAutomatedFarmData.setUpdates(updates);
          }
       }
@@ -3727,7 +3759,7 @@ namespace EvteTo.Hv {
          public void setDataHelper(FarmSummaryDataHelper value) {
             vlsi.Data = value.getDataObject();
             updates[prefix + "data"] = vlsi.Data;
-            wrappedData = value;
+            wrappedData = new FarmSummaryDataHelper(vlsi.Data, prefix + "data.", updates);
             wrappedData.setUpdates(updates);
          }
       }

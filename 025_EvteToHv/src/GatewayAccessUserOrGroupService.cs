@@ -221,7 +221,7 @@ namespace EvteTo.Hv {
                // under "data".
                vlsi.Data = value.getDataObject();
                updates[prefix + _Data] = vlsi.Data;
-               wrappedData = value;
+               wrappedData = new GatewayAccessUserOrGroupDataHelper(vlsi.Data, prefix + _Data + ".", updates);
                // From here on, setters on the given helper write into this record's map. The
                // helper keeps the prefix it was built with.
                wrappedData.setUpdates(updates);

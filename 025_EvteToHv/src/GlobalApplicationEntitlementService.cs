@@ -636,7 +636,8 @@ namespace EvteTo.Hv {
             public void setDataHelper(GlobalApplicationEntitlementDataHelper value) {
                vlsi.Data = value.getDataObject();
                updates[prefix + _Data] = vlsi.Data;
-               wrappedData = value;
+               wrappedData = new GlobalApplicationEntitlementDataHelper(
+                  vlsi.Data, prefix + _Data + ".", updates);
                wrappedData.setUpdates(updates);
             }
 
@@ -670,7 +671,8 @@ namespace EvteTo.Hv {
             public void setExecutionDataHelper(GlobalApplicationEntitlementExecutionDataHelper value) {
                vlsi.ExecutionData = value.getDataObject();
                updates[prefix + _ExecutionData] = vlsi.ExecutionData;
-               wrappedExecutionData = value;
+               wrappedExecutionData = new GlobalApplicationEntitlementExecutionDataHelper(
+                  vlsi.ExecutionData, prefix + _ExecutionData + ".", updates);
                wrappedExecutionData.setUpdates(updates);
             }
 

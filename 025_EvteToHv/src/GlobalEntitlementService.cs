@@ -490,7 +490,7 @@ public class GlobalEntitlementService {
         public void setBaseHelper(GlobalEntitlementBaseHelper value) {
             vlsi.Base = value.getDataObject();
             updates[prefix + "base"] = vlsi.Base;
-            wrappedBase = value;
+            wrappedBase = new GlobalEntitlementBaseHelper(vlsi.Base, prefix + "base.", updates);
             wrappedBase.setUpdates(updates);
         }
 
@@ -519,7 +519,7 @@ public class GlobalEntitlementService {
         public void setDataHelper(GlobalEntitlementDataHelper value) {
             vlsi.Data = value.getDataObject();
             updates[prefix + "data"] = vlsi.Data;
-            wrappedData = value;
+            wrappedData = new GlobalEntitlementDataHelper(vlsi.Data, prefix + "data.", updates);
             wrappedData.setUpdates(updates);
         }
     }
@@ -589,7 +589,7 @@ public class GlobalEntitlementService {
     public void setBaseHelper(GlobalEntitlementBaseHelper value) {
       vlsi.Base = value.getDataObject();
       updates[prefix + "base"] = vlsi.Base;
-      wrappedBase = value;
+      wrappedBase = new GlobalEntitlementBaseHelper(vlsi.Base, prefix + "base.", updates);
       wrappedBase.setUpdates(updates);
     }
   }

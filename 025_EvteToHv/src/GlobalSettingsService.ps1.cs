@@ -821,7 +821,8 @@ namespace EvteTo.Hv
                 // recorded under "generalData" in this map.
                 this.vlsi.GeneralData = value.getDataObject();
                 this.updates[(this.prefix + "generalData")] = this.vlsi.GeneralData;
-                this.wrappedGeneralData = value;
+                this.wrappedGeneralData = new GlobalSettingsService.GlobalSettingsGeneralDataHelper(
+                   this.vlsi.GeneralData, (this.prefix + "generalData."), this.updates);
                 // The helper is switched to this object's update map, so edits it makes from now
                 // on are sent with this object. Entries in its previous map are not carried over.
                 this.wrappedGeneralData.setUpdates(this.updates);
@@ -857,7 +858,8 @@ namespace EvteTo.Hv
                 // recorded under "securityData".
                 this.vlsi.SecurityData = value.getDataObject();
                 this.updates[(this.prefix + "securityData")] = this.vlsi.SecurityData;
-                this.wrappedSecurityData = value;
+                this.wrappedSecurityData = new GlobalSettingsService.GlobalSettingsSecurityDataHelper(
+                   this.vlsi.SecurityData, (this.prefix + "securityData."), this.updates);
                 // Later edits through the helper go into this object's map. Entries in its
                 // previous map are dropped.
                 this.wrappedSecurityData.setUpdates(this.updates);
@@ -893,7 +895,8 @@ namespace EvteTo.Hv
                 // is recorded under "mirageConfiguration".
                 this.vlsi.MirageConfiguration = value.getDataObject();
                 this.updates[(this.prefix + "mirageConfiguration")] = this.vlsi.MirageConfiguration;
-                this.wrappedMirageConfiguration = value;
+                this.wrappedMirageConfiguration = new GlobalSettingsService.GlobalSettingsMirageConfigurationHelper(
+                   this.vlsi.MirageConfiguration, (this.prefix + "mirageConfiguration."), this.updates);
                 // Later edits through the helper go into this object's map. Entries in its
                 // previous map are dropped.
                 this.wrappedMirageConfiguration.setUpdates(this.updates);
@@ -945,7 +948,8 @@ namespace EvteTo.Hv
                 // recorded under "jmpConfiguration".
                 this.vlsi.JmpConfiguration = value.getDataObject();
                 this.updates[(this.prefix + "jmpConfiguration")] = this.vlsi.JmpConfiguration;
-                this.wrappedJmpConfiguration = value;
+                this.wrappedJmpConfiguration = new GlobalSettingsService.GlobalSettingsJmpConfigurationHelper(
+                   this.vlsi.JmpConfiguration, (this.prefix + "jmpConfiguration."), this.updates);
                 // Later edits through the helper go into this object's map. Entries in its
                 // previous map are dropped.
                 this.wrappedJmpConfiguration.setUpdates(this.updates);

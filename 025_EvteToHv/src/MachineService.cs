@@ -734,7 +734,8 @@ public class MachineService {
       public void setVirtualCenterDataHelper(MachineVirtualCenterDataHelper value) {
          vlsi.VirtualCenterData = value.getDataObject();
          updates[prefix + "virtualCenterData"] = vlsi.VirtualCenterData;
-         wrappedVirtualCenterData = value;
+         wrappedVirtualCenterData = new MachineVirtualCenterDataHelper(
+            vlsi.VirtualCenterData, prefix + "virtualCenterData" + ".", updates);
          wrappedVirtualCenterData.setUpdates(updates);
       }
 
@@ -766,7 +767,8 @@ public class MachineService {
       public void setViewComposerDataHelper(MachineViewComposerDataHelper value) {
          vlsi.ViewComposerData = value.getDataObject();
          updates[prefix + "viewComposerData"] = vlsi.ViewComposerData;
-         wrappedViewComposerData = value;
+         wrappedViewComposerData = new MachineViewComposerDataHelper(
+            vlsi.ViewComposerData, prefix + "viewComposerData" + ".", updates);
          wrappedViewComposerData.setUpdates(updates);
       }
 
@@ -1000,7 +1002,7 @@ public class MachineService {
       public void setBaseHelper(MachineBaseHelper value) {
          vlsi.Base = value.getDataObject();
          updates[prefix + "base"] = vlsi.Base;
-         wrappedBase = value;
+         wrappedBase = new MachineBaseHelper(vlsi.Base, prefix + "base" + ".", updates);
          wrappedBase.setUpdates(updates);
       }
 
@@ -1031,7 +1033,7 @@ public class MachineService {
       public void setNamesDataHelper(MachineNamesDataHelper value) {
          vlsi.NamesData = value.getDataObject();
          updates[prefix + "namesData"] = vlsi.NamesData;
-         wrappedNamesData = value;
+         wrappedNamesData = new MachineNamesDataHelper(vlsi.NamesData, prefix + "namesData" + ".", updates);
          wrappedNamesData.setUpdates(updates);
       }
 
@@ -1062,7 +1064,8 @@ public class MachineService {
       public void setMessageSecurityDataHelper(MachineMessageSecurityDataHelper value) {
          vlsi.MessageSecurityData = value.getDataObject();
          updates[prefix + "messageSecurityData"] = vlsi.MessageSecurityData;
-         wrappedMessageSecurityData = value;
+         wrappedMessageSecurityData = new MachineMessageSecurityDataHelper(
+            vlsi.MessageSecurityData, prefix + "messageSecurityData" + ".", updates);
          wrappedMessageSecurityData.setUpdates(updates);
       }
 
@@ -1092,7 +1095,8 @@ public class MachineService {
       public void setManagedMachineNamesDataHelper(MachineManagedMachineNamesDataHelper value) {
          vlsi.ManagedMachineNamesData = value.getDataObject();
          updates[prefix + "managedMachineNamesData"] = vlsi.ManagedMachineNamesData;
-         wrappedManagedMachineNamesData = value;
+         wrappedManagedMachineNamesData = new MachineManagedMachineNamesDataHelper(
+            vlsi.ManagedMachineNamesData, prefix + "managedMachineNamesData" + ".", updates);
          wrappedManagedMachineNamesData.setUpdates(updates);
       }
    }
@@ -1180,7 +1184,7 @@ public class MachineService {
       public void setBaseHelper(MachineBaseHelper value) {
          vlsi.Base = value.getDataObject();
          updates[prefix + "base"] = vlsi.Base;
-         wrappedBase = value;
+         wrappedBase = new MachineBaseHelper(vlsi.Base, prefix + "base" + ".", updates);
          wrappedBase.setUpdates(updates);
       }
 
@@ -1211,7 +1215,8 @@ public class MachineService {
       public void setMessageSecurityDataHelper(MachineMessageSecurityDataHelper value) {
          vlsi.MessageSecurityData = value.getDataObject();
          updates[prefix + "messageSecurityData"] = vlsi.MessageSecurityData;
-         wrappedMessageSecurityData = value;
+         wrappedMessageSecurityData = new MachineMessageSecurityDataHelper(
+            vlsi.MessageSecurityData, prefix + "messageSecurityData" + ".", updates);
          wrappedMessageSecurityData.setUpdates(updates);
       }
 
@@ -1243,7 +1248,8 @@ public class MachineService {
       public void setManagedMachineDataHelper(MachineManagedMachineDataHelper value) {
          vlsi.ManagedMachineData = value.getDataObject();
          updates[prefix + "managedMachineData"] = vlsi.ManagedMachineData;
-         wrappedManagedMachineData = value;
+         wrappedManagedMachineData = new MachineManagedMachineDataHelper(
+            vlsi.ManagedMachineData, prefix + "managedMachineData" + ".", updates);
          wrappedManagedMachineData.setUpdates(updates);
       }
 
@@ -1280,7 +1286,8 @@ public class MachineService {
       public void setMachineAgentPairingDataHelper(MachineAgentPairingDataHelper value) {
          vlsi.MachineAgentPairingData = value.getDataObject();
          updates[prefix + "machineAgentPairingData"] = vlsi.MachineAgentPairingData;
-         wrappedMachineAgentPairingData = value;
+         wrappedMachineAgentPairingData = new MachineAgentPairingDataHelper(
+            vlsi.MachineAgentPairingData, prefix + "machineAgentPairingData" + ".", updates);
          wrappedMachineAgentPairingData.setUpdates(updates);
       }
    }
@@ -1352,7 +1359,7 @@ public class MachineService {
       public void setBaseHelper(MachineBaseHelper value) {
          vlsi.Base = value.getDataObject();
          updates[prefix + "base"] = vlsi.Base;
-         wrappedBase = value;
+         wrappedBase = new MachineBaseHelper(vlsi.Base, prefix + "base" + ".", updates);
          wrappedBase.setUpdates(updates);
       }
 
@@ -1382,7 +1389,8 @@ public class MachineService {
       public void setMessageSecurityDataHelper(MachineMessageSecurityDataHelper value) {
          vlsi.MessageSecurityData = value.getDataObject();
          updates[prefix + "messageSecurityData"] = vlsi.MessageSecurityData;
-         wrappedMessageSecurityData = value;
+         wrappedMessageSecurityData = new MachineMessageSecurityDataHelper(
+            vlsi.MessageSecurityData, prefix + "messageSecurityData" + ".", updates);
          wrappedMessageSecurityData.setUpdates(updates);
       }
 
@@ -1413,7 +1421,8 @@ public class MachineService {
       public void setSummaryDataHelper(MachineSummaryDataHelper value) {
          vlsi.SummaryData = value.getDataObject();
          updates[prefix + "summaryData"] = vlsi.SummaryData;
-         wrappedSummaryData = value;
+         wrappedSummaryData = new MachineSummaryDataHelper(
+            vlsi.SummaryData, prefix + "summaryData" + ".", updates);
          wrappedSummaryData.setUpdates(updates);
       }
    }

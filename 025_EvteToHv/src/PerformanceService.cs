@@ -665,7 +665,8 @@ using System.Collections.Generic;
          public void setBlastPerformanceDataHelper(PerformanceService.BlastPerformanceDataHelper value) {
             vlsi.BlastPerformanceData = value.getDataObject();
             updates[prefix + "blastPerformanceData"] = vlsi.BlastPerformanceData;
-            wrappedBlastPerformanceData = value;
+            wrappedBlastPerformanceData = new PerformanceService.BlastPerformanceDataHelper(
+               vlsi.BlastPerformanceData, prefix + "blastPerformanceData.", updates);
             // This runs after the cache is replaced, so any earlier child helper still points at
             // the dictionary it had before.
             wrappedBlastPerformanceData.setUpdates(updates);
@@ -699,7 +700,8 @@ using System.Collections.Generic;
          public void setPcoipPerformanceDataHelper(PerformanceService.PcoipPerformanceDataHelper value) {
             vlsi.PcoipPerformanceData = value.getDataObject();
             updates[prefix + "pcoipPerformanceData"] = vlsi.PcoipPerformanceData;
-            wrappedPcoipPerformanceData = value;
+            wrappedPcoipPerformanceData = new PerformanceService.PcoipPerformanceDataHelper(
+               vlsi.PcoipPerformanceData, prefix + "pcoipPerformanceData.", updates);
             wrappedPcoipPerformanceData.setUpdates(updates);
          }
       }
@@ -811,7 +813,8 @@ using System.Collections.Generic;
          public void setBlastSessionStatisticsHelper(PerformanceService.BlastSessionStatisticsHelper value) {
             vlsi.BlastSessionStatistics = value.getDataObject();
             updates[prefix + "blastSessionStatistics"] = vlsi.BlastSessionStatistics;
-            wrappedBlastSessionStatistics = value;
+            wrappedBlastSessionStatistics = new PerformanceService.BlastSessionStatisticsHelper(
+               vlsi.BlastSessionStatistics, prefix + "blastSessionStatistics.", updates);
             wrappedBlastSessionStatistics.setUpdates(updates);
          }
          /// <summary>
@@ -839,7 +842,8 @@ using System.Collections.Generic;
          public void setBlastImagingStatisticsHelper(PerformanceService.BlastImagingStatisticsHelper value) {
             vlsi.BlastImagingStatistics = value.getDataObject();
             updates[prefix + "blastImagingStatistics"] = vlsi.BlastImagingStatistics;
-            wrappedBlastImagingStatistics = value;
+            wrappedBlastImagingStatistics = new PerformanceService.BlastImagingStatisticsHelper(
+               vlsi.BlastImagingStatistics, prefix + "blastImagingStatistics.", updates);
             wrappedBlastImagingStatistics.setUpdates(updates);
          }
          /// <summary>
@@ -867,7 +871,8 @@ using System.Collections.Generic;
          public void setBlastAudioStatisticsHelper(PerformanceService.BlastAudioStatisticsHelper value) {
             vlsi.BlastAudioStatistics = value.getDataObject();
             updates[prefix + "blastAudioStatistics"] = vlsi.BlastAudioStatistics;
-            wrappedBlastAudioStatistics = value;
+            wrappedBlastAudioStatistics = new PerformanceService.BlastAudioStatisticsHelper(
+               vlsi.BlastAudioStatistics, prefix + "blastAudioStatistics.", updates);
             wrappedBlastAudioStatistics.setUpdates(updates);
          }
          /// <summary>
@@ -895,7 +900,8 @@ using System.Collections.Generic;
          public void setBlastCDRStatisticsHelper(PerformanceService.BlastCDRStatisticsHelper value) {
             vlsi.BlastCDRStatistics = value.getDataObject();
             updates[prefix + "blastCDRStatistics"] = vlsi.BlastCDRStatistics;
-            wrappedBlastCDRStatistics = value;
+            wrappedBlastCDRStatistics = new PerformanceService.BlastCDRStatisticsHelper(
+               vlsi.BlastCDRStatistics, prefix + "blastCDRStatistics.", updates);
             wrappedBlastCDRStatistics.setUpdates(updates);
          }
       }
@@ -1248,7 +1254,8 @@ using System.Collections.Generic;
          public void setPcoipGeneralStatisticsHelper(PerformanceService.PcoipGeneralStatisticsHelper value) {
             vlsi.PcoipGeneralStatistics = value.getDataObject();
             updates[prefix + "pcoipGeneralStatistics"] = vlsi.PcoipGeneralStatistics;
-            wrappedPcoipGeneralStatistics = value;
+            wrappedPcoipGeneralStatistics = new PerformanceService.PcoipGeneralStatisticsHelper(
+               vlsi.PcoipGeneralStatistics, prefix + "pcoipGeneralStatistics.", updates);
             wrappedPcoipGeneralStatistics.setUpdates(updates);
          }
          /// <summary>
@@ -1276,7 +1283,8 @@ using System.Collections.Generic;
          public void setPcoipNetworkStatisticsHelper(PerformanceService.PcoipNetworkStatisticsHelper value) {
             vlsi.PcoipNetworkStatistics = value.getDataObject();
             updates[prefix + "pcoipNetworkStatistics"] = vlsi.PcoipNetworkStatistics;
-            wrappedPcoipNetworkStatistics = value;
+            wrappedPcoipNetworkStatistics = new PerformanceService.PcoipNetworkStatisticsHelper(
+               vlsi.PcoipNetworkStatistics, prefix + "pcoipNetworkStatistics.", updates);
             wrappedPcoipNetworkStatistics.setUpdates(updates);
          }
          /// <summary>
@@ -1305,7 +1313,8 @@ using System.Collections.Generic;
          public void setPcoipUsbStatisticsHelper(PerformanceService.PcoipUSBStatisticsHelper value) {
             vlsi.PcoipUsbStatistics = value.getDataObject();
             updates[prefix + "pcoipUsbStatistics"] = vlsi.PcoipUsbStatistics;
-            wrappedPcoipUsbStatistics = value;
+            wrappedPcoipUsbStatistics = new PerformanceService.PcoipUSBStatisticsHelper(
+               vlsi.PcoipUsbStatistics, prefix + "pcoipUsbStatistics.", updates);
             wrappedPcoipUsbStatistics.setUpdates(updates);
          }
          /// <summary>
@@ -1333,7 +1342,8 @@ using System.Collections.Generic;
          public void setPcoipAudioStatisticsHelper(PerformanceService.PcoipAudioStatisticsHelper value) {
             vlsi.PcoipAudioStatistics = value.getDataObject();
             updates[prefix + "pcoipAudioStatistics"] = vlsi.PcoipAudioStatistics;
-            wrappedPcoipAudioStatistics = value;
+            wrappedPcoipAudioStatistics = new PerformanceService.PcoipAudioStatisticsHelper(
+               vlsi.PcoipAudioStatistics, prefix + "pcoipAudioStatistics.", updates);
             wrappedPcoipAudioStatistics.setUpdates(updates);
          }
          /// <summary>
@@ -1361,7 +1371,8 @@ using System.Collections.Generic;
          public void setPcoipImagingStatisticsHelper(PerformanceService.PcoipImagingStatisticsHelper value) {
             vlsi.PcoipImagingStatistics = value.getDataObject();
             updates[prefix + "pcoipImagingStatistics"] = vlsi.PcoipImagingStatistics;
-            wrappedPcoipImagingStatistics = value;
+            wrappedPcoipImagingStatistics = new PerformanceService.PcoipImagingStatisticsHelper(
+               vlsi.PcoipImagingStatistics, prefix + "pcoipImagingStatistics.", updates);
             wrappedPcoipImagingStatistics.setUpdates(updates);
          }
       }

@@ -128,7 +128,7 @@ public class PermissionService {
       public void setBaseHelper(PermissionBaseHelper value) {
          vlsi.Base = value.getDataObject();
          updates[prefix + "base"] = vlsi.Base;
-         wrappedBase = value;
+         wrappedBase = new PermissionBaseHelper(vlsi.Base, prefix + "base.", updates);
          wrappedBase.setUpdates(updates);
       }
 

@@ -523,7 +523,7 @@ public class PersistentDiskService {
       public void setGeneralHelper(PersistentDiskGeneralDataHelper value) {
          vlsi.General = value.getDataObject();
          updates[prefix + "general"] = vlsi.General;
-         wrappedGeneral = value;
+         wrappedGeneral = new PersistentDiskGeneralDataHelper(vlsi.General, prefix + "general.", updates);
          wrappedGeneral.setUpdates(updates);
       }
       /// <summary>
@@ -553,7 +553,7 @@ public class PersistentDiskService {
       public void setStorageHelper(PersistentDiskStorageDataHelper value) {
          vlsi.Storage = value.getDataObject();
          updates[prefix + "storage"] = vlsi.Storage;
-         wrappedStorage = value;
+         wrappedStorage = new PersistentDiskStorageDataHelper(vlsi.Storage, prefix + "storage.", updates);
          wrappedStorage.setUpdates(updates);
       }
 

@@ -211,7 +211,8 @@ namespace EvteTo.Hv {
             vlsi.Data = value.getDataObject();
             updates[prefix + "data"] = vlsi.Data;
             // invalidate
-            wrappedData = value;
+            wrappedData = new EvteTo.Hv.PodAssignmentService.PodAssignmentDataHelper(
+               vlsi.Data, prefix + "data" + ".", updates);
             // Points the adopted helper at this helper's map so its later setters are recorded
             // here. Its own prefix is kept, so its keys may lack "data.".
             wrappedData.setUpdates(updates);

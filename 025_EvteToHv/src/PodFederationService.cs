@@ -484,7 +484,8 @@ namespace EvteTo.Hv {
             vlsi.Data = value.getDataObject();
             updates[prefix + "data"] = vlsi.Data;
             // invalidate
-            wrappedData = value;
+            wrappedData = new EvteTo.Hv.PodFederationService.PodFederationDataHelper(
+               vlsi.Data, prefix + "data" + ".", updates);
             // The adopted helper keeps its own prefix. If it was made without "data.", its keys
             // arrive without the nesting.
             wrappedData.setUpdates(updates);
@@ -517,7 +518,8 @@ namespace EvteTo.Hv {
             vlsi.LocalPodStatus = value.getDataObject();
             updates[prefix + "localPodStatus"] = vlsi.LocalPodStatus;
             // invalidate
-            wrappedLocalPodStatus = value;
+            wrappedLocalPodStatus = new EvteTo.Hv.PodFederationService.PodFederationLocalPodStatusHelper(
+               vlsi.LocalPodStatus, prefix + "localPodStatus" + ".", updates);
             wrappedLocalPodStatus.setUpdates(updates);
          }
       }

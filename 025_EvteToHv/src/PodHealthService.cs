@@ -122,7 +122,8 @@ namespace EvteTo.Hv {
             vlsi.EndpointInfo = value.getDataObject();
             updates[prefix + "endpointInfo"] = vlsi.EndpointInfo;
             // invalidate
-            wrappedEndpointInfo = value;
+            wrappedEndpointInfo = new EvteTo.Hv.PodEndpointService.PodEndpointInfoHelper(
+               vlsi.EndpointInfo, prefix + "endpointInfo" + ".", updates);
             wrappedEndpointInfo.setUpdates(updates);
          }
 
@@ -282,7 +283,8 @@ namespace EvteTo.Hv {
             vlsi.Data = value.getDataObject();
             updates[prefix + "data"] = vlsi.Data;
             // invalidate
-            wrappedData = value;
+            wrappedData = new EvteTo.Hv.PodHealthService.PodHealthDataHelper(
+               vlsi.Data, prefix + "data" + ".", updates);
             wrappedData.setUpdates(updates);
          }
       }

@@ -508,6 +508,7 @@ namespace EvteTo.Hv {
        */
        public  void setGlobalPolicies(PoliciesSettings value) {
           vlsi.GlobalPolicies = value;
+          wrappedGlobalPolicies = null;
           // Records the whole settings object under a single key rather than one entry per field.
           updates[prefix + "globalPolicies"] = vlsi.GlobalPolicies;
       }
@@ -521,7 +522,8 @@ namespace EvteTo.Hv {
           // A null value throws here, before anything is changed.
           vlsi.GlobalPolicies = value.getDataObject();
           updates[prefix + "globalPolicies"] = vlsi.GlobalPolicies;
-          wrappedGlobalPolicies = value;
+          wrappedGlobalPolicies = new PoliciesSettingsHelper(
+             vlsi.GlobalPolicies, prefix + "globalPolicies.", updates);
           // The assigned helper is moved onto this helper's update map, so changes recorded
           // earlier in its own map are not carried over. Its prefix is left as it was, so later
           // keys keep the prefix it was built with.
@@ -577,6 +579,7 @@ namespace EvteTo.Hv {
        */
        public  void setResourcePolicies(PoliciesSettings value) {
           vlsi.ResourcePolicies = value;
+          wrappedResourcePolicies = null;
           updates[prefix + "resourcePolicies"] = vlsi.ResourcePolicies;
       }
        /**
@@ -589,7 +592,8 @@ namespace EvteTo.Hv {
        public  void setResourcePoliciesHelper(PoliciesSettingsHelper value) {
           vlsi.ResourcePolicies = value.getDataObject();
           updates[prefix + "resourcePolicies"] = vlsi.ResourcePolicies;
-          wrappedResourcePolicies = value;
+          wrappedResourcePolicies = new PoliciesSettingsHelper(
+             vlsi.ResourcePolicies, prefix + "resourcePolicies.", updates);
           // Rebinding to the parent map means later setter calls on the value land in this
           // helper's changes.
           wrappedResourcePolicies.setUpdates(updates);
@@ -639,6 +643,7 @@ namespace EvteTo.Hv {
        */
        public  void setUserPolicies(PoliciesSettings value) {
           vlsi.UserPolicies = value;
+          wrappedUserPolicies = null;
           updates[prefix + "userPolicies"] = vlsi.UserPolicies;
       }
        /**
@@ -650,7 +655,8 @@ namespace EvteTo.Hv {
        public  void setUserPoliciesHelper(PoliciesSettingsHelper value) {
           vlsi.UserPolicies = value.getDataObject();
           updates[prefix + "userPolicies"] = vlsi.UserPolicies;
-          wrappedUserPolicies = value;
+          wrappedUserPolicies = new PoliciesSettingsHelper(
+             vlsi.UserPolicies, prefix + "userPolicies.", updates);
           // Changes already recorded in value's old map are lost; only setter calls made after
           // this point are tracked here.
           wrappedUserPolicies.setUpdates(updates);
@@ -681,6 +687,7 @@ namespace EvteTo.Hv {
        */
        public  void setEffectivePolicies(PoliciesSettings value) {
           vlsi.EffectivePolicies = value;
+          wrappedEffectivePolicies = null;
           updates[prefix + "effectivePolicies"] = vlsi.EffectivePolicies;
       }
        /**
@@ -692,7 +699,8 @@ namespace EvteTo.Hv {
        public  void setEffectivePoliciesHelper(PoliciesSettingsHelper value) {
           vlsi.EffectivePolicies = value.getDataObject();
           updates[prefix + "effectivePolicies"] = vlsi.EffectivePolicies;
-          wrappedEffectivePolicies = value;
+          wrappedEffectivePolicies = new PoliciesSettingsHelper(
+             vlsi.EffectivePolicies, prefix + "effectivePolicies.", updates);
           // The same rebinding rule applies as for the other nested setters: the map is shared and
           // the prefix is left unchanged.
           wrappedEffectivePolicies.setUpdates(updates);

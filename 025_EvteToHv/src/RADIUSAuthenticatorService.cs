@@ -234,7 +234,8 @@ namespace EvteTo.Hv
                 // The whole sub-record is recorded under "general" as one entry, in addition to
                 // any dotted keys already recorded for its fields.
                 updates[this.prefix + "general"] = vlsi.General;
-                wrappedGeneral = value;
+                wrappedGeneral = new RADIUSAuthenticatorGeneralDataHelper(
+                   vlsi.General, prefix + "general.", updates);
                 // The supplied helper is switched to this helper's dictionary so its later setter
                 // calls are recorded here. Its own prefix is kept, so its keys only line up with
                 // "general." if it was built with that prefix.
@@ -258,7 +259,8 @@ namespace EvteTo.Hv
             public void setPrimaryServerHelper(RADIUSAuthenticatorServerSpecHelper value) {
                 vlsi.PrimaryServer = value.getDataObject();
                 updates[this.prefix + "primaryServer"] = vlsi.PrimaryServer;
-                wrappedPrimaryServer = value;
+                wrappedPrimaryServer = new RADIUSAuthenticatorServerSpecHelper(
+                   vlsi.PrimaryServer, prefix + "primaryServer.", updates);
                 wrappedPrimaryServer.setUpdates(updates);
             }
             private RADIUSAuthenticatorServerSpecHelper wrappedSecondaryServer;
@@ -283,7 +285,8 @@ namespace EvteTo.Hv
             public void setSecondaryServerHelper(RADIUSAuthenticatorServerSpecHelper value) {
                 vlsi.SecondaryServer = value.getDataObject();
                 updates[this.prefix + "secondaryServer"] = vlsi.SecondaryServer;
-                wrappedSecondaryServer = value;
+                wrappedSecondaryServer = new RADIUSAuthenticatorServerSpecHelper(
+                   vlsi.SecondaryServer, prefix + "secondaryServer.", updates);
                 wrappedSecondaryServer.setUpdates(updates);
             }
         }
@@ -359,7 +362,8 @@ namespace EvteTo.Hv
             public void setGeneralHelper(RADIUSAuthenticatorGeneralDataHelper value) {
                 vlsi.General = value.getDataObject();
                 updates[this.prefix + "general"] = vlsi.General;
-                wrappedGeneral = value;
+                wrappedGeneral = new RADIUSAuthenticatorGeneralDataHelper(
+                   vlsi.General, prefix + "general.", updates);
                 wrappedGeneral.setUpdates(updates);
             }
             private RADIUSAuthenticatorServerSpecHelper wrappedPrimaryServer;
@@ -380,7 +384,8 @@ namespace EvteTo.Hv
             public void setPrimaryServerHelper(RADIUSAuthenticatorServerSpecHelper value) {
                 vlsi.PrimaryServer = value.getDataObject();
                 updates[this.prefix + "primaryServer"] = vlsi.PrimaryServer;
-                wrappedPrimaryServer = value;
+                wrappedPrimaryServer = new RADIUSAuthenticatorServerSpecHelper(
+                   vlsi.PrimaryServer, prefix + "primaryServer.", updates);
                 wrappedPrimaryServer.setUpdates(updates);
             }
             private RADIUSAuthenticatorServerSpecHelper wrappedSecondaryServer;
@@ -401,7 +406,8 @@ namespace EvteTo.Hv
             public void setSecondaryServerHelper(RADIUSAuthenticatorServerSpecHelper value) {
                 vlsi.SecondaryServer = value.getDataObject();
                 updates[this.prefix + "secondaryServer"] = vlsi.SecondaryServer;
-                wrappedSecondaryServer = value;
+                wrappedSecondaryServer = new RADIUSAuthenticatorServerSpecHelper(
+                   vlsi.SecondaryServer, prefix + "secondaryServer.", updates);
                 wrappedSecondaryServer.setUpdates(updates);
             }
         }

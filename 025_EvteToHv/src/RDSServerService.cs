@@ -300,7 +300,8 @@ using System.Collections.Generic;
          {
             vlsi.SessionSettings = value.getDataObject();
             updates[prefix + "sessionSettings"] = vlsi.SessionSettings;
-            wrappedSessionSettings = value;
+            wrappedSessionSettings = new RDSServerService.RDSServerSessionSettingsHelper(
+               vlsi.SessionSettings, prefix + "sessionSettings.", updates);
             // The child keeps its own prefix. A helper built with the one-argument constructor has
             // an empty prefix, so its later keys appear here as bare names such as
             // "maxSessionsType", without the "sessionSettings." path in front of them.
@@ -338,7 +339,8 @@ using System.Collections.Generic;
          {
             vlsi.AgentMaxSessionsData = value.getDataObject();
             updates[prefix + "agentMaxSessionsData"] = vlsi.AgentMaxSessionsData;
-            wrappedAgentMaxSessionsData = value;
+            wrappedAgentMaxSessionsData = new RDSServerService.RDSServerAgentMaxSessionsDataHelper(
+               vlsi.AgentMaxSessionsData, prefix + "agentMaxSessionsData.", updates);
             wrappedAgentMaxSessionsData.setUpdates(updates);
          }
          public bool getEnabled() {
@@ -729,7 +731,7 @@ using System.Collections.Generic;
          {
             vlsi.Base = value.getDataObject();
             updates[prefix + "base"] = vlsi.Base;
-            wrappedBase = value;
+            wrappedBase = new RDSServerService.RDSServerBaseHelper(vlsi.Base, prefix + "base.", updates);
             wrappedBase.setUpdates(updates);
          }
          public RDSServerService.RDSServerMessageSecurityDataHelper getMessageSecurityDataHelper() {
@@ -758,7 +760,8 @@ using System.Collections.Generic;
          {
             vlsi.MessageSecurityData = value.getDataObject();
             updates[prefix + "messageSecurityData"] = vlsi.MessageSecurityData;
-            wrappedMessageSecurityData = value;
+            wrappedMessageSecurityData = new RDSServerService.RDSServerMessageSecurityDataHelper(
+               vlsi.MessageSecurityData, prefix + "messageSecurityData.", updates);
             wrappedMessageSecurityData.setUpdates(updates);
          }
          public RDSServerService.RDSServerAgentDataHelper getAgentDataHelper() {
@@ -787,7 +790,8 @@ using System.Collections.Generic;
          {
             vlsi.AgentData = value.getDataObject();
             updates[prefix + "agentData"] = vlsi.AgentData;
-            wrappedAgentData = value;
+            wrappedAgentData = new RDSServerService.RDSServerAgentDataHelper(
+               vlsi.AgentData, prefix + "agentData.", updates);
             wrappedAgentData.setUpdates(updates);
          }
          /// <summary>
@@ -820,7 +824,8 @@ using System.Collections.Generic;
          {
             vlsi.Settings = value.getDataObject();
             updates[prefix + "settings"] = vlsi.Settings;
-            wrappedSettings = value;
+            wrappedSettings = new RDSServerService.RDSServerSettingsHelper(
+               vlsi.Settings, prefix + "settings.", updates);
             wrappedSettings.setUpdates(updates);
          }
          /// <summary>
@@ -853,7 +858,8 @@ using System.Collections.Generic;
          {
             vlsi.RuntimeData = value.getDataObject();
             updates[prefix + "runtimeData"] = vlsi.RuntimeData;
-            wrappedRuntimeData = value;
+            wrappedRuntimeData = new RDSServerService.RDSServerRuntimeDataHelper(
+               vlsi.RuntimeData, prefix + "runtimeData.", updates);
             wrappedRuntimeData.setUpdates(updates);
          }
       }
@@ -979,7 +985,7 @@ using System.Collections.Generic;
          {
             vlsi.Base = value.getDataObject();
             updates[prefix + "base"] = vlsi.Base;
-            wrappedBase = value;
+            wrappedBase = new RDSServerService.RDSServerBaseHelper(vlsi.Base, prefix + "base.", updates);
             wrappedBase.setUpdates(updates);
          }
          public RDSServerService.RDSServerMessageSecurityDataHelper getMessageSecurityDataHelper() {
@@ -1008,7 +1014,8 @@ using System.Collections.Generic;
          {
             vlsi.MessageSecurityData = value.getDataObject();
             updates[prefix + "messageSecurityData"] = vlsi.MessageSecurityData;
-            wrappedMessageSecurityData = value;
+            wrappedMessageSecurityData = new RDSServerService.RDSServerMessageSecurityDataHelper(
+               vlsi.MessageSecurityData, prefix + "messageSecurityData.", updates);
             wrappedMessageSecurityData.setUpdates(updates);
          }
          /// <summary>
@@ -1040,7 +1047,8 @@ using System.Collections.Generic;
          {
             vlsi.SummaryData = value.getDataObject();
             updates[prefix + "summaryData"] = vlsi.SummaryData;
-            wrappedSummaryData = value;
+            wrappedSummaryData = new RDSServerService.RDSServerSummaryDataHelper(
+               vlsi.SummaryData, prefix + "summaryData.", updates);
             wrappedSummaryData.setUpdates(updates);
          }
          public RDSServerService.RDSServerAgentDataHelper getAgentDataHelper() {
@@ -1069,7 +1077,8 @@ using System.Collections.Generic;
          {
             vlsi.AgentData = value.getDataObject();
             updates[prefix + "agentData"] = vlsi.AgentData;
-            wrappedAgentData = value;
+            wrappedAgentData = new RDSServerService.RDSServerAgentDataHelper(
+               vlsi.AgentData, prefix + "agentData.", updates);
             wrappedAgentData.setUpdates(updates);
          }
          public RDSServerService.RDSServerSettingsHelper getSettingsHelper() {
@@ -1098,7 +1107,8 @@ using System.Collections.Generic;
          {
             vlsi.Settings = value.getDataObject();
             updates[prefix + "settings"] = vlsi.Settings;
-            wrappedSettings = value;
+            wrappedSettings = new RDSServerService.RDSServerSettingsHelper(
+               vlsi.Settings, prefix + "settings.", updates);
             wrappedSettings.setUpdates(updates);
          }
          public RDSServerService.RDSServerRuntimeDataHelper getRuntimeDataHelper() {
@@ -1127,7 +1137,8 @@ using System.Collections.Generic;
          {
             vlsi.RuntimeData = value.getDataObject();
             updates[prefix + "runtimeData"] = vlsi.RuntimeData;
-            wrappedRuntimeData = value;
+            wrappedRuntimeData = new RDSServerService.RDSServerRuntimeDataHelper(
+               vlsi.RuntimeData, prefix + "runtimeData.", updates);
             wrappedRuntimeData.setUpdates(updates);
          }
       }

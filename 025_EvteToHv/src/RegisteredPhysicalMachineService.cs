@@ -250,7 +250,8 @@ namespace EvteTo.Hv {
          public void setMachineBaseHelper(RegisteredPhysicalMachineService.RegisteredPhysicalMachineBaseHelper value) {
             vlsi.MachineBase = value.getDataObject();
             updates[prefix + "machineBase"] = vlsi.MachineBase;
-            wrappedMachineBase = value;
+            wrappedMachineBase = new RegisteredPhysicalMachineService.RegisteredPhysicalMachineBaseHelper(
+               vlsi.MachineBase, prefix + "machineBase.", updates);
             wrappedMachineBase.setUpdates(updates);
          }
 
@@ -281,7 +282,8 @@ namespace EvteTo.Hv {
          public void setMessageSecurityDataHelper(RegisteredPhysicalMachineService.RegisteredPhysicalMachineMessageSecurityDataHelper value) {
             vlsi.MessageSecurityData = value.getDataObject();
             updates[prefix + "messageSecurityData"] = vlsi.MessageSecurityData;
-            wrappedMessageSecurityData = value;
+            wrappedMessageSecurityData = new RegisteredPhysicalMachineService.RegisteredPhysicalMachineMessageSecurityDataHelper(
+               vlsi.MessageSecurityData, prefix + "messageSecurityData.", updates);
             wrappedMessageSecurityData.setUpdates(updates);
          }
       }

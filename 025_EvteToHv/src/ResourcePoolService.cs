@@ -125,7 +125,8 @@ namespace EvteTo.Hv {
          public void setResourcePoolDataHelper(ResourcePoolService.ResourcePoolDataHelper value) {
             vlsi.ResourcePoolData = value.getDataObject();
             updates[prefix + "resourcePoolData"] = vlsi.ResourcePoolData;
-            wrappedResourcePoolData = value;
+            wrappedResourcePoolData = new ResourcePoolService.ResourcePoolDataHelper(
+               vlsi.ResourcePoolData, prefix + "resourcePoolData.", updates);
             wrappedResourcePoolData.setUpdates(updates);
          }
 

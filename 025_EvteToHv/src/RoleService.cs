@@ -450,7 +450,7 @@ public class RoleService {
          // A null helper here throws before anything is changed.
          vlsi.Base = value.getDataObject();
          updates[prefix + "base"] = vlsi.Base;
-         wrappedBase = value;
+         wrappedBase = new RoleBaseHelper(vlsi.Base, prefix + "base" + ".", updates);
          // The given helper is switched onto this object's change map, so its later edits appear
          // in this update. Its prefix is kept, so unless it was built with "base." its keys lack
          // that part.
@@ -488,7 +488,7 @@ public class RoleService {
       public void setDataHelper(RoleDataHelper value) {
          vlsi.Data = value.getDataObject();
          updates[prefix + "data"] = vlsi.Data;
-         wrappedData = value;
+         wrappedData = new RoleDataHelper(vlsi.Data, prefix + "data" + ".", updates);
          wrappedData.setUpdates(updates);
       }
    }

@@ -304,7 +304,8 @@ public class SAMLAuthenticatorHealthService {
          // A null helper throws here before any field is changed.
          vlsi.CertificateHealth = value.getDataObject();
          updates[prefix + "certificateHealth"] = vlsi.CertificateHealth;
-         wrappedCertificateHealth = value;
+         wrappedCertificateHealth = new CertificateHealthDataHelper(
+            vlsi.CertificateHealth, prefix + "certificateHealth" + ".", updates);
          // The given helper switches to this change map but keeps its own prefix, so its keys may
          // lack "certificateHealth.".
          wrappedCertificateHealth.setUpdates(updates);
@@ -412,7 +413,7 @@ public class SAMLAuthenticatorHealthService {
       public void setDataHelper(SAMLAuthenticatorHealthDataHelper value) {
          vlsi.Data = value.getDataObject();
          updates[prefix + "data"] = vlsi.Data;
-         wrappedData = value;
+         wrappedData = new SAMLAuthenticatorHealthDataHelper(vlsi.Data, prefix + "data" + ".", updates);
          // After this the helper writes into this object's change map, using whatever prefix it
          // was built with.
          wrappedData.setUpdates(updates);

@@ -318,7 +318,8 @@ namespace EvteTo.Hv {
             // too. It keeps its own prefix.
             vlsi.CertificateSSOData = value.getDataObject();
             updates[prefix + "certificateSSOData"] = vlsi.CertificateSSOData;
-            wrappedCertificateSSOData = value;
+            wrappedCertificateSSOData = new EvteTo.Hv.SAMLAuthenticatorService.SAMLAuthenticatorCertificateSSODataHelper(
+               vlsi.CertificateSSOData, prefix + "certificateSSOData.", updates);
             wrappedCertificateSSOData.setUpdates(updates);
          }
       }
@@ -489,7 +490,8 @@ namespace EvteTo.Hv {
             // the given helper and point its dictionary here.
             vlsi.General = value.getDataObject();
             updates[prefix + "general"] = vlsi.General;
-            wrappedGeneral = value;
+            wrappedGeneral = new EvteTo.Hv.SAMLAuthenticatorService.SAMLAuthenticatorGeneralDataHelper(
+               vlsi.General, prefix + "general.", updates);
             wrappedGeneral.setUpdates(updates);
          }
          /// <summary>
@@ -520,7 +522,8 @@ namespace EvteTo.Hv {
             // this one.
             vlsi.Server = value.getDataObject();
             updates[prefix + "server"] = vlsi.Server;
-            wrappedServer = value;
+            wrappedServer = new EvteTo.Hv.SAMLAuthenticatorService.SAMLAuthenticatorServerDataHelper(
+               vlsi.Server, prefix + "server.", updates);
             wrappedServer.setUpdates(updates);
          }
          /// <summary>
@@ -635,7 +638,8 @@ namespace EvteTo.Hv {
             // so its later changes reach update.
             vlsi.General = value.getDataObject();
             updates[prefix + "general"] = vlsi.General;
-            wrappedGeneral = value;
+            wrappedGeneral = new EvteTo.Hv.SAMLAuthenticatorService.SAMLAuthenticatorGeneralDataHelper(
+               vlsi.General, prefix + "general.", updates);
             wrappedGeneral.setUpdates(updates);
          }
          /// <summary>
@@ -665,7 +669,8 @@ namespace EvteTo.Hv {
             // Same order as setGeneralHelper, under the "server" key.
             vlsi.Server = value.getDataObject();
             updates[prefix + "server"] = vlsi.Server;
-            wrappedServer = value;
+            wrappedServer = new EvteTo.Hv.SAMLAuthenticatorService.SAMLAuthenticatorServerDataHelper(
+               vlsi.Server, prefix + "server.", updates);
             wrappedServer.setUpdates(updates);
          }
          /// <summary>

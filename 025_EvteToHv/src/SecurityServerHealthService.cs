@@ -242,7 +242,8 @@ namespace EvteTo.Hv {
             // dictionary here. It keeps its own prefix.
             vlsi.ConnectionData = value.getDataObject();
             updates[prefix + "connectionData"] = vlsi.ConnectionData;
-            wrappedConnectionData = value;
+            wrappedConnectionData = new EvteTo.Hv.SecurityServerHealthService.SecurityServerHealthConnectionDataHelper(
+               vlsi.ConnectionData, prefix + "connectionData.", updates);
             wrappedConnectionData.setUpdates(updates);
          }
          /// <summary>
@@ -277,7 +278,8 @@ namespace EvteTo.Hv {
             // Same order as setConnectionDataHelper, under the "certificateHealth" key.
             vlsi.CertificateHealth = value.getDataObject();
             updates[prefix + "certificateHealth"] = vlsi.CertificateHealth;
-            wrappedCertificateHealth = value;
+            wrappedCertificateHealth = new EvteTo.Hv.CertificateHealthDataHelper(
+               vlsi.CertificateHealth, prefix + "certificateHealth.", updates);
             wrappedCertificateHealth.setUpdates(updates);
          }
          /// <summary>

@@ -249,7 +249,8 @@ namespace EvteTo.Hv {
    public void setGeneralHelper(SecurityServerService.SecurityServerGeneralDataHelper value) {
       vlsi.General = value.getDataObject();
       updates[prefix + "general"] = vlsi.General;
-      wrappedGeneral = value;
+      wrappedGeneral = new SecurityServerService.SecurityServerGeneralDataHelper(
+         vlsi.General, prefix + "general.", updates);
       wrappedGeneral.setUpdates(updates);
    }
             private SecurityServerService.SecurityServerMessageSecurityDataHelper wrappedMessageSecurity;
@@ -281,7 +282,8 @@ namespace EvteTo.Hv {
    public void setMessageSecurityHelper(SecurityServerService.SecurityServerMessageSecurityDataHelper value) {
       vlsi.MessageSecurity = value.getDataObject();
       updates[prefix + "messageSecurity"] = vlsi.MessageSecurity;
-      wrappedMessageSecurity = value;
+      wrappedMessageSecurity = new SecurityServerService.SecurityServerMessageSecurityDataHelper(
+         vlsi.MessageSecurity, prefix + "messageSecurity.", updates);
       wrappedMessageSecurity.setUpdates(updates);
    }
       

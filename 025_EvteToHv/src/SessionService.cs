@@ -682,7 +682,8 @@ namespace EvteTo.Hv
          {
             this.vlsi.LocalReferenceData = value.getDataObject();
             updates[prefix + "localReferenceData"] = this.vlsi.LocalReferenceData;
-            this.wrappedLocalReferenceData = value;
+            this.wrappedLocalReferenceData = new SessionLocalReferenceDataHelper(
+               this.vlsi.LocalReferenceData, prefix + "localReferenceData.", updates);
             // Must run after the wrapper is stored so that later edits through the passed helper
             // go into this map instead of its own.
             this.wrappedLocalReferenceData.setUpdates(updates);
@@ -963,7 +964,8 @@ namespace EvteTo.Hv
          {
             this.vlsi.BaseNames = value.getDataObject();
             updates[prefix + "baseNames"] = this.vlsi.BaseNames;
-            this.wrappedBaseNames = value;
+            this.wrappedBaseNames = new SessionNamesDataHelper(
+               this.vlsi.BaseNames, prefix + "baseNames.", updates);
             this.wrappedBaseNames.setUpdates(updates);
          }
 
@@ -1135,7 +1137,8 @@ namespace EvteTo.Hv
          {
             this.vlsi.NamesData = value.getDataObject();
             updates[prefix + "namesData"] = this.vlsi.NamesData;
-            this.wrappedNamesData = value;
+            this.wrappedNamesData = new SessionNamesDataHelper(
+               this.vlsi.NamesData, prefix + "namesData.", updates);
             this.wrappedNamesData.setUpdates(updates);
          }
 
@@ -1165,7 +1168,8 @@ namespace EvteTo.Hv
          {
             this.vlsi.ReferenceData = value.getDataObject();
             updates[prefix + "referenceData"] = this.vlsi.ReferenceData;
-            this.wrappedReferenceData = value;
+            this.wrappedReferenceData = new SessionLocalReferenceDataHelper(
+               this.vlsi.ReferenceData, prefix + "referenceData.", updates);
             this.wrappedReferenceData.setUpdates(updates);
          }
 
@@ -1195,7 +1199,8 @@ namespace EvteTo.Hv
          {
             this.vlsi.SessionData = value.getDataObject();
             updates[prefix + "sessionData"] = this.vlsi.SessionData;
-            this.wrappedSessionData = value;
+            this.wrappedSessionData = new SessionDataHelper(
+               this.vlsi.SessionData, prefix + "sessionData.", updates);
             this.wrappedSessionData.setUpdates(updates);
          }
       }
@@ -1288,7 +1293,8 @@ namespace EvteTo.Hv
          {
             this.vlsi.NamesData = value.getDataObject();
             updates[prefix + "namesData"] = this.vlsi.NamesData;
-            this.wrappedNamesData = value;
+            this.wrappedNamesData = new SessionGlobalNamesDataHelper(
+               this.vlsi.NamesData, prefix + "namesData.", updates);
             this.wrappedNamesData.setUpdates(updates);
          }
 
@@ -1318,7 +1324,8 @@ namespace EvteTo.Hv
          {
             this.vlsi.ReferenceData = value.getDataObject();
             updates[prefix + "referenceData"] = this.vlsi.ReferenceData;
-            this.wrappedReferenceData = value;
+            this.wrappedReferenceData = new SessionGlobalReferenceDataHelper(
+               this.vlsi.ReferenceData, prefix + "referenceData.", updates);
             this.wrappedReferenceData.setUpdates(updates);
          }
 
@@ -1348,7 +1355,8 @@ namespace EvteTo.Hv
          {
             this.vlsi.SessionData = value.getDataObject();
             updates[prefix + "sessionData"] = this.vlsi.SessionData;
-            this.wrappedSessionData = value;
+            this.wrappedSessionData = new SessionDataHelper(
+               this.vlsi.SessionData, prefix + "sessionData.", updates);
             this.wrappedSessionData.setUpdates(updates);
          }
       }

@@ -125,7 +125,7 @@ namespace EvteTo.Hv {
          public void setBaseHelper(UserHomeSiteBaseHelper value) {
             vlsi.Base = value.getDataObject();
             updates[prefix + "base"] = vlsi.Base;
-            wrappedBase = value;
+            wrappedBase = new UserHomeSiteBaseHelper(vlsi.Base, prefix + "base.", updates);
             wrappedBase.setUpdates(updates);
          }
       }

@@ -146,7 +146,7 @@ namespace EvteTo.Hv {
       public void setBaseHelper(ViewComposerDomainAdministratorBaseHelper value) {
          vlsi.Base = value.getDataObject();
          updates[prefix + "base"] = vlsi.Base;
-         wrappedBase = value;
+         wrappedBase = new ViewComposerDomainAdministratorBaseHelper(vlsi.Base, prefix + "base.", updates);
          wrappedBase.setUpdates(updates);
       }
    }
@@ -208,7 +208,7 @@ namespace EvteTo.Hv {
       public void setBaseHelper(ViewComposerDomainAdministratorBaseHelper value) {
          vlsi.Base = value.getDataObject();
          updates[prefix + "base"] = vlsi.Base;
-         wrappedBase = value;
+         wrappedBase = new ViewComposerDomainAdministratorBaseHelper(vlsi.Base, prefix + "base.", updates);
          wrappedBase.setUpdates(updates);
       }
    }

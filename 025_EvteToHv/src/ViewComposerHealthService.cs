@@ -216,7 +216,8 @@ namespace EvteTo.Hv {
          public void setCertificateHealthHelper(CertificateHealthDataHelper value) {
             vlsi.CertificateHealth = value.getDataObject();
             updates[prefix + "certificateHealth"] = vlsi.CertificateHealth;
-            wrappedCertificateHealth = value;
+            wrappedCertificateHealth = new CertificateHealthDataHelper(
+               vlsi.CertificateHealth, prefix + "certificateHealth.", updates);
             wrappedCertificateHealth.setUpdates(updates);
          }
       }
@@ -286,7 +287,7 @@ namespace EvteTo.Hv {
          public void setDataHelper(ViewComposerHealthDataHelper value) {
             vlsi.Data = value.getDataObject();
             updates[prefix + "data"] = vlsi.Data;
-            wrappedData = value;
+            wrappedData = new ViewComposerHealthDataHelper(vlsi.Data, prefix + "data.", updates);
             wrappedData.setUpdates(updates);
          }
          /// <summary>

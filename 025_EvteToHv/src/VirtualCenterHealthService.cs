@@ -434,7 +434,8 @@ namespace EvteTo.Hv {
 				// The wrapped helper is rebound to this helper's updates dictionary, so its later
 				// changes are recorded in the same place as the parent's. Its own prefix is not
 				// changed, so the keys it records keep whatever prefix it was created with.
-				wrappedCertificateHealth = value;
+				wrappedCertificateHealth = new CertificateHealthDataHelper(
+				   vlsi.CertificateHealth, prefix + "certificateHealth" + ".", updates);
 				wrappedCertificateHealth.setUpdates(updates);
 			}
 
@@ -1027,7 +1028,8 @@ namespace EvteTo.Hv {
 				// bound to the parent's updates dictionary, but it keeps its own prefix.
 				vlsi.Data = value.getDataObject();
 				updates[prefix + "data"] = vlsi.Data;
-				wrappedData = value;
+				wrappedData = new VirtualCenterHealthService.VirtualCenterHealthDataHelper(
+				   vlsi.Data, prefix + "data" + ".", updates);
 				wrappedData.setUpdates(updates);
 			}
 

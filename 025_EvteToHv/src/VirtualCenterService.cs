@@ -782,7 +782,7 @@ namespace EvteTo.Hv
         // with is the one its keys use from then on.
         vlsi.ServerSpec = value.getDataObject();
         updates[prefix + "serverSpec"] = vlsi.ServerSpec;
-        wrappedServerSpec = value;
+        wrappedServerSpec = new ServerSpecHelper(vlsi.ServerSpec, prefix + "serverSpec.", updates);
         // After this call, changes already recorded in the supplied helper's previous map are no
         // longer seen through this helper. Only the whole-spec entry recorded above carries them.
         wrappedServerSpec.setUpdates(updates);
@@ -944,7 +944,7 @@ namespace EvteTo.Hv
         // entry in addition to any later field-level changes.
         vlsi.ServerSpec = value.getDataObject();
         updates[prefix + "serverSpec"] = vlsi.ServerSpec;
-        wrappedServerSpec = value;
+        wrappedServerSpec = new ServerSpecHelper(vlsi.ServerSpec, prefix + "serverSpec.", updates);
         wrappedServerSpec.setUpdates(updates);
       }
 
@@ -1098,7 +1098,8 @@ namespace EvteTo.Hv
         // onto this update map so its later edits are tracked here.
         vlsi.Limits = value.getDataObject();
         updates[prefix + "limits"] = vlsi.Limits;
-        wrappedLimits = value;
+        wrappedLimits = new VirtualCenterService.VirtualCenterConcurrentOperationLimitsHelper(
+           vlsi.Limits, prefix + "limits.", updates);
         wrappedLimits.setUpdates(updates);
       }
 
@@ -1150,7 +1151,8 @@ namespace EvteTo.Hv
         // carried only by the whole-object entry recorded here.
         vlsi.StorageAcceleratorData = value.getDataObject();
         updates[prefix + "storageAcceleratorData"] = vlsi.StorageAcceleratorData;
-        wrappedStorageAcceleratorData = value;
+        wrappedStorageAcceleratorData = new VirtualCenterService.VirtualCenterStorageAcceleratorDataHelper(
+           vlsi.StorageAcceleratorData, prefix + "storageAcceleratorData.", updates);
         wrappedStorageAcceleratorData.setUpdates(updates);
       }
 
@@ -1202,7 +1204,8 @@ namespace EvteTo.Hv
         // parent's changes.
         vlsi.ViewComposerData = value.getDataObject();
         updates[prefix + "viewComposerData"] = vlsi.ViewComposerData;
-        wrappedViewComposerData = value;
+        wrappedViewComposerData = new VirtualCenterService.VirtualCenterViewComposerDataHelper(
+           vlsi.ViewComposerData, prefix + "viewComposerData.", updates);
         wrappedViewComposerData.setUpdates(updates);
       }
 
@@ -1393,7 +1396,7 @@ namespace EvteTo.Hv
         // wrapper.
         vlsi.ServerSpec = value.getDataObject();
         updates[prefix + "serverSpec"] = vlsi.ServerSpec;
-        wrappedServerSpec = value;
+        wrappedServerSpec = new ServerSpecHelper(vlsi.ServerSpec, prefix + "serverSpec.", updates);
         wrappedServerSpec.setUpdates(updates);
       }
 
@@ -1570,7 +1573,8 @@ namespace EvteTo.Hv
         // helper's.
         vlsi.Limits = value.getDataObject();
         updates[prefix + "limits"] = vlsi.Limits;
-        wrappedLimits = value;
+        wrappedLimits = new VirtualCenterService.VirtualCenterConcurrentOperationLimitsHelper(
+           vlsi.Limits, prefix + "limits.", updates);
         wrappedLimits.setUpdates(updates);
       }
 
@@ -1619,7 +1623,8 @@ namespace EvteTo.Hv
         // The adopted helper's later edits are tracked in this update map.
         vlsi.StorageAcceleratorData = value.getDataObject();
         updates[prefix + "storageAcceleratorData"] = vlsi.StorageAcceleratorData;
-        wrappedStorageAcceleratorData = value;
+        wrappedStorageAcceleratorData = new VirtualCenterService.VirtualCenterStorageAcceleratorDataHelper(
+           vlsi.StorageAcceleratorData, prefix + "storageAcceleratorData.", updates);
         wrappedStorageAcceleratorData.setUpdates(updates);
       }
 
@@ -1669,7 +1674,8 @@ namespace EvteTo.Hv
         // The adopted helper's later edits are tracked in this update map.
         vlsi.ViewComposerData = value.getDataObject();
         updates[prefix + "viewComposerData"] = vlsi.ViewComposerData;
-        wrappedViewComposerData = value;
+        wrappedViewComposerData = new VirtualCenterService.VirtualCenterViewComposerDataHelper(
+           vlsi.ViewComposerData, prefix + "viewComposerData.", updates);
         wrappedViewComposerData.setUpdates(updates);
       }
 

@@ -192,7 +192,7 @@ namespace EvteTo.Hv {
          public void setDataHelper(VirtualDiskDataHelper value) {
             this.vlsi.Data = value.getDataObject();
             updates[prefix + "data"] = vlsi.Data;
-            this.wrappedData = value;
+            this.wrappedData = new VirtualDiskDataHelper(this.vlsi.Data, this.prefix + "data.", this.updates);
             this.wrappedData.setUpdates(updates);
          }
       }

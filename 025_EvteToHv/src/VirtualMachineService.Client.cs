@@ -237,7 +237,8 @@ namespace EvteTo.Hv {
          public void setIncompatibleReasonsHelper(VirtualMachineIncompatibleReasonsHelper value) {
             this.vlsi.IncompatibleReasons = value.getDataObject();
             updates[prefix + "incompatibleReasons"] = vlsi.IncompatibleReasons;
-            this.wrappedIncompatibleReasons = value;
+            this.wrappedIncompatibleReasons = new VirtualMachineIncompatibleReasonsHelper(
+               this.vlsi.IncompatibleReasons, this.prefix + "incompatibleReasons.", this.updates);
             this.wrappedIncompatibleReasons.setUpdates(updates);
          }
       }

@@ -176,7 +176,8 @@ namespace EvteTo.Hv {
          public void setIncompatibleReasonsHelper(VmFolderIncompatibleReasonsHelper value) {
             this.vlsi.IncompatibleReasons = value.getDataObject();
             updates[prefix + "incompatibleReasons"] = vlsi.IncompatibleReasons;
-            this.wrappedIncompatibleReasons = value;
+            this.wrappedIncompatibleReasons = new VmFolderIncompatibleReasonsHelper(
+               this.vlsi.IncompatibleReasons, this.prefix + "incompatibleReasons.", this.updates);
             this.wrappedIncompatibleReasons.setUpdates(updates);
          }
       }
@@ -247,7 +248,8 @@ namespace EvteTo.Hv {
          public void setFolderDataHelper(VmFolderDataHelper value) {
             this.vlsi.FolderData = value.getDataObject();
             updates[prefix + "folderData"] = vlsi.FolderData;
-            this.wrappedFolderData = value;
+            this.wrappedFolderData = new VmFolderDataHelper(
+               this.vlsi.FolderData, this.prefix + "folderData.", this.updates);
             this.wrappedFolderData.setUpdates(updates);
          }
 

@@ -220,7 +220,8 @@ namespace EvteTo.Hv {
          public void setIncompatibleReasonsHelper(VmTemplateIncompatibleReasonsHelper value) {
             this.vlsi.IncompatibleReasons = value.getDataObject();
             updates[prefix + "incompatibleReasons"] = vlsi.IncompatibleReasons;
-            this.wrappedIncompatibleReasons = value;
+            this.wrappedIncompatibleReasons = new VmTemplateIncompatibleReasonsHelper(
+               this.vlsi.IncompatibleReasons, this.prefix + "incompatibleReasons.", this.updates);
             this.wrappedIncompatibleReasons.setUpdates(updates);
          }
       

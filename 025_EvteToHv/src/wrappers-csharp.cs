@@ -280,7 +280,8 @@ namespace EvteTo.Hv
                 // The whole new data object is recorded under the "data" key, in addition to any
                 // dotted keys already recorded under "data." for the earlier object.
                 updates[prefix + "data"] = this.vlsi.Data;
-                this.wrappedData = value;
+                wrappedData = new NetworkInterfaceCardService.NetworkInterfaceCardDataHelper(
+                   this.vlsi.Data, prefix + "data.", updates);
                 // The caller's wrapper is rebound to this wrapper's updates map so its later
                 // changes are recorded here; its own prefix is kept as it was, so its keys are not
                 // nested under "data.".
@@ -492,7 +493,8 @@ namespace EvteTo.Hv
                 // A null value throws here before any state changes.
                 this.vlsi.IncompatibleReasons = value.getDataObject();
                 updates[prefix + "incompatibleReasons"] = this.vlsi.IncompatibleReasons;
-                this.wrappedIncompatibleReasons = value;
+                wrappedIncompatibleReasons = new NetworkLabelService.NetworkLabelIncompatibleReasonsHelper(
+                   this.vlsi.IncompatibleReasons, prefix + "incompatibleReasons.", updates);
                 // The passed wrapper is moved onto this wrapper's updates map; its own prefix is
                 // unchanged.
                 wrappedIncompatibleReasons.setUpdates(updates);
@@ -614,7 +616,8 @@ namespace EvteTo.Hv
                 // A null value throws here before any state changes.
                 this.vlsi.Data = value.getDataObject();
                 updates[prefix + "data"] = this.vlsi.Data;
-                this.wrappedData = value;
+                wrappedData = new NetworkLabelService.NetworkLabelDataHelper(
+                   this.vlsi.Data, prefix + "data.", updates);
                 // The passed wrapper now records into this wrapper's map, keeping its own prefix.
                 wrappedData.setUpdates(updates);
             }
