@@ -305,7 +305,7 @@ namespace EvteTo.Hv
             }
             
             /// <summary>
-            /// Unlike setBase, this does not refresh a cached wrappedData.
+            /// Like setBase, this drops a cached wrappedData, so the next call wraps the new one.
             /// </summary>
             public void setData(AccessGroupData value)
             {

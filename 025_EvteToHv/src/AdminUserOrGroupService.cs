@@ -219,8 +219,8 @@ namespace EvteTo.Hv
             }
             
             /// <summary>
-            /// Replaces the object without refreshing a cached wrappedPermissionData, which keeps
-            /// pointing at the old one.
+            /// Replaces the object and drops a cached wrappedPermissionData, so the next call wraps
+            /// the new one.
             /// </summary>
             public void setPermissionData(AdminUserOrGroupPermissionData value)
             {

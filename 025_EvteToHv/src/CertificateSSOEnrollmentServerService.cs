@@ -601,7 +601,7 @@ namespace EvteTo.Hv {
          public System.Collections.Generic.IDictionary<string, object> updates;
          /// <summary>
          /// Built on the first call to getDataHelper and kept, so later calls return the same child
-         /// even after setData changes the data.
+         /// until setData replaces the data and drops it.
          /// </summary>
          private CertificateSSOEnrollmentServerDataHelper wrappedData = null;
          public CertificateSSOEnrollmentServerInfoHelper() : this(create(), null, null) {

@@ -128,7 +128,7 @@ namespace EvteTo.Hv {
             // has none.
             if(vlsi.PcoipDisplaySettings == null) { return null; }
             // The wrapper is cached and built only once. If setPcoipDisplaySettings later replaces
-            // the data object, this cached helper still points at the old object.
+            // the data object, it drops this cached helper, so the next call wraps the new object.
             if(wrappedPcoipDisplaySettings == null) {
                 wrappedPcoipDisplaySettings = new DesktopService.DesktopPCoIPDisplaySettingsHelper(vlsi.PcoipDisplaySettings, prefix + "pcoipDisplaySettings.", updates);
             }
@@ -423,8 +423,7 @@ namespace EvteTo.Hv {
         // Property: logoffSettings
         public DesktopService.DesktopLogoffSettingsHelper getLogoffSettingsHelper() {
             // Returns null when the data object has no logoff settings. The wrapper is cached on
-            // first use, and setLogoffSettings does not clear it, so the cached helper can go on
-            // wrapping a replaced object.
+            // first use, and setLogoffSettings clears it, so the next call wraps the new object.
             if(vlsi.LogoffSettings == null) { return null; }
             if(wrappedLogoffSettings == null) {
                 wrappedLogoffSettings = new DesktopService.DesktopLogoffSettingsHelper(vlsi.LogoffSettings, prefix + "logoffSettings.", updates);
@@ -480,8 +479,7 @@ namespace EvteTo.Hv {
         // Property: flashSettings
         public DesktopService.DesktopAdobeFlashSettingsHelper getFlashSettingsHelper() {
             // create() fills FlashSettings by default, so this is non-null for helpers built with
-            // the no-argument constructor. The cached wrapper is not refreshed by
-            // setFlashSettings.
+            // the no-argument constructor. The cached wrapper is dropped by setFlashSettings.
             if(vlsi.FlashSettings == null) { return null; }
             if(wrappedFlashSettings == null) {
                 wrappedFlashSettings = new DesktopService.DesktopAdobeFlashSettingsHelper(vlsi.FlashSettings, prefix + "flashSettings.", updates);

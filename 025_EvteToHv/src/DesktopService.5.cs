@@ -19,8 +19,7 @@ namespace EvteTo.Hv {
                 }
                 // The wrapper is built once and cached, so later calls return the same helper and
                 // share its update map. If the data object's field is later replaced through the
-                // plain setter, the cache still points at the old wrapper and its old nested
-                // object.
+                // plain setter, the cache is dropped, so the next call wraps the new nested object.
                 if (wrappedSysprepCustomizationSettings == null) {
                     wrappedSysprepCustomizationSettings = new
                     DesktopSysprepCustomizationSettingsHelper(
@@ -33,7 +32,7 @@ namespace EvteTo.Hv {
             /// <summary>
             /// Replaces the whole nested object and records it under the field name without a
             /// trailing dot, so one key covers the full value. A helper cached before this call
-            /// still wraps the previous object.
+            /// is dropped, so the next call wraps the new object.
             /// </summary>
             public void setSysprepCustomizationSettings(
             DesktopSysprepCustomizationSettings value) {
@@ -302,7 +301,7 @@ namespace EvteTo.Hv {
                     return null;
                 }
                 // The cache is filled on first use from the current field. Replacing the field
-                // with setUserAssignment later leaves the cache on the old object.
+                // with setUserAssignment later drops the cache, so the next call wraps the new one.
                 if (wrappedUserAssignment == null) {
                     wrappedUserAssignment = new
                     DesktopUserAssignmentHelper(

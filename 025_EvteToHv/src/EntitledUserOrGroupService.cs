@@ -1077,8 +1077,8 @@ namespace EvteTo.Hv {
          /// </p>
          /// </summary>
          public void setBase(ADUserOrGroupBase value) {
-            // Replaces the whole Base object. A helper cached earlier still wraps the object it
-            // was built on.
+            // Replaces the whole Base object. A helper cached earlier is dropped, so the next
+            // getBaseHelper call wraps the new object.
             vlsi.Base = value;
             wrappedBase = null;
             updates[prefix + "base"] = vlsi.Base;
@@ -1391,8 +1391,8 @@ namespace EvteTo.Hv {
          /// </p>
          /// </summary>
          public void setLocalData(EntitledUserOrGroupLocallyEntitledData value) {
-            // Passing null clears LocalData, and later getLocalDataHelper calls return null unless
-            // a helper was already cached.
+            // Passing null clears LocalData and drops a cached helper, so later getLocalDataHelper
+            // calls return null.
             vlsi.LocalData = value;
             wrappedLocalData = null;
             updates[prefix + "localData"] = vlsi.LocalData;
@@ -1614,8 +1614,8 @@ namespace EvteTo.Hv {
          /// </p>
          /// </summary>
          public void setGlobalData(EntitledUserOrGroupGloballyEntitledData value) {
-            // Passing null clears GlobalData. An already cached helper is still returned
-            // afterwards.
+            // Passing null clears GlobalData. An already cached helper is dropped, so
+            // getGlobalDataHelper then returns null.
             vlsi.GlobalData = value;
             wrappedGlobalData = null;
             updates[prefix + "globalData"] = vlsi.GlobalData;

@@ -258,8 +258,8 @@ namespace  EvteTo.Hv {
          }
 
          /// <summary>
-         /// Records the whole object under "data". Any cached helper is left alone and still wraps
-         /// the previous object, so edits made through it no longer reach this record.
+         /// Records the whole object under "data". Any cached helper is dropped, so the next
+         /// getDataHelper call wraps the new object.
          /// </summary>
          public void setData(EventDatabaseHealthData value) {
             vlsi.Data = value;

@@ -239,8 +239,8 @@ namespace  EvteTo.Hv {
          public IDictionary<string, object> updates;
 
          /// <summary>
-         /// Cached child helpers, built lazily and kept until they are replaced through a helper
-         /// setter.
+         /// Cached child helpers, built lazily and kept until a helper setter replaces them or a
+         /// plain setter drops them.
          /// </summary>
          private  EventDatabaseSettingsHelper wrappedDatabase;
 
@@ -307,8 +307,8 @@ namespace  EvteTo.Hv {
          }
 
          /// <summary>
-         /// Replaces the object directly. A helper already cached keeps wrapping the object it had
-         /// before.
+         /// Replaces the object directly. A helper already cached is dropped, so the next call
+         /// wraps the new object.
          /// </summary>
          public void setDatabase(EventDatabaseSettings value) {
             vlsi.Database = value;

@@ -312,7 +312,7 @@ namespace EvteTo.Hv {
 
       // The 'extendedData' mutator.
       public void setExtendedData(ADUserOrGroupExtendedData value) {
-         // Unlike setBase, this leaves any cached helper pointing at the earlier object.
+         // Like setBase, this resets the cached helper, so the next call wraps the new object.
          this.vlsi.ExtendedData = value;
          this.wrappedExtendedData = null;
          this.updates[(prefix + "extendedData")] = this.vlsi.ExtendedData;

@@ -646,9 +646,8 @@ using System.Collections.Generic;
             return wrappedBlastPerformanceData; 
          }
          /// <summary>
-         /// Only the data object is replaced. A helper already cached by
-         /// getBlastPerformanceDataHelper keeps wrapping the object it was built with until
-         /// setBlastPerformanceDataHelper assigns a new one.
+         /// Replaces the data object. A helper already cached by getBlastPerformanceDataHelper is
+         /// dropped, so the next call wraps the new object.
          /// </summary>
          public void setBlastPerformanceData(BlastPerformanceData value) {
             vlsi.BlastPerformanceData = value;
@@ -686,7 +685,7 @@ using System.Collections.Generic;
             return wrappedPcoipPerformanceData; 
          }
          /// <summary>
-         /// Only the data object is replaced. A previously cached PCoIP helper is left in place.
+         /// Replaces the data object and drops a previously cached PCoIP helper.
          /// </summary>
          public void setPcoipPerformanceData(PcoipPerformanceData value) {
             vlsi.PcoipPerformanceData = value;
@@ -799,7 +798,7 @@ using System.Collections.Generic;
             return wrappedBlastSessionStatistics; 
          }
          /// <summary>
-         /// Replacing the data here does not refresh a cached BlastSessionStatisticsHelper.
+         /// Replacing the data here drops a cached BlastSessionStatisticsHelper.
          /// </summary>
          public void setBlastSessionStatistics(BlastSessionStatistics value) {
             vlsi.BlastSessionStatistics = value;
@@ -832,7 +831,7 @@ using System.Collections.Generic;
             return wrappedBlastImagingStatistics; 
          }
          /// <summary>
-         /// A cached imaging helper is not replaced by this call.
+         /// A cached imaging helper is dropped by this call.
          /// </summary>
          public void setBlastImagingStatistics(BlastImagingStatistics value) {
             vlsi.BlastImagingStatistics = value;
@@ -861,7 +860,7 @@ using System.Collections.Generic;
             return wrappedBlastAudioStatistics; 
          }
          /// <summary>
-         /// A cached audio helper is not replaced by this call.
+         /// A cached audio helper is dropped by this call.
          /// </summary>
          public void setBlastAudioStatistics(BlastAudioStatistics value) {
             vlsi.BlastAudioStatistics = value;
@@ -890,7 +889,7 @@ using System.Collections.Generic;
             return wrappedBlastCDRStatistics; 
          }
          /// <summary>
-         /// A cached CDR helper is not replaced by this call.
+         /// A cached CDR helper is dropped by this call.
          /// </summary>
          public void setBlastCDRStatistics(BlastCDRStatistics value) {
             vlsi.BlastCDRStatistics = value;
@@ -1240,7 +1239,7 @@ using System.Collections.Generic;
             return wrappedPcoipGeneralStatistics; 
          }
          /// <summary>
-         /// Only the data object changes. A cached general-statistics helper is left in place.
+         /// Replaces the data object and drops a cached general-statistics helper.
          /// </summary>
          public void setPcoipGeneralStatistics(PcoipGeneralStatistics value) {
             vlsi.PcoipGeneralStatistics = value;
@@ -1273,7 +1272,7 @@ using System.Collections.Generic;
             return wrappedPcoipNetworkStatistics; 
          }
          /// <summary>
-         /// A cached network helper is not replaced by this call.
+         /// A cached network helper is dropped by this call.
          /// </summary>
          public void setPcoipNetworkStatistics(PcoipNetworkStatistics value) {
             vlsi.PcoipNetworkStatistics = value;
@@ -1303,7 +1302,7 @@ using System.Collections.Generic;
             return wrappedPcoipUsbStatistics; 
          }
          /// <summary>
-         /// A cached USB helper is not replaced by this call.
+         /// A cached USB helper is dropped by this call.
          /// </summary>
          public void setPcoipUsbStatistics(PcoipUSBStatistics value) {
             vlsi.PcoipUsbStatistics = value;
@@ -1332,7 +1331,7 @@ using System.Collections.Generic;
             return wrappedPcoipAudioStatistics; 
          }
          /// <summary>
-         /// A cached audio helper is not replaced by this call.
+         /// A cached audio helper is dropped by this call.
          /// </summary>
          public void setPcoipAudioStatistics(PcoipAudioStatistics value) {
             vlsi.PcoipAudioStatistics = value;
@@ -1361,7 +1360,7 @@ using System.Collections.Generic;
             return wrappedPcoipImagingStatistics; 
          }
          /// <summary>
-         /// A cached imaging helper is not replaced by this call.
+         /// A cached imaging helper is dropped by this call.
          /// </summary>
          public void setPcoipImagingStatistics(PcoipImagingStatistics value) {
             vlsi.PcoipImagingStatistics = value;

@@ -508,8 +508,8 @@ public class PersistentDiskService {
          return wrappedGeneral;
       }
       /// <summary>
-      /// Replaces the whole general part; the cached wrapper keeps pointing at the old object, so
-      /// edits through it no longer reach this record.
+      /// Replaces the whole general part and drops the cached wrapper, so the next call wraps the
+      /// new object.
       /// </summary>
       public void setGeneral(PersistentDiskGeneralData value) {
          vlsi.General = value;
@@ -540,7 +540,7 @@ public class PersistentDiskService {
          return wrappedStorage;
       }
       /// <summary>
-      /// Replaces the storage part; the cached wrapper still points at the old object.
+      /// Replaces the storage part and drops the cached wrapper; the next call wraps the new one.
       /// </summary>
       public void setStorage(PersistentDiskStorageData value) {
          vlsi.Storage = value;

@@ -505,8 +505,7 @@ namespace EvteTo.Hv {
 
 
          /// <summary>
-         /// The cached wrappedLocalPodStatus is kept, so it may still wrap the object that was
-         /// replaced.
+         /// The cached wrappedLocalPodStatus is dropped, so the next call wraps the new object.
          /// </summary>
          public void setLocalPodStatus(PodFederationLocalPodStatus value)  {
             this.vlsi.LocalPodStatus = value;

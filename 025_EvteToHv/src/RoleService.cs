@@ -464,8 +464,8 @@ public class RoleService {
       public RoleDataHelper getDataHelper() {
          if (vlsi.Data == null) { return null; }
          if (wrappedData == null) {
-             // The helper is cached, so a later setData does not replace it and it keeps writing
-             // to the old data object.
+             // The helper is cached until a later setData drops it; the next call then wraps the
+             // new data object.
              wrappedData = new RoleDataHelper(vlsi.Data, prefix + "data" + ".", updates);
          }
          return wrappedData;

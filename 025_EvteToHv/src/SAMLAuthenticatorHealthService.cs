@@ -389,8 +389,8 @@ public class SAMLAuthenticatorHealthService {
       public SAMLAuthenticatorHealthDataHelper getDataHelper() {
          if (vlsi.Data == null) { return null; }
          if (wrappedData == null) {
-             // This is made once; a later setData does not replace the cached helper, which still
-             // points at the previous data object.
+             // This is made once; a later setData drops the cached helper, so the next call wraps
+             // the new data object.
              wrappedData = new SAMLAuthenticatorHealthDataHelper(vlsi.Data, prefix + "data" + ".", updates);
          }
          return wrappedData;

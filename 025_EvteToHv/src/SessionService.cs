@@ -647,9 +647,8 @@ namespace EvteTo.Hv
                return null;
             }
 
-            // The cached wrapper is not rebuilt if LocalReferenceData is later replaced through
-            // setLocalReferenceData, so it can keep editing the old object until
-            // setLocalReferenceDataHelper installs a new one.
+            // The cached wrapper is dropped if LocalReferenceData is later replaced through
+            // setLocalReferenceData, so the next call wraps the new object.
             if (this.wrappedLocalReferenceData == null)
             {
                // Created only on first call and cached, so repeat calls return the same helper;
@@ -662,8 +661,8 @@ namespace EvteTo.Hv
          }
 
          /// <summary>
-         /// Replaces the nested object but leaves any cached wrapper in place, and that wrapper
-         /// still points at the previous object.
+         /// Replaces the nested object and drops any cached wrapper, so the next call wraps the
+         /// new object.
          /// </summary>
          public void setLocalReferenceData(SessionLocalReferenceData value)
          {

@@ -411,9 +411,8 @@ namespace EvteTo.Hv {
 			/// <param name="value"> certificateHealth </CertificateHealthData>
 			///
 			public void setCertificateHealth(CertificateHealthData value) {
-				// The cached wrappedCertificateHealth is not cleared here. If a helper was already
-				// handed out, it keeps pointing at the previous data object, and
-				// getCertificateHealthHelper goes on returning that stale helper.
+				// The cached wrappedCertificateHealth is cleared here, so the next
+				// getCertificateHealthHelper call wraps the new data object.
 				vlsi.CertificateHealth = value;
 				wrappedCertificateHealth = null;
 				updates[prefix + "certificateHealth"] = vlsi.CertificateHealth;
@@ -1008,8 +1007,8 @@ namespace EvteTo.Hv {
 			/// <param name="value"> data </VirtualCenterHealthData>
 			///
 			public void setData(VirtualCenterHealthData value) {
-				// The cached wrappedData is not cleared here. If a helper was already cached,
-				// getDataHelper keeps returning the helper for the previous Data object.
+				// The cached wrappedData is cleared here, so the next getDataHelper call wraps the
+				// new Data object.
 				vlsi.Data = value;
 				wrappedData = null;
 				updates[prefix + "data"] = vlsi.Data;

@@ -746,7 +746,7 @@ namespace EvteTo.Hv
           {
             // The nested helper is created once and cached. It writes into this helper's own
             // update map under "serverSpec." so that nested changes travel with the parent's. The
-            // same instance is returned until setServerSpecHelper replaces it.
+            // same instance is returned until setServerSpec or setServerSpecHelper replaces it.
             wrappedServerSpec = new ServerSpecHelper(
                 vlsi.ServerSpec, prefix + "serverSpec.", updates);
           }
@@ -766,8 +766,8 @@ namespace EvteTo.Hv
       // @param value ServerSpec
       public void setServerSpec(ServerSpec value)
       {
-        // Replacing the spec object does not reset wrappedServerSpec. A helper obtained earlier
-        // keeps wrapping the old spec, and its later edits change that object, not the new one.
+        // Replacing the spec object resets wrappedServerSpec, so the next getServerSpecHelper
+        // call wraps the new spec.
         vlsi.ServerSpec = value;
         wrappedServerSpec = null;
         updates[prefix + "serverSpec"] = vlsi.ServerSpec;
@@ -908,8 +908,8 @@ namespace EvteTo.Hv
           if (wrappedServerSpec == null)
           {
             // Nested changes are recorded under "serverSpec." in the map shared with this spec
-            // helper, and the wrapper is cached until the spec is replaced through
-            // setServerSpecHelper.
+            // helper, and the wrapper is cached until the spec is replaced through setServerSpec
+            // or setServerSpecHelper.
             wrappedServerSpec = new ServerSpecHelper(
                 vlsi.ServerSpec, prefix + "serverSpec.", updates);
           }
@@ -929,8 +929,7 @@ namespace EvteTo.Hv
       // @param value ServerSpec
       public void setServerSpec(ServerSpec value)
       {
-        // Setting a new spec object leaves any cached wrapper pointing at the previous spec, so
-        // edits made through that earlier wrapper no longer reach this data object.
+        // Setting a new spec object drops any cached wrapper, so the next call wraps the new spec.
         vlsi.ServerSpec = value;
         wrappedServerSpec = null;
         updates[prefix + "serverSpec"] = vlsi.ServerSpec;
@@ -1083,8 +1082,8 @@ namespace EvteTo.Hv
       // @param value VirtualCenterConcurrentOperationLimits
       public void setLimits(VirtualCenterConcurrentOperationLimits value)
       {
-        // Replacing the limits object does not refresh the cached wrapper. Get the wrapper again
-        // only after setLimitsHelper, or it still edits the old object.
+        // Replacing the limits object drops the cached wrapper, so the next getLimitsHelper call
+        // wraps the new object.
         vlsi.Limits = value;
         wrappedLimits = null;
         updates[prefix + "limits"] = vlsi.Limits;
@@ -1137,7 +1136,7 @@ namespace EvteTo.Hv
       // @param value VirtualCenterStorageAcceleratorData
       public void setStorageAcceleratorData(VirtualCenterStorageAcceleratorData value)
       {
-        // The cached wrapper is not replaced here, so it keeps the previous data object.
+        // The cached wrapper is dropped here, so the next call wraps the new data object.
         vlsi.StorageAcceleratorData = value;
         wrappedStorageAcceleratorData = null;
         updates[prefix + "storageAcceleratorData"] = vlsi.StorageAcceleratorData;
@@ -1190,7 +1189,7 @@ namespace EvteTo.Hv
       // @param value VirtualCenterViewComposerData
       public void setViewComposerData(VirtualCenterViewComposerData value)
       {
-        // The cached wrapper still wraps the old object after this call.
+        // The cached wrapper is dropped, so the next call wraps the new object.
         vlsi.ViewComposerData = value;
         wrappedViewComposerData = null;
         updates[prefix + "viewComposerData"] = vlsi.ViewComposerData;
@@ -1382,7 +1381,7 @@ namespace EvteTo.Hv
       // @param value ServerSpec
       public void setServerSpec(ServerSpec value)
       {
-        // Any cached wrapper keeps referring to the previous spec object after this replacement.
+        // Any cached wrapper is dropped, so the next call wraps the new spec object.
         vlsi.ServerSpec = value;
         wrappedServerSpec = null;
         updates[prefix + "serverSpec"] = vlsi.ServerSpec;
@@ -1559,7 +1558,7 @@ namespace EvteTo.Hv
       // @param value VirtualCenterConcurrentOperationLimits
       public void setLimits(VirtualCenterConcurrentOperationLimits value)
       {
-        // The cached limits wrapper is not replaced here and stays bound to the old object.
+        // The cached limits wrapper is dropped here, so the next call wraps the new object.
         vlsi.Limits = value;
         wrappedLimits = null;
         updates[prefix + "limits"] = vlsi.Limits;
@@ -1610,7 +1609,7 @@ namespace EvteTo.Hv
       /// </remarks>
       public void setStorageAcceleratorData(VirtualCenterStorageAcceleratorData value)
       {
-        // Any cached storage accelerator wrapper stays bound to the previous object.
+        // Any cached storage accelerator wrapper is dropped, so the next call wraps the new object.
         vlsi.StorageAcceleratorData = value;
         wrappedStorageAcceleratorData = null;
         updates[prefix + "storageAcceleratorData"] = vlsi.StorageAcceleratorData;
@@ -1661,7 +1660,7 @@ namespace EvteTo.Hv
       // @param value VirtualCenterViewComposerData
       public void setViewComposerData(VirtualCenterViewComposerData value)
       {
-        // Any cached View Composer wrapper stays bound to the previous object.
+        // Any cached View Composer wrapper is dropped, so the next call wraps the new object.
         vlsi.ViewComposerData = value;
         wrappedViewComposerData = null;
         updates[prefix + "viewComposerData"] = vlsi.ViewComposerData;

@@ -466,7 +466,7 @@ namespace EvteTo.Hv
                  return null;
                } else {
                    // The wrapper is cached on first use; setIncompatibleReasons swaps the data
-                   // object but leaves this cache in place.
+                   // object and clears this cache, so the next call wraps the new object.
                    if (wrappedIncompatibleReasons == null) {
                        // The child wrapper shares this wrapper's updates map and nests its keys
                        // under "incompatibleReasons.", so its changes reach the same change set as
