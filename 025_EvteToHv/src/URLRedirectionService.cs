@@ -763,9 +763,8 @@ namespace EvteTo.Hv {
             if (_urlRedirectionSpec.UrlRedirectionData == null) {
                return null;
             }
-            // The helper is cached so that later calls return the same instance. If the data
-            // object is then replaced through setUrlRedirectionData, this cached helper still
-            // points at the old object.
+            // The helper is cached so that later calls return the same instance, until
+            // setUrlRedirectionData replaces the data object and drops it.
             if (_urlRedirectionData == null) {
                // Nested keys get the prefix "urlRedirectionData.", so setDisplayName records
                // "urlRedirectionData.displayName" in the shared map.
@@ -779,6 +778,7 @@ namespace EvteTo.Hv {
           */
          public void setUrlRedirectionData(URLRedirectionData value) {
             _urlRedirectionSpec.UrlRedirectionData = value;
+            _urlRedirectionData = null;
             // Records the whole nested object under one key, apart from any per-field keys
             // recorded through the nested helper.
             updates[_prefix + "urlRedirectionData"] = _urlRedirectionSpec.UrlRedirectionData;
@@ -791,10 +791,9 @@ namespace EvteTo.Hv {
             // value must not be null; getDataObject is called on it straight away.
             _urlRedirectionSpec.UrlRedirectionData = value.getDataObject();
             updates[_prefix + "urlRedirectionData"] = _urlRedirectionSpec.UrlRedirectionData;
-            _urlRedirectionData = value;
-            // Points the new helper at this helper's map so its later changes are collected here.
-            // Its prefix is unchanged, so keys keep whatever prefix it was built with; a helper
-            // built with the no-argument constructor records bare names such as "enabled".
+            // A helper over the adopted object records its changes in this map under
+            // "urlRedirectionData."; the given helper keeps its own map.
+            _urlRedirectionData = new URLRedirectionService.URLRedirectionDataHelper(_urlRedirectionSpec.UrlRedirectionData, _prefix + "urlRedirectionData.", updates);
             _urlRedirectionData.setUpdates(updates);
          }
       }
@@ -904,6 +903,7 @@ namespace EvteTo.Hv {
           */
          public void setUrlRedirectionData(URLRedirectionData value) {
             _urlRedirectionInfo.UrlRedirectionData = value;
+            _urlRedirectionData = null;
             updates[_prefix + "urlRedirectionData"] = _urlRedirectionInfo.UrlRedirectionData;
          }
 
@@ -914,9 +914,8 @@ namespace EvteTo.Hv {
             // Throws NullReferenceException on a null value before changing anything.
             _urlRedirectionInfo.UrlRedirectionData = value.getDataObject();
             updates[_prefix + "urlRedirectionData"] = _urlRedirectionInfo.UrlRedirectionData;
-            _urlRedirectionData = value;
-            // The new helper's own earlier changes stay in its previous map and are not carried
-            // over.
+            _urlRedirectionData = new URLRedirectionService.URLRedirectionDataHelper(_urlRedirectionInfo.UrlRedirectionData, _prefix + "urlRedirectionData.", updates);
+            // The given helper's own earlier changes stay in its map and are not carried over.
             _urlRedirectionData.setUpdates(updates);
          }
       }

@@ -273,8 +273,8 @@ namespace EvteTo.Hv {
             if (_unauthenticatedAccessUserInfo.UserData == null) {
                return null;
             }
-            // Cached after the first call. A later setUserData does not rebuild it, so the cached
-            // helper can still point at the replaced data object.
+            // Cached after the first call; setUserData drops it, so the next call wraps the new
+            // data object.
             if (_userData == null) {
                _userData = new UnauthenticatedAccessUserService.UnauthenticatedAccessUserDataHelper(_unauthenticatedAccessUserInfo.UserData, _prefix + "userData.", updates);
             }
@@ -286,6 +286,7 @@ namespace EvteTo.Hv {
           */
          public void setUserData(UnauthenticatedAccessUserData value) {
             _unauthenticatedAccessUserInfo.UserData = value;
+            _userData = null;
             updates[_prefix + "userData"] = _unauthenticatedAccessUserInfo.UserData;
          }
 
@@ -296,9 +297,9 @@ namespace EvteTo.Hv {
             // value must not be null.
             _unauthenticatedAccessUserInfo.UserData = value.getDataObject();
             updates[_prefix + "userData"] = _unauthenticatedAccessUserInfo.UserData;
-            _userData = value;
-            // Redirects the nested helper's later changes into this map. Its prefix stays as it
-            // was built.
+            _userData = new UnauthenticatedAccessUserService.UnauthenticatedAccessUserDataHelper(_unauthenticatedAccessUserInfo.UserData, _prefix + "userData.", updates);
+            // The cached helper records its changes in this map under "userData."; the given
+            // helper keeps its own map.
             _userData.setUpdates(updates);
          }
 
