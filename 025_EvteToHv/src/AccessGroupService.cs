@@ -272,8 +272,8 @@ namespace EvteTo.Hv
                 updates[prefix + "base"] = vlsi.Base;
             }
             /// <summary>
-            /// The helper must not be null. Its data object becomes Base, and it is re-pointed at
-            /// this updates map so its later setters are recorded here.
+            /// The helper must not be null. Its data object becomes Base, and a new helper over it
+            /// is cached under "base." on this updates map.
             /// </summary>
             public void setBaseHelper(AccessGroupBaseHelper value)
             {
@@ -282,8 +282,6 @@ namespace EvteTo.Hv
                 updates[prefix + "base"] = vlsi.Base;
                 // set the wrapper
                 wrappedBase = new AccessGroupBaseHelper(vlsi.Base, prefix+"base.", updates);
-                // The adopted helper keeps its own prefix. Its keys are not rewritten to start
-                // with "base.".
                 wrappedBase.setUpdates(updates);
             }
             

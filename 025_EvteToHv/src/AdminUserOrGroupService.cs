@@ -189,8 +189,8 @@ namespace EvteTo.Hv
                 updates[prefix + "base"] = vlsi.Base;
             }
             /// <summary>
-            /// The value must not be null. The helper is re-pointed at this map, but its prefix is
-            /// left unchanged.
+            /// The value must not be null. A new helper over its object is cached under "base." on
+            /// this map.
             /// </summary>
             public void setBaseHelper(ADUserOrGroupService.ADUserOrGroupBaseHelper value)
             {

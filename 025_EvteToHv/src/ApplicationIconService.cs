@@ -362,10 +362,8 @@ namespace EvteTo.Hv {
             }
             
             /// <summary>
-            /// The wrapper is adopted and switched to this helper's updates map so its later
-            /// setters are recorded alongside this one's; its own prefix is kept as it was, so a
-            /// wrapper built with no prefix records keys such as "width" rather than
-            /// "executionData.width".
+            /// A new wrapper over the given wrapper's object is cached under "executionData." on
+            /// this helper's updates map, so it records keys such as "executionData.width".
             /// </summary>
             public void setExecutionDataHelper(ApplicationIconService.ApplicationIconBaseHelper value) {
                 this.vlsi.ExecutionData = value.getDataObject();
@@ -373,7 +371,7 @@ namespace EvteTo.Hv {
                 this.wrappedExecutionData = new ApplicationIconService.ApplicationIconBaseHelper(
                    this.vlsi.ExecutionData, (prefix + "executionData."), this.updates);
                 // Passes the current map field, so if setUpdates is called on this helper later,
-                // the adopted wrapper keeps writing to the earlier map.
+                // the cached wrapper keeps writing to the earlier map.
                 this.wrappedExecutionData.setUpdates(updates);
             }
         }
@@ -459,8 +457,8 @@ namespace EvteTo.Hv {
             }
             
             /// <summary>
-            /// Adopts the given wrapper and redirects its changes into this helper's updates map;
-            /// the wrapper's existing prefix is not changed to "base.".
+            /// Caches a new wrapper over the given wrapper's object under "base." on this helper's
+            /// updates map.
             /// </summary>
             public void setBaseHelper(ApplicationIconService.ApplicationIconBaseHelper value) {
                 this.vlsi.Base = value.getDataObject();
@@ -549,8 +547,8 @@ namespace EvteTo.Hv {
             }
             
             /// <summary>
-            /// The wrapper's prefix stays as it was built; only its updates map is switched to this
-            /// helper's.
+            /// A new wrapper over the given wrapper's object is cached under "base." on this
+            /// helper's updates map.
             /// </summary>
             public void setBaseHelper(ApplicationIconService.ApplicationIconSummaryBaseHelper value) {
                 this.vlsi.Base = value.getDataObject();

@@ -304,10 +304,10 @@ namespace EvteTo.Hv {
          }
          
          /// <summary>
-         /// Adopts the given helper's record and redirects that helper's future writes into this
-         /// map. Changes the helper recorded before this call are not carried over, and only the
-         /// whole record is listed under "applicationSummaryData". A null argument throws
-         /// NullReferenceException.
+         /// Adopts the given helper's record and caches a new helper over it under
+         /// "applicationSummaryData." on this map. Changes the helper recorded before this call are
+         /// not carried over, and only the whole record is listed under "applicationSummaryData". A
+         /// null argument throws NullReferenceException.
          /// </summary>
          public void setApplicationSummaryDataHelper(ApplicationSummaryDataHelper value) {
             vlsi.ApplicationSummaryData = value.getDataObject();
@@ -544,9 +544,9 @@ namespace EvteTo.Hv {
          }
          
          /// <summary>
-         /// Replaces the execution data with the helper's record and points that helper at this
-         /// map. Earlier entries in the helper's own map are dropped, and a null argument throws
-         /// NullReferenceException.
+         /// Replaces the execution data with the helper's record and caches a new helper over it
+         /// under "executionData." on this map. Earlier entries in the helper's own map are
+         /// dropped, and a null argument throws NullReferenceException.
          /// </summary>
          public void setExecutionDataHelper(ApplicationExecutionDataHelper value) {
             vlsi.ExecutionData = value.getDataObject();
@@ -844,8 +844,8 @@ namespace EvteTo.Hv {
          }
          
          /// <summary>
-         /// The given helper's record replaces Data, and later writes through that helper go into
-         /// this map. A null argument throws NullReferenceException.
+         /// The given helper's record replaces Data, and a new helper over it is cached under
+         /// "data." on this map. A null argument throws NullReferenceException.
          /// </summary>
          public void setDataHelper(ApplicationDataHelper value) {
             vlsi.Data = value.getDataObject();
@@ -964,8 +964,8 @@ namespace EvteTo.Hv {
          }
          
          /// <summary>
-         /// After this call, setters on the given helper record into this helper's map, which is
-         /// the one `update` reads.
+         /// After this call, setters on the given helper change the record held under "data" in
+         /// this helper's map, which is the one `update` reads.
          /// </summary>
          public void setDataHelper(ApplicationDataHelper value) {
             vlsi.Data = value.getDataObject();
@@ -996,8 +996,8 @@ namespace EvteTo.Hv {
          }
          
          /// <summary>
-         /// Re-targets the given helper's later writes to this map. A null argument throws
-         /// NullReferenceException.
+         /// Caches a new helper over the given helper's record under "executionData.". A null
+         /// argument throws NullReferenceException.
          /// </summary>
          public void setExecutionDataHelper(ApplicationExecutionDataHelper value) {
             vlsi.ExecutionData = value.getDataObject();

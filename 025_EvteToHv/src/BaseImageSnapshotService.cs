@@ -80,8 +80,8 @@ namespace EvteTo.Hv {
         updates[prefix + "incompatibleReasons"] = vlsi.IncompatibleReasons;
       }
       /// <summary>
-      /// The whole object is recorded under "incompatibleReasons", and the new helper is rebound to
-      /// this updates dictionary so its later changes are collected here too.
+      /// The whole object is recorded under "incompatibleReasons", and a new helper over it is
+      /// cached under "incompatibleReasons." on this updates dictionary.
       /// </summary>
       public void setIncompatibleReasonsHelper(BaseImageSnapshotIncompatibleReasonsHelper value) {
         vlsi.IncompatibleReasons = value.getDataObject();

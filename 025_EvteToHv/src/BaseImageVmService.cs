@@ -96,8 +96,8 @@ namespace EvteTo.Hv {
         updates[prefix + "incompatibleReasons"] = vlsi.IncompatibleReasons;
       }
       /// <summary>
-      /// Records the whole object under "incompatibleReasons" and rebinds the given helper to this
-      /// updates dictionary so its later changes are collected here.
+      /// Records the whole object under "incompatibleReasons" and caches a new helper over it under
+      /// "incompatibleReasons." on this updates dictionary.
       /// </summary>
       public void setIncompatibleReasonsHelper(BaseImageVmIncompatibleReasonsHelper value) {
         vlsi.IncompatibleReasons = value.getDataObject();

@@ -259,9 +259,8 @@ The maximum length is 1024 characters.
          public void setDataHelper(CertificateSSOConnectorDataHelper value) {
             vlsi.Data = value.getDataObject();
             updates[prefix + "data"] = vlsi.Data;
-            // The adopted helper is pointed at this map so its later setters are recorded here.
-            // Its own prefix is kept as it was built. A helper made with the default constructor
-            // therefore records keys without "data.".
+            // A new helper over the object is cached under "data." on this map; the given helper
+            // keeps its own map.
             wrappedData = new CertificateSSOConnectorDataHelper(vlsi.Data, prefix + "data.", updates);
             wrappedData.setUpdates(updates);
          }
@@ -344,8 +343,8 @@ The maximum length is 1024 characters.
          }
 
          /// <summary>
-         /// The value must not be null. The adopted helper starts writing into this helper's map,
-         /// keeping its own prefix.
+         /// The value must not be null. A new helper over its object is cached under "data." on
+         /// this helper's map.
          /// </summary>
          public void setDataHelper(CertificateSSOConnectorDataHelper value) {
             vlsi.Data = value.getDataObject();

@@ -672,8 +672,8 @@ namespace EvteTo.Hv {
          }
 
          /// <summary>
-         /// The value must not be null. The adopted helper keeps its own prefix and writes into
-         /// this helper's map from then on.
+         /// The value must not be null. A new helper over its object is cached under "data." on
+         /// this helper's map.
          /// </summary>
          public void setDataHelper(CertificateSSOEnrollmentServerDataHelper value) {
             vlsi.Data = value.getDataObject();

@@ -222,8 +222,9 @@ namespace EvteTo.Hv {
                updates[prefix + "connectionData"] = vlsi.ConnectionData;
             }
             /// <summary>
-            /// Adopts the given helper and points it at this map. Edits made through it after this
-            /// call land here, though still under that helper's own prefix.
+            /// Adopts the given helper's object and caches a new helper over it under
+            /// "connectionData." on this map. Edits made through the given helper change that
+            /// object.
             /// </summary>
             public void setConnectionDataHelper(ConnectionServerHealthService.ConnectionServerHealthConnectionDataHelper value) {
                vlsi.ConnectionData = value.getDataObject();
@@ -260,8 +261,9 @@ namespace EvteTo.Hv {
                updates[prefix + "certificateHealth"] = vlsi.CertificateHealth;
             }
             /// <summary>
-            /// Adopts the given helper and redirects its later edits into this helper's map. Throws
-            /// if value is null, because getDataObject is called on it.
+            /// Adopts the given helper's object and caches a new helper over it under
+            /// "certificateHealth.". Throws if value is null, because getDataObject is called on
+            /// it.
             /// </summary>
             public void setCertificateHealthHelper(CertificateHealthDataHelper value) {
                vlsi.CertificateHealth = value.getDataObject();

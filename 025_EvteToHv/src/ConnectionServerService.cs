@@ -489,9 +489,8 @@ public void setWorkspaceOneDataHelper(ConnectionServerWorkspaceOneDataHelper val
     updates[prefix + "workspaceOneData"] = this.vlsi.WorkspaceOneData;
     wrappedWorkspaceOneData = new ConnectionServerWorkspaceOneDataHelper(
        vlsi.WorkspaceOneData, prefix + "workspaceOneData.", updates);
-    // The supplied helper is rebound to this helper's dictionary so its later setter calls land in
-    // the same set of updates, but its prefix is left as it was, so those later keys carry the
-    // value helper's own prefix rather than "workspaceOneData.".
+    // The cached helper is a new one over the object, so its keys start with "workspaceOneData.";
+    // the supplied helper keeps its own dictionary.
     wrappedWorkspaceOneData.setUpdates(updates);
 }
 
@@ -986,8 +985,8 @@ public void setGeneralHelper(ConnectionServerGeneralDataHelper value) {
     this.vlsi.General = value.getDataObject();
     updates[prefix + "general"] = this.vlsi.General;
     wrappedGeneral = new ConnectionServerGeneralDataHelper(vlsi.General, prefix + "general.", updates);
-    // The helper passed in keeps its own prefix; only its dictionary is switched to this one, so
-    // fields it sets afterwards are recorded under its prefix, not under "general.".
+    // The cached helper is a new one over the object, so its keys start with "general."; the helper
+    // passed in keeps its own dictionary.
     wrappedGeneral.setUpdates(updates);
 }
 

@@ -148,10 +148,8 @@ namespace EvteTo.Hv {
             updates[prefix + "pcoipDisplaySettings"] = vlsi.PcoipDisplaySettings;
             wrappedPcoipDisplaySettings = new DesktopService.DesktopPCoIPDisplaySettingsHelper(
                vlsi.PcoipDisplaySettings, prefix + "pcoipDisplaySettings.", updates);
-            // The adopted helper is switched to this object's updates dictionary, so later setters
-            // on it land in the same change set. Its own prefix is kept as it was built, so a
-            // helper created standalone keeps writing keys without the "pcoipDisplaySettings."
-            // path in front.
+            // A new helper over the object is cached under "pcoipDisplaySettings."; the adopted
+            // helper keeps its own dictionary.
             wrappedPcoipDisplaySettings.setUpdates(updates);
         }
 
@@ -442,9 +440,8 @@ namespace EvteTo.Hv {
             updates[prefix + "logoffSettings"] = vlsi.LogoffSettings;
             wrappedLogoffSettings = new DesktopService.DesktopLogoffSettingsHelper(
                vlsi.LogoffSettings, prefix + "logoffSettings.", updates);
-            // The adopted helper keeps its own prefix and only shares the dictionary. A helper
-            // made with the one-argument constructor will therefore record bare keys such as
-            // "enabled" rather than "logoffSettings.enabled".
+            // The cached helper is a new one over the object, so it records keys such as
+            // "logoffSettings.enabled"; the given helper keeps its own dictionary.
             wrappedLogoffSettings.setUpdates(updates);
         }
 
@@ -471,8 +468,8 @@ namespace EvteTo.Hv {
             updates[prefix + "displayProtocolSettings"] = vlsi.DisplayProtocolSettings;
             wrappedDisplayProtocolSettings = new DesktopService.DesktopDisplayProtocolSettingsHelper(
                vlsi.DisplayProtocolSettings, prefix + "displayProtocolSettings.", updates);
-            // Same rule as the other adopt methods: the dictionary is shared from here on, but the
-            // helper's key prefix is not rewritten.
+            // Same rule as the other adopt methods: a new helper over the object is cached under
+            // "displayProtocolSettings.".
             wrappedDisplayProtocolSettings.setUpdates(updates);
         }
 

@@ -100,9 +100,9 @@ namespace EvteTo.Hv
   }
 
   /// <summary>
-  /// Adopts the given wrapper as the cached one and points it at this helper's updates map, so
-  /// later changes made through it go into the same map. Only the map is replaced; the prefix the
-  /// wrapper was built with stays as it was. A null argument throws before anything changes.
+  /// Adopts the given wrapper's object and caches a new wrapper over it under
+  /// "patternNamingSettings." on this helper's updates map. A null argument throws before anything
+  /// changes.
   /// </summary>
   public void setPatternNamingSettingsHelper(DesktopService.DesktopPatternNamingSettingsHelper value) {
     vlsi.PatternNamingSettings = value.getDataObject();
@@ -133,7 +133,8 @@ namespace EvteTo.Hv
   }
 
   /// <summary>
-  /// Adopts the wrapper and moves it onto this helper's updates map. A null argument throws.
+  /// Caches a new wrapper over the given wrapper's object on this helper's updates map. A null
+  /// argument throws.
   /// </summary>
   public void setSpecificNamingSpecHelper(DesktopService.DesktopSpecificNamingSpecHelper value) {
     vlsi.SpecificNamingSpec = value.getDataObject();
@@ -227,7 +228,8 @@ namespace EvteTo.Hv
   }
 
   /// <summary>
-  /// Adopts the wrapper and moves it onto this helper's updates map. A null argument throws.
+  /// Caches a new wrapper over the given wrapper's object on this helper's updates map. A null
+  /// argument throws.
   /// </summary>
   public void setPatternNamingSettingsHelper(DesktopService.DesktopPatternNamingSettingsHelper value) {
     vlsi.PatternNamingSettings = value.getDataObject();

@@ -548,8 +548,9 @@ namespace EvteTo.Hv
                 updates[prefix + "viewComposerStorageSettings"] = vlsi.ViewComposerStorageSettings;
                 wrappedViewComposerStorageSettings = new DesktopViewComposerStorageSettingsHelper(
                    vlsi.ViewComposerStorageSettings, prefix+"viewComposerStorageSettings.", updates);
-                // The adopted helper is pointed at this helper's map, so the edits it makes
-                // afterwards land in the same map as this helper's own edits.
+                // The cached helper is a new one over the object under
+                // "viewComposerStorageSettings.", so its edits land in the same map as this
+                // helper's own edits.
                 wrappedViewComposerStorageSettings.setUpdates(updates);
             }
             private DesktopViewStorageAcceleratorSettingsHelper wrappedViewStorageAcceleratorSettings;
@@ -596,8 +597,8 @@ namespace EvteTo.Hv
                 updates[prefix + "viewStorageAcceleratorSettings"] = vlsi.ViewStorageAcceleratorSettings;
                 wrappedViewStorageAcceleratorSettings = new DesktopViewStorageAcceleratorSettingsHelper(
                    vlsi.ViewStorageAcceleratorSettings, prefix+"viewStorageAcceleratorSettings.", updates);
-                // From here on, the adopted helper writes into this map instead of the one it was
-                // created with.
+                // The cached helper is a new one over that object, writing into this map under
+                // "viewStorageAcceleratorSettings.".
                 wrappedViewStorageAcceleratorSettings.setUpdates(updates);
             }
     
@@ -1552,8 +1553,8 @@ namespace EvteTo.Hv
             /// </summary>
             public void setNoCustomizationSettingsHelper(DesktopNoCustomizationSettingsHelper value)
             {
-                // The value must not be null. The helper is adopted, and its later edits go to
-                // this helper's map through setUpdates.
+                // The value must not be null. A new helper over its object is cached on this
+                // helper's map.
                 vlsi.NoCustomizationSettings = value.getDataObject();
                 updates[prefix + "noCustomizationSettings"] = vlsi.NoCustomizationSettings;
                 wrappedNoCustomizationSettings = new DesktopNoCustomizationSettingsHelper(

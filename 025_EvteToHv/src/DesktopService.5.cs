@@ -42,9 +42,8 @@ namespace EvteTo.Hv {
             }
 
             /// <summary>
-            /// Adopting a helper makes its data object the stored value and moves it onto this
-            /// object's update map. Edits made through it afterwards are then recorded here under
-            /// the helper's own prefix, which is the one it was built with and is not changed here.
+            /// Adopting a helper makes its data object the stored value and caches a new helper
+            /// over it under "sysprepCustomizationSettings." on this object's update map.
             /// </summary>
             public void setSysprepCustomizationSettingsHelper(
             DesktopSysprepCustomizationSettingsHelper value) {
@@ -52,8 +51,7 @@ namespace EvteTo.Hv {
                 updates[prefix + "sysprepCustomizationSettings"] = vlsi.SysprepCustomizationSettings;
                 wrappedSysprepCustomizationSettings = new DesktopSysprepCustomizationSettingsHelper(
                    vlsi.SysprepCustomizationSettings, prefix + "sysprepCustomizationSettings.", updates);
-                // Entries the adopted helper recorded in its previous map are not copied over;
-                // only edits made after this call land in this map.
+                // Entries the adopted helper recorded in its own map are not copied over.
                 wrappedSysprepCustomizationSettings.setUpdates(updates);
             }
 
@@ -319,8 +317,8 @@ namespace EvteTo.Hv {
             }
 
             /// <summary>
-            /// Takes the helper's data object and map ownership; calling with a null helper throws
-            /// before any field is changed.
+            /// Takes the helper's data object; calling with a null helper throws before any field
+            /// is changed.
             /// </summary>
             public void setUserAssignmentHelper(
             DesktopUserAssignmentHelper value) {
@@ -717,7 +715,7 @@ namespace EvteTo.Hv {
 
             /// <summary>
             /// The status object is replaced whole and recorded under one key. Later edits via the
-            /// adopted helper go under "provisioningStatusData." keys.
+            /// cached helper go under "provisioningStatusData." keys.
             /// </summary>
             public void setProvisioningStatusDataHelper(
             DesktopProvisioningStatusDataHelper value) {

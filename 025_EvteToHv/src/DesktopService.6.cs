@@ -10,16 +10,14 @@ namespace EvteTo.Hv {
             wrappedVirtualCenterManagedCommonSettings = null;
             // Replacing the whole object records it under the field path itself, for example
             // "manualDesktopSpec.virtualCenterManagedCommonSettings" when the prefix is
-            // "manualDesktopSpec.". The cached wrapper is not reset here, so a helper fetched
-            // earlier still wraps the old object.
+            // "manualDesktopSpec.". The cached wrapper is dropped, so the next getter call wraps
+            // the new object.
             updates[prefix + "virtualCenterManagedCommonSettings"] = vlsi.VirtualCenterManagedCommonSettings;
          }
          /// <summary>
-         /// The helper form stores the helper's data object and adopts the helper as the cached
-         /// wrapper. It also points that helper at this updates map, so later changes made through
-         /// it are recorded in the same map. The helper keeps its own prefix, so its nested keys
-         /// are not rebased under this path. A null value throws when getDataObject is called,
-         /// before anything changes.
+         /// The helper form stores the helper's data object and caches a new wrapper over it under
+         /// "virtualCenterManagedCommonSettings." on this updates map. A null value throws when
+         /// getDataObject is called, before anything changes.
          /// </summary>
          public void setVirtualCenterManagedCommonSettingsHelper(DesktopVirtualCenterManagedCommonSettingsHelper
                     value) {
@@ -108,8 +106,8 @@ ViewStorageAcceleratorSettings = DesktopViewStorageAcceleratorSettingsHelper.cre
             updates[prefix + "userAssignment"] = vlsi.UserAssignment;
             wrappedUserAssignment = new DesktopUserAssignmentHelper(
                vlsi.UserAssignment, prefix + "userAssignment.", updates);
-            // The adopted helper now writes into this map, so its later edits are included in the
-            // same request.
+            // The cached helper writes into this map, so its later edits are included in the same
+            // request.
             wrappedUserAssignment.setUpdates(updates);
          }
          /// <summary>
@@ -171,7 +169,7 @@ ViewStorageAcceleratorSettings = DesktopViewStorageAcceleratorSettingsHelper.cre
       }
       /// <summary>
       /// There is no setter for Farm, so this helper records nothing itself. The updates map and
-      /// prefix are kept so it can be adopted by DesktopSpecHelper.
+      /// prefix are kept so DesktopSpecHelper can nest it.
       /// </summary>
       public class DesktopRDSDesktopSpecHelper {
          private DesktopRDSDesktopSpec vlsi;
@@ -326,7 +324,7 @@ ViewStorageAcceleratorSettings = DesktopViewStorageAcceleratorSettingsHelper.cre
             vlsi.Base = value.getDataObject();
             updates[prefix + "base"] = vlsi.Base;
             wrappedBase = new DesktopBaseHelper(vlsi.Base, prefix + "base.", updates);
-            // After this call, changes made through the adopted base helper are recorded in this
+            // After this call, changes made through the cached base helper are recorded in this
             // spec's map.
             wrappedBase.setUpdates(updates);
          }

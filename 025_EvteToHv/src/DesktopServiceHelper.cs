@@ -244,15 +244,15 @@ namespace EvteTo.Hv {
             updates[prefix + "desktopSummaryData"] = vlsi.DesktopSummaryData;
          }
          /// <summary>
-         /// A null value throws at getDataObject before anything is changed. After the call, the
-         /// given helper writes into this helper's dictionary.
+         /// A null value throws at getDataObject before anything is changed. After the call, a new
+         /// helper over its object is cached under "desktopSummaryData." in this helper's
+         /// dictionary.
          /// </summary>
          public void setDesktopSummaryDataHelper(DesktopSummaryDataHelper value) {
             vlsi.DesktopSummaryData = value.getDataObject();
             updates[prefix + "desktopSummaryData"] = vlsi.DesktopSummaryData;
-            // The wrapper is cached before its dictionary is swapped, so later
-            // getDesktopSummaryDataHelper calls return this same object bound to the shared
-            // record.
+            // The new wrapper is cached, so later getDesktopSummaryDataHelper calls return it,
+            // bound to the shared record.
             this.wrappedDesktopSummaryData = new DesktopSummaryDataHelper(
                vlsi.DesktopSummaryData, prefix+"desktopSummaryData.", updates);
             this.wrappedDesktopSummaryData.setUpdates(updates);
@@ -311,8 +311,8 @@ namespace EvteTo.Hv {
             updates[prefix + "desktopDetailData"] = vlsi.DesktopDetailData;
          }
          /// <summary>
-         /// A null value throws before any field changes. The given helper is rebound to this
-         /// dictionary so its later setters are recorded here.
+         /// A null value throws before any field changes. A new helper over its object is cached
+         /// under "desktopDetailData." in this dictionary.
          /// </summary>
          public void setDesktopDetailDataHelper(DesktopDetailDataHelper value) {
             vlsi.DesktopDetailData = value.getDataObject();
@@ -455,8 +455,8 @@ namespace EvteTo.Hv {
             updates[prefix + "automatedDesktopData"] = vlsi.AutomatedDesktopData;
          }
          /// <summary>
-         /// Throws on a null helper before anything changes. Afterwards the helper records into
-         /// this dictionary but keeps its own prefix.
+         /// Throws on a null helper before anything changes. Afterwards a new helper over its
+         /// object records into this dictionary under "automatedDesktopData.".
          /// </summary>
          public void setAutomatedDesktopDataHelper(DesktopAutomatedDesktopDataHelper value) {
             vlsi.AutomatedDesktopData = value.getDataObject();
@@ -853,7 +853,7 @@ namespace EvteTo.Hv {
             updates[prefix + "settings"] = vlsi.Settings;
          }
          /// <summary>
-         /// Throws on a null helper before any change. The given helper is cached and rebound to
+         /// Throws on a null helper before any change. A new helper over its object is cached on
          /// this dictionary.
          /// </summary>
          public void setSettingsHelper(DesktopPushImageSettingsHelper value) {

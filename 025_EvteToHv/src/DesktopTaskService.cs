@@ -234,9 +234,8 @@ public class DesktopTaskService {
     }
 
     /// <summary>
-    /// Adopts the given helper and points it at this helper's update map. Its prefix stays as it
-    /// was built, so its later changes are recorded under that prefix instead of "data.". A null
-    /// argument throws before anything changes.
+    /// Adopts the given helper's object and caches a new helper over it under "data." on this
+    /// helper's update map. A null argument throws before anything changes.
     /// </summary>
     public void setDataHelper(DesktopTaskDataHelper value) {
       this.vlsi.Data = value.getDataObject();

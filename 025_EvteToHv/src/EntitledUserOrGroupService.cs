@@ -1085,8 +1085,8 @@ namespace EvteTo.Hv {
          }
 
          /// <summary>
-         /// Takes over the given helper's record and rebinds that helper to this map, so its later
-         /// setters are collected here. A null value throws on the first line.
+         /// Takes over the given helper's record and caches a new helper over it under "base." on
+         /// this map. A null value throws on the first line.
          /// </summary>
          public void setBaseHelper(ADUserOrGroupService.ADUserOrGroupBaseHelper value) {
             vlsi.Base = value.getDataObject();
@@ -1130,8 +1130,8 @@ namespace EvteTo.Hv {
          }
 
          /// <summary>
-         /// Adopts the given helper's data object and shares this map with it. The adopted helper
-         /// keeps the prefix it was created with.
+         /// Adopts the given helper's data object and caches a new helper over it under
+         /// "localData." on this map.
          /// </summary>
          public void setLocalDataHelper(EntitledUserOrGroupService.EntitledUserOrGroupLocallyEntitledDataHelper value) {
             vlsi.LocalData = value.getDataObject();
@@ -1174,7 +1174,8 @@ namespace EvteTo.Hv {
          }
 
          /// <summary>
-         /// Adopts the given helper's record and points that helper at this map.
+         /// Adopts the given helper's record and caches a new helper over it under "sessionData."
+         /// on this map.
          /// </summary>
          public void setSessionDataHelper(EntitledUserOrGroupService.EntitledUserOrGroupUserSessionDataHelper value) {
             vlsi.SessionData = value.getDataObject();
@@ -1217,8 +1218,8 @@ namespace EvteTo.Hv {
          }
 
          /// <summary>
-         /// Adopts the given helper's record and points that helper at this map. A null value
-         /// throws.
+         /// Adopts the given helper's record and caches a new helper over it under "globalData." on
+         /// this map. A null value throws.
          /// </summary>
          public void setGlobalDataHelper(EntitledUserOrGroupService.EntitledUserOrGroupGloballyEntitledDataHelper value) {
             vlsi.GlobalData = value.getDataObject();
@@ -1355,8 +1356,8 @@ namespace EvteTo.Hv {
          }
 
          /// <summary>
-         /// Adopts the given helper's record and points that helper at this map. A null value
-         /// throws.
+         /// Adopts the given helper's record and caches a new helper over it under "base." on this
+         /// map. A null value throws.
          /// </summary>
          public void setBaseHelper(ADUserOrGroupService.ADUserOrGroupBaseHelper value) {
             vlsi.Base = value.getDataObject();
@@ -1399,7 +1400,8 @@ namespace EvteTo.Hv {
          }
 
          /// <summary>
-         /// Adopts the given helper's record and points that helper at this map.
+         /// Adopts the given helper's record and caches a new helper over it under "localData." on
+         /// this map.
          /// </summary>
          public void setLocalDataHelper(EntitledUserOrGroupService.EntitledUserOrGroupLocallyEntitledDataHelper value) {
             vlsi.LocalData = value.getDataObject();
@@ -1441,7 +1443,8 @@ namespace EvteTo.Hv {
          }
 
          /// <summary>
-         /// Adopts the given helper's record and points that helper at this map.
+         /// Adopts the given helper's record and caches a new helper over it under "sessionData."
+         /// on this map.
          /// </summary>
          public void setSessionDataHelper(EntitledUserOrGroupService.EntitledUserOrGroupUserSessionDataHelper value) {
             vlsi.SessionData = value.getDataObject();
@@ -1578,8 +1581,8 @@ namespace EvteTo.Hv {
          }
 
          /// <summary>
-         /// Adopts the given helper's record and points that helper at this map. A null value
-         /// throws.
+         /// Adopts the given helper's record and caches a new helper over it under "base." on this
+         /// map. A null value throws.
          /// </summary>
          public void setBaseHelper(ADUserOrGroupService.ADUserOrGroupBaseHelper value) {
             vlsi.Base = value.getDataObject();
@@ -1622,7 +1625,8 @@ namespace EvteTo.Hv {
          }
 
          /// <summary>
-         /// Adopts the given helper's record and points that helper at this map.
+         /// Adopts the given helper's record and caches a new helper over it under "globalData." on
+         /// this map.
          /// </summary>
          public void setGlobalDataHelper(EntitledUserOrGroupService.EntitledUserOrGroupGloballyEntitledDataHelper value) {
             vlsi.GlobalData = value.getDataObject();
@@ -1664,7 +1668,8 @@ namespace EvteTo.Hv {
          }
 
          /// <summary>
-         /// Adopts the given helper's record and points that helper at this map.
+         /// Adopts the given helper's record and caches a new helper over it under "sessionData."
+         /// on this map.
          /// </summary>
          public void setSessionDataHelper(EntitledUserOrGroupService.EntitledUserOrGroupUserSessionDataHelper value) {
             vlsi.SessionData = value.getDataObject();

@@ -268,8 +268,8 @@ namespace  EvteTo.Hv {
          }
 
          /// <summary>
-         /// Takes over the given helper and points it at this helper's map so its later changes are
-         /// recorded here. A null argument throws here.
+         /// Takes over the given helper's object and caches a new helper over it under "data." on
+         /// this helper's map. A null argument throws here.
          /// </summary>
          public void setDataHelper(EventDatabaseHealthDataHelper value) {
             vlsi.Data = value.getDataObject();

@@ -317,8 +317,8 @@ namespace  EvteTo.Hv {
          }
 
          /// <summary>
-         /// Adopts the given helper and links it to this map so later field changes land here. A
-         /// null argument throws.
+         /// Adopts the given helper's object and caches a new helper over it under "database." on
+         /// this map. A null argument throws.
          /// </summary>
          public void setDatabaseHelper(EventDatabaseSettingsHelper value) {
             vlsi.Database = value.getDataObject();

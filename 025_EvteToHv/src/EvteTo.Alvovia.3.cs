@@ -199,8 +199,8 @@ namespace EvteTo.Hv {
          }
 
          /// <summary>
-         /// Rebinds the passed helper to this dictionary so its later setters are recorded here,
-         /// and replaces the cached helper. Whatever the passed helper had recorded in its own
+         /// Replaces the cached helper with a new one over the passed helper's object, under
+         /// "base." in this dictionary. Whatever the passed helper had recorded in its own
          /// dictionary before the call is not carried over.
          /// </summary>
          public void setBaseHelper(SiteBaseHelper value) {
@@ -580,7 +580,7 @@ namespace EvteTo.Hv {
          }
 
          /// <summary>
-         /// The passed helper is rebound to this map, so only its later changes are recorded here.
+         /// A new helper over the passed helper's object is cached under "fileData." on this map.
          /// </summary>
          public void setFileDataHelper(SyslogFileDataHelper value) {
             vlsi.FileData = value.getDataObject();
@@ -607,7 +607,7 @@ namespace EvteTo.Hv {
          }
 
          /// <summary>
-         /// The passed helper is rebound to this map and replaces the cached one.
+         /// A new helper over the passed helper's object replaces the cached one.
          /// </summary>
          public void setUdpDataHelper(SyslogUDPDataHelper value) {
             vlsi.UdpData = value.getDataObject();
@@ -802,7 +802,7 @@ namespace EvteTo.Hv {
          }
 
          /// <summary>
-         /// Rebinds the passed helper to this map and replaces the cached one.
+         /// A new helper over the passed helper's object replaces the cached one.
          /// </summary>
          public void setResultHelper(TaskResultHelper value) {
             vlsi.Result = value.getDataObject();

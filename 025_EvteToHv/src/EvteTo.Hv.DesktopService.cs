@@ -241,11 +241,9 @@ namespace EvteTo.Hv {
 
          /// <summary>
          /// Adopts a helper built elsewhere. The data object is taken from it and recorded under
-         /// "virtualCenterProvisioningData", and the helper is re-pointed at this helper's
-         /// dictionary so its later changes land in the same update set. Entries it recorded before
-         /// this call stay in its old dictionary and are not copied over. Only the dictionary is
-         /// swapped; the helper keeps the prefix it was built with, so its later keys use that
-         /// prefix.
+         /// "virtualCenterProvisioningData", and a new helper over it is cached under
+         /// "virtualCenterProvisioningData." in this helper's dictionary. Entries the given helper
+         /// recorded before this call stay in its own dictionary and are not copied over.
          /// </summary>
          public void setVirtualCenterProvisioningDataHelper(DesktopVirtualCenterProvisioningDataHelper value) {
             vlsi.VirtualCenterProvisioningData = value.getDataObject();
@@ -283,8 +281,8 @@ namespace EvteTo.Hv {
 
          /// <summary>
          /// Adopts an outside helper. Its data object replaces the current one and is recorded
-         /// whole, and the helper is re-pointed at this dictionary. Entries it recorded earlier are
-         /// not carried over.
+         /// whole, and a new helper over it is cached under "virtualCenterStorageSettings." in this
+         /// dictionary. Entries the outside helper recorded earlier are not carried over.
          /// </summary>
          public void setVirtualCenterStorageSettingsHelper(DesktopVirtualCenterStorageSettingsHelper value) {
             vlsi.VirtualCenterStorageSettings = value.getDataObject();
@@ -319,7 +317,7 @@ namespace EvteTo.Hv {
 
          /// <summary>
          /// Adopts an outside helper the same way as the storage and provisioning setters: the data
-         /// object is recorded whole and the helper shares this dictionary from now on.
+         /// object is recorded whole and a new helper over it is cached in this dictionary.
          /// </summary>
          public void setVirtualCenterNetworkingSettingsHelper(DesktopVirtualCenterNetworkingSettingsHelper value) {
             vlsi.VirtualCenterNetworkingSettings = value.getDataObject();
@@ -862,9 +860,9 @@ namespace EvteTo.Hv {
          }
 
          /// <summary>
-         /// Adopts an outside push settings helper. The whole object is recorded, and the helper
-         /// then writes into this dictionary. Changes it recorded before adoption stay in its
-         /// previous dictionary.
+         /// Adopts an outside push settings helper. The whole object is recorded, and a new helper
+         /// over it is cached in this dictionary. Changes the outside helper recorded stay in its
+         /// own dictionary.
          /// </summary>
          public void setPushImageSettingsHelper(DesktopPushImageSettingsHelper value) {
             vlsi.PushImageSettings = value.getDataObject();
@@ -955,8 +953,8 @@ namespace EvteTo.Hv {
          }
 
          /// <summary>
-         /// Adopts an outside status helper: the object is recorded whole and the helper is
-         /// re-pointed at the shared dictionary.
+         /// Adopts an outside status helper: the object is recorded whole and a new helper over it
+         /// is cached in the shared dictionary.
          /// </summary>
          public void setInstantCloneProvisioningStatusDataHelper(DesktopInstantCloneDesktopProvisioningStatusDataHelper value) {
             vlsi.InstantCloneProvisioningStatusData = value.getDataObject();

@@ -278,8 +278,8 @@ namespace EvteTo.Hv {
             // reflects this object's field.
             wrappedIncompatibleReasons = new CustomizationSpecIncompatibleReasonsHelper(
                vlsi.IncompatibleReasons, prefix + "incompatibleReasons.", updates);
-            // The supplied helper is rebound to this helper's map so its later changes are
-            // recorded in the same place; its own prefix is kept as it was.
+            // The new cached helper records under "incompatibleReasons." in this helper's map; the
+            // supplied helper keeps its own map.
             wrappedIncompatibleReasons.setUpdates(updates);
          }
       }
@@ -424,8 +424,8 @@ namespace EvteTo.Hv {
             // A null value throws here before any state changes.
             vlsi.CustomizationSpecData = value.getDataObject();
             updates[prefix + "customizationSpecData"] = vlsi.CustomizationSpecData;
-            // Replacing the cache means getCustomizationSpecDataHelper returns this same helper
-            // from now on.
+            // Replacing the cache means getCustomizationSpecDataHelper returns a new helper over
+            // the adopted object from now on.
             wrappedCustomizationSpecData = new CustomizationSpecDataHelper(
                vlsi.CustomizationSpecData, prefix + "customizationSpecData.", updates);
             wrappedCustomizationSpecData.setUpdates(updates);

@@ -317,8 +317,7 @@ namespace EvteTo.Hv {
             // this field.
             wrappedIncompatibleReasons = new DatastoreIncompatibleReasonsHelper(
                vlsi.IncompatibleReasons, prefix + "incompatibleReasons.", updates);
-            // The supplied helper reports into this helper's map from now on; its prefix stays as
-            // it was.
+            // The new helper reports into this helper's map under "incompatibleReasons.".
             wrappedIncompatibleReasons.setUpdates(updates);
          }
          
@@ -608,8 +607,8 @@ namespace EvteTo.Hv {
             updates[prefix + "datastoreData"] = vlsi.DatastoreData;
             wrappedDatastoreData = new DatastoreDataHelper(
                vlsi.DatastoreData, prefix + "datastoreData.", updates);
-            // The helper is rebound to this map so that its later changes are recorded alongside
-            // this helper's own.
+            // The cached helper is a new one on this map, so its later changes are recorded
+            // alongside this helper's own.
             wrappedDatastoreData.setUpdates(updates);
          }
       }
@@ -753,7 +752,7 @@ namespace EvteTo.Hv {
             updates[prefix + "datastoreClusterData"] = vlsi.DatastoreClusterData;
             wrappedDatastoreClusterData = new DatastoreClusterDataHelper(
                vlsi.DatastoreClusterData, prefix + "datastoreClusterData.", updates);
-            // The cluster data helper records into this helper's map from now on.
+            // The cached cluster data helper records into this helper's map.
             wrappedDatastoreClusterData.setUpdates(updates);
          }
       }

@@ -287,9 +287,8 @@ namespace EvteTo.Hv {
       }
 
       /// <summary>
-      /// A null value throws before anything changes. After this call the given helper records into
-      /// this helper's map, so its changes appear here. Its own prefix is kept, so its keys may
-      /// lack "base.".
+      /// A null value throws before anything changes. After this call a new helper over its object
+      /// records into this helper's map under "base.".
       /// </summary>
       public void setBaseHelper(ADUserOrGroupBaseHelper value) {
          this.vlsi.Base = value.getDataObject();
@@ -319,7 +318,8 @@ namespace EvteTo.Hv {
       }
 
       /// <summary>
-      /// Rebinds the given helper to this map; its earlier map is no longer written.
+      /// Caches a new helper over the given helper's object on this map; the given helper keeps its
+      /// own map.
       /// </summary>
       public void setExtendedDataHelper(ADUserOrGroupExtendedDataHelper value) {
          this.vlsi.ExtendedData = value.getDataObject();
@@ -402,7 +402,8 @@ namespace EvteTo.Hv {
       }
 
       /// <summary>
-      /// A null value throws. Afterwards the given helper shares this helper's change map.
+      /// A null value throws. Afterwards a new helper over its object shares this helper's change
+      /// map.
       /// </summary>
       public void setBaseHelper(ADUserOrGroupBaseHelper value) {
          this.vlsi.Base = value.getDataObject();
@@ -510,8 +511,7 @@ namespace EvteTo.Hv {
       }
 
       public void setExtendedDataHelper(ADUserOrGroupExtendedDataHelper value) {
-         // The given helper's prefix is kept as it is, so a helper made without "extendedData."
-         // records keys without that path.
+         // A new helper over the given helper's object is cached under "extendedData.".
          this.vlsi.ExtendedData = value.getDataObject();
          this.updates[(prefix + "extendedData")] = this.vlsi.ExtendedData;
          this.wrappedExtendedData = new ADUserOrGroupExtendedDataHelper(

@@ -588,9 +588,8 @@ namespace EvteTo.Hv {
          }
 
          /// <summary>
-         /// Adopts the given helper. Its object becomes the nested value, and the helper is
-         /// switched to this parent's dictionary. The helper's own prefix is not changed, so its
-         /// later keys carry whatever prefix it was built with.
+         /// Adopts the given helper's object as the nested value, and caches a new helper over it
+         /// under "sysprepCustomizationSettings." in this parent's dictionary.
          /// </summary>
          public void setSysprepCustomizationSettingsHelper(FarmSysprepCustomizationSettingsHelper value) {
             // If value is null, the method call on it throws before anything is changed.
@@ -599,7 +598,7 @@ namespace EvteTo.Hv {
             wrappedSysprepCustomizationSettings = new FarmSysprepCustomizationSettingsHelper(
                vlsi.SysprepCustomizationSettings, prefix + "sysprepCustomizationSettings.", updates);
             // This must come after the assignment above: from this point, edits made through the
-            // adopted helper land in the same dictionary as the parent's.
+            // cached helper land in the same dictionary as the parent's.
             wrappedSysprepCustomizationSettings.setUpdates(updates);
          }
 
@@ -1681,7 +1680,8 @@ namespace EvteTo.Hv {
          }
 
          /// <summary>
-         /// Adopts the helper and moves it onto this dictionary. Its prefix stays as it was built.
+         /// Caches a new helper over the given helper's object under
+         /// "virtualCenterProvisioningData.".
          /// </summary>
          public void setVirtualCenterProvisioningDataHelper(FarmVirtualCenterProvisioningDataHelper value) {
             vlsi.VirtualCenterProvisioningData = value.getDataObject();
@@ -2570,7 +2570,8 @@ namespace EvteTo.Hv {
          }
 
          /// <summary>
-         /// Adopts the helper and shares this dictionary with it. Its prefix is not changed.
+         /// Caches a new helper over the given helper's object on this dictionary, under
+         /// "rdsServerNamingSpec.".
          /// </summary>
          public void setRdsServerNamingSpecHelper(FarmRDSServerNamingSpecHelper value) {
             vlsi.RdsServerNamingSpec = value.getDataObject();

@@ -222,8 +222,8 @@ namespace EvteTo.Hv {
                vlsi.Data = value.getDataObject();
                updates[prefix + _Data] = vlsi.Data;
                wrappedData = new GatewayAccessUserOrGroupDataHelper(vlsi.Data, prefix + _Data + ".", updates);
-               // From here on, setters on the given helper write into this record's map. The
-               // helper keeps the prefix it was built with.
+               // The cached helper is a new one over the object, writing into this record's map
+               // under "data.".
                wrappedData.setUpdates(updates);
             }
 

@@ -484,8 +484,8 @@ public class GlobalEntitlementService {
         }
 
         /// <summary>
-        /// Points the helper's map at ours, so its later setters record into this map. Changes it
-        /// recorded before this call stay in its old map. A null value throws.
+        /// Caches a new helper over the given helper's object under "base." on this map. Changes
+        /// the given helper recorded stay in its own map. A null value throws.
         /// </summary>
         public void setBaseHelper(GlobalEntitlementBaseHelper value) {
             vlsi.Base = value.getDataObject();

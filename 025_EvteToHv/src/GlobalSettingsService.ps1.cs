@@ -823,8 +823,8 @@ namespace EvteTo.Hv
                 this.updates[(this.prefix + "generalData")] = this.vlsi.GeneralData;
                 this.wrappedGeneralData = new GlobalSettingsService.GlobalSettingsGeneralDataHelper(
                    this.vlsi.GeneralData, (this.prefix + "generalData."), this.updates);
-                // The helper is switched to this object's update map, so edits it makes from now
-                // on are sent with this object. Entries in its previous map are not carried over.
+                // A new helper over the object is cached on this object's update map. Entries in
+                // the given helper's map are not carried over.
                 this.wrappedGeneralData.setUpdates(this.updates);
             }
             
@@ -860,8 +860,8 @@ namespace EvteTo.Hv
                 this.updates[(this.prefix + "securityData")] = this.vlsi.SecurityData;
                 this.wrappedSecurityData = new GlobalSettingsService.GlobalSettingsSecurityDataHelper(
                    this.vlsi.SecurityData, (this.prefix + "securityData."), this.updates);
-                // Later edits through the helper go into this object's map. Entries in its
-                // previous map are dropped.
+                // Later edits through the cached helper go into this object's map. Entries in the
+                // given helper's map are not carried over.
                 this.wrappedSecurityData.setUpdates(this.updates);
             }
             
@@ -897,8 +897,8 @@ namespace EvteTo.Hv
                 this.updates[(this.prefix + "mirageConfiguration")] = this.vlsi.MirageConfiguration;
                 this.wrappedMirageConfiguration = new GlobalSettingsService.GlobalSettingsMirageConfigurationHelper(
                    this.vlsi.MirageConfiguration, (this.prefix + "mirageConfiguration."), this.updates);
-                // Later edits through the helper go into this object's map. Entries in its
-                // previous map are dropped.
+                // Later edits through the cached helper go into this object's map. Entries in the
+                // given helper's map are not carried over.
                 this.wrappedMirageConfiguration.setUpdates(this.updates);
             }
             
@@ -950,8 +950,8 @@ namespace EvteTo.Hv
                 this.updates[(this.prefix + "jmpConfiguration")] = this.vlsi.JmpConfiguration;
                 this.wrappedJmpConfiguration = new GlobalSettingsService.GlobalSettingsJmpConfigurationHelper(
                    this.vlsi.JmpConfiguration, (this.prefix + "jmpConfiguration."), this.updates);
-                // Later edits through the helper go into this object's map. Entries in its
-                // previous map are dropped.
+                // Later edits through the cached helper go into this object's map. Entries in the
+                // given helper's map are not carried over.
                 this.wrappedJmpConfiguration.setUpdates(this.updates);
             }
         }

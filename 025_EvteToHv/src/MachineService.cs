@@ -728,8 +728,8 @@ public class MachineService {
       }
 
       /// <summary>
-      /// Rebinds the given helper to this dictionary; its prefix and its earlier entries stay as
-      /// they were. A null value throws before any field changes.
+      /// Caches a new helper over the given helper's object on this dictionary; the given helper's
+      /// earlier entries stay as they were. A null value throws before any field changes.
       /// </summary>
       public void setVirtualCenterDataHelper(MachineVirtualCenterDataHelper value) {
          vlsi.VirtualCenterData = value.getDataObject();
@@ -761,8 +761,8 @@ public class MachineService {
       }
 
       /// <summary>
-      /// Rebinds the given helper to this dictionary, keeping its own prefix. Changes it recorded
-      /// before this call are not carried over.
+      /// Caches a new helper over the given helper's object on this dictionary. Changes the given
+      /// helper recorded before this call are not carried over.
       /// </summary>
       public void setViewComposerDataHelper(MachineViewComposerDataHelper value) {
          vlsi.ViewComposerData = value.getDataObject();
@@ -996,8 +996,7 @@ public class MachineService {
       }
 
       /// <summary>
-      /// Rebinds the helper to this dictionary and records the whole Base object under "base". The
-      /// helper's own prefix is kept.
+      /// Records the whole Base object under "base" and caches a new helper over it under "base.".
       /// </summary>
       public void setBaseHelper(MachineBaseHelper value) {
          vlsi.Base = value.getDataObject();
@@ -1028,7 +1027,8 @@ public class MachineService {
       }
 
       /// <summary>
-      /// Rebinds the given helper to this dictionary. Its earlier entries stay in its previous map.
+      /// Caches a new helper over the given helper's object on this dictionary. The given helper's
+      /// earlier entries stay in its own map.
       /// </summary>
       public void setNamesDataHelper(MachineNamesDataHelper value) {
          vlsi.NamesData = value.getDataObject();
@@ -1059,7 +1059,7 @@ public class MachineService {
       }
 
       /// <summary>
-      /// Rebinds the given helper to this dictionary and keeps its own prefix.
+      /// Caches a new helper over the given helper's object on this dictionary.
       /// </summary>
       public void setMessageSecurityDataHelper(MachineMessageSecurityDataHelper value) {
          vlsi.MessageSecurityData = value.getDataObject();
@@ -1090,7 +1090,8 @@ public class MachineService {
       }
 
       /// <summary>
-      /// Rebinds the given helper to this dictionary. A null value throws before any assignment.
+      /// Caches a new helper over the given helper's object on this dictionary. A null value throws
+      /// before any assignment.
       /// </summary>
       public void setManagedMachineNamesDataHelper(MachineManagedMachineNamesDataHelper value) {
          vlsi.ManagedMachineNamesData = value.getDataObject();
@@ -1177,9 +1178,9 @@ public class MachineService {
       }
 
       /// <summary>
-      /// The same rebinding rule holds here. The new helper writes into this dictionary from now
-      /// on, using its own prefix, and anything it recorded earlier stays in its old map. A null
-      /// value throws on getDataObject before anything is assigned.
+      /// The same rule holds here. A new helper over the given helper's object writes into this
+      /// dictionary under "base.", and anything the given helper recorded stays in its own map. A
+      /// null value throws on getDataObject before anything is assigned.
       /// </summary>
       public void setBaseHelper(MachineBaseHelper value) {
          vlsi.Base = value.getDataObject();
@@ -1210,7 +1211,7 @@ public class MachineService {
       }
 
       /// <summary>
-      /// Rebinds the given helper to this dictionary and keeps its own prefix.
+      /// Caches a new helper over the given helper's object on this dictionary.
       /// </summary>
       public void setMessageSecurityDataHelper(MachineMessageSecurityDataHelper value) {
          vlsi.MessageSecurityData = value.getDataObject();
@@ -1242,8 +1243,8 @@ public class MachineService {
       }
 
       /// <summary>
-      /// Rebinds the given helper to this dictionary. Entries it recorded earlier are not copied
-      /// over.
+      /// Caches a new helper over the given helper's object on this dictionary. Entries the given
+      /// helper recorded earlier are not copied over.
       /// </summary>
       public void setManagedMachineDataHelper(MachineManagedMachineDataHelper value) {
          vlsi.ManagedMachineData = value.getDataObject();
@@ -1276,11 +1277,10 @@ public class MachineService {
       }
 
       /// <summary>
-      /// The child is rebound to this helper's dictionary, but it keeps the prefix it was built
-      /// with. A helper made with its own constructors has the prefix "", so its later setters
-      /// record bare keys such as "pairingState" rather than
-      /// "machineAgentPairingData.pairingState". Entries the child recorded before this call stay
-      /// in its previous dictionary and are not copied across. The whole object is also recorded
+      /// A new child helper over the given one's object is cached on this helper's dictionary under
+      /// "machineAgentPairingData.", so its setters record keys such as
+      /// "machineAgentPairingData.pairingState". Entries the given child recorded before this call
+      /// stay in its own dictionary and are not copied across. The whole object is also recorded
       /// under "machineAgentPairingData".
       /// </summary>
       public void setMachineAgentPairingDataHelper(MachineAgentPairingDataHelper value) {
@@ -1354,7 +1354,7 @@ public class MachineService {
       }
 
       /// <summary>
-      /// Rebinds the given helper to this dictionary and keeps its own prefix.
+      /// Caches a new helper over the given helper's object on this dictionary.
       /// </summary>
       public void setBaseHelper(MachineBaseHelper value) {
          vlsi.Base = value.getDataObject();
@@ -1384,7 +1384,7 @@ public class MachineService {
       }
 
       /// <summary>
-      /// Rebinds the given helper to this dictionary.
+      /// Caches a new helper over the given helper's object on this dictionary.
       /// </summary>
       public void setMessageSecurityDataHelper(MachineMessageSecurityDataHelper value) {
          vlsi.MessageSecurityData = value.getDataObject();
@@ -1416,7 +1416,7 @@ public class MachineService {
       }
 
       /// <summary>
-      /// Rebinds the given helper to this dictionary, keeping its own prefix.
+      /// Caches a new helper over the given helper's object on this dictionary.
       /// </summary>
       public void setSummaryDataHelper(MachineSummaryDataHelper value) {
          vlsi.SummaryData = value.getDataObject();

@@ -657,9 +657,8 @@ using System.Collections.Generic;
             updates[prefix + "blastPerformanceData"] = vlsi.BlastPerformanceData;
          }
          /// <summary>
-         /// A null value throws on getDataObject before anything is changed. The adopted helper
-         /// keeps the prefix it was constructed with, but its updates are redirected to this
-         /// helper's dictionary.
+         /// A null value throws on getDataObject before anything is changed. A new helper over its
+         /// object is cached under "blastPerformanceData." in this helper's dictionary.
          /// </summary>
          public void setBlastPerformanceDataHelper(PerformanceService.BlastPerformanceDataHelper value) {
             vlsi.BlastPerformanceData = value.getDataObject();
@@ -693,8 +692,8 @@ using System.Collections.Generic;
             updates[prefix + "pcoipPerformanceData"] = vlsi.PcoipPerformanceData;
          }
          /// <summary>
-         /// A null value throws before any state changes. The adopted helper's prefix is not
-         /// rewritten.
+         /// A null value throws before any state changes. A new helper over its object is cached
+         /// under "pcoipPerformanceData.".
          /// </summary>
          public void setPcoipPerformanceDataHelper(PerformanceService.PcoipPerformanceDataHelper value) {
             vlsi.PcoipPerformanceData = value.getDataObject();
@@ -806,8 +805,8 @@ using System.Collections.Generic;
             updates[prefix + "blastSessionStatistics"] = vlsi.BlastSessionStatistics;
          }
          /// <summary>
-         /// A null value throws on getDataObject. Otherwise the given helper becomes the cached
-         /// child and records into this dictionary.
+         /// A null value throws on getDataObject. Otherwise a new helper over its object becomes
+         /// the cached child and records into this dictionary.
          /// </summary>
          public void setBlastSessionStatisticsHelper(PerformanceService.BlastSessionStatisticsHelper value) {
             vlsi.BlastSessionStatistics = value.getDataObject();
@@ -1247,8 +1246,8 @@ using System.Collections.Generic;
             updates[prefix + "pcoipGeneralStatistics"] = vlsi.PcoipGeneralStatistics;
          }
          /// <summary>
-         /// A null value throws before anything is changed. The adopted helper keeps its own
-         /// prefix.
+         /// A null value throws before anything is changed. A new helper over its object is cached
+         /// under "pcoipGeneralStatistics.".
          /// </summary>
          public void setPcoipGeneralStatisticsHelper(PerformanceService.PcoipGeneralStatisticsHelper value) {
             vlsi.PcoipGeneralStatistics = value.getDataObject();

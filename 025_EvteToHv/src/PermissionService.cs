@@ -122,8 +122,8 @@ public class PermissionService {
          wrappedBase = null;
       }
       /// <summary>
-      /// Adopts the given helper as the cached wrapper and points it at this map, so its later
-      /// edits are tracked here; a null value throws.
+      /// Caches a new wrapper over the given helper's object under "base." on this map; a null
+      /// value throws.
       /// </summary>
       public void setBaseHelper(PermissionBaseHelper value) {
          vlsi.Base = value.getDataObject();

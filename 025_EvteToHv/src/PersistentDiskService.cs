@@ -517,8 +517,8 @@ public class PersistentDiskService {
          updates[prefix + "general"] = vlsi.General;
       }
       /// <summary>
-      /// Adopts the helper and redirects its updates into this map so its later setters are tracked
-      /// here; a null value throws.
+      /// Caches a new helper over the given helper's object under "general." on this map; a null
+      /// value throws.
       /// </summary>
       public void setGeneralHelper(PersistentDiskGeneralDataHelper value) {
          vlsi.General = value.getDataObject();
@@ -548,7 +548,7 @@ public class PersistentDiskService {
          updates[prefix + "storage"] = vlsi.Storage;
       }
       /// <summary>
-      /// Adopts the helper and shares this map with it; a null value throws.
+      /// Caches a new helper over the given helper's object on this map; a null value throws.
       /// </summary>
       public void setStorageHelper(PersistentDiskStorageDataHelper value) {
          vlsi.Storage = value.getDataObject();

@@ -213,8 +213,7 @@ namespace EvteTo.Hv {
             // invalidate
             wrappedData = new EvteTo.Hv.PodAssignmentService.PodAssignmentDataHelper(
                vlsi.Data, prefix + "data" + ".", updates);
-            // Points the adopted helper at this helper's map so its later setters are recorded
-            // here. Its own prefix is kept, so its keys may lack "data.".
+            // The cached helper is a new one over the object, so its keys start with "data.".
             wrappedData.setUpdates(updates);
          }
       }

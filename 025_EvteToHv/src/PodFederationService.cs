@@ -486,8 +486,7 @@ namespace EvteTo.Hv {
             // invalidate
             wrappedData = new EvteTo.Hv.PodFederationService.PodFederationDataHelper(
                vlsi.Data, prefix + "data" + ".", updates);
-            // The adopted helper keeps its own prefix. If it was made without "data.", its keys
-            // arrive without the nesting.
+            // The cached helper is a new one over the object, so its keys start with "data.".
             wrappedData.setUpdates(updates);
          }
          public EvteTo.Hv.PodFederationService.PodFederationLocalPodStatusHelper getLocalPodStatusHelper()  {

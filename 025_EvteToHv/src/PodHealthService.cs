@@ -116,7 +116,7 @@ namespace EvteTo.Hv {
          }
 
          /// <summary>
-         /// value must not be null. The adopted helper keeps its prefix but is pointed at this map.
+         /// value must not be null. A new helper over its object is cached under "endpointInfo.".
          /// </summary>
          public void setEndpointInfoHelper(EvteTo.Hv.PodEndpointService.PodEndpointInfoHelper value)  {
             vlsi.EndpointInfo = value.getDataObject();

@@ -524,9 +524,8 @@ namespace EvteTo.Hv {
           updates[prefix + "globalPolicies"] = vlsi.GlobalPolicies;
           wrappedGlobalPolicies = new PoliciesSettingsHelper(
              vlsi.GlobalPolicies, prefix + "globalPolicies.", updates);
-          // The assigned helper is moved onto this helper's update map, so changes recorded
-          // earlier in its own map are not carried over. Its prefix is left as it was, so later
-          // keys keep the prefix it was built with.
+          // A new helper over the object is cached under "globalPolicies."; changes recorded
+          // earlier in the assigned helper's own map are not carried over.
           wrappedGlobalPolicies.setUpdates(updates);
       }
 
@@ -594,8 +593,8 @@ namespace EvteTo.Hv {
           updates[prefix + "resourcePolicies"] = vlsi.ResourcePolicies;
           wrappedResourcePolicies = new PoliciesSettingsHelper(
              vlsi.ResourcePolicies, prefix + "resourcePolicies.", updates);
-          // Rebinding to the parent map means later setter calls on the value land in this
-          // helper's changes.
+          // The value keeps its own map; its later setter calls change the object recorded under
+          // "resourcePolicies".
           wrappedResourcePolicies.setUpdates(updates);
       }
 
@@ -657,8 +656,7 @@ namespace EvteTo.Hv {
           updates[prefix + "userPolicies"] = vlsi.UserPolicies;
           wrappedUserPolicies = new PoliciesSettingsHelper(
              vlsi.UserPolicies, prefix + "userPolicies.", updates);
-          // Changes already recorded in value's old map are lost; only setter calls made after
-          // this point are tracked here.
+          // Changes already recorded in value's own map are not carried over.
           wrappedUserPolicies.setUpdates(updates);
       }
 
@@ -701,8 +699,8 @@ namespace EvteTo.Hv {
           updates[prefix + "effectivePolicies"] = vlsi.EffectivePolicies;
           wrappedEffectivePolicies = new PoliciesSettingsHelper(
              vlsi.EffectivePolicies, prefix + "effectivePolicies.", updates);
-          // The same rebinding rule applies as for the other nested setters: the map is shared and
-          // the prefix is left unchanged.
+          // The same rule applies as for the other nested setters: a new helper over the object is
+          // cached under "effectivePolicies.".
           wrappedEffectivePolicies.setUpdates(updates);
       }
    }}

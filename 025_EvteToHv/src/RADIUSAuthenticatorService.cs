@@ -236,9 +236,8 @@ namespace EvteTo.Hv
                 updates[this.prefix + "general"] = vlsi.General;
                 wrappedGeneral = new RADIUSAuthenticatorGeneralDataHelper(
                    vlsi.General, prefix + "general.", updates);
-                // The supplied helper is switched to this helper's dictionary so its later setter
-                // calls are recorded here. Its own prefix is kept, so its keys only line up with
-                // "general." if it was built with that prefix.
+                // The cached helper is a new one over the object, so its keys start with
+                // "general."; the supplied helper keeps its own dictionary.
                 wrappedGeneral.setUpdates(updates);
             }
             private RADIUSAuthenticatorServerSpecHelper wrappedPrimaryServer;

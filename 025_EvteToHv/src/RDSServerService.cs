@@ -290,10 +290,9 @@ using System.Collections.Generic;
          }
 
          /// <summary>
-         /// Adopts the given helper as the cached child. Its update map is then replaced by this
-         /// one, so later setters on that helper are recorded here. Any entries it had already
-         /// collected in its own map are not copied over. A null argument throws before anything
-         /// changes.
+         /// Caches a new child helper over the given helper's object, on this helper's update map.
+         /// Any entries the given helper had already collected in its own map are not copied over.
+         /// A null argument throws before anything changes.
          /// </summary>
          public void setSessionSettingsHelper(RDSServerService.RDSServerSessionSettingsHelper value)
 
@@ -302,9 +301,8 @@ using System.Collections.Generic;
             updates[prefix + "sessionSettings"] = vlsi.SessionSettings;
             wrappedSessionSettings = new RDSServerService.RDSServerSessionSettingsHelper(
                vlsi.SessionSettings, prefix + "sessionSettings.", updates);
-            // The child keeps its own prefix. A helper built with the one-argument constructor has
-            // an empty prefix, so its later keys appear here as bare names such as
-            // "maxSessionsType", without the "sessionSettings." path in front of them.
+            // The cached child's keys carry the "sessionSettings." path, such as
+            // "sessionSettings.maxSessionsType".
             wrappedSessionSettings.setUpdates(updates);
          }
          public RDSServerService.RDSServerAgentMaxSessionsDataHelper getAgentMaxSessionsDataHelper() {
@@ -332,7 +330,7 @@ using System.Collections.Generic;
 
          /// <summary>
          /// This follows the same rules as setSessionSettingsHelper. Entries the child collected
-         /// before adoption are not copied over, and its prefix stays as it was built.
+         /// before adoption are not copied over.
          /// </summary>
          public void setAgentMaxSessionsDataHelper(RDSServerService.RDSServerAgentMaxSessionsDataHelper value)
 
@@ -723,8 +721,8 @@ using System.Collections.Generic;
          }
 
          /// <summary>
-         /// Adopts the given helper and attaches it to this helper's update map. A null argument
-         /// throws before anything changes.
+         /// Caches a new helper over the given helper's object on this helper's update map. A null
+         /// argument throws before anything changes.
          /// </summary>
          public void setBaseHelper(RDSServerService.RDSServerBaseHelper value)
 

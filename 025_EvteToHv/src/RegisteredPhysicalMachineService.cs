@@ -243,9 +243,9 @@ namespace EvteTo.Hv {
          }
 
          /// <summary>
-         /// The order matters: the data object is taken before the map is recorded, then the passed
-         /// helper is adopted and moved onto this map so its later writes land here. Its own
-         /// earlier entries do not come along, and a null value throws.
+         /// The order matters: the data object is taken before the map is recorded, then a new
+         /// helper over it is cached under "machineBase." on this map. The passed helper's earlier
+         /// entries do not come along, and a null value throws.
          /// </summary>
          public void setMachineBaseHelper(RegisteredPhysicalMachineService.RegisteredPhysicalMachineBaseHelper value) {
             vlsi.MachineBase = value.getDataObject();
@@ -276,8 +276,8 @@ namespace EvteTo.Hv {
          }
 
          /// <summary>
-         /// Rebinds the passed helper to this map, as with setMachineBaseHelper; a null argument
-         /// throws.
+         /// Caches a new helper over the passed helper's object, as with setMachineBaseHelper; a
+         /// null argument throws.
          /// </summary>
          public void setMessageSecurityDataHelper(RegisteredPhysicalMachineService.RegisteredPhysicalMachineMessageSecurityDataHelper value) {
             vlsi.MessageSecurityData = value.getDataObject();

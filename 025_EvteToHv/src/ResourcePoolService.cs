@@ -119,8 +119,8 @@ namespace EvteTo.Hv {
          }
 
          /// <summary>
-         /// Adopts the passed helper and moves it onto this map; entries it recorded before stay in
-         /// its old map. A null argument throws.
+         /// Caches a new helper over the passed helper's object on this map; entries the passed
+         /// helper recorded stay in its own map. A null argument throws.
          /// </summary>
          public void setResourcePoolDataHelper(ResourcePoolService.ResourcePoolDataHelper value) {
             vlsi.ResourcePoolData = value.getDataObject();

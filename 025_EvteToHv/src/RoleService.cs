@@ -451,9 +451,8 @@ public class RoleService {
          vlsi.Base = value.getDataObject();
          updates[prefix + "base"] = vlsi.Base;
          wrappedBase = new RoleBaseHelper(vlsi.Base, prefix + "base" + ".", updates);
-         // The given helper is switched onto this object's change map, so its later edits appear
-         // in this update. Its prefix is kept, so unless it was built with "base." its keys lack
-         // that part.
+         // A new helper over the object is cached under "base." on this object's change map; the
+         // given helper keeps its own map.
          wrappedBase.setUpdates(updates);
       }
 

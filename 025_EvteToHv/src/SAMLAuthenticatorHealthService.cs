@@ -306,8 +306,7 @@ public class SAMLAuthenticatorHealthService {
          updates[prefix + "certificateHealth"] = vlsi.CertificateHealth;
          wrappedCertificateHealth = new CertificateHealthDataHelper(
             vlsi.CertificateHealth, prefix + "certificateHealth" + ".", updates);
-         // The given helper switches to this change map but keeps its own prefix, so its keys may
-         // lack "certificateHealth.".
+         // A new helper over the object is cached under "certificateHealth." on this change map.
          wrappedCertificateHealth.setUpdates(updates);
       }
    }
@@ -414,8 +413,7 @@ public class SAMLAuthenticatorHealthService {
          vlsi.Data = value.getDataObject();
          updates[prefix + "data"] = vlsi.Data;
          wrappedData = new SAMLAuthenticatorHealthDataHelper(vlsi.Data, prefix + "data" + ".", updates);
-         // After this the helper writes into this object's change map, using whatever prefix it
-         // was built with.
+         // After this the cached helper writes into this object's change map under "data.".
          wrappedData.setUpdates(updates);
       }
 

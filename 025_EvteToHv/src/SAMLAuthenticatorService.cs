@@ -313,9 +313,8 @@ namespace EvteTo.Hv {
          /// Certificate-based single sign-on server settings.
          /// </summary>
          public void setCertificateSSODataHelper(EvteTo.Hv.SAMLAuthenticatorService.SAMLAuthenticatorCertificateSSODataHelper value) {
-            // Order: the data object is attached and recorded as a whole first. The given helper
-            // is then cached and switched to this dictionary, so its later setter calls land here
-            // too. It keeps its own prefix.
+            // Order: the data object is attached and recorded as a whole first. A new helper over
+            // it is then cached under "certificateSSOData." in this dictionary.
             vlsi.CertificateSSOData = value.getDataObject();
             updates[prefix + "certificateSSOData"] = vlsi.CertificateSSOData;
             wrappedCertificateSSOData = new EvteTo.Hv.SAMLAuthenticatorService.SAMLAuthenticatorCertificateSSODataHelper(
@@ -486,8 +485,8 @@ namespace EvteTo.Hv {
          /// SAML authenticator general settings.
          /// </summary>
          public void setGeneralHelper(EvteTo.Hv.SAMLAuthenticatorService.SAMLAuthenticatorGeneralDataHelper value) {
-            // Same order as setCertificateSSODataHelper: attach and record the object, then cache
-            // the given helper and point its dictionary here.
+            // Same order as setCertificateSSODataHelper: attach and record the object, then cache a
+            // new helper over it in this dictionary.
             vlsi.General = value.getDataObject();
             updates[prefix + "general"] = vlsi.General;
             wrappedGeneral = new EvteTo.Hv.SAMLAuthenticatorService.SAMLAuthenticatorGeneralDataHelper(
@@ -518,8 +517,7 @@ namespace EvteTo.Hv {
          /// SAML authenitcator server settings.
          /// </summary>
          public void setServerHelper(EvteTo.Hv.SAMLAuthenticatorService.SAMLAuthenticatorServerDataHelper value) {
-            // Attach and record first, then cache the given helper and point its dictionary at
-            // this one.
+            // Attach and record first, then cache a new helper over the object in this dictionary.
             vlsi.Server = value.getDataObject();
             updates[prefix + "server"] = vlsi.Server;
             wrappedServer = new EvteTo.Hv.SAMLAuthenticatorService.SAMLAuthenticatorServerDataHelper(
@@ -634,7 +632,7 @@ namespace EvteTo.Hv {
          /// SAML authenticator pair general settings.
          /// </summary>
          public void setGeneralHelper(EvteTo.Hv.SAMLAuthenticatorService.SAMLAuthenticatorGeneralDataHelper value) {
-            // Attach and record first, then cache the given helper and point its dictionary here,
+            // Attach and record first, then cache a new helper over the object in this dictionary,
             // so its later changes reach update.
             vlsi.General = value.getDataObject();
             updates[prefix + "general"] = vlsi.General;

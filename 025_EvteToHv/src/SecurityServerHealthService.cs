@@ -238,8 +238,8 @@ namespace EvteTo.Hv {
          /// Security server connection data.
          /// </summary>
          public void setConnectionDataHelper(EvteTo.Hv.SecurityServerHealthService.SecurityServerHealthConnectionDataHelper value) {
-            // Attach and record the whole object first, then cache the given helper and point its
-            // dictionary here. It keeps its own prefix.
+            // Attach and record the whole object first, then cache a new helper over it under
+            // "connectionData." in this dictionary.
             vlsi.ConnectionData = value.getDataObject();
             updates[prefix + "connectionData"] = vlsi.ConnectionData;
             wrappedConnectionData = new EvteTo.Hv.SecurityServerHealthService.SecurityServerHealthConnectionDataHelper(

@@ -242,9 +242,9 @@ namespace EvteTo.Hv {
    }
    
    /// <summary>
-   /// Records the whole section under "general". It then points the given helper at this
-   /// dictionary, so its later setter calls land here too. Entries it recorded earlier stay in its
-   /// previous dictionary and are not copied over. Its prefix is left as it was built.
+   /// Records the whole section under "general". It then caches a new helper over it under
+   /// "general." in this dictionary. Entries the given helper recorded earlier stay in its own
+   /// dictionary and are not copied over.
    /// </summary>
    public void setGeneralHelper(SecurityServerService.SecurityServerGeneralDataHelper value) {
       vlsi.General = value.getDataObject();
@@ -277,7 +277,7 @@ namespace EvteTo.Hv {
    
    /// <summary>
    /// Works the same way as setGeneralHelper: the whole section is recorded under "messageSecurity"
-   /// and the helper is rebound to this dictionary.
+   /// and a new helper over it is cached in this dictionary.
    /// </summary>
    public void setMessageSecurityHelper(SecurityServerService.SecurityServerMessageSecurityDataHelper value) {
       vlsi.MessageSecurity = value.getDataObject();

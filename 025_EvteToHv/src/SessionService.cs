@@ -672,10 +672,8 @@ namespace EvteTo.Hv
          }
 
          /// <summary>
-         /// Attaches an existing helper: its data object becomes this object's LocalReferenceData
-         /// and it is switched onto this helper's update map. Its prefix stays whatever it was
-         /// built with, so a helper made without a prefix records nested changes under bare field
-         /// names.
+         /// Attaches an existing helper's data object as this object's LocalReferenceData and
+         /// caches a new helper over it under "localReferenceData." on this helper's update map.
          /// </summary>
          public void setLocalReferenceDataHelper(SessionLocalReferenceDataHelper value)
          {
@@ -683,8 +681,6 @@ namespace EvteTo.Hv
             updates[prefix + "localReferenceData"] = this.vlsi.LocalReferenceData;
             this.wrappedLocalReferenceData = new SessionLocalReferenceDataHelper(
                this.vlsi.LocalReferenceData, prefix + "localReferenceData.", updates);
-            // Must run after the wrapper is stored so that later edits through the passed helper
-            // go into this map instead of its own.
             this.wrappedLocalReferenceData.setUpdates(updates);
          }
       }
@@ -956,8 +952,8 @@ namespace EvteTo.Hv
          }
 
          /// <summary>
-         /// The passed helper's own prefix is kept, so its field paths are not nested under
-         /// "baseNames." unless it was built with that prefix.
+         /// A new helper over the passed helper's object is cached, so its field paths are nested
+         /// under "baseNames.".
          /// </summary>
          public void setBaseNamesHelper(SessionNamesDataHelper value)
          {

@@ -119,8 +119,8 @@ namespace EvteTo.Hv {
             updates[prefix + "base"] = vlsi.Base;
          }
          /// <summary>
-         /// Adopting a helper also points it at our updates map, so later edits made through it are
-         /// recorded here rather than in its old map.
+         /// Adopting a helper caches a new helper over its object under "base." on our updates map;
+         /// the given helper keeps its own map.
          /// </summary>
          public void setBaseHelper(UserHomeSiteBaseHelper value) {
             vlsi.Base = value.getDataObject();

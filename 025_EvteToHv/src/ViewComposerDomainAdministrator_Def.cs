@@ -141,7 +141,8 @@ namespace EvteTo.Hv {
          updates[prefix + "base"] = vlsi.Base;
       }
       /// <summary>
-      /// Rebinding the adopted helper to our map keeps later nested edits visible to update().
+      /// Caching a new helper over the adopted object on our map keeps later nested edits visible
+      /// to update().
       /// </summary>
       public void setBaseHelper(ViewComposerDomainAdministratorBaseHelper value) {
          vlsi.Base = value.getDataObject();

@@ -282,7 +282,8 @@ namespace EvteTo.Hv {
             updates[prefix + "data"] = vlsi.Data;
          }
          /// <summary>
-         /// Adopting a helper replaces both the data object and its updates map with ours.
+         /// Adopting a helper takes its data object and caches a new helper over it on our updates
+         /// map.
          /// </summary>
          public void setDataHelper(ViewComposerHealthDataHelper value) {
             vlsi.Data = value.getDataObject();

@@ -430,9 +430,9 @@ namespace EvteTo.Hv {
 				// Throws NullReferenceException when value is null, before anything is changed.
 				vlsi.CertificateHealth = value.getDataObject();
 				updates[prefix + "certificateHealth"] = vlsi.CertificateHealth;
-				// The wrapped helper is rebound to this helper's updates dictionary, so its later
-				// changes are recorded in the same place as the parent's. Its own prefix is not
-				// changed, so the keys it records keep whatever prefix it was created with.
+				// A new wrapped helper over the object is cached under "certificateHealth." in this
+				// helper's updates dictionary, so its changes are recorded in the same place as the
+				// parent's.
 				wrappedCertificateHealth = new CertificateHealthDataHelper(
 				   vlsi.CertificateHealth, prefix + "certificateHealth" + ".", updates);
 				wrappedCertificateHealth.setUpdates(updates);
@@ -1023,8 +1023,8 @@ namespace EvteTo.Hv {
 			/// <param name="value"> data </VirtualCenterHealthDataHelper>
 			///
 			public void setDataHelper(VirtualCenterHealthService.VirtualCenterHealthDataHelper value) {
-				// Throws NullReferenceException when value is null. After this call the helper is
-				// bound to the parent's updates dictionary, but it keeps its own prefix.
+				// Throws NullReferenceException when value is null. After this call a new helper
+				// over its object is cached under "data." in the parent's updates dictionary.
 				vlsi.Data = value.getDataObject();
 				updates[prefix + "data"] = vlsi.Data;
 				wrappedData = new VirtualCenterHealthService.VirtualCenterHealthDataHelper(

@@ -777,14 +777,13 @@ namespace EvteTo.Hv
       // @param value ServerSpecHelper
       public void setServerSpecHelper(ServerSpecHelper value)
       {
-        // The supplied helper is adopted and switched to this helper's update map, so its future
-        // changes are recorded here. Only its setUpdates call is made, so the prefix it was built
-        // with is the one its keys use from then on.
+        // A new helper over the supplied helper's object is cached under "serverSpec." on this
+        // helper's update map.
         vlsi.ServerSpec = value.getDataObject();
         updates[prefix + "serverSpec"] = vlsi.ServerSpec;
         wrappedServerSpec = new ServerSpecHelper(vlsi.ServerSpec, prefix + "serverSpec.", updates);
-        // After this call, changes already recorded in the supplied helper's previous map are no
-        // longer seen through this helper. Only the whole-spec entry recorded above carries them.
+        // After this call, changes already recorded in the supplied helper's own map are not seen
+        // through this helper. Only the whole-spec entry recorded above carries them.
         wrappedServerSpec.setUpdates(updates);
       }
 
@@ -939,8 +938,8 @@ namespace EvteTo.Hv
       // @param value ServerSpecHelper
       public void setServerSpecHelper(ServerSpecHelper value)
       {
-        // The helper is rebound to this helper's update map. The whole spec is recorded as one
-        // entry in addition to any later field-level changes.
+        // A new helper over the spec is cached on this helper's update map. The whole spec is
+        // recorded as one entry in addition to any later field-level changes.
         vlsi.ServerSpec = value.getDataObject();
         updates[prefix + "serverSpec"] = vlsi.ServerSpec;
         wrappedServerSpec = new ServerSpecHelper(vlsi.ServerSpec, prefix + "serverSpec.", updates);
@@ -1093,8 +1092,8 @@ namespace EvteTo.Hv
       // @param value VirtualCenterConcurrentOperationLimitsHelper
       public void setLimitsHelper(VirtualCenterService.VirtualCenterConcurrentOperationLimitsHelper value)
       {
-        // The supplied helper's data object becomes the stored limits, and the helper is moved
-        // onto this update map so its later edits are tracked here.
+        // The supplied helper's data object becomes the stored limits, and a new helper over it is
+        // cached on this update map so its later edits are tracked here.
         vlsi.Limits = value.getDataObject();
         updates[prefix + "limits"] = vlsi.Limits;
         wrappedLimits = new VirtualCenterService.VirtualCenterConcurrentOperationLimitsHelper(
@@ -1146,8 +1145,8 @@ namespace EvteTo.Hv
       // @param value VirtualCenterStorageAcceleratorDataHelper
       public void setStorageAcceleratorDataHelper(VirtualCenterService.VirtualCenterStorageAcceleratorDataHelper value)
       {
-        // The adopted helper is switched to this update map. Its earlier recorded changes are
-        // carried only by the whole-object entry recorded here.
+        // A new helper over the adopted object is cached on this update map. The given helper's
+        // earlier recorded changes are carried only by the whole-object entry recorded here.
         vlsi.StorageAcceleratorData = value.getDataObject();
         updates[prefix + "storageAcceleratorData"] = vlsi.StorageAcceleratorData;
         wrappedStorageAcceleratorData = new VirtualCenterService.VirtualCenterStorageAcceleratorDataHelper(
@@ -1199,8 +1198,8 @@ namespace EvteTo.Hv
       // @param value VirtualCenterViewComposerDataHelper
       public void setViewComposerDataHelper(VirtualCenterService.VirtualCenterViewComposerDataHelper value)
       {
-        // The adopted helper now shares this update map, so its later setters are tracked with the
-        // parent's changes.
+        // A new helper over the adopted object shares this update map, so its later setters are
+        // tracked with the parent's changes.
         vlsi.ViewComposerData = value.getDataObject();
         updates[prefix + "viewComposerData"] = vlsi.ViewComposerData;
         wrappedViewComposerData = new VirtualCenterService.VirtualCenterViewComposerDataHelper(
@@ -1391,8 +1390,8 @@ namespace EvteTo.Hv
       // @param value ServerSpecHelper
       public void setServerSpecHelper(ServerSpecHelper value)
       {
-        // The supplied helper's later edits go into this update map, and it replaces any cached
-        // wrapper.
+        // A new helper over the supplied helper's object replaces any cached wrapper and writes
+        // into this update map.
         vlsi.ServerSpec = value.getDataObject();
         updates[prefix + "serverSpec"] = vlsi.ServerSpec;
         wrappedServerSpec = new ServerSpecHelper(vlsi.ServerSpec, prefix + "serverSpec.", updates);
@@ -1568,8 +1567,8 @@ namespace EvteTo.Hv
       // @param value VirtualCenterConcurrentOperationLimitsHelper
       public void setLimitsHelper(VirtualCenterService.VirtualCenterConcurrentOperationLimitsHelper value)
       {
-        // The supplied helper is rebound to this update map, so its later edits are sent with this
-        // helper's.
+        // A new helper over the supplied helper's object is cached on this update map, so its later
+        // edits are sent with this helper's.
         vlsi.Limits = value.getDataObject();
         updates[prefix + "limits"] = vlsi.Limits;
         wrappedLimits = new VirtualCenterService.VirtualCenterConcurrentOperationLimitsHelper(
@@ -1619,7 +1618,7 @@ namespace EvteTo.Hv
       // @param value VirtualCenterStorageAcceleratorDataHelper
       public void setStorageAcceleratorDataHelper(VirtualCenterService.VirtualCenterStorageAcceleratorDataHelper value)
       {
-        // The adopted helper's later edits are tracked in this update map.
+        // The cached helper's later edits are tracked in this update map.
         vlsi.StorageAcceleratorData = value.getDataObject();
         updates[prefix + "storageAcceleratorData"] = vlsi.StorageAcceleratorData;
         wrappedStorageAcceleratorData = new VirtualCenterService.VirtualCenterStorageAcceleratorDataHelper(
@@ -1670,7 +1669,7 @@ namespace EvteTo.Hv
       // @param value VirtualCenterViewComposerDataHelper
       public void setViewComposerDataHelper(VirtualCenterService.VirtualCenterViewComposerDataHelper value)
       {
-        // The adopted helper's later edits are tracked in this update map.
+        // The cached helper's later edits are tracked in this update map.
         vlsi.ViewComposerData = value.getDataObject();
         updates[prefix + "viewComposerData"] = vlsi.ViewComposerData;
         wrappedViewComposerData = new VirtualCenterService.VirtualCenterViewComposerDataHelper(

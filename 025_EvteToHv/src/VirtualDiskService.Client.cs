@@ -185,9 +185,8 @@ namespace EvteTo.Hv {
          }
    
          /// <summary>
-         /// Order matters: the object is stored and recorded first, then the given helper is cached
-         /// and moved onto this map so its later changes land under the same keys. A null value
-         /// throws before anything changes.
+         /// Order matters: the object is stored and recorded first, then a new helper over it is
+         /// cached under "data." on this map. A null value throws before anything changes.
          /// </summary>
          public void setDataHelper(VirtualDiskDataHelper value) {
             this.vlsi.Data = value.getDataObject();

@@ -231,8 +231,8 @@ namespace EvteTo.Hv {
          }
    
          /// <summary>
-         /// Stores the object and records it, then caches the given helper and moves it onto this
-         /// map, so both write to one set of keys. A null value throws on the first line.
+         /// Stores the object and records it, then caches a new helper over it under
+         /// "incompatibleReasons." on this map. A null value throws on the first line.
          /// </summary>
          public void setIncompatibleReasonsHelper(VirtualMachineIncompatibleReasonsHelper value) {
             this.vlsi.IncompatibleReasons = value.getDataObject();

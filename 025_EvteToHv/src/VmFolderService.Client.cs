@@ -170,7 +170,7 @@ namespace EvteTo.Hv {
          }
    
          /// <summary>
-         /// Records the object, then caches the given helper on this map. A null value throws
+         /// Records the object, then caches a new helper over it on this map. A null value throws
          /// before any change is made.
          /// </summary>
          public void setIncompatibleReasonsHelper(VmFolderIncompatibleReasonsHelper value) {
@@ -242,8 +242,7 @@ namespace EvteTo.Hv {
          }
    
          /// <summary>
-         /// Order matters so that later writes by the given helper land in this map under the same
-         /// keys.
+         /// Order matters: the new helper cached on this map wraps the object just recorded.
          /// </summary>
          public void setFolderDataHelper(VmFolderDataHelper value) {
             this.vlsi.FolderData = value.getDataObject();

@@ -214,8 +214,8 @@ namespace EvteTo.Hv {
          }
    
          /// <summary>
-         /// Records the object, then moves the given helper onto this map. A null value throws on
-         /// the first line.
+         /// Records the object, then caches a new helper over it on this map. A null value throws
+         /// on the first line.
          /// </summary>
          public void setIncompatibleReasonsHelper(VmTemplateIncompatibleReasonsHelper value) {
             this.vlsi.IncompatibleReasons = value.getDataObject();

@@ -282,9 +282,8 @@ namespace EvteTo.Hv
                 updates[prefix + "data"] = this.vlsi.Data;
                 wrappedData = new NetworkInterfaceCardService.NetworkInterfaceCardDataHelper(
                    this.vlsi.Data, prefix + "data.", updates);
-                // The caller's wrapper is rebound to this wrapper's updates map so its later
-                // changes are recorded here; its own prefix is kept as it was, so its keys are not
-                // nested under "data.".
+                // A new wrapper over the object is cached under "data." on this wrapper's updates
+                // map; the caller's wrapper keeps its own map.
                 wrappedData.setUpdates(updates);
             }
         }
@@ -495,8 +494,7 @@ namespace EvteTo.Hv
                 updates[prefix + "incompatibleReasons"] = this.vlsi.IncompatibleReasons;
                 wrappedIncompatibleReasons = new NetworkLabelService.NetworkLabelIncompatibleReasonsHelper(
                    this.vlsi.IncompatibleReasons, prefix + "incompatibleReasons.", updates);
-                // The passed wrapper is moved onto this wrapper's updates map; its own prefix is
-                // unchanged.
+                // A new wrapper over the object is cached on this wrapper's updates map.
                 wrappedIncompatibleReasons.setUpdates(updates);
             }
 
@@ -618,7 +616,7 @@ namespace EvteTo.Hv
                 updates[prefix + "data"] = this.vlsi.Data;
                 wrappedData = new NetworkLabelService.NetworkLabelDataHelper(
                    this.vlsi.Data, prefix + "data.", updates);
-                // The passed wrapper now records into this wrapper's map, keeping its own prefix.
+                // A new wrapper over the object records into this wrapper's map under "data.".
                 wrappedData.setUpdates(updates);
             }
         }
