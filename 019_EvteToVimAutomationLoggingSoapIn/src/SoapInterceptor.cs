@@ -12,8 +12,6 @@ namespace EvteTo.VimAutomation.Logging.SoapInterceptor
 	{
 		private static readonly List<Type> TypesToIntercept = new List<Type>();
 
-		private static readonly XmlDocument TempDocument = new XmlDocument { XmlResolver = null };
-
 		private static readonly string[] SensitiveSoapElements = new[] { "password" };
 
 		private bool _shouldIntercept;

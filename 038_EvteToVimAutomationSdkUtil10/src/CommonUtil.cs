@@ -294,14 +294,6 @@ namespace EvteTo.VimAutomation.Sdk.Util10
       }
 
       /// <summary>
-      /// The distinct items of both collections; a null collection counts as empty.
-      /// </summary>
-      public static List<T> Union<T>(IEnumerable<T> first, IEnumerable<T> second)
-      {
-         return (first ?? Enumerable.Empty<T>()).Union(second ?? Enumerable.Empty<T>()).ToList();
-      }
-
-      /// <summary>
       /// The items in chunks of at most chunkSize, in order.
       /// </summary>
       public static IEnumerable<T[]> PartitionStream<T>(IEnumerable<T> stream, int chunkSize)
