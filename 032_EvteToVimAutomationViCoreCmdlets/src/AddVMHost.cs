@@ -258,7 +258,10 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
       {
          List<TaskInterop> returnValue = new List<TaskInterop>();
 
-         string description;
+         // The action message names the host and the target container. It is used both as the
+         // ShouldProcess target and as the caption.
+         string description = String.Format(ResourceHelper.ResourceService.GetString("Core_AddVMHost_DoWork_ActionMessage"),
+                                            Name, Location.Name);
 
          // Used only when neither Credential nor User was supplied. The credential store is tried
          // first, and the user is prompted only if it gives no usable login.
@@ -278,8 +281,6 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
 
                   if (password != null)
                   {
-                     description = String.Format(ResourceHelper.ResourceService.GetString("Core_AddVMHost_DoWork_ActionMessage"),
-                                                 Name, Location.Name);
                      if (ShouldProcess(description, GetSpecifiedParameters(), description))
                      {
                         returnValue.Add(client.ComputeResourceService.AddVmHost(
@@ -338,11 +339,6 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
                Credential = new PSCredential(User, secureString);
             }
          }
-
-         // The action message names the host and the target container. It is used both as the
-         // ShouldProcess target and as the caption.
-         description = String.Format(ResourceHelper.ResourceService.GetString("Core_AddVMHost_DoWork_ActionMessage"),
-                                     Name, Location.Name);
 
          // ...and submit a task ONLY that ShouldProcess() confirms.
          if (ShouldProcess(description, GetSpecifiedParameters(), description))

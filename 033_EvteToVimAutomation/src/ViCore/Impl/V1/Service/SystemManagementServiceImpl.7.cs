@@ -203,11 +203,6 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                     string isoId = null;
                     try
                     {
-                        if (!ParseRemotePatchLocation(isoPath, out isoRepository, out isoId))
-                        {
-                            TryValidateUpdateLocation25(isoPath, true);
-                        }
-
                         if (ParseRemotePatchLocation(isoPath, out isoRepository, out isoId))
                         {
                             if (!parsedPatchLocationList.ContainsKey(isoRepository))
@@ -216,6 +211,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                             }
 
                             parsedPatchLocationList[isoRepository].Add(isoId);
+                        }
+                        else
+                        {
+                            TryValidateUpdateLocation25(isoPath, true);
                         }
                     }
                     catch (VimException e)
