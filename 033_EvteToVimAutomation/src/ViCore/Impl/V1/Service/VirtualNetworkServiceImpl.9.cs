@@ -677,8 +677,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                   beaconInterval, loadBalancingPolicy, networkFailoverDetectionPolicy,
                   teaming.NotifySwitches != null ? teaming.NotifySwitches.Value : false,
                   !(teaming.RollingOrder ?? false),
-                  teaming.NicOrder != null ? teaming.NicOrder.ActiveNic : null, teaming.NicOrder != null ? teaming.NicOrder.StandbyNic : null, unusedNicList,
-                  teaming.FailureCriteria != null && teaming.FailureCriteria.CheckBeacon != null ? teaming.FailureCriteria.CheckBeacon.Value : false,
+                  teaming.NicOrder?.ActiveNic, teaming.NicOrder?.StandbyNic, unusedNicList,
+                  teaming.FailureCriteria?.CheckBeacon ?? false,
                   virtualSwitch.VMHostId, teaming);
          }
          catch (ErrorHandling.VimException.VimException)
