@@ -106,6 +106,8 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          PSObject[] Run(string script) => ViServerJob.RunScript(ps, script);
          Run($"Connect-VIServer -Server 127.0.0.1 -Port {server.Port} -Protocol http -User u -Password p");
 
+         // A question that names a datastore path is answered by its own text, brackets included.
+         inventory.FindVm("1").Props["runtime.question"]!["text"] = "There is no more space for virtual disk [datastore1] web01/web01.vmdk. Retry?";
          Assert.Equal(new[] { "db01|I Copied It", "web01|Retry" }, ViServerJob.Lines(Run("Get-VMQuestion -VM db01, web01 | ForEach-Object { '{0}|{1}' -f $_.VM.Name, $_.DefaultOption.Label }")));
          Assert.Contains("Option not found (Set-VMQuestion): 'Maybe'.", Fails(ps, "Get-VMQuestion -VM db01 | Set-VMQuestion -Option Maybe -Confirm:$false"));
          Run("Get-VMQuestion -VM db01 | Set-VMQuestion -Option 'I Moved It' -Confirm:$false; Get-VMQuestion -VM web01 | Set-VMQuestion -DefaultOption -Confirm:$false");

@@ -192,7 +192,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          {
             // The question's own text and id are reused as filters. If nothing matches, the
             // question has already been answered or has gone away.
-            VMQuestionInterop[] existingQuestions = GetVMQuestion(vm, question.Text, question.QuestionId);
+            VMQuestionInterop[] existingQuestions = GetVMQuestion(
+               vm,
+               question.Text == null ? null : WildcardPattern.Escape(question.Text),
+               question.QuestionId == null ? null : WildcardPattern.Escape(question.QuestionId));
 
             if (existingQuestions.Length < 1)
             {
