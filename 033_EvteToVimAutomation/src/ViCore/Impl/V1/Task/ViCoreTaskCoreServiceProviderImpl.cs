@@ -114,12 +114,13 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Task
             }
             catch (ManagedObjectNotFound moNotFoundEx)
             {
-               // A missing object that is not in the list removes nothing, so the next attempt can
-               // fail the same way again.
+               // A missing object that is not in the list removes nothing, so the error is passed
+               // on in the same way as other server errors.
                var foundTempGonePO = poViList.Find(obj => obj.Id == moNotFoundEx.Obj);
                if (null == foundTempGonePO)
                {
-                  continue;
+                  s_connectionIdToPollStateMap = null;
+                  throw;
                }
 
                poViList.Remove(foundTempGonePO);
