@@ -313,8 +313,21 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
 
          if (ignoreServerCertificateErrors)
          {
+            var previousCallback = ServicePointManager.ServerCertificateValidationCallback;
+            var ignoredHost = new Uri(_client.Config.ServiceUrl).Host;
             ServicePointManager.ServerCertificateValidationCallback =
-               ServerCertificateValidationManager.AllowAllCertificateValidationCallback;
+               (sender, certificate, chain, sslPolicyErrors) =>
+               {
+                  var request = sender as HttpWebRequest;
+                  if (request != null && request.RequestUri != null &&
+                     string.Equals(request.RequestUri.Host, ignoredHost, StringComparison.OrdinalIgnoreCase))
+                  {
+                     return ServerCertificateValidationManager.AllowAllCertificateValidationCallback(sender, certificate, chain, sslPolicyErrors);
+                  }
+                  return previousCallback != null
+                     ? previousCallback(sender, certificate, chain, sslPolicyErrors)
+                     : sslPolicyErrors == SslPolicyErrors.None;
+               };
          }
       }
 
