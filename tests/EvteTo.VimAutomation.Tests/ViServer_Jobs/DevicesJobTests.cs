@@ -119,6 +119,8 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
 
          Assert.Equal(new[] { "/vmfs/devices/genscsi/mpx.vmhba1:C0:T3:L0", "Acme 10G Ethernet", "Acme Graphics" },
             Run("Get-VMHost -Id HostSystem-ha-host | Get-PassthroughDevice | ForEach-Object { $_.Name }"));
+         // a host's device that no machine uses has no VM
+         Assert.Equal(new[] { "Acme 10G Ethernet|True" }, Run("Get-VMHost -Id HostSystem-ha-host | Get-PassthroughDevice -Type Pci -Name 'Acme 1*' | ForEach-Object { '{0}|{1}' -f $_.Name, ($null -eq $_.VM) }"));
          Assert.Equal(new[] { "Acme Graphics|web01" }, Run("Add-PassthroughDevice -VM (Get-VM web01) -PassthroughDevice (Get-VMHost -Id HostSystem-ha-host | " +
             "Get-PassthroughDevice -Type Pci -Name 'Acme G*') -Confirm:$false | ForEach-Object { '{0}|{1}' -f $_.Name, $_.VM }"));
          Assert.Equal(new[] { "Acme Graphics" }, Run("Get-VM web01 | Get-PassthroughDevice | ForEach-Object { $_.Name }"));

@@ -69,8 +69,19 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice
 
       private void InitializeVM()
       {
-         // Takes the first result without checking the count, so an unknown VMId can throw here.
-         _vm = _client.InventoryService.GetVM(new[] { _vmId }, null, null, null, true, null, null)[0];
+         // A host's device that no machine uses has no VM id, and a query by a null id lists every machine.
+         if (_vmId == null)
+         {
+            return;
+         }
+
+         var vmList = _client.InventoryService.GetVM(new[] { _vmId }, null, null, null, true, null, null);
+
+         // Any result count other than one leaves VM null, and it is queried again on the next read.
+         if (vmList.Count == 1)
+         {
+            _vm = vmList[0];
+         }
       }
 
       public string VMHostId
