@@ -82,7 +82,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice
         {
            // The uid is based on host, vm, adapter name and id
            return DistinguishedName.AppendRdn(_client.ConnectionId,
-              "PassthroughDevice", string.Format("{0}-{1}-{2}-{3}", VMHost, VMId, Name.Replace("/", "."), _id));
+              "PassthroughDevice", string.Format("{0}-{1}-{2}-{3}", VMHostId, VMId, Name.Replace("/", "."), _id));
         }
       }
 
