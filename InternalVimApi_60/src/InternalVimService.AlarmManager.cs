@@ -81,11 +81,11 @@ namespace InternalVimApi_60 {
 		/// the result.
 		/// </summary>
 		private void OnRetrieveQuorumFilePathPrefixOperationCompleted(object arg) {
-			if ((this.ue != null)) {
+			if ((this.retrieveQuorumFilePathPrefixCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// The event arguments receive the raw Results array. Their typed accessor reads
 				// element 0, matching the synchronous return value.
-				this.ue(this, new InternalVimApi_60.RetrieveQuorumFilePathPrefixCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.retrieveQuorumFilePathPrefixCompleted(this, new InternalVimApi_60.RetrieveQuorumFilePathPrefixCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -133,11 +133,11 @@ namespace InternalVimApi_60 {
 		}
 		
 		private void OnInjectOvfEnvironmentOperationCompleted(object arg) {
-			if ((this.uf != null)) {
+			if ((this.injectOvfEnvironmentCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// Void operations report only error, cancellation and user state.
 				// AsyncCompletedEventArgs is used because there is no result to carry.
-				this.uf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.injectOvfEnvironmentCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -278,10 +278,10 @@ namespace InternalVimApi_60 {
 		}
 		
 		private void OnSendNMIOperationCompleted(object arg) {
-			if ((this.ui != null)) {
+			if ((this.sendNMICompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// Completion of a void call carries only status, with no Results.
-				this.ui(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.sendNMICompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -340,11 +340,11 @@ namespace InternalVimApi_60 {
 		}
 		
 		private void OnPerformVsanUpgradePreflightCheckOperationCompleted(object arg) {
-			if ((this.uj != null)) {
+			if ((this.performVsanUpgradePreflightCheckCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// Results are forwarded as they are, and element 0 holds the preflight result when
 				// the call succeeded.
-				this.uj(this, new InternalVimApi_60.PerformVsanUpgradePreflightCheckCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.performVsanUpgradePreflightCheckCompleted(this, new InternalVimApi_60.PerformVsanUpgradePreflightCheckCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -390,10 +390,10 @@ namespace InternalVimApi_60 {
 		}
 		
 		private void OnQueryVsanUpgradeStatusOperationCompleted(object arg) {
-			if ((this.uk != null)) {
+			if ((this.queryVsanUpgradeStatusCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// Element 0 of Results holds the status once the call has completed without error.
-				this.uk(this, new InternalVimApi_60.QueryVsanUpgradeStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.queryVsanUpgradeStatusCompleted(this, new InternalVimApi_60.QueryVsanUpgradeStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -513,10 +513,10 @@ namespace InternalVimApi_60 {
 		}
 		
 		private void OnRemoveAlarmOperationCompleted(object arg) {
-			if ((this.um != null)) {
+			if ((this.removeAlarmCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// The removal reports only completion state, since the operation returns nothing.
-				this.um(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.removeAlarmCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -558,11 +558,11 @@ namespace InternalVimApi_60 {
 		}
 		
 		private void OnReconfigureAlarmOperationCompleted(object arg) {
-			if ((this.un != null)) {
+			if ((this.reconfigureAlarmCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// Same as the other void operations: only error, cancellation and user state are
 				// forwarded.
-				this.un(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.reconfigureAlarmCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -610,11 +610,11 @@ namespace InternalVimApi_60 {
 		}
 		
 		private void OnCreateAlarmOperationCompleted(object arg) {
-			if ((this.uo != null)) {
+			if ((this.createAlarmCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// The typed arguments wrap Results so that the handler can read the returned
 				// reference after checking Error.
-				this.uo(this, new InternalVimApi_60.CreateAlarmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.createAlarmCompleted(this, new InternalVimApi_60.CreateAlarmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -663,11 +663,11 @@ namespace InternalVimApi_60 {
 		}
 		
 		private void OnGetAlarmOperationCompleted(object arg) {
-			if ((this.up != null)) {
+			if ((this.getAlarmCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// The handler receives the full Results array. The typed accessor reads element 0
 				// as an array of references.
-				this.up(this, new InternalVimApi_60.GetAlarmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.getAlarmCompleted(this, new InternalVimApi_60.GetAlarmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
     }

@@ -58,56 +58,56 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event RemoveAlarmCompletedEventHandler RemoveAlarmCompleted {
-            add { AddHandler(ref um, value); }
-            remove { RemoveHandler(ref um, value); }
+            add { AddHandler(ref removeAlarmCompleted, value); }
+            remove { RemoveHandler(ref removeAlarmCompleted, value); }
         }
         
         /// <remarks/>
         public event ReconfigureAlarmCompletedEventHandler ReconfigureAlarmCompleted {
-            add { AddHandler(ref un, value); }
-            remove { RemoveHandler(ref un, value); }
+            add { AddHandler(ref reconfigureAlarmCompleted, value); }
+            remove { RemoveHandler(ref reconfigureAlarmCompleted, value); }
         }
         
         /// <remarks/>
         public event CreateAlarmCompletedEventHandler CreateAlarmCompleted {
-            add { AddHandler(ref uo, value); }
-            remove { RemoveHandler(ref uo, value); }
+            add { AddHandler(ref createAlarmCompleted, value); }
+            remove { RemoveHandler(ref createAlarmCompleted, value); }
         }
         
         /// <remarks/>
         public event GetAlarmCompletedEventHandler GetAlarmCompleted {
-            add { AddHandler(ref up, value); }
-            remove { RemoveHandler(ref up, value); }
+            add { AddHandler(ref getAlarmCompleted, value); }
+            remove { RemoveHandler(ref getAlarmCompleted, value); }
         }
         
         /// <remarks/>
         public event AreAlarmActionsEnabledCompletedEventHandler AreAlarmActionsEnabledCompleted {
-            add { AddHandler(ref uq, value); }
-            remove { RemoveHandler(ref uq, value); }
+            add { AddHandler(ref areAlarmActionsEnabledCompleted, value); }
+            remove { RemoveHandler(ref areAlarmActionsEnabledCompleted, value); }
         }
         
         /// <remarks/>
         public event EnableAlarmActionsCompletedEventHandler EnableAlarmActionsCompleted {
-            add { AddHandler(ref ur, value); }
-            remove { RemoveHandler(ref ur, value); }
+            add { AddHandler(ref enableAlarmActionsCompleted, value); }
+            remove { RemoveHandler(ref enableAlarmActionsCompleted, value); }
         }
         
         /// <remarks/>
         public event GetAlarmStateCompletedEventHandler GetAlarmStateCompleted {
-            add { AddHandler(ref us, value); }
-            remove { RemoveHandler(ref us, value); }
+            add { AddHandler(ref getAlarmStateCompleted, value); }
+            remove { RemoveHandler(ref getAlarmStateCompleted, value); }
         }
         
         /// <remarks/>
         public event AcknowledgeAlarmCompletedEventHandler AcknowledgeAlarmCompleted {
-            add { AddHandler(ref ut, value); }
-            remove { RemoveHandler(ref ut, value); }
+            add { AddHandler(ref acknowledgeAlarmCompleted, value); }
+            remove { RemoveHandler(ref acknowledgeAlarmCompleted, value); }
         }
         
         /// <remarks/>
         public event SetAlarmStatusCompletedEventHandler SetAlarmStatusCompleted {
-            add { AddHandler(ref uu, value); }
-            remove { RemoveHandler(ref uu, value); }
+            add { AddHandler(ref setAlarmStatusCompleted, value); }
+            remove { RemoveHandler(ref setAlarmStatusCompleted, value); }
         }
         
         /// <remarks/>
@@ -174,38 +174,38 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event QueryAvailableDvsSpecCompletedEventHandler QueryAvailableDvsSpecCompleted {
-            add { AddHandler(ref vg, value); }
-            remove { RemoveHandler(ref vg, value); }
+            add { AddHandler(ref queryAvailableDvsSpecCompleted, value); }
+            remove { RemoveHandler(ref queryAvailableDvsSpecCompleted, value); }
         }
         
         /// <remarks/>
         public event QueryCompatibleHostForNewDvsCompletedEventHandler QueryCompatibleHostForNewDvsCompleted {
-            add { AddHandler(ref vh, value); }
-            remove { RemoveHandler(ref vh, value); }
+            add { AddHandler(ref queryCompatibleHostForNewDvsCompleted, value); }
+            remove { RemoveHandler(ref queryCompatibleHostForNewDvsCompleted, value); }
         }
         
         /// <remarks/>
         public event QueryCompatibleHostForExistingDvsCompletedEventHandler QueryCompatibleHostForExistingDvsCompleted {
-            add { AddHandler(ref vi, value); }
-            remove { RemoveHandler(ref vi, value); }
+            add { AddHandler(ref queryCompatibleHostForExistingDvsCompleted, value); }
+            remove { RemoveHandler(ref queryCompatibleHostForExistingDvsCompleted, value); }
         }
         
         /// <remarks/>
         public event QueryDvsCompatibleHostSpecCompletedEventHandler QueryDvsCompatibleHostSpecCompleted {
-            add { AddHandler(ref vj, value); }
-            remove { RemoveHandler(ref vj, value); }
+            add { AddHandler(ref queryDvsCompatibleHostSpecCompleted, value); }
+            remove { RemoveHandler(ref queryDvsCompatibleHostSpecCompleted, value); }
         }
         
         /// <remarks/>
         public event QueryDvsFeatureCapabilityCompletedEventHandler QueryDvsFeatureCapabilityCompleted {
-            add { AddHandler(ref vk, value); }
-            remove { RemoveHandler(ref vk, value); }
+            add { AddHandler(ref queryDvsFeatureCapabilityCompleted, value); }
+            remove { RemoveHandler(ref queryDvsFeatureCapabilityCompleted, value); }
         }
         
         /// <remarks/>
         public event QueryDvsByUuidCompletedEventHandler QueryDvsByUuidCompleted {
-            add { AddHandler(ref vl, value); }
-            remove { RemoveHandler(ref vl, value); }
+            add { AddHandler(ref queryDvsByUuidCompleted, value); }
+            remove { RemoveHandler(ref queryDvsByUuidCompleted, value); }
         }
     }
 }

@@ -69,11 +69,11 @@ namespace InternalVimApi_60 {
 		/// sign that it failed.
 		/// </summary>
 		private void OnCancelRecommendationOperationCompleted(object arg) {
-			if ((this.bb != null)) {
+			if ((this.cancelRecommendationCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// This operation returns nothing, so the plain AsyncCompletedEventArgs carries
 				// only the error, cancel flag and user state.
-				this.bb(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.cancelRecommendationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -131,11 +131,11 @@ namespace InternalVimApi_60 {
 		}
 		
 		private void OnRecommendHostsForVmOperationCompleted(object arg) {
-			if ((this.bc != null)) {
+			if ((this.recommendHostsForVmCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// The typed args read Results lazily. Reading the Result property when Error is
 				// set or the call was cancelled throws, so handlers must check Error first.
-				this.bc(this, new RecommendHostsForVmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.recommendHostsForVmCompleted(this, new RecommendHostsForVmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -378,11 +378,11 @@ namespace InternalVimApi_60 {
 		}
 		
 		private void OnRefreshRecommendationOperationCompleted(object arg) {
-			if ((this.bh != null)) {
+			if ((this.refreshRecommendationCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// As with CancelRecommendation, there are no results, so the untyped
 				// AsyncCompletedEventArgs is used.
-				this.bh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.refreshRecommendationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -417,9 +417,9 @@ namespace InternalVimApi_60 {
 		}
 		
 		private void OnEvcManagerOperationCompleted(object arg) {
-			if ((this.bi != null)) {
+			if ((this.evcManagerCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.bi(this, new EvcManagerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.evcManagerCompleted(this, new EvcManagerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -454,9 +454,9 @@ namespace InternalVimApi_60 {
 		}
 		
 		private void OnTransitionalEVCManagerOperationCompleted(object arg) {
-			if ((this.bj != null)) {
+			if ((this.transitionalEVCManagerCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.bj(this, new TransitionalEVCManagerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.transitionalEVCManagerCompleted(this, new TransitionalEVCManagerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -493,9 +493,9 @@ namespace InternalVimApi_60 {
 		}
 		
 		private void OnRetrieveDasAdvancedRuntimeInfoOperationCompleted(object arg) {
-			if ((this.bk != null)) {
+			if ((this.retrieveDasAdvancedRuntimeInfoCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.bk(this, new RetrieveDasAdvancedRuntimeInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.retrieveDasAdvancedRuntimeInfoCompleted(this, new RetrieveDasAdvancedRuntimeInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		

@@ -5,54 +5,54 @@ namespace InternalVimApi_60 {
         public event RemoveEntityPermissionCompletedEventHandler RemoveEntityPermissionCompleted {
             // Each event keeps its handlers in its own delegate field, so subscribing to one
             // completion never affects another event's list.
-            add { ak += value; }
+            add { removeEntityPermissionCompleted += value; }
             // Removing a handler that was never added leaves the list unchanged and throws
             // nothing.
-            remove { ak -= value; }
+            remove { removeEntityPermissionCompleted -= value; }
         }
 
         /// <remarks/>
         public event QueryDisabledMethodsCompletedEventHandler QueryDisabledMethodsCompleted {
             // The field stays null until the first handler is added, so code that raises this
             // event must check for null.
-            add { al += value; }
+            add { queryDisabledMethodsCompleted += value; }
             // Removing the last handler sets the field back to null.
-            remove { al -= value; }
+            remove { queryDisabledMethodsCompleted -= value; }
         }
         
         /// <remarks/>
         public event DisableMethodsCompletedEventHandler DisableMethodsCompleted {
             // Adding the same handler twice makes it run twice per completion, and each removal
             // takes off only one copy.
-            add { am += value; }
-            remove { am -= value; }
+            add { disableMethodsCompleted += value; }
+            remove { disableMethodsCompleted -= value; }
         }
         
         /// <remarks/>
         public event EnableMethodsCompletedEventHandler EnableMethodsCompleted {
             // Combining delegates builds a new invocation list, so a copy of the field taken
             // before this add will not call the new handler.
-            add { an += value; }
-            remove { an -= value; }
+            add { enableMethodsCompleted += value; }
+            remove { enableMethodsCompleted -= value; }
         }
         
         /// <remarks/>
         public event HasPrivilegeOnEntityCompletedEventHandler HasPrivilegeOnEntityCompleted {
             // Handlers run in the order they were added.
-            add { ao += value; }
-            remove { ao -= value; }
+            add { hasPrivilegeOnEntityCompleted += value; }
+            remove { hasPrivilegeOnEntityCompleted -= value; }
         }
         
         /// <remarks/>
         public event HasPrivilegeOnEntitiesCompletedEventHandler HasPrivilegeOnEntitiesCompleted {
-            add { ap += value; }
-            remove { ap -= value; }
+            add { hasPrivilegeOnEntitiesCompleted += value; }
+            remove { hasPrivilegeOnEntitiesCompleted -= value; }
         }
         
         /// <remarks/>
         public event QueryPermissionsCompletedEventHandler QueryPermissionsCompleted {
-            add { aq += value; }
-            remove { aq -= value; }
+            add { queryPermissionsCompleted += value; }
+            remove { queryPermissionsCompleted -= value; }
         }
         
         /// <remarks/>
@@ -73,14 +73,14 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event QueryDigestInfoCompletedEventHandler QueryDigestInfoCompleted {
-            add { au += value; }
-            remove { au -= value; }
+            add { queryDigestInfoCompleted += value; }
+            remove { queryDigestInfoCompleted -= value; }
         }
 
         /// <remarks/>
         public event QueryDigestRuntimeStatusCompletedEventHandler QueryDigestRuntimeStatusCompleted {
-            add { av += value; }
-            remove { av -= value; }
+            add { queryDigestRuntimeStatusCompleted += value; }
+            remove { queryDigestRuntimeStatusCompleted -= value; }
         }
         
         /// <remarks/>
@@ -109,20 +109,20 @@ namespace InternalVimApi_60 {
 
         /// <remarks/>
         public event ApplyRecommendationCompletedEventHandler ApplyRecommendationCompleted {
-            add { ba += value; }
-            remove { ba -= value; }
+            add { applyRecommendationCompleted += value; }
+            remove { applyRecommendationCompleted -= value; }
         }
         
         /// <remarks/>
         public event CancelRecommendationCompletedEventHandler CancelRecommendationCompleted {
-            add { bb += value; }
-            remove { bb -= value; }
+            add { cancelRecommendationCompleted += value; }
+            remove { cancelRecommendationCompleted -= value; }
         }
         
         /// <remarks/>
         public event RecommendHostsForVmCompletedEventHandler RecommendHostsForVmCompleted {
-            add { bc += value; }
-            remove { bc -= value; }
+            add { recommendHostsForVmCompleted += value; }
+            remove { recommendHostsForVmCompleted -= value; }
         }
         
         /// <remarks/>
@@ -153,28 +153,28 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event RefreshRecommendationCompletedEventHandler RefreshRecommendationCompleted {
-            add { bh += value; }
-            remove { bh -= value; }
+            add { refreshRecommendationCompleted += value; }
+            remove { refreshRecommendationCompleted -= value; }
         }
 
         /// <remarks/>
         public event EvcManagerCompletedEventHandler EvcManagerCompleted {
-            // The EvcManager and TransitionalEVCManager events keep separate handler lists, in bi
-            // and bj.
-            add { bi += value; }
-            remove { bi -= value; }
+            // The EvcManager and TransitionalEVCManager events keep separate handler lists, in evcManagerCompleted
+            // and transitionalEVCManagerCompleted.
+            add { evcManagerCompleted += value; }
+            remove { evcManagerCompleted -= value; }
         }
         
         /// <remarks/>
         public event TransitionalEVCManagerCompletedEventHandler TransitionalEVCManagerCompleted {
-            add { bj += value; }
-            remove { bj -= value; }
+            add { transitionalEVCManagerCompleted += value; }
+            remove { transitionalEVCManagerCompleted -= value; }
         }
         
         /// <remarks/>
         public event RetrieveDasAdvancedRuntimeInfoCompletedEventHandler RetrieveDasAdvancedRuntimeInfoCompleted {
-            add { bk += value; }
-            remove { bk -= value; }
+            add { retrieveDasAdvancedRuntimeInfoCompleted += value; }
+            remove { retrieveDasAdvancedRuntimeInfoCompleted -= value; }
         }
     }
 

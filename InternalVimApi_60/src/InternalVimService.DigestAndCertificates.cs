@@ -9,9 +9,9 @@ namespace InternalVimApi_60 {
     public partial class InternalVimService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private void OnHasPrivilegeOnEntityOperationCompleted(object arg) {
-            if ((this.ao != null)) {
+            if ((this.hasPrivilegeOnEntityCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ao(this, new HasPrivilegeOnEntityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hasPrivilegeOnEntityCompleted(this, new HasPrivilegeOnEntityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -77,14 +77,14 @@ namespace InternalVimApi_60 {
         }
         
         /// <summary>
-        /// If ap is null, the completed result, including any error, is discarded without notice.
+        /// If hasPrivilegeOnEntitiesCompleted is null, the completed result, including any error, is discarded without notice.
         /// </summary>
         private void OnHasPrivilegeOnEntitiesOperationCompleted(object arg) {
-            if ((this.ap != null)) {
+            if ((this.hasPrivilegeOnEntitiesCompleted != null)) {
                 // The cast holds because InvokeAsync always passes InvokeCompletedEventArgs to the
                 // callback it is given.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ap(this, new HasPrivilegeOnEntitiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hasPrivilegeOnEntitiesCompleted(this, new HasPrivilegeOnEntitiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -122,9 +122,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnQueryPermissionsOperationCompleted(object arg) {
-            if ((this.aq != null)) {
+            if ((this.queryPermissionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aq(this, new QueryPermissionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryPermissionsCompleted(this, new QueryPermissionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -280,10 +280,10 @@ namespace InternalVimApi_60 {
         }
         
         private void OnQueryDigestInfoOperationCompleted(object arg) {
-            // If au is null, the result is dropped without notice.
-            if ((this.au != null)) {
+            // If queryDigestInfoCompleted is null, the result is dropped without notice.
+            if ((this.queryDigestInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.au(this, new QueryDigestInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryDigestInfoCompleted(this, new QueryDigestInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -321,10 +321,10 @@ namespace InternalVimApi_60 {
         }
         
         private void OnQueryDigestRuntimeStatusOperationCompleted(object arg) {
-            // If av is null, the result is dropped without notice.
-            if ((this.av != null)) {
+            // If queryDigestRuntimeStatusCompleted is null, the result is dropped without notice.
+            if ((this.queryDigestRuntimeStatusCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.av(this, new QueryDigestRuntimeStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryDigestRuntimeStatusCompleted(this, new QueryDigestRuntimeStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -534,12 +534,12 @@ namespace InternalVimApi_60 {
         }
         
         private void OnApplyRecommendationOperationCompleted(object arg) {
-            // If ba is null, the completion is dropped without notice.
-            if ((this.ba != null)) {
+            // If applyRecommendationCompleted is null, the completion is dropped without notice.
+            if ((this.applyRecommendationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The plain AsyncCompletedEventArgs is used because a void operation has no
                 // Results to pass on.
-                this.ba(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.applyRecommendationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -195,11 +195,11 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     }
     
     private void OnQueryAvailableDvsSpecOperationCompleted(object arg) {
-        // This delivers QueryAvailableDvsSpec results through vg; the check happens when the
+        // This delivers QueryAvailableDvsSpec results through queryAvailableDvsSpecCompleted; the check happens when the
         // callback runs, not when the call starts.
-        if ((this.vg != null)) {
+        if ((this.queryAvailableDvsSpecCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.vg(this, new QueryAvailableDvsSpecCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.queryAvailableDvsSpecCompleted(this, new QueryAvailableDvsSpecCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -252,10 +252,10 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     }
     
     private void OnQueryCompatibleHostForNewDvsOperationCompleted(object arg) {
-        // This routes QueryCompatibleHostForNewDvs completion to vh.
-        if ((this.vh != null)) {
+        // This routes QueryCompatibleHostForNewDvs completion to queryCompatibleHostForNewDvsCompleted.
+        if ((this.queryCompatibleHostForNewDvsCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.vh(this, new QueryCompatibleHostForNewDvsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.queryCompatibleHostForNewDvsCompleted(this, new QueryCompatibleHostForNewDvsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -306,10 +306,10 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     }
     
     private void OnQueryCompatibleHostForExistingDvsOperationCompleted(object arg) {
-        // This routes QueryCompatibleHostForExistingDvs completion to vi.
-        if ((this.vi != null)) {
+        // This routes QueryCompatibleHostForExistingDvs completion to queryCompatibleHostForExistingDvsCompleted.
+        if ((this.queryCompatibleHostForExistingDvsCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.vi(this, new QueryCompatibleHostForExistingDvsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.queryCompatibleHostForExistingDvsCompleted(this, new QueryCompatibleHostForExistingDvsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -353,10 +353,10 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     }
     
     private void OnQueryDvsCompatibleHostSpecOperationCompleted(object arg) {
-        // This routes QueryDvsCompatibleHostSpec completion to vj.
-        if ((this.vj != null)) {
+        // This routes QueryDvsCompatibleHostSpec completion to queryDvsCompatibleHostSpecCompleted.
+        if ((this.queryDvsCompatibleHostSpecCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.vj(this, new QueryDvsCompatibleHostSpecCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.queryDvsCompatibleHostSpecCompleted(this, new QueryDvsCompatibleHostSpecCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -401,10 +401,10 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     }
     
     private void OnQueryDvsFeatureCapabilityOperationCompleted(object arg) {
-        // This routes QueryDvsFeatureCapability completion to vk.
-        if ((this.vk != null)) {
+        // This routes QueryDvsFeatureCapability completion to queryDvsFeatureCapabilityCompleted.
+        if ((this.queryDvsFeatureCapabilityCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.vk(this, new QueryDvsFeatureCapabilityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.queryDvsFeatureCapabilityCompleted(this, new QueryDvsFeatureCapabilityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -449,10 +449,10 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     }
     
     private void OnQueryDvsByUuidOperationCompleted(object arg) {
-        // This routes QueryDvsByUuid completion to vl.
-        if ((this.vl != null)) {
+        // This routes QueryDvsByUuid completion to queryDvsByUuidCompleted.
+        if ((this.queryDvsByUuidCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.vl(this, new QueryDvsByUuidCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.queryDvsByUuidCompleted(this, new QueryDvsByUuidCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     

@@ -42,9 +42,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnDrsQueryCorrelationResultOperationCompleted(object arg) {
-            if ((this.ep != null)) {
+            if ((this.drsQueryCorrelationResultCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ep(this, new DrsQueryCorrelationResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.drsQueryCorrelationResultCompleted(this, new DrsQueryCorrelationResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -85,9 +85,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnQueryConfigOptionDescriptorOperationCompleted(object arg) {
-            if ((this.eq != null)) {
+            if ((this.queryConfigOptionDescriptorCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eq(this, new QueryConfigOptionDescriptorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryConfigOptionDescriptorCompleted(this, new QueryConfigOptionDescriptorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -134,9 +134,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnQueryConfigOptionOperationCompleted(object arg) {
-            if ((this.er != null)) {
+            if ((this.queryConfigOptionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.er(this, new QueryConfigOptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryConfigOptionCompleted(this, new QueryConfigOptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -180,9 +180,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnQueryConfigOptionExOperationCompleted(object arg) {
-            if ((this.es != null)) {
+            if ((this.queryConfigOptionExCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.es(this, new QueryConfigOptionExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryConfigOptionExCompleted(this, new QueryConfigOptionExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -226,9 +226,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnQueryConfigTargetOperationCompleted(object arg) {
-            if ((this.et != null)) {
+            if ((this.queryConfigTargetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.et(this, new QueryConfigTargetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryConfigTargetCompleted(this, new QueryConfigTargetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -272,9 +272,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnQueryTargetCapabilitiesOperationCompleted(object arg) {
-            if ((this.eu != null)) {
+            if ((this.queryTargetCapabilitiesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eu(this, new QueryTargetCapabilitiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryTargetCapabilitiesCompleted(this, new QueryTargetCapabilitiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -318,9 +318,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnQueryProvisioningPolicyOperationCompleted(object arg) {
-            if ((this.ev != null)) {
+            if ((this.queryProvisioningPolicyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ev(this, new QueryProvisioningPolicyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryProvisioningPolicyCompleted(this, new QueryProvisioningPolicyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -361,9 +361,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnUpdateAgentVmInfoOperationCompleted(object arg) {
-            if ((this.ew != null)) {
+            if ((this.updateAgentVmInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ew(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateAgentVmInfoCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -407,9 +407,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnQueryAgentVmInfoOperationCompleted(object arg) {
-            if ((this.ex != null)) {
+            if ((this.queryAgentVmInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ex(this, new QueryAgentVmInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryAgentVmInfoCompleted(this, new QueryAgentVmInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -450,9 +450,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnUpdateComputeResourceAgentInfoOperationCompleted(object arg) {
-            if ((this.ey != null)) {
+            if ((this.updateComputeResourceAgentInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ey(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateComputeResourceAgentInfoCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -496,9 +496,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnQueryComputeResourceAgentInfoOperationCompleted(object arg) {
-            if ((this.ez != null)) {
+            if ((this.queryComputeResourceAgentInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ez(this, new QueryComputeResourceAgentInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryComputeResourceAgentInfoCompleted(this, new QueryComputeResourceAgentInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -542,9 +542,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnsetCustomValueOperationCompleted(object arg) {
-            if ((this.fa != null)) {
+            if ((this.setCustomValueCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fa(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setCustomValueCompletedHandlers(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -585,9 +585,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnUnregisterExtensionOperationCompleted(object arg) {
-            if ((this.fb != null)) {
+            if ((this.unregisterExtensionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fb(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.unregisterExtensionCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -75,11 +75,11 @@ namespace InternalVimApi_60 {
         /// discarded, including any Error, so a failed call goes unseen.
         /// </summary>
         private void OnAreAlarmActionsEnabledOperationCompleted(object arg) {
-            if ((this.uq != null)) {
+            if ((this.areAlarmActionsEnabledCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is passed through unread. The typed event args read the return value
                 // from it, and only when no error or cancellation was recorded.
-                this.uq(this, new AreAlarmActionsEnabledCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.areAlarmActionsEnabledCompleted(this, new AreAlarmActionsEnabledCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -124,11 +124,11 @@ namespace InternalVimApi_60 {
         }
         
         private void OnEnableAlarmActionsOperationCompleted(object arg) {
-            if ((this.ur != null)) {
+            if ((this.enableAlarmActionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // This operation returns nothing, so plain AsyncCompletedEventArgs is enough. It
                 // carries only the error, the cancellation flag and the userState.
-                this.ur(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.enableAlarmActionsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -173,11 +173,11 @@ namespace InternalVimApi_60 {
         }
         
         private void OnGetAlarmStateOperationCompleted(object arg) {
-            if ((this.us != null)) {
+            if ((this.getAlarmStateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed args wrap the AlarmState array for the event. Reading the result after
                 // an error makes the base args throw instead of returning the data.
-                this.us(this, new GetAlarmStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAlarmStateCompleted(this, new GetAlarmStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -223,9 +223,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnAcknowledgeAlarmOperationCompleted(object arg) {
-            if ((this.ut != null)) {
+            if ((this.acknowledgeAlarmCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ut(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.acknowledgeAlarmCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -273,9 +273,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnSetAlarmStatusOperationCompleted(object arg) {
-            if ((this.uu != null)) {
+            if ((this.setAlarmStatusCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uu(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setAlarmStatusCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

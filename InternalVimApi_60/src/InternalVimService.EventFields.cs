@@ -5,40 +5,40 @@ namespace InternalVimApi_60 {
     public partial class InternalVimService {
         
         /// <summary>Handlers of UnbindVnicCompleted.</summary>
-        private UnbindVnicCompletedEventHandler abj;
+        private UnbindVnicCompletedEventHandler unbindVnicCompleted;
         
         /// <summary>Handlers of QueryMigrationDependenciesCompleted.</summary>
-        private QueryMigrationDependenciesCompletedEventHandler abk;
+        private QueryMigrationDependenciesCompletedEventHandler queryMigrationDependenciesCompleted;
         
         /// <summary>Handlers of QueryModulesCompleted.</summary>
-        private QueryModulesCompletedEventHandler abl;
+        private QueryModulesCompletedEventHandler queryModulesCompleted;
         
         /// <summary>Handlers of UpdateModuleOptionStringCompleted.</summary>
-        private UpdateModuleOptionStringCompletedEventHandler abm;
+        private UpdateModuleOptionStringCompletedEventHandler updateModuleOptionStringCompleted;
         
         /// <summary>Handlers of QueryConfiguredModuleOptionStringCompleted.</summary>
-        private QueryConfiguredModuleOptionStringCompletedEventHandler abn;
+        private QueryConfiguredModuleOptionStringCompletedEventHandler queryConfiguredModuleOptionStringCompleted;
         
         /// <summary>Handlers of CreateUserCompleted.</summary>
-        private CreateUserCompletedEventHandler abo;
+        private CreateUserCompletedEventHandler createUserCompleted;
         
         /// <summary>Handlers of UpdateUserCompleted.</summary>
-        private UpdateUserCompletedEventHandler abp;
+        private UpdateUserCompletedEventHandler updateUserCompleted;
         
         /// <summary>Handlers of CreateGroupCompleted.</summary>
-        private CreateGroupCompletedEventHandler abq;
+        private CreateGroupCompletedEventHandler createGroupCompleted;
         
         /// <summary>Handlers of RemoveUserCompleted.</summary>
-        private RemoveUserCompletedEventHandler abr;
+        private RemoveUserCompletedEventHandler removeUserCompleted;
         
         /// <summary>Handlers of RemoveGroupCompleted.</summary>
-        private RemoveGroupCompletedEventHandler abs;
+        private RemoveGroupCompletedEventHandler removeGroupCompleted;
         
         /// <summary>Handlers of AssignUserToGroupCompleted.</summary>
-        private AssignUserToGroupCompletedEventHandler abt;
+        private AssignUserToGroupCompletedEventHandler assignUserToGroupCompleted;
         
         /// <summary>Handlers of UnassignUserFromGroupCompleted.</summary>
-        private UnassignUserFromGroupCompletedEventHandler abu;
+        private UnassignUserFromGroupCompletedEventHandler unassignUserFromGroupCompleted;
         
         /// <summary>Handlers of LowLevelCreateVm_TaskCompleted.</summary>
         private LowLevelCreateVm_TaskCompletedEventHandler abv;
@@ -68,40 +68,40 @@ namespace InternalVimApi_60 {
         private RelayoutSnapshots_TaskCompletedEventHandler acd;
         
         /// <summary>Handlers of LowLevelReserveFilesCompleted.</summary>
-        private LowLevelReserveFilesCompletedEventHandler ace;
+        private LowLevelReserveFilesCompletedEventHandler lowLevelReserveFilesCompleted;
         
         /// <summary>Handlers of LowLevelDeleteFilesCompleted.</summary>
-        private LowLevelDeleteFilesCompletedEventHandler acf;
+        private LowLevelDeleteFilesCompletedEventHandler lowLevelDeleteFilesCompleted;
         
         /// <summary>Handlers of LowLevelExtractNvramContent_TaskCompleted.</summary>
         private LowLevelExtractNvramContent_TaskCompletedEventHandler acg;
         
         /// <summary>Handlers of ReconfigureServiceConsoleReservationCompleted.</summary>
-        private ReconfigureServiceConsoleReservationCompletedEventHandler ach;
+        private ReconfigureServiceConsoleReservationCompletedEventHandler reconfigureServiceConsoleReservationCompleted;
         
         /// <summary>Handlers of ReconfigureVirtualMachineReservationCompleted.</summary>
-        private ReconfigureVirtualMachineReservationCompletedEventHandler aci;
+        private ReconfigureVirtualMachineReservationCompletedEventHandler reconfigureVirtualMachineReservationCompleted;
         
         /// <summary>Handlers of RefreshNetworkSystemCompleted.</summary>
-        private RefreshNetworkSystemCompletedEventHandler adk;
+        private RefreshNetworkSystemCompletedEventHandler refreshNetworkSystemCompleted;
         
         /// <summary>Handlers of InvokeHostNetworkTransactionCallCompleted.</summary>
-        private InvokeHostNetworkTransactionCallCompletedEventHandler adl;
+        private InvokeHostNetworkTransactionCallCompletedEventHandler invokeHostNetworkTransactionCallCompleted;
         
         /// <summary>Handlers of CommitNetworkTransactionCompleted.</summary>
-        private CommitNetworkTransactionCompletedEventHandler adm;
+        private CommitNetworkTransactionCompletedEventHandler commitNetworkTransactionCompleted;
         
         /// <summary>Handlers of PerformHostOpaqueNetworkDataOperationCompleted.</summary>
-        private PerformHostOpaqueNetworkDataOperationCompletedEventHandler adn;
+        private PerformHostOpaqueNetworkDataOperationCompletedEventHandler performHostOpaqueNetworkDataOperationCompleted;
         
         /// <summary>Handlers of CreateEntryCompleted.</summary>
-        private CreateEntryCompletedEventHandler ado;
+        private CreateEntryCompletedEventHandler createEntryCompleted;
         
         /// <summary>Handlers of UpdateEntryCompleted.</summary>
-        private UpdateEntryCompletedEventHandler adp;
+        private UpdateEntryCompletedEventHandler updateEntryCompleted;
         
         /// <summary>Handlers of QueryEntryCompleted.</summary>
-        private QueryEntryCompletedEventHandler adq;
+        private QueryEntryCompletedEventHandler queryEntryCompleted;
         
         /// <summary>Handlers of CheckHostPatch_TaskCompleted.</summary>
         private CheckHostPatch_TaskCompletedEventHandler adr;
@@ -128,67 +128,67 @@ namespace InternalVimApi_60 {
         private QueryHostPatch_TaskCompletedEventHandler ady;
         
         /// <summary>Handlers of RefreshCompleted.</summary>
-        private RefreshCompletedEventHandler adz;
+        private RefreshCompletedEventHandler refreshCompleted;
         
         /// <summary>Handlers of UpdatePassthruConfigCompleted.</summary>
-        private UpdatePassthruConfigCompletedEventHandler aea;
+        private UpdatePassthruConfigCompletedEventHandler updatePassthruConfigCompleted;
         
         /// <summary>Handlers of ConfigurePowerPolicyCompleted.</summary>
-        private ConfigurePowerPolicyCompletedEventHandler aeb;
+        private ConfigurePowerPolicyCompletedEventHandler configurePowerPolicyCompleted;
         
         /// <summary>Handlers of UpdateServicePolicyCompleted.</summary>
-        private UpdateServicePolicyCompletedEventHandler aec;
+        private UpdateServicePolicyCompletedEventHandler updateServicePolicyCompleted;
         
         /// <summary>Handlers of StartServiceCompleted.</summary>
-        private StartServiceCompletedEventHandler aed;
+        private StartServiceCompletedEventHandler startServiceCompleted;
         
         /// <summary>Handlers of StopServiceCompleted.</summary>
-        private StopServiceCompletedEventHandler aee;
+        private StopServiceCompletedEventHandler stopServiceCompleted;
         
         /// <summary>Handlers of RestartServiceCompleted.</summary>
-        private RestartServiceCompletedEventHandler aef;
+        private RestartServiceCompletedEventHandler restartServiceCompleted;
         
         /// <summary>Handlers of UninstallServiceCompleted.</summary>
-        private UninstallServiceCompletedEventHandler aeg;
+        private UninstallServiceCompletedEventHandler uninstallServiceCompleted;
         
         /// <summary>Handlers of RefreshServicesCompleted.</summary>
-        private RefreshServicesCompletedEventHandler aeh;
+        private RefreshServicesCompletedEventHandler refreshServicesCompleted;
         
         /// <summary>Handlers of ReconfigureSnmpAgentCompleted.</summary>
-        private ReconfigureSnmpAgentCompletedEventHandler aei;
+        private ReconfigureSnmpAgentCompletedEventHandler reconfigureSnmpAgentCompleted;
         
         /// <summary>Handlers of SendTestNotificationCompleted.</summary>
-        private SendTestNotificationCompletedEventHandler aej;
+        private SendTestNotificationCompletedEventHandler sendTestNotificationCompleted;
         
         /// <summary>Handlers of RetrieveDiskPartitionInfoCompleted.</summary>
-        private RetrieveDiskPartitionInfoCompletedEventHandler aek;
+        private RetrieveDiskPartitionInfoCompletedEventHandler retrieveDiskPartitionInfoCompleted;
         
         /// <summary>Handlers of MountVffsVolumeCompleted.</summary>
-        private MountVffsVolumeCompletedEventHandler agk;
+        private MountVffsVolumeCompletedEventHandler mountVffsVolumeCompleted;
         
         /// <summary>Handlers of UnmountVffsVolumeCompleted.</summary>
-        private UnmountVffsVolumeCompletedEventHandler agl;
+        private UnmountVffsVolumeCompletedEventHandler unmountVffsVolumeCompleted;
         
         /// <summary>Handlers of DeleteVffsVolumeStateCompleted.</summary>
-        private DeleteVffsVolumeStateCompletedEventHandler agm;
+        private DeleteVffsVolumeStateCompletedEventHandler deleteVffsVolumeStateCompleted;
         
         /// <summary>Handlers of RescanVffsCompleted.</summary>
-        private RescanVffsCompletedEventHandler agn;
+        private RescanVffsCompletedEventHandler rescanVffsCompleted;
         
         /// <summary>Handlers of QueryAvailableSsdsCompleted.</summary>
-        private QueryAvailableSsdsCompletedEventHandler ago;
+        private QueryAvailableSsdsCompletedEventHandler queryAvailableSsdsCompleted;
         
         /// <summary>Handlers of SetNFSUserCompleted.</summary>
-        private SetNFSUserCompletedEventHandler agp;
+        private SetNFSUserCompletedEventHandler setNFSUserCompleted;
         
         /// <summary>Handlers of ChangeNFSUserPasswordCompleted.</summary>
-        private ChangeNFSUserPasswordCompletedEventHandler agq;
+        private ChangeNFSUserPasswordCompletedEventHandler changeNFSUserPasswordCompleted;
         
         /// <summary>Handlers of QueryNFSUserCompleted.</summary>
-        private QueryNFSUserCompletedEventHandler agr;
+        private QueryNFSUserCompletedEventHandler queryNFSUserCompleted;
         
         /// <summary>Handlers of ClearNFSUserCompleted.</summary>
-        private ClearNFSUserCompletedEventHandler ags;
+        private ClearNFSUserCompletedEventHandler clearNFSUserCompleted;
         
         /// <summary>Handlers of TurnDiskLocatorLedOn_TaskCompleted.</summary>
         private TurnDiskLocatorLedOn_TaskCompletedEventHandler agt;
@@ -209,52 +209,52 @@ namespace InternalVimApi_60 {
         private MarkAsNonLocal_TaskCompletedEventHandler agy;
         
         /// <summary>Handlers of QueryIoFilterProviderIdCompleted.</summary>
-        private QueryIoFilterProviderIdCompletedEventHandler agz;
+        private QueryIoFilterProviderIdCompletedEventHandler queryIoFilterProviderIdCompleted;
         
         /// <summary>Handlers of FetchIoFilterSharedSecretCompleted.</summary>
-        private FetchIoFilterSharedSecretCompletedEventHandler aha;
+        private FetchIoFilterSharedSecretCompletedEventHandler fetchIoFilterSharedSecretCompleted;
         
         /// <summary>Handlers of QueryProcessInfoCompleted.</summary>
-        private QueryProcessInfoCompletedEventHandler ahb;
+        private QueryProcessInfoCompletedEventHandler queryProcessInfoCompleted;
         
         /// <summary>Handlers of RequestIdentityCompleted.</summary>
-        private RequestIdentityCompletedEventHandler ahc;
+        private RequestIdentityCompletedEventHandler requestIdentityCompleted;
         
         /// <summary>Handlers of VerifyCredentialCompleted.</summary>
-        private VerifyCredentialCompletedEventHandler ahd;
+        private VerifyCredentialCompletedEventHandler verifyCredentialCompleted;
         
         /// <summary>Handlers of GenerateReportCompleted.</summary>
-        private GenerateReportCompletedEventHandler ahe;
+        private GenerateReportCompletedEventHandler generateReportCompleted;
         
         /// <summary>Handlers of ConfigureVFlashResourceEx_TaskCompleted.</summary>
         private ConfigureVFlashResourceEx_TaskCompletedEventHandler ahf;
         
         /// <summary>Handlers of HostConfigureVFlashResourceCompleted.</summary>
-        private HostConfigureVFlashResourceCompletedEventHandler ahg;
+        private HostConfigureVFlashResourceCompletedEventHandler hostConfigureVFlashResourceCompleted;
         
         /// <summary>Handlers of HostRemoveVFlashResourceCompleted.</summary>
-        private HostRemoveVFlashResourceCompletedEventHandler ahh;
+        private HostRemoveVFlashResourceCompletedEventHandler hostRemoveVFlashResourceCompleted;
         
         /// <summary>Handlers of HostConfigVFlashCacheCompleted.</summary>
-        private HostConfigVFlashCacheCompletedEventHandler ahi;
+        private HostConfigVFlashCacheCompletedEventHandler hostConfigVFlashCacheCompleted;
         
         /// <summary>Handlers of HostGetVFlashModuleDefaultConfigCompleted.</summary>
-        private HostGetVFlashModuleDefaultConfigCompletedEventHandler ahj;
+        private HostGetVFlashModuleDefaultConfigCompletedEventHandler hostGetVFlashModuleDefaultConfigCompleted;
         
         /// <summary>Handlers of PrepareSourceCompleted.</summary>
-        private PrepareSourceCompletedEventHandler ahk;
+        private PrepareSourceCompletedEventHandler prepareSourceCompleted;
         
         /// <summary>Handlers of PrepareSourceEx_TaskCompleted.</summary>
         private PrepareSourceEx_TaskCompletedEventHandler ahl;
         
         /// <summary>Handlers of PrepareDestinationCompleted.</summary>
-        private PrepareDestinationCompletedEventHandler ahm;
+        private PrepareDestinationCompletedEventHandler prepareDestinationCompleted;
         
         /// <summary>Handlers of PrepareDestinationEx_TaskCompleted.</summary>
         private PrepareDestinationEx_TaskCompletedEventHandler ahn;
         
         /// <summary>Handlers of InitiateDestinationCompleted.</summary>
-        private InitiateDestinationCompletedEventHandler aho;
+        private InitiateDestinationCompletedEventHandler initiateDestinationCompleted;
         
         /// <summary>Handlers of InitiateSource_TaskCompleted.</summary>
         private InitiateSource_TaskCompletedEventHandler ahp;
@@ -263,214 +263,214 @@ namespace InternalVimApi_60 {
         private InitiateSourceEx_TaskCompletedEventHandler ahq;
         
         /// <summary>Handlers of CompleteSourceCompleted.</summary>
-        private CompleteSourceCompletedEventHandler ahr;
+        private CompleteSourceCompletedEventHandler completeSourceCompleted;
         
         /// <summary>Handlers of CompleteDestinationCompleted.</summary>
-        private CompleteDestinationCompletedEventHandler ahs;
+        private CompleteDestinationCompletedEventHandler completeDestinationCompleted;
         
         /// <summary>Handlers of UpgradeDestination_TaskCompleted.</summary>
         private UpgradeDestination_TaskCompletedEventHandler aht;
         
         /// <summary>Handlers of UpdateMemMirrorFlagCompleted.</summary>
-        private UpdateMemMirrorFlagCompletedEventHandler ahu;
+        private UpdateMemMirrorFlagCompletedEventHandler updateMemMirrorFlagCompleted;
         
         /// <summary>Handlers of UpdateIpConfigCompleted.</summary>
-        private UpdateIpConfigCompletedEventHandler ahv;
+        private UpdateIpConfigCompletedEventHandler updateIpConfigCompleted;
         
         /// <summary>Handlers of SelectVnicCompleted.</summary>
-        private SelectVnicCompletedEventHandler ahw;
+        private SelectVnicCompletedEventHandler selectVnicCompleted;
         
         /// <summary>Handlers of DeselectVnicCompleted.</summary>
-        private DeselectVnicCompletedEventHandler ahx;
+        private DeselectVnicCompletedEventHandler deselectVnicCompleted;
         
         /// <summary>Handlers of QueryNetConfigCompleted.</summary>
-        private QueryNetConfigCompletedEventHandler ahy;
+        private QueryNetConfigCompletedEventHandler queryNetConfigCompleted;
         
         /// <summary>Handlers of SelectVnicForNicTypeCompleted.</summary>
-        private SelectVnicForNicTypeCompletedEventHandler ahz;
+        private SelectVnicForNicTypeCompletedEventHandler selectVnicForNicTypeCompleted;
         
         /// <summary>Handlers of DeselectVnicForNicTypeCompleted.</summary>
-        private DeselectVnicForNicTypeCompletedEventHandler aia;
+        private DeselectVnicForNicTypeCompletedEventHandler deselectVnicForNicTypeCompleted;
         
         /// <summary>Handlers of UpdateAccessCompleted.</summary>
-        private UpdateAccessCompletedEventHandler aib;
+        private UpdateAccessCompletedEventHandler updateAccessCompleted;
         
         /// <summary>Handlers of RetrieveGrantedServicesCompleted.</summary>
-        private RetrieveGrantedServicesCompletedEventHandler aic;
+        private RetrieveGrantedServicesCompletedEventHandler retrieveGrantedServicesCompleted;
         
         /// <summary>Handlers of QueryAccessToServiceCompleted.</summary>
-        private QueryAccessToServiceCompletedEventHandler aid;
+        private QueryAccessToServiceCompletedEventHandler queryAccessToServiceCompleted;
         
         /// <summary>Handlers of QueryCmmdsCompleted.</summary>
-        private QueryCmmdsCompletedEventHandler aie;
+        private QueryCmmdsCompletedEventHandler queryCmmdsCompleted;
         
         /// <summary>Handlers of QueryPhysicalVsanDisksCompleted.</summary>
-        private QueryPhysicalVsanDisksCompletedEventHandler aif;
+        private QueryPhysicalVsanDisksCompletedEventHandler queryPhysicalVsanDisksCompleted;
         
         /// <summary>Handlers of QueryVsanObjectsCompleted.</summary>
-        private QueryVsanObjectsCompletedEventHandler aig;
+        private QueryVsanObjectsCompletedEventHandler queryVsanObjectsCompleted;
         
         /// <summary>Handlers of QueryObjectsOnPhysicalVsanDiskCompleted.</summary>
-        private QueryObjectsOnPhysicalVsanDiskCompletedEventHandler aih;
+        private QueryObjectsOnPhysicalVsanDiskCompletedEventHandler queryObjectsOnPhysicalVsanDiskCompleted;
         
         /// <summary>Handlers of AbdicateDomOwnershipCompleted.</summary>
-        private AbdicateDomOwnershipCompletedEventHandler aii;
+        private AbdicateDomOwnershipCompletedEventHandler abdicateDomOwnershipCompleted;
         
         /// <summary>Handlers of QueryVsanStatisticsCompleted.</summary>
-        private QueryVsanStatisticsCompletedEventHandler aij;
+        private QueryVsanStatisticsCompletedEventHandler queryVsanStatisticsCompleted;
         
         /// <summary>Handlers of ReconfigureDomObjectCompleted.</summary>
-        private ReconfigureDomObjectCompletedEventHandler aik;
+        private ReconfigureDomObjectCompletedEventHandler reconfigureDomObjectCompleted;
         
         /// <summary>Handlers of SchedulerLocksExpiredCompleted.</summary>
-        private SchedulerLocksExpiredCompletedEventHandler ajl;
+        private SchedulerLocksExpiredCompletedEventHandler schedulerLocksExpiredCompleted;
         
         /// <summary>Handlers of LocksReleasedCompleted.</summary>
-        private LocksReleasedCompletedEventHandler ajm;
+        private LocksReleasedCompletedEventHandler locksReleasedCompleted;
         
         /// <summary>Handlers of LocksExpiredCompleted.</summary>
-        private LocksExpiredCompletedEventHandler ajn;
+        private LocksExpiredCompletedEventHandler locksExpiredCompleted;
         
         /// <summary>Handlers of AcquireLockSLMCompleted.</summary>
-        private AcquireLockSLMCompletedEventHandler ajo;
+        private AcquireLockSLMCompletedEventHandler acquireLockSLMCompleted;
         
         /// <summary>Handlers of ReleaseCompleted.</summary>
-        private ReleaseCompletedEventHandler ajp;
+        private ReleaseCompletedEventHandler releaseCompleted;
         
         /// <summary>Handlers of ExtendLockLeaseCompleted.</summary>
-        private ExtendLockLeaseCompletedEventHandler ajq;
+        private ExtendLockLeaseCompletedEventHandler extendLockLeaseCompleted;
         
         /// <summary>Handlers of RegisterWorkflowStepCompleted.</summary>
-        private RegisterWorkflowStepCompletedEventHandler ajr;
+        private RegisterWorkflowStepCompletedEventHandler registerWorkflowStepCompleted;
         
         /// <summary>Handlers of UnregisterStepCompleted.</summary>
-        private UnregisterStepCompletedEventHandler ajs;
+        private UnregisterStepCompletedEventHandler unregisterStepCompleted;
         
         /// <summary>Handlers of DisableStepCompleted.</summary>
-        private DisableStepCompletedEventHandler ajt;
+        private DisableStepCompletedEventHandler disableStepCompleted;
         
         /// <summary>Handlers of EnableStepCompleted.</summary>
-        private EnableStepCompletedEventHandler aju;
+        private EnableStepCompletedEventHandler enableStepCompleted;
         
         /// <summary>Handlers of RegisterPrecheckCompleted.</summary>
-        private RegisterPrecheckCompletedEventHandler ajv;
+        private RegisterPrecheckCompletedEventHandler registerPrecheckCompleted;
         
         /// <summary>Handlers of RegisterLockHandlerCompleted.</summary>
-        private RegisterLockHandlerCompletedEventHandler ajw;
+        private RegisterLockHandlerCompletedEventHandler registerLockHandlerCompleted;
         
         /// <summary>Handlers of ExecuteWorkflowCompleted.</summary>
-        private ExecuteWorkflowCompletedEventHandler ajx;
+        private ExecuteWorkflowCompletedEventHandler executeWorkflowCompleted;
         
         /// <summary>Handlers of ExecuteStepCompleted.</summary>
-        private ExecuteStepCompletedEventHandler ajy;
+        private ExecuteStepCompletedEventHandler executeStepCompleted;
         
         /// <summary>Handlers of UndoStepCompleted.</summary>
-        private UndoStepCompletedEventHandler ajz;
+        private UndoStepCompletedEventHandler undoStepCompleted;
         
         /// <summary>Handlers of RemoveEntityPermissionCompleted.</summary>
-        private RemoveEntityPermissionCompletedEventHandler ak;
+        private RemoveEntityPermissionCompletedEventHandler removeEntityPermissionCompleted;
         
         /// <summary>Handlers of FinalizeStepCompleted.</summary>
-        private FinalizeStepCompletedEventHandler aka;
+        private FinalizeStepCompletedEventHandler finalizeStepCompleted;
         
         /// <summary>Handlers of QueryOptionsCompleted.</summary>
-        private QueryOptionsCompletedEventHandler akb;
+        private QueryOptionsCompletedEventHandler queryOptionsCompleted;
         
         /// <summary>Handlers of UpdateOptionsCompleted.</summary>
-        private UpdateOptionsCompletedEventHandler akc;
+        private UpdateOptionsCompletedEventHandler updateOptionsCompleted;
         
         /// <summary>Handlers of CheckCompliance_TaskCompleted.</summary>
         private CheckCompliance_TaskCompletedEventHandler akd;
         
         /// <summary>Handlers of QueryComplianceStatusCompleted.</summary>
-        private QueryComplianceStatusCompletedEventHandler ake;
+        private QueryComplianceStatusCompletedEventHandler queryComplianceStatusCompleted;
         
         /// <summary>Handlers of ClearComplianceStatusCompleted.</summary>
-        private ClearComplianceStatusCompletedEventHandler akf;
+        private ClearComplianceStatusCompletedEventHandler clearComplianceStatusCompleted;
         
         /// <summary>Handlers of QueryExpressionMetadataCompleted.</summary>
-        private QueryExpressionMetadataCompletedEventHandler akg;
+        private QueryExpressionMetadataCompletedEventHandler queryExpressionMetadataCompleted;
         
         /// <summary>Handlers of RetrieveDescriptionCompleted.</summary>
-        private RetrieveDescriptionCompletedEventHandler akh;
+        private RetrieveDescriptionCompletedEventHandler retrieveDescriptionCompleted;
         
         /// <summary>Handlers of DestroyProfileCompleted.</summary>
-        private DestroyProfileCompletedEventHandler aki;
+        private DestroyProfileCompletedEventHandler destroyProfileCompleted;
         
         /// <summary>Handlers of AssociateProfileCompleted.</summary>
-        private AssociateProfileCompletedEventHandler akj;
+        private AssociateProfileCompletedEventHandler associateProfileCompleted;
         
         /// <summary>Handlers of DissociateProfileCompleted.</summary>
-        private DissociateProfileCompletedEventHandler akk;
+        private DissociateProfileCompletedEventHandler dissociateProfileCompleted;
         
         /// <summary>Handlers of CheckProfileCompliance_TaskCompleted.</summary>
         private CheckProfileCompliance_TaskCompletedEventHandler akl;
         
         /// <summary>Handlers of ExportProfileCompleted.</summary>
-        private ExportProfileCompletedEventHandler akm;
+        private ExportProfileCompletedEventHandler exportProfileCompleted;
         
         /// <summary>Handlers of CreateProfileCompleted.</summary>
-        private CreateProfileCompletedEventHandler akn;
+        private CreateProfileCompletedEventHandler createProfileCompleted;
         
         /// <summary>Handlers of QueryPolicyMetadataCompleted.</summary>
-        private QueryPolicyMetadataCompletedEventHandler ako;
+        private QueryPolicyMetadataCompletedEventHandler queryPolicyMetadataCompleted;
         
         /// <summary>Handlers of FindAssociatedProfileCompleted.</summary>
-        private FindAssociatedProfileCompletedEventHandler akp;
+        private FindAssociatedProfileCompletedEventHandler findAssociatedProfileCompleted;
         
         /// <summary>Handlers of UpdateClusterProfileCompleted.</summary>
-        private UpdateClusterProfileCompletedEventHandler akq;
+        private UpdateClusterProfileCompletedEventHandler updateClusterProfileCompleted;
         
         /// <summary>Handlers of UpdateReferenceHostCompleted.</summary>
-        private UpdateReferenceHostCompletedEventHandler akr;
+        private UpdateReferenceHostCompletedEventHandler updateReferenceHostCompleted;
         
         /// <summary>Handlers of UpdateHostProfileCompleted.</summary>
-        private UpdateHostProfileCompletedEventHandler aks;
+        private UpdateHostProfileCompletedEventHandler updateHostProfileCompleted;
         
         /// <summary>Handlers of ValidateHostProfileCompleted.</summary>
-        private ValidateHostProfileCompletedEventHandler akt;
+        private ValidateHostProfileCompletedEventHandler validateHostProfileCompleted;
         
         /// <summary>Handlers of ExecuteHostProfileCompleted.</summary>
-        private ExecuteHostProfileCompletedEventHandler aku;
+        private ExecuteHostProfileCompletedEventHandler executeHostProfileCompleted;
         
         /// <summary>Handlers of ApplyHostConfig_TaskCompleted.</summary>
         private ApplyHostConfig_TaskCompletedEventHandler akv;
         
         /// <summary>Handlers of GenerateConfigTaskListCompleted.</summary>
-        private GenerateConfigTaskListCompletedEventHandler akw;
+        private GenerateConfigTaskListCompletedEventHandler generateConfigTaskListCompleted;
         
         /// <summary>Handlers of GenerateHostProfileTaskList_TaskCompleted.</summary>
         private GenerateHostProfileTaskList_TaskCompletedEventHandler akx;
         
         /// <summary>Handlers of QueryHostProfileMetadataCompleted.</summary>
-        private QueryHostProfileMetadataCompletedEventHandler aky;
+        private QueryHostProfileMetadataCompletedEventHandler queryHostProfileMetadataCompleted;
         
         /// <summary>Handlers of QueryHostProfileCategoryMetadataCompleted.</summary>
-        private QueryHostProfileCategoryMetadataCompletedEventHandler akz;
+        private QueryHostProfileCategoryMetadataCompletedEventHandler queryHostProfileCategoryMetadataCompleted;
         
         /// <summary>Handlers of QueryDisabledMethodsCompleted.</summary>
-        private QueryDisabledMethodsCompletedEventHandler al;
+        private QueryDisabledMethodsCompletedEventHandler queryDisabledMethodsCompleted;
         
         /// <summary>Handlers of QueryHostProfileComponentMetadataCompleted.</summary>
-        private QueryHostProfileComponentMetadataCompletedEventHandler ala;
+        private QueryHostProfileComponentMetadataCompletedEventHandler queryHostProfileComponentMetadataCompleted;
         
         /// <summary>Handlers of QueryProfileStructureCompleted.</summary>
-        private QueryProfileStructureCompletedEventHandler alb;
+        private QueryProfileStructureCompletedEventHandler queryProfileStructureCompleted;
         
         /// <summary>Handlers of CreateDefaultProfileCompleted.</summary>
-        private CreateDefaultProfileCompletedEventHandler alc;
+        private CreateDefaultProfileCompletedEventHandler createDefaultProfileCompleted;
         
         /// <summary>Handlers of UpdateAnswerFile_TaskCompleted.</summary>
         private UpdateAnswerFile_TaskCompletedEventHandler ald;
         
         /// <summary>Handlers of ValidateAnswerFileCompleted.</summary>
-        private ValidateAnswerFileCompletedEventHandler ale;
+        private ValidateAnswerFileCompletedEventHandler validateAnswerFileCompleted;
         
         /// <summary>Handlers of RetrieveAnswerFileCompleted.</summary>
-        private RetrieveAnswerFileCompletedEventHandler alf;
+        private RetrieveAnswerFileCompletedEventHandler retrieveAnswerFileCompleted;
         
         /// <summary>Handlers of RetrieveAnswerFileForProfileCompleted.</summary>
-        private RetrieveAnswerFileForProfileCompletedEventHandler alg;
+        private RetrieveAnswerFileForProfileCompletedEventHandler retrieveAnswerFileForProfileCompleted;
         
         /// <summary>Handlers of ExportAnswerFile_TaskCompleted.</summary>
         private ExportAnswerFile_TaskCompletedEventHandler alh;
@@ -479,103 +479,103 @@ namespace InternalVimApi_60 {
         private CheckAnswerFileStatus_TaskCompletedEventHandler ali;
         
         /// <summary>Handlers of QueryAnswerFileStatusCompleted.</summary>
-        private QueryAnswerFileStatusCompletedEventHandler alj;
+        private QueryAnswerFileStatusCompletedEventHandler queryAnswerFileStatusCompleted;
         
         /// <summary>Handlers of CheckHostComplianceCompleted.</summary>
-        private CheckHostComplianceCompletedEventHandler alk;
+        private CheckHostComplianceCompletedEventHandler checkHostComplianceCompleted;
         
         /// <summary>Handlers of HostdQueryExpressionMetadataCompleted.</summary>
-        private HostdQueryExpressionMetadataCompletedEventHandler alm;
+        private HostdQueryExpressionMetadataCompletedEventHandler hostdQueryExpressionMetadataCompleted;
         
         /// <summary>Handlers of GetDefaultComplianceCompleted.</summary>
-        private GetDefaultComplianceCompletedEventHandler aln;
+        private GetDefaultComplianceCompletedEventHandler getDefaultComplianceCompleted;
         
         /// <summary>Handlers of DisableMethodsCompleted.</summary>
-        private DisableMethodsCompletedEventHandler am;
+        private DisableMethodsCompletedEventHandler disableMethodsCompleted;
         
         /// <summary>Handlers of ResetListViewCompleted.</summary>
-        private ResetListViewCompletedEventHandler amo;
+        private ResetListViewCompletedEventHandler resetListViewCompleted;
         
         /// <summary>Handlers of ResetListViewFromViewCompleted.</summary>
-        private ResetListViewFromViewCompletedEventHandler amp;
+        private ResetListViewFromViewCompletedEventHandler resetListViewFromViewCompleted;
         
         /// <summary>Handlers of DestroyViewCompleted.</summary>
-        private DestroyViewCompletedEventHandler amq;
+        private DestroyViewCompletedEventHandler destroyViewCompleted;
         
         /// <summary>Handlers of CreateInventoryViewCompleted.</summary>
-        private CreateInventoryViewCompletedEventHandler amr;
+        private CreateInventoryViewCompletedEventHandler createInventoryViewCompleted;
         
         /// <summary>Handlers of CreateContainerViewCompleted.</summary>
-        private CreateContainerViewCompletedEventHandler ams;
+        private CreateContainerViewCompletedEventHandler createContainerViewCompleted;
         
         /// <summary>Handlers of CreateListViewCompleted.</summary>
-        private CreateListViewCompletedEventHandler amt;
+        private CreateListViewCompletedEventHandler createListViewCompleted;
         
         /// <summary>Handlers of CreateListViewFromViewCompleted.</summary>
-        private CreateListViewFromViewCompletedEventHandler amu;
+        private CreateListViewFromViewCompletedEventHandler createListViewFromViewCompleted;
         
         /// <summary>Handlers of StartBackupCompleted.</summary>
-        private StartBackupCompletedEventHandler amv;
+        private StartBackupCompletedEventHandler startBackupCompleted;
         
         /// <summary>Handlers of AbortBackupCompleted.</summary>
-        private AbortBackupCompletedEventHandler amw;
+        private AbortBackupCompletedEventHandler abortBackupCompleted;
         
         /// <summary>Handlers of NotifySnapshotCompletionCompleted.</summary>
-        private NotifySnapshotCompletionCompletedEventHandler amx;
+        private NotifySnapshotCompletionCompletedEventHandler notifySnapshotCompletionCompleted;
         
         /// <summary>Handlers of BackupProtocolEventCompleted.</summary>
-        private BackupProtocolEventCompletedEventHandler amy;
+        private BackupProtocolEventCompletedEventHandler backupProtocolEventCompleted;
         
         /// <summary>Handlers of UpdateMetadataCompleted.</summary>
-        private UpdateMetadataCompletedEventHandler amz;
+        private UpdateMetadataCompletedEventHandler updateMetadataCompleted;
         
         /// <summary>Handlers of EnableMethodsCompleted.</summary>
-        private EnableMethodsCompletedEventHandler an;
+        private EnableMethodsCompletedEventHandler enableMethodsCompleted;
         
         /// <summary>Handlers of RetrieveMetadataCompleted.</summary>
-        private RetrieveMetadataCompletedEventHandler ana;
+        private RetrieveMetadataCompletedEventHandler retrieveMetadataCompleted;
         
         /// <summary>Handlers of RetrieveAllMetadataCompleted.</summary>
-        private RetrieveAllMetadataCompletedEventHandler anb;
+        private RetrieveAllMetadataCompletedEventHandler retrieveAllMetadataCompleted;
         
         /// <summary>Handlers of ClearMetadataCompleted.</summary>
-        private ClearMetadataCompletedEventHandler anc;
+        private ClearMetadataCompletedEventHandler clearMetadataCompleted;
         
         /// <summary>Handlers of CreateNamespaceCompleted.</summary>
-        private CreateNamespaceCompletedEventHandler ane;
+        private CreateNamespaceCompletedEventHandler createNamespaceCompleted;
         
         /// <summary>Handlers of DeleteNamespaceCompleted.</summary>
-        private DeleteNamespaceCompletedEventHandler anf;
+        private DeleteNamespaceCompletedEventHandler deleteNamespaceCompleted;
         
         /// <summary>Handlers of DeleteAllNamespacesCompleted.</summary>
-        private DeleteAllNamespacesCompletedEventHandler ang;
+        private DeleteAllNamespacesCompletedEventHandler deleteAllNamespacesCompleted;
         
         /// <summary>Handlers of UpdateNamespaceCompleted.</summary>
-        private UpdateNamespaceCompletedEventHandler anh;
+        private UpdateNamespaceCompletedEventHandler updateNamespaceCompleted;
         
         /// <summary>Handlers of QueryNamespaceCompleted.</summary>
-        private QueryNamespaceCompletedEventHandler ani;
+        private QueryNamespaceCompletedEventHandler queryNamespaceCompleted;
         
         /// <summary>Handlers of ListNamespacesCompleted.</summary>
-        private ListNamespacesCompletedEventHandler anj;
+        private ListNamespacesCompletedEventHandler listNamespacesCompleted;
         
         /// <summary>Handlers of SendEventToGuestCompleted.</summary>
-        private SendEventToGuestCompletedEventHandler ank;
+        private SendEventToGuestCompletedEventHandler sendEventToGuestCompleted;
         
         /// <summary>Handlers of FetchEventsFromGuestCompleted.</summary>
-        private FetchEventsFromGuestCompletedEventHandler anl;
+        private FetchEventsFromGuestCompletedEventHandler fetchEventsFromGuestCompleted;
         
         /// <summary>Handlers of UpdateDataCompleted.</summary>
-        private UpdateDataCompletedEventHandler anm;
+        private UpdateDataCompletedEventHandler updateDataCompleted;
         
         /// <summary>Handlers of RetrieveDataCompleted.</summary>
-        private RetrieveDataCompletedEventHandler ann;
+        private RetrieveDataCompletedEventHandler retrieveDataCompleted;
         
         /// <summary>Handlers of PauseCompleted.</summary>
-        private PauseCompletedEventHandler ano;
+        private PauseCompletedEventHandler pauseCompleted;
         
         /// <summary>Handlers of UnpauseCompleted.</summary>
-        private UnpauseCompletedEventHandler anp;
+        private UnpauseCompletedEventHandler unpauseCompleted;
         
         /// <summary>Handlers of PowerOnPaused_TaskCompleted.</summary>
         private PowerOnPaused_TaskCompletedEventHandler anq;
@@ -587,13 +587,13 @@ namespace InternalVimApi_60 {
         private RemoveSnapshot_TaskCompletedEventHandler ans;
         
         /// <summary>Handlers of RenameSnapshotCompleted.</summary>
-        private RenameSnapshotCompletedEventHandler ant;
+        private RenameSnapshotCompletedEventHandler renameSnapshotCompleted;
         
         /// <summary>Handlers of CreateLinkedClone_TaskCompleted.</summary>
         private CreateLinkedClone_TaskCompletedEventHandler anu;
         
         /// <summary>Handlers of ExportSnapshotCompleted.</summary>
-        private ExportSnapshotCompletedEventHandler anv;
+        private ExportSnapshotCompletedEventHandler exportSnapshotCompleted;
         
         /// <summary>Handlers of CheckCompatibility_TaskCompleted.</summary>
         private CheckCompatibility_TaskCompletedEventHandler anw;
@@ -608,7 +608,7 @@ namespace InternalVimApi_60 {
         private CheckMigrate_TaskCompletedEventHandler anz;
         
         /// <summary>Handlers of HasPrivilegeOnEntityCompleted.</summary>
-        private HasPrivilegeOnEntityCompletedEventHandler ao;
+        private HasPrivilegeOnEntityCompletedEventHandler hasPrivilegeOnEntityCompleted;
         
         /// <summary>Handlers of CheckRelocate_TaskCompleted.</summary>
         private CheckRelocate_TaskCompletedEventHandler aoa;
@@ -617,97 +617,97 @@ namespace InternalVimApi_60 {
         private CheckClone_TaskCompletedEventHandler aob;
         
         /// <summary>Handlers of AddGuestAliasCompleted.</summary>
-        private AddGuestAliasCompletedEventHandler aoc;
+        private AddGuestAliasCompletedEventHandler addGuestAliasCompleted;
         
         /// <summary>Handlers of RemoveGuestAliasCompleted.</summary>
-        private RemoveGuestAliasCompletedEventHandler aod;
+        private RemoveGuestAliasCompletedEventHandler removeGuestAliasCompleted;
         
         /// <summary>Handlers of RemoveGuestAliasByCertCompleted.</summary>
-        private RemoveGuestAliasByCertCompletedEventHandler aoe;
+        private RemoveGuestAliasByCertCompletedEventHandler removeGuestAliasByCertCompleted;
         
         /// <summary>Handlers of ListGuestAliasesCompleted.</summary>
-        private ListGuestAliasesCompletedEventHandler aof;
+        private ListGuestAliasesCompletedEventHandler listGuestAliasesCompleted;
         
         /// <summary>Handlers of ListGuestMappedAliasesCompleted.</summary>
-        private ListGuestMappedAliasesCompletedEventHandler aog;
+        private ListGuestMappedAliasesCompletedEventHandler listGuestMappedAliasesCompleted;
         
         /// <summary>Handlers of ValidateCredentialsInGuestCompleted.</summary>
-        private ValidateCredentialsInGuestCompletedEventHandler aoh;
+        private ValidateCredentialsInGuestCompletedEventHandler validateCredentialsInGuestCompleted;
         
         /// <summary>Handlers of AcquireCredentialsInGuestCompleted.</summary>
-        private AcquireCredentialsInGuestCompletedEventHandler aoi;
+        private AcquireCredentialsInGuestCompletedEventHandler acquireCredentialsInGuestCompleted;
         
         /// <summary>Handlers of ReleaseCredentialsInGuestCompleted.</summary>
-        private ReleaseCredentialsInGuestCompletedEventHandler aoj;
+        private ReleaseCredentialsInGuestCompletedEventHandler releaseCredentialsInGuestCompleted;
         
         /// <summary>Handlers of MakeDirectoryInGuestCompleted.</summary>
-        private MakeDirectoryInGuestCompletedEventHandler aok;
+        private MakeDirectoryInGuestCompletedEventHandler makeDirectoryInGuestCompleted;
         
         /// <summary>Handlers of DeleteFileInGuestCompleted.</summary>
-        private DeleteFileInGuestCompletedEventHandler aol;
+        private DeleteFileInGuestCompletedEventHandler deleteFileInGuestCompleted;
         
         /// <summary>Handlers of DeleteDirectoryInGuestCompleted.</summary>
-        private DeleteDirectoryInGuestCompletedEventHandler aom;
+        private DeleteDirectoryInGuestCompletedEventHandler deleteDirectoryInGuestCompleted;
         
         /// <summary>Handlers of MoveDirectoryInGuestCompleted.</summary>
-        private MoveDirectoryInGuestCompletedEventHandler aon;
+        private MoveDirectoryInGuestCompletedEventHandler moveDirectoryInGuestCompleted;
         
         /// <summary>Handlers of MoveFileInGuestCompleted.</summary>
-        private MoveFileInGuestCompletedEventHandler aoo;
+        private MoveFileInGuestCompletedEventHandler moveFileInGuestCompleted;
         
         /// <summary>Handlers of CreateTemporaryFileInGuestCompleted.</summary>
-        private CreateTemporaryFileInGuestCompletedEventHandler aop;
+        private CreateTemporaryFileInGuestCompletedEventHandler createTemporaryFileInGuestCompleted;
         
         /// <summary>Handlers of CreateTemporaryDirectoryInGuestCompleted.</summary>
-        private CreateTemporaryDirectoryInGuestCompletedEventHandler aoq;
+        private CreateTemporaryDirectoryInGuestCompletedEventHandler createTemporaryDirectoryInGuestCompleted;
         
         /// <summary>Handlers of ListFilesInGuestCompleted.</summary>
-        private ListFilesInGuestCompletedEventHandler aor;
+        private ListFilesInGuestCompletedEventHandler listFilesInGuestCompleted;
         
         /// <summary>Handlers of ChangeFileAttributesInGuestCompleted.</summary>
-        private ChangeFileAttributesInGuestCompletedEventHandler aos;
+        private ChangeFileAttributesInGuestCompletedEventHandler changeFileAttributesInGuestCompleted;
         
         /// <summary>Handlers of InitiateFileTransferFromGuestCompleted.</summary>
-        private InitiateFileTransferFromGuestCompletedEventHandler aot;
+        private InitiateFileTransferFromGuestCompletedEventHandler initiateFileTransferFromGuestCompleted;
         
         /// <summary>Handlers of InitiateFileTransferToGuestCompleted.</summary>
-        private InitiateFileTransferToGuestCompletedEventHandler aou;
+        private InitiateFileTransferToGuestCompletedEventHandler initiateFileTransferToGuestCompleted;
         
         /// <summary>Handlers of StartProgramInGuestCompleted.</summary>
-        private StartProgramInGuestCompletedEventHandler aov;
+        private StartProgramInGuestCompletedEventHandler startProgramInGuestCompleted;
         
         /// <summary>Handlers of ListProcessesInGuestCompleted.</summary>
-        private ListProcessesInGuestCompletedEventHandler aow;
+        private ListProcessesInGuestCompletedEventHandler listProcessesInGuestCompleted;
         
         /// <summary>Handlers of TerminateProcessInGuestCompleted.</summary>
-        private TerminateProcessInGuestCompletedEventHandler aox;
+        private TerminateProcessInGuestCompletedEventHandler terminateProcessInGuestCompleted;
         
         /// <summary>Handlers of ReadEnvironmentVariableInGuestCompleted.</summary>
-        private ReadEnvironmentVariableInGuestCompletedEventHandler aoy;
+        private ReadEnvironmentVariableInGuestCompletedEventHandler readEnvironmentVariableInGuestCompleted;
         
         /// <summary>Handlers of CreateRegistryKeyInGuestCompleted.</summary>
-        private CreateRegistryKeyInGuestCompletedEventHandler aoz;
+        private CreateRegistryKeyInGuestCompletedEventHandler createRegistryKeyInGuestCompleted;
         
         /// <summary>Handlers of HasPrivilegeOnEntitiesCompleted.</summary>
-        private HasPrivilegeOnEntitiesCompletedEventHandler ap;
+        private HasPrivilegeOnEntitiesCompletedEventHandler hasPrivilegeOnEntitiesCompleted;
         
         /// <summary>Handlers of ListRegistryKeysInGuestCompleted.</summary>
-        private ListRegistryKeysInGuestCompletedEventHandler apa;
+        private ListRegistryKeysInGuestCompletedEventHandler listRegistryKeysInGuestCompleted;
         
         /// <summary>Handlers of DeleteRegistryKeyInGuestCompleted.</summary>
-        private DeleteRegistryKeyInGuestCompletedEventHandler apb;
+        private DeleteRegistryKeyInGuestCompletedEventHandler deleteRegistryKeyInGuestCompleted;
         
         /// <summary>Handlers of SetRegistryValueInGuestCompleted.</summary>
-        private SetRegistryValueInGuestCompletedEventHandler apc;
+        private SetRegistryValueInGuestCompletedEventHandler setRegistryValueInGuestCompleted;
         
         /// <summary>Handlers of ListRegistryValuesInGuestCompleted.</summary>
-        private ListRegistryValuesInGuestCompletedEventHandler apd;
+        private ListRegistryValuesInGuestCompletedEventHandler listRegistryValuesInGuestCompleted;
         
         /// <summary>Handlers of DeleteRegistryValueInGuestCompleted.</summary>
-        private DeleteRegistryValueInGuestCompletedEventHandler ape;
+        private DeleteRegistryValueInGuestCompletedEventHandler deleteRegistryValueInGuestCompleted;
         
         /// <summary>Handlers of QueryPermissionsCompleted.</summary>
-        private QueryPermissionsCompletedEventHandler aq;
+        private QueryPermissionsCompletedEventHandler queryPermissionsCompleted;
         
         /// <summary>Handlers of ConfigureDigest_TaskCompleted.</summary>
         private ConfigureDigest_TaskCompletedEventHandler ar;
@@ -716,10 +716,10 @@ namespace InternalVimApi_60 {
         private RecomputeDigest_TaskCompletedEventHandler at;
         
         /// <summary>Handlers of QueryDigestInfoCompleted.</summary>
-        private QueryDigestInfoCompletedEventHandler au;
+        private QueryDigestInfoCompletedEventHandler queryDigestInfoCompleted;
         
         /// <summary>Handlers of QueryDigestRuntimeStatusCompleted.</summary>
-        private QueryDigestRuntimeStatusCompletedEventHandler av;
+        private QueryDigestRuntimeStatusCompletedEventHandler queryDigestRuntimeStatusCompleted;
         
         /// <summary>Handlers of CertMgrRefreshCACertificatesAndCRLs_TaskCompleted.</summary>
         private CertMgrRefreshCACertificatesAndCRLs_TaskCompletedEventHandler aw;
@@ -734,13 +734,13 @@ namespace InternalVimApi_60 {
         private ReconfigureCluster_TaskCompletedEventHandler az;
         
         /// <summary>Handlers of ApplyRecommendationCompleted.</summary>
-        private ApplyRecommendationCompletedEventHandler ba;
+        private ApplyRecommendationCompletedEventHandler applyRecommendationCompleted;
         
         /// <summary>Handlers of CancelRecommendationCompleted.</summary>
-        private CancelRecommendationCompletedEventHandler bb;
+        private CancelRecommendationCompletedEventHandler cancelRecommendationCompleted;
         
         /// <summary>Handlers of RecommendHostsForVmCompleted.</summary>
-        private RecommendHostsForVmCompletedEventHandler bc;
+        private RecommendHostsForVmCompletedEventHandler recommendHostsForVmCompleted;
         
         /// <summary>Handlers of AddHost_TaskCompleted.</summary>
         private AddHost_TaskCompletedEventHandler bd;
@@ -755,97 +755,97 @@ namespace InternalVimApi_60 {
         private MoveHostInto_TaskCompletedEventHandler bg;
         
         /// <summary>Handlers of RefreshRecommendationCompleted.</summary>
-        private RefreshRecommendationCompletedEventHandler bh;
+        private RefreshRecommendationCompletedEventHandler refreshRecommendationCompleted;
         
         /// <summary>Handlers of EvcManagerCompleted.</summary>
-        private EvcManagerCompletedEventHandler bi;
+        private EvcManagerCompletedEventHandler evcManagerCompleted;
         
         /// <summary>Handlers of TransitionalEVCManagerCompleted.</summary>
-        private TransitionalEVCManagerCompletedEventHandler bj;
+        private TransitionalEVCManagerCompletedEventHandler transitionalEVCManagerCompleted;
         
         /// <summary>Handlers of RetrieveDasAdvancedRuntimeInfoCompleted.</summary>
-        private RetrieveDasAdvancedRuntimeInfoCompletedEventHandler bk;
+        private RetrieveDasAdvancedRuntimeInfoCompletedEventHandler retrieveDasAdvancedRuntimeInfoCompleted;
         
         /// <summary>Handlers of DrsConfigureCorrelationDetectorCompleted.</summary>
-        private DrsConfigureCorrelationDetectorCompletedEventHandler eo;
+        private DrsConfigureCorrelationDetectorCompletedEventHandler drsConfigureCorrelationDetectorCompleted;
         
         /// <summary>Handlers of DrsQueryCorrelationResultCompleted.</summary>
-        private DrsQueryCorrelationResultCompletedEventHandler ep;
+        private DrsQueryCorrelationResultCompletedEventHandler drsQueryCorrelationResultCompleted;
         
         /// <summary>Handlers of QueryConfigOptionDescriptorCompleted.</summary>
-        private QueryConfigOptionDescriptorCompletedEventHandler eq;
+        private QueryConfigOptionDescriptorCompletedEventHandler queryConfigOptionDescriptorCompleted;
         
         /// <summary>Handlers of QueryConfigOptionCompleted.</summary>
-        private QueryConfigOptionCompletedEventHandler er;
+        private QueryConfigOptionCompletedEventHandler queryConfigOptionCompleted;
         
         /// <summary>Handlers of QueryConfigOptionExCompleted.</summary>
-        private QueryConfigOptionExCompletedEventHandler es;
+        private QueryConfigOptionExCompletedEventHandler queryConfigOptionExCompleted;
         
         /// <summary>Handlers of QueryConfigTargetCompleted.</summary>
-        private QueryConfigTargetCompletedEventHandler et;
+        private QueryConfigTargetCompletedEventHandler queryConfigTargetCompleted;
         
         /// <summary>Handlers of QueryTargetCapabilitiesCompleted.</summary>
-        private QueryTargetCapabilitiesCompletedEventHandler eu;
+        private QueryTargetCapabilitiesCompletedEventHandler queryTargetCapabilitiesCompleted;
         
         /// <summary>Handlers of QueryProvisioningPolicyCompleted.</summary>
-        private QueryProvisioningPolicyCompletedEventHandler ev;
+        private QueryProvisioningPolicyCompletedEventHandler queryProvisioningPolicyCompleted;
         
         /// <summary>Handlers of UpdateAgentVmInfoCompleted.</summary>
-        private UpdateAgentVmInfoCompletedEventHandler ew;
+        private UpdateAgentVmInfoCompletedEventHandler updateAgentVmInfoCompleted;
         
         /// <summary>Handlers of QueryAgentVmInfoCompleted.</summary>
-        private QueryAgentVmInfoCompletedEventHandler ex;
+        private QueryAgentVmInfoCompletedEventHandler queryAgentVmInfoCompleted;
         
         /// <summary>Handlers of UpdateComputeResourceAgentInfoCompleted.</summary>
-        private UpdateComputeResourceAgentInfoCompletedEventHandler ey;
+        private UpdateComputeResourceAgentInfoCompletedEventHandler updateComputeResourceAgentInfoCompleted;
         
         /// <summary>Handlers of QueryComputeResourceAgentInfoCompleted.</summary>
-        private QueryComputeResourceAgentInfoCompletedEventHandler ez;
+        private QueryComputeResourceAgentInfoCompletedEventHandler queryComputeResourceAgentInfoCompleted;
         
         /// <summary>Handlers of setCustomValueCompleted.</summary>
-        private setCustomValueCompletedEventHandler fa;
+        private setCustomValueCompletedEventHandler setCustomValueCompletedHandlers;
         
         /// <summary>Handlers of UnregisterExtensionCompleted.</summary>
-        private UnregisterExtensionCompletedEventHandler fb;
+        private UnregisterExtensionCompletedEventHandler unregisterExtensionCompleted;
         
         /// <summary>Handlers of FindExtensionCompleted.</summary>
-        private FindExtensionCompletedEventHandler fc;
+        private FindExtensionCompletedEventHandler findExtensionCompleted;
         
         /// <summary>Handlers of RegisterExtensionCompleted.</summary>
-        private RegisterExtensionCompletedEventHandler fd;
+        private RegisterExtensionCompletedEventHandler registerExtensionCompleted;
         
         /// <summary>Handlers of UpdateExtensionCompleted.</summary>
-        private UpdateExtensionCompletedEventHandler fe;
+        private UpdateExtensionCompletedEventHandler updateExtensionCompleted;
         
         /// <summary>Handlers of GetPublicKeyCompleted.</summary>
-        private GetPublicKeyCompletedEventHandler ff;
+        private GetPublicKeyCompletedEventHandler getPublicKeyCompleted;
         
         /// <summary>Handlers of SetPublicKeyCompleted.</summary>
-        private SetPublicKeyCompletedEventHandler fg;
+        private SetPublicKeyCompletedEventHandler setPublicKeyCompleted;
         
         /// <summary>Handlers of SetExtensionCertificateCompleted.</summary>
-        private SetExtensionCertificateCompletedEventHandler fh;
+        private SetExtensionCertificateCompletedEventHandler setExtensionCertificateCompleted;
         
         /// <summary>Handlers of UpdateExtensionDataCompleted.</summary>
-        private UpdateExtensionDataCompletedEventHandler fi;
+        private UpdateExtensionDataCompletedEventHandler updateExtensionDataCompleted;
         
         /// <summary>Handlers of QueryExtensionDataCompleted.</summary>
-        private QueryExtensionDataCompletedEventHandler fj;
+        private QueryExtensionDataCompletedEventHandler queryExtensionDataCompleted;
         
         /// <summary>Handlers of QueryExtensionDataKeysCompleted.</summary>
-        private QueryExtensionDataKeysCompletedEventHandler fk;
+        private QueryExtensionDataKeysCompletedEventHandler queryExtensionDataKeysCompleted;
         
         /// <summary>Handlers of ClearExtensionDataCompleted.</summary>
-        private ClearExtensionDataCompletedEventHandler fl;
+        private ClearExtensionDataCompletedEventHandler clearExtensionDataCompleted;
         
         /// <summary>Handlers of QueryExtensionDataUsageCompleted.</summary>
-        private QueryExtensionDataUsageCompletedEventHandler fm;
+        private QueryExtensionDataUsageCompletedEventHandler queryExtensionDataUsageCompleted;
         
         /// <summary>Handlers of QueryManagedByCompleted.</summary>
-        private QueryManagedByCompletedEventHandler fn;
+        private QueryManagedByCompletedEventHandler queryManagedByCompleted;
         
         /// <summary>Handlers of QueryExtensionIpAllocationUsageCompleted.</summary>
-        private QueryExtensionIpAllocationUsageCompletedEventHandler fo;
+        private QueryExtensionIpAllocationUsageCompletedEventHandler queryExtensionIpAllocationUsageCompleted;
         
         /// <summary>Handlers of HbrFullSync_TaskCompleted.</summary>
         private HbrFullSync_TaskCompletedEventHandler gp;
@@ -857,43 +857,43 @@ namespace InternalVimApi_60 {
         private HbrStartOfflineInstance_TaskCompletedEventHandler gr;
         
         /// <summary>Handlers of HbrStopOfflineInstanceCompleted.</summary>
-        private HbrStopOfflineInstanceCompletedEventHandler gs;
+        private HbrStopOfflineInstanceCompletedEventHandler hbrStopOfflineInstanceCompleted;
         
         /// <summary>Handlers of HbrQueryReplicationStateCompleted.</summary>
-        private HbrQueryReplicationStateCompletedEventHandler gt;
+        private HbrQueryReplicationStateCompletedEventHandler hbrQueryReplicationStateCompleted;
         
         /// <summary>Handlers of HbrQueryReplicationCapabilitiesCompleted.</summary>
-        private HbrQueryReplicationCapabilitiesCompletedEventHandler gu;
+        private HbrQueryReplicationCapabilitiesCompletedEventHandler hbrQueryReplicationCapabilitiesCompleted;
         
         /// <summary>Handlers of SetCollectorPageSizeCompleted.</summary>
-        private SetCollectorPageSizeCompletedEventHandler gv;
+        private SetCollectorPageSizeCompletedEventHandler setCollectorPageSizeCompleted;
         
         /// <summary>Handlers of RewindCollectorCompleted.</summary>
-        private RewindCollectorCompletedEventHandler gw;
+        private RewindCollectorCompletedEventHandler rewindCollectorCompleted;
         
         /// <summary>Handlers of ResetCollectorCompleted.</summary>
-        private ResetCollectorCompletedEventHandler gx;
+        private ResetCollectorCompletedEventHandler resetCollectorCompleted;
         
         /// <summary>Handlers of DestroyCollectorCompleted.</summary>
-        private DestroyCollectorCompletedEventHandler gy;
+        private DestroyCollectorCompletedEventHandler destroyCollectorCompleted;
         
         /// <summary>Handlers of QueryTpmAttestationReportCompleted.</summary>
-        private QueryTpmAttestationReportCompletedEventHandler gz;
+        private QueryTpmAttestationReportCompletedEventHandler queryTpmAttestationReportCompleted;
         
         /// <summary>Handlers of QueryHostConnectionInfoCompleted.</summary>
-        private QueryHostConnectionInfoCompletedEventHandler ha;
+        private QueryHostConnectionInfoCompletedEventHandler queryHostConnectionInfoCompleted;
         
         /// <summary>Handlers of RetrieveInternalCapabilityCompleted.</summary>
-        private RetrieveInternalCapabilityCompletedEventHandler hb;
+        private RetrieveInternalCapabilityCompletedEventHandler retrieveInternalCapabilityCompleted;
         
         /// <summary>Handlers of RetrieveInternalConfigManagerCompleted.</summary>
-        private RetrieveInternalConfigManagerCompletedEventHandler hc;
+        private RetrieveInternalConfigManagerCompletedEventHandler retrieveInternalConfigManagerCompleted;
         
         /// <summary>Handlers of UpdateSystemResourcesCompleted.</summary>
-        private UpdateSystemResourcesCompletedEventHandler hd;
+        private UpdateSystemResourcesCompletedEventHandler updateSystemResourcesCompleted;
         
         /// <summary>Handlers of UpdateSystemSwapConfigurationCompleted.</summary>
-        private UpdateSystemSwapConfigurationCompletedEventHandler he;
+        private UpdateSystemSwapConfigurationCompletedEventHandler updateSystemSwapConfigurationCompleted;
         
         /// <summary>Handlers of ReconnectHost_TaskCompleted.</summary>
         private ReconnectHost_TaskCompletedEventHandler hf;
@@ -920,91 +920,91 @@ namespace InternalVimApi_60 {
         private PowerUpHostFromStandBy_TaskCompletedEventHandler hm;
         
         /// <summary>Handlers of QueryMemoryOverheadCompleted.</summary>
-        private QueryMemoryOverheadCompletedEventHandler hn;
+        private QueryMemoryOverheadCompletedEventHandler queryMemoryOverheadCompleted;
         
         /// <summary>Handlers of QueryMemoryOverheadExCompleted.</summary>
-        private QueryMemoryOverheadExCompletedEventHandler ho;
+        private QueryMemoryOverheadExCompletedEventHandler queryMemoryOverheadExCompleted;
         
         /// <summary>Handlers of UpdateFeatureInUseCompleted.</summary>
-        private UpdateFeatureInUseCompletedEventHandler jv;
+        private UpdateFeatureInUseCompletedEventHandler updateFeatureInUseCompleted;
         
         /// <summary>Handlers of RegisterEntityCompleted.</summary>
-        private RegisterEntityCompletedEventHandler jw;
+        private RegisterEntityCompletedEventHandler registerEntityCompleted;
         
         /// <summary>Handlers of UnregisterEntityCompleted.</summary>
-        private UnregisterEntityCompletedEventHandler jx;
+        private UnregisterEntityCompletedEventHandler unregisterEntityCompleted;
         
         /// <summary>Handlers of UpdateUsageCompleted.</summary>
-        private UpdateUsageCompletedEventHandler jy;
+        private UpdateUsageCompletedEventHandler updateUsageCompleted;
         
         /// <summary>Handlers of UploadLicenseFileCompleted.</summary>
-        private UploadLicenseFileCompletedEventHandler jz;
+        private UploadLicenseFileCompletedEventHandler uploadLicenseFileCompleted;
         
         /// <summary>Handlers of QueryAssignedLicensesExCompleted.</summary>
-        private QueryAssignedLicensesExCompletedEventHandler ka;
+        private QueryAssignedLicensesExCompletedEventHandler queryAssignedLicensesExCompleted;
         
         /// <summary>Handlers of UpdateEntityCompleted.</summary>
-        private UpdateEntityCompletedEventHandler kb;
+        private UpdateEntityCompletedEventHandler updateEntityCompleted;
         
         /// <summary>Handlers of UpdateEntitiesPropertiesCompleted.</summary>
-        private UpdateEntitiesPropertiesCompletedEventHandler kc;
+        private UpdateEntitiesPropertiesCompletedEventHandler updateEntitiesPropertiesCompleted;
         
         /// <summary>Handlers of QueryEntityLicenseDataCompleted.</summary>
-        private QueryEntityLicenseDataCompletedEventHandler kd;
+        private QueryEntityLicenseDataCompletedEventHandler queryEntityLicenseDataCompleted;
         
         /// <summary>Handlers of QueryAssociatedLicenseDataCompleted.</summary>
-        private QueryAssociatedLicenseDataCompletedEventHandler ke;
+        private QueryAssociatedLicenseDataCompletedEventHandler queryAssociatedLicenseDataCompleted;
         
         /// <summary>Handlers of UpdateAssociatedLicenseDataCompleted.</summary>
-        private UpdateAssociatedLicenseDataCompletedEventHandler kf;
+        private UpdateAssociatedLicenseDataCompletedEventHandler updateAssociatedLicenseDataCompleted;
         
         /// <summary>Handlers of ApplyAssociatedLicenseDataCompleted.</summary>
-        private ApplyAssociatedLicenseDataCompletedEventHandler kg;
+        private ApplyAssociatedLicenseDataCompletedEventHandler applyAssociatedLicenseDataCompleted;
         
         /// <summary>Handlers of QuerySupportedFeaturesCompleted.</summary>
-        private QuerySupportedFeaturesCompletedEventHandler kh;
+        private QuerySupportedFeaturesCompletedEventHandler querySupportedFeaturesCompleted;
         
         /// <summary>Handlers of QueryLicenseSourceAvailabilityCompleted.</summary>
-        private QueryLicenseSourceAvailabilityCompletedEventHandler ki;
+        private QueryLicenseSourceAvailabilityCompletedEventHandler queryLicenseSourceAvailabilityCompleted;
         
         /// <summary>Handlers of QueryLicenseUsageCompleted.</summary>
-        private QueryLicenseUsageCompletedEventHandler kj;
+        private QueryLicenseUsageCompletedEventHandler queryLicenseUsageCompleted;
         
         /// <summary>Handlers of SetLicenseEditionCompleted.</summary>
-        private SetLicenseEditionCompletedEventHandler kk;
+        private SetLicenseEditionCompletedEventHandler setLicenseEditionCompleted;
         
         /// <summary>Handlers of CheckLicenseFeatureCompleted.</summary>
-        private CheckLicenseFeatureCompletedEventHandler kl;
+        private CheckLicenseFeatureCompletedEventHandler checkLicenseFeatureCompleted;
         
         /// <summary>Handlers of EnableFeatureCompleted.</summary>
-        private EnableFeatureCompletedEventHandler km;
+        private EnableFeatureCompletedEventHandler enableFeatureCompleted;
         
         /// <summary>Handlers of DisableFeatureCompleted.</summary>
-        private DisableFeatureCompletedEventHandler kn;
+        private DisableFeatureCompletedEventHandler disableFeatureCompleted;
         
         /// <summary>Handlers of ConfigureLicenseSourceCompleted.</summary>
-        private ConfigureLicenseSourceCompletedEventHandler ko;
+        private ConfigureLicenseSourceCompletedEventHandler configureLicenseSourceCompleted;
         
         /// <summary>Handlers of UpdateLicenseCompleted.</summary>
-        private UpdateLicenseCompletedEventHandler kp;
+        private UpdateLicenseCompletedEventHandler updateLicenseCompleted;
         
         /// <summary>Handlers of AddLicenseCompleted.</summary>
-        private AddLicenseCompletedEventHandler kq;
+        private AddLicenseCompletedEventHandler addLicenseCompleted;
         
         /// <summary>Handlers of RemoveLicenseCompleted.</summary>
-        private RemoveLicenseCompletedEventHandler kr;
+        private RemoveLicenseCompletedEventHandler removeLicenseCompleted;
         
         /// <summary>Handlers of DecodeLicenseCompleted.</summary>
-        private DecodeLicenseCompletedEventHandler ks;
+        private DecodeLicenseCompletedEventHandler decodeLicenseCompleted;
         
         /// <summary>Handlers of UpdateLicenseLabelCompleted.</summary>
-        private UpdateLicenseLabelCompletedEventHandler kt;
+        private UpdateLicenseLabelCompletedEventHandler updateLicenseLabelCompleted;
         
         /// <summary>Handlers of RemoveLicenseLabelCompleted.</summary>
-        private RemoveLicenseLabelCompletedEventHandler ku;
+        private RemoveLicenseLabelCompletedEventHandler removeLicenseLabelCompleted;
         
         /// <summary>Handlers of QueryLicenseDataManagerCompleted.</summary>
-        private QueryLicenseDataManagerCompletedEventHandler kv;
+        private QueryLicenseDataManagerCompletedEventHandler queryLicenseDataManagerCompleted;
         
         /// <summary>Handlers of TerminateFaultTolerantVM_TaskCompleted.</summary>
         private TerminateFaultTolerantVM_TaskCompletedEventHandler tk;
@@ -1016,7 +1016,7 @@ namespace InternalVimApi_60 {
         private EnableSecondaryVM_TaskCompletedEventHandler tm;
         
         /// <summary>Handlers of SetDisplayTopologyCompleted.</summary>
-        private SetDisplayTopologyCompletedEventHandler tn;
+        private SetDisplayTopologyCompletedEventHandler setDisplayTopologyCompleted;
         
         /// <summary>Handlers of StartRecording_TaskCompleted.</summary>
         private StartRecording_TaskCompletedEventHandler tp;
@@ -1037,37 +1037,37 @@ namespace InternalVimApi_60 {
         private CreateScreenshot_TaskCompletedEventHandler tu;
         
         /// <summary>Handlers of QueryChangedDiskAreasCompleted.</summary>
-        private QueryChangedDiskAreasCompletedEventHandler tv;
+        private QueryChangedDiskAreasCompletedEventHandler queryChangedDiskAreasCompleted;
         
         /// <summary>Handlers of QueryUnownedFilesCompleted.</summary>
-        private QueryUnownedFilesCompletedEventHandler tw;
+        private QueryUnownedFilesCompletedEventHandler queryUnownedFilesCompleted;
         
         /// <summary>Handlers of reloadVirtualMachineFromPath_TaskCompleted.</summary>
         private reloadVirtualMachineFromPath_TaskCompletedEventHandler tx;
         
         /// <summary>Handlers of QueryFaultToleranceCompatibilityCompleted.</summary>
-        private QueryFaultToleranceCompatibilityCompletedEventHandler ty;
+        private QueryFaultToleranceCompatibilityCompletedEventHandler queryFaultToleranceCompatibilityCompleted;
         
         /// <summary>Handlers of QueryFaultToleranceCompatibilityExCompleted.</summary>
-        private QueryFaultToleranceCompatibilityExCompletedEventHandler tz;
+        private QueryFaultToleranceCompatibilityExCompletedEventHandler queryFaultToleranceCompatibilityExCompleted;
         
         /// <summary>Handlers of InvokeFSR_TaskCompleted.</summary>
         private InvokeFSR_TaskCompletedEventHandler ua;
         
         /// <summary>Handlers of TerminateVMCompleted.</summary>
-        private TerminateVMCompletedEventHandler ub;
+        private TerminateVMCompletedEventHandler terminateVMCompleted;
         
         /// <summary>Handlers of IsNativeSnapshotCapableCompleted.</summary>
-        private IsNativeSnapshotCapableCompletedEventHandler uc;
+        private IsNativeSnapshotCapableCompletedEventHandler isNativeSnapshotCapableCompleted;
         
         /// <summary>Handlers of ConfigureQuorumFilePathPrefix_TaskCompleted.</summary>
         private ConfigureQuorumFilePathPrefix_TaskCompletedEventHandler ud;
         
         /// <summary>Handlers of RetrieveQuorumFilePathPrefixCompleted.</summary>
-        private RetrieveQuorumFilePathPrefixCompletedEventHandler ue;
+        private RetrieveQuorumFilePathPrefixCompletedEventHandler retrieveQuorumFilePathPrefixCompleted;
         
         /// <summary>Handlers of InjectOvfEnvironmentCompleted.</summary>
-        private InjectOvfEnvironmentCompletedEventHandler uf;
+        private InjectOvfEnvironmentCompletedEventHandler injectOvfEnvironmentCompleted;
         
         /// <summary>Handlers of WipeDisk_TaskCompleted.</summary>
         private WipeDisk_TaskCompletedEventHandler ug;
@@ -1076,43 +1076,43 @@ namespace InternalVimApi_60 {
         private ShrinkDisk_TaskCompletedEventHandler uh;
         
         /// <summary>Handlers of SendNMICompleted.</summary>
-        private SendNMICompletedEventHandler ui;
+        private SendNMICompletedEventHandler sendNMICompleted;
         
         /// <summary>Handlers of PerformVsanUpgradePreflightCheckCompleted.</summary>
-        private PerformVsanUpgradePreflightCheckCompletedEventHandler uj;
+        private PerformVsanUpgradePreflightCheckCompletedEventHandler performVsanUpgradePreflightCheckCompleted;
         
         /// <summary>Handlers of QueryVsanUpgradeStatusCompleted.</summary>
-        private QueryVsanUpgradeStatusCompletedEventHandler uk;
+        private QueryVsanUpgradeStatusCompletedEventHandler queryVsanUpgradeStatusCompleted;
         
         /// <summary>Handlers of PerformVsanUpgrade_TaskCompleted.</summary>
         private PerformVsanUpgrade_TaskCompletedEventHandler ul;
         
         /// <summary>Handlers of RemoveAlarmCompleted.</summary>
-        private RemoveAlarmCompletedEventHandler um;
+        private RemoveAlarmCompletedEventHandler removeAlarmCompleted;
         
         /// <summary>Handlers of ReconfigureAlarmCompleted.</summary>
-        private ReconfigureAlarmCompletedEventHandler un;
+        private ReconfigureAlarmCompletedEventHandler reconfigureAlarmCompleted;
         
         /// <summary>Handlers of CreateAlarmCompleted.</summary>
-        private CreateAlarmCompletedEventHandler uo;
+        private CreateAlarmCompletedEventHandler createAlarmCompleted;
         
         /// <summary>Handlers of GetAlarmCompleted.</summary>
-        private GetAlarmCompletedEventHandler up;
+        private GetAlarmCompletedEventHandler getAlarmCompleted;
         
         /// <summary>Handlers of AreAlarmActionsEnabledCompleted.</summary>
-        private AreAlarmActionsEnabledCompletedEventHandler uq;
+        private AreAlarmActionsEnabledCompletedEventHandler areAlarmActionsEnabledCompleted;
         
         /// <summary>Handlers of EnableAlarmActionsCompleted.</summary>
-        private EnableAlarmActionsCompletedEventHandler ur;
+        private EnableAlarmActionsCompletedEventHandler enableAlarmActionsCompleted;
         
         /// <summary>Handlers of GetAlarmStateCompleted.</summary>
-        private GetAlarmStateCompletedEventHandler us;
+        private GetAlarmStateCompletedEventHandler getAlarmStateCompleted;
         
         /// <summary>Handlers of AcknowledgeAlarmCompleted.</summary>
-        private AcknowledgeAlarmCompletedEventHandler ut;
+        private AcknowledgeAlarmCompletedEventHandler acknowledgeAlarmCompleted;
         
         /// <summary>Handlers of SetAlarmStatusCompleted.</summary>
-        private SetAlarmStatusCompletedEventHandler uu;
+        private SetAlarmStatusCompletedEventHandler setAlarmStatusCompleted;
         
         /// <summary>Handlers of ConfigureEvcMode_TaskCompleted.</summary>
         private ConfigureEvcMode_TaskCompletedEventHandler uv;
@@ -1145,79 +1145,79 @@ namespace InternalVimApi_60 {
         private DVPortgroupRollback_TaskCompletedEventHandler vf;
         
         /// <summary>Handlers of QueryAvailableDvsSpecCompleted.</summary>
-        private QueryAvailableDvsSpecCompletedEventHandler vg;
+        private QueryAvailableDvsSpecCompletedEventHandler queryAvailableDvsSpecCompleted;
         
         /// <summary>Handlers of QueryCompatibleHostForNewDvsCompleted.</summary>
-        private QueryCompatibleHostForNewDvsCompletedEventHandler vh;
+        private QueryCompatibleHostForNewDvsCompletedEventHandler queryCompatibleHostForNewDvsCompleted;
         
         /// <summary>Handlers of QueryCompatibleHostForExistingDvsCompleted.</summary>
-        private QueryCompatibleHostForExistingDvsCompletedEventHandler vi;
+        private QueryCompatibleHostForExistingDvsCompletedEventHandler queryCompatibleHostForExistingDvsCompleted;
         
         /// <summary>Handlers of QueryDvsCompatibleHostSpecCompleted.</summary>
-        private QueryDvsCompatibleHostSpecCompletedEventHandler vj;
+        private QueryDvsCompatibleHostSpecCompletedEventHandler queryDvsCompatibleHostSpecCompleted;
         
         /// <summary>Handlers of QueryDvsFeatureCapabilityCompleted.</summary>
-        private QueryDvsFeatureCapabilityCompletedEventHandler vk;
+        private QueryDvsFeatureCapabilityCompletedEventHandler queryDvsFeatureCapabilityCompleted;
         
         /// <summary>Handlers of QueryDvsByUuidCompleted.</summary>
-        private QueryDvsByUuidCompletedEventHandler vl;
+        private QueryDvsByUuidCompletedEventHandler queryDvsByUuidCompleted;
         
         /// <summary>Handlers of LoadDVPortCompleted.</summary>
-        private LoadDVPortCompletedEventHandler wm;
+        private LoadDVPortCompletedEventHandler loadDVPortCompleted;
         
         /// <summary>Handlers of RetrieveDVPortCompleted.</summary>
-        private RetrieveDVPortCompletedEventHandler wn;
+        private RetrieveDVPortCompletedEventHandler retrieveDVPortCompleted;
         
         /// <summary>Handlers of HostDVSSetPortsCompleted.</summary>
-        private HostDVSSetPortsCompletedEventHandler wo;
+        private HostDVSSetPortsCompletedEventHandler hostDVSSetPortsCompleted;
         
         /// <summary>Handlers of HostDVSSetDVPortgroupsCompleted.</summary>
-        private HostDVSSetDVPortgroupsCompletedEventHandler wp;
+        private HostDVSSetDVPortgroupsCompletedEventHandler hostDVSSetDVPortgroupsCompleted;
         
         /// <summary>Handlers of HostDVSSetDVSCompleted.</summary>
-        private HostDVSSetDVSCompletedEventHandler wq;
+        private HostDVSSetDVSCompletedEventHandler hostDVSSetDVSCompleted;
         
         /// <summary>Handlers of HostDVSSetDVSListCompleted.</summary>
-        private HostDVSSetDVSListCompletedEventHandler wr;
+        private HostDVSSetDVSListCompletedEventHandler hostDVSSetDVSListCompleted;
         
         /// <summary>Handlers of HostDVSSetDvpgListCompleted.</summary>
-        private HostDVSSetDvpgListCompletedEventHandler ws;
+        private HostDVSSetDvpgListCompletedEventHandler hostDVSSetDvpgListCompleted;
         
         /// <summary>Handlers of HostDVSSetDvportListCompleted.</summary>
-        private HostDVSSetDvportListCompletedEventHandler wt;
+        private HostDVSSetDvportListCompletedEventHandler hostDVSSetDvportListCompleted;
         
         /// <summary>Handlers of HostExecuteOpaqueCommandCompleted.</summary>
-        private HostExecuteOpaqueCommandCompletedEventHandler wu;
+        private HostExecuteOpaqueCommandCompletedEventHandler hostExecuteOpaqueCommandCompleted;
         
         /// <summary>Handlers of UpdateDVSLacpGroupConfig_TaskCompleted.</summary>
         private UpdateDVSLacpGroupConfig_TaskCompletedEventHandler wv;
         
         /// <summary>Handlers of ReadNextEventsCompleted.</summary>
-        private ReadNextEventsCompletedEventHandler ww;
+        private ReadNextEventsCompletedEventHandler readNextEventsCompleted;
         
         /// <summary>Handlers of ReadPreviousEventsCompleted.</summary>
-        private ReadPreviousEventsCompletedEventHandler wx;
+        private ReadPreviousEventsCompletedEventHandler readPreviousEventsCompleted;
         
         /// <summary>Handlers of RetrieveArgumentDescriptionCompleted.</summary>
-        private RetrieveArgumentDescriptionCompletedEventHandler wy;
+        private RetrieveArgumentDescriptionCompletedEventHandler retrieveArgumentDescriptionCompleted;
         
         /// <summary>Handlers of CreateCollectorForEventsCompleted.</summary>
-        private CreateCollectorForEventsCompletedEventHandler wz;
+        private CreateCollectorForEventsCompletedEventHandler createCollectorForEventsCompleted;
         
         /// <summary>Handlers of LogUserEventCompleted.</summary>
-        private LogUserEventCompletedEventHandler xa;
+        private LogUserEventCompletedEventHandler logUserEventCompleted;
         
         /// <summary>Handlers of QueryEventsCompleted.</summary>
-        private QueryEventsCompletedEventHandler xb;
+        private QueryEventsCompletedEventHandler queryEventsCompleted;
         
         /// <summary>Handlers of QueryEventsByIdCompleted.</summary>
-        private QueryEventsByIdCompletedEventHandler xc;
+        private QueryEventsByIdCompletedEventHandler queryEventsByIdCompleted;
         
         /// <summary>Handlers of PostEventCompleted.</summary>
-        private PostEventCompletedEventHandler xd;
+        private PostEventCompletedEventHandler postEventCompleted;
         
         /// <summary>Handlers of QueryLastEventCompleted.</summary>
-        private QueryLastEventCompletedEventHandler xe;
+        private QueryLastEventCompletedEventHandler queryLastEventCompleted;
         
         /// <summary>Handlers of JoinDomain_TaskCompleted.</summary>
         private JoinDomain_TaskCompletedEventHandler xf;
@@ -1232,13 +1232,13 @@ namespace InternalVimApi_60 {
         private LeaveCurrentDomain_TaskCompletedEventHandler xi;
         
         /// <summary>Handlers of EnableSmartCardAuthenticationCompleted.</summary>
-        private EnableSmartCardAuthenticationCompletedEventHandler xj;
+        private EnableSmartCardAuthenticationCompletedEventHandler enableSmartCardAuthenticationCompleted;
         
         /// <summary>Handlers of InstallSmartCardTrustAnchorCompleted.</summary>
-        private InstallSmartCardTrustAnchorCompletedEventHandler xk;
+        private InstallSmartCardTrustAnchorCompletedEventHandler installSmartCardTrustAnchorCompleted;
         
         /// <summary>Handlers of ReplaceSmartCardTrustAnchorsCompleted.</summary>
-        private ReplaceSmartCardTrustAnchorsCompletedEventHandler xl;
+        private ReplaceSmartCardTrustAnchorsCompletedEventHandler replaceSmartCardTrustAnchorsCompleted;
         
     }
 }

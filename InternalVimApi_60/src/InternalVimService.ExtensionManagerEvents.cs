@@ -12,181 +12,181 @@ namespace InternalVimApi_60 {
             // here lands wherever the rest of the proxy reads when it raises this completion.
             // Adding the same handler twice means it runs twice per completion. Adding null
             // changes nothing.
-            add { eo += value; }
+            add { drsConfigureCorrelationDetectorCompleted += value; }
             // Removal takes out the last matching occurrence only, so a handler added twice needs
             // two removals. Removing a handler that was never added does nothing and does not
             // throw.
-            remove { eo -= value; }
+            remove { drsConfigureCorrelationDetectorCompleted -= value; }
         }
         
         /// <remarks/>
         public event DrsQueryCorrelationResultCompletedEventHandler DrsQueryCorrelationResultCompleted {
             // Each event keeps its own separate storage, so a handler on one operation's
             // completion never fires for another.
-            add { ep += value; }
-            remove { ep -= value; }
+            add { drsQueryCorrelationResultCompleted += value; }
+            remove { drsQueryCorrelationResultCompleted -= value; }
         }
         
         /// <remarks/>
         public event QueryConfigOptionDescriptorCompletedEventHandler QueryConfigOptionDescriptorCompleted {
-            add { eq += value; }
-            remove { eq -= value; }
+            add { queryConfigOptionDescriptorCompleted += value; }
+            remove { queryConfigOptionDescriptorCompleted -= value; }
         }
         
         /// <remarks/>
         public event QueryConfigOptionCompletedEventHandler QueryConfigOptionCompleted {
             // Subscribe before starting the matching asynchronous call. A completion that arrives
             // first reaches only the handlers attached at that moment.
-            add { er += value; }
-            remove { er -= value; }
+            add { queryConfigOptionCompleted += value; }
+            remove { queryConfigOptionCompleted -= value; }
         }
         
         /// <remarks/>
         public event QueryConfigOptionExCompletedEventHandler QueryConfigOptionExCompleted {
-            add { es += value; }
-            remove { es -= value; }
+            add { queryConfigOptionExCompleted += value; }
+            remove { queryConfigOptionExCompleted -= value; }
         }
         
         /// <remarks/>
         public event QueryConfigTargetCompletedEventHandler QueryConfigTargetCompleted {
-            add { et += value; }
-            remove { et -= value; }
+            add { queryConfigTargetCompleted += value; }
+            remove { queryConfigTargetCompleted -= value; }
         }
         
         /// <remarks/>
         public event QueryTargetCapabilitiesCompletedEventHandler QueryTargetCapabilitiesCompleted {
-            add { eu += value; }
-            remove { eu -= value; }
+            add { queryTargetCapabilitiesCompleted += value; }
+            remove { queryTargetCapabilitiesCompleted -= value; }
         }
         
         /// <remarks/>
         public event QueryProvisioningPolicyCompletedEventHandler QueryProvisioningPolicyCompleted {
-            add { ev += value; }
-            remove { ev -= value; }
+            add { queryProvisioningPolicyCompleted += value; }
+            remove { queryProvisioningPolicyCompleted -= value; }
         }
         
         /// <remarks/>
         public event UpdateAgentVmInfoCompletedEventHandler UpdateAgentVmInfoCompleted {
             // Handlers stay attached after a call completes, so one subscription serves every
             // later call of the same operation on this proxy instance.
-            add { ew += value; }
-            remove { ew -= value; }
+            add { updateAgentVmInfoCompleted += value; }
+            remove { updateAgentVmInfoCompleted -= value; }
         }
         
         /// <remarks/>
         public event QueryAgentVmInfoCompletedEventHandler QueryAgentVmInfoCompleted {
-            add { ex += value; }
-            remove { ex -= value; }
+            add { queryAgentVmInfoCompleted += value; }
+            remove { queryAgentVmInfoCompleted -= value; }
         }
         
         /// <remarks/>
         public event UpdateComputeResourceAgentInfoCompletedEventHandler UpdateComputeResourceAgentInfoCompleted {
-            add { ey += value; }
-            remove { ey -= value; }
+            add { updateComputeResourceAgentInfoCompleted += value; }
+            remove { updateComputeResourceAgentInfoCompleted -= value; }
         }
         
         /// <remarks/>
         public event QueryComputeResourceAgentInfoCompletedEventHandler QueryComputeResourceAgentInfoCompleted {
-            add { ez += value; }
-            remove { ez -= value; }
+            add { queryComputeResourceAgentInfoCompleted += value; }
+            remove { queryComputeResourceAgentInfoCompleted -= value; }
         }
         
         /// <remarks/>
         public event setCustomValueCompletedEventHandler setCustomValueCompleted {
             // The lowercase event name follows the operation name as it stands. Renaming it would
             // break any code that subscribes by this name.
-            add { fa += value; }
-            remove { fa -= value; }
+            add { setCustomValueCompletedHandlers += value; }
+            remove { setCustomValueCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event UnregisterExtensionCompletedEventHandler UnregisterExtensionCompleted {
-            add { fb += value; }
-            remove { fb -= value; }
+            add { unregisterExtensionCompleted += value; }
+            remove { unregisterExtensionCompleted -= value; }
         }
         
         /// <remarks/>
         public event FindExtensionCompletedEventHandler FindExtensionCompleted {
-            add { fc += value; }
-            remove { fc -= value; }
+            add { findExtensionCompleted += value; }
+            remove { findExtensionCompleted -= value; }
         }
         
         /// <remarks/>
         public event RegisterExtensionCompletedEventHandler RegisterExtensionCompleted {
             // Register, update and unregister report through three distinct events. A caller
             // chaining these calls must listen on each one.
-            add { fd += value; }
-            remove { fd -= value; }
+            add { registerExtensionCompleted += value; }
+            remove { registerExtensionCompleted -= value; }
         }
         
         /// <remarks/>
         public event UpdateExtensionCompletedEventHandler UpdateExtensionCompleted {
-            add { fe += value; }
-            remove { fe -= value; }
+            add { updateExtensionCompleted += value; }
+            remove { updateExtensionCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetPublicKeyCompletedEventHandler GetPublicKeyCompleted {
-            add { ff += value; }
-            remove { ff -= value; }
+            add { getPublicKeyCompleted += value; }
+            remove { getPublicKeyCompleted -= value; }
         }
         
         /// <remarks/>
         public event SetPublicKeyCompletedEventHandler SetPublicKeyCompleted {
-            add { fg += value; }
-            remove { fg -= value; }
+            add { setPublicKeyCompleted += value; }
+            remove { setPublicKeyCompleted -= value; }
         }
         
         /// <remarks/>
         public event SetExtensionCertificateCompletedEventHandler SetExtensionCertificateCompleted {
-            add { fh += value; }
-            remove { fh -= value; }
+            add { setExtensionCertificateCompleted += value; }
+            remove { setExtensionCertificateCompleted -= value; }
         }
         
         /// <remarks/>
         public event UpdateExtensionDataCompletedEventHandler UpdateExtensionDataCompleted {
             // Update, query, keys, clear and usage for extension data each complete on their own
             // event, even when they are issued back to back.
-            add { fi += value; }
-            remove { fi -= value; }
+            add { updateExtensionDataCompleted += value; }
+            remove { updateExtensionDataCompleted -= value; }
         }
         
         /// <remarks/>
         public event QueryExtensionDataCompletedEventHandler QueryExtensionDataCompleted {
-            add { fj += value; }
-            remove { fj -= value; }
+            add { queryExtensionDataCompleted += value; }
+            remove { queryExtensionDataCompleted -= value; }
         }
         
         /// <remarks/>
         public event QueryExtensionDataKeysCompletedEventHandler QueryExtensionDataKeysCompleted {
-            add { fk += value; }
-            remove { fk -= value; }
+            add { queryExtensionDataKeysCompleted += value; }
+            remove { queryExtensionDataKeysCompleted -= value; }
         }
         
         /// <remarks/>
         public event ClearExtensionDataCompletedEventHandler ClearExtensionDataCompleted {
-            add { fl += value; }
-            remove { fl -= value; }
+            add { clearExtensionDataCompleted += value; }
+            remove { clearExtensionDataCompleted -= value; }
         }
         
         /// <remarks/>
         public event QueryExtensionDataUsageCompletedEventHandler QueryExtensionDataUsageCompleted {
-            add { fm += value; }
-            remove { fm -= value; }
+            add { queryExtensionDataUsageCompleted += value; }
+            remove { queryExtensionDataUsageCompleted -= value; }
         }
         
         /// <remarks/>
         public event QueryManagedByCompletedEventHandler QueryManagedByCompleted {
-            add { fn += value; }
-            remove { fn -= value; }
+            add { queryManagedByCompleted += value; }
+            remove { queryManagedByCompleted -= value; }
         }
         
         /// <remarks/>
         public event QueryExtensionIpAllocationUsageCompletedEventHandler QueryExtensionIpAllocationUsageCompleted {
             // This is the last completion event here. Any new event needs its own distinct storage
             // rather than reusing one of the above.
-            add { fo += value; }
-            remove { fo -= value; }
+            add { queryExtensionIpAllocationUsageCompleted += value; }
+            remove { queryExtensionIpAllocationUsageCompleted -= value; }
         }
     }
 }

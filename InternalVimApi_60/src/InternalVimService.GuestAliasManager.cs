@@ -372,11 +372,11 @@ namespace InternalVimApi_60 {
         }
         
         private void OnAddGuestAliasOperationCompleted(object arg) {
-            if ((this.aoc != null)) {
+            if ((this.addGuestAliasCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // There is no return value, so plain AsyncCompletedEventArgs carries only Error,
                 // Cancelled and UserState.
-                this.aoc(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addGuestAliasCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -430,11 +430,11 @@ namespace InternalVimApi_60 {
         }
         
         private void OnRemoveGuestAliasOperationCompleted(object arg) {
-            if ((this.aod != null)) {
+            if ((this.removeGuestAliasCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // Raised only when aod is set. As with the other void calls, Error is the only
+                // Raised only when removeGuestAliasCompleted is set. As with the other void calls, Error is the only
                 // sign of failure.
-                this.aod(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.removeGuestAliasCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -484,10 +484,10 @@ namespace InternalVimApi_60 {
         }
         
         private void OnRemoveGuestAliasByCertOperationCompleted(object arg) {
-            if ((this.aoe != null)) {
+            if ((this.removeGuestAliasByCertCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // Raised only when aoe is set.
-                this.aoe(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                // Raised only when removeGuestAliasByCertCompleted is set.
+                this.removeGuestAliasByCertCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -538,11 +538,11 @@ namespace InternalVimApi_60 {
         }
         
         private void OnListGuestAliasesOperationCompleted(object arg) {
-            if ((this.aof != null)) {
+            if ((this.listGuestAliasesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // Raised only when aof is set. The alias array reaches the handler through
+                // Raised only when listGuestAliasesCompleted is set. The alias array reaches the handler through
                 // ListGuestAliasesCompletedEventArgs.
-                this.aof(this, new ListGuestAliasesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.listGuestAliasesCompleted(this, new ListGuestAliasesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -589,10 +589,10 @@ namespace InternalVimApi_60 {
         }
         
         private void OnListGuestMappedAliasesOperationCompleted(object arg) {
-            // Raised only when aog is set.
-            if ((this.aog != null)) {
+            // Raised only when listGuestMappedAliasesCompleted is set.
+            if ((this.listGuestMappedAliasesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aog(this, new ListGuestMappedAliasesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.listGuestMappedAliasesCompleted(this, new ListGuestMappedAliasesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -3,13 +3,13 @@ namespace InternalVimApi_60 {
     public partial class InternalVimService : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         private void OnValidateCredentialsInGuestOperationCompleted(object arg) {
-            if ((this.aoh != null)) {
+            if ((this.validateCredentialsInGuestCompleted != null)) {
                 // This cast holds because InvokeAsync always hands its SendOrPostCallback an
                 // InvokeCompletedEventArgs.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // ValidateCredentialsInGuest returns nothing, so only Error, Cancelled and
                 // UserState are forwarded. No Results are copied.
-                this.aoh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.validateCredentialsInGuestCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -86,13 +86,13 @@ namespace InternalVimApi_60 {
         }
         
         private void OnAcquireCredentialsInGuestOperationCompleted(object arg) {
-            // If no handler is attached to aoi, the outcome is dropped, and that includes any
+            // If no handler is attached to acquireCredentialsInGuestCompleted, the outcome is dropped, and that includes any
             // error; nothing is thrown to the caller. Results is handed over unread, so a faulted
             // or cancelled call still produces an args object. Handlers must check Error and
             // Cancelled first.
-            if ((this.aoi != null)) {
+            if ((this.acquireCredentialsInGuestCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aoi(this, new AcquireCredentialsInGuestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.acquireCredentialsInGuestCompleted(this, new AcquireCredentialsInGuestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -135,11 +135,11 @@ namespace InternalVimApi_60 {
         }
         
         private void OnReleaseCredentialsInGuestOperationCompleted(object arg) {
-            // With aoj null, errors from ReleaseCredentialsInGuest are never seen on the
+            // With releaseCredentialsInGuestCompleted null, errors from ReleaseCredentialsInGuest are never seen on the
             // event-based path.
-            if ((this.aoj != null)) {
+            if ((this.releaseCredentialsInGuestCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aoj(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.releaseCredentialsInGuestCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -188,10 +188,10 @@ namespace InternalVimApi_60 {
         }
         
         private void OnMakeDirectoryInGuestOperationCompleted(object arg) {
-            // Without a handler on aok, the outcome of MakeDirectoryInGuest is discarded silently.
-            if ((this.aok != null)) {
+            // Without a handler on makeDirectoryInGuestCompleted, the outcome of MakeDirectoryInGuest is discarded silently.
+            if ((this.makeDirectoryInGuestCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aok(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.makeDirectoryInGuestCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -235,10 +235,10 @@ namespace InternalVimApi_60 {
         }
         
         private void OnDeleteFileInGuestOperationCompleted(object arg) {
-            // Without a handler on aol, a failed delete raises nothing.
-            if ((this.aol != null)) {
+            // Without a handler on deleteFileInGuestCompleted, a failed delete raises nothing.
+            if ((this.deleteFileInGuestCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aol(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteFileInGuestCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -285,11 +285,11 @@ namespace InternalVimApi_60 {
         }
         
         private void OnDeleteDirectoryInGuestOperationCompleted(object arg) {
-            // A handler on aom is the only way an event-based caller learns that
+            // A handler on deleteDirectoryInGuestCompleted is the only way an event-based caller learns that
             // DeleteDirectoryInGuest failed.
-            if ((this.aom != null)) {
+            if ((this.deleteDirectoryInGuestCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aom(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteDirectoryInGuestCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -338,10 +338,10 @@ namespace InternalVimApi_60 {
         }
         
         private void OnMoveDirectoryInGuestOperationCompleted(object arg) {
-            // With aon null, the outcome of the move, error included, is dropped.
-            if ((this.aon != null)) {
+            // With moveDirectoryInGuestCompleted null, the outcome of the move, error included, is dropped.
+            if ((this.moveDirectoryInGuestCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aon(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.moveDirectoryInGuestCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -394,10 +394,10 @@ namespace InternalVimApi_60 {
         }
         
         private void OnMoveFileInGuestOperationCompleted(object arg) {
-            // With aoo null, the outcome of MoveFileInGuest, error included, is dropped.
-            if ((this.aoo != null)) {
+            // With moveFileInGuestCompleted null, the outcome of MoveFileInGuest, error included, is dropped.
+            if ((this.moveFileInGuestCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aoo(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.moveFileInGuestCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -455,11 +455,11 @@ namespace InternalVimApi_60 {
         }
         
         private void OnCreateTemporaryFileInGuestOperationCompleted(object arg) {
-            if ((this.aop != null)) {
+            if ((this.createTemporaryFileInGuestCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The temporary file path is in the forwarded Results only when Error is null and
                 // the call was not cancelled.
-                this.aop(this, new CreateTemporaryFileInGuestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createTemporaryFileInGuestCompleted(this, new CreateTemporaryFileInGuestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -511,11 +511,11 @@ namespace InternalVimApi_60 {
         }
         
         private void OnCreateTemporaryDirectoryInGuestOperationCompleted(object arg) {
-            if ((this.aoq != null)) {
+            if ((this.createTemporaryDirectoryInGuestCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Follows the same rule as the temporary file event: the created directory path is
                 // usable only when the call succeeded.
-                this.aoq(this, new CreateTemporaryDirectoryInGuestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createTemporaryDirectoryInGuestCompleted(this, new CreateTemporaryDirectoryInGuestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -584,11 +584,11 @@ namespace InternalVimApi_60 {
         }
         
         private void OnListFilesInGuestOperationCompleted(object arg) {
-            if ((this.aor != null)) {
+            if ((this.listFilesInGuestCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed args receive the raw Results array. A failed or cancelled listing
                 // still reaches the handler through Error or Cancelled, not through an exception.
-                this.aor(this, new ListFilesInGuestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.listFilesInGuestCompleted(this, new ListFilesInGuestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

@@ -56,29 +56,29 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event RenameSnapshotCompletedEventHandler RenameSnapshotCompleted {
-            // Same lock-free pattern as RemoveSnapshot_TaskCompleted, over the field ant. Each
+            // Same lock-free pattern as RemoveSnapshot_TaskCompleted, over the field renameSnapshotCompleted. Each
             // event keeps its own backing field, so subscribers to one operation's completion
             // never receive another operation's notices.
             add {
-                RenameSnapshotCompletedEventHandler handler = this.ant;
+                RenameSnapshotCompletedEventHandler handler = this.renameSnapshotCompleted;
                 RenameSnapshotCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     RenameSnapshotCompletedEventHandler handler3 = ((RenameSnapshotCompletedEventHandler)(global::System.Delegate.Combine(handler2, value)));
-                    // The exchange succeeds only if ant still holds the list read at the top of
+                    // The exchange succeeds only if renameSnapshotCompleted still holds the list read at the top of
                     // this pass. Otherwise the loop repeats with the list that was returned.
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.ant, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.renameSnapshotCompleted, handler3, handler2);
                 }
                 while ((handler != handler2));
             }
-            // Removal over ant. A null or unknown handler leaves the list as it was.
+            // Removal over renameSnapshotCompleted. A null or unknown handler leaves the list as it was.
             remove {
-                RenameSnapshotCompletedEventHandler handler = this.ant;
+                RenameSnapshotCompletedEventHandler handler = this.renameSnapshotCompleted;
                 RenameSnapshotCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     RenameSnapshotCompletedEventHandler handler3 = ((RenameSnapshotCompletedEventHandler)(global::System.Delegate.Remove(handler2, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.ant, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.renameSnapshotCompleted, handler3, handler2);
                 }
                 while ((handler != handler2));
             }
@@ -113,28 +113,28 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event ExportSnapshotCompletedEventHandler ExportSnapshotCompleted {
-            // ExportSnapshotCompleted subscriptions live in anv. Combine never alters the existing
+            // ExportSnapshotCompleted subscriptions live in exportSnapshotCompleted. Combine never alters the existing
             // list, so a list already being invoked on another thread keeps its old membership
             // during that call.
             add {
-                ExportSnapshotCompletedEventHandler handler = this.anv;
+                ExportSnapshotCompletedEventHandler handler = this.exportSnapshotCompleted;
                 ExportSnapshotCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     ExportSnapshotCompletedEventHandler handler3 = ((ExportSnapshotCompletedEventHandler)(global::System.Delegate.Combine(handler2, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.anv, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.exportSnapshotCompleted, handler3, handler2);
                 }
                 while ((handler != handler2));
             }
-            // Removal from anv. A handler removed while a notice is being raised may still run
+            // Removal from exportSnapshotCompleted. A handler removed while a notice is being raised may still run
             // once, for the list that was captured before the removal.
             remove {
-                ExportSnapshotCompletedEventHandler handler = this.anv;
+                ExportSnapshotCompletedEventHandler handler = this.exportSnapshotCompleted;
                 ExportSnapshotCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     ExportSnapshotCompletedEventHandler handler3 = ((ExportSnapshotCompletedEventHandler)(global::System.Delegate.Remove(handler2, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.anv, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.exportSnapshotCompleted, handler3, handler2);
                 }
                 while ((handler != handler2));
             }
@@ -301,26 +301,26 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event AddGuestAliasCompletedEventHandler AddGuestAliasCompleted {
-            // AddGuestAliasCompleted uses aoc. Its accessors follow the same rules as every other
+            // AddGuestAliasCompleted uses addGuestAliasCompleted. Its accessors follow the same rules as every other
             // event in this class.
             add {
-                AddGuestAliasCompletedEventHandler handler = this.aoc;
+                AddGuestAliasCompletedEventHandler handler = this.addGuestAliasCompleted;
                 AddGuestAliasCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     AddGuestAliasCompletedEventHandler handler3 = ((AddGuestAliasCompletedEventHandler)(global::System.Delegate.Combine(handler2, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.aoc, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.addGuestAliasCompleted, handler3, handler2);
                 }
                 while ((handler != handler2));
             }
-            // Removal from aoc.
+            // Removal from addGuestAliasCompleted.
             remove {
-                AddGuestAliasCompletedEventHandler handler = this.aoc;
+                AddGuestAliasCompletedEventHandler handler = this.addGuestAliasCompleted;
                 AddGuestAliasCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     AddGuestAliasCompletedEventHandler handler3 = ((AddGuestAliasCompletedEventHandler)(global::System.Delegate.Remove(handler2, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.aoc, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.addGuestAliasCompleted, handler3, handler2);
                 }
                 while ((handler != handler2));
             }
@@ -328,25 +328,25 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event RemoveGuestAliasCompletedEventHandler RemoveGuestAliasCompleted {
-            // RemoveGuestAliasCompleted uses aod.
+            // RemoveGuestAliasCompleted uses removeGuestAliasCompleted.
             add {
-                RemoveGuestAliasCompletedEventHandler handler = this.aod;
+                RemoveGuestAliasCompletedEventHandler handler = this.removeGuestAliasCompleted;
                 RemoveGuestAliasCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     RemoveGuestAliasCompletedEventHandler handler3 = ((RemoveGuestAliasCompletedEventHandler)(global::System.Delegate.Combine(handler2, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.aod, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.removeGuestAliasCompleted, handler3, handler2);
                 }
                 while ((handler != handler2));
             }
-            // Removal from aod, retried on contention.
+            // Removal from removeGuestAliasCompleted, retried on contention.
             remove {
-                RemoveGuestAliasCompletedEventHandler handler = this.aod;
+                RemoveGuestAliasCompletedEventHandler handler = this.removeGuestAliasCompleted;
                 RemoveGuestAliasCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     RemoveGuestAliasCompletedEventHandler handler3 = ((RemoveGuestAliasCompletedEventHandler)(global::System.Delegate.Remove(handler2, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.aod, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.removeGuestAliasCompleted, handler3, handler2);
                 }
                 while ((handler != handler2));
             }
@@ -354,25 +354,25 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event RemoveGuestAliasByCertCompletedEventHandler RemoveGuestAliasByCertCompleted {
-            // RemoveGuestAliasByCertCompleted uses aoe.
+            // RemoveGuestAliasByCertCompleted uses removeGuestAliasByCertCompleted.
             add {
-                RemoveGuestAliasByCertCompletedEventHandler handler = this.aoe;
+                RemoveGuestAliasByCertCompletedEventHandler handler = this.removeGuestAliasByCertCompleted;
                 RemoveGuestAliasByCertCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     RemoveGuestAliasByCertCompletedEventHandler handler3 = ((RemoveGuestAliasByCertCompletedEventHandler)(global::System.Delegate.Combine(handler2, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.aoe, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.removeGuestAliasByCertCompleted, handler3, handler2);
                 }
                 while ((handler != handler2));
             }
-            // Removal from aoe. Removing the only handler stores null.
+            // Removal from removeGuestAliasByCertCompleted. Removing the only handler stores null.
             remove {
-                RemoveGuestAliasByCertCompletedEventHandler handler = this.aoe;
+                RemoveGuestAliasByCertCompletedEventHandler handler = this.removeGuestAliasByCertCompleted;
                 RemoveGuestAliasByCertCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     RemoveGuestAliasByCertCompletedEventHandler handler3 = ((RemoveGuestAliasByCertCompletedEventHandler)(global::System.Delegate.Remove(handler2, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.aoe, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.removeGuestAliasByCertCompleted, handler3, handler2);
                 }
                 while ((handler != handler2));
             }
@@ -380,25 +380,25 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event ListGuestAliasesCompletedEventHandler ListGuestAliasesCompleted {
-            // ListGuestAliasesCompleted uses aof.
+            // ListGuestAliasesCompleted uses listGuestAliasesCompleted.
             add {
-                ListGuestAliasesCompletedEventHandler handler = this.aof;
+                ListGuestAliasesCompletedEventHandler handler = this.listGuestAliasesCompleted;
                 ListGuestAliasesCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     ListGuestAliasesCompletedEventHandler handler3 = ((ListGuestAliasesCompletedEventHandler)(global::System.Delegate.Combine(handler2, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.aof, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.listGuestAliasesCompleted, handler3, handler2);
                 }
                 while ((handler != handler2));
             }
-            // Removal from aof.
+            // Removal from listGuestAliasesCompleted.
             remove {
-                ListGuestAliasesCompletedEventHandler handler = this.aof;
+                ListGuestAliasesCompletedEventHandler handler = this.listGuestAliasesCompleted;
                 ListGuestAliasesCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     ListGuestAliasesCompletedEventHandler handler3 = ((ListGuestAliasesCompletedEventHandler)(global::System.Delegate.Remove(handler2, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.aof, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.listGuestAliasesCompleted, handler3, handler2);
                 }
                 while ((handler != handler2));
             }
@@ -406,25 +406,25 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event ListGuestMappedAliasesCompletedEventHandler ListGuestMappedAliasesCompleted {
-            // ListGuestMappedAliasesCompleted uses aog.
+            // ListGuestMappedAliasesCompleted uses listGuestMappedAliasesCompleted.
             add {
-                ListGuestMappedAliasesCompletedEventHandler handler = this.aog;
+                ListGuestMappedAliasesCompletedEventHandler handler = this.listGuestMappedAliasesCompleted;
                 ListGuestMappedAliasesCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     ListGuestMappedAliasesCompletedEventHandler handler3 = ((ListGuestMappedAliasesCompletedEventHandler)(global::System.Delegate.Combine(handler2, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.aog, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.listGuestMappedAliasesCompleted, handler3, handler2);
                 }
                 while ((handler != handler2));
             }
-            // Removal from aog.
+            // Removal from listGuestMappedAliasesCompleted.
             remove {
-                ListGuestMappedAliasesCompletedEventHandler handler = this.aog;
+                ListGuestMappedAliasesCompletedEventHandler handler = this.listGuestMappedAliasesCompleted;
                 ListGuestMappedAliasesCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     ListGuestMappedAliasesCompletedEventHandler handler3 = ((ListGuestMappedAliasesCompletedEventHandler)(global::System.Delegate.Remove(handler2, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.aog, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.listGuestMappedAliasesCompleted, handler3, handler2);
                 }
                 while ((handler != handler2));
             }
@@ -432,26 +432,26 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event ValidateCredentialsInGuestCompletedEventHandler ValidateCredentialsInGuestCompleted {
-            // ValidateCredentialsInGuestCompleted uses aoh with the same lock-free subscription
+            // ValidateCredentialsInGuestCompleted uses validateCredentialsInGuestCompleted with the same lock-free subscription
             // loop.
             add {
-                ValidateCredentialsInGuestCompletedEventHandler handler = this.aoh;
+                ValidateCredentialsInGuestCompletedEventHandler handler = this.validateCredentialsInGuestCompleted;
                 ValidateCredentialsInGuestCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     ValidateCredentialsInGuestCompletedEventHandler handler3 = ((ValidateCredentialsInGuestCompletedEventHandler)(global::System.Delegate.Combine(handler2, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.aoh, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.validateCredentialsInGuestCompleted, handler3, handler2);
                 }
                 while ((handler != handler2));
             }
-            // Removal from aoh.
+            // Removal from validateCredentialsInGuestCompleted.
             remove {
-                ValidateCredentialsInGuestCompletedEventHandler handler = this.aoh;
+                ValidateCredentialsInGuestCompletedEventHandler handler = this.validateCredentialsInGuestCompleted;
                 ValidateCredentialsInGuestCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     ValidateCredentialsInGuestCompletedEventHandler handler3 = ((ValidateCredentialsInGuestCompletedEventHandler)(global::System.Delegate.Remove(handler2, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.aoh, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.validateCredentialsInGuestCompleted, handler3, handler2);
                 }
                 while ((handler != handler2));
             }
@@ -459,25 +459,25 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event AcquireCredentialsInGuestCompletedEventHandler AcquireCredentialsInGuestCompleted {
-            // AcquireCredentialsInGuestCompleted uses aoi.
+            // AcquireCredentialsInGuestCompleted uses acquireCredentialsInGuestCompleted.
             add {
-                AcquireCredentialsInGuestCompletedEventHandler handler = this.aoi;
+                AcquireCredentialsInGuestCompletedEventHandler handler = this.acquireCredentialsInGuestCompleted;
                 AcquireCredentialsInGuestCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     AcquireCredentialsInGuestCompletedEventHandler handler3 = ((AcquireCredentialsInGuestCompletedEventHandler)(global::System.Delegate.Combine(handler2, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.aoi, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.acquireCredentialsInGuestCompleted, handler3, handler2);
                 }
                 while ((handler != handler2));
             }
-            // Removal from aoi. Only the last matching registration is dropped.
+            // Removal from acquireCredentialsInGuestCompleted. Only the last matching registration is dropped.
             remove {
-                AcquireCredentialsInGuestCompletedEventHandler handler = this.aoi;
+                AcquireCredentialsInGuestCompletedEventHandler handler = this.acquireCredentialsInGuestCompleted;
                 AcquireCredentialsInGuestCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     AcquireCredentialsInGuestCompletedEventHandler handler3 = ((AcquireCredentialsInGuestCompletedEventHandler)(global::System.Delegate.Remove(handler2, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.aoi, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.acquireCredentialsInGuestCompleted, handler3, handler2);
                 }
                 while ((handler != handler2));
             }
@@ -485,25 +485,25 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event ReleaseCredentialsInGuestCompletedEventHandler ReleaseCredentialsInGuestCompleted {
-            // ReleaseCredentialsInGuestCompleted uses aoj.
+            // ReleaseCredentialsInGuestCompleted uses releaseCredentialsInGuestCompleted.
             add {
-                ReleaseCredentialsInGuestCompletedEventHandler handler = this.aoj;
+                ReleaseCredentialsInGuestCompletedEventHandler handler = this.releaseCredentialsInGuestCompleted;
                 ReleaseCredentialsInGuestCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     ReleaseCredentialsInGuestCompletedEventHandler handler3 = ((ReleaseCredentialsInGuestCompletedEventHandler)(global::System.Delegate.Combine(handler2, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.aoj, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.releaseCredentialsInGuestCompleted, handler3, handler2);
                 }
                 while ((handler != handler2));
             }
-            // Removal from aoj.
+            // Removal from releaseCredentialsInGuestCompleted.
             remove {
-                ReleaseCredentialsInGuestCompletedEventHandler handler = this.aoj;
+                ReleaseCredentialsInGuestCompletedEventHandler handler = this.releaseCredentialsInGuestCompleted;
                 ReleaseCredentialsInGuestCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     ReleaseCredentialsInGuestCompletedEventHandler handler3 = ((ReleaseCredentialsInGuestCompletedEventHandler)(global::System.Delegate.Remove(handler2, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.aoj, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.releaseCredentialsInGuestCompleted, handler3, handler2);
                 }
                 while ((handler != handler2));
             }
@@ -511,25 +511,25 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event MakeDirectoryInGuestCompletedEventHandler MakeDirectoryInGuestCompleted {
-            // MakeDirectoryInGuestCompleted uses aok.
+            // MakeDirectoryInGuestCompleted uses makeDirectoryInGuestCompleted.
             add {
-                MakeDirectoryInGuestCompletedEventHandler handler = this.aok;
+                MakeDirectoryInGuestCompletedEventHandler handler = this.makeDirectoryInGuestCompleted;
                 MakeDirectoryInGuestCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     MakeDirectoryInGuestCompletedEventHandler handler3 = ((MakeDirectoryInGuestCompletedEventHandler)(global::System.Delegate.Combine(handler2, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.aok, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.makeDirectoryInGuestCompleted, handler3, handler2);
                 }
                 while ((handler != handler2));
             }
-            // Removal from aok.
+            // Removal from makeDirectoryInGuestCompleted.
             remove {
-                MakeDirectoryInGuestCompletedEventHandler handler = this.aok;
+                MakeDirectoryInGuestCompletedEventHandler handler = this.makeDirectoryInGuestCompleted;
                 MakeDirectoryInGuestCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     MakeDirectoryInGuestCompletedEventHandler handler3 = ((MakeDirectoryInGuestCompletedEventHandler)(global::System.Delegate.Remove(handler2, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.aok, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.makeDirectoryInGuestCompleted, handler3, handler2);
                 }
                 while ((handler != handler2));
             }
@@ -537,25 +537,25 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event DeleteFileInGuestCompletedEventHandler DeleteFileInGuestCompleted {
-            // DeleteFileInGuestCompleted uses aol.
+            // DeleteFileInGuestCompleted uses deleteFileInGuestCompleted.
             add {
-                DeleteFileInGuestCompletedEventHandler handler = this.aol;
+                DeleteFileInGuestCompletedEventHandler handler = this.deleteFileInGuestCompleted;
                 DeleteFileInGuestCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     DeleteFileInGuestCompletedEventHandler handler3 = ((DeleteFileInGuestCompletedEventHandler)(global::System.Delegate.Combine(handler2, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.aol, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.deleteFileInGuestCompleted, handler3, handler2);
                 }
                 while ((handler != handler2));
             }
-            // Removal from aol.
+            // Removal from deleteFileInGuestCompleted.
             remove {
-                DeleteFileInGuestCompletedEventHandler handler = this.aol;
+                DeleteFileInGuestCompletedEventHandler handler = this.deleteFileInGuestCompleted;
                 DeleteFileInGuestCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     DeleteFileInGuestCompletedEventHandler handler3 = ((DeleteFileInGuestCompletedEventHandler)(global::System.Delegate.Remove(handler2, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.aol, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.deleteFileInGuestCompleted, handler3, handler2);
                 }
                 while ((handler != handler2));
             }
@@ -563,25 +563,25 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event DeleteDirectoryInGuestCompletedEventHandler DeleteDirectoryInGuestCompleted {
-            // DeleteDirectoryInGuestCompleted uses aom.
+            // DeleteDirectoryInGuestCompleted uses deleteDirectoryInGuestCompleted.
             add {
-                DeleteDirectoryInGuestCompletedEventHandler handler = this.aom;
+                DeleteDirectoryInGuestCompletedEventHandler handler = this.deleteDirectoryInGuestCompleted;
                 DeleteDirectoryInGuestCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     DeleteDirectoryInGuestCompletedEventHandler handler3 = ((DeleteDirectoryInGuestCompletedEventHandler)(global::System.Delegate.Combine(handler2, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.aom, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.deleteDirectoryInGuestCompleted, handler3, handler2);
                 }
                 while ((handler != handler2));
             }
-            // Removal from aom.
+            // Removal from deleteDirectoryInGuestCompleted.
             remove {
-                DeleteDirectoryInGuestCompletedEventHandler handler = this.aom;
+                DeleteDirectoryInGuestCompletedEventHandler handler = this.deleteDirectoryInGuestCompleted;
                 DeleteDirectoryInGuestCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     DeleteDirectoryInGuestCompletedEventHandler handler3 = ((DeleteDirectoryInGuestCompletedEventHandler)(global::System.Delegate.Remove(handler2, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.aom, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.deleteDirectoryInGuestCompleted, handler3, handler2);
                 }
                 while ((handler != handler2));
             }
@@ -589,25 +589,25 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event MoveDirectoryInGuestCompletedEventHandler MoveDirectoryInGuestCompleted {
-            // MoveDirectoryInGuestCompleted uses aon.
+            // MoveDirectoryInGuestCompleted uses moveDirectoryInGuestCompleted.
             add {
-                MoveDirectoryInGuestCompletedEventHandler handler = this.aon;
+                MoveDirectoryInGuestCompletedEventHandler handler = this.moveDirectoryInGuestCompleted;
                 MoveDirectoryInGuestCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     MoveDirectoryInGuestCompletedEventHandler handler3 = ((MoveDirectoryInGuestCompletedEventHandler)(global::System.Delegate.Combine(handler2, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.aon, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.moveDirectoryInGuestCompleted, handler3, handler2);
                 }
                 while ((handler != handler2));
             }
-            // Removal from aon.
+            // Removal from moveDirectoryInGuestCompleted.
             remove {
-                MoveDirectoryInGuestCompletedEventHandler handler = this.aon;
+                MoveDirectoryInGuestCompletedEventHandler handler = this.moveDirectoryInGuestCompleted;
                 MoveDirectoryInGuestCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     MoveDirectoryInGuestCompletedEventHandler handler3 = ((MoveDirectoryInGuestCompletedEventHandler)(global::System.Delegate.Remove(handler2, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.aon, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.moveDirectoryInGuestCompleted, handler3, handler2);
                 }
                 while ((handler != handler2));
             }
@@ -615,25 +615,25 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event MoveFileInGuestCompletedEventHandler MoveFileInGuestCompleted {
-            // MoveFileInGuestCompleted uses aoo.
+            // MoveFileInGuestCompleted uses moveFileInGuestCompleted.
             add {
-                MoveFileInGuestCompletedEventHandler handler = this.aoo;
+                MoveFileInGuestCompletedEventHandler handler = this.moveFileInGuestCompleted;
                 MoveFileInGuestCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     MoveFileInGuestCompletedEventHandler handler3 = ((MoveFileInGuestCompletedEventHandler)(global::System.Delegate.Combine(handler2, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.aoo, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.moveFileInGuestCompleted, handler3, handler2);
                 }
                 while ((handler != handler2));
             }
-            // Removal from aoo.
+            // Removal from moveFileInGuestCompleted.
             remove {
-                MoveFileInGuestCompletedEventHandler handler = this.aoo;
+                MoveFileInGuestCompletedEventHandler handler = this.moveFileInGuestCompleted;
                 MoveFileInGuestCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     MoveFileInGuestCompletedEventHandler handler3 = ((MoveFileInGuestCompletedEventHandler)(global::System.Delegate.Remove(handler2, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.aoo, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.moveFileInGuestCompleted, handler3, handler2);
                 }
                 while ((handler != handler2));
             }
@@ -641,25 +641,25 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event CreateTemporaryFileInGuestCompletedEventHandler CreateTemporaryFileInGuestCompleted {
-            // CreateTemporaryFileInGuestCompleted uses aop.
+            // CreateTemporaryFileInGuestCompleted uses createTemporaryFileInGuestCompleted.
             add {
-                CreateTemporaryFileInGuestCompletedEventHandler handler = this.aop;
+                CreateTemporaryFileInGuestCompletedEventHandler handler = this.createTemporaryFileInGuestCompleted;
                 CreateTemporaryFileInGuestCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     CreateTemporaryFileInGuestCompletedEventHandler handler3 = ((CreateTemporaryFileInGuestCompletedEventHandler)(global::System.Delegate.Combine(handler2, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.aop, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.createTemporaryFileInGuestCompleted, handler3, handler2);
                 }
                 while ((handler != handler2));
             }
-            // Removal from aop.
+            // Removal from createTemporaryFileInGuestCompleted.
             remove {
-                CreateTemporaryFileInGuestCompletedEventHandler handler = this.aop;
+                CreateTemporaryFileInGuestCompletedEventHandler handler = this.createTemporaryFileInGuestCompleted;
                 CreateTemporaryFileInGuestCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     CreateTemporaryFileInGuestCompletedEventHandler handler3 = ((CreateTemporaryFileInGuestCompletedEventHandler)(global::System.Delegate.Remove(handler2, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.aop, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.createTemporaryFileInGuestCompleted, handler3, handler2);
                 }
                 while ((handler != handler2));
             }
@@ -667,25 +667,25 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event CreateTemporaryDirectoryInGuestCompletedEventHandler CreateTemporaryDirectoryInGuestCompleted {
-            // CreateTemporaryDirectoryInGuestCompleted uses aoq.
+            // CreateTemporaryDirectoryInGuestCompleted uses createTemporaryDirectoryInGuestCompleted.
             add {
-                CreateTemporaryDirectoryInGuestCompletedEventHandler handler = this.aoq;
+                CreateTemporaryDirectoryInGuestCompletedEventHandler handler = this.createTemporaryDirectoryInGuestCompleted;
                 CreateTemporaryDirectoryInGuestCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     CreateTemporaryDirectoryInGuestCompletedEventHandler handler3 = ((CreateTemporaryDirectoryInGuestCompletedEventHandler)(global::System.Delegate.Combine(handler2, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.aoq, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.createTemporaryDirectoryInGuestCompleted, handler3, handler2);
                 }
                 while ((handler != handler2));
             }
-            // Removal from aoq.
+            // Removal from createTemporaryDirectoryInGuestCompleted.
             remove {
-                CreateTemporaryDirectoryInGuestCompletedEventHandler handler = this.aoq;
+                CreateTemporaryDirectoryInGuestCompletedEventHandler handler = this.createTemporaryDirectoryInGuestCompleted;
                 CreateTemporaryDirectoryInGuestCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     CreateTemporaryDirectoryInGuestCompletedEventHandler handler3 = ((CreateTemporaryDirectoryInGuestCompletedEventHandler)(global::System.Delegate.Remove(handler2, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.aoq, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.createTemporaryDirectoryInGuestCompleted, handler3, handler2);
                 }
                 while ((handler != handler2));
             }
@@ -693,28 +693,28 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event ListFilesInGuestCompletedEventHandler ListFilesInGuestCompleted {
-            // ListFilesInGuestCompleted uses aor. As with every event here, a new accessor pair
+            // ListFilesInGuestCompleted uses listFilesInGuestCompleted. As with every event here, a new accessor pair
             // must name its own backing field in both the read and the CompareExchange. Pointing
             // either one at another event's field would merge or corrupt two subscriber lists.
             add {
-                ListFilesInGuestCompletedEventHandler handler = this.aor;
+                ListFilesInGuestCompletedEventHandler handler = this.listFilesInGuestCompleted;
                 ListFilesInGuestCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     ListFilesInGuestCompletedEventHandler handler3 = ((ListFilesInGuestCompletedEventHandler)(global::System.Delegate.Combine(handler2, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.aor, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.listFilesInGuestCompleted, handler3, handler2);
                 }
                 while ((handler != handler2));
             }
-            // Removal from aor. The field read at the top and the field passed to CompareExchange
+            // Removal from listFilesInGuestCompleted. The field read at the top and the field passed to CompareExchange
             // must be the same one, or the loop may never see its own write and will not end.
             remove {
-                ListFilesInGuestCompletedEventHandler handler = this.aor;
+                ListFilesInGuestCompletedEventHandler handler = this.listFilesInGuestCompleted;
                 ListFilesInGuestCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     ListFilesInGuestCompletedEventHandler handler3 = ((ListFilesInGuestCompletedEventHandler)(global::System.Delegate.Remove(handler2, value)));
-                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.aor, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange(ref this.listFilesInGuestCompleted, handler3, handler2);
                 }
                 while ((handler != handler2));
             }

@@ -314,11 +314,11 @@ namespace InternalVimApi_60 {
         }
         
         private void OnHbrStopOfflineInstanceOperationCompleted(object arg) {
-            if ((this.gs != null)) {
+            if ((this.hbrStopOfflineInstanceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Void operations report through plain AsyncCompletedEventArgs, which carry only
                 // the error, the cancellation flag and the userState.
-                this.gs(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hbrStopOfflineInstanceCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -358,9 +358,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnHbrQueryReplicationStateOperationCompleted(object arg) {
-            if ((this.gt != null)) {
+            if ((this.hbrQueryReplicationStateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gt(this, new HbrQueryReplicationStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hbrQueryReplicationStateCompleted(this, new HbrQueryReplicationStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -400,9 +400,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnHbrQueryReplicationCapabilitiesOperationCompleted(object arg) {
-            if ((this.gu != null)) {
+            if ((this.hbrQueryReplicationCapabilitiesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gu(this, new HbrQueryReplicationCapabilitiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hbrQueryReplicationCapabilitiesCompleted(this, new HbrQueryReplicationCapabilitiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -441,11 +441,11 @@ namespace InternalVimApi_60 {
         }
         
         private void OnSetCollectorPageSizeOperationCompleted(object arg) {
-            if ((this.gv != null)) {
+            if ((this.setCollectorPageSizeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // No result is carried in these event args. Only Error shows whether the server
                 // accepted the page size.
-                this.gv(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setCollectorPageSizeCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -478,11 +478,11 @@ namespace InternalVimApi_60 {
         }
         
         private void OnRewindCollectorOperationCompleted(object arg) {
-            if ((this.gw != null)) {
+            if ((this.rewindCollectorCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Only the error, the cancellation flag and the userState are carried in these
                 // event args.
-                this.gw(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.rewindCollectorCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -516,11 +516,11 @@ namespace InternalVimApi_60 {
         }
         
         private void OnResetCollectorOperationCompleted(object arg) {
-            if ((this.gx != null)) {
+            if ((this.resetCollectorCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Only the error, the cancellation flag and the userState are carried in these
                 // event args.
-                this.gx(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.resetCollectorCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -555,11 +555,11 @@ namespace InternalVimApi_60 {
         }
         
         private void OnDestroyCollectorOperationCompleted(object arg) {
-            if ((this.gy != null)) {
+            if ((this.destroyCollectorCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Only the error, the cancellation flag and the userState are carried in these
                 // event args.
-                this.gy(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.destroyCollectorCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -596,11 +596,11 @@ namespace InternalVimApi_60 {
         }
         
         private void OnQueryTpmAttestationReportOperationCompleted(object arg) {
-            if ((this.gz != null)) {
+            if ((this.queryTpmAttestationReportCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed report is taken from invokeArgs.Results by the event args class. When
                 // Error is set, that result is not available.
-                this.gz(this, new QueryTpmAttestationReportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryTpmAttestationReportCompleted(this, new QueryTpmAttestationReportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -683,12 +683,12 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     }
     
     /// <summary>
-    /// Nothing is raised when wm is null.
+    /// Nothing is raised when loadDVPortCompleted is null.
     /// </summary>
     private void OnLoadDVPortOperationCompleted(object arg) {
-        if ((this.wm != null)) {
+        if ((this.loadDVPortCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.wm(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.loadDVPortCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 }

@@ -16,56 +16,56 @@ namespace InternalVimApi_60 {
             // own backing field, so subscribing and unsubscribing stay thread-safe regardless of
             // which thread the asynchronous call completes on. Each event must keep a distinct
             // field; sharing one would deliver another operation's results to these handlers.
-            add { AddHandler(ref this.wm, value); }
-            remove { RemoveHandler(ref this.wm, value); }
+            add { AddHandler(ref this.loadDVPortCompleted, value); }
+            remove { RemoveHandler(ref this.loadDVPortCompleted, value); }
         }
 
         /// <remarks/>
         public event RetrieveDVPortCompletedEventHandler RetrieveDVPortCompleted {
-            add { AddHandler(ref this.wn, value); }
-            remove { RemoveHandler(ref this.wn, value); }
+            add { AddHandler(ref this.retrieveDVPortCompleted, value); }
+            remove { RemoveHandler(ref this.retrieveDVPortCompleted, value); }
         }
         
         /// <remarks/>
         public event HostDVSSetPortsCompletedEventHandler HostDVSSetPortsCompleted {
-            add { AddHandler(ref this.wo, value); }
-            remove { RemoveHandler(ref this.wo, value); }
+            add { AddHandler(ref this.hostDVSSetPortsCompleted, value); }
+            remove { RemoveHandler(ref this.hostDVSSetPortsCompleted, value); }
         }
         
         /// <remarks/>
         public event HostDVSSetDVPortgroupsCompletedEventHandler HostDVSSetDVPortgroupsCompleted {
-            add { AddHandler(ref this.wp, value); }
-            remove { RemoveHandler(ref this.wp, value); }
+            add { AddHandler(ref this.hostDVSSetDVPortgroupsCompleted, value); }
+            remove { RemoveHandler(ref this.hostDVSSetDVPortgroupsCompleted, value); }
         }
         
         /// <remarks/>
         public event HostDVSSetDVSCompletedEventHandler HostDVSSetDVSCompleted {
-            add { AddHandler(ref this.wq, value); }
-            remove { RemoveHandler(ref this.wq, value); }
+            add { AddHandler(ref this.hostDVSSetDVSCompleted, value); }
+            remove { RemoveHandler(ref this.hostDVSSetDVSCompleted, value); }
         }
         
         /// <remarks/>
         public event HostDVSSetDVSListCompletedEventHandler HostDVSSetDVSListCompleted {
-            add { AddHandler(ref this.wr, value); }
-            remove { RemoveHandler(ref this.wr, value); }
+            add { AddHandler(ref this.hostDVSSetDVSListCompleted, value); }
+            remove { RemoveHandler(ref this.hostDVSSetDVSListCompleted, value); }
         }
         
         /// <remarks/>
         public event HostDVSSetDvpgListCompletedEventHandler HostDVSSetDvpgListCompleted {
-            add { AddHandler(ref this.ws, value); }
-            remove { RemoveHandler(ref this.ws, value); }
+            add { AddHandler(ref this.hostDVSSetDvpgListCompleted, value); }
+            remove { RemoveHandler(ref this.hostDVSSetDvpgListCompleted, value); }
         }
         
         /// <remarks/>
         public event HostDVSSetDvportListCompletedEventHandler HostDVSSetDvportListCompleted {
-            add { AddHandler(ref this.wt, value); }
-            remove { RemoveHandler(ref this.wt, value); }
+            add { AddHandler(ref this.hostDVSSetDvportListCompleted, value); }
+            remove { RemoveHandler(ref this.hostDVSSetDvportListCompleted, value); }
         }
         
         /// <remarks/>
         public event HostExecuteOpaqueCommandCompletedEventHandler HostExecuteOpaqueCommandCompleted {
-            add { AddHandler(ref this.wu, value); }
-            remove { RemoveHandler(ref this.wu, value); }
+            add { AddHandler(ref this.hostExecuteOpaqueCommandCompleted, value); }
+            remove { RemoveHandler(ref this.hostExecuteOpaqueCommandCompleted, value); }
         }
         
         /// <remarks/>
@@ -78,56 +78,56 @@ namespace InternalVimApi_60 {
         public event ReadNextEventsCompletedEventHandler ReadNextEventsCompleted {
             // ReadNextEvents and ReadPreviousEvents keep separate fields, so a subscriber to one
             // direction is not called when the other completes.
-            add { AddHandler(ref this.ww, value); }
-            remove { RemoveHandler(ref this.ww, value); }
+            add { AddHandler(ref this.readNextEventsCompleted, value); }
+            remove { RemoveHandler(ref this.readNextEventsCompleted, value); }
         }
         
         /// <remarks/>
         public event ReadPreviousEventsCompletedEventHandler ReadPreviousEventsCompleted {
-            add { AddHandler(ref this.wx, value); }
-            remove { RemoveHandler(ref this.wx, value); }
+            add { AddHandler(ref this.readPreviousEventsCompleted, value); }
+            remove { RemoveHandler(ref this.readPreviousEventsCompleted, value); }
         }
         
         /// <remarks/>
         public event RetrieveArgumentDescriptionCompletedEventHandler RetrieveArgumentDescriptionCompleted {
-            add { AddHandler(ref this.wy, value); }
-            remove { RemoveHandler(ref this.wy, value); }
+            add { AddHandler(ref this.retrieveArgumentDescriptionCompleted, value); }
+            remove { RemoveHandler(ref this.retrieveArgumentDescriptionCompleted, value); }
         }
         
         /// <remarks/>
         public event CreateCollectorForEventsCompletedEventHandler CreateCollectorForEventsCompleted {
-            add { AddHandler(ref this.wz, value); }
-            remove { RemoveHandler(ref this.wz, value); }
+            add { AddHandler(ref this.createCollectorForEventsCompleted, value); }
+            remove { RemoveHandler(ref this.createCollectorForEventsCompleted, value); }
         }
         
         /// <remarks/>
         public event LogUserEventCompletedEventHandler LogUserEventCompleted {
-            add { AddHandler(ref this.xa, value); }
-            remove { RemoveHandler(ref this.xa, value); }
+            add { AddHandler(ref this.logUserEventCompleted, value); }
+            remove { RemoveHandler(ref this.logUserEventCompleted, value); }
         }
         
         /// <remarks/>
         public event QueryEventsCompletedEventHandler QueryEventsCompleted {
-            add { AddHandler(ref this.xb, value); }
-            remove { RemoveHandler(ref this.xb, value); }
+            add { AddHandler(ref this.queryEventsCompleted, value); }
+            remove { RemoveHandler(ref this.queryEventsCompleted, value); }
         }
 
         /// <remarks/>
         public event QueryEventsByIdCompletedEventHandler QueryEventsByIdCompleted {
-            add { AddHandler(ref this.xc, value); }
-            remove { RemoveHandler(ref this.xc, value); }
+            add { AddHandler(ref this.queryEventsByIdCompleted, value); }
+            remove { RemoveHandler(ref this.queryEventsByIdCompleted, value); }
         }
 
         /// <remarks/>
         public event PostEventCompletedEventHandler PostEventCompleted {
-            add { AddHandler(ref this.xd, value); }
-            remove { RemoveHandler(ref this.xd, value); }
+            add { AddHandler(ref this.postEventCompleted, value); }
+            remove { RemoveHandler(ref this.postEventCompleted, value); }
         }
         
         /// <remarks/>
         public event QueryLastEventCompletedEventHandler QueryLastEventCompleted {
-            add { AddHandler(ref this.xe, value); }
-            remove { RemoveHandler(ref this.xe, value); }
+            add { AddHandler(ref this.queryLastEventCompleted, value); }
+            remove { RemoveHandler(ref this.queryLastEventCompleted, value); }
         }
         
         /// <remarks/>
@@ -158,20 +158,20 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event EnableSmartCardAuthenticationCompletedEventHandler EnableSmartCardAuthenticationCompleted {
-            add { AddHandler(ref this.xj, value); }
-            remove { RemoveHandler(ref this.xj, value); }
+            add { AddHandler(ref this.enableSmartCardAuthenticationCompleted, value); }
+            remove { RemoveHandler(ref this.enableSmartCardAuthenticationCompleted, value); }
         }
         
         /// <remarks/>
         public event InstallSmartCardTrustAnchorCompletedEventHandler InstallSmartCardTrustAnchorCompleted {
-            add { AddHandler(ref this.xk, value); }
-            remove { RemoveHandler(ref this.xk, value); }
+            add { AddHandler(ref this.installSmartCardTrustAnchorCompleted, value); }
+            remove { RemoveHandler(ref this.installSmartCardTrustAnchorCompleted, value); }
         }
         
         /// <remarks/>
         public event ReplaceSmartCardTrustAnchorsCompletedEventHandler ReplaceSmartCardTrustAnchorsCompleted {
-            add { AddHandler(ref this.xl, value); }
-            remove { RemoveHandler(ref this.xl, value); }
+            add { AddHandler(ref this.replaceSmartCardTrustAnchorsCompleted, value); }
+            remove { RemoveHandler(ref this.replaceSmartCardTrustAnchorsCompleted, value); }
         }
     }
 }

@@ -63,15 +63,15 @@ namespace InternalVimApi_60 {
         }
         
         /// <summary>
-        /// If wn is null, the result and any error are dropped without being raised. Both values
+        /// If retrieveDVPortCompleted is null, the result and any error are dropped without being raised. Both values
         /// are carried only in the event arguments.
         /// </summary>
         private void OnRetrieveDVPortOperationCompleted(object arg) {
-            if ((this.wn != null)) {
+            if ((this.retrieveDVPortCompleted != null)) {
                 // Error, Cancelled and UserState are forwarded unchanged. Results should be read
                 // only when Error is null and Cancelled is false.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wn(this, new RetrieveDVPortCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveDVPortCompleted(this, new RetrieveDVPortCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -119,13 +119,13 @@ namespace InternalVimApi_60 {
         }
         
         /// <summary>
-        /// For calls with no result, plain AsyncCompletedEventArgs is enough. Nothing happens if wo
+        /// For calls with no result, plain AsyncCompletedEventArgs is enough. Nothing happens if hostDVSSetPortsCompleted
         /// is null.
         /// </summary>
         private void OnHostDVSSetPortsOperationCompleted(object arg) {
-            if ((this.wo != null)) {
+            if ((this.hostDVSSetPortsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wo(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hostDVSSetPortsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -163,13 +163,13 @@ namespace InternalVimApi_60 {
         }
         
         /// <summary>
-        /// This follows the same pattern as the other void operations: raised through wp only when
+        /// This follows the same pattern as the other void operations: raised through hostDVSSetDVPortgroupsCompleted only when
         /// it is set, forwarding only the error, cancellation and user state.
         /// </summary>
         private void OnHostDVSSetDVPortgroupsOperationCompleted(object arg) {
-            if ((this.wp != null)) {
+            if ((this.hostDVSSetDVPortgroupsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wp(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hostDVSSetDVPortgroupsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -204,13 +204,13 @@ namespace InternalVimApi_60 {
         }
         
         /// <summary>
-        /// Raised through wq only when it is set. A fault reaches the caller only as the Error
+        /// Raised through hostDVSSetDVSCompleted only when it is set. A fault reaches the caller only as the Error
         /// property.
         /// </summary>
         private void OnHostDVSSetDVSOperationCompleted(object arg) {
-            if ((this.wq != null)) {
+            if ((this.hostDVSSetDVSCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wq(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hostDVSSetDVSCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -245,12 +245,12 @@ namespace InternalVimApi_60 {
         }
         
         /// <summary>
-        /// Raised through wr only when it is set.
+        /// Raised through hostDVSSetDVSListCompleted only when it is set.
         /// </summary>
         private void OnHostDVSSetDVSListOperationCompleted(object arg) {
-            if ((this.wr != null)) {
+            if ((this.hostDVSSetDVSListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wr(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hostDVSSetDVSListCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -288,12 +288,12 @@ namespace InternalVimApi_60 {
         }
         
         /// <summary>
-        /// Raised through ws only when it is set.
+        /// Raised through hostDVSSetDvpgListCompleted only when it is set.
         /// </summary>
         private void OnHostDVSSetDvpgListOperationCompleted(object arg) {
-            if ((this.ws != null)) {
+            if ((this.hostDVSSetDvpgListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ws(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hostDVSSetDvpgListCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -331,12 +331,12 @@ namespace InternalVimApi_60 {
         }
         
         /// <summary>
-        /// Raised through wt only when it is set.
+        /// Raised through hostDVSSetDvportListCompleted only when it is set.
         /// </summary>
         private void OnHostDVSSetDvportListOperationCompleted(object arg) {
-            if ((this.wt != null)) {
+            if ((this.hostDVSSetDvportListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wt(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hostDVSSetDvportListCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -379,13 +379,13 @@ namespace InternalVimApi_60 {
         }
         
         /// <summary>
-        /// Raised through wu only when it is set. The typed event arguments carry Results so that
+        /// Raised through hostExecuteOpaqueCommandCompleted only when it is set. The typed event arguments carry Results so that
         /// the return value can be read.
         /// </summary>
         private void OnHostExecuteOpaqueCommandOperationCompleted(object arg) {
-            if ((this.wu != null)) {
+            if ((this.hostExecuteOpaqueCommandCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wu(this, new HostExecuteOpaqueCommandCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hostExecuteOpaqueCommandCompleted(this, new HostExecuteOpaqueCommandCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -469,12 +469,12 @@ namespace InternalVimApi_60 {
         }
         
         /// <summary>
-        /// Raised through ww only when it is set.
+        /// Raised through readNextEventsCompleted only when it is set.
         /// </summary>
         private void OnReadNextEventsOperationCompleted(object arg) {
-            if ((this.ww != null)) {
+            if ((this.readNextEventsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ww(this, new ReadNextEventsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.readNextEventsCompleted(this, new ReadNextEventsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -513,12 +513,12 @@ namespace InternalVimApi_60 {
         }
         
         /// <summary>
-        /// Raised through wx only when it is set.
+        /// Raised through readPreviousEventsCompleted only when it is set.
         /// </summary>
         private void OnReadPreviousEventsOperationCompleted(object arg) {
-            if ((this.wx != null)) {
+            if ((this.readPreviousEventsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wx(this, new ReadPreviousEventsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.readPreviousEventsCompleted(this, new ReadPreviousEventsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -556,12 +556,12 @@ namespace InternalVimApi_60 {
         }
         
         /// <summary>
-        /// Raised through wy only when it is set.
+        /// Raised through retrieveArgumentDescriptionCompleted only when it is set.
         /// </summary>
         private void OnRetrieveArgumentDescriptionOperationCompleted(object arg) {
-            if ((this.wy != null)) {
+            if ((this.retrieveArgumentDescriptionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wy(this, new RetrieveArgumentDescriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveArgumentDescriptionCompleted(this, new RetrieveArgumentDescriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

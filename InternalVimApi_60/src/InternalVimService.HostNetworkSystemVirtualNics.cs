@@ -417,9 +417,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnRefreshNetworkSystemOperationCompleted(object arg) {
-            if ((this.adk != null)) {
+            if ((this.refreshNetworkSystemCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.adk(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.refreshNetworkSystemCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -480,9 +480,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnInvokeHostNetworkTransactionCallOperationCompleted(object arg) {
-            if ((this.adl != null)) {
+            if ((this.invokeHostNetworkTransactionCallCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.adl(this, new InvokeHostNetworkTransactionCallCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.invokeHostNetworkTransactionCallCompleted(this, new InvokeHostNetworkTransactionCallCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -522,9 +522,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnCommitNetworkTransactionOperationCompleted(object arg) {
-            if ((this.adm != null)) {
+            if ((this.commitNetworkTransactionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.adm(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.commitNetworkTransactionCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -570,9 +570,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnPerformHostOpaqueNetworkDataOperationOperationCompleted(object arg) {
-            if ((this.adn != null)) {
+            if ((this.performHostOpaqueNetworkDataOperationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.adn(this, new PerformHostOpaqueNetworkDataOperationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.performHostOpaqueNetworkDataOperationCompleted(this, new PerformHostOpaqueNetworkDataOperationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -45,12 +45,12 @@ namespace InternalVimApi_60 {
             // If no handler is subscribed, the completion is dropped without notice, including any
             // fault from the server. A failed asynchronous call is never thrown to the caller. It
             // is reported only through the Error property of the event arguments.
-            if ((this.ado != null)) {
+            if ((this.createEntryCompleted != null)) {
                 // The argument is always the InvokeCompletedEventArgs that InvokeAsync built, so
                 // this cast does not fail. Error, Cancelled and UserState are copied across so
                 // subscribers can tell a fault or a cancellation from a normal finish.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ado(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createEntryCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -98,9 +98,9 @@ namespace InternalVimApi_60 {
         
         private void OnUpdateEntryOperationCompleted(object arg) {
             // If no handler is attached, the completion and any error it carries are discarded.
-            if ((this.adp != null)) {
+            if ((this.updateEntryCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.adp(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateEntryCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -152,11 +152,11 @@ namespace InternalVimApi_60 {
         }
         
         private void OnQueryEntryOperationCompleted(object arg) {
-            if ((this.adq != null)) {
+            if ((this.queryEntryCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The raw results array is handed to QueryEntryCompletedEventArgs, which unpacks
                 // the typed entry. If Error is set, that result should not be read.
-                this.adq(this, new QueryEntryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryEntryCompleted(this, new QueryEntryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

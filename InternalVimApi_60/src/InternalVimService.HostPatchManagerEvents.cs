@@ -15,7 +15,7 @@ namespace InternalVimApi_60
 				// The field is read once before the loop. After that, each retry takes its
 				// starting value from what CompareExchange returned, so no second plain read of
 				// the field is needed.
-				refreshNetworkSystemCompletedEventHandler = this.adk;
+				refreshNetworkSystemCompletedEventHandler = this.refreshNetworkSystemCompleted;
 				RefreshNetworkSystemCompletedEventHandler refreshNetworkSystemCompletedEventHandler2;
 				do {
 					// This snapshot is the expected value handed to CompareExchange. The swap
@@ -29,7 +29,7 @@ namespace InternalVimApi_60
 					// published a new list after the snapshot was taken, that returned value
 					// differs from the snapshot, nothing is written, and the loop retries from the
 					// newer list.
-					refreshNetworkSystemCompletedEventHandler = System.Threading.Interlocked.CompareExchange<RefreshNetworkSystemCompletedEventHandler>(ref this.adk, value2, refreshNetworkSystemCompletedEventHandler2);
+					refreshNetworkSystemCompletedEventHandler = System.Threading.Interlocked.CompareExchange<RefreshNetworkSystemCompletedEventHandler>(ref this.refreshNetworkSystemCompleted, value2, refreshNetworkSystemCompletedEventHandler2);
 				}
 				while ((object)refreshNetworkSystemCompletedEventHandler != refreshNetworkSystemCompletedEventHandler2);
 			}
@@ -40,7 +40,7 @@ namespace InternalVimApi_60
 				RefreshNetworkSystemCompletedEventHandler refreshNetworkSystemCompletedEventHandler;
 				// If the field is null, Remove returns null and the swap writes null back, so
 				// unsubscribing from an event with no handlers is harmless.
-				refreshNetworkSystemCompletedEventHandler = this.adk;
+				refreshNetworkSystemCompletedEventHandler = this.refreshNetworkSystemCompleted;
 				RefreshNetworkSystemCompletedEventHandler refreshNetworkSystemCompletedEventHandler2;
 				do {
 					refreshNetworkSystemCompletedEventHandler2 = refreshNetworkSystemCompletedEventHandler;
@@ -50,7 +50,7 @@ namespace InternalVimApi_60
 					RefreshNetworkSystemCompletedEventHandler value2 = (RefreshNetworkSystemCompletedEventHandler)System.Delegate.Remove(refreshNetworkSystemCompletedEventHandler2, value);
 					// Removing the only remaining handler yields null, which puts the field back
 					// into its no-subscriber state.
-					refreshNetworkSystemCompletedEventHandler = System.Threading.Interlocked.CompareExchange<RefreshNetworkSystemCompletedEventHandler>(ref this.adk, value2, refreshNetworkSystemCompletedEventHandler2);
+					refreshNetworkSystemCompletedEventHandler = System.Threading.Interlocked.CompareExchange<RefreshNetworkSystemCompletedEventHandler>(ref this.refreshNetworkSystemCompleted, value2, refreshNetworkSystemCompletedEventHandler2);
 				}
 				while ((object)refreshNetworkSystemCompletedEventHandler != refreshNetworkSystemCompletedEventHandler2);
 			}
@@ -58,13 +58,13 @@ namespace InternalVimApi_60
 		
 		/// <remarks/>
 		public event InvokeHostNetworkTransactionCallCompletedEventHandler InvokeHostNetworkTransactionCallCompleted {
-			// Same pattern for the adl field. Invocation order follows subscription order, because
+			// Same pattern for the invokeHostNetworkTransactionCallCompleted field. Invocation order follows subscription order, because
 			// Combine appends the new handler after the existing list.
 			add {
 				InvokeHostNetworkTransactionCallCompletedEventHandler invokeHostNetworkTransactionCallCompletedEventHandler;
 				// A reader that loads the field while this loop runs sees either the old list or
 				// the new one, never a partial list.
-				invokeHostNetworkTransactionCallCompletedEventHandler = this.adl;
+				invokeHostNetworkTransactionCallCompletedEventHandler = this.invokeHostNetworkTransactionCallCompleted;
 				InvokeHostNetworkTransactionCallCompletedEventHandler invokeHostNetworkTransactionCallCompletedEventHandler2;
 				do {
 					invokeHostNetworkTransactionCallCompletedEventHandler2 = invokeHostNetworkTransactionCallCompletedEventHandler;
@@ -75,21 +75,21 @@ namespace InternalVimApi_60
 					// If two threads add at once, one CompareExchange wins. The other gets the
 					// winner's list back as its result, fails the equality test and combines
 					// again, so neither handler is lost.
-					invokeHostNetworkTransactionCallCompletedEventHandler = System.Threading.Interlocked.CompareExchange<InvokeHostNetworkTransactionCallCompletedEventHandler>(ref this.adl, value2, invokeHostNetworkTransactionCallCompletedEventHandler2);
+					invokeHostNetworkTransactionCallCompletedEventHandler = System.Threading.Interlocked.CompareExchange<InvokeHostNetworkTransactionCallCompletedEventHandler>(ref this.invokeHostNetworkTransactionCallCompleted, value2, invokeHostNetworkTransactionCallCompletedEventHandler2);
 				}
 				while ((object)invokeHostNetworkTransactionCallCompletedEventHandler != invokeHostNetworkTransactionCallCompletedEventHandler2);
 			}
-			// Removal on adl follows the same last-occurrence rule as the other remove accessors.
+			// Removal on invokeHostNetworkTransactionCallCompleted follows the same last-occurrence rule as the other remove accessors.
 			remove {
 				InvokeHostNetworkTransactionCallCompletedEventHandler invokeHostNetworkTransactionCallCompletedEventHandler;
-				invokeHostNetworkTransactionCallCompletedEventHandler = this.adl;
+				invokeHostNetworkTransactionCallCompletedEventHandler = this.invokeHostNetworkTransactionCallCompleted;
 				InvokeHostNetworkTransactionCallCompletedEventHandler invokeHostNetworkTransactionCallCompletedEventHandler2;
 				do {
 					invokeHostNetworkTransactionCallCompletedEventHandler2 = invokeHostNetworkTransactionCallCompletedEventHandler;
 					// Example: with the list A, B, A, removing A leaves A, B. The later A is the
 					// one taken out.
 					InvokeHostNetworkTransactionCallCompletedEventHandler value2 = (InvokeHostNetworkTransactionCallCompletedEventHandler)System.Delegate.Remove(invokeHostNetworkTransactionCallCompletedEventHandler2, value);
-					invokeHostNetworkTransactionCallCompletedEventHandler = System.Threading.Interlocked.CompareExchange<InvokeHostNetworkTransactionCallCompletedEventHandler>(ref this.adl, value2, invokeHostNetworkTransactionCallCompletedEventHandler2);
+					invokeHostNetworkTransactionCallCompletedEventHandler = System.Threading.Interlocked.CompareExchange<InvokeHostNetworkTransactionCallCompletedEventHandler>(ref this.invokeHostNetworkTransactionCallCompleted, value2, invokeHostNetworkTransactionCallCompletedEventHandler2);
 				}
 				while ((object)invokeHostNetworkTransactionCallCompletedEventHandler != invokeHostNetworkTransactionCallCompletedEventHandler2);
 			}
@@ -97,11 +97,11 @@ namespace InternalVimApi_60
 		
 		/// <remarks/>
 		public event CommitNetworkTransactionCompletedEventHandler CommitNetworkTransactionCompleted {
-			// Same add loop for the adm field. Each event has its own backing field, so a retry on
+			// Same add loop for the commitNetworkTransactionCompleted field. Each event has its own backing field, so a retry on
 			// one event never contends with accessors of another.
 			add {
 				CommitNetworkTransactionCompletedEventHandler commitNetworkTransactionCompletedEventHandler;
-				commitNetworkTransactionCompletedEventHandler = this.adm;
+				commitNetworkTransactionCompletedEventHandler = this.commitNetworkTransactionCompleted;
 				CommitNetworkTransactionCompletedEventHandler commitNetworkTransactionCompletedEventHandler2;
 				do {
 					commitNetworkTransactionCompletedEventHandler2 = commitNetworkTransactionCompletedEventHandler;
@@ -110,22 +110,22 @@ namespace InternalVimApi_60
 					CommitNetworkTransactionCompletedEventHandler value2 = (CommitNetworkTransactionCompletedEventHandler)System.Delegate.Combine(commitNetworkTransactionCompletedEventHandler2, value);
 					// The loop ends as soon as the returned value equals the snapshot. That
 					// equality is the only evidence that this thread's list was the one stored.
-					commitNetworkTransactionCompletedEventHandler = System.Threading.Interlocked.CompareExchange<CommitNetworkTransactionCompletedEventHandler>(ref this.adm, value2, commitNetworkTransactionCompletedEventHandler2);
+					commitNetworkTransactionCompletedEventHandler = System.Threading.Interlocked.CompareExchange<CommitNetworkTransactionCompletedEventHandler>(ref this.commitNetworkTransactionCompleted, value2, commitNetworkTransactionCompletedEventHandler2);
 				}
 				while ((object)commitNetworkTransactionCompletedEventHandler != commitNetworkTransactionCompletedEventHandler2);
 			}
-			// Removal for adm. Unsubscribing during a raise does not affect that raise, because
+			// Removal for commitNetworkTransactionCompleted. Unsubscribing during a raise does not affect that raise, because
 			// the raise holds the earlier list.
 			remove {
 				CommitNetworkTransactionCompletedEventHandler commitNetworkTransactionCompletedEventHandler;
-				commitNetworkTransactionCompletedEventHandler = this.adm;
+				commitNetworkTransactionCompletedEventHandler = this.commitNetworkTransactionCompleted;
 				CommitNetworkTransactionCompletedEventHandler commitNetworkTransactionCompletedEventHandler2;
 				do {
 					commitNetworkTransactionCompletedEventHandler2 = commitNetworkTransactionCompletedEventHandler;
 					// When the handler is absent, Remove returns the same reference, and the swap
 					// stores an identical value. The loop still ends after one pass.
 					CommitNetworkTransactionCompletedEventHandler value2 = (CommitNetworkTransactionCompletedEventHandler)System.Delegate.Remove(commitNetworkTransactionCompletedEventHandler2, value);
-					commitNetworkTransactionCompletedEventHandler = System.Threading.Interlocked.CompareExchange<CommitNetworkTransactionCompletedEventHandler>(ref this.adm, value2, commitNetworkTransactionCompletedEventHandler2);
+					commitNetworkTransactionCompletedEventHandler = System.Threading.Interlocked.CompareExchange<CommitNetworkTransactionCompletedEventHandler>(ref this.commitNetworkTransactionCompleted, value2, commitNetworkTransactionCompletedEventHandler2);
 				}
 				while ((object)commitNetworkTransactionCompletedEventHandler != commitNetworkTransactionCompletedEventHandler2);
 			}
@@ -133,10 +133,10 @@ namespace InternalVimApi_60
 		
 		/// <remarks/>
 		public event PerformHostOpaqueNetworkDataOperationCompletedEventHandler PerformHostOpaqueNetworkDataOperationCompleted {
-			// Same add loop for the adn field.
+			// Same add loop for the performHostOpaqueNetworkDataOperationCompleted field.
 			add {
 				PerformHostOpaqueNetworkDataOperationCompletedEventHandler performHostOpaqueNetworkDataOperationCompletedEventHandler;
-				performHostOpaqueNetworkDataOperationCompletedEventHandler = this.adn;
+				performHostOpaqueNetworkDataOperationCompletedEventHandler = this.performHostOpaqueNetworkDataOperationCompleted;
 				PerformHostOpaqueNetworkDataOperationCompletedEventHandler performHostOpaqueNetworkDataOperationCompletedEventHandler2;
 				do {
 					performHostOpaqueNetworkDataOperationCompletedEventHandler2 = performHostOpaqueNetworkDataOperationCompletedEventHandler;
@@ -145,14 +145,14 @@ namespace InternalVimApi_60
 					PerformHostOpaqueNetworkDataOperationCompletedEventHandler value2 = (PerformHostOpaqueNetworkDataOperationCompletedEventHandler)System.Delegate.Combine(performHostOpaqueNetworkDataOperationCompletedEventHandler2, value);
 					// Under contention, the retry rebuilds the combined list from the freshly
 					// returned value rather than from the stale snapshot.
-					performHostOpaqueNetworkDataOperationCompletedEventHandler = System.Threading.Interlocked.CompareExchange<PerformHostOpaqueNetworkDataOperationCompletedEventHandler>(ref this.adn, value2, performHostOpaqueNetworkDataOperationCompletedEventHandler2);
+					performHostOpaqueNetworkDataOperationCompletedEventHandler = System.Threading.Interlocked.CompareExchange<PerformHostOpaqueNetworkDataOperationCompletedEventHandler>(ref this.performHostOpaqueNetworkDataOperationCompleted, value2, performHostOpaqueNetworkDataOperationCompletedEventHandler2);
 				}
 				while ((object)performHostOpaqueNetworkDataOperationCompletedEventHandler != performHostOpaqueNetworkDataOperationCompletedEventHandler2);
 			}
-			// Remove accessor for adn, matching the add loop above.
+			// Remove accessor for performHostOpaqueNetworkDataOperationCompleted, matching the add loop above.
 			remove {
 				PerformHostOpaqueNetworkDataOperationCompletedEventHandler performHostOpaqueNetworkDataOperationCompletedEventHandler;
-				performHostOpaqueNetworkDataOperationCompletedEventHandler = this.adn;
+				performHostOpaqueNetworkDataOperationCompletedEventHandler = this.performHostOpaqueNetworkDataOperationCompleted;
 				PerformHostOpaqueNetworkDataOperationCompletedEventHandler performHostOpaqueNetworkDataOperationCompletedEventHandler2;
 				do {
 					performHostOpaqueNetworkDataOperationCompletedEventHandler2 = performHostOpaqueNetworkDataOperationCompletedEventHandler;
@@ -160,7 +160,7 @@ namespace InternalVimApi_60
 					// it is a different delegate instance, because Delegate.Remove compares by
 					// equality, not reference.
 					PerformHostOpaqueNetworkDataOperationCompletedEventHandler value2 = (PerformHostOpaqueNetworkDataOperationCompletedEventHandler)System.Delegate.Remove(performHostOpaqueNetworkDataOperationCompletedEventHandler2, value);
-					performHostOpaqueNetworkDataOperationCompletedEventHandler = System.Threading.Interlocked.CompareExchange<PerformHostOpaqueNetworkDataOperationCompletedEventHandler>(ref this.adn, value2, performHostOpaqueNetworkDataOperationCompletedEventHandler2);
+					performHostOpaqueNetworkDataOperationCompletedEventHandler = System.Threading.Interlocked.CompareExchange<PerformHostOpaqueNetworkDataOperationCompletedEventHandler>(ref this.performHostOpaqueNetworkDataOperationCompleted, value2, performHostOpaqueNetworkDataOperationCompletedEventHandler2);
 				}
 				while ((object)performHostOpaqueNetworkDataOperationCompletedEventHandler != performHostOpaqueNetworkDataOperationCompletedEventHandler2);
 			}
@@ -168,10 +168,10 @@ namespace InternalVimApi_60
 		
 		/// <remarks/>
 		public event CreateEntryCompletedEventHandler CreateEntryCompleted {
-			// Same add loop for the ado field.
+			// Same add loop for the createEntryCompleted field.
 			add {
 				CreateEntryCompletedEventHandler createEntryCompletedEventHandler;
-				createEntryCompletedEventHandler = this.ado;
+				createEntryCompletedEventHandler = this.createEntryCompleted;
 				CreateEntryCompletedEventHandler createEntryCompletedEventHandler2;
 				do {
 					createEntryCompletedEventHandler2 = createEntryCompletedEventHandler;
@@ -180,21 +180,21 @@ namespace InternalVimApi_60
 					CreateEntryCompletedEventHandler value2 = (CreateEntryCompletedEventHandler)System.Delegate.Combine(createEntryCompletedEventHandler2, value);
 					// The field is passed by ref so the swap acts on the instance field itself and
 					// not on a copy.
-					createEntryCompletedEventHandler = System.Threading.Interlocked.CompareExchange<CreateEntryCompletedEventHandler>(ref this.ado, value2, createEntryCompletedEventHandler2);
+					createEntryCompletedEventHandler = System.Threading.Interlocked.CompareExchange<CreateEntryCompletedEventHandler>(ref this.createEntryCompleted, value2, createEntryCompletedEventHandler2);
 				}
 				while ((object)createEntryCompletedEventHandler != createEntryCompletedEventHandler2);
 			}
-			// Remove accessor for ado.
+			// Remove accessor for createEntryCompleted.
 			remove {
 				CreateEntryCompletedEventHandler createEntryCompletedEventHandler;
-				createEntryCompletedEventHandler = this.ado;
+				createEntryCompletedEventHandler = this.createEntryCompleted;
 				CreateEntryCompletedEventHandler createEntryCompletedEventHandler2;
 				do {
 					createEntryCompletedEventHandler2 = createEntryCompletedEventHandler;
 					// An empty result comes back as null, not as an empty delegate, so code
 					// raising the event has to test for null first.
 					CreateEntryCompletedEventHandler value2 = (CreateEntryCompletedEventHandler)System.Delegate.Remove(createEntryCompletedEventHandler2, value);
-					createEntryCompletedEventHandler = System.Threading.Interlocked.CompareExchange<CreateEntryCompletedEventHandler>(ref this.ado, value2, createEntryCompletedEventHandler2);
+					createEntryCompletedEventHandler = System.Threading.Interlocked.CompareExchange<CreateEntryCompletedEventHandler>(ref this.createEntryCompleted, value2, createEntryCompletedEventHandler2);
 				}
 				while ((object)createEntryCompletedEventHandler != createEntryCompletedEventHandler2);
 			}
@@ -202,10 +202,10 @@ namespace InternalVimApi_60
 		
 		/// <remarks/>
 		public event UpdateEntryCompletedEventHandler UpdateEntryCompleted {
-			// Same add loop for the adp field.
+			// Same add loop for the updateEntryCompleted field.
 			add {
 				UpdateEntryCompletedEventHandler updateEntryCompletedEventHandler;
-				updateEntryCompletedEventHandler = this.adp;
+				updateEntryCompletedEventHandler = this.updateEntryCompleted;
 				UpdateEntryCompletedEventHandler updateEntryCompletedEventHandler2;
 				do {
 					updateEntryCompletedEventHandler2 = updateEntryCompletedEventHandler;
@@ -215,14 +215,14 @@ namespace InternalVimApi_60
 					// The cast to object in the loop test makes it a reference comparison, not
 					// delegate value equality. A list equal in content but rebuilt by another
 					// thread still counts as a change and forces a retry.
-					updateEntryCompletedEventHandler = System.Threading.Interlocked.CompareExchange<UpdateEntryCompletedEventHandler>(ref this.adp, value2, updateEntryCompletedEventHandler2);
+					updateEntryCompletedEventHandler = System.Threading.Interlocked.CompareExchange<UpdateEntryCompletedEventHandler>(ref this.updateEntryCompleted, value2, updateEntryCompletedEventHandler2);
 				}
 				while ((object)updateEntryCompletedEventHandler != updateEntryCompletedEventHandler2);
 			}
-			// Remove accessor for adp.
+			// Remove accessor for updateEntryCompleted.
 			remove {
 				UpdateEntryCompletedEventHandler updateEntryCompletedEventHandler;
-				updateEntryCompletedEventHandler = this.adp;
+				updateEntryCompletedEventHandler = this.updateEntryCompleted;
 				UpdateEntryCompletedEventHandler updateEntryCompletedEventHandler2;
 				do {
 					updateEntryCompletedEventHandler2 = updateEntryCompletedEventHandler;
@@ -230,7 +230,7 @@ namespace InternalVimApi_60
 					// appears as one contiguous run in the current list. Otherwise the list is
 					// returned unchanged.
 					UpdateEntryCompletedEventHandler value2 = (UpdateEntryCompletedEventHandler)System.Delegate.Remove(updateEntryCompletedEventHandler2, value);
-					updateEntryCompletedEventHandler = System.Threading.Interlocked.CompareExchange<UpdateEntryCompletedEventHandler>(ref this.adp, value2, updateEntryCompletedEventHandler2);
+					updateEntryCompletedEventHandler = System.Threading.Interlocked.CompareExchange<UpdateEntryCompletedEventHandler>(ref this.updateEntryCompleted, value2, updateEntryCompletedEventHandler2);
 				}
 				while ((object)updateEntryCompletedEventHandler != updateEntryCompletedEventHandler2);
 			}
@@ -238,10 +238,10 @@ namespace InternalVimApi_60
 		
 		/// <remarks/>
 		public event QueryEntryCompletedEventHandler QueryEntryCompleted {
-			// Same add loop for the adq field.
+			// Same add loop for the queryEntryCompleted field.
 			add {
 				QueryEntryCompletedEventHandler queryEntryCompletedEventHandler;
-				queryEntryCompletedEventHandler = this.adq;
+				queryEntryCompletedEventHandler = this.queryEntryCompleted;
 				QueryEntryCompletedEventHandler queryEntryCompletedEventHandler2;
 				do {
 					queryEntryCompletedEventHandler2 = queryEntryCompletedEventHandler;
@@ -250,21 +250,21 @@ namespace InternalVimApi_60
 					QueryEntryCompletedEventHandler value2 = (QueryEntryCompletedEventHandler)System.Delegate.Combine(queryEntryCompletedEventHandler2, value);
 					// The loop has no retry limit. It ends once the field stops changing between
 					// the snapshot and the swap.
-					queryEntryCompletedEventHandler = System.Threading.Interlocked.CompareExchange<QueryEntryCompletedEventHandler>(ref this.adq, value2, queryEntryCompletedEventHandler2);
+					queryEntryCompletedEventHandler = System.Threading.Interlocked.CompareExchange<QueryEntryCompletedEventHandler>(ref this.queryEntryCompleted, value2, queryEntryCompletedEventHandler2);
 				}
 				while ((object)queryEntryCompletedEventHandler != queryEntryCompletedEventHandler2);
 			}
-			// Remove accessor for adq.
+			// Remove accessor for queryEntryCompleted.
 			remove {
 				QueryEntryCompletedEventHandler queryEntryCompletedEventHandler;
-				queryEntryCompletedEventHandler = this.adq;
+				queryEntryCompletedEventHandler = this.queryEntryCompleted;
 				QueryEntryCompletedEventHandler queryEntryCompletedEventHandler2;
 				do {
 					queryEntryCompletedEventHandler2 = queryEntryCompletedEventHandler;
 					// Removing from a null snapshot yields null again. That case still goes
 					// through the swap and ends on the first pass.
 					QueryEntryCompletedEventHandler value2 = (QueryEntryCompletedEventHandler)System.Delegate.Remove(queryEntryCompletedEventHandler2, value);
-					queryEntryCompletedEventHandler = System.Threading.Interlocked.CompareExchange<QueryEntryCompletedEventHandler>(ref this.adq, value2, queryEntryCompletedEventHandler2);
+					queryEntryCompletedEventHandler = System.Threading.Interlocked.CompareExchange<QueryEntryCompletedEventHandler>(ref this.queryEntryCompleted, value2, queryEntryCompletedEventHandler2);
 				}
 				while ((object)queryEntryCompletedEventHandler != queryEntryCompletedEventHandler2);
 			}
@@ -538,30 +538,30 @@ namespace InternalVimApi_60
 
 		/// <remarks/>
 		public event RefreshCompletedEventHandler RefreshCompleted {
-			// Same add loop for the adz field.
+			// Same add loop for the refreshCompleted field.
 			add {
 				RefreshCompletedEventHandler refreshCompletedEventHandler;
-				refreshCompletedEventHandler = this.adz;
+				refreshCompletedEventHandler = this.refreshCompleted;
 				RefreshCompletedEventHandler refreshCompletedEventHandler2;
 				do {
 					refreshCompletedEventHandler2 = refreshCompletedEventHandler;
 					// A null value adds nothing and the list is stored unchanged.
 					RefreshCompletedEventHandler value2 = (RefreshCompletedEventHandler)System.Delegate.Combine(refreshCompletedEventHandler2, value);
 					// The value returned by the swap decides whether the loop runs again.
-					refreshCompletedEventHandler = System.Threading.Interlocked.CompareExchange<RefreshCompletedEventHandler>(ref this.adz, value2, refreshCompletedEventHandler2);
+					refreshCompletedEventHandler = System.Threading.Interlocked.CompareExchange<RefreshCompletedEventHandler>(ref this.refreshCompleted, value2, refreshCompletedEventHandler2);
 				}
 				while ((object)refreshCompletedEventHandler != refreshCompletedEventHandler2);
 			}
-			// Remove accessor for adz.
+			// Remove accessor for refreshCompleted.
 			remove {
 				RefreshCompletedEventHandler refreshCompletedEventHandler;
-				refreshCompletedEventHandler = this.adz;
+				refreshCompletedEventHandler = this.refreshCompleted;
 				RefreshCompletedEventHandler refreshCompletedEventHandler2;
 				do {
 					refreshCompletedEventHandler2 = refreshCompletedEventHandler;
 					// Removing from an empty event stores null again and returns after one pass.
 					RefreshCompletedEventHandler value2 = (RefreshCompletedEventHandler)System.Delegate.Remove(refreshCompletedEventHandler2, value);
-					refreshCompletedEventHandler = System.Threading.Interlocked.CompareExchange<RefreshCompletedEventHandler>(ref this.adz, value2, refreshCompletedEventHandler2);
+					refreshCompletedEventHandler = System.Threading.Interlocked.CompareExchange<RefreshCompletedEventHandler>(ref this.refreshCompleted, value2, refreshCompletedEventHandler2);
 				}
 				while ((object)refreshCompletedEventHandler != refreshCompletedEventHandler2);
 			}
@@ -569,30 +569,30 @@ namespace InternalVimApi_60
 		/// <remarks/>
 
 		public event UpdatePassthruConfigCompletedEventHandler UpdatePassthruConfigCompleted {
-			// Same add loop for the aea field.
+			// Same add loop for the updatePassthruConfigCompleted field.
 			add {
 				UpdatePassthruConfigCompletedEventHandler updatePassthruConfigCompletedEventHandler;
-				updatePassthruConfigCompletedEventHandler = this.aea;
+				updatePassthruConfigCompletedEventHandler = this.updatePassthruConfigCompleted;
 				UpdatePassthruConfigCompletedEventHandler updatePassthruConfigCompletedEventHandler2;
 				do {
 					updatePassthruConfigCompletedEventHandler2 = updatePassthruConfigCompletedEventHandler;
 					// The new list contains every handler of the snapshot followed by the value.
 					UpdatePassthruConfigCompletedEventHandler value2 = (UpdatePassthruConfigCompletedEventHandler)System.Delegate.Combine(updatePassthruConfigCompletedEventHandler2, value);
 					// The swap publishes the list atomically, with no lock taken.
-					updatePassthruConfigCompletedEventHandler = System.Threading.Interlocked.CompareExchange<UpdatePassthruConfigCompletedEventHandler>(ref this.aea, value2, updatePassthruConfigCompletedEventHandler2);
+					updatePassthruConfigCompletedEventHandler = System.Threading.Interlocked.CompareExchange<UpdatePassthruConfigCompletedEventHandler>(ref this.updatePassthruConfigCompleted, value2, updatePassthruConfigCompletedEventHandler2);
 				}
 				while ((object)updatePassthruConfigCompletedEventHandler != updatePassthruConfigCompletedEventHandler2);
 			}
-			// Remove accessor for aea.
+			// Remove accessor for updatePassthruConfigCompleted.
 			remove {
 				UpdatePassthruConfigCompletedEventHandler updatePassthruConfigCompletedEventHandler;
-				updatePassthruConfigCompletedEventHandler = this.aea;
+				updatePassthruConfigCompletedEventHandler = this.updatePassthruConfigCompleted;
 				UpdatePassthruConfigCompletedEventHandler updatePassthruConfigCompletedEventHandler2;
 				do {
 					updatePassthruConfigCompletedEventHandler2 = updatePassthruConfigCompletedEventHandler;
 					// Only the last occurrence of a repeated handler is removed.
 					UpdatePassthruConfigCompletedEventHandler value2 = (UpdatePassthruConfigCompletedEventHandler)System.Delegate.Remove(updatePassthruConfigCompletedEventHandler2, value);
-					updatePassthruConfigCompletedEventHandler = System.Threading.Interlocked.CompareExchange<UpdatePassthruConfigCompletedEventHandler>(ref this.aea, value2, updatePassthruConfigCompletedEventHandler2);
+					updatePassthruConfigCompletedEventHandler = System.Threading.Interlocked.CompareExchange<UpdatePassthruConfigCompletedEventHandler>(ref this.updatePassthruConfigCompleted, value2, updatePassthruConfigCompletedEventHandler2);
 				}
 				while ((object)updatePassthruConfigCompletedEventHandler != updatePassthruConfigCompletedEventHandler2);
 			}
@@ -600,10 +600,10 @@ namespace InternalVimApi_60
 
 		/// <remarks/>
 		public event ConfigurePowerPolicyCompletedEventHandler ConfigurePowerPolicyCompleted {
-			// Same add loop for the aeb field.
+			// Same add loop for the configurePowerPolicyCompleted field.
 			add {
 				ConfigurePowerPolicyCompletedEventHandler configurePowerPolicyCompletedEventHandler;
-				configurePowerPolicyCompletedEventHandler = this.aeb;
+				configurePowerPolicyCompletedEventHandler = this.configurePowerPolicyCompleted;
 				ConfigurePowerPolicyCompletedEventHandler configurePowerPolicyCompletedEventHandler2;
 				do {
 					configurePowerPolicyCompletedEventHandler2 = configurePowerPolicyCompletedEventHandler;
@@ -611,20 +611,20 @@ namespace InternalVimApi_60
 					// allocation.
 					ConfigurePowerPolicyCompletedEventHandler value2 = (ConfigurePowerPolicyCompletedEventHandler)System.Delegate.Combine(configurePowerPolicyCompletedEventHandler2, value);
 					// A retry starts from the list that the competing thread published.
-					configurePowerPolicyCompletedEventHandler = System.Threading.Interlocked.CompareExchange<ConfigurePowerPolicyCompletedEventHandler>(ref this.aeb, value2, configurePowerPolicyCompletedEventHandler2);
+					configurePowerPolicyCompletedEventHandler = System.Threading.Interlocked.CompareExchange<ConfigurePowerPolicyCompletedEventHandler>(ref this.configurePowerPolicyCompleted, value2, configurePowerPolicyCompletedEventHandler2);
 				}
 				while ((object)configurePowerPolicyCompletedEventHandler != configurePowerPolicyCompletedEventHandler2);
 			}
-			// Remove accessor for aeb.
+			// Remove accessor for configurePowerPolicyCompleted.
 			remove {
 				ConfigurePowerPolicyCompletedEventHandler configurePowerPolicyCompletedEventHandler;
-				configurePowerPolicyCompletedEventHandler = this.aeb;
+				configurePowerPolicyCompletedEventHandler = this.configurePowerPolicyCompleted;
 				ConfigurePowerPolicyCompletedEventHandler configurePowerPolicyCompletedEventHandler2;
 				do {
 					configurePowerPolicyCompletedEventHandler2 = configurePowerPolicyCompletedEventHandler;
 					// An absent handler leaves the list as it is.
 					ConfigurePowerPolicyCompletedEventHandler value2 = (ConfigurePowerPolicyCompletedEventHandler)System.Delegate.Remove(configurePowerPolicyCompletedEventHandler2, value);
-					configurePowerPolicyCompletedEventHandler = System.Threading.Interlocked.CompareExchange<ConfigurePowerPolicyCompletedEventHandler>(ref this.aeb, value2, configurePowerPolicyCompletedEventHandler2);
+					configurePowerPolicyCompletedEventHandler = System.Threading.Interlocked.CompareExchange<ConfigurePowerPolicyCompletedEventHandler>(ref this.configurePowerPolicyCompleted, value2, configurePowerPolicyCompletedEventHandler2);
 				}
 				while ((object)configurePowerPolicyCompletedEventHandler != configurePowerPolicyCompletedEventHandler2);
 			}
@@ -632,30 +632,30 @@ namespace InternalVimApi_60
 
 		/// <remarks/>
 		public event UpdateServicePolicyCompletedEventHandler UpdateServicePolicyCompleted {
-			// Same add loop for the aec field.
+			// Same add loop for the updateServicePolicyCompleted field.
 			add {
 				UpdateServicePolicyCompletedEventHandler updateServicePolicyCompletedEventHandler;
-				updateServicePolicyCompletedEventHandler = this.aec;
+				updateServicePolicyCompletedEventHandler = this.updateServicePolicyCompleted;
 				UpdateServicePolicyCompletedEventHandler updateServicePolicyCompletedEventHandler2;
 				do {
 					updateServicePolicyCompletedEventHandler2 = updateServicePolicyCompletedEventHandler;
 					// Adding an already-present handler appends it again.
 					UpdateServicePolicyCompletedEventHandler value2 = (UpdateServicePolicyCompletedEventHandler)System.Delegate.Combine(updateServicePolicyCompletedEventHandler2, value);
 					// The ref argument targets this instance's own field.
-					updateServicePolicyCompletedEventHandler = System.Threading.Interlocked.CompareExchange<UpdateServicePolicyCompletedEventHandler>(ref this.aec, value2, updateServicePolicyCompletedEventHandler2);
+					updateServicePolicyCompletedEventHandler = System.Threading.Interlocked.CompareExchange<UpdateServicePolicyCompletedEventHandler>(ref this.updateServicePolicyCompleted, value2, updateServicePolicyCompletedEventHandler2);
 				}
 				while ((object)updateServicePolicyCompletedEventHandler != updateServicePolicyCompletedEventHandler2);
 			}
-			// Remove accessor for aec.
+			// Remove accessor for updateServicePolicyCompleted.
 			remove {
 				UpdateServicePolicyCompletedEventHandler updateServicePolicyCompletedEventHandler;
-				updateServicePolicyCompletedEventHandler = this.aec;
+				updateServicePolicyCompletedEventHandler = this.updateServicePolicyCompleted;
 				UpdateServicePolicyCompletedEventHandler updateServicePolicyCompletedEventHandler2;
 				do {
 					updateServicePolicyCompletedEventHandler2 = updateServicePolicyCompletedEventHandler;
 					// Removing the sole handler leaves the field null.
 					UpdateServicePolicyCompletedEventHandler value2 = (UpdateServicePolicyCompletedEventHandler)System.Delegate.Remove(updateServicePolicyCompletedEventHandler2, value);
-					updateServicePolicyCompletedEventHandler = System.Threading.Interlocked.CompareExchange<UpdateServicePolicyCompletedEventHandler>(ref this.aec, value2, updateServicePolicyCompletedEventHandler2);
+					updateServicePolicyCompletedEventHandler = System.Threading.Interlocked.CompareExchange<UpdateServicePolicyCompletedEventHandler>(ref this.updateServicePolicyCompleted, value2, updateServicePolicyCompletedEventHandler2);
 				}
 				while ((object)updateServicePolicyCompletedEventHandler != updateServicePolicyCompletedEventHandler2);
 			}
@@ -663,10 +663,10 @@ namespace InternalVimApi_60
 
 		/// <remarks/>
 		public event StartServiceCompletedEventHandler StartServiceCompleted {
-			// Same add loop for the aed field.
+			// Same add loop for the startServiceCompleted field.
 			add {
 				StartServiceCompletedEventHandler startServiceCompletedEventHandler;
-				startServiceCompletedEventHandler = this.aed;
+				startServiceCompletedEventHandler = this.startServiceCompleted;
 				StartServiceCompletedEventHandler startServiceCompletedEventHandler2;
 				do {
 					startServiceCompletedEventHandler2 = startServiceCompletedEventHandler;
@@ -675,21 +675,21 @@ namespace InternalVimApi_60
 					StartServiceCompletedEventHandler value2 = (StartServiceCompletedEventHandler)System.Delegate.Combine(startServiceCompletedEventHandler2, value);
 					// The swap succeeds only if no other accessor has written to the field since
 					// the snapshot.
-					startServiceCompletedEventHandler = System.Threading.Interlocked.CompareExchange<StartServiceCompletedEventHandler>(ref this.aed, value2, startServiceCompletedEventHandler2);
+					startServiceCompletedEventHandler = System.Threading.Interlocked.CompareExchange<StartServiceCompletedEventHandler>(ref this.startServiceCompleted, value2, startServiceCompletedEventHandler2);
 				}
 				while ((object)startServiceCompletedEventHandler != startServiceCompletedEventHandler2);
 			}
-			// Remove accessor for aed.
+			// Remove accessor for startServiceCompleted.
 			remove {
 				StartServiceCompletedEventHandler startServiceCompletedEventHandler;
-				startServiceCompletedEventHandler = this.aed;
+				startServiceCompletedEventHandler = this.startServiceCompleted;
 				StartServiceCompletedEventHandler startServiceCompletedEventHandler2;
 				do {
 					startServiceCompletedEventHandler2 = startServiceCompletedEventHandler;
 					// Equal delegates count as a match for removal even if they are different
 					// instances.
 					StartServiceCompletedEventHandler value2 = (StartServiceCompletedEventHandler)System.Delegate.Remove(startServiceCompletedEventHandler2, value);
-					startServiceCompletedEventHandler = System.Threading.Interlocked.CompareExchange<StartServiceCompletedEventHandler>(ref this.aed, value2, startServiceCompletedEventHandler2);
+					startServiceCompletedEventHandler = System.Threading.Interlocked.CompareExchange<StartServiceCompletedEventHandler>(ref this.startServiceCompleted, value2, startServiceCompletedEventHandler2);
 				}
 				while ((object)startServiceCompletedEventHandler != startServiceCompletedEventHandler2);
 			}
@@ -697,30 +697,30 @@ namespace InternalVimApi_60
 
 		/// <remarks/>
 		public event StopServiceCompletedEventHandler StopServiceCompleted {
-			// Same add loop for the aee field.
+			// Same add loop for the stopServiceCompleted field.
 			add {
 				StopServiceCompletedEventHandler stopServiceCompletedEventHandler;
-				stopServiceCompletedEventHandler = this.aee;
+				stopServiceCompletedEventHandler = this.stopServiceCompleted;
 				StopServiceCompletedEventHandler stopServiceCompletedEventHandler2;
 				do {
 					stopServiceCompletedEventHandler2 = stopServiceCompletedEventHandler;
 					// Handlers run in the order their additions were published.
 					StopServiceCompletedEventHandler value2 = (StopServiceCompletedEventHandler)System.Delegate.Combine(stopServiceCompletedEventHandler2, value);
 					// A failed swap hands back the current list for the next pass.
-					stopServiceCompletedEventHandler = System.Threading.Interlocked.CompareExchange<StopServiceCompletedEventHandler>(ref this.aee, value2, stopServiceCompletedEventHandler2);
+					stopServiceCompletedEventHandler = System.Threading.Interlocked.CompareExchange<StopServiceCompletedEventHandler>(ref this.stopServiceCompleted, value2, stopServiceCompletedEventHandler2);
 				}
 				while ((object)stopServiceCompletedEventHandler != stopServiceCompletedEventHandler2);
 			}
-			// Remove accessor for aee.
+			// Remove accessor for stopServiceCompleted.
 			remove {
 				StopServiceCompletedEventHandler stopServiceCompletedEventHandler;
-				stopServiceCompletedEventHandler = this.aee;
+				stopServiceCompletedEventHandler = this.stopServiceCompleted;
 				StopServiceCompletedEventHandler stopServiceCompletedEventHandler2;
 				do {
 					stopServiceCompletedEventHandler2 = stopServiceCompletedEventHandler;
 					// With a null snapshot, the result is null and the loop ends.
 					StopServiceCompletedEventHandler value2 = (StopServiceCompletedEventHandler)System.Delegate.Remove(stopServiceCompletedEventHandler2, value);
-					stopServiceCompletedEventHandler = System.Threading.Interlocked.CompareExchange<StopServiceCompletedEventHandler>(ref this.aee, value2, stopServiceCompletedEventHandler2);
+					stopServiceCompletedEventHandler = System.Threading.Interlocked.CompareExchange<StopServiceCompletedEventHandler>(ref this.stopServiceCompleted, value2, stopServiceCompletedEventHandler2);
 				}
 				while ((object)stopServiceCompletedEventHandler != stopServiceCompletedEventHandler2);
 			}
@@ -728,10 +728,10 @@ namespace InternalVimApi_60
 
 		/// <remarks/>
 		public event RestartServiceCompletedEventHandler RestartServiceCompleted {
-			// Same add loop for the aef field.
+			// Same add loop for the restartServiceCompleted field.
 			add {
 				RestartServiceCompletedEventHandler restartServiceCompletedEventHandler;
-				restartServiceCompletedEventHandler = this.aef;
+				restartServiceCompletedEventHandler = this.restartServiceCompleted;
 				RestartServiceCompletedEventHandler restartServiceCompletedEventHandler2;
 				do {
 					restartServiceCompletedEventHandler2 = restartServiceCompletedEventHandler;
@@ -739,20 +739,20 @@ namespace InternalVimApi_60
 					// in place.
 					RestartServiceCompletedEventHandler value2 = (RestartServiceCompletedEventHandler)System.Delegate.Combine(restartServiceCompletedEventHandler2, value);
 					// The loop retries until its swap wins.
-					restartServiceCompletedEventHandler = System.Threading.Interlocked.CompareExchange<RestartServiceCompletedEventHandler>(ref this.aef, value2, restartServiceCompletedEventHandler2);
+					restartServiceCompletedEventHandler = System.Threading.Interlocked.CompareExchange<RestartServiceCompletedEventHandler>(ref this.restartServiceCompleted, value2, restartServiceCompletedEventHandler2);
 				}
 				while ((object)restartServiceCompletedEventHandler != restartServiceCompletedEventHandler2);
 			}
-			// Remove accessor for aef.
+			// Remove accessor for restartServiceCompleted.
 			remove {
 				RestartServiceCompletedEventHandler restartServiceCompletedEventHandler;
-				restartServiceCompletedEventHandler = this.aef;
+				restartServiceCompletedEventHandler = this.restartServiceCompleted;
 				RestartServiceCompletedEventHandler restartServiceCompletedEventHandler2;
 				do {
 					restartServiceCompletedEventHandler2 = restartServiceCompletedEventHandler;
 					// The last matching occurrence is the one removed.
 					RestartServiceCompletedEventHandler value2 = (RestartServiceCompletedEventHandler)System.Delegate.Remove(restartServiceCompletedEventHandler2, value);
-					restartServiceCompletedEventHandler = System.Threading.Interlocked.CompareExchange<RestartServiceCompletedEventHandler>(ref this.aef, value2, restartServiceCompletedEventHandler2);
+					restartServiceCompletedEventHandler = System.Threading.Interlocked.CompareExchange<RestartServiceCompletedEventHandler>(ref this.restartServiceCompleted, value2, restartServiceCompletedEventHandler2);
 				}
 				while ((object)restartServiceCompletedEventHandler != restartServiceCompletedEventHandler2);
 			}
@@ -760,30 +760,30 @@ namespace InternalVimApi_60
 
 		/// <remarks/>
 		public event UninstallServiceCompletedEventHandler UninstallServiceCompleted {
-			// Same add loop for the aeg field.
+			// Same add loop for the uninstallServiceCompleted field.
 			add {
 				UninstallServiceCompletedEventHandler uninstallServiceCompletedEventHandler;
-				uninstallServiceCompletedEventHandler = this.aeg;
+				uninstallServiceCompletedEventHandler = this.uninstallServiceCompleted;
 				UninstallServiceCompletedEventHandler uninstallServiceCompletedEventHandler2;
 				do {
 					uninstallServiceCompletedEventHandler2 = uninstallServiceCompletedEventHandler;
 					// A null value is ignored by Combine.
 					UninstallServiceCompletedEventHandler value2 = (UninstallServiceCompletedEventHandler)System.Delegate.Combine(uninstallServiceCompletedEventHandler2, value);
 					// The reference test decides success, not list contents.
-					uninstallServiceCompletedEventHandler = System.Threading.Interlocked.CompareExchange<UninstallServiceCompletedEventHandler>(ref this.aeg, value2, uninstallServiceCompletedEventHandler2);
+					uninstallServiceCompletedEventHandler = System.Threading.Interlocked.CompareExchange<UninstallServiceCompletedEventHandler>(ref this.uninstallServiceCompleted, value2, uninstallServiceCompletedEventHandler2);
 				}
 				while ((object)uninstallServiceCompletedEventHandler != uninstallServiceCompletedEventHandler2);
 			}
-			// Remove accessor for aeg.
+			// Remove accessor for uninstallServiceCompleted.
 			remove {
 				UninstallServiceCompletedEventHandler uninstallServiceCompletedEventHandler;
-				uninstallServiceCompletedEventHandler = this.aeg;
+				uninstallServiceCompletedEventHandler = this.uninstallServiceCompleted;
 				UninstallServiceCompletedEventHandler uninstallServiceCompletedEventHandler2;
 				do {
 					uninstallServiceCompletedEventHandler2 = uninstallServiceCompletedEventHandler;
 					// An empty result is stored as null.
 					UninstallServiceCompletedEventHandler value2 = (UninstallServiceCompletedEventHandler)System.Delegate.Remove(uninstallServiceCompletedEventHandler2, value);
-					uninstallServiceCompletedEventHandler = System.Threading.Interlocked.CompareExchange<UninstallServiceCompletedEventHandler>(ref this.aeg, value2, uninstallServiceCompletedEventHandler2);
+					uninstallServiceCompletedEventHandler = System.Threading.Interlocked.CompareExchange<UninstallServiceCompletedEventHandler>(ref this.uninstallServiceCompleted, value2, uninstallServiceCompletedEventHandler2);
 				}
 				while ((object)uninstallServiceCompletedEventHandler != uninstallServiceCompletedEventHandler2);
 			}
@@ -791,30 +791,30 @@ namespace InternalVimApi_60
 
 		/// <remarks/>
 		public event RefreshServicesCompletedEventHandler RefreshServicesCompleted {
-			// Same add loop for the aeh field.
+			// Same add loop for the refreshServicesCompleted field.
 			add {
 				RefreshServicesCompletedEventHandler refreshServicesCompletedEventHandler;
-				refreshServicesCompletedEventHandler = this.aeh;
+				refreshServicesCompletedEventHandler = this.refreshServicesCompleted;
 				RefreshServicesCompletedEventHandler refreshServicesCompletedEventHandler2;
 				do {
 					refreshServicesCompletedEventHandler2 = refreshServicesCompletedEventHandler;
 					// The value is appended after all current handlers.
 					RefreshServicesCompletedEventHandler value2 = (RefreshServicesCompletedEventHandler)System.Delegate.Combine(refreshServicesCompletedEventHandler2, value);
 					// The swap is atomic, so concurrent adds cannot lose each other's handlers.
-					refreshServicesCompletedEventHandler = System.Threading.Interlocked.CompareExchange<RefreshServicesCompletedEventHandler>(ref this.aeh, value2, refreshServicesCompletedEventHandler2);
+					refreshServicesCompletedEventHandler = System.Threading.Interlocked.CompareExchange<RefreshServicesCompletedEventHandler>(ref this.refreshServicesCompleted, value2, refreshServicesCompletedEventHandler2);
 				}
 				while ((object)refreshServicesCompletedEventHandler != refreshServicesCompletedEventHandler2);
 			}
-			// Remove accessor for aeh.
+			// Remove accessor for refreshServicesCompleted.
 			remove {
 				RefreshServicesCompletedEventHandler refreshServicesCompletedEventHandler;
-				refreshServicesCompletedEventHandler = this.aeh;
+				refreshServicesCompletedEventHandler = this.refreshServicesCompleted;
 				RefreshServicesCompletedEventHandler refreshServicesCompletedEventHandler2;
 				do {
 					refreshServicesCompletedEventHandler2 = refreshServicesCompletedEventHandler;
 					// An absent handler means no change and a single pass.
 					RefreshServicesCompletedEventHandler value2 = (RefreshServicesCompletedEventHandler)System.Delegate.Remove(refreshServicesCompletedEventHandler2, value);
-					refreshServicesCompletedEventHandler = System.Threading.Interlocked.CompareExchange<RefreshServicesCompletedEventHandler>(ref this.aeh, value2, refreshServicesCompletedEventHandler2);
+					refreshServicesCompletedEventHandler = System.Threading.Interlocked.CompareExchange<RefreshServicesCompletedEventHandler>(ref this.refreshServicesCompleted, value2, refreshServicesCompletedEventHandler2);
 				}
 				while ((object)refreshServicesCompletedEventHandler != refreshServicesCompletedEventHandler2);
 			}
@@ -822,30 +822,30 @@ namespace InternalVimApi_60
 
 		/// <remarks/>
 		public event ReconfigureSnmpAgentCompletedEventHandler ReconfigureSnmpAgentCompleted {
-			// Same add loop for the aei field.
+			// Same add loop for the reconfigureSnmpAgentCompleted field.
 			add {
 				ReconfigureSnmpAgentCompletedEventHandler reconfigureSnmpAgentCompletedEventHandler;
-				reconfigureSnmpAgentCompletedEventHandler = this.aei;
+				reconfigureSnmpAgentCompletedEventHandler = this.reconfigureSnmpAgentCompleted;
 				ReconfigureSnmpAgentCompletedEventHandler reconfigureSnmpAgentCompletedEventHandler2;
 				do {
 					reconfigureSnmpAgentCompletedEventHandler2 = reconfigureSnmpAgentCompletedEventHandler;
 					// Duplicates are allowed and each one is invoked.
 					ReconfigureSnmpAgentCompletedEventHandler value2 = (ReconfigureSnmpAgentCompletedEventHandler)System.Delegate.Combine(reconfigureSnmpAgentCompletedEventHandler2, value);
 					// Retries use the value returned by the swap.
-					reconfigureSnmpAgentCompletedEventHandler = System.Threading.Interlocked.CompareExchange<ReconfigureSnmpAgentCompletedEventHandler>(ref this.aei, value2, reconfigureSnmpAgentCompletedEventHandler2);
+					reconfigureSnmpAgentCompletedEventHandler = System.Threading.Interlocked.CompareExchange<ReconfigureSnmpAgentCompletedEventHandler>(ref this.reconfigureSnmpAgentCompleted, value2, reconfigureSnmpAgentCompletedEventHandler2);
 				}
 				while ((object)reconfigureSnmpAgentCompletedEventHandler != reconfigureSnmpAgentCompletedEventHandler2);
 			}
-			// Remove accessor for aei.
+			// Remove accessor for reconfigureSnmpAgentCompleted.
 			remove {
 				ReconfigureSnmpAgentCompletedEventHandler reconfigureSnmpAgentCompletedEventHandler;
-				reconfigureSnmpAgentCompletedEventHandler = this.aei;
+				reconfigureSnmpAgentCompletedEventHandler = this.reconfigureSnmpAgentCompleted;
 				ReconfigureSnmpAgentCompletedEventHandler reconfigureSnmpAgentCompletedEventHandler2;
 				do {
 					reconfigureSnmpAgentCompletedEventHandler2 = reconfigureSnmpAgentCompletedEventHandler;
 					// Removal drops only the last occurrence.
 					ReconfigureSnmpAgentCompletedEventHandler value2 = (ReconfigureSnmpAgentCompletedEventHandler)System.Delegate.Remove(reconfigureSnmpAgentCompletedEventHandler2, value);
-					reconfigureSnmpAgentCompletedEventHandler = System.Threading.Interlocked.CompareExchange<ReconfigureSnmpAgentCompletedEventHandler>(ref this.aei, value2, reconfigureSnmpAgentCompletedEventHandler2);
+					reconfigureSnmpAgentCompletedEventHandler = System.Threading.Interlocked.CompareExchange<ReconfigureSnmpAgentCompletedEventHandler>(ref this.reconfigureSnmpAgentCompleted, value2, reconfigureSnmpAgentCompletedEventHandler2);
 				}
 				while ((object)reconfigureSnmpAgentCompletedEventHandler != reconfigureSnmpAgentCompletedEventHandler2);
 			}
@@ -853,30 +853,30 @@ namespace InternalVimApi_60
 
 		/// <remarks/>
 		public event SendTestNotificationCompletedEventHandler SendTestNotificationCompleted {
-			// Same add loop for the aej field.
+			// Same add loop for the sendTestNotificationCompleted field.
 			add {
 				SendTestNotificationCompletedEventHandler sendTestNotificationCompletedEventHandler;
-				sendTestNotificationCompletedEventHandler = this.aej;
+				sendTestNotificationCompletedEventHandler = this.sendTestNotificationCompleted;
 				SendTestNotificationCompletedEventHandler sendTestNotificationCompletedEventHandler2;
 				do {
 					sendTestNotificationCompletedEventHandler2 = sendTestNotificationCompletedEventHandler;
 					// The snapshot list remains valid for any raise that already captured it.
 					SendTestNotificationCompletedEventHandler value2 = (SendTestNotificationCompletedEventHandler)System.Delegate.Combine(sendTestNotificationCompletedEventHandler2, value);
 					// Only a matching snapshot allows the write.
-					sendTestNotificationCompletedEventHandler = System.Threading.Interlocked.CompareExchange<SendTestNotificationCompletedEventHandler>(ref this.aej, value2, sendTestNotificationCompletedEventHandler2);
+					sendTestNotificationCompletedEventHandler = System.Threading.Interlocked.CompareExchange<SendTestNotificationCompletedEventHandler>(ref this.sendTestNotificationCompleted, value2, sendTestNotificationCompletedEventHandler2);
 				}
 				while ((object)sendTestNotificationCompletedEventHandler != sendTestNotificationCompletedEventHandler2);
 			}
-			// Remove accessor for aej.
+			// Remove accessor for sendTestNotificationCompleted.
 			remove {
 				SendTestNotificationCompletedEventHandler sendTestNotificationCompletedEventHandler;
-				sendTestNotificationCompletedEventHandler = this.aej;
+				sendTestNotificationCompletedEventHandler = this.sendTestNotificationCompleted;
 				SendTestNotificationCompletedEventHandler sendTestNotificationCompletedEventHandler2;
 				do {
 					sendTestNotificationCompletedEventHandler2 = sendTestNotificationCompletedEventHandler;
 					// Removing the final handler leaves null.
 					SendTestNotificationCompletedEventHandler value2 = (SendTestNotificationCompletedEventHandler)System.Delegate.Remove(sendTestNotificationCompletedEventHandler2, value);
-					sendTestNotificationCompletedEventHandler = System.Threading.Interlocked.CompareExchange<SendTestNotificationCompletedEventHandler>(ref this.aej, value2, sendTestNotificationCompletedEventHandler2);
+					sendTestNotificationCompletedEventHandler = System.Threading.Interlocked.CompareExchange<SendTestNotificationCompletedEventHandler>(ref this.sendTestNotificationCompleted, value2, sendTestNotificationCompletedEventHandler2);
 				}
 				while ((object)sendTestNotificationCompletedEventHandler != sendTestNotificationCompletedEventHandler2);
 			}
@@ -884,31 +884,31 @@ namespace InternalVimApi_60
 
 		/// <remarks/>
 		public event RetrieveDiskPartitionInfoCompletedEventHandler RetrieveDiskPartitionInfoCompleted {
-			// Same add loop for the aek field.
+			// Same add loop for the retrieveDiskPartitionInfoCompleted field.
 			add {
 				RetrieveDiskPartitionInfoCompletedEventHandler retrieveDiskPartitionInfoCompletedEventHandler;
-				retrieveDiskPartitionInfoCompletedEventHandler = this.aek;
+				retrieveDiskPartitionInfoCompletedEventHandler = this.retrieveDiskPartitionInfoCompleted;
 				RetrieveDiskPartitionInfoCompletedEventHandler retrieveDiskPartitionInfoCompletedEventHandler2;
 				do {
 					retrieveDiskPartitionInfoCompletedEventHandler2 = retrieveDiskPartitionInfoCompletedEventHandler;
 					// A null snapshot makes the value the whole list.
 					RetrieveDiskPartitionInfoCompletedEventHandler value2 = (RetrieveDiskPartitionInfoCompletedEventHandler)System.Delegate.Combine(retrieveDiskPartitionInfoCompletedEventHandler2, value);
 					// A lost race sends the loop back with the newer list.
-					retrieveDiskPartitionInfoCompletedEventHandler = System.Threading.Interlocked.CompareExchange<RetrieveDiskPartitionInfoCompletedEventHandler>(ref this.aek, value2, retrieveDiskPartitionInfoCompletedEventHandler2);
+					retrieveDiskPartitionInfoCompletedEventHandler = System.Threading.Interlocked.CompareExchange<RetrieveDiskPartitionInfoCompletedEventHandler>(ref this.retrieveDiskPartitionInfoCompleted, value2, retrieveDiskPartitionInfoCompletedEventHandler2);
 				}
 				while ((object)retrieveDiskPartitionInfoCompletedEventHandler != retrieveDiskPartitionInfoCompletedEventHandler2);
 			}
-			// Remove accessor for aek.
+			// Remove accessor for retrieveDiskPartitionInfoCompleted.
 			remove {
 				RetrieveDiskPartitionInfoCompletedEventHandler retrieveDiskPartitionInfoCompletedEventHandler;
-				retrieveDiskPartitionInfoCompletedEventHandler = this.aek;
+				retrieveDiskPartitionInfoCompletedEventHandler = this.retrieveDiskPartitionInfoCompleted;
 				RetrieveDiskPartitionInfoCompletedEventHandler retrieveDiskPartitionInfoCompletedEventHandler2;
 				do {
 					retrieveDiskPartitionInfoCompletedEventHandler2 = retrieveDiskPartitionInfoCompletedEventHandler;
 					// Removing from an empty or non-matching list leaves it unchanged, and the
 					// loop ends on the first pass.
 					RetrieveDiskPartitionInfoCompletedEventHandler value2 = (RetrieveDiskPartitionInfoCompletedEventHandler)System.Delegate.Remove(retrieveDiskPartitionInfoCompletedEventHandler2, value);
-					retrieveDiskPartitionInfoCompletedEventHandler = System.Threading.Interlocked.CompareExchange<RetrieveDiskPartitionInfoCompletedEventHandler>(ref this.aek, value2, retrieveDiskPartitionInfoCompletedEventHandler2);
+					retrieveDiskPartitionInfoCompletedEventHandler = System.Threading.Interlocked.CompareExchange<RetrieveDiskPartitionInfoCompletedEventHandler>(ref this.retrieveDiskPartitionInfoCompleted, value2, retrieveDiskPartitionInfoCompletedEventHandler2);
 				}
 				while ((object)retrieveDiskPartitionInfoCompletedEventHandler != retrieveDiskPartitionInfoCompletedEventHandler2);
 			}

@@ -88,11 +88,11 @@ string p = "QueryHostProfileCategoryMetadata";
         private void OnQueryHostProfileCategoryMetadataOperationCompleted(object arg) {
             // When no handler is attached, the result and any error are dropped silently, and no
             // exception reaches the caller.
-            if ((this.akz != null)) {
+            if ((this.queryHostProfileCategoryMetadataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed through unchanged. Reading
                 // the result from the event args when Error is set rethrows that error.
-                this.akz(this, new QueryHostProfileCategoryMetadataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryHostProfileCategoryMetadataCompleted(this, new QueryHostProfileCategoryMetadataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -150,9 +150,9 @@ string p = "QueryHostProfileComponentMetadata";
         private void OnQueryHostProfileComponentMetadataOperationCompleted(object arg) {
             // When no handler is attached, the completion of the component-metadata call is
             // ignored.
-            if ((this.ala != null)) {
+            if ((this.queryHostProfileComponentMetadataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ala(this, new QueryHostProfileComponentMetadataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryHostProfileComponentMetadataCompleted(this, new QueryHostProfileComponentMetadataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -205,9 +205,9 @@ string p = "QueryProfileStructure";
 
         private void OnQueryProfileStructureOperationCompleted(object arg) {
             // When no handler is attached, the structure result is discarded.
-            if ((this.alb != null)) {
+            if ((this.queryProfileStructureCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.alb(this, new QueryProfileStructureCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryProfileStructureCompleted(this, new QueryProfileStructureCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -270,9 +270,9 @@ string p = "CreateDefaultProfile";
 
         private void OnCreateDefaultProfileOperationCompleted(object arg) {
             // When no handler is attached, the created default profile is discarded.
-            if ((this.alc != null)) {
+            if ((this.createDefaultProfileCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.alc(this, new CreateDefaultProfileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createDefaultProfileCompleted(this, new CreateDefaultProfileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -393,9 +393,9 @@ string p = "ValidateAnswerFile";
         }
 
         private void OnValidateAnswerFileOperationCompleted(object arg) {
-            if ((this.ale != null)) {
+            if ((this.validateAnswerFileCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ale(this, new ValidateAnswerFileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.validateAnswerFileCompleted(this, new ValidateAnswerFileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -447,9 +447,9 @@ string p = "RetrieveAnswerFile";
         }
 
         private void OnRetrieveAnswerFileOperationCompleted(object arg) {
-            if ((this.alf != null)) {
+            if ((this.retrieveAnswerFileCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.alf(this, new RetrieveAnswerFileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.retrieveAnswerFileCompleted(this, new RetrieveAnswerFileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -504,9 +504,9 @@ string p = "RetrieveAnswerFileForProfile";
         }
 
         private void OnRetrieveAnswerFileForProfileOperationCompleted(object arg) {
-            if ((this.alg != null)) {
+            if ((this.retrieveAnswerFileForProfileCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.alg(this, new RetrieveAnswerFileForProfileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.retrieveAnswerFileForProfileCompleted(this, new RetrieveAnswerFileForProfileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -667,9 +667,9 @@ string p = "QueryAnswerFileStatus";
         }
 
         private void OnQueryAnswerFileStatusOperationCompleted(object arg) {
-            if ((this.alj != null)) {
+            if ((this.queryAnswerFileStatusCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.alj(this, new QueryAnswerFileStatusCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryAnswerFileStatusCompleted(this, new QueryAnswerFileStatusCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

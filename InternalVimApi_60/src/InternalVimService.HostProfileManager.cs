@@ -25,15 +25,15 @@ namespace InternalVimApi_60 {
         }
         
         private void OnExportProfileOperationCompleted(object arg) {
-            // When akm is null the completion is dropped, including any exception in
+            // When exportProfileCompleted is null the completion is dropped, including any exception in
             // invokeArgs.Error, so a failed call with no subscriber goes unnoticed.
-            if ((this.akm != null)) {
+            if ((this.exportProfileCompleted != null)) {
                 // The cast holds because InvokeAsync always passes its own
                 // InvokeCompletedEventArgs to the completion delegate.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and UserState are passed along so a subscriber can tell
                 // failure, cancellation and which call finished apart.
-                this.akm(this, new ExportProfileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.exportProfileCompleted(this, new ExportProfileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -91,10 +91,10 @@ namespace InternalVimApi_60 {
         }
         
         private void OnCreateProfileOperationCompleted(object arg) {
-            // With akn null, the result and any error of CreateProfileAsync are discarded.
-            if ((this.akn != null)) {
+            // With createProfileCompleted null, the result and any error of CreateProfileAsync are discarded.
+            if ((this.createProfileCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.akn(this, new CreateProfileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createProfileCompleted(this, new CreateProfileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -147,10 +147,10 @@ namespace InternalVimApi_60 {
         }
         
         private void OnQueryPolicyMetadataOperationCompleted(object arg) {
-            // With ako null, the metadata and any error are discarded.
-            if ((this.ako != null)) {
+            // With queryPolicyMetadataCompleted null, the metadata and any error are discarded.
+            if ((this.queryPolicyMetadataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ako(this, new QueryPolicyMetadataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryPolicyMetadataCompleted(this, new QueryPolicyMetadataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -195,10 +195,10 @@ namespace InternalVimApi_60 {
         }
         
         private void OnFindAssociatedProfileOperationCompleted(object arg) {
-            // With akp null, the references and any error are discarded.
-            if ((this.akp != null)) {
+            // With findAssociatedProfileCompleted null, the references and any error are discarded.
+            if ((this.findAssociatedProfileCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.akp(this, new FindAssociatedProfileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.findAssociatedProfileCompleted(this, new FindAssociatedProfileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -243,12 +243,12 @@ namespace InternalVimApi_60 {
         }
         
         private void OnUpdateClusterProfileOperationCompleted(object arg) {
-            // With akq null, an update fault raised on the asynchronous path is lost.
-            if ((this.akq != null)) {
+            // With updateClusterProfileCompleted null, an update fault raised on the asynchronous path is lost.
+            if ((this.updateClusterProfileCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Operations without a result use the plain AsyncCompletedEventArgs, so
                 // subscribers get only Error, Cancelled and UserState.
-                this.akq(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateClusterProfileCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -291,10 +291,10 @@ namespace InternalVimApi_60 {
         }
         
         private void OnUpdateReferenceHostOperationCompleted(object arg) {
-            // With akr null, a fault from UpdateReferenceHostAsync is lost.
-            if ((this.akr != null)) {
+            // With updateReferenceHostCompleted null, a fault from UpdateReferenceHostAsync is lost.
+            if ((this.updateReferenceHostCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.akr(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateReferenceHostCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -334,10 +334,10 @@ namespace InternalVimApi_60 {
         }
         
         private void OnUpdateHostProfileOperationCompleted(object arg) {
-            // With aks null, a fault from UpdateHostProfileAsync is lost.
-            if ((this.aks != null)) {
+            // With updateHostProfileCompleted null, a fault from UpdateHostProfileAsync is lost.
+            if ((this.updateHostProfileCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aks(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateHostProfileCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -379,11 +379,11 @@ namespace InternalVimApi_60 {
         }
         
         private void OnValidateHostProfileOperationCompleted(object arg) {
-            // With akt null, a rejected config on the asynchronous path raises nothing, which
+            // With validateHostProfileCompleted null, a rejected config on the asynchronous path raises nothing, which
             // looks the same as success.
-            if ((this.akt != null)) {
+            if ((this.validateHostProfileCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.akt(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.validateHostProfileCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -431,10 +431,10 @@ namespace InternalVimApi_60 {
         }
         
         private void OnExecuteHostProfileOperationCompleted(object arg) {
-            // With aku null, the ProfileExecuteResult and any error are discarded.
-            if ((this.aku != null)) {
+            // With executeHostProfileCompleted null, the ProfileExecuteResult and any error are discarded.
+            if ((this.executeHostProfileCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aku(this, new ExecuteHostProfileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.executeHostProfileCompleted(this, new ExecuteHostProfileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -540,10 +540,10 @@ namespace InternalVimApi_60 {
         }
         
         private void OnGenerateConfigTaskListOperationCompleted(object arg) {
-            // With akw null, the task list and any error are discarded.
-            if ((this.akw != null)) {
+            // With generateConfigTaskListCompleted null, the task list and any error are discarded.
+            if ((this.generateConfigTaskListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.akw(this, new GenerateConfigTaskListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.generateConfigTaskListCompleted(this, new GenerateConfigTaskListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -642,10 +642,10 @@ namespace InternalVimApi_60 {
         }
         
         private void OnQueryHostProfileMetadataOperationCompleted(object arg) {
-            // With aky null, the metadata and any error are discarded.
-            if ((this.aky != null)) {
+            // With queryHostProfileMetadataCompleted null, the metadata and any error are discarded.
+            if ((this.queryHostProfileMetadataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aky(this, new QueryHostProfileMetadataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryHostProfileMetadataCompleted(this, new QueryHostProfileMetadataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

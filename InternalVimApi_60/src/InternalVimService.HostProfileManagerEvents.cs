@@ -14,50 +14,50 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event CreateProfileCompletedEventHandler CreateProfileCompleted {
-            add { this.akn += value; }
-            remove { this.akn -= value; }
+            add { this.createProfileCompleted += value; }
+            remove { this.createProfileCompleted -= value; }
         }
         
         /// <remarks/>
         public event QueryPolicyMetadataCompletedEventHandler QueryPolicyMetadataCompleted {
-            add { this.ako += value; }
-            remove { this.ako -= value; }
+            add { this.queryPolicyMetadataCompleted += value; }
+            remove { this.queryPolicyMetadataCompleted -= value; }
         }
         
         /// <remarks/>
         public event FindAssociatedProfileCompletedEventHandler FindAssociatedProfileCompleted {
-            add { this.akp += value; }
-            remove { this.akp -= value; }
+            add { this.findAssociatedProfileCompleted += value; }
+            remove { this.findAssociatedProfileCompleted -= value; }
         }
         
         /// <remarks/>
         public event UpdateClusterProfileCompletedEventHandler UpdateClusterProfileCompleted {
-            add { this.akq += value; }
-            remove { this.akq -= value; }
+            add { this.updateClusterProfileCompleted += value; }
+            remove { this.updateClusterProfileCompleted -= value; }
         }
         
         /// <remarks/>
         public event UpdateReferenceHostCompletedEventHandler UpdateReferenceHostCompleted {
-            add { this.akr += value; }
-            remove { this.akr -= value; }
+            add { this.updateReferenceHostCompleted += value; }
+            remove { this.updateReferenceHostCompleted -= value; }
         }
         
         /// <remarks/>
         public event UpdateHostProfileCompletedEventHandler UpdateHostProfileCompleted {
-            add { this.aks += value; }
-            remove { this.aks -= value; }
+            add { this.updateHostProfileCompleted += value; }
+            remove { this.updateHostProfileCompleted -= value; }
         }
         
         /// <remarks/>
         public event ValidateHostProfileCompletedEventHandler ValidateHostProfileCompleted {
-            add { this.akt += value; }
-            remove { this.akt -= value; }
+            add { this.validateHostProfileCompleted += value; }
+            remove { this.validateHostProfileCompleted -= value; }
         }
         
         /// <remarks/>
         public event ExecuteHostProfileCompletedEventHandler ExecuteHostProfileCompleted {
-            add { this.aku += value; }
-            remove { this.aku -= value; }
+            add { this.executeHostProfileCompleted += value; }
+            remove { this.executeHostProfileCompleted -= value; }
         }
         
         /// <remarks/>
@@ -68,8 +68,8 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event GenerateConfigTaskListCompletedEventHandler GenerateConfigTaskListCompleted {
-            add { this.akw += value; }
-            remove { this.akw -= value; }
+            add { this.generateConfigTaskListCompleted += value; }
+            remove { this.generateConfigTaskListCompleted -= value; }
         }
         
         /// <remarks/>
@@ -80,32 +80,32 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event QueryHostProfileMetadataCompletedEventHandler QueryHostProfileMetadataCompleted {
-            add { this.aky += value; }
-            remove { this.aky -= value; }
+            add { this.queryHostProfileMetadataCompleted += value; }
+            remove { this.queryHostProfileMetadataCompleted -= value; }
         }
         
         /// <remarks/>
         public event QueryHostProfileCategoryMetadataCompletedEventHandler QueryHostProfileCategoryMetadataCompleted {
-            add { this.akz += value; }
-            remove { this.akz -= value; }
+            add { this.queryHostProfileCategoryMetadataCompleted += value; }
+            remove { this.queryHostProfileCategoryMetadataCompleted -= value; }
         }
         
         /// <remarks/>
         public event QueryHostProfileComponentMetadataCompletedEventHandler QueryHostProfileComponentMetadataCompleted {
-            add { this.ala += value; }
-            remove { this.ala -= value; }
+            add { this.queryHostProfileComponentMetadataCompleted += value; }
+            remove { this.queryHostProfileComponentMetadataCompleted -= value; }
         }
         
         /// <remarks/>
         public event QueryProfileStructureCompletedEventHandler QueryProfileStructureCompleted {
-            add { this.alb += value; }
-            remove { this.alb -= value; }
+            add { this.queryProfileStructureCompleted += value; }
+            remove { this.queryProfileStructureCompleted -= value; }
         }
         
         /// <remarks/>
         public event CreateDefaultProfileCompletedEventHandler CreateDefaultProfileCompleted {
-            add { this.alc += value; }
-            remove { this.alc -= value; }
+            add { this.createDefaultProfileCompleted += value; }
+            remove { this.createDefaultProfileCompleted -= value; }
         }
         
         /// <remarks/>
@@ -116,20 +116,20 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event ValidateAnswerFileCompletedEventHandler ValidateAnswerFileCompleted {
-            add { this.ale += value; }
-            remove { this.ale -= value; }
+            add { this.validateAnswerFileCompleted += value; }
+            remove { this.validateAnswerFileCompleted -= value; }
         }
         
         /// <remarks/>
         public event RetrieveAnswerFileCompletedEventHandler RetrieveAnswerFileCompleted {
-            add { this.alf += value; }
-            remove { this.alf -= value; }
+            add { this.retrieveAnswerFileCompleted += value; }
+            remove { this.retrieveAnswerFileCompleted -= value; }
         }
         
         /// <remarks/>
         public event RetrieveAnswerFileForProfileCompletedEventHandler RetrieveAnswerFileForProfileCompleted {
-            add { this.alg += value; }
-            remove { this.alg -= value; }
+            add { this.retrieveAnswerFileForProfileCompleted += value; }
+            remove { this.retrieveAnswerFileForProfileCompleted -= value; }
         }
         
         /// <remarks/>
@@ -146,26 +146,26 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event QueryAnswerFileStatusCompletedEventHandler QueryAnswerFileStatusCompleted {
-            add { this.alj += value; }
-            remove { this.alj -= value; }
+            add { this.queryAnswerFileStatusCompleted += value; }
+            remove { this.queryAnswerFileStatusCompleted -= value; }
         }
         
         /// <remarks/>
         public event CheckHostComplianceCompletedEventHandler CheckHostComplianceCompleted {
-            add { this.alk += value; }
-            remove { this.alk -= value; }
+            add { this.checkHostComplianceCompleted += value; }
+            remove { this.checkHostComplianceCompleted -= value; }
         }
         
         /// <remarks/>
         public event HostdQueryExpressionMetadataCompletedEventHandler HostdQueryExpressionMetadataCompleted {
-            add { this.alm += value; }
-            remove { this.alm -= value; }
+            add { this.hostdQueryExpressionMetadataCompleted += value; }
+            remove { this.hostdQueryExpressionMetadataCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetDefaultComplianceCompletedEventHandler GetDefaultComplianceCompleted {
-            add { this.aln += value; }
-            remove { this.aln -= value; }
+            add { this.getDefaultComplianceCompleted += value; }
+            remove { this.getDefaultComplianceCompleted -= value; }
         }
     }
 }

@@ -12,7 +12,7 @@ namespace InternalVimApi_60 {
                 // Read the field once as the starting point. If the exchange below fails, later
                 // passes take current from the return value of CompareExchange instead of reading
                 // the field again.
-                MountVffsVolumeCompletedEventHandler current = this.agk;
+                MountVffsVolumeCompletedEventHandler current = this.mountVffsVolumeCompleted;
                 MountVffsVolumeCompletedEventHandler original;
                 do {
                     // On each pass, original must be the exact reference last seen in the field.
@@ -23,19 +23,19 @@ namespace InternalVimApi_60 {
                     // with a null original gives just value. Combining with a null value gives
                     // original back, so adding null leaves the subscriptions as they were.
                     MountVffsVolumeCompletedEventHandler updated = (MountVffsVolumeCompletedEventHandler)System.Delegate.Combine(original, value);
-                    // CompareExchange stores the combined list only if the field agk still holds
+                    // CompareExchange stores the combined list only if the field mountVffsVolumeCompleted still holds
                     // the list this pass read. It always returns what the field held just before
                     // the call. If another thread subscribed or unsubscribed in between, the
                     // return value differs from original, nothing is written, and the loop runs
                     // again on the fresh list. That way neither handler is lost, and no lock is
                     // taken.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agk, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.mountVffsVolumeCompleted, updated, original);
                 } while (current != original);
             }
             remove {
-                // Removal starts from a single read of agk, like add does. A list that went stale
+                // Removal starts from a single read of mountVffsVolumeCompleted, like add does. A list that went stale
                 // in the meantime is caught by the exchange, not by this read.
-                MountVffsVolumeCompletedEventHandler current = this.agk;
+                MountVffsVolumeCompletedEventHandler current = this.mountVffsVolumeCompleted;
                 MountVffsVolumeCompletedEventHandler original;
                 do {
                     original = current;
@@ -45,223 +45,223 @@ namespace InternalVimApi_60 {
                     // The exchange then succeeds and the loop ends after one pass.
                     MountVffsVolumeCompletedEventHandler updated = (MountVffsVolumeCompletedEventHandler)System.Delegate.Remove(original, value);
                     // This is the same compare-and-swap as in the add accessor, so a concurrent
-                    // add and remove on agk cannot overwrite each other. Each retry recomputes
+                    // add and remove on mountVffsVolumeCompleted cannot overwrite each other. Each retry recomputes
                     // Remove from the newest list, never from the one read first.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agk, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.mountVffsVolumeCompleted, updated, original);
                 } while (current != original);
             }
         }
         
         /// <summary>
-        /// This is the completion event for UnmountVffsVolume, backed by agl. Add and remove retry
+        /// This is the completion event for UnmountVffsVolume, backed by unmountVffsVolumeCompleted. Add and remove retry
         /// until the swap lands, so racing subscribers are never dropped.
         /// </summary>
         public event UnmountVffsVolumeCompletedEventHandler UnmountVffsVolumeCompleted {
             add {
-                UnmountVffsVolumeCompletedEventHandler current = this.agl;
+                UnmountVffsVolumeCompletedEventHandler current = this.unmountVffsVolumeCompleted;
                 UnmountVffsVolumeCompletedEventHandler original;
                 do {
                     original = current;
                     UnmountVffsVolumeCompletedEventHandler updated = (UnmountVffsVolumeCompletedEventHandler)System.Delegate.Combine(original, value);
-                    // If the swap fails, another thread changed agl, and the loop combines again
+                    // If the swap fails, another thread changed unmountVffsVolumeCompleted, and the loop combines again
                     // on the newer list.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agl, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.unmountVffsVolumeCompleted, updated, original);
                 } while (current != original);
             }
             remove {
-                UnmountVffsVolumeCompletedEventHandler current = this.agl;
+                UnmountVffsVolumeCompletedEventHandler current = this.unmountVffsVolumeCompleted;
                 UnmountVffsVolumeCompletedEventHandler original;
                 do {
                     original = current;
                     UnmountVffsVolumeCompletedEventHandler updated = (UnmountVffsVolumeCompletedEventHandler)System.Delegate.Remove(original, value);
-                    // Removing a handler that is not subscribed leaves agl as it was and ends the
+                    // Removing a handler that is not subscribed leaves unmountVffsVolumeCompleted as it was and ends the
                     // loop at once.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agl, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.unmountVffsVolumeCompleted, updated, original);
                 } while (current != original);
             }
         }
         
         /// <summary>
-        /// This is the completion event for DeleteVffsVolumeState, backed by agm, and uses the same
+        /// This is the completion event for DeleteVffsVolumeState, backed by deleteVffsVolumeStateCompleted, and uses the same
         /// lock-free add and remove.
         /// </summary>
         public event DeleteVffsVolumeStateCompletedEventHandler DeleteVffsVolumeStateCompleted {
             add {
-                DeleteVffsVolumeStateCompletedEventHandler current = this.agm;
+                DeleteVffsVolumeStateCompletedEventHandler current = this.deleteVffsVolumeStateCompleted;
                 DeleteVffsVolumeStateCompletedEventHandler original;
                 do {
                     original = current;
                     DeleteVffsVolumeStateCompletedEventHandler updated = (DeleteVffsVolumeStateCompletedEventHandler)System.Delegate.Combine(original, value);
-                    // The swap succeeds only while agm still equals original. Otherwise the
+                    // The swap succeeds only while deleteVffsVolumeStateCompleted still equals original. Otherwise the
                     // combine is retried.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agm, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteVffsVolumeStateCompleted, updated, original);
                 } while (current != original);
             }
             remove {
-                DeleteVffsVolumeStateCompletedEventHandler current = this.agm;
+                DeleteVffsVolumeStateCompletedEventHandler current = this.deleteVffsVolumeStateCompleted;
                 DeleteVffsVolumeStateCompletedEventHandler original;
                 do {
                     original = current;
                     DeleteVffsVolumeStateCompletedEventHandler updated = (DeleteVffsVolumeStateCompletedEventHandler)System.Delegate.Remove(original, value);
                     // With duplicate subscriptions, one remove takes away a single copy, the most
                     // recently added one.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agm, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteVffsVolumeStateCompleted, updated, original);
                 } while (current != original);
             }
         }
         
         /// <summary>
-        /// This is the completion event for RescanVffs, backed by agn.
+        /// This is the completion event for RescanVffs, backed by rescanVffsCompleted.
         /// </summary>
         public event RescanVffsCompletedEventHandler RescanVffsCompleted {
             add {
-                RescanVffsCompletedEventHandler current = this.agn;
+                RescanVffsCompletedEventHandler current = this.rescanVffsCompleted;
                 RescanVffsCompletedEventHandler original;
                 do {
                     original = current;
                     RescanVffsCompletedEventHandler updated = (RescanVffsCompletedEventHandler)System.Delegate.Combine(original, value);
-                    // Compare-and-swap on agn, so a concurrent subscription is kept rather than
+                    // Compare-and-swap on rescanVffsCompleted, so a concurrent subscription is kept rather than
                     // overwritten.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agn, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.rescanVffsCompleted, updated, original);
                 } while (current != original);
             }
             remove {
-                RescanVffsCompletedEventHandler current = this.agn;
+                RescanVffsCompletedEventHandler current = this.rescanVffsCompleted;
                 RescanVffsCompletedEventHandler original;
                 do {
                     original = current;
                     RescanVffsCompletedEventHandler updated = (RescanVffsCompletedEventHandler)System.Delegate.Remove(original, value);
-                    // If the list becomes empty, Remove yields null, and agn goes back to having
+                    // If the list becomes empty, Remove yields null, and rescanVffsCompleted goes back to having
                     // no subscribers.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agn, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.rescanVffsCompleted, updated, original);
                 } while (current != original);
             }
         }
         
         /// <summary>
-        /// This is the completion event for QueryAvailableSsds, backed by ago.
+        /// This is the completion event for QueryAvailableSsds, backed by queryAvailableSsdsCompleted.
         /// </summary>
         public event QueryAvailableSsdsCompletedEventHandler QueryAvailableSsdsCompleted {
             add {
-                QueryAvailableSsdsCompletedEventHandler current = this.ago;
+                QueryAvailableSsdsCompletedEventHandler current = this.queryAvailableSsdsCompleted;
                 QueryAvailableSsdsCompletedEventHandler original;
                 do {
                     original = current;
                     QueryAvailableSsdsCompletedEventHandler updated = (QueryAvailableSsdsCompletedEventHandler)System.Delegate.Combine(original, value);
-                    // The retry loop ends when ago held original at the time of the exchange.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ago, updated, original);
+                    // The retry loop ends when queryAvailableSsdsCompleted held original at the time of the exchange.
+                    current = System.Threading.Interlocked.CompareExchange(ref this.queryAvailableSsdsCompleted, updated, original);
                 } while (current != original);
             }
             remove {
-                QueryAvailableSsdsCompletedEventHandler current = this.ago;
+                QueryAvailableSsdsCompletedEventHandler current = this.queryAvailableSsdsCompleted;
                 QueryAvailableSsdsCompletedEventHandler original;
                 do {
                     original = current;
                     QueryAvailableSsdsCompletedEventHandler updated = (QueryAvailableSsdsCompletedEventHandler)System.Delegate.Remove(original, value);
                     // Removing from an empty ago is a no-op, and the field stays null.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ago, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.queryAvailableSsdsCompleted, updated, original);
                 } while (current != original);
             }
         }
         
         /// <summary>
-        /// This is the completion event for SetNFSUser, backed by agp.
+        /// This is the completion event for SetNFSUser, backed by setNFSUserCompleted.
         /// </summary>
         public event SetNFSUserCompletedEventHandler SetNFSUserCompleted {
             add {
-                SetNFSUserCompletedEventHandler current = this.agp;
+                SetNFSUserCompletedEventHandler current = this.setNFSUserCompleted;
                 SetNFSUserCompletedEventHandler original;
                 do {
                     original = current;
                     SetNFSUserCompletedEventHandler updated = (SetNFSUserCompletedEventHandler)System.Delegate.Combine(original, value);
-                    // Compare-and-swap on agp. A lost race costs one more Combine, and no handler
+                    // Compare-and-swap on setNFSUserCompleted. A lost race costs one more Combine, and no handler
                     // is lost.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agp, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.setNFSUserCompleted, updated, original);
                 } while (current != original);
             }
             remove {
-                SetNFSUserCompletedEventHandler current = this.agp;
+                SetNFSUserCompletedEventHandler current = this.setNFSUserCompleted;
                 SetNFSUserCompletedEventHandler original;
                 do {
                     original = current;
                     SetNFSUserCompletedEventHandler updated = (SetNFSUserCompletedEventHandler)System.Delegate.Remove(original, value);
-                    // Only the last matching copy of value is taken out of agp.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agp, updated, original);
+                    // Only the last matching copy of value is taken out of setNFSUserCompleted.
+                    current = System.Threading.Interlocked.CompareExchange(ref this.setNFSUserCompleted, updated, original);
                 } while (current != original);
             }
         }
         
         /// <summary>
-        /// This is the completion event for ChangeNFSUserPassword, backed by agq.
+        /// This is the completion event for ChangeNFSUserPassword, backed by changeNFSUserPasswordCompleted.
         /// </summary>
         public event ChangeNFSUserPasswordCompletedEventHandler ChangeNFSUserPasswordCompleted {
             add {
-                ChangeNFSUserPasswordCompletedEventHandler current = this.agq;
+                ChangeNFSUserPasswordCompletedEventHandler current = this.changeNFSUserPasswordCompleted;
                 ChangeNFSUserPasswordCompletedEventHandler original;
                 do {
                     original = current;
                     ChangeNFSUserPasswordCompletedEventHandler updated = (ChangeNFSUserPasswordCompletedEventHandler)System.Delegate.Combine(original, value);
-                    // The combine is retried until agq has not changed under it.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agq, updated, original);
+                    // The combine is retried until changeNFSUserPasswordCompleted has not changed under it.
+                    current = System.Threading.Interlocked.CompareExchange(ref this.changeNFSUserPasswordCompleted, updated, original);
                 } while (current != original);
             }
             remove {
-                ChangeNFSUserPasswordCompletedEventHandler current = this.agq;
+                ChangeNFSUserPasswordCompletedEventHandler current = this.changeNFSUserPasswordCompleted;
                 ChangeNFSUserPasswordCompletedEventHandler original;
                 do {
                     original = current;
                     ChangeNFSUserPasswordCompletedEventHandler updated = (ChangeNFSUserPasswordCompletedEventHandler)System.Delegate.Remove(original, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agq, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.changeNFSUserPasswordCompleted, updated, original);
                 } while (current != original);
             }
         }
         
         /// <summary>
-        /// This is the completion event for QueryNFSUser, backed by agr.
+        /// This is the completion event for QueryNFSUser, backed by queryNFSUserCompleted.
         /// </summary>
         public event QueryNFSUserCompletedEventHandler QueryNFSUserCompleted {
             add {
-                QueryNFSUserCompletedEventHandler current = this.agr;
+                QueryNFSUserCompletedEventHandler current = this.queryNFSUserCompleted;
                 QueryNFSUserCompletedEventHandler original;
                 do {
                     original = current;
                     QueryNFSUserCompletedEventHandler updated = (QueryNFSUserCompletedEventHandler)System.Delegate.Combine(original, value);
-                    // Compare-and-swap on agr, same as the other events.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agr, updated, original);
+                    // Compare-and-swap on queryNFSUserCompleted, same as the other events.
+                    current = System.Threading.Interlocked.CompareExchange(ref this.queryNFSUserCompleted, updated, original);
                 } while (current != original);
             }
             remove {
-                QueryNFSUserCompletedEventHandler current = this.agr;
+                QueryNFSUserCompletedEventHandler current = this.queryNFSUserCompleted;
                 QueryNFSUserCompletedEventHandler original;
                 do {
                     original = current;
                     QueryNFSUserCompletedEventHandler updated = (QueryNFSUserCompletedEventHandler)System.Delegate.Remove(original, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agr, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.queryNFSUserCompleted, updated, original);
                 } while (current != original);
             }
         }
         
         /// <summary>
-        /// This is the completion event for ClearNFSUser, backed by ags.
+        /// This is the completion event for ClearNFSUser, backed by clearNFSUserCompleted.
         /// </summary>
         public event ClearNFSUserCompletedEventHandler ClearNFSUserCompleted {
             add {
-                ClearNFSUserCompletedEventHandler current = this.ags;
+                ClearNFSUserCompletedEventHandler current = this.clearNFSUserCompleted;
                 ClearNFSUserCompletedEventHandler original;
                 do {
                     original = current;
                     ClearNFSUserCompletedEventHandler updated = (ClearNFSUserCompletedEventHandler)System.Delegate.Combine(original, value);
-                    // The combine is retried until ags is unchanged at the time of the swap.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ags, updated, original);
+                    // The combine is retried until clearNFSUserCompleted is unchanged at the time of the swap.
+                    current = System.Threading.Interlocked.CompareExchange(ref this.clearNFSUserCompleted, updated, original);
                 } while (current != original);
             }
             remove {
-                ClearNFSUserCompletedEventHandler current = this.ags;
+                ClearNFSUserCompletedEventHandler current = this.clearNFSUserCompleted;
                 ClearNFSUserCompletedEventHandler original;
                 do {
                     original = current;
                     ClearNFSUserCompletedEventHandler updated = (ClearNFSUserCompletedEventHandler)System.Delegate.Remove(original, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ags, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.clearNFSUserCompleted, updated, original);
                 } while (current != original);
             }
         }
@@ -411,145 +411,145 @@ namespace InternalVimApi_60 {
         }
         
         /// <summary>
-        /// This is the completion event for QueryIoFilterProviderId, backed by agz.
+        /// This is the completion event for QueryIoFilterProviderId, backed by queryIoFilterProviderIdCompleted.
         /// </summary>
         public event QueryIoFilterProviderIdCompletedEventHandler QueryIoFilterProviderIdCompleted {
             add {
-                QueryIoFilterProviderIdCompletedEventHandler current = this.agz;
+                QueryIoFilterProviderIdCompletedEventHandler current = this.queryIoFilterProviderIdCompleted;
                 QueryIoFilterProviderIdCompletedEventHandler original;
                 do {
                     original = current;
                     QueryIoFilterProviderIdCompletedEventHandler updated = (QueryIoFilterProviderIdCompletedEventHandler)System.Delegate.Combine(original, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agz, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.queryIoFilterProviderIdCompleted, updated, original);
                 } while (current != original);
             }
             remove {
-                QueryIoFilterProviderIdCompletedEventHandler current = this.agz;
+                QueryIoFilterProviderIdCompletedEventHandler current = this.queryIoFilterProviderIdCompleted;
                 QueryIoFilterProviderIdCompletedEventHandler original;
                 do {
                     original = current;
                     QueryIoFilterProviderIdCompletedEventHandler updated = (QueryIoFilterProviderIdCompletedEventHandler)System.Delegate.Remove(original, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agz, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.queryIoFilterProviderIdCompleted, updated, original);
                 } while (current != original);
             }
         }
         
         /// <summary>
-        /// This is the completion event for FetchIoFilterSharedSecret, backed by aha.
+        /// This is the completion event for FetchIoFilterSharedSecret, backed by fetchIoFilterSharedSecretCompleted.
         /// </summary>
         public event FetchIoFilterSharedSecretCompletedEventHandler FetchIoFilterSharedSecretCompleted {
             add {
-                FetchIoFilterSharedSecretCompletedEventHandler current = this.aha;
+                FetchIoFilterSharedSecretCompletedEventHandler current = this.fetchIoFilterSharedSecretCompleted;
                 FetchIoFilterSharedSecretCompletedEventHandler original;
                 do {
                     original = current;
                     FetchIoFilterSharedSecretCompletedEventHandler updated = (FetchIoFilterSharedSecretCompletedEventHandler)System.Delegate.Combine(original, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.aha, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.fetchIoFilterSharedSecretCompleted, updated, original);
                 } while (current != original);
             }
             remove {
-                FetchIoFilterSharedSecretCompletedEventHandler current = this.aha;
+                FetchIoFilterSharedSecretCompletedEventHandler current = this.fetchIoFilterSharedSecretCompleted;
                 FetchIoFilterSharedSecretCompletedEventHandler original;
                 do {
                     original = current;
                     FetchIoFilterSharedSecretCompletedEventHandler updated = (FetchIoFilterSharedSecretCompletedEventHandler)System.Delegate.Remove(original, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.aha, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.fetchIoFilterSharedSecretCompleted, updated, original);
                 } while (current != original);
             }
         }
         
         /// <summary>
-        /// This is the completion event for QueryProcessInfo, backed by ahb.
+        /// This is the completion event for QueryProcessInfo, backed by queryProcessInfoCompleted.
         /// </summary>
         public event QueryProcessInfoCompletedEventHandler QueryProcessInfoCompleted {
             add {
-                QueryProcessInfoCompletedEventHandler current = this.ahb;
+                QueryProcessInfoCompletedEventHandler current = this.queryProcessInfoCompleted;
                 QueryProcessInfoCompletedEventHandler original;
                 do {
                     original = current;
                     QueryProcessInfoCompletedEventHandler updated = (QueryProcessInfoCompletedEventHandler)System.Delegate.Combine(original, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ahb, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.queryProcessInfoCompleted, updated, original);
                 } while (current != original);
             }
             remove {
-                QueryProcessInfoCompletedEventHandler current = this.ahb;
+                QueryProcessInfoCompletedEventHandler current = this.queryProcessInfoCompleted;
                 QueryProcessInfoCompletedEventHandler original;
                 do {
                     original = current;
                     QueryProcessInfoCompletedEventHandler updated = (QueryProcessInfoCompletedEventHandler)System.Delegate.Remove(original, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ahb, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.queryProcessInfoCompleted, updated, original);
                 } while (current != original);
             }
         }
         
         /// <summary>
-        /// This is the completion event for RequestIdentity, backed by ahc.
+        /// This is the completion event for RequestIdentity, backed by requestIdentityCompleted.
         /// </summary>
         public event RequestIdentityCompletedEventHandler RequestIdentityCompleted {
             add {
-                RequestIdentityCompletedEventHandler current = this.ahc;
+                RequestIdentityCompletedEventHandler current = this.requestIdentityCompleted;
                 RequestIdentityCompletedEventHandler original;
                 do {
                     original = current;
                     RequestIdentityCompletedEventHandler updated = (RequestIdentityCompletedEventHandler)System.Delegate.Combine(original, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ahc, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.requestIdentityCompleted, updated, original);
                 } while (current != original);
             }
             remove {
-                RequestIdentityCompletedEventHandler current = this.ahc;
+                RequestIdentityCompletedEventHandler current = this.requestIdentityCompleted;
                 RequestIdentityCompletedEventHandler original;
                 do {
                     original = current;
                     RequestIdentityCompletedEventHandler updated = (RequestIdentityCompletedEventHandler)System.Delegate.Remove(original, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ahc, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.requestIdentityCompleted, updated, original);
                 } while (current != original);
             }
         }
         
         /// <summary>
-        /// This is the completion event for VerifyCredential, backed by ahd.
+        /// This is the completion event for VerifyCredential, backed by verifyCredentialCompleted.
         /// </summary>
         public event VerifyCredentialCompletedEventHandler VerifyCredentialCompleted {
             add {
-                VerifyCredentialCompletedEventHandler current = this.ahd;
+                VerifyCredentialCompletedEventHandler current = this.verifyCredentialCompleted;
                 VerifyCredentialCompletedEventHandler original;
                 do {
                     original = current;
                     VerifyCredentialCompletedEventHandler updated = (VerifyCredentialCompletedEventHandler)System.Delegate.Combine(original, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ahd, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.verifyCredentialCompleted, updated, original);
                 } while (current != original);
             }
             remove {
-                VerifyCredentialCompletedEventHandler current = this.ahd;
+                VerifyCredentialCompletedEventHandler current = this.verifyCredentialCompleted;
                 VerifyCredentialCompletedEventHandler original;
                 do {
                     original = current;
                     VerifyCredentialCompletedEventHandler updated = (VerifyCredentialCompletedEventHandler)System.Delegate.Remove(original, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ahd, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.verifyCredentialCompleted, updated, original);
                 } while (current != original);
             }
         }
         
         /// <summary>
-        /// This is the completion event for GenerateReport, backed by ahe.
+        /// This is the completion event for GenerateReport, backed by generateReportCompleted.
         /// </summary>
         public event GenerateReportCompletedEventHandler GenerateReportCompleted {
             add {
-                GenerateReportCompletedEventHandler current = this.ahe;
+                GenerateReportCompletedEventHandler current = this.generateReportCompleted;
                 GenerateReportCompletedEventHandler original;
                 do {
                     original = current;
                     GenerateReportCompletedEventHandler updated = (GenerateReportCompletedEventHandler)System.Delegate.Combine(original, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ahe, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.generateReportCompleted, updated, original);
                 } while (current != original);
             }
             remove {
-                GenerateReportCompletedEventHandler current = this.ahe;
+                GenerateReportCompletedEventHandler current = this.generateReportCompleted;
                 GenerateReportCompletedEventHandler original;
                 do {
                     original = current;
                     GenerateReportCompletedEventHandler updated = (GenerateReportCompletedEventHandler)System.Delegate.Remove(original, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ahe, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.generateReportCompleted, updated, original);
                 } while (current != original);
             }
         }
@@ -579,100 +579,100 @@ namespace InternalVimApi_60 {
         }
         
         /// <summary>
-        /// This is the completion event for HostConfigureVFlashResource, backed by ahg.
+        /// This is the completion event for HostConfigureVFlashResource, backed by hostConfigureVFlashResourceCompleted.
         /// </summary>
         public event HostConfigureVFlashResourceCompletedEventHandler HostConfigureVFlashResourceCompleted {
             add {
-                HostConfigureVFlashResourceCompletedEventHandler current = this.ahg;
+                HostConfigureVFlashResourceCompletedEventHandler current = this.hostConfigureVFlashResourceCompleted;
                 HostConfigureVFlashResourceCompletedEventHandler original;
                 do {
                     original = current;
                     HostConfigureVFlashResourceCompletedEventHandler updated = (HostConfigureVFlashResourceCompletedEventHandler)System.Delegate.Combine(original, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ahg, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.hostConfigureVFlashResourceCompleted, updated, original);
                 } while (current != original);
             }
             remove {
-                HostConfigureVFlashResourceCompletedEventHandler current = this.ahg;
+                HostConfigureVFlashResourceCompletedEventHandler current = this.hostConfigureVFlashResourceCompleted;
                 HostConfigureVFlashResourceCompletedEventHandler original;
                 do {
                     original = current;
                     HostConfigureVFlashResourceCompletedEventHandler updated = (HostConfigureVFlashResourceCompletedEventHandler)System.Delegate.Remove(original, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ahg, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.hostConfigureVFlashResourceCompleted, updated, original);
                 } while (current != original);
             }
         }
         
         /// <summary>
-        /// This is the completion event for HostRemoveVFlashResource, backed by ahh.
+        /// This is the completion event for HostRemoveVFlashResource, backed by hostRemoveVFlashResourceCompleted.
         /// </summary>
         public event HostRemoveVFlashResourceCompletedEventHandler HostRemoveVFlashResourceCompleted {
             add {
-                HostRemoveVFlashResourceCompletedEventHandler current = this.ahh;
+                HostRemoveVFlashResourceCompletedEventHandler current = this.hostRemoveVFlashResourceCompleted;
                 HostRemoveVFlashResourceCompletedEventHandler original;
                 do {
                     original = current;
                     HostRemoveVFlashResourceCompletedEventHandler updated = (HostRemoveVFlashResourceCompletedEventHandler)System.Delegate.Combine(original, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ahh, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.hostRemoveVFlashResourceCompleted, updated, original);
                 } while (current != original);
             }
             remove {
-                HostRemoveVFlashResourceCompletedEventHandler current = this.ahh;
+                HostRemoveVFlashResourceCompletedEventHandler current = this.hostRemoveVFlashResourceCompleted;
                 HostRemoveVFlashResourceCompletedEventHandler original;
                 do {
                     original = current;
                     HostRemoveVFlashResourceCompletedEventHandler updated = (HostRemoveVFlashResourceCompletedEventHandler)System.Delegate.Remove(original, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ahh, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.hostRemoveVFlashResourceCompleted, updated, original);
                 } while (current != original);
             }
         }
         
         /// <summary>
-        /// This is the completion event for HostConfigVFlashCache, backed by ahi.
+        /// This is the completion event for HostConfigVFlashCache, backed by hostConfigVFlashCacheCompleted.
         /// </summary>
         public event HostConfigVFlashCacheCompletedEventHandler HostConfigVFlashCacheCompleted {
             add {
-                HostConfigVFlashCacheCompletedEventHandler current = this.ahi;
+                HostConfigVFlashCacheCompletedEventHandler current = this.hostConfigVFlashCacheCompleted;
                 HostConfigVFlashCacheCompletedEventHandler original;
                 do {
                     original = current;
                     HostConfigVFlashCacheCompletedEventHandler updated = (HostConfigVFlashCacheCompletedEventHandler)System.Delegate.Combine(original, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ahi, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.hostConfigVFlashCacheCompleted, updated, original);
                 } while (current != original);
             }
             remove {
-                HostConfigVFlashCacheCompletedEventHandler current = this.ahi;
+                HostConfigVFlashCacheCompletedEventHandler current = this.hostConfigVFlashCacheCompleted;
                 HostConfigVFlashCacheCompletedEventHandler original;
                 do {
                     original = current;
                     HostConfigVFlashCacheCompletedEventHandler updated = (HostConfigVFlashCacheCompletedEventHandler)System.Delegate.Remove(original, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ahi, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.hostConfigVFlashCacheCompleted, updated, original);
                 } while (current != original);
             }
         }
         
         /// <summary>
-        /// This is the completion event for HostGetVFlashModuleDefaultConfig, backed by ahj. Like
+        /// This is the completion event for HostGetVFlashModuleDefaultConfig, backed by hostGetVFlashModuleDefaultConfigCompleted. Like
         /// every event here, subscribing a handler twice makes it run twice per completion.
         /// </summary>
         public event HostGetVFlashModuleDefaultConfigCompletedEventHandler HostGetVFlashModuleDefaultConfigCompleted {
             add {
-                HostGetVFlashModuleDefaultConfigCompletedEventHandler current = this.ahj;
+                HostGetVFlashModuleDefaultConfigCompletedEventHandler current = this.hostGetVFlashModuleDefaultConfigCompleted;
                 HostGetVFlashModuleDefaultConfigCompletedEventHandler original;
                 do {
                     original = current;
                     HostGetVFlashModuleDefaultConfigCompletedEventHandler updated = (HostGetVFlashModuleDefaultConfigCompletedEventHandler)System.Delegate.Combine(original, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ahj, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.hostGetVFlashModuleDefaultConfigCompleted, updated, original);
                 } while (current != original);
             }
             remove {
-                HostGetVFlashModuleDefaultConfigCompletedEventHandler current = this.ahj;
+                HostGetVFlashModuleDefaultConfigCompletedEventHandler current = this.hostGetVFlashModuleDefaultConfigCompleted;
                 HostGetVFlashModuleDefaultConfigCompletedEventHandler original;
                 do {
                     original = current;
                     HostGetVFlashModuleDefaultConfigCompletedEventHandler updated = (HostGetVFlashModuleDefaultConfigCompletedEventHandler)System.Delegate.Remove(original, value);
-                    // Compare-and-swap on ahj. If a concurrent change makes it fail, Remove is
+                    // Compare-and-swap on hostGetVFlashModuleDefaultConfigCompleted. If a concurrent change makes it fail, Remove is
                     // retried on the newer list.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ahj, updated, original);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.hostGetVFlashModuleDefaultConfigCompleted, updated, original);
                 } while (current != original);
             }
         }

@@ -557,12 +557,12 @@ namespace InternalVimApi_60 {
         }
         
         /// <summary>
-        /// Without a handler in agk, any error is lost.
+        /// Without a handler in mountVffsVolumeCompleted, any error is lost.
         /// </summary>
         private void OnMountVffsVolumeOperationCompleted(object arg) {
-            if ((this.agk != null)) {
+            if ((this.mountVffsVolumeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.agk(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.mountVffsVolumeCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -597,12 +597,12 @@ namespace InternalVimApi_60 {
         }
         
         /// <summary>
-        /// Without a handler in agl, any error is lost.
+        /// Without a handler in unmountVffsVolumeCompleted, any error is lost.
         /// </summary>
         private void OnUnmountVffsVolumeOperationCompleted(object arg) {
-            if ((this.agl != null)) {
+            if ((this.unmountVffsVolumeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.agl(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.unmountVffsVolumeCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -640,12 +640,12 @@ namespace InternalVimApi_60 {
         }
         
         /// <summary>
-        /// Without a handler in agm, any error is lost.
+        /// Without a handler in deleteVffsVolumeStateCompleted, any error is lost.
         /// </summary>
         private void OnDeleteVffsVolumeStateOperationCompleted(object arg) {
-            if ((this.agm != null)) {
+            if ((this.deleteVffsVolumeStateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.agm(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteVffsVolumeStateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

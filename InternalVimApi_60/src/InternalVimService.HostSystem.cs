@@ -73,12 +73,12 @@ namespace InternalVimApi_60
         {
             // If no handler is attached, the result is dropped, including any error, without
             // notice.
-            if ((this.ha != null))
+            if ((this.queryHostConnectionInfoCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are copied into the typed event args.
                 // Handlers should check Error and Cancelled before reading the result.
-                this.ha(this, new QueryHostConnectionInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryHostConnectionInfoCompleted(this, new QueryHostConnectionInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -128,10 +128,10 @@ namespace InternalVimApi_60
         
         private void OnRetrieveInternalCapabilityOperationCompleted(object arg)
         {
-            if ((this.hb != null))
+            if ((this.retrieveInternalCapabilityCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hb(this, new RetrieveInternalCapabilityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveInternalCapabilityCompleted(this, new RetrieveInternalCapabilityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -175,10 +175,10 @@ namespace InternalVimApi_60
         
         private void OnRetrieveInternalConfigManagerOperationCompleted(object arg)
         {
-            if ((this.hc != null))
+            if ((this.retrieveInternalConfigManagerCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hc(this, new RetrieveInternalConfigManagerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveInternalConfigManagerCompleted(this, new RetrieveInternalConfigManagerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -228,12 +228,12 @@ namespace InternalVimApi_60
         
         private void OnUpdateSystemResourcesOperationCompleted(object arg)
         {
-            if ((this.hd != null))
+            if ((this.updateSystemResourcesCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The plain AsyncCompletedEventArgs is used because there is no return value to
                 // carry, only the error, the cancellation flag and the user state.
-                this.hd(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateSystemResourcesCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -276,10 +276,10 @@ namespace InternalVimApi_60
         
         private void OnUpdateSystemSwapConfigurationOperationCompleted(object arg)
         {
-            if ((this.he != null))
+            if ((this.updateSystemSwapConfigurationCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.he(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateSystemSwapConfigurationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -134,11 +134,11 @@ namespace InternalVimApi_60
         }
         
         private void OnQueryMemoryOverheadOperationCompleted(object arg) {
-            if ((this.hn != null)) {
+            if ((this.queryMemoryOverheadCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed args expose the long result, which should be read only after checking
                 // Error and Cancelled.
-                this.hn(this, new QueryMemoryOverheadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryMemoryOverheadCompleted(this, new QueryMemoryOverheadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -188,11 +188,11 @@ namespace InternalVimApi_60
         /// Runs on the context captured when QueryMemoryOverheadExAsync was called.
         /// </summary>
         private void OnQueryMemoryOverheadExOperationCompleted(object arg) {
-            if ((this.ho != null)) {
+            if ((this.queryMemoryOverheadExCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed args expose the long result, which should be read only after checking
                 // Error and Cancelled.
-                this.ho(this, new QueryMemoryOverheadExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryMemoryOverheadExCompleted(this, new QueryMemoryOverheadExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -70,68 +70,68 @@ namespace InternalVimApi_60 {
         }
         
         public event HbrStopOfflineInstanceCompletedEventHandler HbrStopOfflineInstanceCompleted {
-            add { CombineEventHandler(ref gs, value); }
-            remove { RemoveEventHandler(ref gs, value); }
+            add { CombineEventHandler(ref hbrStopOfflineInstanceCompleted, value); }
+            remove { RemoveEventHandler(ref hbrStopOfflineInstanceCompleted, value); }
         }
         
         public event HbrQueryReplicationStateCompletedEventHandler HbrQueryReplicationStateCompleted {
-            add { CombineEventHandler(ref gt, value); }
-            remove { RemoveEventHandler(ref gt, value); }
+            add { CombineEventHandler(ref hbrQueryReplicationStateCompleted, value); }
+            remove { RemoveEventHandler(ref hbrQueryReplicationStateCompleted, value); }
         }
         
         public event HbrQueryReplicationCapabilitiesCompletedEventHandler HbrQueryReplicationCapabilitiesCompleted {
-            add { CombineEventHandler(ref gu, value); }
-            remove { RemoveEventHandler(ref gu, value); }
+            add { CombineEventHandler(ref hbrQueryReplicationCapabilitiesCompleted, value); }
+            remove { RemoveEventHandler(ref hbrQueryReplicationCapabilitiesCompleted, value); }
         }
         
         public event SetCollectorPageSizeCompletedEventHandler SetCollectorPageSizeCompleted {
-            add { CombineEventHandler(ref gv, value); }
-            remove { RemoveEventHandler(ref gv, value); }
+            add { CombineEventHandler(ref setCollectorPageSizeCompleted, value); }
+            remove { RemoveEventHandler(ref setCollectorPageSizeCompleted, value); }
         }
         
         public event RewindCollectorCompletedEventHandler RewindCollectorCompleted {
-            add { CombineEventHandler(ref gw, value); }
-            remove { RemoveEventHandler(ref gw, value); }
+            add { CombineEventHandler(ref rewindCollectorCompleted, value); }
+            remove { RemoveEventHandler(ref rewindCollectorCompleted, value); }
         }
         
         public event ResetCollectorCompletedEventHandler ResetCollectorCompleted {
-            add { CombineEventHandler(ref gx, value); }
-            remove { RemoveEventHandler(ref gx, value); }
+            add { CombineEventHandler(ref resetCollectorCompleted, value); }
+            remove { RemoveEventHandler(ref resetCollectorCompleted, value); }
         }
         
         public event DestroyCollectorCompletedEventHandler DestroyCollectorCompleted {
-            add { CombineEventHandler(ref gy, value); }
-            remove { RemoveEventHandler(ref gy, value); }
+            add { CombineEventHandler(ref destroyCollectorCompleted, value); }
+            remove { RemoveEventHandler(ref destroyCollectorCompleted, value); }
         }
         
         public event QueryTpmAttestationReportCompletedEventHandler QueryTpmAttestationReportCompleted {
-            add { CombineEventHandler(ref gz, value); }
-            remove { RemoveEventHandler(ref gz, value); }
+            add { CombineEventHandler(ref queryTpmAttestationReportCompleted, value); }
+            remove { RemoveEventHandler(ref queryTpmAttestationReportCompleted, value); }
         }
         
         public event QueryHostConnectionInfoCompletedEventHandler QueryHostConnectionInfoCompleted {
-            add { CombineEventHandler(ref ha, value); }
-            remove { RemoveEventHandler(ref ha, value); }
+            add { CombineEventHandler(ref queryHostConnectionInfoCompleted, value); }
+            remove { RemoveEventHandler(ref queryHostConnectionInfoCompleted, value); }
         }
         
         public event RetrieveInternalCapabilityCompletedEventHandler RetrieveInternalCapabilityCompleted {
-            add { CombineEventHandler(ref hb, value); }
-            remove { RemoveEventHandler(ref hb, value); }
+            add { CombineEventHandler(ref retrieveInternalCapabilityCompleted, value); }
+            remove { RemoveEventHandler(ref retrieveInternalCapabilityCompleted, value); }
         }
         
         public event RetrieveInternalConfigManagerCompletedEventHandler RetrieveInternalConfigManagerCompleted {
-            add { CombineEventHandler(ref hc, value); }
-            remove { RemoveEventHandler(ref hc, value); }
+            add { CombineEventHandler(ref retrieveInternalConfigManagerCompleted, value); }
+            remove { RemoveEventHandler(ref retrieveInternalConfigManagerCompleted, value); }
         }
         
         public event UpdateSystemResourcesCompletedEventHandler UpdateSystemResourcesCompleted {
-            add { CombineEventHandler(ref hd, value); }
-            remove { RemoveEventHandler(ref hd, value); }
+            add { CombineEventHandler(ref updateSystemResourcesCompleted, value); }
+            remove { RemoveEventHandler(ref updateSystemResourcesCompleted, value); }
         }
         
         public event UpdateSystemSwapConfigurationCompletedEventHandler UpdateSystemSwapConfigurationCompleted {
-            add { CombineEventHandler(ref he, value); }
-            remove { RemoveEventHandler(ref he, value); }
+            add { CombineEventHandler(ref updateSystemSwapConfigurationCompleted, value); }
+            remove { RemoveEventHandler(ref updateSystemSwapConfigurationCompleted, value); }
         }
         
         public event ReconnectHost_TaskCompletedEventHandler ReconnectHost_TaskCompleted {
@@ -175,13 +175,13 @@ namespace InternalVimApi_60 {
         }
         
         public event QueryMemoryOverheadCompletedEventHandler QueryMemoryOverheadCompleted {
-            add { CombineEventHandler(ref hn, value); }
-            remove { RemoveEventHandler(ref hn, value); }
+            add { CombineEventHandler(ref queryMemoryOverheadCompleted, value); }
+            remove { RemoveEventHandler(ref queryMemoryOverheadCompleted, value); }
         }
         
         public event QueryMemoryOverheadExCompletedEventHandler QueryMemoryOverheadExCompleted {
-            add { CombineEventHandler(ref ho, value); }
-            remove { RemoveEventHandler(ref ho, value); }
+            add { CombineEventHandler(ref queryMemoryOverheadExCompleted, value); }
+            remove { RemoveEventHandler(ref queryMemoryOverheadExCompleted, value); }
         }
     }
 }

@@ -67,14 +67,14 @@ namespace InternalVimApi_60 {
         /// the result and any error are silently dropped.
         /// </summary>
         private void OnQueryProcessInfoOperationCompleted(object arg) {
-            if ((this.ahb != null)) {
+            if ((this.queryProcessInfoCompleted != null)) {
                 // The argument is always the InvokeCompletedEventArgs that the base class passes
                 // to the posted callback.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are forwarded unchanged. Reading the
                 // typed result when Error is set throws, following the AsyncCompletedEventArgs
                 // rules.
-                this.ahb(this, new QueryProcessInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryProcessInfoCompleted(this, new QueryProcessInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -122,9 +122,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnRequestIdentityOperationCompleted(object arg) {
-            if ((this.ahc != null)) {
+            if ((this.requestIdentityCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ahc(this, new RequestIdentityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.requestIdentityCompleted(this, new RequestIdentityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -166,9 +166,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnVerifyCredentialOperationCompleted(object arg) {
-            if ((this.ahd != null)) {
+            if ((this.verifyCredentialCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ahd(this, new VerifyCredentialCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.verifyCredentialCompleted(this, new VerifyCredentialCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -216,9 +216,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnGenerateReportOperationCompleted(object arg) {
-            if ((this.ahe != null)) {
+            if ((this.generateReportCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ahe(this, new GenerateReportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.generateReportCompleted(this, new GenerateReportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -313,11 +313,11 @@ namespace InternalVimApi_60 {
         /// carry. Callers check only Error and Cancelled.
         /// </summary>
         private void OnHostConfigureVFlashResourceOperationCompleted(object arg) {
-            if ((this.ahg != null)) {
+            if ((this.hostConfigureVFlashResourceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Any error is passed in Error rather than thrown, so a handler that ignores it
                 // misses the failure.
-                this.ahg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hostConfigureVFlashResourceCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -349,9 +349,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnHostRemoveVFlashResourceOperationCompleted(object arg) {
-            if ((this.ahh != null)) {
+            if ((this.hostRemoveVFlashResourceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ahh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hostRemoveVFlashResourceCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -386,9 +386,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnHostConfigVFlashCacheOperationCompleted(object arg) {
-            if ((this.ahi != null)) {
+            if ((this.hostConfigVFlashCacheCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ahi(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hostConfigVFlashCacheCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -428,9 +428,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnHostGetVFlashModuleDefaultConfigOperationCompleted(object arg) {
-            if ((this.ahj != null)) {
+            if ((this.hostGetVFlashModuleDefaultConfigCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ahj(this, new HostGetVFlashModuleDefaultConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hostGetVFlashModuleDefaultConfigCompleted(this, new HostGetVFlashModuleDefaultConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -470,9 +470,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnPrepareSourceOperationCompleted(object arg) {
-            if ((this.ahk != null)) {
+            if ((this.prepareSourceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ahk(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.prepareSourceCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -553,9 +553,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnPrepareDestinationOperationCompleted(object arg) {
-            if ((this.ahm != null)) {
+            if ((this.prepareDestinationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ahm(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.prepareDestinationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

@@ -50,8 +50,8 @@ namespace InternalVimApi_60 {
             // Every completion event below follows this pattern, each bound to its own backing
             // field; two events must never share a field, or handlers subscribed to one would also
             // run for the other.
-            add { AddCompletedHandler(ref ahk, value); }
-            remove { RemoveCompletedHandler(ref ahk, value); }
+            add { AddCompletedHandler(ref prepareSourceCompleted, value); }
+            remove { RemoveCompletedHandler(ref prepareSourceCompleted, value); }
         }
         
         /// <remarks/>
@@ -62,8 +62,8 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event PrepareDestinationCompletedEventHandler PrepareDestinationCompleted {
-            add { AddCompletedHandler(ref ahm, value); }
-            remove { RemoveCompletedHandler(ref ahm, value); }
+            add { AddCompletedHandler(ref prepareDestinationCompleted, value); }
+            remove { RemoveCompletedHandler(ref prepareDestinationCompleted, value); }
         }
         
         /// <remarks/>
@@ -74,8 +74,8 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event InitiateDestinationCompletedEventHandler InitiateDestinationCompleted {
-            add { AddCompletedHandler(ref aho, value); }
-            remove { RemoveCompletedHandler(ref aho, value); }
+            add { AddCompletedHandler(ref initiateDestinationCompleted, value); }
+            remove { RemoveCompletedHandler(ref initiateDestinationCompleted, value); }
         }
         
         /// <remarks/>
@@ -92,14 +92,14 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event CompleteSourceCompletedEventHandler CompleteSourceCompleted {
-            add { AddCompletedHandler(ref ahr, value); }
-            remove { RemoveCompletedHandler(ref ahr, value); }
+            add { AddCompletedHandler(ref completeSourceCompleted, value); }
+            remove { RemoveCompletedHandler(ref completeSourceCompleted, value); }
         }
         
         /// <remarks/>
         public event CompleteDestinationCompletedEventHandler CompleteDestinationCompleted {
-            add { AddCompletedHandler(ref ahs, value); }
-            remove { RemoveCompletedHandler(ref ahs, value); }
+            add { AddCompletedHandler(ref completeDestinationCompleted, value); }
+            remove { RemoveCompletedHandler(ref completeDestinationCompleted, value); }
         }
         
         /// <remarks/>
@@ -110,104 +110,104 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event UpdateMemMirrorFlagCompletedEventHandler UpdateMemMirrorFlagCompleted {
-            add { AddCompletedHandler(ref ahu, value); }
-            remove { RemoveCompletedHandler(ref ahu, value); }
+            add { AddCompletedHandler(ref updateMemMirrorFlagCompleted, value); }
+            remove { RemoveCompletedHandler(ref updateMemMirrorFlagCompleted, value); }
         }
         
         /// <remarks/>
         public event UpdateIpConfigCompletedEventHandler UpdateIpConfigCompleted {
-            add { AddCompletedHandler(ref ahv, value); }
-            remove { RemoveCompletedHandler(ref ahv, value); }
+            add { AddCompletedHandler(ref updateIpConfigCompleted, value); }
+            remove { RemoveCompletedHandler(ref updateIpConfigCompleted, value); }
         }
         
         /// <remarks/>
         public event SelectVnicCompletedEventHandler SelectVnicCompleted {
-            add { AddCompletedHandler(ref ahw, value); }
-            remove { RemoveCompletedHandler(ref ahw, value); }
+            add { AddCompletedHandler(ref selectVnicCompleted, value); }
+            remove { RemoveCompletedHandler(ref selectVnicCompleted, value); }
         }
         
         /// <remarks/>
         public event DeselectVnicCompletedEventHandler DeselectVnicCompleted {
-            add { AddCompletedHandler(ref ahx, value); }
-            remove { RemoveCompletedHandler(ref ahx, value); }
+            add { AddCompletedHandler(ref deselectVnicCompleted, value); }
+            remove { RemoveCompletedHandler(ref deselectVnicCompleted, value); }
         }
         
         /// <remarks/>
         public event QueryNetConfigCompletedEventHandler QueryNetConfigCompleted {
-            add { AddCompletedHandler(ref ahy, value); }
-            remove { RemoveCompletedHandler(ref ahy, value); }
+            add { AddCompletedHandler(ref queryNetConfigCompleted, value); }
+            remove { RemoveCompletedHandler(ref queryNetConfigCompleted, value); }
         }
         
         /// <remarks/>
         public event SelectVnicForNicTypeCompletedEventHandler SelectVnicForNicTypeCompleted {
-            add { AddCompletedHandler(ref ahz, value); }
-            remove { RemoveCompletedHandler(ref ahz, value); }
+            add { AddCompletedHandler(ref selectVnicForNicTypeCompleted, value); }
+            remove { RemoveCompletedHandler(ref selectVnicForNicTypeCompleted, value); }
         }
         
         /// <remarks/>
         public event DeselectVnicForNicTypeCompletedEventHandler DeselectVnicForNicTypeCompleted {
-            add { AddCompletedHandler(ref aia, value); }
-            remove { RemoveCompletedHandler(ref aia, value); }
+            add { AddCompletedHandler(ref deselectVnicForNicTypeCompleted, value); }
+            remove { RemoveCompletedHandler(ref deselectVnicForNicTypeCompleted, value); }
         }
         
         /// <remarks/>
         public event UpdateAccessCompletedEventHandler UpdateAccessCompleted {
-            add { AddCompletedHandler(ref aib, value); }
-            remove { RemoveCompletedHandler(ref aib, value); }
+            add { AddCompletedHandler(ref updateAccessCompleted, value); }
+            remove { RemoveCompletedHandler(ref updateAccessCompleted, value); }
         }
         
         /// <remarks/>
         public event RetrieveGrantedServicesCompletedEventHandler RetrieveGrantedServicesCompleted {
-            add { AddCompletedHandler(ref aic, value); }
-            remove { RemoveCompletedHandler(ref aic, value); }
+            add { AddCompletedHandler(ref retrieveGrantedServicesCompleted, value); }
+            remove { RemoveCompletedHandler(ref retrieveGrantedServicesCompleted, value); }
         }
         
         /// <remarks/>
         public event QueryAccessToServiceCompletedEventHandler QueryAccessToServiceCompleted {
-            add { AddCompletedHandler(ref aid, value); }
-            remove { RemoveCompletedHandler(ref aid, value); }
+            add { AddCompletedHandler(ref queryAccessToServiceCompleted, value); }
+            remove { RemoveCompletedHandler(ref queryAccessToServiceCompleted, value); }
         }
         
         /// <remarks/>
         public event QueryCmmdsCompletedEventHandler QueryCmmdsCompleted {
-            add { AddCompletedHandler(ref aie, value); }
-            remove { RemoveCompletedHandler(ref aie, value); }
+            add { AddCompletedHandler(ref queryCmmdsCompleted, value); }
+            remove { RemoveCompletedHandler(ref queryCmmdsCompleted, value); }
         }
         
         /// <remarks/>
         public event QueryPhysicalVsanDisksCompletedEventHandler QueryPhysicalVsanDisksCompleted {
-            add { AddCompletedHandler(ref aif, value); }
-            remove { RemoveCompletedHandler(ref aif, value); }
+            add { AddCompletedHandler(ref queryPhysicalVsanDisksCompleted, value); }
+            remove { RemoveCompletedHandler(ref queryPhysicalVsanDisksCompleted, value); }
         }
         
         /// <remarks/>
         public event QueryVsanObjectsCompletedEventHandler QueryVsanObjectsCompleted {
-            add { AddCompletedHandler(ref aig, value); }
-            remove { RemoveCompletedHandler(ref aig, value); }
+            add { AddCompletedHandler(ref queryVsanObjectsCompleted, value); }
+            remove { RemoveCompletedHandler(ref queryVsanObjectsCompleted, value); }
         }
         
         /// <remarks/>
         public event QueryObjectsOnPhysicalVsanDiskCompletedEventHandler QueryObjectsOnPhysicalVsanDiskCompleted {
-            add { AddCompletedHandler(ref aih, value); }
-            remove { RemoveCompletedHandler(ref aih, value); }
+            add { AddCompletedHandler(ref queryObjectsOnPhysicalVsanDiskCompleted, value); }
+            remove { RemoveCompletedHandler(ref queryObjectsOnPhysicalVsanDiskCompleted, value); }
         }
         
         /// <remarks/>
         public event AbdicateDomOwnershipCompletedEventHandler AbdicateDomOwnershipCompleted {
-            add { AddCompletedHandler(ref aii, value); }
-            remove { RemoveCompletedHandler(ref aii, value); }
+            add { AddCompletedHandler(ref abdicateDomOwnershipCompleted, value); }
+            remove { RemoveCompletedHandler(ref abdicateDomOwnershipCompleted, value); }
         }
         
         /// <remarks/>
         public event QueryVsanStatisticsCompletedEventHandler QueryVsanStatisticsCompleted {
-            add { AddCompletedHandler(ref aij, value); }
-            remove { RemoveCompletedHandler(ref aij, value); }
+            add { AddCompletedHandler(ref queryVsanStatisticsCompleted, value); }
+            remove { RemoveCompletedHandler(ref queryVsanStatisticsCompleted, value); }
         }
 
         /// <remarks/>
         public event ReconfigureDomObjectCompletedEventHandler ReconfigureDomObjectCompleted {
-            add { AddCompletedHandler(ref aik, value); }
-            remove { RemoveCompletedHandler(ref aik, value); }
+            add { AddCompletedHandler(ref reconfigureDomObjectCompleted, value); }
+            remove { RemoveCompletedHandler(ref reconfigureDomObjectCompleted, value); }
         }
     }
 }

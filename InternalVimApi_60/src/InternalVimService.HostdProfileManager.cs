@@ -34,14 +34,14 @@ namespace InternalVimApi_60 {
             // If no handler is subscribed when the call completes, the result and any error are
             // dropped without notice. A SOAP fault that reaches here is never thrown; it appears
             // only as the Error property of the event arguments.
-            if ((this.alk != null)) {
+            if ((this.checkHostComplianceCompleted != null)) {
                 // InvokeAsync always passes an InvokeCompletedEventArgs, so this cast holds for
                 // any completion posted through this callback.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are all passed on, so a handler must
                 // check Error and Cancelled before reading the typed result. Reading the result of
                 // a failed or cancelled call raises the stored exception.
-                this.alk(this, new CheckHostComplianceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.checkHostComplianceCompleted(this, new CheckHostComplianceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -105,9 +105,9 @@ namespace InternalVimApi_60 {
         /// is subscribed, the result and any error are discarded.
         /// </summary>
         private void OnHostdQueryExpressionMetadataOperationCompleted(object arg) {
-            if ((this.alm != null)) {
+            if ((this.hostdQueryExpressionMetadataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.alm(this, new HostdQueryExpressionMetadataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hostdQueryExpressionMetadataCompleted(this, new HostdQueryExpressionMetadataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -162,9 +162,9 @@ namespace InternalVimApi_60 {
         /// The handler must check Error before it reads the result from the event arguments.
         /// </summary>
         private void OnGetDefaultComplianceOperationCompleted(object arg) {
-            if ((this.aln != null)) {
+            if ((this.getDefaultComplianceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aln(this, new GetDefaultComplianceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getDefaultComplianceCompleted(this, new GetDefaultComplianceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

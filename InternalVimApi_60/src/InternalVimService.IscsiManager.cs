@@ -537,9 +537,9 @@ namespace InternalVimApi_60 {
         }
 
         private void OnUnbindVnicOperationCompleted(object arg) {
-            if ((this.abj != null)) {
+            if ((this.unbindVnicCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.abj(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.unbindVnicCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -592,9 +592,9 @@ namespace InternalVimApi_60 {
         }
 
         private void OnQueryMigrationDependenciesOperationCompleted(object arg) {
-            if ((this.abk != null)) {
+            if ((this.queryMigrationDependenciesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.abk(this, new QueryMigrationDependenciesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryMigrationDependenciesCompleted(this, new QueryMigrationDependenciesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -636,9 +636,9 @@ namespace InternalVimApi_60 {
         }
 
         private void OnQueryModulesOperationCompleted(object arg) {
-            if ((this.abl != null)) {
+            if ((this.queryModulesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.abl(this, new QueryModulesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryModulesCompleted(this, new QueryModulesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -686,9 +686,9 @@ namespace InternalVimApi_60 {
         }
 
         private void OnUpdateModuleOptionStringOperationCompleted(object arg) {
-            if ((this.abm != null)) {
+            if ((this.updateModuleOptionStringCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.abm(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateModuleOptionStringCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -67,15 +67,15 @@ namespace InternalVimApi_60 {
         
         /// <summary>
         /// The cast is valid because InvokeAsync always passes an InvokeCompletedEventArgs to the
-        /// callback it was given. If kp is null, the completion is dropped and any fault is never
+        /// callback it was given. If updateLicenseCompleted is null, the completion is dropped and any fault is never
         /// observed.
         /// </summary>
         private void OnUpdateLicenseOperationCompleted(object arg) {
-            if ((this.kp != null)) {
+            if ((this.updateLicenseCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is passed even on error or cancellation. Reading Result on the event
                 // args in that case throws rather than returning a default.
-                this.kp(this, new UpdateLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateLicenseCompleted(this, new UpdateLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -130,12 +130,12 @@ namespace InternalVimApi_60 {
         
         /// <summary>
         /// The cast relies on InvokeAsync always passing InvokeCompletedEventArgs. Nothing is
-        /// raised when kq is null.
+        /// raised when addLicenseCompleted is null.
         /// </summary>
         private void OnAddLicenseOperationCompleted(object arg) {
-            if ((this.kq != null)) {
+            if ((this.addLicenseCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kq(this, new AddLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addLicenseCompleted(this, new AddLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -184,9 +184,9 @@ namespace InternalVimApi_60 {
         /// error, the cancellation flag and the user state.
         /// </summary>
         private void OnRemoveLicenseOperationCompleted(object arg) {
-            if ((this.kr != null)) {
+            if ((this.removeLicenseCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kr(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.removeLicenseCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -233,9 +233,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnDecodeLicenseOperationCompleted(object arg) {
-            if ((this.ks != null)) {
+            if ((this.decodeLicenseCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ks(this, new DecodeLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.decodeLicenseCompleted(this, new DecodeLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -285,9 +285,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnUpdateLicenseLabelOperationCompleted(object arg) {
-            if ((this.kt != null)) {
+            if ((this.updateLicenseLabelCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kt(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateLicenseLabelCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -332,9 +332,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnRemoveLicenseLabelOperationCompleted(object arg) {
-            if ((this.ku != null)) {
+            if ((this.removeLicenseLabelCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ku(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.removeLicenseLabelCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -377,9 +377,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnQueryLicenseDataManagerOperationCompleted(object arg) {
-            if ((this.kv != null)) {
+            if ((this.queryLicenseDataManagerCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kv(this, new QueryLicenseDataManagerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryLicenseDataManagerCompleted(this, new QueryLicenseDataManagerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

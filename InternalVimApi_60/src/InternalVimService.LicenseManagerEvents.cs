@@ -12,164 +12,164 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event UpdateFeatureInUseCompletedEventHandler UpdateFeatureInUseCompleted {
-            add { this.jv += value; }
-            remove { this.jv -= value; }
+            add { this.updateFeatureInUseCompleted += value; }
+            remove { this.updateFeatureInUseCompleted -= value; }
         }
         
         /// <remarks/>
         public event RegisterEntityCompletedEventHandler RegisterEntityCompleted {
-            add { this.jw += value; }
-            remove { this.jw -= value; }
+            add { this.registerEntityCompleted += value; }
+            remove { this.registerEntityCompleted -= value; }
         }
         
         /// <remarks/>
         public event UnregisterEntityCompletedEventHandler UnregisterEntityCompleted {
-            add { this.jx += value; }
-            remove { this.jx -= value; }
+            add { this.unregisterEntityCompleted += value; }
+            remove { this.unregisterEntityCompleted -= value; }
         }
         
         /// <remarks/>
         public event UpdateUsageCompletedEventHandler UpdateUsageCompleted {
-            add { this.jy += value; }
-            remove { this.jy -= value; }
+            add { this.updateUsageCompleted += value; }
+            remove { this.updateUsageCompleted -= value; }
         }
         
         /// <remarks/>
         public event UploadLicenseFileCompletedEventHandler UploadLicenseFileCompleted {
-            add { this.jz += value; }
-            remove { this.jz -= value; }
+            add { this.uploadLicenseFileCompleted += value; }
+            remove { this.uploadLicenseFileCompleted -= value; }
         }
         
         /// <remarks/>
         public event QueryAssignedLicensesExCompletedEventHandler QueryAssignedLicensesExCompleted {
-            add { this.ka += value; }
-            remove { this.ka -= value; }
+            add { this.queryAssignedLicensesExCompleted += value; }
+            remove { this.queryAssignedLicensesExCompleted -= value; }
         }
         
         /// <remarks/>
         public event UpdateEntityCompletedEventHandler UpdateEntityCompleted {
-            add { this.kb += value; }
-            remove { this.kb -= value; }
+            add { this.updateEntityCompleted += value; }
+            remove { this.updateEntityCompleted -= value; }
         }
         
         /// <remarks/>
         public event UpdateEntitiesPropertiesCompletedEventHandler UpdateEntitiesPropertiesCompleted {
-            add { this.kc += value; }
-            remove { this.kc -= value; }
+            add { this.updateEntitiesPropertiesCompleted += value; }
+            remove { this.updateEntitiesPropertiesCompleted -= value; }
         }
         
         /// <remarks/>
         public event QueryEntityLicenseDataCompletedEventHandler QueryEntityLicenseDataCompleted {
-            add { this.kd += value; }
-            remove { this.kd -= value; }
+            add { this.queryEntityLicenseDataCompleted += value; }
+            remove { this.queryEntityLicenseDataCompleted -= value; }
         }
         
         /// <remarks/>
         public event QueryAssociatedLicenseDataCompletedEventHandler QueryAssociatedLicenseDataCompleted {
-            add { this.ke += value; }
-            remove { this.ke -= value; }
+            add { this.queryAssociatedLicenseDataCompleted += value; }
+            remove { this.queryAssociatedLicenseDataCompleted -= value; }
         }
         
         /// <remarks/>
         public event UpdateAssociatedLicenseDataCompletedEventHandler UpdateAssociatedLicenseDataCompleted {
-            add { this.kf += value; }
-            remove { this.kf -= value; }
+            add { this.updateAssociatedLicenseDataCompleted += value; }
+            remove { this.updateAssociatedLicenseDataCompleted -= value; }
         }
         
         /// <remarks/>
         public event ApplyAssociatedLicenseDataCompletedEventHandler ApplyAssociatedLicenseDataCompleted {
-            add { this.kg += value; }
-            remove { this.kg -= value; }
+            add { this.applyAssociatedLicenseDataCompleted += value; }
+            remove { this.applyAssociatedLicenseDataCompleted -= value; }
         }
         
         /// <remarks/>
         public event QuerySupportedFeaturesCompletedEventHandler QuerySupportedFeaturesCompleted {
-            add { this.kh += value; }
-            remove { this.kh -= value; }
+            add { this.querySupportedFeaturesCompleted += value; }
+            remove { this.querySupportedFeaturesCompleted -= value; }
         }
         
         /// <remarks/>
         public event QueryLicenseSourceAvailabilityCompletedEventHandler QueryLicenseSourceAvailabilityCompleted {
-            add { this.ki += value; }
-            remove { this.ki -= value; }
+            add { this.queryLicenseSourceAvailabilityCompleted += value; }
+            remove { this.queryLicenseSourceAvailabilityCompleted -= value; }
         }
         
         /// <remarks/>
         public event QueryLicenseUsageCompletedEventHandler QueryLicenseUsageCompleted {
-            add { this.kj += value; }
-            remove { this.kj -= value; }
+            add { this.queryLicenseUsageCompleted += value; }
+            remove { this.queryLicenseUsageCompleted -= value; }
         }
         
         /// <remarks/>
         public event SetLicenseEditionCompletedEventHandler SetLicenseEditionCompleted {
-            add { this.kk += value; }
-            remove { this.kk -= value; }
+            add { this.setLicenseEditionCompleted += value; }
+            remove { this.setLicenseEditionCompleted -= value; }
         }
         
         /// <remarks/>
         public event CheckLicenseFeatureCompletedEventHandler CheckLicenseFeatureCompleted {
-            add { this.kl += value; }
-            remove { this.kl -= value; }
+            add { this.checkLicenseFeatureCompleted += value; }
+            remove { this.checkLicenseFeatureCompleted -= value; }
         }
         
         /// <remarks/>
         public event EnableFeatureCompletedEventHandler EnableFeatureCompleted {
-            add { this.km += value; }
-            remove { this.km -= value; }
+            add { this.enableFeatureCompleted += value; }
+            remove { this.enableFeatureCompleted -= value; }
         }
         
         /// <remarks/>
         public event DisableFeatureCompletedEventHandler DisableFeatureCompleted {
-            add { this.kn += value; }
-            remove { this.kn -= value; }
+            add { this.disableFeatureCompleted += value; }
+            remove { this.disableFeatureCompleted -= value; }
         }
         
         /// <remarks/>
         public event ConfigureLicenseSourceCompletedEventHandler ConfigureLicenseSourceCompleted {
-            add { this.ko += value; }
-            remove { this.ko -= value; }
+            add { this.configureLicenseSourceCompleted += value; }
+            remove { this.configureLicenseSourceCompleted -= value; }
         }
         
         /// <remarks/>
         public event UpdateLicenseCompletedEventHandler UpdateLicenseCompleted {
-            add { this.kp += value; }
-            remove { this.kp -= value; }
+            add { this.updateLicenseCompleted += value; }
+            remove { this.updateLicenseCompleted -= value; }
         }
         
         /// <remarks/>
         public event AddLicenseCompletedEventHandler AddLicenseCompleted {
-            add { this.kq += value; }
-            remove { this.kq -= value; }
+            add { this.addLicenseCompleted += value; }
+            remove { this.addLicenseCompleted -= value; }
         }
         
         /// <remarks/>
         public event RemoveLicenseCompletedEventHandler RemoveLicenseCompleted {
-            add { this.kr += value; }
-            remove { this.kr -= value; }
+            add { this.removeLicenseCompleted += value; }
+            remove { this.removeLicenseCompleted -= value; }
         }
         
         /// <remarks/>
         public event DecodeLicenseCompletedEventHandler DecodeLicenseCompleted {
-            add { this.ks += value; }
-            remove { this.ks -= value; }
+            add { this.decodeLicenseCompleted += value; }
+            remove { this.decodeLicenseCompleted -= value; }
         }
         
         /// <remarks/>
         public event UpdateLicenseLabelCompletedEventHandler UpdateLicenseLabelCompleted {
-            add { this.kt += value; }
-            remove { this.kt -= value; }
+            add { this.updateLicenseLabelCompleted += value; }
+            remove { this.updateLicenseLabelCompleted -= value; }
         }
         
         /// <remarks/>
         public event RemoveLicenseLabelCompletedEventHandler RemoveLicenseLabelCompleted {
-            add { this.ku += value; }
-            remove { this.ku -= value; }
+            add { this.removeLicenseLabelCompleted += value; }
+            remove { this.removeLicenseLabelCompleted -= value; }
         }
         
         /// <remarks/>
         public event QueryLicenseDataManagerCompletedEventHandler QueryLicenseDataManagerCompleted {
-            add { this.kv += value; }
-            remove { this.kv -= value; }
+            add { this.queryLicenseDataManagerCompleted += value; }
+            remove { this.queryLicenseDataManagerCompleted -= value; }
         }
     }
 }

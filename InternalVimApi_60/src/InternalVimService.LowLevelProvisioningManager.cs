@@ -236,9 +236,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnLowLevelReserveFilesOperationCompleted(object arg) {
-            if ((this.ace != null)) {
+            if ((this.lowLevelReserveFilesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ace(this, new LowLevelReserveFilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lowLevelReserveFilesCompleted(this, new LowLevelReserveFilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -277,9 +277,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnLowLevelDeleteFilesOperationCompleted(object arg) {
-            if ((this.acf != null)) {
+            if ((this.lowLevelDeleteFilesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.acf(this, new LowLevelDeleteFilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lowLevelDeleteFilesCompleted(this, new LowLevelDeleteFilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -365,11 +365,11 @@ namespace InternalVimApi_60 {
         }
         
         private void OnReconfigureServiceConsoleReservationOperationCompleted(object arg) {
-            if ((this.ach != null)) {
+            if ((this.reconfigureServiceConsoleReservationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Operations without a result complete with plain AsyncCompletedEventArgs, which
                 // has no Results to carry.
-                this.ach(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.reconfigureServiceConsoleReservationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -408,11 +408,11 @@ namespace InternalVimApi_60 {
         }
         
         private void OnReconfigureVirtualMachineReservationOperationCompleted(object arg) {
-            if ((this.aci != null)) {
+            if ((this.reconfigureVirtualMachineReservationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Handlers read only Error, Cancelled and UserState, since nothing else is
                 // returned.
-                this.aci(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.reconfigureVirtualMachineReservationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

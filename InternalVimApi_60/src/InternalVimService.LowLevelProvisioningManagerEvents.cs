@@ -10,14 +10,14 @@ namespace InternalVimApi_60 {
         /// <remarks/>
         public event UnbindVnicCompletedEventHandler UnbindVnicCompleted {
             // Lock-free subscribe. Delegates are immutable, so Combine builds a new invocation
-            // list, and CompareExchange publishes it only if this.abj still holds the snapshot it
+            // list, and CompareExchange publishes it only if this.unbindVnicCompleted still holds the snapshot it
             // was built from. This way two threads subscribing at once cannot overwrite each
             // other's handler.
             add {
                 UnbindVnicCompletedEventHandler UnbindVnicCompleted2;
                 // Take the snapshot once before the loop. After that, every retry reuses the value
                 // CompareExchange returned, so the field is not read again.
-                UnbindVnicCompletedEventHandler UnbindVnicCompleted3 = this.abj;
+                UnbindVnicCompletedEventHandler UnbindVnicCompleted3 = this.unbindVnicCompleted;
                 do {
                     UnbindVnicCompleted2 = UnbindVnicCompleted3;
                     // Combine with a null value returns the snapshot unchanged, and Combine with a
@@ -27,7 +27,7 @@ namespace InternalVimApi_60 {
                     // CompareExchange returns what the field held before the call. If that differs
                     // from the snapshot, another thread changed the list, and the loop rebuilds
                     // from that newer list.
-                    UnbindVnicCompleted3 = System.Threading.Interlocked.CompareExchange<UnbindVnicCompletedEventHandler>(ref this.abj, UnbindVnicCompleted4, UnbindVnicCompleted2);
+                    UnbindVnicCompleted3 = System.Threading.Interlocked.CompareExchange<UnbindVnicCompletedEventHandler>(ref this.unbindVnicCompleted, UnbindVnicCompleted4, UnbindVnicCompleted2);
                 }
                 while ((UnbindVnicCompleted3 != UnbindVnicCompleted2));
             }
@@ -35,7 +35,7 @@ namespace InternalVimApi_60 {
             // remove is never lost.
             remove {
                 UnbindVnicCompletedEventHandler UnbindVnicCompleted2;
-                UnbindVnicCompletedEventHandler UnbindVnicCompleted3 = this.abj;
+                UnbindVnicCompletedEventHandler UnbindVnicCompleted3 = this.unbindVnicCompleted;
                 do {
                     UnbindVnicCompleted2 = UnbindVnicCompleted3;
                     // Remove takes out only the last occurrence of value, so a handler added twice
@@ -45,7 +45,7 @@ namespace InternalVimApi_60 {
                     UnbindVnicCompletedEventHandler UnbindVnicCompleted4 = ((UnbindVnicCompletedEventHandler)(System.Delegate.Remove(UnbindVnicCompleted2, value)));
                     // The loop condition compares references. An equal but distinct delegate that
                     // another thread wrote still counts as a change and forces a retry.
-                    UnbindVnicCompleted3 = System.Threading.Interlocked.CompareExchange<UnbindVnicCompletedEventHandler>(ref this.abj, UnbindVnicCompleted4, UnbindVnicCompleted2);
+                    UnbindVnicCompleted3 = System.Threading.Interlocked.CompareExchange<UnbindVnicCompletedEventHandler>(ref this.unbindVnicCompleted, UnbindVnicCompleted4, UnbindVnicCompleted2);
                 }
                 while ((UnbindVnicCompleted3 != UnbindVnicCompleted2));
             }
@@ -53,29 +53,29 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event QueryMigrationDependenciesCompletedEventHandler QueryMigrationDependenciesCompleted {
-            // Same lock-free add as UnbindVnicCompleted, on this.abk. A lost race only costs one
+            // Same lock-free add as UnbindVnicCompleted, on this.queryMigrationDependenciesCompleted. A lost race only costs one
             // more Combine on the newer list.
             add {
                 QueryMigrationDependenciesCompletedEventHandler QueryMigrationDependenciesCompleted2;
-                QueryMigrationDependenciesCompletedEventHandler QueryMigrationDependenciesCompleted3 = this.abk;
+                QueryMigrationDependenciesCompletedEventHandler QueryMigrationDependenciesCompleted3 = this.queryMigrationDependenciesCompleted;
                 do {
                     QueryMigrationDependenciesCompleted2 = QueryMigrationDependenciesCompleted3;
                     QueryMigrationDependenciesCompletedEventHandler QueryMigrationDependenciesCompleted4 = ((QueryMigrationDependenciesCompletedEventHandler)(System.Delegate.Combine(QueryMigrationDependenciesCompleted2, value)));
-                    // Succeeds only if this.abk still equals the snapshot. Otherwise the returned
+                    // Succeeds only if this.queryMigrationDependenciesCompleted still equals the snapshot. Otherwise the returned
                     // value becomes the next snapshot.
-                    QueryMigrationDependenciesCompleted3 = System.Threading.Interlocked.CompareExchange<QueryMigrationDependenciesCompletedEventHandler>(ref this.abk, QueryMigrationDependenciesCompleted4, QueryMigrationDependenciesCompleted2);
+                    QueryMigrationDependenciesCompleted3 = System.Threading.Interlocked.CompareExchange<QueryMigrationDependenciesCompletedEventHandler>(ref this.queryMigrationDependenciesCompleted, QueryMigrationDependenciesCompleted4, QueryMigrationDependenciesCompleted2);
                 }
                 while ((QueryMigrationDependenciesCompleted3 != QueryMigrationDependenciesCompleted2));
             }
-            // Lock-free remove on this.abk. Removing a handler that was never added is a no-op,
+            // Lock-free remove on this.queryMigrationDependenciesCompleted. Removing a handler that was never added is a no-op,
             // not an error.
             remove {
                 QueryMigrationDependenciesCompletedEventHandler QueryMigrationDependenciesCompleted2;
-                QueryMigrationDependenciesCompletedEventHandler QueryMigrationDependenciesCompleted3 = this.abk;
+                QueryMigrationDependenciesCompletedEventHandler QueryMigrationDependenciesCompleted3 = this.queryMigrationDependenciesCompleted;
                 do {
                     QueryMigrationDependenciesCompleted2 = QueryMigrationDependenciesCompleted3;
                     QueryMigrationDependenciesCompletedEventHandler QueryMigrationDependenciesCompleted4 = ((QueryMigrationDependenciesCompletedEventHandler)(System.Delegate.Remove(QueryMigrationDependenciesCompleted2, value)));
-                    QueryMigrationDependenciesCompleted3 = System.Threading.Interlocked.CompareExchange<QueryMigrationDependenciesCompletedEventHandler>(ref this.abk, QueryMigrationDependenciesCompleted4, QueryMigrationDependenciesCompleted2);
+                    QueryMigrationDependenciesCompleted3 = System.Threading.Interlocked.CompareExchange<QueryMigrationDependenciesCompletedEventHandler>(ref this.queryMigrationDependenciesCompleted, QueryMigrationDependenciesCompleted4, QueryMigrationDependenciesCompleted2);
                 }
                 while ((QueryMigrationDependenciesCompleted3 != QueryMigrationDependenciesCompleted2));
             }
@@ -83,29 +83,29 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event QueryModulesCompletedEventHandler QueryModulesCompleted {
-            // Lock-free add on this.abl. Each subscription appends one entry, so duplicate
+            // Lock-free add on this.queryModulesCompleted. Each subscription appends one entry, so duplicate
             // subscriptions fire the handler more than once.
             add {
                 QueryModulesCompletedEventHandler QueryModulesCompleted2;
-                QueryModulesCompletedEventHandler QueryModulesCompleted3 = this.abl;
+                QueryModulesCompletedEventHandler QueryModulesCompleted3 = this.queryModulesCompleted;
                 do {
                     QueryModulesCompleted2 = QueryModulesCompleted3;
                     QueryModulesCompletedEventHandler QueryModulesCompleted4 = ((QueryModulesCompletedEventHandler)(System.Delegate.Combine(QueryModulesCompleted2, value)));
                     // Publishing the combined list only when the field still matches keeps
                     // concurrent subscriptions from dropping one another.
-                    QueryModulesCompleted3 = System.Threading.Interlocked.CompareExchange<QueryModulesCompletedEventHandler>(ref this.abl, QueryModulesCompleted4, QueryModulesCompleted2);
+                    QueryModulesCompleted3 = System.Threading.Interlocked.CompareExchange<QueryModulesCompletedEventHandler>(ref this.queryModulesCompleted, QueryModulesCompleted4, QueryModulesCompleted2);
                 }
                 while ((QueryModulesCompleted3 != QueryModulesCompleted2));
             }
-            // Lock-free remove on this.abl. When the last handler is removed, the field goes back
+            // Lock-free remove on this.queryModulesCompleted. When the last handler is removed, the field goes back
             // to null.
             remove {
                 QueryModulesCompletedEventHandler QueryModulesCompleted2;
-                QueryModulesCompletedEventHandler QueryModulesCompleted3 = this.abl;
+                QueryModulesCompletedEventHandler QueryModulesCompleted3 = this.queryModulesCompleted;
                 do {
                     QueryModulesCompleted2 = QueryModulesCompleted3;
                     QueryModulesCompletedEventHandler QueryModulesCompleted4 = ((QueryModulesCompletedEventHandler)(System.Delegate.Remove(QueryModulesCompleted2, value)));
-                    QueryModulesCompleted3 = System.Threading.Interlocked.CompareExchange<QueryModulesCompletedEventHandler>(ref this.abl, QueryModulesCompleted4, QueryModulesCompleted2);
+                    QueryModulesCompleted3 = System.Threading.Interlocked.CompareExchange<QueryModulesCompletedEventHandler>(ref this.queryModulesCompleted, QueryModulesCompleted4, QueryModulesCompleted2);
                 }
                 while ((QueryModulesCompleted3 != QueryModulesCompleted2));
             }
@@ -113,28 +113,28 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event UpdateModuleOptionStringCompletedEventHandler UpdateModuleOptionStringCompleted {
-            // Lock-free add on this.abm, using the same snapshot, combine and compare-exchange
+            // Lock-free add on this.updateModuleOptionStringCompleted, using the same snapshot, combine and compare-exchange
             // retry.
             add {
                 UpdateModuleOptionStringCompletedEventHandler UpdateModuleOptionStringCompleted2;
-                UpdateModuleOptionStringCompletedEventHandler UpdateModuleOptionStringCompleted3 = this.abm;
+                UpdateModuleOptionStringCompletedEventHandler UpdateModuleOptionStringCompleted3 = this.updateModuleOptionStringCompleted;
                 do {
                     UpdateModuleOptionStringCompleted2 = UpdateModuleOptionStringCompleted3;
                     UpdateModuleOptionStringCompletedEventHandler UpdateModuleOptionStringCompleted4 = ((UpdateModuleOptionStringCompletedEventHandler)(System.Delegate.Combine(UpdateModuleOptionStringCompleted2, value)));
-                    // A mismatch means this.abm moved underneath. The loop retries with the value
+                    // A mismatch means this.updateModuleOptionStringCompleted moved underneath. The loop retries with the value
                     // just returned.
-                    UpdateModuleOptionStringCompleted3 = System.Threading.Interlocked.CompareExchange<UpdateModuleOptionStringCompletedEventHandler>(ref this.abm, UpdateModuleOptionStringCompleted4, UpdateModuleOptionStringCompleted2);
+                    UpdateModuleOptionStringCompleted3 = System.Threading.Interlocked.CompareExchange<UpdateModuleOptionStringCompletedEventHandler>(ref this.updateModuleOptionStringCompleted, UpdateModuleOptionStringCompleted4, UpdateModuleOptionStringCompleted2);
                 }
                 while ((UpdateModuleOptionStringCompleted3 != UpdateModuleOptionStringCompleted2));
             }
-            // Lock-free remove on this.abm. Only the last matching entry is taken out.
+            // Lock-free remove on this.updateModuleOptionStringCompleted. Only the last matching entry is taken out.
             remove {
                 UpdateModuleOptionStringCompletedEventHandler UpdateModuleOptionStringCompleted2;
-                UpdateModuleOptionStringCompletedEventHandler UpdateModuleOptionStringCompleted3 = this.abm;
+                UpdateModuleOptionStringCompletedEventHandler UpdateModuleOptionStringCompleted3 = this.updateModuleOptionStringCompleted;
                 do {
                     UpdateModuleOptionStringCompleted2 = UpdateModuleOptionStringCompleted3;
                     UpdateModuleOptionStringCompletedEventHandler UpdateModuleOptionStringCompleted4 = ((UpdateModuleOptionStringCompletedEventHandler)(System.Delegate.Remove(UpdateModuleOptionStringCompleted2, value)));
-                    UpdateModuleOptionStringCompleted3 = System.Threading.Interlocked.CompareExchange<UpdateModuleOptionStringCompletedEventHandler>(ref this.abm, UpdateModuleOptionStringCompleted4, UpdateModuleOptionStringCompleted2);
+                    UpdateModuleOptionStringCompleted3 = System.Threading.Interlocked.CompareExchange<UpdateModuleOptionStringCompletedEventHandler>(ref this.updateModuleOptionStringCompleted, UpdateModuleOptionStringCompleted4, UpdateModuleOptionStringCompleted2);
                 }
                 while ((UpdateModuleOptionStringCompleted3 != UpdateModuleOptionStringCompleted2));
             }
@@ -142,28 +142,28 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event QueryConfiguredModuleOptionStringCompletedEventHandler QueryConfiguredModuleOptionStringCompleted {
-            // Lock-free add on this.abn. The field is only ever replaced as a whole and never
+            // Lock-free add on this.queryConfiguredModuleOptionStringCompleted. The field is only ever replaced as a whole and never
             // mutated in place, so a reader holding an old list can still invoke it.
             add {
                 QueryConfiguredModuleOptionStringCompletedEventHandler QueryConfiguredModuleOptionStringCompleted2;
-                QueryConfiguredModuleOptionStringCompletedEventHandler QueryConfiguredModuleOptionStringCompleted3 = this.abn;
+                QueryConfiguredModuleOptionStringCompletedEventHandler QueryConfiguredModuleOptionStringCompleted3 = this.queryConfiguredModuleOptionStringCompleted;
                 do {
                     QueryConfiguredModuleOptionStringCompleted2 = QueryConfiguredModuleOptionStringCompleted3;
                     QueryConfiguredModuleOptionStringCompletedEventHandler QueryConfiguredModuleOptionStringCompleted4 = ((QueryConfiguredModuleOptionStringCompletedEventHandler)(System.Delegate.Combine(QueryConfiguredModuleOptionStringCompleted2, value)));
                     // The retry condition relies on CompareExchange returning the prior field
                     // value, not the value it stored.
-                    QueryConfiguredModuleOptionStringCompleted3 = System.Threading.Interlocked.CompareExchange<QueryConfiguredModuleOptionStringCompletedEventHandler>(ref this.abn, QueryConfiguredModuleOptionStringCompleted4, QueryConfiguredModuleOptionStringCompleted2);
+                    QueryConfiguredModuleOptionStringCompleted3 = System.Threading.Interlocked.CompareExchange<QueryConfiguredModuleOptionStringCompletedEventHandler>(ref this.queryConfiguredModuleOptionStringCompleted, QueryConfiguredModuleOptionStringCompleted4, QueryConfiguredModuleOptionStringCompleted2);
                 }
                 while ((QueryConfiguredModuleOptionStringCompleted3 != QueryConfiguredModuleOptionStringCompleted2));
             }
-            // Lock-free remove on this.abn. A null or absent value leaves the list as it was.
+            // Lock-free remove on this.queryConfiguredModuleOptionStringCompleted. A null or absent value leaves the list as it was.
             remove {
                 QueryConfiguredModuleOptionStringCompletedEventHandler QueryConfiguredModuleOptionStringCompleted2;
-                QueryConfiguredModuleOptionStringCompletedEventHandler QueryConfiguredModuleOptionStringCompleted3 = this.abn;
+                QueryConfiguredModuleOptionStringCompletedEventHandler QueryConfiguredModuleOptionStringCompleted3 = this.queryConfiguredModuleOptionStringCompleted;
                 do {
                     QueryConfiguredModuleOptionStringCompleted2 = QueryConfiguredModuleOptionStringCompleted3;
                     QueryConfiguredModuleOptionStringCompletedEventHandler QueryConfiguredModuleOptionStringCompleted4 = ((QueryConfiguredModuleOptionStringCompletedEventHandler)(System.Delegate.Remove(QueryConfiguredModuleOptionStringCompleted2, value)));
-                    QueryConfiguredModuleOptionStringCompleted3 = System.Threading.Interlocked.CompareExchange<QueryConfiguredModuleOptionStringCompletedEventHandler>(ref this.abn, QueryConfiguredModuleOptionStringCompleted4, QueryConfiguredModuleOptionStringCompleted2);
+                    QueryConfiguredModuleOptionStringCompleted3 = System.Threading.Interlocked.CompareExchange<QueryConfiguredModuleOptionStringCompletedEventHandler>(ref this.queryConfiguredModuleOptionStringCompleted, QueryConfiguredModuleOptionStringCompleted4, QueryConfiguredModuleOptionStringCompleted2);
                 }
                 while ((QueryConfiguredModuleOptionStringCompleted3 != QueryConfiguredModuleOptionStringCompleted2));
             }
@@ -171,27 +171,27 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event CreateUserCompletedEventHandler CreateUserCompleted {
-            // Lock-free add on this.abo. Subscribing from several threads needs no external lock.
+            // Lock-free add on this.createUserCompleted. Subscribing from several threads needs no external lock.
             add {
                 CreateUserCompletedEventHandler CreateUserCompleted2;
-                CreateUserCompletedEventHandler CreateUserCompleted3 = this.abo;
+                CreateUserCompletedEventHandler CreateUserCompleted3 = this.createUserCompleted;
                 do {
                     CreateUserCompleted2 = CreateUserCompleted3;
                     CreateUserCompletedEventHandler CreateUserCompleted4 = ((CreateUserCompletedEventHandler)(System.Delegate.Combine(CreateUserCompleted2, value)));
                     // If another thread won the race, the freshly built list is discarded and
                     // built again from the newer one.
-                    CreateUserCompleted3 = System.Threading.Interlocked.CompareExchange<CreateUserCompletedEventHandler>(ref this.abo, CreateUserCompleted4, CreateUserCompleted2);
+                    CreateUserCompleted3 = System.Threading.Interlocked.CompareExchange<CreateUserCompletedEventHandler>(ref this.createUserCompleted, CreateUserCompleted4, CreateUserCompleted2);
                 }
                 while ((CreateUserCompleted3 != CreateUserCompleted2));
             }
-            // Lock-free remove on this.abo. Removing the final handler stores null.
+            // Lock-free remove on this.createUserCompleted. Removing the final handler stores null.
             remove {
                 CreateUserCompletedEventHandler CreateUserCompleted2;
-                CreateUserCompletedEventHandler CreateUserCompleted3 = this.abo;
+                CreateUserCompletedEventHandler CreateUserCompleted3 = this.createUserCompleted;
                 do {
                     CreateUserCompleted2 = CreateUserCompleted3;
                     CreateUserCompletedEventHandler CreateUserCompleted4 = ((CreateUserCompletedEventHandler)(System.Delegate.Remove(CreateUserCompleted2, value)));
-                    CreateUserCompleted3 = System.Threading.Interlocked.CompareExchange<CreateUserCompletedEventHandler>(ref this.abo, CreateUserCompleted4, CreateUserCompleted2);
+                    CreateUserCompleted3 = System.Threading.Interlocked.CompareExchange<CreateUserCompletedEventHandler>(ref this.createUserCompleted, CreateUserCompleted4, CreateUserCompleted2);
                 }
                 while ((CreateUserCompleted3 != CreateUserCompleted2));
             }
@@ -199,27 +199,27 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event UpdateUserCompletedEventHandler UpdateUserCompleted {
-            // Lock-free add on this.abp, with the same retry pattern as the other Completed events
+            // Lock-free add on this.updateUserCompleted, with the same retry pattern as the other Completed events
             // in this class.
             add {
                 UpdateUserCompletedEventHandler UpdateUserCompleted2;
-                UpdateUserCompletedEventHandler UpdateUserCompleted3 = this.abp;
+                UpdateUserCompletedEventHandler UpdateUserCompleted3 = this.updateUserCompleted;
                 do {
                     UpdateUserCompleted2 = UpdateUserCompleted3;
                     UpdateUserCompletedEventHandler UpdateUserCompleted4 = ((UpdateUserCompletedEventHandler)(System.Delegate.Combine(UpdateUserCompleted2, value)));
-                    // The swap happens only when this.abp still references the snapshot.
-                    UpdateUserCompleted3 = System.Threading.Interlocked.CompareExchange<UpdateUserCompletedEventHandler>(ref this.abp, UpdateUserCompleted4, UpdateUserCompleted2);
+                    // The swap happens only when this.updateUserCompleted still references the snapshot.
+                    UpdateUserCompleted3 = System.Threading.Interlocked.CompareExchange<UpdateUserCompletedEventHandler>(ref this.updateUserCompleted, UpdateUserCompleted4, UpdateUserCompleted2);
                 }
                 while ((UpdateUserCompleted3 != UpdateUserCompleted2));
             }
-            // Lock-free remove on this.abp. It does not throw when value is not subscribed.
+            // Lock-free remove on this.updateUserCompleted. It does not throw when value is not subscribed.
             remove {
                 UpdateUserCompletedEventHandler UpdateUserCompleted2;
-                UpdateUserCompletedEventHandler UpdateUserCompleted3 = this.abp;
+                UpdateUserCompletedEventHandler UpdateUserCompleted3 = this.updateUserCompleted;
                 do {
                     UpdateUserCompleted2 = UpdateUserCompleted3;
                     UpdateUserCompletedEventHandler UpdateUserCompleted4 = ((UpdateUserCompletedEventHandler)(System.Delegate.Remove(UpdateUserCompleted2, value)));
-                    UpdateUserCompleted3 = System.Threading.Interlocked.CompareExchange<UpdateUserCompletedEventHandler>(ref this.abp, UpdateUserCompleted4, UpdateUserCompleted2);
+                    UpdateUserCompleted3 = System.Threading.Interlocked.CompareExchange<UpdateUserCompletedEventHandler>(ref this.updateUserCompleted, UpdateUserCompleted4, UpdateUserCompleted2);
                 }
                 while ((UpdateUserCompleted3 != UpdateUserCompleted2));
             }
@@ -227,28 +227,28 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event CreateGroupCompletedEventHandler CreateGroupCompleted {
-            // Lock-free add on this.abq.
+            // Lock-free add on this.createGroupCompleted.
             add {
                 CreateGroupCompletedEventHandler CreateGroupCompleted2;
-                CreateGroupCompletedEventHandler CreateGroupCompleted3 = this.abq;
+                CreateGroupCompletedEventHandler CreateGroupCompleted3 = this.createGroupCompleted;
                 do {
                     CreateGroupCompleted2 = CreateGroupCompleted3;
                     CreateGroupCompletedEventHandler CreateGroupCompleted4 = ((CreateGroupCompletedEventHandler)(System.Delegate.Combine(CreateGroupCompleted2, value)));
                     // A failed swap returns the current list, which feeds the next attempt without
                     // re-reading the field.
-                    CreateGroupCompleted3 = System.Threading.Interlocked.CompareExchange<CreateGroupCompletedEventHandler>(ref this.abq, CreateGroupCompleted4, CreateGroupCompleted2);
+                    CreateGroupCompleted3 = System.Threading.Interlocked.CompareExchange<CreateGroupCompletedEventHandler>(ref this.createGroupCompleted, CreateGroupCompleted4, CreateGroupCompleted2);
                 }
                 while ((CreateGroupCompleted3 != CreateGroupCompleted2));
             }
-            // Lock-free remove on this.abq. A handler added twice stays subscribed once after a
+            // Lock-free remove on this.createGroupCompleted. A handler added twice stays subscribed once after a
             // single removal.
             remove {
                 CreateGroupCompletedEventHandler CreateGroupCompleted2;
-                CreateGroupCompletedEventHandler CreateGroupCompleted3 = this.abq;
+                CreateGroupCompletedEventHandler CreateGroupCompleted3 = this.createGroupCompleted;
                 do {
                     CreateGroupCompleted2 = CreateGroupCompleted3;
                     CreateGroupCompletedEventHandler CreateGroupCompleted4 = ((CreateGroupCompletedEventHandler)(System.Delegate.Remove(CreateGroupCompleted2, value)));
-                    CreateGroupCompleted3 = System.Threading.Interlocked.CompareExchange<CreateGroupCompletedEventHandler>(ref this.abq, CreateGroupCompleted4, CreateGroupCompleted2);
+                    CreateGroupCompleted3 = System.Threading.Interlocked.CompareExchange<CreateGroupCompletedEventHandler>(ref this.createGroupCompleted, CreateGroupCompleted4, CreateGroupCompleted2);
                 }
                 while ((CreateGroupCompleted3 != CreateGroupCompleted2));
             }
@@ -256,27 +256,27 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event RemoveUserCompletedEventHandler RemoveUserCompleted {
-            // Lock-free add on this.abr.
+            // Lock-free add on this.removeUserCompleted.
             add {
                 RemoveUserCompletedEventHandler RemoveUserCompleted2;
-                RemoveUserCompletedEventHandler RemoveUserCompleted3 = this.abr;
+                RemoveUserCompletedEventHandler RemoveUserCompleted3 = this.removeUserCompleted;
                 do {
                     RemoveUserCompleted2 = RemoveUserCompleted3;
                     RemoveUserCompletedEventHandler RemoveUserCompleted4 = ((RemoveUserCompletedEventHandler)(System.Delegate.Combine(RemoveUserCompleted2, value)));
                     // The loop exits only after this thread's combined list was the one written.
-                    RemoveUserCompleted3 = System.Threading.Interlocked.CompareExchange<RemoveUserCompletedEventHandler>(ref this.abr, RemoveUserCompleted4, RemoveUserCompleted2);
+                    RemoveUserCompleted3 = System.Threading.Interlocked.CompareExchange<RemoveUserCompletedEventHandler>(ref this.removeUserCompleted, RemoveUserCompleted4, RemoveUserCompleted2);
                 }
                 while ((RemoveUserCompleted3 != RemoveUserCompleted2));
             }
-            // Lock-free remove on this.abr. A null value returns the snapshot unchanged, so the
+            // Lock-free remove on this.removeUserCompleted. A null value returns the snapshot unchanged, so the
             // loop ends on the first pass unless another thread changed the field.
             remove {
                 RemoveUserCompletedEventHandler RemoveUserCompleted2;
-                RemoveUserCompletedEventHandler RemoveUserCompleted3 = this.abr;
+                RemoveUserCompletedEventHandler RemoveUserCompleted3 = this.removeUserCompleted;
                 do {
                     RemoveUserCompleted2 = RemoveUserCompleted3;
                     RemoveUserCompletedEventHandler RemoveUserCompleted4 = ((RemoveUserCompletedEventHandler)(System.Delegate.Remove(RemoveUserCompleted2, value)));
-                    RemoveUserCompleted3 = System.Threading.Interlocked.CompareExchange<RemoveUserCompletedEventHandler>(ref this.abr, RemoveUserCompleted4, RemoveUserCompleted2);
+                    RemoveUserCompleted3 = System.Threading.Interlocked.CompareExchange<RemoveUserCompletedEventHandler>(ref this.removeUserCompleted, RemoveUserCompleted4, RemoveUserCompleted2);
                 }
                 while ((RemoveUserCompleted3 != RemoveUserCompleted2));
             }
@@ -284,27 +284,27 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event RemoveGroupCompletedEventHandler RemoveGroupCompleted {
-            // Lock-free add on this.abs.
+            // Lock-free add on this.removeGroupCompleted.
             add {
                 RemoveGroupCompletedEventHandler RemoveGroupCompleted2;
-                RemoveGroupCompletedEventHandler RemoveGroupCompleted3 = this.abs;
+                RemoveGroupCompletedEventHandler RemoveGroupCompleted3 = this.removeGroupCompleted;
                 do {
                     RemoveGroupCompleted2 = RemoveGroupCompleted3;
                     RemoveGroupCompletedEventHandler RemoveGroupCompleted4 = ((RemoveGroupCompletedEventHandler)(System.Delegate.Combine(RemoveGroupCompleted2, value)));
-                    // Compare-exchange on this.abs keeps the add atomic with respect to other adds
+                    // Compare-exchange on this.removeGroupCompleted keeps the add atomic with respect to other adds
                     // and removes.
-                    RemoveGroupCompleted3 = System.Threading.Interlocked.CompareExchange<RemoveGroupCompletedEventHandler>(ref this.abs, RemoveGroupCompleted4, RemoveGroupCompleted2);
+                    RemoveGroupCompleted3 = System.Threading.Interlocked.CompareExchange<RemoveGroupCompletedEventHandler>(ref this.removeGroupCompleted, RemoveGroupCompleted4, RemoveGroupCompleted2);
                 }
                 while ((RemoveGroupCompleted3 != RemoveGroupCompleted2));
             }
-            // Lock-free remove on this.abs. An empty list is represented by null.
+            // Lock-free remove on this.removeGroupCompleted. An empty list is represented by null.
             remove {
                 RemoveGroupCompletedEventHandler RemoveGroupCompleted2;
-                RemoveGroupCompletedEventHandler RemoveGroupCompleted3 = this.abs;
+                RemoveGroupCompletedEventHandler RemoveGroupCompleted3 = this.removeGroupCompleted;
                 do {
                     RemoveGroupCompleted2 = RemoveGroupCompleted3;
                     RemoveGroupCompletedEventHandler RemoveGroupCompleted4 = ((RemoveGroupCompletedEventHandler)(System.Delegate.Remove(RemoveGroupCompleted2, value)));
-                    RemoveGroupCompleted3 = System.Threading.Interlocked.CompareExchange<RemoveGroupCompletedEventHandler>(ref this.abs, RemoveGroupCompleted4, RemoveGroupCompleted2);
+                    RemoveGroupCompleted3 = System.Threading.Interlocked.CompareExchange<RemoveGroupCompletedEventHandler>(ref this.removeGroupCompleted, RemoveGroupCompleted4, RemoveGroupCompleted2);
                 }
                 while ((RemoveGroupCompleted3 != RemoveGroupCompleted2));
             }
@@ -312,27 +312,27 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event AssignUserToGroupCompletedEventHandler AssignUserToGroupCompleted {
-            // Lock-free add on this.abt.
+            // Lock-free add on this.assignUserToGroupCompleted.
             add {
                 AssignUserToGroupCompletedEventHandler AssignUserToGroupCompleted2;
-                AssignUserToGroupCompletedEventHandler AssignUserToGroupCompleted3 = this.abt;
+                AssignUserToGroupCompletedEventHandler AssignUserToGroupCompleted3 = this.assignUserToGroupCompleted;
                 do {
                     AssignUserToGroupCompleted2 = AssignUserToGroupCompleted3;
                     AssignUserToGroupCompletedEventHandler AssignUserToGroupCompleted4 = ((AssignUserToGroupCompletedEventHandler)(System.Delegate.Combine(AssignUserToGroupCompleted2, value)));
                     // On contention, the value returned here is the newer list, and the next
                     // attempt combines onto it.
-                    AssignUserToGroupCompleted3 = System.Threading.Interlocked.CompareExchange<AssignUserToGroupCompletedEventHandler>(ref this.abt, AssignUserToGroupCompleted4, AssignUserToGroupCompleted2);
+                    AssignUserToGroupCompleted3 = System.Threading.Interlocked.CompareExchange<AssignUserToGroupCompletedEventHandler>(ref this.assignUserToGroupCompleted, AssignUserToGroupCompleted4, AssignUserToGroupCompleted2);
                 }
                 while ((AssignUserToGroupCompleted3 != AssignUserToGroupCompleted2));
             }
-            // Lock-free remove on this.abt. Only the last occurrence of value is removed.
+            // Lock-free remove on this.assignUserToGroupCompleted. Only the last occurrence of value is removed.
             remove {
                 AssignUserToGroupCompletedEventHandler AssignUserToGroupCompleted2;
-                AssignUserToGroupCompletedEventHandler AssignUserToGroupCompleted3 = this.abt;
+                AssignUserToGroupCompletedEventHandler AssignUserToGroupCompleted3 = this.assignUserToGroupCompleted;
                 do {
                     AssignUserToGroupCompleted2 = AssignUserToGroupCompleted3;
                     AssignUserToGroupCompletedEventHandler AssignUserToGroupCompleted4 = ((AssignUserToGroupCompletedEventHandler)(System.Delegate.Remove(AssignUserToGroupCompleted2, value)));
-                    AssignUserToGroupCompleted3 = System.Threading.Interlocked.CompareExchange<AssignUserToGroupCompletedEventHandler>(ref this.abt, AssignUserToGroupCompleted4, AssignUserToGroupCompleted2);
+                    AssignUserToGroupCompleted3 = System.Threading.Interlocked.CompareExchange<AssignUserToGroupCompletedEventHandler>(ref this.assignUserToGroupCompleted, AssignUserToGroupCompleted4, AssignUserToGroupCompleted2);
                 }
                 while ((AssignUserToGroupCompleted3 != AssignUserToGroupCompleted2));
             }
@@ -340,27 +340,27 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event UnassignUserFromGroupCompletedEventHandler UnassignUserFromGroupCompleted {
-            // Lock-free add on this.abu.
+            // Lock-free add on this.unassignUserFromGroupCompleted.
             add {
                 UnassignUserFromGroupCompletedEventHandler UnassignUserFromGroupCompleted2;
-                UnassignUserFromGroupCompletedEventHandler UnassignUserFromGroupCompleted3 = this.abu;
+                UnassignUserFromGroupCompletedEventHandler UnassignUserFromGroupCompleted3 = this.unassignUserFromGroupCompleted;
                 do {
                     UnassignUserFromGroupCompleted2 = UnassignUserFromGroupCompleted3;
                     UnassignUserFromGroupCompletedEventHandler UnassignUserFromGroupCompleted4 = ((UnassignUserFromGroupCompletedEventHandler)(System.Delegate.Combine(UnassignUserFromGroupCompleted2, value)));
-                    // Publishes only if this.abu is unchanged since the snapshot. Otherwise the
+                    // Publishes only if this.unassignUserFromGroupCompleted is unchanged since the snapshot. Otherwise the
                     // loop retries.
-                    UnassignUserFromGroupCompleted3 = System.Threading.Interlocked.CompareExchange<UnassignUserFromGroupCompletedEventHandler>(ref this.abu, UnassignUserFromGroupCompleted4, UnassignUserFromGroupCompleted2);
+                    UnassignUserFromGroupCompleted3 = System.Threading.Interlocked.CompareExchange<UnassignUserFromGroupCompletedEventHandler>(ref this.unassignUserFromGroupCompleted, UnassignUserFromGroupCompleted4, UnassignUserFromGroupCompleted2);
                 }
                 while ((UnassignUserFromGroupCompleted3 != UnassignUserFromGroupCompleted2));
             }
-            // Lock-free remove on this.abu. An absent handler leaves the list unchanged.
+            // Lock-free remove on this.unassignUserFromGroupCompleted. An absent handler leaves the list unchanged.
             remove {
                 UnassignUserFromGroupCompletedEventHandler UnassignUserFromGroupCompleted2;
-                UnassignUserFromGroupCompletedEventHandler UnassignUserFromGroupCompleted3 = this.abu;
+                UnassignUserFromGroupCompletedEventHandler UnassignUserFromGroupCompleted3 = this.unassignUserFromGroupCompleted;
                 do {
                     UnassignUserFromGroupCompleted2 = UnassignUserFromGroupCompleted3;
                     UnassignUserFromGroupCompletedEventHandler UnassignUserFromGroupCompleted4 = ((UnassignUserFromGroupCompletedEventHandler)(System.Delegate.Remove(UnassignUserFromGroupCompleted2, value)));
-                    UnassignUserFromGroupCompleted3 = System.Threading.Interlocked.CompareExchange<UnassignUserFromGroupCompletedEventHandler>(ref this.abu, UnassignUserFromGroupCompleted4, UnassignUserFromGroupCompleted2);
+                    UnassignUserFromGroupCompleted3 = System.Threading.Interlocked.CompareExchange<UnassignUserFromGroupCompletedEventHandler>(ref this.unassignUserFromGroupCompleted, UnassignUserFromGroupCompleted4, UnassignUserFromGroupCompleted2);
                 }
                 while ((UnassignUserFromGroupCompleted3 != UnassignUserFromGroupCompleted2));
             }
@@ -614,27 +614,27 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event LowLevelReserveFilesCompletedEventHandler LowLevelReserveFilesCompleted {
-            // Lock-free add on this.ace.
+            // Lock-free add on this.lowLevelReserveFilesCompleted.
             add {
                 LowLevelReserveFilesCompletedEventHandler LowLevelReserveFilesCompleted2;
-                LowLevelReserveFilesCompletedEventHandler LowLevelReserveFilesCompleted3 = this.ace;
+                LowLevelReserveFilesCompletedEventHandler LowLevelReserveFilesCompleted3 = this.lowLevelReserveFilesCompleted;
                 do {
                     LowLevelReserveFilesCompleted2 = LowLevelReserveFilesCompleted3;
                     LowLevelReserveFilesCompletedEventHandler LowLevelReserveFilesCompleted4 = ((LowLevelReserveFilesCompletedEventHandler)(System.Delegate.Combine(LowLevelReserveFilesCompleted2, value)));
                     // The swap succeeds only against the snapshot reference. Otherwise the loop
                     // retries.
-                    LowLevelReserveFilesCompleted3 = System.Threading.Interlocked.CompareExchange<LowLevelReserveFilesCompletedEventHandler>(ref this.ace, LowLevelReserveFilesCompleted4, LowLevelReserveFilesCompleted2);
+                    LowLevelReserveFilesCompleted3 = System.Threading.Interlocked.CompareExchange<LowLevelReserveFilesCompletedEventHandler>(ref this.lowLevelReserveFilesCompleted, LowLevelReserveFilesCompleted4, LowLevelReserveFilesCompleted2);
                 }
                 while ((LowLevelReserveFilesCompleted3 != LowLevelReserveFilesCompleted2));
             }
-            // Lock-free remove on this.ace. A handler that was never added causes no change.
+            // Lock-free remove on this.lowLevelReserveFilesCompleted. A handler that was never added causes no change.
             remove {
                 LowLevelReserveFilesCompletedEventHandler LowLevelReserveFilesCompleted2;
-                LowLevelReserveFilesCompletedEventHandler LowLevelReserveFilesCompleted3 = this.ace;
+                LowLevelReserveFilesCompletedEventHandler LowLevelReserveFilesCompleted3 = this.lowLevelReserveFilesCompleted;
                 do {
                     LowLevelReserveFilesCompleted2 = LowLevelReserveFilesCompleted3;
                     LowLevelReserveFilesCompletedEventHandler LowLevelReserveFilesCompleted4 = ((LowLevelReserveFilesCompletedEventHandler)(System.Delegate.Remove(LowLevelReserveFilesCompleted2, value)));
-                    LowLevelReserveFilesCompleted3 = System.Threading.Interlocked.CompareExchange<LowLevelReserveFilesCompletedEventHandler>(ref this.ace, LowLevelReserveFilesCompleted4, LowLevelReserveFilesCompleted2);
+                    LowLevelReserveFilesCompleted3 = System.Threading.Interlocked.CompareExchange<LowLevelReserveFilesCompletedEventHandler>(ref this.lowLevelReserveFilesCompleted, LowLevelReserveFilesCompleted4, LowLevelReserveFilesCompleted2);
                 }
                 while ((LowLevelReserveFilesCompleted3 != LowLevelReserveFilesCompleted2));
             }
@@ -642,26 +642,26 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event LowLevelDeleteFilesCompletedEventHandler LowLevelDeleteFilesCompleted {
-            // Lock-free add on this.acf.
+            // Lock-free add on this.lowLevelDeleteFilesCompleted.
             add {
                 LowLevelDeleteFilesCompletedEventHandler LowLevelDeleteFilesCompleted2;
-                LowLevelDeleteFilesCompletedEventHandler LowLevelDeleteFilesCompleted3 = this.acf;
+                LowLevelDeleteFilesCompletedEventHandler LowLevelDeleteFilesCompleted3 = this.lowLevelDeleteFilesCompleted;
                 do {
                     LowLevelDeleteFilesCompleted2 = LowLevelDeleteFilesCompleted3;
                     LowLevelDeleteFilesCompletedEventHandler LowLevelDeleteFilesCompleted4 = ((LowLevelDeleteFilesCompletedEventHandler)(System.Delegate.Combine(LowLevelDeleteFilesCompleted2, value)));
                     // On contention, the loop rebuilds from the list another thread published.
-                    LowLevelDeleteFilesCompleted3 = System.Threading.Interlocked.CompareExchange<LowLevelDeleteFilesCompletedEventHandler>(ref this.acf, LowLevelDeleteFilesCompleted4, LowLevelDeleteFilesCompleted2);
+                    LowLevelDeleteFilesCompleted3 = System.Threading.Interlocked.CompareExchange<LowLevelDeleteFilesCompletedEventHandler>(ref this.lowLevelDeleteFilesCompleted, LowLevelDeleteFilesCompleted4, LowLevelDeleteFilesCompleted2);
                 }
                 while ((LowLevelDeleteFilesCompleted3 != LowLevelDeleteFilesCompleted2));
             }
-            // Lock-free remove on this.acf. It is null once empty.
+            // Lock-free remove on this.lowLevelDeleteFilesCompleted. It is null once empty.
             remove {
                 LowLevelDeleteFilesCompletedEventHandler LowLevelDeleteFilesCompleted2;
-                LowLevelDeleteFilesCompletedEventHandler LowLevelDeleteFilesCompleted3 = this.acf;
+                LowLevelDeleteFilesCompletedEventHandler LowLevelDeleteFilesCompleted3 = this.lowLevelDeleteFilesCompleted;
                 do {
                     LowLevelDeleteFilesCompleted2 = LowLevelDeleteFilesCompleted3;
                     LowLevelDeleteFilesCompletedEventHandler LowLevelDeleteFilesCompleted4 = ((LowLevelDeleteFilesCompletedEventHandler)(System.Delegate.Remove(LowLevelDeleteFilesCompleted2, value)));
-                    LowLevelDeleteFilesCompleted3 = System.Threading.Interlocked.CompareExchange<LowLevelDeleteFilesCompletedEventHandler>(ref this.acf, LowLevelDeleteFilesCompleted4, LowLevelDeleteFilesCompleted2);
+                    LowLevelDeleteFilesCompleted3 = System.Threading.Interlocked.CompareExchange<LowLevelDeleteFilesCompletedEventHandler>(ref this.lowLevelDeleteFilesCompleted, LowLevelDeleteFilesCompleted4, LowLevelDeleteFilesCompleted2);
                 }
                 while ((LowLevelDeleteFilesCompleted3 != LowLevelDeleteFilesCompleted2));
             }
@@ -697,28 +697,28 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event ReconfigureServiceConsoleReservationCompletedEventHandler ReconfigureServiceConsoleReservationCompleted {
-            // Lock-free add on this.ach.
+            // Lock-free add on this.reconfigureServiceConsoleReservationCompleted.
             add {
                 ReconfigureServiceConsoleReservationCompletedEventHandler ReconfigureServiceConsoleReservationCompleted2;
-                ReconfigureServiceConsoleReservationCompletedEventHandler ReconfigureServiceConsoleReservationCompleted3 = this.ach;
+                ReconfigureServiceConsoleReservationCompletedEventHandler ReconfigureServiceConsoleReservationCompleted3 = this.reconfigureServiceConsoleReservationCompleted;
                 do {
                     ReconfigureServiceConsoleReservationCompleted2 = ReconfigureServiceConsoleReservationCompleted3;
                     ReconfigureServiceConsoleReservationCompletedEventHandler ReconfigureServiceConsoleReservationCompleted4 = ((ReconfigureServiceConsoleReservationCompletedEventHandler)(System.Delegate.Combine(ReconfigureServiceConsoleReservationCompleted2, value)));
-                    // Publishes the combined list only if this.ach is unchanged since the
+                    // Publishes the combined list only if this.reconfigureServiceConsoleReservationCompleted is unchanged since the
                     // snapshot.
-                    ReconfigureServiceConsoleReservationCompleted3 = System.Threading.Interlocked.CompareExchange<ReconfigureServiceConsoleReservationCompletedEventHandler>(ref this.ach, ReconfigureServiceConsoleReservationCompleted4, ReconfigureServiceConsoleReservationCompleted2);
+                    ReconfigureServiceConsoleReservationCompleted3 = System.Threading.Interlocked.CompareExchange<ReconfigureServiceConsoleReservationCompletedEventHandler>(ref this.reconfigureServiceConsoleReservationCompleted, ReconfigureServiceConsoleReservationCompleted4, ReconfigureServiceConsoleReservationCompleted2);
                 }
                 while ((ReconfigureServiceConsoleReservationCompleted3 != ReconfigureServiceConsoleReservationCompleted2));
             }
-            // Lock-free remove on this.ach. Removing an absent or null handler leaves the list as
+            // Lock-free remove on this.reconfigureServiceConsoleReservationCompleted. Removing an absent or null handler leaves the list as
             // it was.
             remove {
                 ReconfigureServiceConsoleReservationCompletedEventHandler ReconfigureServiceConsoleReservationCompleted2;
-                ReconfigureServiceConsoleReservationCompletedEventHandler ReconfigureServiceConsoleReservationCompleted3 = this.ach;
+                ReconfigureServiceConsoleReservationCompletedEventHandler ReconfigureServiceConsoleReservationCompleted3 = this.reconfigureServiceConsoleReservationCompleted;
                 do {
                     ReconfigureServiceConsoleReservationCompleted2 = ReconfigureServiceConsoleReservationCompleted3;
                     ReconfigureServiceConsoleReservationCompletedEventHandler ReconfigureServiceConsoleReservationCompleted4 = ((ReconfigureServiceConsoleReservationCompletedEventHandler)(System.Delegate.Remove(ReconfigureServiceConsoleReservationCompleted2, value)));
-                    ReconfigureServiceConsoleReservationCompleted3 = System.Threading.Interlocked.CompareExchange<ReconfigureServiceConsoleReservationCompletedEventHandler>(ref this.ach, ReconfigureServiceConsoleReservationCompleted4, ReconfigureServiceConsoleReservationCompleted2);
+                    ReconfigureServiceConsoleReservationCompleted3 = System.Threading.Interlocked.CompareExchange<ReconfigureServiceConsoleReservationCompletedEventHandler>(ref this.reconfigureServiceConsoleReservationCompleted, ReconfigureServiceConsoleReservationCompleted4, ReconfigureServiceConsoleReservationCompleted2);
                 }
                 while ((ReconfigureServiceConsoleReservationCompleted3 != ReconfigureServiceConsoleReservationCompleted2));
             }
@@ -726,27 +726,27 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event ReconfigureVirtualMachineReservationCompletedEventHandler ReconfigureVirtualMachineReservationCompleted {
-            // Lock-free add on this.aci.
+            // Lock-free add on this.reconfigureVirtualMachineReservationCompleted.
             add {
                 ReconfigureVirtualMachineReservationCompletedEventHandler ReconfigureVirtualMachineReservationCompleted2;
-                ReconfigureVirtualMachineReservationCompletedEventHandler ReconfigureVirtualMachineReservationCompleted3 = this.aci;
+                ReconfigureVirtualMachineReservationCompletedEventHandler ReconfigureVirtualMachineReservationCompleted3 = this.reconfigureVirtualMachineReservationCompleted;
                 do {
                     ReconfigureVirtualMachineReservationCompleted2 = ReconfigureVirtualMachineReservationCompleted3;
                     ReconfigureVirtualMachineReservationCompletedEventHandler ReconfigureVirtualMachineReservationCompleted4 = ((ReconfigureVirtualMachineReservationCompletedEventHandler)(System.Delegate.Combine(ReconfigureVirtualMachineReservationCompleted2, value)));
                     // A returned value different from the snapshot means a concurrent change, so
                     // the loop runs again.
-                    ReconfigureVirtualMachineReservationCompleted3 = System.Threading.Interlocked.CompareExchange<ReconfigureVirtualMachineReservationCompletedEventHandler>(ref this.aci, ReconfigureVirtualMachineReservationCompleted4, ReconfigureVirtualMachineReservationCompleted2);
+                    ReconfigureVirtualMachineReservationCompleted3 = System.Threading.Interlocked.CompareExchange<ReconfigureVirtualMachineReservationCompletedEventHandler>(ref this.reconfigureVirtualMachineReservationCompleted, ReconfigureVirtualMachineReservationCompleted4, ReconfigureVirtualMachineReservationCompleted2);
                 }
                 while ((ReconfigureVirtualMachineReservationCompleted3 != ReconfigureVirtualMachineReservationCompleted2));
             }
-            // Lock-free remove on this.aci. Removing the final handler stores null.
+            // Lock-free remove on this.reconfigureVirtualMachineReservationCompleted. Removing the final handler stores null.
             remove {
                 ReconfigureVirtualMachineReservationCompletedEventHandler ReconfigureVirtualMachineReservationCompleted2;
-                ReconfigureVirtualMachineReservationCompletedEventHandler ReconfigureVirtualMachineReservationCompleted3 = this.aci;
+                ReconfigureVirtualMachineReservationCompletedEventHandler ReconfigureVirtualMachineReservationCompleted3 = this.reconfigureVirtualMachineReservationCompleted;
                 do {
                     ReconfigureVirtualMachineReservationCompleted2 = ReconfigureVirtualMachineReservationCompleted3;
                     ReconfigureVirtualMachineReservationCompletedEventHandler ReconfigureVirtualMachineReservationCompleted4 = ((ReconfigureVirtualMachineReservationCompletedEventHandler)(System.Delegate.Remove(ReconfigureVirtualMachineReservationCompleted2, value)));
-                    ReconfigureVirtualMachineReservationCompleted3 = System.Threading.Interlocked.CompareExchange<ReconfigureVirtualMachineReservationCompletedEventHandler>(ref this.aci, ReconfigureVirtualMachineReservationCompleted4, ReconfigureVirtualMachineReservationCompleted2);
+                    ReconfigureVirtualMachineReservationCompleted3 = System.Threading.Interlocked.CompareExchange<ReconfigureVirtualMachineReservationCompletedEventHandler>(ref this.reconfigureVirtualMachineReservationCompleted, ReconfigureVirtualMachineReservationCompleted4, ReconfigureVirtualMachineReservationCompleted2);
                 }
                 while ((ReconfigureVirtualMachineReservationCompleted3 != ReconfigureVirtualMachineReservationCompleted2));
             }

@@ -77,13 +77,13 @@ namespace InternalVimApi_60 {
         /// outcome is dropped, including any Error.
         /// </summary>
         private void OnUndoStepOperationCompleted(object arg) {
-            if ((this.ajz != null)) {
+            if ((this.undoStepCompleted != null)) {
                 // The cast holds because InvokeAsync always completes with
                 // InvokeCompletedEventArgs.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // UndoStep returns nothing, so only Error, Cancelled and UserState are passed on.
                 // Handlers must check Error themselves, because nothing is thrown here.
-                this.ajz(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.undoStepCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -141,10 +141,10 @@ namespace InternalVimApi_60 {
         /// With no subscribers the result is discarded, errors included.
         /// </summary>
         private void OnFinalizeStepOperationCompleted(object arg) {
-            if ((this.aka != null)) {
+            if ((this.finalizeStepCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // No return value is passed on. Handlers must inspect Error.
-                this.aka(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.finalizeStepCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -209,11 +209,11 @@ namespace InternalVimApi_60 {
         /// lost.
         /// </summary>
         private void OnQueryOptionsOperationCompleted(object arg) {
-            if ((this.akb != null)) {
+            if ((this.queryOptionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The raw Results array is passed to a typed event args class. Reading its result
                 // while Error is set is not meaningful.
-                this.akb(this, new QueryOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryOptionsCompleted(this, new QueryOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -269,9 +269,9 @@ namespace InternalVimApi_60 {
         /// Without subscribers, a failed update is silently ignored.
         /// </summary>
         private void OnUpdateOptionsOperationCompleted(object arg) {
-            if ((this.akc != null)) {
+            if ((this.updateOptionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.akc(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateOptionsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -402,9 +402,9 @@ namespace InternalVimApi_60 {
         /// Without a subscriber, the results are discarded.
         /// </summary>
         private void OnQueryComplianceStatusOperationCompleted(object arg) {
-            if ((this.ake != null)) {
+            if ((this.queryComplianceStatusCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ake(this, new QueryComplianceStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryComplianceStatusCompleted(this, new QueryComplianceStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -463,9 +463,9 @@ namespace InternalVimApi_60 {
         /// Without a subscriber, errors are dropped.
         /// </summary>
         private void OnClearComplianceStatusOperationCompleted(object arg) {
-            if ((this.akf != null)) {
+            if ((this.clearComplianceStatusCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.akf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.clearComplianceStatusCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -528,9 +528,9 @@ namespace InternalVimApi_60 {
         /// Without a subscriber, the metadata is lost.
         /// </summary>
         private void OnQueryExpressionMetadataOperationCompleted(object arg) {
-            if ((this.akg != null)) {
+            if ((this.queryExpressionMetadataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.akg(this, new QueryExpressionMetadataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryExpressionMetadataCompleted(this, new QueryExpressionMetadataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -586,9 +586,9 @@ namespace InternalVimApi_60 {
         /// Without a subscriber, the description is discarded.
         /// </summary>
         private void OnRetrieveDescriptionOperationCompleted(object arg) {
-            if ((this.akh != null)) {
+            if ((this.retrieveDescriptionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.akh(this, new RetrieveDescriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveDescriptionCompleted(this, new RetrieveDescriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -641,9 +641,9 @@ namespace InternalVimApi_60 {
         /// Without a subscriber, a failed delete is silently ignored.
         /// </summary>
         private void OnDestroyProfileOperationCompleted(object arg) {
-            if ((this.aki != null)) {
+            if ((this.destroyProfileCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aki(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.destroyProfileCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -698,9 +698,9 @@ namespace InternalVimApi_60 {
         /// Without a subscriber, errors are dropped.
         /// </summary>
         private void OnAssociateProfileOperationCompleted(object arg) {
-            if ((this.akj != null)) {
+            if ((this.associateProfileCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.akj(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.associateProfileCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -755,9 +755,9 @@ namespace InternalVimApi_60 {
         /// Without a subscriber, errors are dropped.
         /// </summary>
         private void OnDissociateProfileOperationCompleted(object arg) {
-            if ((this.akk != null)) {
+            if ((this.dissociateProfileCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.akk(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dissociateProfileCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

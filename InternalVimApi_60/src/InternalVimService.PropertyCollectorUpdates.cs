@@ -10,14 +10,14 @@ namespace InternalVimApi_60 {
 		
 		/// <remarks/>
 		public event ChangeFileAttributesInGuestCompletedEventHandler ChangeFileAttributesInGuestCompleted {
-			// Subscriptions update the aos field without a lock. The loop reads a snapshot, builds
-			// a new combined delegate and publishes it only if aos still holds that snapshot.
-			// Delegates are immutable, so a thread that already loaded aos keeps the list it read.
+			// Subscriptions update the changeFileAttributesInGuestCompleted field without a lock. The loop reads a snapshot, builds
+			// a new combined delegate and publishes it only if changeFileAttributesInGuestCompleted still holds that snapshot.
+			// Delegates are immutable, so a thread that already loaded changeFileAttributesInGuestCompleted keeps the list it read.
 			add {
 				ChangeFileAttributesInGuestCompletedEventHandler changeFileAttributesInGuestCompletedEventHandler;
 				// The snapshot is read once here. Each failed exchange hands back the newer value,
-				// so aos is not re-read inside the loop.
-				ChangeFileAttributesInGuestCompletedEventHandler changeFileAttributesInGuestCompletedEventHandler2 = aos;
+				// so changeFileAttributesInGuestCompleted is not re-read inside the loop.
+				ChangeFileAttributesInGuestCompletedEventHandler changeFileAttributesInGuestCompletedEventHandler2 = changeFileAttributesInGuestCompleted;
 				do
 				{
 					changeFileAttributesInGuestCompletedEventHandler = changeFileAttributesInGuestCompletedEventHandler2;
@@ -25,10 +25,10 @@ namespace InternalVimApi_60 {
 					// onto a null list yields just the value. Adding the same handler twice makes
 					// it run twice.
 					ChangeFileAttributesInGuestCompletedEventHandler value2 = (ChangeFileAttributesInGuestCompletedEventHandler)System.Delegate.Combine(changeFileAttributesInGuestCompletedEventHandler, value);
-					// CompareExchange returns what aos held just before the attempt. If that
+					// CompareExchange returns what changeFileAttributesInGuestCompleted held just before the attempt. If that
 					// differs from the snapshot, another thread changed it first, and the loop
 					// retries with the fresh value so that no subscription is lost.
-					changeFileAttributesInGuestCompletedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref aos, value2, changeFileAttributesInGuestCompletedEventHandler);
+					changeFileAttributesInGuestCompletedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref changeFileAttributesInGuestCompleted, value2, changeFileAttributesInGuestCompletedEventHandler);
 				}
 				while (changeFileAttributesInGuestCompletedEventHandler2 != changeFileAttributesInGuestCompletedEventHandler);
 			}
@@ -36,15 +36,15 @@ namespace InternalVimApi_60 {
 			// effects of both.
 			remove {
 				ChangeFileAttributesInGuestCompletedEventHandler changeFileAttributesInGuestCompletedEventHandler;
-				ChangeFileAttributesInGuestCompletedEventHandler changeFileAttributesInGuestCompletedEventHandler2 = aos;
+				ChangeFileAttributesInGuestCompletedEventHandler changeFileAttributesInGuestCompletedEventHandler2 = changeFileAttributesInGuestCompleted;
 				do
 				{
 					changeFileAttributesInGuestCompletedEventHandler = changeFileAttributesInGuestCompletedEventHandler2;
 					// Remove takes out the last occurrence of the handler. Removing a handler that
-					// is absent leaves the list as it is, and removing the only handler sets aos
+					// is absent leaves the list as it is, and removing the only handler sets changeFileAttributesInGuestCompleted
 					// to null.
 					ChangeFileAttributesInGuestCompletedEventHandler value2 = (ChangeFileAttributesInGuestCompletedEventHandler)System.Delegate.Remove(changeFileAttributesInGuestCompletedEventHandler, value);
-					changeFileAttributesInGuestCompletedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref aos, value2, changeFileAttributesInGuestCompletedEventHandler);
+					changeFileAttributesInGuestCompletedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref changeFileAttributesInGuestCompleted, value2, changeFileAttributesInGuestCompletedEventHandler);
 				}
 				while (changeFileAttributesInGuestCompletedEventHandler2 != changeFileAttributesInGuestCompletedEventHandler);
 			}
@@ -53,28 +53,28 @@ namespace InternalVimApi_60 {
 		/// <remarks/>
 		public event InitiateFileTransferFromGuestCompletedEventHandler InitiateFileTransferFromGuestCompleted {
 			// This uses the same compare-and-retry add as ChangeFileAttributesInGuestCompleted,
-			// backed by aot. The loop ends only once this thread's exchange has landed.
+			// backed by initiateFileTransferFromGuestCompleted. The loop ends only once this thread's exchange has landed.
 			add {
 				InitiateFileTransferFromGuestCompletedEventHandler initiateFileTransferFromGuestCompletedEventHandler;
-				InitiateFileTransferFromGuestCompletedEventHandler initiateFileTransferFromGuestCompletedEventHandler2 = aot;
+				InitiateFileTransferFromGuestCompletedEventHandler initiateFileTransferFromGuestCompletedEventHandler2 = initiateFileTransferFromGuestCompleted;
 				do
 				{
 					initiateFileTransferFromGuestCompletedEventHandler = initiateFileTransferFromGuestCompletedEventHandler2;
 					InitiateFileTransferFromGuestCompletedEventHandler value2 = (InitiateFileTransferFromGuestCompletedEventHandler)System.Delegate.Combine(initiateFileTransferFromGuestCompletedEventHandler, value);
-					initiateFileTransferFromGuestCompletedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref aot, value2, initiateFileTransferFromGuestCompletedEventHandler);
+					initiateFileTransferFromGuestCompletedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref initiateFileTransferFromGuestCompleted, value2, initiateFileTransferFromGuestCompletedEventHandler);
 				}
 				while (initiateFileTransferFromGuestCompletedEventHandler2 != initiateFileTransferFromGuestCompletedEventHandler);
 			}
-			// Removal over aot follows the same retry rule. An absent handler is a no-op, and
-			// removing the last one leaves aot null.
+			// Removal over initiateFileTransferFromGuestCompleted follows the same retry rule. An absent handler is a no-op, and
+			// removing the last one leaves initiateFileTransferFromGuestCompleted null.
 			remove {
 				InitiateFileTransferFromGuestCompletedEventHandler initiateFileTransferFromGuestCompletedEventHandler;
-				InitiateFileTransferFromGuestCompletedEventHandler initiateFileTransferFromGuestCompletedEventHandler2 = aot;
+				InitiateFileTransferFromGuestCompletedEventHandler initiateFileTransferFromGuestCompletedEventHandler2 = initiateFileTransferFromGuestCompleted;
 				do
 				{
 					initiateFileTransferFromGuestCompletedEventHandler = initiateFileTransferFromGuestCompletedEventHandler2;
 					InitiateFileTransferFromGuestCompletedEventHandler value2 = (InitiateFileTransferFromGuestCompletedEventHandler)System.Delegate.Remove(initiateFileTransferFromGuestCompletedEventHandler, value);
-					initiateFileTransferFromGuestCompletedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref aot, value2, initiateFileTransferFromGuestCompletedEventHandler);
+					initiateFileTransferFromGuestCompletedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref initiateFileTransferFromGuestCompleted, value2, initiateFileTransferFromGuestCompletedEventHandler);
 				}
 				while (initiateFileTransferFromGuestCompletedEventHandler2 != initiateFileTransferFromGuestCompletedEventHandler);
 			}
@@ -82,28 +82,28 @@ namespace InternalVimApi_60 {
 		
 		/// <remarks/>
 		public event InitiateFileTransferToGuestCompletedEventHandler InitiateFileTransferToGuestCompleted {
-			// The add is the same compare-and-retry pattern, backed by aou.
+			// The add is the same compare-and-retry pattern, backed by initiateFileTransferToGuestCompleted.
 			add {
 				InitiateFileTransferToGuestCompletedEventHandler initiateFileTransferToGuestCompletedEventHandler;
-				InitiateFileTransferToGuestCompletedEventHandler initiateFileTransferToGuestCompletedEventHandler2 = aou;
+				InitiateFileTransferToGuestCompletedEventHandler initiateFileTransferToGuestCompletedEventHandler2 = initiateFileTransferToGuestCompleted;
 				do
 				{
 					initiateFileTransferToGuestCompletedEventHandler = initiateFileTransferToGuestCompletedEventHandler2;
 					InitiateFileTransferToGuestCompletedEventHandler value2 = (InitiateFileTransferToGuestCompletedEventHandler)System.Delegate.Combine(initiateFileTransferToGuestCompletedEventHandler, value);
-					initiateFileTransferToGuestCompletedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref aou, value2, initiateFileTransferToGuestCompletedEventHandler);
+					initiateFileTransferToGuestCompletedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref initiateFileTransferToGuestCompleted, value2, initiateFileTransferToGuestCompletedEventHandler);
 				}
 				while (initiateFileTransferToGuestCompletedEventHandler2 != initiateFileTransferToGuestCompletedEventHandler);
 			}
-			// Removal from aou retries until the exchange lands. Removing the last handler leaves
-			// aou null.
+			// Removal from initiateFileTransferToGuestCompleted retries until the exchange lands. Removing the last handler leaves
+			// initiateFileTransferToGuestCompleted null.
 			remove {
 				InitiateFileTransferToGuestCompletedEventHandler initiateFileTransferToGuestCompletedEventHandler;
-				InitiateFileTransferToGuestCompletedEventHandler initiateFileTransferToGuestCompletedEventHandler2 = aou;
+				InitiateFileTransferToGuestCompletedEventHandler initiateFileTransferToGuestCompletedEventHandler2 = initiateFileTransferToGuestCompleted;
 				do
 				{
 					initiateFileTransferToGuestCompletedEventHandler = initiateFileTransferToGuestCompletedEventHandler2;
 					InitiateFileTransferToGuestCompletedEventHandler value2 = (InitiateFileTransferToGuestCompletedEventHandler)System.Delegate.Remove(initiateFileTransferToGuestCompletedEventHandler, value);
-					initiateFileTransferToGuestCompletedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref aou, value2, initiateFileTransferToGuestCompletedEventHandler);
+					initiateFileTransferToGuestCompletedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref initiateFileTransferToGuestCompleted, value2, initiateFileTransferToGuestCompletedEventHandler);
 				}
 				while (initiateFileTransferToGuestCompletedEventHandler2 != initiateFileTransferToGuestCompletedEventHandler);
 			}
@@ -111,28 +111,28 @@ namespace InternalVimApi_60 {
 		
 		/// <remarks/>
 		public event StartProgramInGuestCompletedEventHandler StartProgramInGuestCompleted {
-			// The add is the same compare-and-retry pattern, backed by aov.
+			// The add is the same compare-and-retry pattern, backed by startProgramInGuestCompleted.
 			add {
 				StartProgramInGuestCompletedEventHandler startProgramInGuestCompletedEventHandler;
-				StartProgramInGuestCompletedEventHandler startProgramInGuestCompletedEventHandler2 = aov;
+				StartProgramInGuestCompletedEventHandler startProgramInGuestCompletedEventHandler2 = startProgramInGuestCompleted;
 				do
 				{
 					startProgramInGuestCompletedEventHandler = startProgramInGuestCompletedEventHandler2;
 					StartProgramInGuestCompletedEventHandler value2 = (StartProgramInGuestCompletedEventHandler)System.Delegate.Combine(startProgramInGuestCompletedEventHandler, value);
-					startProgramInGuestCompletedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref aov, value2, startProgramInGuestCompletedEventHandler);
+					startProgramInGuestCompletedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref startProgramInGuestCompleted, value2, startProgramInGuestCompletedEventHandler);
 				}
 				while (startProgramInGuestCompletedEventHandler2 != startProgramInGuestCompletedEventHandler);
 			}
-			// Removal from aov retries until the exchange lands. Removing the last handler leaves
-			// aov null.
+			// Removal from startProgramInGuestCompleted retries until the exchange lands. Removing the last handler leaves
+			// startProgramInGuestCompleted null.
 			remove {
 				StartProgramInGuestCompletedEventHandler startProgramInGuestCompletedEventHandler;
-				StartProgramInGuestCompletedEventHandler startProgramInGuestCompletedEventHandler2 = aov;
+				StartProgramInGuestCompletedEventHandler startProgramInGuestCompletedEventHandler2 = startProgramInGuestCompleted;
 				do
 				{
 					startProgramInGuestCompletedEventHandler = startProgramInGuestCompletedEventHandler2;
 					StartProgramInGuestCompletedEventHandler value2 = (StartProgramInGuestCompletedEventHandler)System.Delegate.Remove(startProgramInGuestCompletedEventHandler, value);
-					startProgramInGuestCompletedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref aov, value2, startProgramInGuestCompletedEventHandler);
+					startProgramInGuestCompletedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref startProgramInGuestCompleted, value2, startProgramInGuestCompletedEventHandler);
 				}
 				while (startProgramInGuestCompletedEventHandler2 != startProgramInGuestCompletedEventHandler);
 			}
@@ -140,28 +140,28 @@ namespace InternalVimApi_60 {
 		
 		/// <remarks/>
 		public event ListProcessesInGuestCompletedEventHandler ListProcessesInGuestCompleted {
-			// The add is the same compare-and-retry pattern, backed by aow.
+			// The add is the same compare-and-retry pattern, backed by listProcessesInGuestCompleted.
 			add {
 				ListProcessesInGuestCompletedEventHandler listProcessesInGuestCompletedEventHandler;
-				ListProcessesInGuestCompletedEventHandler listProcessesInGuestCompletedEventHandler2 = aow;
+				ListProcessesInGuestCompletedEventHandler listProcessesInGuestCompletedEventHandler2 = listProcessesInGuestCompleted;
 				do
 				{
 					listProcessesInGuestCompletedEventHandler = listProcessesInGuestCompletedEventHandler2;
 					ListProcessesInGuestCompletedEventHandler value2 = (ListProcessesInGuestCompletedEventHandler)System.Delegate.Combine(listProcessesInGuestCompletedEventHandler, value);
-					listProcessesInGuestCompletedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref aow, value2, listProcessesInGuestCompletedEventHandler);
+					listProcessesInGuestCompletedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref listProcessesInGuestCompleted, value2, listProcessesInGuestCompletedEventHandler);
 				}
 				while (listProcessesInGuestCompletedEventHandler2 != listProcessesInGuestCompletedEventHandler);
 			}
-			// Removal from aow retries until the exchange lands. Removing the last handler leaves
-			// aow null.
+			// Removal from listProcessesInGuestCompleted retries until the exchange lands. Removing the last handler leaves
+			// listProcessesInGuestCompleted null.
 			remove {
 				ListProcessesInGuestCompletedEventHandler listProcessesInGuestCompletedEventHandler;
-				ListProcessesInGuestCompletedEventHandler listProcessesInGuestCompletedEventHandler2 = aow;
+				ListProcessesInGuestCompletedEventHandler listProcessesInGuestCompletedEventHandler2 = listProcessesInGuestCompleted;
 				do
 				{
 					listProcessesInGuestCompletedEventHandler = listProcessesInGuestCompletedEventHandler2;
 					ListProcessesInGuestCompletedEventHandler value2 = (ListProcessesInGuestCompletedEventHandler)System.Delegate.Remove(listProcessesInGuestCompletedEventHandler, value);
-					listProcessesInGuestCompletedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref aow, value2, listProcessesInGuestCompletedEventHandler);
+					listProcessesInGuestCompletedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref listProcessesInGuestCompleted, value2, listProcessesInGuestCompletedEventHandler);
 				}
 				while (listProcessesInGuestCompletedEventHandler2 != listProcessesInGuestCompletedEventHandler);
 			}
@@ -169,28 +169,28 @@ namespace InternalVimApi_60 {
 		
 		/// <remarks/>
 		public event TerminateProcessInGuestCompletedEventHandler TerminateProcessInGuestCompleted {
-			// The add is the same compare-and-retry pattern, backed by aox.
+			// The add is the same compare-and-retry pattern, backed by terminateProcessInGuestCompleted.
 			add {
 				TerminateProcessInGuestCompletedEventHandler terminateProcessInGuestCompletedEventHandler;
-				TerminateProcessInGuestCompletedEventHandler terminateProcessInGuestCompletedEventHandler2 = aox;
+				TerminateProcessInGuestCompletedEventHandler terminateProcessInGuestCompletedEventHandler2 = terminateProcessInGuestCompleted;
 				do
 				{
 					terminateProcessInGuestCompletedEventHandler = terminateProcessInGuestCompletedEventHandler2;
 					TerminateProcessInGuestCompletedEventHandler value2 = (TerminateProcessInGuestCompletedEventHandler)System.Delegate.Combine(terminateProcessInGuestCompletedEventHandler, value);
-					terminateProcessInGuestCompletedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref aox, value2, terminateProcessInGuestCompletedEventHandler);
+					terminateProcessInGuestCompletedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref terminateProcessInGuestCompleted, value2, terminateProcessInGuestCompletedEventHandler);
 				}
 				while (terminateProcessInGuestCompletedEventHandler2 != terminateProcessInGuestCompletedEventHandler);
 			}
-			// Removal from aox retries until the exchange lands. Removing the last handler leaves
-			// aox null.
+			// Removal from terminateProcessInGuestCompleted retries until the exchange lands. Removing the last handler leaves
+			// terminateProcessInGuestCompleted null.
 			remove {
 				TerminateProcessInGuestCompletedEventHandler terminateProcessInGuestCompletedEventHandler;
-				TerminateProcessInGuestCompletedEventHandler terminateProcessInGuestCompletedEventHandler2 = aox;
+				TerminateProcessInGuestCompletedEventHandler terminateProcessInGuestCompletedEventHandler2 = terminateProcessInGuestCompleted;
 				do
 				{
 					terminateProcessInGuestCompletedEventHandler = terminateProcessInGuestCompletedEventHandler2;
 					TerminateProcessInGuestCompletedEventHandler value2 = (TerminateProcessInGuestCompletedEventHandler)System.Delegate.Remove(terminateProcessInGuestCompletedEventHandler, value);
-					terminateProcessInGuestCompletedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref aox, value2, terminateProcessInGuestCompletedEventHandler);
+					terminateProcessInGuestCompletedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref terminateProcessInGuestCompleted, value2, terminateProcessInGuestCompletedEventHandler);
 				}
 				while (terminateProcessInGuestCompletedEventHandler2 != terminateProcessInGuestCompletedEventHandler);
 			}
@@ -198,28 +198,28 @@ namespace InternalVimApi_60 {
 		
 		/// <remarks/>
 		public event ReadEnvironmentVariableInGuestCompletedEventHandler ReadEnvironmentVariableInGuestCompleted {
-			// The add is the same compare-and-retry pattern, backed by aoy.
+			// The add is the same compare-and-retry pattern, backed by readEnvironmentVariableInGuestCompleted.
 			add {
 				ReadEnvironmentVariableInGuestCompletedEventHandler readEnvironmentVariableInGuestCompletedEventHandler;
-				ReadEnvironmentVariableInGuestCompletedEventHandler readEnvironmentVariableInGuestCompletedEventHandler2 = aoy;
+				ReadEnvironmentVariableInGuestCompletedEventHandler readEnvironmentVariableInGuestCompletedEventHandler2 = readEnvironmentVariableInGuestCompleted;
 				do
 				{
 					readEnvironmentVariableInGuestCompletedEventHandler = readEnvironmentVariableInGuestCompletedEventHandler2;
 					ReadEnvironmentVariableInGuestCompletedEventHandler value2 = (ReadEnvironmentVariableInGuestCompletedEventHandler)System.Delegate.Combine(readEnvironmentVariableInGuestCompletedEventHandler, value);
-					readEnvironmentVariableInGuestCompletedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref aoy, value2, readEnvironmentVariableInGuestCompletedEventHandler);
+					readEnvironmentVariableInGuestCompletedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref readEnvironmentVariableInGuestCompleted, value2, readEnvironmentVariableInGuestCompletedEventHandler);
 				}
 				while (readEnvironmentVariableInGuestCompletedEventHandler2 != readEnvironmentVariableInGuestCompletedEventHandler);
 			}
-			// Removal from aoy retries until the exchange lands. Removing the last handler leaves
-			// aoy null.
+			// Removal from readEnvironmentVariableInGuestCompleted retries until the exchange lands. Removing the last handler leaves
+			// readEnvironmentVariableInGuestCompleted null.
 			remove {
 				ReadEnvironmentVariableInGuestCompletedEventHandler readEnvironmentVariableInGuestCompletedEventHandler;
-				ReadEnvironmentVariableInGuestCompletedEventHandler readEnvironmentVariableInGuestCompletedEventHandler2 = aoy;
+				ReadEnvironmentVariableInGuestCompletedEventHandler readEnvironmentVariableInGuestCompletedEventHandler2 = readEnvironmentVariableInGuestCompleted;
 				do
 				{
 					readEnvironmentVariableInGuestCompletedEventHandler = readEnvironmentVariableInGuestCompletedEventHandler2;
 					ReadEnvironmentVariableInGuestCompletedEventHandler value2 = (ReadEnvironmentVariableInGuestCompletedEventHandler)System.Delegate.Remove(readEnvironmentVariableInGuestCompletedEventHandler, value);
-					readEnvironmentVariableInGuestCompletedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref aoy, value2, readEnvironmentVariableInGuestCompletedEventHandler);
+					readEnvironmentVariableInGuestCompletedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref readEnvironmentVariableInGuestCompleted, value2, readEnvironmentVariableInGuestCompletedEventHandler);
 				}
 				while (readEnvironmentVariableInGuestCompletedEventHandler2 != readEnvironmentVariableInGuestCompletedEventHandler);
 			}
@@ -227,28 +227,28 @@ namespace InternalVimApi_60 {
 
 		/// <remarks/>
 		public event CreateRegistryKeyInGuestCompletedEventHandler CreateRegistryKeyInGuestCompleted {
-			// The add is the same compare-and-retry pattern, backed by aoz.
+			// The add is the same compare-and-retry pattern, backed by createRegistryKeyInGuestCompleted.
 			add {
 				CreateRegistryKeyInGuestCompletedEventHandler createRegistryKeyInGuestCompletedEventHandler;
-				CreateRegistryKeyInGuestCompletedEventHandler createRegistryKeyInGuestCompletedEventHandler2 = aoz;
+				CreateRegistryKeyInGuestCompletedEventHandler createRegistryKeyInGuestCompletedEventHandler2 = createRegistryKeyInGuestCompleted;
 				do
 				{
 					createRegistryKeyInGuestCompletedEventHandler = createRegistryKeyInGuestCompletedEventHandler2;
 					CreateRegistryKeyInGuestCompletedEventHandler value2 = (CreateRegistryKeyInGuestCompletedEventHandler)System.Delegate.Combine(createRegistryKeyInGuestCompletedEventHandler, value);
-					createRegistryKeyInGuestCompletedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref aoz, value2, createRegistryKeyInGuestCompletedEventHandler);
+					createRegistryKeyInGuestCompletedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref createRegistryKeyInGuestCompleted, value2, createRegistryKeyInGuestCompletedEventHandler);
 				}
 				while (createRegistryKeyInGuestCompletedEventHandler2 != createRegistryKeyInGuestCompletedEventHandler);
 			}
-			// Removal from aoz retries until the exchange lands. Removing the last handler leaves
-			// aoz null.
+			// Removal from createRegistryKeyInGuestCompleted retries until the exchange lands. Removing the last handler leaves
+			// createRegistryKeyInGuestCompleted null.
 			remove {
 				CreateRegistryKeyInGuestCompletedEventHandler createRegistryKeyInGuestCompletedEventHandler;
-				CreateRegistryKeyInGuestCompletedEventHandler createRegistryKeyInGuestCompletedEventHandler2 = aoz;
+				CreateRegistryKeyInGuestCompletedEventHandler createRegistryKeyInGuestCompletedEventHandler2 = createRegistryKeyInGuestCompleted;
 				do
 				{
 					createRegistryKeyInGuestCompletedEventHandler = createRegistryKeyInGuestCompletedEventHandler2;
 					CreateRegistryKeyInGuestCompletedEventHandler value2 = (CreateRegistryKeyInGuestCompletedEventHandler)System.Delegate.Remove(createRegistryKeyInGuestCompletedEventHandler, value);
-					createRegistryKeyInGuestCompletedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref aoz, value2, createRegistryKeyInGuestCompletedEventHandler);
+					createRegistryKeyInGuestCompletedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref createRegistryKeyInGuestCompleted, value2, createRegistryKeyInGuestCompletedEventHandler);
 				}
 				while (createRegistryKeyInGuestCompletedEventHandler2 != createRegistryKeyInGuestCompletedEventHandler);
 			}
@@ -256,28 +256,28 @@ namespace InternalVimApi_60 {
 		
 		/// <remarks/>
 		public event ListRegistryKeysInGuestCompletedEventHandler ListRegistryKeysInGuestCompleted {
-			// The add is the same compare-and-retry pattern, backed by apa.
+			// The add is the same compare-and-retry pattern, backed by listRegistryKeysInGuestCompleted.
 			add {
 				ListRegistryKeysInGuestCompletedEventHandler listRegistryKeysInGuestCompletedEventHandler;
-				ListRegistryKeysInGuestCompletedEventHandler listRegistryKeysInGuestCompletedEventHandler2 = apa;
+				ListRegistryKeysInGuestCompletedEventHandler listRegistryKeysInGuestCompletedEventHandler2 = listRegistryKeysInGuestCompleted;
 				do
 				{
 					listRegistryKeysInGuestCompletedEventHandler = listRegistryKeysInGuestCompletedEventHandler2;
 					ListRegistryKeysInGuestCompletedEventHandler value2 = (ListRegistryKeysInGuestCompletedEventHandler)System.Delegate.Combine(listRegistryKeysInGuestCompletedEventHandler, value);
-					listRegistryKeysInGuestCompletedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref apa, value2, listRegistryKeysInGuestCompletedEventHandler);
+					listRegistryKeysInGuestCompletedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref listRegistryKeysInGuestCompleted, value2, listRegistryKeysInGuestCompletedEventHandler);
 				}
 				while (listRegistryKeysInGuestCompletedEventHandler2 != listRegistryKeysInGuestCompletedEventHandler);
 			}
-			// Removal from apa retries until the exchange lands. Removing the last handler leaves
-			// apa null.
+			// Removal from listRegistryKeysInGuestCompleted retries until the exchange lands. Removing the last handler leaves
+			// listRegistryKeysInGuestCompleted null.
 			remove {
 				ListRegistryKeysInGuestCompletedEventHandler listRegistryKeysInGuestCompletedEventHandler;
-				ListRegistryKeysInGuestCompletedEventHandler listRegistryKeysInGuestCompletedEventHandler2 = apa;
+				ListRegistryKeysInGuestCompletedEventHandler listRegistryKeysInGuestCompletedEventHandler2 = listRegistryKeysInGuestCompleted;
 				do
 				{
 					listRegistryKeysInGuestCompletedEventHandler = listRegistryKeysInGuestCompletedEventHandler2;
 					ListRegistryKeysInGuestCompletedEventHandler value2 = (ListRegistryKeysInGuestCompletedEventHandler)System.Delegate.Remove(listRegistryKeysInGuestCompletedEventHandler, value);
-					listRegistryKeysInGuestCompletedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref apa, value2, listRegistryKeysInGuestCompletedEventHandler);
+					listRegistryKeysInGuestCompletedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref listRegistryKeysInGuestCompleted, value2, listRegistryKeysInGuestCompletedEventHandler);
 				}
 				while (listRegistryKeysInGuestCompletedEventHandler2 != listRegistryKeysInGuestCompletedEventHandler);
 			}
@@ -285,28 +285,28 @@ namespace InternalVimApi_60 {
 		
 		/// <remarks/>
 		public event DeleteRegistryKeyInGuestCompletedEventHandler DeleteRegistryKeyInGuestCompleted {
-			// The add is the same compare-and-retry pattern, backed by apb.
+			// The add is the same compare-and-retry pattern, backed by deleteRegistryKeyInGuestCompleted.
 			add {
 				DeleteRegistryKeyInGuestCompletedEventHandler deleteRegistryKeyInGuestCompletedEventHandler;
-				DeleteRegistryKeyInGuestCompletedEventHandler deleteRegistryKeyInGuestCompletedEventHandler2 = apb;
+				DeleteRegistryKeyInGuestCompletedEventHandler deleteRegistryKeyInGuestCompletedEventHandler2 = deleteRegistryKeyInGuestCompleted;
 				do
 				{
 					deleteRegistryKeyInGuestCompletedEventHandler = deleteRegistryKeyInGuestCompletedEventHandler2;
 					DeleteRegistryKeyInGuestCompletedEventHandler value2 = (DeleteRegistryKeyInGuestCompletedEventHandler)System.Delegate.Combine(deleteRegistryKeyInGuestCompletedEventHandler, value);
-					deleteRegistryKeyInGuestCompletedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref apb, value2, deleteRegistryKeyInGuestCompletedEventHandler);
+					deleteRegistryKeyInGuestCompletedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref deleteRegistryKeyInGuestCompleted, value2, deleteRegistryKeyInGuestCompletedEventHandler);
 				}
 				while (deleteRegistryKeyInGuestCompletedEventHandler2 != deleteRegistryKeyInGuestCompletedEventHandler);
 			}
-			// Removal from apb retries until the exchange lands. Removing the last handler leaves
-			// apb null.
+			// Removal from deleteRegistryKeyInGuestCompleted retries until the exchange lands. Removing the last handler leaves
+			// deleteRegistryKeyInGuestCompleted null.
 			remove {
 				DeleteRegistryKeyInGuestCompletedEventHandler deleteRegistryKeyInGuestCompletedEventHandler;
-				DeleteRegistryKeyInGuestCompletedEventHandler deleteRegistryKeyInGuestCompletedEventHandler2 = apb;
+				DeleteRegistryKeyInGuestCompletedEventHandler deleteRegistryKeyInGuestCompletedEventHandler2 = deleteRegistryKeyInGuestCompleted;
 				do
 				{
 					deleteRegistryKeyInGuestCompletedEventHandler = deleteRegistryKeyInGuestCompletedEventHandler2;
 					DeleteRegistryKeyInGuestCompletedEventHandler value2 = (DeleteRegistryKeyInGuestCompletedEventHandler)System.Delegate.Remove(deleteRegistryKeyInGuestCompletedEventHandler, value);
-					deleteRegistryKeyInGuestCompletedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref apb, value2, deleteRegistryKeyInGuestCompletedEventHandler);
+					deleteRegistryKeyInGuestCompletedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref deleteRegistryKeyInGuestCompleted, value2, deleteRegistryKeyInGuestCompletedEventHandler);
 				}
 				while (deleteRegistryKeyInGuestCompletedEventHandler2 != deleteRegistryKeyInGuestCompletedEventHandler);
 			}
@@ -314,28 +314,28 @@ namespace InternalVimApi_60 {
 		
 		/// <remarks/>
 		public event SetRegistryValueInGuestCompletedEventHandler SetRegistryValueInGuestCompleted {
-			// The add is the same compare-and-retry pattern, backed by apc.
+			// The add is the same compare-and-retry pattern, backed by setRegistryValueInGuestCompleted.
 			add {
 				SetRegistryValueInGuestCompletedEventHandler setRegistryValueInGuestCompletedEventHandler;
-				SetRegistryValueInGuestCompletedEventHandler setRegistryValueInGuestCompletedEventHandler2 = apc;
+				SetRegistryValueInGuestCompletedEventHandler setRegistryValueInGuestCompletedEventHandler2 = setRegistryValueInGuestCompleted;
 				do
 				{
 					setRegistryValueInGuestCompletedEventHandler = setRegistryValueInGuestCompletedEventHandler2;
 					SetRegistryValueInGuestCompletedEventHandler value2 = (SetRegistryValueInGuestCompletedEventHandler)System.Delegate.Combine(setRegistryValueInGuestCompletedEventHandler, value);
-					setRegistryValueInGuestCompletedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref apc, value2, setRegistryValueInGuestCompletedEventHandler);
+					setRegistryValueInGuestCompletedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref setRegistryValueInGuestCompleted, value2, setRegistryValueInGuestCompletedEventHandler);
 				}
 				while (setRegistryValueInGuestCompletedEventHandler2 != setRegistryValueInGuestCompletedEventHandler);
 			}
-			// Removal from apc retries until the exchange lands. Removing the last handler leaves
-			// apc null.
+			// Removal from setRegistryValueInGuestCompleted retries until the exchange lands. Removing the last handler leaves
+			// setRegistryValueInGuestCompleted null.
 			remove {
 				SetRegistryValueInGuestCompletedEventHandler setRegistryValueInGuestCompletedEventHandler;
-				SetRegistryValueInGuestCompletedEventHandler setRegistryValueInGuestCompletedEventHandler2 = apc;
+				SetRegistryValueInGuestCompletedEventHandler setRegistryValueInGuestCompletedEventHandler2 = setRegistryValueInGuestCompleted;
 				do
 				{
 					setRegistryValueInGuestCompletedEventHandler = setRegistryValueInGuestCompletedEventHandler2;
 					SetRegistryValueInGuestCompletedEventHandler value2 = (SetRegistryValueInGuestCompletedEventHandler)System.Delegate.Remove(setRegistryValueInGuestCompletedEventHandler, value);
-					setRegistryValueInGuestCompletedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref apc, value2, setRegistryValueInGuestCompletedEventHandler);
+					setRegistryValueInGuestCompletedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref setRegistryValueInGuestCompleted, value2, setRegistryValueInGuestCompletedEventHandler);
 				}
 				while (setRegistryValueInGuestCompletedEventHandler2 != setRegistryValueInGuestCompletedEventHandler);
 			}
@@ -343,28 +343,28 @@ namespace InternalVimApi_60 {
 		
 		/// <remarks/>
 		public event ListRegistryValuesInGuestCompletedEventHandler ListRegistryValuesInGuestCompleted {
-			// The add is the same compare-and-retry pattern, backed by apd.
+			// The add is the same compare-and-retry pattern, backed by listRegistryValuesInGuestCompleted.
 			add {
 				ListRegistryValuesInGuestCompletedEventHandler listRegistryValuesInGuestCompletedEventHandler;
-				ListRegistryValuesInGuestCompletedEventHandler listRegistryValuesInGuestCompletedEventHandler2 = apd;
+				ListRegistryValuesInGuestCompletedEventHandler listRegistryValuesInGuestCompletedEventHandler2 = listRegistryValuesInGuestCompleted;
 				do
 				{
 					listRegistryValuesInGuestCompletedEventHandler = listRegistryValuesInGuestCompletedEventHandler2;
 					ListRegistryValuesInGuestCompletedEventHandler value2 = (ListRegistryValuesInGuestCompletedEventHandler)System.Delegate.Combine(listRegistryValuesInGuestCompletedEventHandler, value);
-					listRegistryValuesInGuestCompletedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref apd, value2, listRegistryValuesInGuestCompletedEventHandler);
+					listRegistryValuesInGuestCompletedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref listRegistryValuesInGuestCompleted, value2, listRegistryValuesInGuestCompletedEventHandler);
 				}
 				while (listRegistryValuesInGuestCompletedEventHandler2 != listRegistryValuesInGuestCompletedEventHandler);
 			}
-			// Removal from apd retries until the exchange lands. Removing the last handler leaves
-			// apd null.
+			// Removal from listRegistryValuesInGuestCompleted retries until the exchange lands. Removing the last handler leaves
+			// listRegistryValuesInGuestCompleted null.
 			remove {
 				ListRegistryValuesInGuestCompletedEventHandler listRegistryValuesInGuestCompletedEventHandler;
-				ListRegistryValuesInGuestCompletedEventHandler listRegistryValuesInGuestCompletedEventHandler2 = apd;
+				ListRegistryValuesInGuestCompletedEventHandler listRegistryValuesInGuestCompletedEventHandler2 = listRegistryValuesInGuestCompleted;
 				do
 				{
 					listRegistryValuesInGuestCompletedEventHandler = listRegistryValuesInGuestCompletedEventHandler2;
 					ListRegistryValuesInGuestCompletedEventHandler value2 = (ListRegistryValuesInGuestCompletedEventHandler)System.Delegate.Remove(listRegistryValuesInGuestCompletedEventHandler, value);
-					listRegistryValuesInGuestCompletedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref apd, value2, listRegistryValuesInGuestCompletedEventHandler);
+					listRegistryValuesInGuestCompletedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref listRegistryValuesInGuestCompleted, value2, listRegistryValuesInGuestCompletedEventHandler);
 				}
 				while (listRegistryValuesInGuestCompletedEventHandler2 != listRegistryValuesInGuestCompletedEventHandler);
 			}
@@ -372,28 +372,28 @@ namespace InternalVimApi_60 {
 		
 		/// <remarks/>
 		public event DeleteRegistryValueInGuestCompletedEventHandler DeleteRegistryValueInGuestCompleted {
-			// The add is the same compare-and-retry pattern, backed by ape.
+			// The add is the same compare-and-retry pattern, backed by deleteRegistryValueInGuestCompleted.
 			add {
 				DeleteRegistryValueInGuestCompletedEventHandler deleteRegistryValueInGuestCompletedEventHandler;
-				DeleteRegistryValueInGuestCompletedEventHandler deleteRegistryValueInGuestCompletedEventHandler2 = ape;
+				DeleteRegistryValueInGuestCompletedEventHandler deleteRegistryValueInGuestCompletedEventHandler2 = deleteRegistryValueInGuestCompleted;
 				do
 				{
 					deleteRegistryValueInGuestCompletedEventHandler = deleteRegistryValueInGuestCompletedEventHandler2;
 					DeleteRegistryValueInGuestCompletedEventHandler value2 = (DeleteRegistryValueInGuestCompletedEventHandler)System.Delegate.Combine(deleteRegistryValueInGuestCompletedEventHandler, value);
-					deleteRegistryValueInGuestCompletedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref ape, value2, deleteRegistryValueInGuestCompletedEventHandler);
+					deleteRegistryValueInGuestCompletedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref deleteRegistryValueInGuestCompleted, value2, deleteRegistryValueInGuestCompletedEventHandler);
 				}
 				while (deleteRegistryValueInGuestCompletedEventHandler2 != deleteRegistryValueInGuestCompletedEventHandler);
 			}
-			// Removal from ape retries until the exchange lands. Removing the last handler leaves
-			// ape null.
+			// Removal from deleteRegistryValueInGuestCompleted retries until the exchange lands. Removing the last handler leaves
+			// deleteRegistryValueInGuestCompleted null.
 			remove {
 				DeleteRegistryValueInGuestCompletedEventHandler deleteRegistryValueInGuestCompletedEventHandler;
-				DeleteRegistryValueInGuestCompletedEventHandler deleteRegistryValueInGuestCompletedEventHandler2 = ape;
+				DeleteRegistryValueInGuestCompletedEventHandler deleteRegistryValueInGuestCompletedEventHandler2 = deleteRegistryValueInGuestCompleted;
 				do
 				{
 					deleteRegistryValueInGuestCompletedEventHandler = deleteRegistryValueInGuestCompletedEventHandler2;
 					DeleteRegistryValueInGuestCompletedEventHandler value2 = (DeleteRegistryValueInGuestCompletedEventHandler)System.Delegate.Remove(deleteRegistryValueInGuestCompletedEventHandler, value);
-					deleteRegistryValueInGuestCompletedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref ape, value2, deleteRegistryValueInGuestCompletedEventHandler);
+					deleteRegistryValueInGuestCompletedEventHandler2 = System.Threading.Interlocked.CompareExchange(ref deleteRegistryValueInGuestCompleted, value2, deleteRegistryValueInGuestCompletedEventHandler);
 				}
 				while (deleteRegistryValueInGuestCompletedEventHandler2 != deleteRegistryValueInGuestCompletedEventHandler);
 			}

@@ -267,10 +267,10 @@ namespace InternalVimApi_60 {
 		}
 		
 		private void OnResetListViewOperationCompleted(object arg) {
-			// If amo has no handler, the result and any error it carries are dropped.
-			if ((this.amo != null)) {
+			// If resetListViewCompleted has no handler, the result and any error it carries are dropped.
+			if ((this.resetListViewCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.amo(this, new ResetListViewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.resetListViewCompleted(this, new ResetListViewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -311,10 +311,10 @@ namespace InternalVimApi_60 {
 		/// can only inspect Error, Cancelled and UserState.
 		/// </summary>
 		private void OnResetListViewFromViewOperationCompleted(object arg) {
-			// If amp has no handler, a failure of this call goes unreported.
-			if ((this.amp != null)) {
+			// If resetListViewFromViewCompleted has no handler, a failure of this call goes unreported.
+			if ((this.resetListViewFromViewCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.amp(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.resetListViewFromViewCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -348,10 +348,10 @@ namespace InternalVimApi_60 {
 		}
 		
 		private void OnDestroyViewOperationCompleted(object arg) {
-			// If amq has no handler, a failed destroy goes unreported.
-			if ((this.amq != null)) {
+			// If destroyViewCompleted has no handler, a failed destroy goes unreported.
+			if ((this.destroyViewCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.amq(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.destroyViewCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -387,10 +387,10 @@ namespace InternalVimApi_60 {
 		}
 		
 		private void OnCreateInventoryViewOperationCompleted(object arg) {
-			// If amr has no handler, the new view reference is lost along with any error.
-			if ((this.amr != null)) {
+			// If createInventoryViewCompleted has no handler, the new view reference is lost along with any error.
+			if ((this.createInventoryViewCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.amr(this, new CreateInventoryViewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.createInventoryViewCompleted(this, new CreateInventoryViewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -436,10 +436,10 @@ namespace InternalVimApi_60 {
 		}
 		
 		private void OnCreateContainerViewOperationCompleted(object arg) {
-			// If ams has no handler, the created view reference and any error are dropped.
-			if ((this.ams != null)) {
+			// If createContainerViewCompleted has no handler, the created view reference and any error are dropped.
+			if ((this.createContainerViewCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.ams(this, new CreateContainerViewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.createContainerViewCompleted(this, new CreateContainerViewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -477,10 +477,10 @@ namespace InternalVimApi_60 {
 		}
 		
 		private void OnCreateListViewOperationCompleted(object arg) {
-			// If amt has no handler, the created view reference and any error are dropped.
-			if ((this.amt != null)) {
+			// If createListViewCompleted has no handler, the created view reference and any error are dropped.
+			if ((this.createListViewCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.amt(this, new CreateListViewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.createListViewCompleted(this, new CreateListViewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -518,10 +518,10 @@ namespace InternalVimApi_60 {
 		}
 		
 		private void OnCreateListViewFromViewOperationCompleted(object arg) {
-			// If amu has no handler, the created view reference and any error are dropped.
-			if ((this.amu != null)) {
+			// If createListViewFromViewCompleted has no handler, the created view reference and any error are dropped.
+			if ((this.createListViewFromViewCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.amu(this, new CreateListViewFromViewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.createListViewFromViewCompleted(this, new CreateListViewFromViewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -563,10 +563,10 @@ namespace InternalVimApi_60 {
 		}
 		
 		private void OnStartBackupOperationCompleted(object arg) {
-			// If amv has no handler, a failure to start the backup goes unreported.
-			if ((this.amv != null)) {
+			// If startBackupCompleted has no handler, a failure to start the backup goes unreported.
+			if ((this.startBackupCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.amv(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.startBackupCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -603,10 +603,10 @@ namespace InternalVimApi_60 {
 		}
 		
 		private void OnAbortBackupOperationCompleted(object arg) {
-			// If amw has no handler, a failed abort goes unreported.
-			if ((this.amw != null)) {
+			// If abortBackupCompleted has no handler, a failed abort goes unreported.
+			if ((this.abortBackupCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.amw(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.abortBackupCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 	}

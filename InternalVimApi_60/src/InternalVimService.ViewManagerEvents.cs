@@ -13,45 +13,45 @@ namespace InternalVimApi_60 {
         public event ResetListViewCompletedEventHandler ResetListViewCompleted {
             add {
                 // Delegate.Combine returns System.Delegate, so the result is cast back to the
-                // handler type before it is stored in amo. When amo is null, the combined result
-                // is just value. When value is null, amo is returned unchanged. Adding null
+                // handler type before it is stored in resetListViewCompleted. When resetListViewCompleted is null, the combined result
+                // is just value. When value is null, resetListViewCompleted is returned unchanged. Adding null
                 // therefore never creates a list.
-                this.amo = (ResetListViewCompletedEventHandler) System.Delegate.Combine(this.amo, value);
+                this.resetListViewCompleted = (ResetListViewCompletedEventHandler) System.Delegate.Combine(this.resetListViewCompleted, value);
             }
             remove {
                 // Delegate.Remove takes out the last occurrence of value in the invocation list.
-                // If the list held only that handler, amo becomes null. Removing a handler that
-                // was never added leaves amo as it was and throws nothing.
-                this.amo = (ResetListViewCompletedEventHandler) System.Delegate.Remove(this.amo, value);
+                // If the list held only that handler, resetListViewCompleted becomes null. Removing a handler that
+                // was never added leaves resetListViewCompleted as it was and throws nothing.
+                this.resetListViewCompleted = (ResetListViewCompletedEventHandler) System.Delegate.Remove(this.resetListViewCompleted, value);
             }
         }
         
         /// <remarks/>
         public event ResetListViewFromViewCompletedEventHandler ResetListViewFromViewCompleted {
             // The same handler can be added more than once. It then runs once per addition when
-            // amp is invoked, and it takes the same number of removals to detach it fully.
+            // resetListViewFromViewCompleted is invoked, and it takes the same number of removals to detach it fully.
             add {
-                this.amp = (ResetListViewFromViewCompletedEventHandler) System.Delegate.Combine(this.amp, value);
+                this.resetListViewFromViewCompleted = (ResetListViewFromViewCompletedEventHandler) System.Delegate.Combine(this.resetListViewFromViewCompleted, value);
             }
             remove {
                 // Removal compares by delegate equality, meaning the same target and method. A new
                 // lambda with the same body is a different delegate and does not match an earlier
                 // subscription.
-                this.amp = (ResetListViewFromViewCompletedEventHandler) System.Delegate.Remove(this.amp, value);
+                this.resetListViewFromViewCompleted = (ResetListViewFromViewCompletedEventHandler) System.Delegate.Remove(this.resetListViewFromViewCompleted, value);
             }
         }
         
         /// <remarks/>
         public event DestroyViewCompletedEventHandler DestroyViewCompleted {
             add {
-                // amq stays null until the first handler is added, so any reader of amq has to
+                // destroyViewCompleted stays null until the first handler is added, so any reader of destroyViewCompleted has to
                 // allow for null before invoking it.
-                this.amq = (DestroyViewCompletedEventHandler) System.Delegate.Combine(this.amq, value);
+                this.destroyViewCompleted = (DestroyViewCompletedEventHandler) System.Delegate.Combine(this.destroyViewCompleted, value);
             }
             remove {
-                // Delegates are immutable. Remove builds a new list and assigns it to amq, so a
-                // copy of amq taken earlier still holds the old handlers.
-                this.amq = (DestroyViewCompletedEventHandler) System.Delegate.Remove(this.amq, value);
+                // Delegates are immutable. Remove builds a new list and assigns it to destroyViewCompleted, so a
+                // copy of destroyViewCompleted taken earlier still holds the old handlers.
+                this.destroyViewCompleted = (DestroyViewCompletedEventHandler) System.Delegate.Remove(this.destroyViewCompleted, value);
             }
         }
             
@@ -59,42 +59,42 @@ namespace InternalVimApi_60 {
         public event CreateInventoryViewCompletedEventHandler CreateInventoryViewCompleted {
             add {
                 // The field and the event must share one handler type, or the cast on this line
-                // fails at run time. Combine also throws when value and amr have different
+                // fails at run time. Combine also throws when value and createInventoryViewCompleted have different
                 // delegate types.
-                this.amr = (CreateInventoryViewCompletedEventHandler) System.Delegate.Combine(this.amr, value);
+                this.createInventoryViewCompleted = (CreateInventoryViewCompletedEventHandler) System.Delegate.Combine(this.createInventoryViewCompleted, value);
             }
             remove {
-                this.amr = (CreateInventoryViewCompletedEventHandler) System.Delegate.Remove(this.amr, value);
+                this.createInventoryViewCompleted = (CreateInventoryViewCompletedEventHandler) System.Delegate.Remove(this.createInventoryViewCompleted, value);
             }
         }
         
         /// <remarks/>
         public event CreateContainerViewCompletedEventHandler CreateContainerViewCompleted {
             add {
-                this.ams = (CreateContainerViewCompletedEventHandler) System.Delegate.Combine(this.ams, value);
+                this.createContainerViewCompleted = (CreateContainerViewCompletedEventHandler) System.Delegate.Combine(this.createContainerViewCompleted, value);
             }
             remove {
-                this.ams = (CreateContainerViewCompletedEventHandler) System.Delegate.Remove(this.ams, value);
+                this.createContainerViewCompleted = (CreateContainerViewCompletedEventHandler) System.Delegate.Remove(this.createContainerViewCompleted, value);
             }
         }
         
         /// <remarks/>
         public event CreateListViewCompletedEventHandler CreateListViewCompleted {
             add {
-                this.amt = (CreateListViewCompletedEventHandler) System.Delegate.Combine(this.amt, value);
+                this.createListViewCompleted = (CreateListViewCompletedEventHandler) System.Delegate.Combine(this.createListViewCompleted, value);
             }
             remove {
-                this.amt = (CreateListViewCompletedEventHandler) System.Delegate.Remove(this.amt, value);
+                this.createListViewCompleted = (CreateListViewCompletedEventHandler) System.Delegate.Remove(this.createListViewCompleted, value);
             }
         }
         
         /// <remarks/>
         public event CreateListViewFromViewCompletedEventHandler CreateListViewFromViewCompleted {
             add {
-                this.amu = (CreateListViewFromViewCompletedEventHandler) System.Delegate.Combine(this.amu, value);
+                this.createListViewFromViewCompleted = (CreateListViewFromViewCompletedEventHandler) System.Delegate.Combine(this.createListViewFromViewCompleted, value);
             }
             remove {
-                this.amu = (CreateListViewFromViewCompletedEventHandler) System.Delegate.Remove(this.amu, value);
+                this.createListViewFromViewCompleted = (CreateListViewFromViewCompletedEventHandler) System.Delegate.Remove(this.createListViewFromViewCompleted, value);
             }
         }
             
@@ -103,41 +103,41 @@ namespace InternalVimApi_60 {
             add {
                 // Every completion event in this class has its own field, so subscribing to
                 // StartBackupCompleted has no effect on the handlers held by other events such as
-                // AbortBackupCompleted in amw.
-                this.amv = (StartBackupCompletedEventHandler) System.Delegate.Combine(this.amv, value);
+                // AbortBackupCompleted in abortBackupCompleted.
+                this.startBackupCompleted = (StartBackupCompletedEventHandler) System.Delegate.Combine(this.startBackupCompleted, value);
             }
             remove {
-                this.amv = (StartBackupCompletedEventHandler) System.Delegate.Remove(this.amv, value);
+                this.startBackupCompleted = (StartBackupCompletedEventHandler) System.Delegate.Remove(this.startBackupCompleted, value);
             }
         }
         
         /// <remarks/>
         public event AbortBackupCompletedEventHandler AbortBackupCompleted {
             add {
-                this.amw = (AbortBackupCompletedEventHandler) System.Delegate.Combine(this.amw, value);
+                this.abortBackupCompleted = (AbortBackupCompletedEventHandler) System.Delegate.Combine(this.abortBackupCompleted, value);
             }
             remove {
-                this.amw = (AbortBackupCompletedEventHandler) System.Delegate.Remove(this.amw, value);
+                this.abortBackupCompleted = (AbortBackupCompletedEventHandler) System.Delegate.Remove(this.abortBackupCompleted, value);
             }
         }
         
         /// <remarks/>
         public event NotifySnapshotCompletionCompletedEventHandler NotifySnapshotCompletionCompleted {
             add {
-                this.amx = (NotifySnapshotCompletionCompletedEventHandler) System.Delegate.Combine(this.amx, value);
+                this.notifySnapshotCompletionCompleted = (NotifySnapshotCompletionCompletedEventHandler) System.Delegate.Combine(this.notifySnapshotCompletionCompleted, value);
             }
             remove {
-                this.amx = (NotifySnapshotCompletionCompletedEventHandler) System.Delegate.Remove(this.amx, value);
+                this.notifySnapshotCompletionCompleted = (NotifySnapshotCompletionCompletedEventHandler) System.Delegate.Remove(this.notifySnapshotCompletionCompleted, value);
             }
         }
         
         /// <remarks/>
         public event BackupProtocolEventCompletedEventHandler BackupProtocolEventCompleted {
             add {
-                this.amy = (BackupProtocolEventCompletedEventHandler) System.Delegate.Combine(this.amy, value);
+                this.backupProtocolEventCompleted = (BackupProtocolEventCompletedEventHandler) System.Delegate.Combine(this.backupProtocolEventCompleted, value);
             }
             remove {
-                this.amy = (BackupProtocolEventCompletedEventHandler) System.Delegate.Remove(this.amy, value);
+                this.backupProtocolEventCompleted = (BackupProtocolEventCompletedEventHandler) System.Delegate.Remove(this.backupProtocolEventCompleted, value);
             }
         }
             
@@ -147,167 +147,167 @@ namespace InternalVimApi_60 {
                 // The add and remove pair follows the same rules as the earlier events: a null
                 // list becomes the single handler, and a duplicate subscription means the handler
                 // runs twice.
-                this.amz = (UpdateMetadataCompletedEventHandler) System.Delegate.Combine(this.amz, value);
+                this.updateMetadataCompleted = (UpdateMetadataCompletedEventHandler) System.Delegate.Combine(this.updateMetadataCompleted, value);
             }
             remove {
-                this.amz = (UpdateMetadataCompletedEventHandler) System.Delegate.Remove(this.amz, value);
+                this.updateMetadataCompleted = (UpdateMetadataCompletedEventHandler) System.Delegate.Remove(this.updateMetadataCompleted, value);
             }
         }
         
         /// <remarks/>
         public event RetrieveMetadataCompletedEventHandler RetrieveMetadataCompleted {
             add {
-                this.ana = (RetrieveMetadataCompletedEventHandler) System.Delegate.Combine(this.ana, value);
+                this.retrieveMetadataCompleted = (RetrieveMetadataCompletedEventHandler) System.Delegate.Combine(this.retrieveMetadataCompleted, value);
             }
             remove {
-                this.ana = (RetrieveMetadataCompletedEventHandler) System.Delegate.Remove(this.ana, value);
+                this.retrieveMetadataCompleted = (RetrieveMetadataCompletedEventHandler) System.Delegate.Remove(this.retrieveMetadataCompleted, value);
             }
         }
         
         /// <remarks/>
         public event RetrieveAllMetadataCompletedEventHandler RetrieveAllMetadataCompleted {
             add {
-                this.anb = (RetrieveAllMetadataCompletedEventHandler) System.Delegate.Combine(this.anb, value);
+                this.retrieveAllMetadataCompleted = (RetrieveAllMetadataCompletedEventHandler) System.Delegate.Combine(this.retrieveAllMetadataCompleted, value);
             }
             remove {
-                this.anb = (RetrieveAllMetadataCompletedEventHandler) System.Delegate.Remove(this.anb, value);
+                this.retrieveAllMetadataCompleted = (RetrieveAllMetadataCompletedEventHandler) System.Delegate.Remove(this.retrieveAllMetadataCompleted, value);
             }
         }
         
         /// <remarks/>
         public event ClearMetadataCompletedEventHandler ClearMetadataCompleted {
             add {
-                this.anc = (ClearMetadataCompletedEventHandler) System.Delegate.Combine(this.anc, value);
+                this.clearMetadataCompleted = (ClearMetadataCompletedEventHandler) System.Delegate.Combine(this.clearMetadataCompleted, value);
             }
             remove {
-                this.anc = (ClearMetadataCompletedEventHandler) System.Delegate.Remove(this.anc, value);
+                this.clearMetadataCompleted = (ClearMetadataCompletedEventHandler) System.Delegate.Remove(this.clearMetadataCompleted, value);
             }
         }
             
         /// <remarks/>
         public event CreateNamespaceCompletedEventHandler CreateNamespaceCompleted {
             add {
-                // The field name here is ane. The next events continue with anf, ang and so on, so
+                // The field name here is createNamespaceCompleted. The next events continue with deleteNamespaceCompleted, deleteAllNamespacesCompleted and so on, so
                 // each event has to stay paired with its own field if events are added or
                 // reordered.
-                this.ane = (CreateNamespaceCompletedEventHandler) System.Delegate.Combine(this.ane, value);
+                this.createNamespaceCompleted = (CreateNamespaceCompletedEventHandler) System.Delegate.Combine(this.createNamespaceCompleted, value);
             }
             remove {
-                this.ane = (CreateNamespaceCompletedEventHandler) System.Delegate.Remove(this.ane, value);
+                this.createNamespaceCompleted = (CreateNamespaceCompletedEventHandler) System.Delegate.Remove(this.createNamespaceCompleted, value);
             }
         }
         
         /// <remarks/>
         public event DeleteNamespaceCompletedEventHandler DeleteNamespaceCompleted {
             add {
-                this.anf = (DeleteNamespaceCompletedEventHandler) System.Delegate.Combine(this.anf, value);
+                this.deleteNamespaceCompleted = (DeleteNamespaceCompletedEventHandler) System.Delegate.Combine(this.deleteNamespaceCompleted, value);
             }
             remove {
-                this.anf = (DeleteNamespaceCompletedEventHandler) System.Delegate.Remove(this.anf, value);
+                this.deleteNamespaceCompleted = (DeleteNamespaceCompletedEventHandler) System.Delegate.Remove(this.deleteNamespaceCompleted, value);
             }
         }
         
         /// <remarks/>
         public event DeleteAllNamespacesCompletedEventHandler DeleteAllNamespacesCompleted {
             add {
-                this.ang = (DeleteAllNamespacesCompletedEventHandler) System.Delegate.Combine(this.ang, value);
+                this.deleteAllNamespacesCompleted = (DeleteAllNamespacesCompletedEventHandler) System.Delegate.Combine(this.deleteAllNamespacesCompleted, value);
             }
             remove {
-                this.ang = (DeleteAllNamespacesCompletedEventHandler) System.Delegate.Remove(this.ang, value);
+                this.deleteAllNamespacesCompleted = (DeleteAllNamespacesCompletedEventHandler) System.Delegate.Remove(this.deleteAllNamespacesCompleted, value);
             }
         }
         
         /// <remarks/>
         public event UpdateNamespaceCompletedEventHandler UpdateNamespaceCompleted {
             add {
-                this.anh = (UpdateNamespaceCompletedEventHandler) System.Delegate.Combine(this.anh, value);
+                this.updateNamespaceCompleted = (UpdateNamespaceCompletedEventHandler) System.Delegate.Combine(this.updateNamespaceCompleted, value);
             }
             remove {
-                this.anh = (UpdateNamespaceCompletedEventHandler) System.Delegate.Remove(this.anh, value);
+                this.updateNamespaceCompleted = (UpdateNamespaceCompletedEventHandler) System.Delegate.Remove(this.updateNamespaceCompleted, value);
             }
         }
         
         /// <remarks/>
         public event QueryNamespaceCompletedEventHandler QueryNamespaceCompleted {
             add {
-                this.ani = (QueryNamespaceCompletedEventHandler) System.Delegate.Combine(this.ani, value);
+                this.queryNamespaceCompleted = (QueryNamespaceCompletedEventHandler) System.Delegate.Combine(this.queryNamespaceCompleted, value);
             }
             remove {
-                this.ani = (QueryNamespaceCompletedEventHandler) System.Delegate.Remove(this.ani, value);
+                this.queryNamespaceCompleted = (QueryNamespaceCompletedEventHandler) System.Delegate.Remove(this.queryNamespaceCompleted, value);
             }
         }
         
         /// <remarks/>
         public event ListNamespacesCompletedEventHandler ListNamespacesCompleted {
             add {
-                this.anj = (ListNamespacesCompletedEventHandler) System.Delegate.Combine(this.anj, value);
+                this.listNamespacesCompleted = (ListNamespacesCompletedEventHandler) System.Delegate.Combine(this.listNamespacesCompleted, value);
             }
             remove {
-                this.anj = (ListNamespacesCompletedEventHandler) System.Delegate.Remove(this.anj, value);
+                this.listNamespacesCompleted = (ListNamespacesCompletedEventHandler) System.Delegate.Remove(this.listNamespacesCompleted, value);
             }
         }
         
         /// <remarks/>
         public event SendEventToGuestCompletedEventHandler SendEventToGuestCompleted {
             add {
-                // The completion handlers stored in ank run only if a handler is present when the
+                // The completion handlers stored in sendEventToGuestCompleted run only if a handler is present when the
                 // call completes. Handlers added after that point do not see the earlier result.
-                this.ank = (SendEventToGuestCompletedEventHandler) System.Delegate.Combine(this.ank, value);
+                this.sendEventToGuestCompleted = (SendEventToGuestCompletedEventHandler) System.Delegate.Combine(this.sendEventToGuestCompleted, value);
             }
             remove {
-                this.ank = (SendEventToGuestCompletedEventHandler) System.Delegate.Remove(this.ank, value);
+                this.sendEventToGuestCompleted = (SendEventToGuestCompletedEventHandler) System.Delegate.Remove(this.sendEventToGuestCompleted, value);
             }
         }
         
         /// <remarks/>
         public event FetchEventsFromGuestCompletedEventHandler FetchEventsFromGuestCompleted {
             add {
-                this.anl = (FetchEventsFromGuestCompletedEventHandler) System.Delegate.Combine(this.anl, value);
+                this.fetchEventsFromGuestCompleted = (FetchEventsFromGuestCompletedEventHandler) System.Delegate.Combine(this.fetchEventsFromGuestCompleted, value);
             }
             remove {
-                this.anl = (FetchEventsFromGuestCompletedEventHandler) System.Delegate.Remove(this.anl, value);
+                this.fetchEventsFromGuestCompleted = (FetchEventsFromGuestCompletedEventHandler) System.Delegate.Remove(this.fetchEventsFromGuestCompleted, value);
             }
         }
         
         /// <remarks/>
         public event UpdateDataCompletedEventHandler UpdateDataCompleted {
             add {
-                this.anm = (UpdateDataCompletedEventHandler) System.Delegate.Combine(this.anm, value);
+                this.updateDataCompleted = (UpdateDataCompletedEventHandler) System.Delegate.Combine(this.updateDataCompleted, value);
             }
             remove {
-                this.anm = (UpdateDataCompletedEventHandler) System.Delegate.Remove(this.anm, value);
+                this.updateDataCompleted = (UpdateDataCompletedEventHandler) System.Delegate.Remove(this.updateDataCompleted, value);
             }
         }
         
         /// <remarks/>
         public event RetrieveDataCompletedEventHandler RetrieveDataCompleted {
             add {
-                this.ann = (RetrieveDataCompletedEventHandler) System.Delegate.Combine(this.ann, value);
+                this.retrieveDataCompleted = (RetrieveDataCompletedEventHandler) System.Delegate.Combine(this.retrieveDataCompleted, value);
             }
             remove {
-                this.ann = (RetrieveDataCompletedEventHandler) System.Delegate.Remove(this.ann, value);
+                this.retrieveDataCompleted = (RetrieveDataCompletedEventHandler) System.Delegate.Remove(this.retrieveDataCompleted, value);
             }
         }
         
         /// <remarks/>
         public event PauseCompletedEventHandler PauseCompleted {
             add {
-                // Pause and Unpause keep separate lists in ano and anp. A handler that should
+                // Pause and Unpause keep separate lists in pauseCompleted and unpauseCompleted. A handler that should
                 // observe both has to be added to each event.
-                this.ano = (PauseCompletedEventHandler) System.Delegate.Combine(this.ano, value);
+                this.pauseCompleted = (PauseCompletedEventHandler) System.Delegate.Combine(this.pauseCompleted, value);
             }
             remove {
-                this.ano = (PauseCompletedEventHandler) System.Delegate.Remove(this.ano, value);
+                this.pauseCompleted = (PauseCompletedEventHandler) System.Delegate.Remove(this.pauseCompleted, value);
             }
         }
         
         /// <remarks/>
         public event UnpauseCompletedEventHandler UnpauseCompleted {
             add {
-                this.anp = (UnpauseCompletedEventHandler) System.Delegate.Combine(this.anp, value);
+                this.unpauseCompleted = (UnpauseCompletedEventHandler) System.Delegate.Combine(this.unpauseCompleted, value);
             }
             remove {
-                this.anp = (UnpauseCompletedEventHandler) System.Delegate.Remove(this.anp, value);
+                this.unpauseCompleted = (UnpauseCompletedEventHandler) System.Delegate.Remove(this.unpauseCompleted, value);
             }
         }
         

@@ -530,11 +530,11 @@ namespace InternalVimApi_60 {
         }
         
         private void OnSetDisplayTopologyOperationCompleted(object arg) {
-            if ((this.tn != null)) {
+            if ((this.setDisplayTopologyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // There is no return value, so only Error, Cancelled and UserState reach the
                 // handler. A failed layout change shows up only through Error.
-                this.tn(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setDisplayTopologyCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

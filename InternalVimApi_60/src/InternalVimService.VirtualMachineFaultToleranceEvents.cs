@@ -94,24 +94,24 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event SetDisplayTopologyCompletedEventHandler SetDisplayTopologyCompleted {
-            // The add accessor for tn retries until its compare-exchange publishes a delegate
+            // The add accessor for setDisplayTopologyCompleted retries until its compare-exchange publishes a delegate
             // built from the current field value.
             add {
-                SetDisplayTopologyCompletedEventHandler current = this.tn;
+                SetDisplayTopologyCompletedEventHandler current = this.setDisplayTopologyCompleted;
                 SetDisplayTopologyCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.tn, ((SetDisplayTopologyCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.setDisplayTopologyCompleted, ((SetDisplayTopologyCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while ((object)current != (object)previous);
             }
-            // Removing the last handler sets tn back to null, which is the same state as having no
+            // Removing the last handler sets setDisplayTopologyCompleted back to null, which is the same state as having no
             // subscribers at all.
             remove {
-                SetDisplayTopologyCompletedEventHandler current = this.tn;
+                SetDisplayTopologyCompletedEventHandler current = this.setDisplayTopologyCompleted;
                 SetDisplayTopologyCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.tn, ((SetDisplayTopologyCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.setDisplayTopologyCompleted, ((SetDisplayTopologyCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while ((object)current != (object)previous);
             }
         }
@@ -252,44 +252,44 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event QueryChangedDiskAreasCompletedEventHandler QueryChangedDiskAreasCompleted {
-            // The add accessor for tv follows the same lock-free combine-and-publish loop.
+            // The add accessor for queryChangedDiskAreasCompleted follows the same lock-free combine-and-publish loop.
             add {
-                QueryChangedDiskAreasCompletedEventHandler current = this.tv;
+                QueryChangedDiskAreasCompletedEventHandler current = this.queryChangedDiskAreasCompleted;
                 QueryChangedDiskAreasCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.tv, ((QueryChangedDiskAreasCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.queryChangedDiskAreasCompleted, ((QueryChangedDiskAreasCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while ((object)current != (object)previous);
             }
-            // The remove accessor for tv follows the same lock-free loop as the other events.
+            // The remove accessor for queryChangedDiskAreasCompleted follows the same lock-free loop as the other events.
             remove {
-                QueryChangedDiskAreasCompletedEventHandler current = this.tv;
+                QueryChangedDiskAreasCompletedEventHandler current = this.queryChangedDiskAreasCompleted;
                 QueryChangedDiskAreasCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.tv, ((QueryChangedDiskAreasCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.queryChangedDiskAreasCompleted, ((QueryChangedDiskAreasCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while ((object)current != (object)previous);
             }
         }
         
         /// <remarks/>
         public event QueryUnownedFilesCompletedEventHandler QueryUnownedFilesCompleted {
-            // The add accessor for tw follows the same lock-free combine-and-publish loop.
+            // The add accessor for queryUnownedFilesCompleted follows the same lock-free combine-and-publish loop.
             add {
-                QueryUnownedFilesCompletedEventHandler current = this.tw;
+                QueryUnownedFilesCompletedEventHandler current = this.queryUnownedFilesCompleted;
                 QueryUnownedFilesCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.tw, ((QueryUnownedFilesCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.queryUnownedFilesCompleted, ((QueryUnownedFilesCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while ((object)current != (object)previous);
             }
-            // The remove accessor for tw follows the same lock-free loop as the other events.
+            // The remove accessor for queryUnownedFilesCompleted follows the same lock-free loop as the other events.
             remove {
-                QueryUnownedFilesCompletedEventHandler current = this.tw;
+                QueryUnownedFilesCompletedEventHandler current = this.queryUnownedFilesCompleted;
                 QueryUnownedFilesCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.tw, ((QueryUnownedFilesCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.queryUnownedFilesCompleted, ((QueryUnownedFilesCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while ((object)current != (object)previous);
             }
         }
@@ -318,44 +318,44 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event QueryFaultToleranceCompatibilityCompletedEventHandler QueryFaultToleranceCompatibilityCompleted {
-            // The add accessor for ty follows the same lock-free combine-and-publish loop.
+            // The add accessor for queryFaultToleranceCompatibilityCompleted follows the same lock-free combine-and-publish loop.
             add {
-                QueryFaultToleranceCompatibilityCompletedEventHandler current = this.ty;
+                QueryFaultToleranceCompatibilityCompletedEventHandler current = this.queryFaultToleranceCompatibilityCompleted;
                 QueryFaultToleranceCompatibilityCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ty, ((QueryFaultToleranceCompatibilityCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.queryFaultToleranceCompatibilityCompleted, ((QueryFaultToleranceCompatibilityCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while ((object)current != (object)previous);
             }
-            // The remove accessor for ty follows the same lock-free loop as the other events.
+            // The remove accessor for queryFaultToleranceCompatibilityCompleted follows the same lock-free loop as the other events.
             remove {
-                QueryFaultToleranceCompatibilityCompletedEventHandler current = this.ty;
+                QueryFaultToleranceCompatibilityCompletedEventHandler current = this.queryFaultToleranceCompatibilityCompleted;
                 QueryFaultToleranceCompatibilityCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ty, ((QueryFaultToleranceCompatibilityCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.queryFaultToleranceCompatibilityCompleted, ((QueryFaultToleranceCompatibilityCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while ((object)current != (object)previous);
             }
         }
         
         /// <remarks/>
         public event QueryFaultToleranceCompatibilityExCompletedEventHandler QueryFaultToleranceCompatibilityExCompleted {
-            // The add accessor for tz follows the same lock-free combine-and-publish loop.
+            // The add accessor for queryFaultToleranceCompatibilityExCompleted follows the same lock-free combine-and-publish loop.
             add {
-                QueryFaultToleranceCompatibilityExCompletedEventHandler current = this.tz;
+                QueryFaultToleranceCompatibilityExCompletedEventHandler current = this.queryFaultToleranceCompatibilityExCompleted;
                 QueryFaultToleranceCompatibilityExCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.tz, ((QueryFaultToleranceCompatibilityExCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.queryFaultToleranceCompatibilityExCompleted, ((QueryFaultToleranceCompatibilityExCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while ((object)current != (object)previous);
             }
-            // The remove accessor for tz follows the same lock-free loop as the other events.
+            // The remove accessor for queryFaultToleranceCompatibilityExCompleted follows the same lock-free loop as the other events.
             remove {
-                QueryFaultToleranceCompatibilityExCompletedEventHandler current = this.tz;
+                QueryFaultToleranceCompatibilityExCompletedEventHandler current = this.queryFaultToleranceCompatibilityExCompleted;
                 QueryFaultToleranceCompatibilityExCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.tz, ((QueryFaultToleranceCompatibilityExCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.queryFaultToleranceCompatibilityExCompleted, ((QueryFaultToleranceCompatibilityExCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while ((object)current != (object)previous);
             }
         }
@@ -384,44 +384,44 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event TerminateVMCompletedEventHandler TerminateVMCompleted {
-            // The add accessor for ub follows the same lock-free combine-and-publish loop.
+            // The add accessor for terminateVMCompleted follows the same lock-free combine-and-publish loop.
             add {
-                TerminateVMCompletedEventHandler current = this.ub;
+                TerminateVMCompletedEventHandler current = this.terminateVMCompleted;
                 TerminateVMCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ub, ((TerminateVMCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.terminateVMCompleted, ((TerminateVMCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while ((object)current != (object)previous);
             }
-            // The remove accessor for ub follows the same lock-free loop as the other events.
+            // The remove accessor for terminateVMCompleted follows the same lock-free loop as the other events.
             remove {
-                TerminateVMCompletedEventHandler current = this.ub;
+                TerminateVMCompletedEventHandler current = this.terminateVMCompleted;
                 TerminateVMCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ub, ((TerminateVMCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.terminateVMCompleted, ((TerminateVMCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while ((object)current != (object)previous);
             }
         }
         
         /// <remarks/>
         public event IsNativeSnapshotCapableCompletedEventHandler IsNativeSnapshotCapableCompleted {
-            // The add accessor for uc follows the same lock-free combine-and-publish loop.
+            // The add accessor for isNativeSnapshotCapableCompleted follows the same lock-free combine-and-publish loop.
             add {
-                IsNativeSnapshotCapableCompletedEventHandler current = this.uc;
+                IsNativeSnapshotCapableCompletedEventHandler current = this.isNativeSnapshotCapableCompleted;
                 IsNativeSnapshotCapableCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.uc, ((IsNativeSnapshotCapableCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.isNativeSnapshotCapableCompleted, ((IsNativeSnapshotCapableCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while ((object)current != (object)previous);
             }
-            // The remove accessor for uc follows the same lock-free loop as the other events.
+            // The remove accessor for isNativeSnapshotCapableCompleted follows the same lock-free loop as the other events.
             remove {
-                IsNativeSnapshotCapableCompletedEventHandler current = this.uc;
+                IsNativeSnapshotCapableCompletedEventHandler current = this.isNativeSnapshotCapableCompleted;
                 IsNativeSnapshotCapableCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.uc, ((IsNativeSnapshotCapableCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.isNativeSnapshotCapableCompleted, ((IsNativeSnapshotCapableCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while ((object)current != (object)previous);
             }
         }
@@ -450,44 +450,44 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event RetrieveQuorumFilePathPrefixCompletedEventHandler RetrieveQuorumFilePathPrefixCompleted {
-            // The add accessor for ue follows the same lock-free combine-and-publish loop.
+            // The add accessor for retrieveQuorumFilePathPrefixCompleted follows the same lock-free combine-and-publish loop.
             add {
-                RetrieveQuorumFilePathPrefixCompletedEventHandler current = this.ue;
+                RetrieveQuorumFilePathPrefixCompletedEventHandler current = this.retrieveQuorumFilePathPrefixCompleted;
                 RetrieveQuorumFilePathPrefixCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ue, ((RetrieveQuorumFilePathPrefixCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.retrieveQuorumFilePathPrefixCompleted, ((RetrieveQuorumFilePathPrefixCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while ((object)current != (object)previous);
             }
-            // The remove accessor for ue follows the same lock-free loop as the other events.
+            // The remove accessor for retrieveQuorumFilePathPrefixCompleted follows the same lock-free loop as the other events.
             remove {
-                RetrieveQuorumFilePathPrefixCompletedEventHandler current = this.ue;
+                RetrieveQuorumFilePathPrefixCompletedEventHandler current = this.retrieveQuorumFilePathPrefixCompleted;
                 RetrieveQuorumFilePathPrefixCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ue, ((RetrieveQuorumFilePathPrefixCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.retrieveQuorumFilePathPrefixCompleted, ((RetrieveQuorumFilePathPrefixCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while ((object)current != (object)previous);
             }
         }
         
         /// <remarks/>
         public event InjectOvfEnvironmentCompletedEventHandler InjectOvfEnvironmentCompleted {
-            // The add accessor for uf follows the same lock-free combine-and-publish loop.
+            // The add accessor for injectOvfEnvironmentCompleted follows the same lock-free combine-and-publish loop.
             add {
-                InjectOvfEnvironmentCompletedEventHandler current = this.uf;
+                InjectOvfEnvironmentCompletedEventHandler current = this.injectOvfEnvironmentCompleted;
                 InjectOvfEnvironmentCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.uf, ((InjectOvfEnvironmentCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.injectOvfEnvironmentCompleted, ((InjectOvfEnvironmentCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while ((object)current != (object)previous);
             }
-            // The remove accessor for uf follows the same lock-free loop as the other events.
+            // The remove accessor for injectOvfEnvironmentCompleted follows the same lock-free loop as the other events.
             remove {
-                InjectOvfEnvironmentCompletedEventHandler current = this.uf;
+                InjectOvfEnvironmentCompletedEventHandler current = this.injectOvfEnvironmentCompleted;
                 InjectOvfEnvironmentCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.uf, ((InjectOvfEnvironmentCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.injectOvfEnvironmentCompleted, ((InjectOvfEnvironmentCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while ((object)current != (object)previous);
             }
         }
@@ -538,68 +538,68 @@ namespace InternalVimApi_60 {
         
         /// <remarks/>
         public event SendNMICompletedEventHandler SendNMICompleted {
-            // The add accessor for ui follows the same lock-free combine-and-publish loop.
+            // The add accessor for sendNMICompleted follows the same lock-free combine-and-publish loop.
             add {
-                SendNMICompletedEventHandler current = this.ui;
+                SendNMICompletedEventHandler current = this.sendNMICompleted;
                 SendNMICompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ui, ((SendNMICompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.sendNMICompleted, ((SendNMICompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while ((object)current != (object)previous);
             }
-            // The remove accessor for ui follows the same lock-free loop as the other events.
+            // The remove accessor for sendNMICompleted follows the same lock-free loop as the other events.
             remove {
-                SendNMICompletedEventHandler current = this.ui;
+                SendNMICompletedEventHandler current = this.sendNMICompleted;
                 SendNMICompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ui, ((SendNMICompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.sendNMICompleted, ((SendNMICompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while ((object)current != (object)previous);
             }
         }
         
         /// <remarks/>
         public event PerformVsanUpgradePreflightCheckCompletedEventHandler PerformVsanUpgradePreflightCheckCompleted {
-            // The add accessor for uj follows the same lock-free combine-and-publish loop.
+            // The add accessor for performVsanUpgradePreflightCheckCompleted follows the same lock-free combine-and-publish loop.
             add {
-                PerformVsanUpgradePreflightCheckCompletedEventHandler current = this.uj;
+                PerformVsanUpgradePreflightCheckCompletedEventHandler current = this.performVsanUpgradePreflightCheckCompleted;
                 PerformVsanUpgradePreflightCheckCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.uj, ((PerformVsanUpgradePreflightCheckCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.performVsanUpgradePreflightCheckCompleted, ((PerformVsanUpgradePreflightCheckCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while ((object)current != (object)previous);
             }
-            // The remove accessor for uj follows the same lock-free loop as the other events.
+            // The remove accessor for performVsanUpgradePreflightCheckCompleted follows the same lock-free loop as the other events.
             remove {
-                PerformVsanUpgradePreflightCheckCompletedEventHandler current = this.uj;
+                PerformVsanUpgradePreflightCheckCompletedEventHandler current = this.performVsanUpgradePreflightCheckCompleted;
                 PerformVsanUpgradePreflightCheckCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.uj, ((PerformVsanUpgradePreflightCheckCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.performVsanUpgradePreflightCheckCompleted, ((PerformVsanUpgradePreflightCheckCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while ((object)current != (object)previous);
             }
         }
         
         /// <remarks/>
         public event QueryVsanUpgradeStatusCompletedEventHandler QueryVsanUpgradeStatusCompleted {
-            // The add accessor for uk follows the same lock-free combine-and-publish loop. Each
+            // The add accessor for queryVsanUpgradeStatusCompleted follows the same lock-free combine-and-publish loop. Each
             // event has its own backing field, so contention on one event never makes another
             // event retry.
             add {
-                QueryVsanUpgradeStatusCompletedEventHandler current = this.uk;
+                QueryVsanUpgradeStatusCompletedEventHandler current = this.queryVsanUpgradeStatusCompleted;
                 QueryVsanUpgradeStatusCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.uk, ((QueryVsanUpgradeStatusCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.queryVsanUpgradeStatusCompleted, ((QueryVsanUpgradeStatusCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while ((object)current != (object)previous);
             }
-            // The remove accessor for uk follows the same lock-free loop as the other events.
+            // The remove accessor for queryVsanUpgradeStatusCompleted follows the same lock-free loop as the other events.
             remove {
-                QueryVsanUpgradeStatusCompletedEventHandler current = this.uk;
+                QueryVsanUpgradeStatusCompletedEventHandler current = this.queryVsanUpgradeStatusCompleted;
                 QueryVsanUpgradeStatusCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.uk, ((QueryVsanUpgradeStatusCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.queryVsanUpgradeStatusCompleted, ((QueryVsanUpgradeStatusCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while ((object)current != (object)previous);
             }
         }

@@ -52,15 +52,15 @@ namespace InternalVimApi_60 {
         }
         
         /// <summary>
-        /// This handler raises completion only when the aib field is non-null. If nothing is
+        /// This handler raises completion only when the updateAccessCompleted field is non-null. If nothing is
         /// attached, the outcome is dropped silently, including any error.
         /// </summary>
         private void OnUpdateAccessOperationCompleted(object arg) {
-            if ((this.aib != null)) {
+            if ((this.updateAccessCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // UpdateAccess returns nothing, so the plain AsyncCompletedEventArgs carries only
                 // the error, the cancel flag and the user state.
-                this.aib(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateAccessCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -115,15 +115,15 @@ namespace InternalVimApi_60 {
         }
         
         /// <summary>
-        /// The outcome is delivered only if the aic field is set. Otherwise it is discarded, errors
+        /// The outcome is delivered only if the retrieveGrantedServicesCompleted field is set. Otherwise it is discarded, errors
         /// included.
         /// </summary>
         private void OnRetrieveGrantedServicesOperationCompleted(object arg) {
-            if ((this.aic != null)) {
+            if ((this.retrieveGrantedServicesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed event args wrap invokeArgs.Results, so the return value is read from
                 // them rather than from a second call.
-                this.aic(this, new RetrieveGrantedServicesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveGrantedServicesCompleted(this, new RetrieveGrantedServicesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -175,12 +175,12 @@ namespace InternalVimApi_60 {
         }
         
         /// <summary>
-        /// The handler raises through aid only when it is non-null. Otherwise the result is lost.
+        /// The handler raises through queryAccessToServiceCompleted only when it is non-null. Otherwise the result is lost.
         /// </summary>
         private void OnQueryAccessToServiceOperationCompleted(object arg) {
-            if ((this.aid != null)) {
+            if ((this.queryAccessToServiceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aid(this, new QueryAccessToServiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryAccessToServiceCompleted(this, new QueryAccessToServiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -231,12 +231,12 @@ namespace InternalVimApi_60 {
         }
         
         /// <summary>
-        /// The event fires only when aie is non-null. Errors go unreported otherwise.
+        /// The event fires only when queryCmmdsCompleted is non-null. Errors go unreported otherwise.
         /// </summary>
         private void OnQueryCmmdsOperationCompleted(object arg) {
-            if ((this.aie != null)) {
+            if ((this.queryCmmdsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aie(this, new QueryCmmdsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryCmmdsCompleted(this, new QueryCmmdsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -283,12 +283,12 @@ namespace InternalVimApi_60 {
         }
         
         /// <summary>
-        /// The event is raised through aif only when it is attached.
+        /// The event is raised through queryPhysicalVsanDisksCompleted only when it is attached.
         /// </summary>
         private void OnQueryPhysicalVsanDisksOperationCompleted(object arg) {
-            if ((this.aif != null)) {
+            if ((this.queryPhysicalVsanDisksCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aif(this, new QueryPhysicalVsanDisksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryPhysicalVsanDisksCompleted(this, new QueryPhysicalVsanDisksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -334,12 +334,12 @@ namespace InternalVimApi_60 {
         }
         
         /// <summary>
-        /// Completion is forwarded through aig only when it is non-null.
+        /// Completion is forwarded through queryVsanObjectsCompleted only when it is non-null.
         /// </summary>
         private void OnQueryVsanObjectsOperationCompleted(object arg) {
-            if ((this.aig != null)) {
+            if ((this.queryVsanObjectsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aig(this, new QueryVsanObjectsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryVsanObjectsCompleted(this, new QueryVsanObjectsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -384,12 +384,12 @@ namespace InternalVimApi_60 {
         }
         
         /// <summary>
-        /// Results reach callers only if aih is set.
+        /// Results reach callers only if queryObjectsOnPhysicalVsanDiskCompleted is set.
         /// </summary>
         private void OnQueryObjectsOnPhysicalVsanDiskOperationCompleted(object arg) {
-            if ((this.aih != null)) {
+            if ((this.queryObjectsOnPhysicalVsanDiskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aih(this, new QueryObjectsOnPhysicalVsanDiskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryObjectsOnPhysicalVsanDiskCompleted(this, new QueryObjectsOnPhysicalVsanDiskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -440,12 +440,12 @@ namespace InternalVimApi_60 {
         }
         
         /// <summary>
-        /// Raised through aii only when it is attached.
+        /// Raised through abdicateDomOwnershipCompleted only when it is attached.
         /// </summary>
         private void OnAbdicateDomOwnershipOperationCompleted(object arg) {
-            if ((this.aii != null)) {
+            if ((this.abdicateDomOwnershipCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aii(this, new AbdicateDomOwnershipCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.abdicateDomOwnershipCompleted(this, new AbdicateDomOwnershipCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -489,12 +489,12 @@ namespace InternalVimApi_60 {
         }
         
         /// <summary>
-        /// The event is raised through aij only when it is non-null.
+        /// The event is raised through queryVsanStatisticsCompleted only when it is non-null.
         /// </summary>
         private void OnQueryVsanStatisticsOperationCompleted(object arg) {
-            if ((this.aij != null)) {
+            if ((this.queryVsanStatisticsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aij(this, new QueryVsanStatisticsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryVsanStatisticsCompleted(this, new QueryVsanStatisticsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -546,13 +546,13 @@ namespace InternalVimApi_60 {
         }
         
         /// <summary>
-        /// Completion is raised through aik only when it is set.
+        /// Completion is raised through reconfigureDomObjectCompleted only when it is set.
         /// </summary>
         private void OnReconfigureDomObjectOperationCompleted(object arg) {
-            if ((this.aik != null)) {
+            if ((this.reconfigureDomObjectCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Void operation, so the plain AsyncCompletedEventArgs carries no results.
-                this.aik(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.reconfigureDomObjectCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -600,9 +600,9 @@ namespace InternalVimApi_60 {
         }
         
         private void OnSchedulerLocksExpiredOperationCompleted(object arg) {
-            if ((this.ajl != null)) {
+            if ((this.schedulerLocksExpiredCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ajl(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.schedulerLocksExpiredCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -73,17 +73,17 @@ namespace InternalVimApi_60 {
         
         /// <summary>
         /// This is called on completion with an InvokeCompletedEventArgs packed as object. It does
-        /// nothing when the ajm delegate is null, so a completion that no one handles is dropped
+        /// nothing when the locksReleasedCompleted delegate is null, so a completion that no one handles is dropped
         /// silently, including its Error.
         /// </summary>
         private void OnLocksReleasedOperationCompleted(object arg) {
-            // ajm is read twice, once for the check and once for the call. If another thread sets
+            // locksReleasedCompleted is read twice, once for the check and once for the call. If another thread sets
             // it to null in between, the call throws a NullReferenceException.
-            if ((this.ajm != null)) {
+            if ((this.locksReleasedCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The operation returns nothing, so only Error, Cancelled and UserState are passed
                 // on. Results is not read.
-                this.ajm(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.locksReleasedCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -127,13 +127,13 @@ namespace InternalVimApi_60 {
         }
         
         /// <summary>
-        /// Completions are raised only through ajn. When ajn is null, the result, including any
+        /// Completions are raised only through locksExpiredCompleted. When locksExpiredCompleted is null, the result, including any
         /// error, is discarded.
         /// </summary>
         private void OnLocksExpiredOperationCompleted(object arg) {
-            if ((this.ajn != null)) {
+            if ((this.locksExpiredCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ajn(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.locksExpiredCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -191,12 +191,12 @@ namespace InternalVimApi_60 {
         /// AcquireLockSLMCompletedEventArgs so that handlers can read the returned string.
         /// </summary>
         private void OnAcquireLockSLMOperationCompleted(object arg) {
-            if ((this.ajo != null)) {
+            if ((this.acquireLockSLMCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The Results array is handed over as is. Whatever reads the string from it has to
                 // respect the Error and Cancelled flags, because Results is not meaningful after a
                 // failure.
-                this.ajo(this, new AcquireLockSLMCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.acquireLockSLMCompleted(this, new AcquireLockSLMCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -239,12 +239,12 @@ namespace InternalVimApi_60 {
         }
         
         /// <summary>
-        /// ajp carries the completion. When it is null, any failure of the release goes unreported.
+        /// releaseCompleted carries the completion. When it is null, any failure of the release goes unreported.
         /// </summary>
         private void OnReleaseOperationCompleted(object arg) {
-            if ((this.ajp != null)) {
+            if ((this.releaseCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ajp(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.releaseCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -283,12 +283,12 @@ namespace InternalVimApi_60 {
         }
         
         /// <summary>
-        /// ajq is the only channel for completion or failure of ExtendLockLeaseAsync.
+        /// extendLockLeaseCompleted is the only channel for completion or failure of ExtendLockLeaseAsync.
         /// </summary>
         private void OnExtendLockLeaseOperationCompleted(object arg) {
-            if ((this.ajq != null)) {
+            if ((this.extendLockLeaseCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ajq(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.extendLockLeaseCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -343,12 +343,12 @@ namespace InternalVimApi_60 {
         }
         
         /// <summary>
-        /// Only ajr is raised. A registration error is lost if no handler is attached.
+        /// Only registerWorkflowStepCompleted is raised. A registration error is lost if no handler is attached.
         /// </summary>
         private void OnRegisterWorkflowStepOperationCompleted(object arg) {
-            if ((this.ajr != null)) {
+            if ((this.registerWorkflowStepCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ajr(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.registerWorkflowStepCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -389,12 +389,12 @@ namespace InternalVimApi_60 {
         }
         
         /// <summary>
-        /// ajs receives completion and any error for UnregisterStepAsync.
+        /// unregisterStepCompleted receives completion and any error for UnregisterStepAsync.
         /// </summary>
         private void OnUnregisterStepOperationCompleted(object arg) {
-            if ((this.ajs != null)) {
+            if ((this.unregisterStepCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ajs(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.unregisterStepCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -434,12 +434,12 @@ namespace InternalVimApi_60 {
         }
         
         /// <summary>
-        /// ajt receives completion for DisableStepAsync. Errors are dropped when it is null.
+        /// disableStepCompleted receives completion for DisableStepAsync. Errors are dropped when it is null.
         /// </summary>
         private void OnDisableStepOperationCompleted(object arg) {
-            if ((this.ajt != null)) {
+            if ((this.disableStepCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ajt(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.disableStepCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -478,12 +478,12 @@ namespace InternalVimApi_60 {
         }
         
         /// <summary>
-        /// aju receives completion for EnableStepAsync.
+        /// enableStepCompleted receives completion for EnableStepAsync.
         /// </summary>
         private void OnEnableStepOperationCompleted(object arg) {
-            if ((this.aju != null)) {
+            if ((this.enableStepCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aju(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.enableStepCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -529,12 +529,12 @@ namespace InternalVimApi_60 {
         }
         
         /// <summary>
-        /// ajv receives completion for RegisterPrecheckAsync.
+        /// registerPrecheckCompleted receives completion for RegisterPrecheckAsync.
         /// </summary>
         private void OnRegisterPrecheckOperationCompleted(object arg) {
-            if ((this.ajv != null)) {
+            if ((this.registerPrecheckCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ajv(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.registerPrecheckCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -580,12 +580,12 @@ namespace InternalVimApi_60 {
         }
         
         /// <summary>
-        /// ajw receives completion for RegisterLockHandlerAsync.
+        /// registerLockHandlerCompleted receives completion for RegisterLockHandlerAsync.
         /// </summary>
         private void OnRegisterLockHandlerOperationCompleted(object arg) {
-            if ((this.ajw != null)) {
+            if ((this.registerLockHandlerCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ajw(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.registerLockHandlerCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -628,12 +628,12 @@ namespace InternalVimApi_60 {
         }
         
         /// <summary>
-        /// ajx receives completion for ExecuteWorkflowAsync. The workflow call returns no value.
+        /// executeWorkflowCompleted receives completion for ExecuteWorkflowAsync. The workflow call returns no value.
         /// </summary>
         private void OnExecuteWorkflowOperationCompleted(object arg) {
-            if ((this.ajx != null)) {
+            if ((this.executeWorkflowCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ajx(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.executeWorkflowCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -678,12 +678,12 @@ namespace InternalVimApi_60 {
         
         /// <summary>
         /// This wraps Results in ExecuteStepCompletedEventArgs so that handlers can get the
-        /// WorkflowStepHandlerResult. It is raised only when ajy is set.
+        /// WorkflowStepHandlerResult. It is raised only when executeStepCompleted is set.
         /// </summary>
         private void OnExecuteStepOperationCompleted(object arg) {
-            if ((this.ajy != null)) {
+            if ((this.executeStepCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ajy(this, new ExecuteStepCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.executeStepCompleted(this, new ExecuteStepCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }
