@@ -1,4 +1,4 @@
-// The sub-namespaces the views import (DataHelper's using directives); no type of theirs is used yet.
+// The sub-namespaces the views import (DataHelper's using directives); no type of theirs is used.
 namespace EvteTo.VimAutomation.Cloud.Schema.Service
 {
     internal static class NamespaceMarker

@@ -2,7 +2,7 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.IO
 {
    /// <summary>
    /// File input/output of the VI services (datastore files, guest files). Callers only name the
-   /// type so far; it declares no members.
+   /// type; it declares no members.
    /// </summary>
    public interface IVimIO
    {
