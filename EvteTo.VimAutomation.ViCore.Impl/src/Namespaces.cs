@@ -1,8 +1,7 @@
-// Namespaces the sources import with `using` that no referenced assembly declares (yet); an import of
-// a namespace that exists nowhere is an error, and an empty namespace is seen only inside the
-// assembly that declares it, so they are declared here. Several will be filled by the assemblies
-// still being written (Cis.Core.Interop, ViCore.Interop, ViCore.Util10, Common); declaring them
-// here as well does no harm, as namespaces of several assemblies merge.
+// Namespaces the sources import with `using`, declared here so that every import resolves: an
+// import of a namespace that exists nowhere is an error, and an empty namespace is seen only
+// inside the assembly that declares it. Where another assembly declares one as well, no harm is
+// done, as namespaces of several assemblies merge.
 namespace EvteTo.Binding.Sts.ElementProxy { }
 namespace EvteTo.Http.Handlers { }
 namespace EvteTo.Security.SSPI { }

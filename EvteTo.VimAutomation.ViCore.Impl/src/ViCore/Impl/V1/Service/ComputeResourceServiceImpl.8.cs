@@ -42,8 +42,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          // throws before any server call. Each element must also be castable to DrsClusterGroup.
          Types.V1.Inventory.Cluster cluster = ((Types.V1.Cluster.DrsClusterGroup)groupsOnSingleCluster[0]).Cluster;
 
-         // Groups of both types are listed (only VM groups were, so a host group passed in was
-         // never found and silently left out of the remove spec).
+         // Groups of both types are listed, so a host group passed in is found as well.
          var moRefNameDictionary = _client.ComputeResourceService
             //First, get the groups that are defined on specified cluster
             .GetDrsClusterGroup(null, MoHelper.ConvertToVersion<ClusterInterop>(cluster), null, null)
@@ -524,9 +523,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                      }
 
                      // Against an anti-affinity spec, an affinity rule conflicts if the spec's
-                     // first two VMs are both in it (the rule was cast to an anti-affinity rule,
-                     // which it is not, and the check threw). Any other type is never reported as
-                     // a conflict.
+                     // first two VMs are both in it. Any other type is never reported as a conflict.
                      if (rule.Type == ResourceSchedulingRuleType.VMAffinity)
                      {
                         var affinityVms = new List<string>(((DrsVMAffinityRule)rule).VMIds);
