@@ -230,7 +230,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
             {
                // Without the specified flag, the default enum value would silently filter every
                // listing.
-               if (_statusSpecified == false || ((EvteTo.VimAutomation.Sdk.Types.V1.Task)task).State == _status)
+               if (_statusSpecified == false || task.State == _status)
                {
                   WriteOutput(task);
                }
