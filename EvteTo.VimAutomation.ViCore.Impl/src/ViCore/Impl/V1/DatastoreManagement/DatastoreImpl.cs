@@ -252,7 +252,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.DatastoreManagement
          if (datacenterId == null)
          {
             VIObjectInterop vio = client.DatastoreService.GetDatacenter(InteropHelper.ConvertToStringId(datastore.MoRef));
-            datacenterId = vio == null ? null : ((EvteTo.VimAutomation.Sdk.Types.V1.VIObject)vio).Id;
+            datacenterId = vio == null ? null : vio.Id;
          }
 
          string datastoreName = MoServiceImpl.DecodeViName(datastore.Summary.Name);
@@ -319,7 +319,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.DatastoreManagement
          {
             string id = InteropHelper.ConvertToStringId(moRef);
             VIObjectInterop vio = client.DatastoreService.GetDatacenter(id);
-            datacenterId = vio == null ? null : ((EvteTo.VimAutomation.Sdk.Types.V1.VIObject)vio).Id;
+            datacenterId = vio == null ? null : vio.Id;
          }
 
          object maintenanceMode;
