@@ -282,7 +282,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
          var ignoreServerCertificateErrors = false;
          try
          {
-            _vimClient.ServiceTimeout = (int)_client.Config.Timeout;
+            _vimClient.ServiceTimeout = _client.Config.Timeout;
             _vimClient.UseSystemProxy = SettingsManager.WebRequestDefaultProxyPolicy == ProxyPolicy.UseSystemProxy;
 
             // set certificateValidator

@@ -994,7 +994,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                      null, 
                      propsDict.ContainsKey("config.description") ? (string)propsDict["config.description"] : null, 
                      _client.VirtualNetworkService.GetPortBindingFromDistributedPortGroupType(
-                        (EvteTo.Vim.DistributedVirtualPortgroupPortgroupType)CommonUtil.ConvertEnumNameBased<EvteTo.Vim.DistributedVirtualPortgroupPortgroupType>((string)propsDict["config.type"])),
+                        CommonUtil.ConvertEnumNameBased<EvteTo.Vim.DistributedVirtualPortgroupPortgroupType>((string)propsDict["config.type"])),
                      (EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation)_client,
                      null);
                   tempReadOnlyDictionary.Add(temporaryDpg.Key, temporaryDpg);

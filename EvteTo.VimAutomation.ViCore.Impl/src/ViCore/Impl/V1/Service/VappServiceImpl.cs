@@ -1411,7 +1411,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
 
          // Update resource config spec with new values
-         Vim.ResourceConfigSpec newResPoolSpec = (Vim.ResourceConfigSpec) 
+         Vim.ResourceConfigSpec newResPoolSpec =
             ComputeResourceServiceImpl.UpdateResourceConfigSpec40(
                resPoolSpec,
                numCpuShares,
@@ -1430,7 +1430,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             //The best way to update a vApp is to update the changes to the underlying Resource Pool
             ((Vim.ResourcePool)new Vim.VirtualApp(_client.ConnectivityService.ViNetClient,
                                target.Id.ConvertToMoRef()))
-               .UpdateConfig(name, (Vim.ResourceConfigSpec)newResPoolSpec);
+               .UpdateConfig(name, newResPoolSpec);
          }
          catch (Vim.VimException error)
          {

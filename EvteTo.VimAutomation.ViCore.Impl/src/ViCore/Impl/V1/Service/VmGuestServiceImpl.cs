@@ -3324,7 +3324,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
 
          var vmOs = GetVmOsType(guestInfo);
-         return RunScriptFileInGuest(vm, scriptFile, scriptParamList, guestUserName, guestPassword, toolsWaitSeconds, (OSType)(vmOs ?? OSType.Linux));
+         return RunScriptFileInGuest(vm, scriptFile, scriptParamList, guestUserName, guestPassword, toolsWaitSeconds, vmOs ?? OSType.Linux);
       }
       #endregion
 

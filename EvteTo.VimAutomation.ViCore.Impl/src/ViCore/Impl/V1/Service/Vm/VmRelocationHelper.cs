@@ -642,7 +642,7 @@ advancedOptions.Contains(EvteTo.VimAutomation.ViCore.Types.V1.VM.VFlashCacheMigr
                MoveIntoFolder(vm, adjustedInventoryLocation, CmdletTaskNameListViCore.MOVE_VM, false);
             }
             MoveVmStorage(vm, destinationStorage, task, diskStorageFormat, cmdletTaskName, isRequestedAsync, advancedOptions, priority);
-            return (VirtualMachineInterop)_client.MoService.GetMoById<VirtualMachineInterop>(vm.Id, true);
+            return _client.MoService.GetMoById<VirtualMachineInterop>(vm.Id, true);
          });
       }
 
@@ -669,7 +669,7 @@ advancedOptions.Contains(EvteTo.VimAutomation.ViCore.Types.V1.VM.VFlashCacheMigr
                return ClientSideTaskImpl.Run(Strings.Client20_VmHostServiceImpl_MoveVm_TaskName, (string)null, (task, taskResult) =>
                   {
                      MoveIntoResourcePool(vm, adjustedDestination);
-                     return (VirtualMachineInterop)_client.MoService.GetMoById<VirtualMachineInterop>(vm.Id, true);
+                     return _client.MoService.GetMoById<VirtualMachineInterop>(vm.Id, true);
                   });
             }
             else
@@ -762,7 +762,7 @@ advancedOptions.Contains(EvteTo.VimAutomation.ViCore.Types.V1.VM.VFlashCacheMigr
                {
                   MoveIntoResourcePool(vmToMove, adjustedDestination);
                }
-               return (VirtualMachineInterop)_client.MoService.GetMoById<VirtualMachineInterop>(vmToMove.Id, true);
+               return _client.MoService.GetMoById<VirtualMachineInterop>(vmToMove.Id, true);
             });
             #endregion
          }
