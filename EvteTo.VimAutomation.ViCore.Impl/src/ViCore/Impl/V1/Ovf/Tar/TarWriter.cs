@@ -403,8 +403,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Ovf.Tar
             while (currentFileNameStartIdx < entry.TarHeader.Name.Length)
             {
                Array.Clear(_blockBuffer, 0, _blockBuffer.Length);
-               TarHeader.GetAsciiBytes(entry.TarHeader.Name, currentFileNameStartIdx, this._blockBuffer, 0, 512);
-               currentFileNameStartIdx += 512;
+               TarHeader.GetAsciiBytes(entry.TarHeader.Name, currentFileNameStartIdx, this._blockBuffer, 0, TAR_BLOCK_SIZE);
+               currentFileNameStartIdx += TAR_BLOCK_SIZE;
                WriteBlock(_blockBuffer);
             }
          }
