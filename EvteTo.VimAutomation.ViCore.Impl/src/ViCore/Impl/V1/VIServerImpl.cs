@@ -74,8 +74,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
             var client = GetClient();
             if (client == null) { return null; }
 
-            var serviceUrl = new Uri(client.ConnectivityService.ViNetClient.ServiceUrl);
-            return serviceUrl;
+            return new Uri(client.ConnectivityService.ViNetClient.ServiceUrl);
          }
       }
 
@@ -86,8 +85,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
             var client = GetClient();
             if (client == null) { return null; }
 
-            var sessionKey = client.ConnectivityService.CurrentUserSession.SoapSessionKey;
-            return sessionKey;
+            return client.ConnectivityService.CurrentUserSession.SoapSessionKey;
          }
       }
 

@@ -339,8 +339,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          // A null extension list gives an empty sequence, not null.
          if (em.ExtensionList == null)
          {
-            IEnumerable<VimExtension> emptyList = new List<VimExtension>(0);
-            return emptyList;
+            return new List<VimExtension>(0);
          }
 
          // The query is evaluated lazily. The filter and the conversion run when the caller

@@ -598,8 +598,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       // ReSharper disable once InconsistentNaming
       public string MoRefToUid(MoRef moRef, string dnKey)
       {
-         var uid = VIType.DistinguishedName.AppendRdn(_client.ConnectionId, dnKey, InteropHelper.ConvertToStringId(moRef));
-         return uid;
+         return VIType.DistinguishedName.AppendRdn(_client.ConnectionId, dnKey, InteropHelper.ConvertToStringId(moRef));
       }
 
       public string EncodeMoName(string name)
@@ -877,8 +876,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       {
          try
          {
-            var view = (T)_client.ConnectivityService.ViNetClient.GetView(InteropHelper.ConvertToMoRef(id), propertyList);
-            return view;
+            return (T)_client.ConnectivityService.ViNetClient.GetView(InteropHelper.ConvertToMoRef(id), propertyList);
          }
          catch (Exception ex)
          {

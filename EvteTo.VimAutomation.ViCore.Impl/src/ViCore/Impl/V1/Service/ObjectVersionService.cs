@@ -43,8 +43,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
         internal static bool TryGetVersion(string id, out ulong value)
         {
-            var hasVersion = _idToVersionMapping.TryGetValue(id, out value);
-            return hasVersion;
+            return _idToVersionMapping.TryGetValue(id, out value);
         }
 
         internal static ulong GetVersion(string id)

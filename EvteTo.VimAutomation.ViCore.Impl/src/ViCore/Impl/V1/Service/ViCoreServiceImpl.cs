@@ -497,8 +497,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          // Otherwise, the spec is persistent, and we can use the Interop that will end up using the VIM API in C#
          else
          {
-            var adapterMappings = spec.GetClient().VmGuestService.GetOSCustomizationNicMapping(spec);
-            return adapterMappings;
+            return spec.GetClient().VmGuestService.GetOSCustomizationNicMapping(spec);
          }
       }
 

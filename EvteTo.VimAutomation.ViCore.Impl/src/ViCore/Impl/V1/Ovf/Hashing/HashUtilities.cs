@@ -117,8 +117,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Ovf.Hashing
       private static HashType ParseHashType(string hashAlgorithmName)
       {
          HashType hashType;
-         var data = Enum.TryParse(hashAlgorithmName, true, out hashType) ? hashType : HashType.NotSupported;
-         return data;
+         return Enum.TryParse(hashAlgorithmName, true, out hashType) ? hashType : HashType.NotSupported;
       }
 
       /// <summary>

@@ -1643,8 +1643,7 @@ for $entity in $docs[fn:contains(./xhive:metadata(., 'tags'),$tag)]/{2}
             var xQueryResult = Proxy.ExecuteXQuery(xQuery);
             // The parser depends on the branch taken: ParseQsIdList for ordinary objects and
             // ParsePortGroupUidList for port groups.
-            var idList = idParser(xQueryResult).ToArray();
-            return idList;
+            return idParser(xQueryResult).ToArray();
         }
 
         #endregion
