@@ -86,7 +86,7 @@ namespace EvteTo.VimAutomation.Tests.CiServerJobs
                .AddParameter("Password", user.Password).AddParameter("Org", user.Org).Invoke();
             Assert.Empty(ps.Streams.Error);
 
-            // -RunAsync: the task is returned as the server answered it (see the report on waiting for CI tasks).
+            // -RunAsync: the task is returned as the server answered it.
             ps.Commands.Clear();
             var task = Assert.Single(ps.AddCommand("Get-CIVApp").AddParameter("Name", new[] { vApp.Name })
                .AddCommand("Start-CIVApp").AddParameter("RunAsync").AddParameter("Confirm", false).Invoke());

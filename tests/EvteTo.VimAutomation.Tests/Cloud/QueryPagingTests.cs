@@ -122,7 +122,7 @@ namespace EvteTo.VimAutomation.Tests.Cloud
 
       private static string Org(string api, string name, int n)
       {
-         // The records are given by their schema type, which the schema classes read today; the
+         // The records are given by their schema type, which the schema classes read; the
          // substitution element names (OrgRecord) are not mapped there.
          return "<Record xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xsi:type=\"QueryResultOrgRecordType\" name=\"" + name + "\" displayName=\"" + name + "\" isEnabled=\"true\" id=\"urn:vcloud:org:" + n + "\" href=\"" + api + "org/" + n + "\"/>";
       }

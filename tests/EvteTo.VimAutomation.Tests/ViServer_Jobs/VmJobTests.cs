@@ -168,8 +168,8 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
 
       /// <summary>
       /// Guest scripts and files: run two scripts in a guest (the guest records the program and gives back the data's
-      /// output), copy a file into the guest and one out of it; a wrong guest password is the server's error (now
-      /// written: a failed client-side task's errors reach the cmdlet), a file over an existing one without -Force the cmdlet's.
+      /// output), copy a file into the guest and one out of it; a wrong guest password is the server's error (a
+      /// failed client-side task's errors reach the cmdlet), a file over an existing one without -Force the cmdlet's.
       /// </summary>
       [Fact]
       public void GuestScriptsAndFiles()

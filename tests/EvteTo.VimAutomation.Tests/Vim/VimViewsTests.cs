@@ -8,7 +8,7 @@ using Xunit;
 namespace EvteTo.VimAutomation.Tests.Vim
 {
    /// <summary>
-   /// The views of part 2 against a SOAP stand-in on 127.0.0.1: a task method, a method that waits for
+   /// The views against a SOAP stand-in on 127.0.0.1: a task method, a method that waits for
    /// its task, a query with polymorphic typed data and the inventory search over three view types.
    /// </summary>
    public class VimViewsTests
