@@ -9,8 +9,8 @@ using Xunit;
 
 namespace EvteTo.VimAutomation.Tests.ViServerJobs
 {
-   // The README's public calls against the VC stand-in's Cis endpoint: the vAPI client runtime (evteto.vapi), CisServiceFactory
-   // (Cis.Core.Interop over Cis.Core.Impl) and NsxtServiceFactory (Cis.Nsxt.Interop over Cis.Nsxt.Impl).
+   // The README's public calls against the VC stand-in's Cis endpoint: the vAPI client runtime (evteto.vapi),
+   // CisServiceFactory (Cis.Core.Interop over Cis.Core.Impl) and NsxtServiceFactory (Cis.Nsxt.Interop over Cis.Nsxt.Impl).
    [Collection("ViCoreHelpers")]
    public class CisPublicCallsJobTests : ScratchFolders
    {
