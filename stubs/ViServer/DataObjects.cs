@@ -222,7 +222,7 @@ namespace ViServer
 
    public sealed partial class ViServerHost
    {
-      private static readonly Dictionary<string, MethodInfo> Operations_ = typeof(ViServerHost)
+      private static readonly Dictionary<string, MethodInfo> OperationMethods = typeof(ViServerHost)
          .GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
          .SelectMany(m => (m.GetCustomAttribute<OperationAttribute>()?.Names ?? new string[0]).Select(n => (Name: n, Method: m)))
          .ToDictionary(o => o.Name, o => o.Method);
@@ -236,7 +236,7 @@ namespace ViServer
       private bool InvokeOperation(string name, Ref self, XElement operation, Session session, out WireValue result)
       {
          result = null;
-         if (!Operations_.TryGetValue(name, out var method))
+         if (!OperationMethods.TryGetValue(name, out var method))
          {
             return false;
          }
