@@ -47,7 +47,7 @@ namespace EvteTo.VimAutomation.Tests.Util10Ps
    }
 
    /// <summary>A cmdlet of the framework: writes "connectionId:name" per object it gets.</summary>
-   [Cmdlet("Test", "Sdk047Thing")]
+   [Cmdlet("Test", "SdkThing")]
    public class TestThingCmdlet : BaseCmdlet
    {
       [Parameter(Position = 0)]
@@ -91,7 +91,7 @@ namespace EvteTo.VimAutomation.Tests.Util10Ps
    }
 
    /// <summary>The same work, one worker thread per connection.</summary>
-   [Cmdlet("Test", "Sdk047ThingParallel")]
+   [Cmdlet("Test", "SdkThingParallel")]
    public class TestThingParallelCmdlet : TestThingCmdlet, ParallelConnectionExecutor
    {
       public CmdletWorker CreateWorker(ThreadSafeList outputSink, string connectionId, List<VIObjectCoreInterop> moList)
@@ -182,14 +182,14 @@ namespace EvteTo.VimAutomation.Tests.Util10Ps
       private static PowerShell CreateShell()
       {
          var state = InitialSessionState.CreateDefault2();
-         state.Commands.Add(new SessionStateCmdletEntry("Test-Sdk047Thing", typeof(TestThingCmdlet), null));
-         state.Commands.Add(new SessionStateCmdletEntry("Test-Sdk047ThingParallel", typeof(TestThingParallelCmdlet), null));
+         state.Commands.Add(new SessionStateCmdletEntry("Test-SdkThing", typeof(TestThingCmdlet), null));
+         state.Commands.Add(new SessionStateCmdletEntry("Test-SdkThingParallel", typeof(TestThingParallelCmdlet), null));
          return PowerShell.Create(state);
       }
 
       [Theory]
-      [InlineData("Test-Sdk047Thing")]
-      [InlineData("Test-Sdk047ThingParallel")]
+      [InlineData("Test-SdkThing")]
+      [InlineData("Test-SdkThingParallel")]
       public void NamesAreLookedUpAndWorkedOnPerConnectionWithReportedErrorsWritten(string command)
       {
          using var ps = CreateShell();
@@ -207,7 +207,7 @@ namespace EvteTo.VimAutomation.Tests.Util10Ps
       public void UnknownNameIsReportedAndTheEmptiedMandatoryViParameterSkipsTheWork()
       {
          using var ps = CreateShell();
-         ps.AddCommand("Test-Sdk047Thing").AddParameter("Thing", "nosuch");
+         ps.AddCommand("Test-SdkThing").AddParameter("Thing", "nosuch");
 
          Assert.Empty(ps.Invoke());
 
@@ -222,7 +222,7 @@ namespace EvteTo.VimAutomation.Tests.Util10Ps
       public void CriticalErrorEndsTheCmdlet()
       {
          using var ps = CreateShell();
-         ps.AddCommand("Test-Sdk047Thing").AddParameter("Thing", "alpha").AddParameter("FailOn", _a.Id)
+         ps.AddCommand("Test-SdkThing").AddParameter("Thing", "alpha").AddParameter("FailOn", _a.Id)
            .AddParameter("Critical");
 
          var thrown = Assert.ThrowsAny<RuntimeException>(() => ps.Invoke());
@@ -237,7 +237,7 @@ namespace EvteTo.VimAutomation.Tests.Util10Ps
 
       private class NamedService : ComponentServiceInterop
       {
-         public string Name => "Sdk047TestService";
+         public string Name => "SdkTestService";
       }
 
       public ComponentServiceInterop[] ProvidedServices => new ComponentServiceInterop[] { new NamedService() };
@@ -267,7 +267,7 @@ namespace EvteTo.VimAutomation.Tests.Util10Ps
       [Fact]
       public void ComponentsOfTheFolderStartOnceAndGetTheServicesByName()
       {
-         var folder = Directory.CreateTempSubdirectory("sdk047-components").FullName;
+         var folder = Directory.CreateTempSubdirectory("sdk-components").FullName;
          try
          {
             var assembly = typeof(ComponentManagerTests).Assembly.Location;
@@ -282,7 +282,7 @@ namespace EvteTo.VimAutomation.Tests.Util10Ps
             var calls = TestProvidingComponentImpl.Calls;
             Assert.True(calls.IndexOf("consumer.Initialize") < calls.IndexOf("provider.OnComponentsInitialized"));
             Assert.True(calls.IndexOf("provider.Initialize") < calls.IndexOf("consumer.OnComponentsInitialized"));
-            Assert.True(TestConsumingComponentImpl.Received.ContainsKey("Sdk047TestService"));
+            Assert.True(TestConsumingComponentImpl.Received.ContainsKey("SdkTestService"));
          }
          finally
          {
