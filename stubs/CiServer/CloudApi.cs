@@ -789,7 +789,7 @@ namespace CiServer
                return Error(400, "BAD_REQUEST", "The request body is not valid: " + e.Message);
             }
          }
-         IEnumerable<VmEntry> vms = onVm ? new[] { vm } : (IEnumerable<VmEntry>)vApp.Vms;
+         IEnumerable<VmEntry> vms = onVm ? new[] { vm } : vApp.Vms;
          string operation;
          lock (_inventory)
          {
