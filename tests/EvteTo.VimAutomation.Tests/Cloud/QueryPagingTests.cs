@@ -33,7 +33,7 @@ namespace EvteTo.VimAutomation.Tests.Cloud
 
          var server = CIServiceFactory.CICoreService.ClientManager.ConnectCloudServer(
             "127.0.0.1", "http", port, "org", "user", "pass", null);
-         CIClient client = ((CIObjectCoreInterop)server).GetClient();
+         CIClient client = server.GetClient();
 
          var names = client.QueryService.GetRecords(QueryType.Organization, null, null)
             .Cast<QueryResultOrgRecord>().Select(r => r.Name).ToArray();

@@ -43,7 +43,7 @@ namespace EvteTo.VimAutomation.Tests.Vapi
             Assert.False(string.IsNullOrEmpty((string)sent["params"]["ctx"]["appCtx"]["opId"]));
             Assert.Equal("s-123", (string)sent["params"]["ctx"]["securityCtx"]["sessionId"]);
             Assert.Equal(StdSecuritySchemes.SESSION, (string)sent["params"]["ctx"]["securityCtx"]["schemeId"]);
-            Assert.Equal("operation-input", (string)sent["params"]["input"]["STRUCTURE"].Cast<JProperty>().Single().Name);
+            Assert.Equal("operation-input", sent["params"]["input"]["STRUCTURE"].Cast<JProperty>().Single().Name);
         }
 
         [Fact]

@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Net;
 using EvteTo.VimAutomation.Cis.Core.Interop.V1;
-using EvteTo.VimAutomation.Cis.Core.Interop.V1.Service;
 using EvteTo.VimAutomation.Cis.Nsxt.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Tests.ViCoreHelpers;
@@ -33,7 +32,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          var password = new NetworkCredential("", "p").SecurePassword;
          var cis = CisServiceFactory.CisCoreService.ClientManager;
          var cisServer = cis.ConnectCisServer("http://127.0.0.1", server.Port, "u", password, null);
-         var tags = ((CisConnectionServiceBase)cis.GetClientByConnectionId(DistinguishedName.GetConnectionDn(cisServer.Uid)).ConnectionService)
+         var tags = cis.GetClientByConnectionId(DistinguishedName.GetConnectionDn(cisServer.Uid)).ConnectionService
             .GetService<evteto.cis.tagging.Tag>();
          Assert.Equal(new[] { "alice", "bob", "gold" }, tags.List().Select(id => tags.Get(id).GetName()).OrderBy(n => n));
          cis.DisconnectCisServer(cisServer, true);
