@@ -96,9 +96,7 @@ namespace EvteTo.VimAutomation.Cloud.Shared
             foreach (X509Certificate clientCerticate in _clientCertificates)
             {
                // Entries may be plain X509Certificate objects as well as X509Certificate2.
-               X509Certificate cert = clientCerticate;
-
-               httpWebRequest.ClientCertificates.Add(cert);
+               httpWebRequest.ClientCertificates.Add(clientCerticate);
             }
          }
 
