@@ -781,7 +781,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          }
 
          view.UpdateServerData();
-         return (CIVAppTemplate)GetCloudVAppTemplateById(vAppTemplate.Id);
+         return GetCloudVAppTemplateById(vAppTemplate.Id);
       }
 
       public CIVAppTemplate UpdateVAppTemplateStorageLease(CIVAppTemplate vAppTemplate, TimeSpan? storageLease, bool isStorageLeaseSpecified)
@@ -800,7 +800,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             lease.UpdateServerData();
          }
 
-         return (CIVAppTemplate)GetCloudVAppTemplateById(vAppTemplate.Id);
+         return GetCloudVAppTemplateById(vAppTemplate.Id);
       }
 
       #endregion
