@@ -36,7 +36,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
                VimExceptionSeverity.Major, null, exception, null,
                connectionId); 
          }
-         return (CIException) newException;
+         return newException;
       }
 
 

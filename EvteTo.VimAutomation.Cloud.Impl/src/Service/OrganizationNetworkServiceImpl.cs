@@ -485,7 +485,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             catch (Exception ex)
             {
                var error = ex as CIException ??
-                  (CIException)ExceptionUtil.ConvertException(
+                  ExceptionUtil.ConvertException(
                      ex,
                      "CloudImpl_OrganizationNetworkkServiceImpl_GetCloudOrganizationNetwork",
                      Client.ConnectionId);
@@ -553,7 +553,7 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             catch (Exception ex)
             {
                var error = ex as CIException ??
-                  (CIException)ExceptionUtil.ConvertException(
+                  ExceptionUtil.ConvertException(
                      ex,
                      "CloudImpl_OrganizationNetworkServiceImpl_GetCloudOrganizationNetwork",
                      Client.ConnectionId);
