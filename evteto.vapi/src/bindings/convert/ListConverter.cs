@@ -69,7 +69,7 @@ namespace evteto.vapi.bindings.convert
            {
                // A failing element conversion throws out of the loop, so no partial list is
                // returned.
-               var val = (I) converter.ConvertToCSharp<I>(ele, elemType);
+               var val = converter.ConvertToCSharp<I>(ele, elemType);
                result.Add(val);
            }
 

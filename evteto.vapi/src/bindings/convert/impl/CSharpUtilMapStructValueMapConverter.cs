@@ -26,7 +26,7 @@ namespace evteto.vapi.bindings.convert.impl {
       * converting the field values to the dictionary's value type.
       */
       public B FromValue<B>(IDataValue value, MapType declaredType, ITypeConverter typeConverter) {
-         StructValue structValue = (StructValue)ConvertUtil.NarrowType<StructValue>(value);
+         StructValue structValue = ConvertUtil.NarrowType<StructValue>(value);
 
          // Checked before any conversion so an unsupported key type fails with a
          // ConverterException rather than a partial map.
