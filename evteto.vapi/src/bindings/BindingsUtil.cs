@@ -125,8 +125,7 @@ namespace evteto.vapi.bindings
                Boolean sparse = istruct is IDynamicStructure;
                converter = new TypeConverter(sparse);
             }
-            T v = converter.ConvertToCSharp<T>(istruct._GetDataValue(), type);
-            return v;
+            return converter.ConvertToCSharp<T>(istruct._GetDataValue(), type);
          }
          else
          {

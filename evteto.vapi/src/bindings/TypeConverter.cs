@@ -376,8 +376,7 @@ namespace evteto.vapi.bindings {
                 // to be a ListValue already.
                 var convertedValue =
                     (ConvertDynamically(true) ? new ListValue() : value);
-                var listValue = ConvertUtil.NarrowType<ListValue>(convertedValue);
-                return listValue;
+                return ConvertUtil.NarrowType<ListValue>(convertedValue);
             }
 
             /// <summary>

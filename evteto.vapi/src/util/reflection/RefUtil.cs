@@ -31,8 +31,7 @@ namespace evteto.vapi.util.reflection {
 
                 // For a static method the target is ignored by Invoke; exceptions from the method
                 // arrive wrapped in TargetInvocationException.
-                var result = genericMethod.Invoke(target, methodArgs);
-                return result;
+                return genericMethod.Invoke(target, methodArgs);
             }
     }
 }

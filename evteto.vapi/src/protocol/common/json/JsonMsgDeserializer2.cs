@@ -50,8 +50,7 @@ namespace evteto.vapi.protocol.common.json
             {
                 // Error replies from the server surface here as a JsonInvalidResponse and are
                 // wrapped into a CoreException below.
-                var response = jsonDeserializer.Deserialize<JsonBaseResponse>(jsonResponse);
-                return response;
+                return jsonDeserializer.Deserialize<JsonBaseResponse>(jsonResponse);
             }
             catch (System.IO.IOException e)
             {

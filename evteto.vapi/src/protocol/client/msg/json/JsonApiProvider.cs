@@ -113,8 +113,7 @@ namespace evteto.vapi.protocol.client.msg.json {
             }
             var str = UTF8_CHARSET_ENCODER.GetString(responseStream.ToArray());
             logger.Debug("JSON Response of " + str.Length + " characters");
-            var baseResponse = jsonMsgDeserializer.ResponseDeserialize(str);
-            return baseResponse;
+            return jsonMsgDeserializer.ResponseDeserialize(str);
         }
 
         private static readonly Encoding UTF8_CHARSET_ENCODER =

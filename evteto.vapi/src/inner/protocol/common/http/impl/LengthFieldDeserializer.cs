@@ -109,8 +109,7 @@ namespace evteto.vapi.inner.protocol.common.http.impl {
 
       private static int ParseHex(byte[] asciiHex) {
          String hex = ASCII.GetString(asciiHex);
-         int val = System.Convert.ToInt32(hex, HEX_RADIX);
-         return val;
+         return System.Convert.ToInt32(hex, HEX_RADIX);
       }
 
       private static bool IsHexDigit(char c) {
