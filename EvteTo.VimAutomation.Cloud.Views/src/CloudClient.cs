@@ -449,7 +449,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             {
                 // The target type is object, so the converter picks the concrete schema type from
                 // the response.
-                schemaView = (object)RestClient.GetForObject<object>(href);
+                schemaView = RestClient.GetForObject<object>(href);
             }
             catch (Exception e)
             {
