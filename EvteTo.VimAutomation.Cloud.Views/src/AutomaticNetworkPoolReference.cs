@@ -35,8 +35,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
       /// </summary>
       internal override object GetSchemaObject()
       {
-         Schema.AutomaticNetworkPoolReferenceType schemaObject = new Schema.AutomaticNetworkPoolReferenceType();
-         return schemaObject;
+         return new Schema.AutomaticNetworkPoolReferenceType();
       }
    }
 }

@@ -178,8 +178,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
             }
             // The server reply becomes a new view; this instance keeps its pre-update data until
             // UpdateViewData is called.
-            Right resultObjectView = new Right((RightType)resultObject, Client);
-            return resultObjectView;
+            return new Right((RightType)resultObject, Client);
         }
     }
 }

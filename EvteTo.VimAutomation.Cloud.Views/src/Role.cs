@@ -150,8 +150,7 @@ namespace EvteTo.VimAutomation.Cloud.Views
                 throw ExceptionUtil.ConvertException(e, Client);
             }
             // The result is a new Role built from the reply; this instance is not refreshed.
-            Role resultObjectView = new Role((RoleType)resultObject, Client);
-            return resultObjectView;
+            return new Role((RoleType)resultObject, Client);
         }
     }
 }

@@ -286,8 +286,7 @@ public class VELLATROProviderVdc : ProviderVdc {
     /// </summary>
     protected internal override string GetRetrievalMetaUri()
     {
-        string url = "/admin/extension/providervdc/{id}";
-        return url;
+        return "/admin/extension/providervdc/{id}";
     }
     
         
