@@ -55,8 +55,7 @@ namespace EvteTo.VimAutomation.HA.Commands.Utilities
       public InternalVimApi_60.ManagedObjectReference GetInternalMoRef(ManagedObjectReference mor)
       {
          // Only type and value are copied, moving the reference into the internal API's type.
-         var retVal = new InternalVimApi_60.ManagedObjectReference { type = mor.Type, Value = mor.Value };
-         return retVal;
+         return new InternalVimApi_60.ManagedObjectReference { type = mor.Type, Value = mor.Value };
       }
    }
 }
