@@ -62,7 +62,7 @@ namespace EvteTo.VimAutomation.PCloud.Impl.V1.Service
                                             connectionIdList.Count);
                 foreach (var connectionId in connectionIdList)
                 {
-                    var client = (PIClient)PIServiceFactory.PICoreService.ClientManager.GetClientByConnectionId(connectionId);
+                    var client = PIServiceFactory.PICoreService.ClientManager.GetClientByConnectionId(connectionId);
                     // Unknown connection ids are skipped silently rather than reported as errors.
                     if (client == null)
                         continue;
