@@ -19,7 +19,7 @@ namespace EvteTo.VimAutomation.Cloud.Commands
       public CIObnSelector(CIBaseCmdlet cmdlet)
          : base(cmdlet)
       {
-         _cmdlet = (CIBaseCmdlet)cmdlet;
+         _cmdlet = cmdlet;
       }
 
       /// <summary>
