@@ -50,7 +50,7 @@ namespace EvteTo.ImageBuilder.Commands
       public ImageProfile    CloneProfile
          {
          get { return cloneProfile; }
-         set { cloneProfile = (ImageProfile) value; }
+         set { cloneProfile = value; }
          }
 
       [ValidateNotNullOrEmpty]
@@ -61,7 +61,7 @@ namespace EvteTo.ImageBuilder.Commands
       public string Name
       {
          get { return profile.Name; }
-         set { profile.Name = (string)value; }
+         set { profile.Name = value; }
       }
 
       [ValidateNotNullOrEmpty]
@@ -72,7 +72,7 @@ namespace EvteTo.ImageBuilder.Commands
       public string Vendor
       {
          get { return profile.Vendor; }
-         set { profile.Vendor = (string)value; }
+         set { profile.Vendor = value; }
       }
 
       [ValidateNotNullOrEmpty]
@@ -86,7 +86,7 @@ namespace EvteTo.ImageBuilder.Commands
       public SoftwarePackage[] SoftwarePackage
       {
           get { return profile.VibList; }
-          set { profile.VibList = (SoftwarePackage[])value; }
+          set { profile.VibList = value; }
       }
 
       [Parameter( Mandatory=false, HelpMessage="Set the image profile acceptance level.  Should be one of EvteToCertified, EvteToAccepted, PartnerSupported, CommunitySupported.")]
@@ -101,7 +101,7 @@ namespace EvteTo.ImageBuilder.Commands
       public string Description
       {
          get { return profile.Description; }
-         set { profile.Description = (string)value; }
+         set { profile.Description = value; }
       }
       
       [Parameter( Mandatory=false, HelpMessage = "Mark image profile as read-only.")]
