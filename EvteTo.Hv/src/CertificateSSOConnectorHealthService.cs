@@ -625,13 +625,13 @@ namespace EvteTo.Hv {
             return ;
          }
          /// <summary>
-         /// The passed helper becomes the cached wrapper and is switched to this updates map. A
-         /// null value throws on getDataObject.
+         /// A new helper over the passed helper's object is cached under
+         /// "primaryEnrollmentServerHealth." on this updates map. A null value throws on getDataObject.
          /// </summary>
          public void setPrimaryEnrollmentServerHealthHelper(CertificateSSOConnectorHealthService.CertificateSSOConnectorHealthEnrollmentServerHealthDataHelper value) {
             vlsi.PrimaryEnrollmentServerHealth = value.getDataObject();
             updates[prefix + "primaryEnrollmentServerHealth"]=vlsi.PrimaryEnrollmentServerHealth;
-            wrappedPrimaryEnrollmentServerHealth=value;
+            wrappedPrimaryEnrollmentServerHealth=new CertificateSSOConnectorHealthService.CertificateSSOConnectorHealthEnrollmentServerHealthDataHelper(vlsi.PrimaryEnrollmentServerHealth,prefix+"primaryEnrollmentServerHealth.", updates);
             wrappedPrimaryEnrollmentServerHealth.setUpdates(updates);
          }
          /// <summary>
@@ -659,7 +659,7 @@ namespace EvteTo.Hv {
          public void setSecondaryEnrollmentServerHealthHelper(CertificateSSOConnectorHealthService.CertificateSSOConnectorHealthEnrollmentServerHealthDataHelper value) {
             vlsi.SecondaryEnrollmentServerHealth = value.getDataObject();
             updates[prefix + "secondaryEnrollmentServerHealth"]=vlsi.SecondaryEnrollmentServerHealth;
-            wrappedSecondaryEnrollmentServerHealth=value;
+            wrappedSecondaryEnrollmentServerHealth=new CertificateSSOConnectorHealthService.CertificateSSOConnectorHealthEnrollmentServerHealthDataHelper(vlsi.SecondaryEnrollmentServerHealth,prefix+"secondaryEnrollmentServerHealth.", updates);
             wrappedSecondaryEnrollmentServerHealth.setUpdates(updates);
          }
          /// <summary>
@@ -685,7 +685,7 @@ namespace EvteTo.Hv {
          public void setDomainHealthHelper(CertificateSSOConnectorHealthService.CertificateSSOConnectorHealthEnrollmentServerDomainHealthDataHelper value) {
             vlsi.DomainHealth = value.getDataObject();
             updates[prefix + "domainHealth"]=vlsi.DomainHealth;
-            wrappedDomainHealth=value;
+            wrappedDomainHealth=new CertificateSSOConnectorHealthService.CertificateSSOConnectorHealthEnrollmentServerDomainHealthDataHelper(vlsi.DomainHealth,prefix+"domainHealth.", updates);
             wrappedDomainHealth.setUpdates(updates);
          }
          /// <summary>
@@ -711,7 +711,7 @@ namespace EvteTo.Hv {
          public void setTemplateHealthHelper(CertificateSSOConnectorHealthService.CertificateSSOConnectorHealthEnrollmentServerTemplateHealthDataHelper value) {
             vlsi.TemplateHealth = value.getDataObject();
             updates[prefix + "templateHealth"]=vlsi.TemplateHealth;
-            wrappedTemplateHealth=value;
+            wrappedTemplateHealth=new CertificateSSOConnectorHealthService.CertificateSSOConnectorHealthEnrollmentServerTemplateHealthDataHelper(vlsi.TemplateHealth,prefix+"templateHealth.", updates);
             wrappedTemplateHealth.setUpdates(updates);
          }
          /// <summary>
@@ -852,16 +852,16 @@ namespace EvteTo.Hv {
             return ;
          }
          /// <summary>
-         /// Replacing the data through a helper also re-points that helper's updates at this
-         /// dictionary, so its later changes land in the same map. A null value throws here because
-         /// getDataObject is called on it.
+         /// Replacing the data through a helper caches a new helper over its object under "data."
+         /// in this dictionary, so changes made through getDataHelper land in the same map. A null
+         /// value throws here because getDataObject is called on it.
          /// </summary>
          public void setDataHelper(CertificateSSOConnectorHealthService.CertificateSSOConnectorConnectorHealthDataHelper value) {
             vlsi.Data = value.getDataObject();
             updates[prefix + "data"]=vlsi.Data;
-            wrappedData=value;
-            // Only the helper itself is re-pointed; its prefix is left as it was built, so keys it
-            // records keep whatever prefix it was constructed with.
+            wrappedData=new CertificateSSOConnectorHealthService.CertificateSSOConnectorConnectorHealthDataHelper(vlsi.Data,prefix+"data.", updates);
+            // The cached helper records under "data." in this map; the given helper keeps its own
+            // map.
             wrappedData.setUpdates(updates);
          }
       }

@@ -48,5 +48,22 @@ namespace EvteTo.VimAutomation.Tests.Hv
             Assert.Equal(new[] { "pod-1", "pod-2" }, System.Array.ConvertAll(back.Data.MemberPods, p => p.Id));
             Assert.Equal("icon-1", Assert.Single(back.Icons).Id);
         }
+
+        [Fact]
+        public void HelperSetThroughSetHelperRecordsItsChangesUnderTheNestedKeys()
+        {
+            var service = new CertificateSSOConnectorHealthService();
+            var info = service.getCertificateSSOConnectorHealthInfoHelper();
+            info.setDataHelper(service.getCertificateSSOConnectorConnectorHealthDataHelper());
+            var data = info.getDataHelper();
+            data.setOverallState("WARN");
+            data.setDomainHealthHelper(service.getCertificateSSOConnectorHealthEnrollmentServerDomainHealthDataHelper());
+            data.getDomainHealthHelper().setState("OK");
+
+            Assert.Equal("WARN", info.updates["data.overallState"]);
+            Assert.Equal("OK", info.updates["data.domainHealth.state"]);
+            Assert.Equal(new[] { "data", "data.domainHealth", "data.domainHealth.state", "data.overallState" },
+                System.Linq.Enumerable.OrderBy(info.updates.Keys, k => k, System.StringComparer.Ordinal));
+        }
     }
 }
