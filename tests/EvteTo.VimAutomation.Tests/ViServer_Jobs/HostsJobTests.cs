@@ -213,6 +213,39 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Run("Disconnect-VIServer -Confirm:$false");
       }
 
+      /// <summary>Answers the stand-in's log, throwing once at the request of the operation named (the server answers that request with a fault).</summary>
+      private sealed class FailOnce : System.IO.StringWriter
+      {
+         private string _operation;
+
+         public FailOnce(string operation)
+         {
+            _operation = operation;
+         }
+
+         public override void WriteLine(string value)
+         {
+            if (_operation != null && value.StartsWith("<- " + _operation + " "))
+            {
+               _operation = null;
+               throw new System.IO.IOException("The server is busy.");
+            }
+         }
+      }
+
+      /// <summary>Through esxcli (V2), a host's modules listed after the type info query failed once.</summary>
+      [Fact]
+      public void EsxCliAfterAFailedTypeInfoQuery()
+      {
+         using var ps = Connect("vc.json", out var server);
+         using var _ = server;
+         server.Log = new FailOnce("DynamicTypeMgrQueryTypeInfo");
+         Assert.Contains("The server is busy.", ViServerJob.Fails(ps, "(Get-EsxCli -VMHost $h -V2).system.module.list.Invoke()"));
+         Assert.Equal(new[] { "vmkernel", "nvmxnet3", "lsi_mr3", "iscsi_vmk" },
+            ViServerJob.Lines(ps, "(Get-EsxCli -VMHost $h -V2).system.module.list.Invoke() | % Name"));
+         ViServerJob.RunScript(ps, "Disconnect-VIServer -Confirm:$false");
+      }
+
       /// <summary>Two cluster hosts' configuration bundles downloaded (the objects held for each), one host reset to factory defaults; a reset out of maintenance mode.</summary>
       [Fact]
       public void Firmware()

@@ -93,12 +93,12 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          // Is typeName in the DTM type info cache?
          if (!_dtmTypeInfoByTypeNameCache.ContainsKey(dtmId))
          {
-            // The per-DTM dictionary is added before the type info is fetched. If the fetch
-            // throws, an empty entry stays and later calls return null for every type name.
-            _dtmTypeInfoByTypeNameCache[dtmId] = new Dictionary<string, DynamicData>();
-
             // Get all type info for the DTM
             var allTypeInfo = GetDtmAllTypeInfo(dtmId, null);
+
+            // The per-DTM dictionary is added after the type info is fetched, so a fetch that
+            // throws leaves no entry and a later call fetches again.
+            _dtmTypeInfoByTypeNameCache[dtmId] = new Dictionary<string, DynamicData>();
 
             // Build per-DTM cache of all type info keyed by type name
             if (allTypeInfo.dataTypeInfo != null)
@@ -243,13 +243,13 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          // Is typeName in the EsxCli type info cache?
          if (!_esxCliTypeInfoByTypeNameCache.ContainsKey(esxCliId))
          {
-            // As with the DTM index, an empty entry is added before the fetch and stays if the
-            // fetch fails.
-            _esxCliTypeInfoByTypeNameCache[esxCliId]
-               = new Dictionary<string, DynamicData>();
-
             // Get all type info for the EsxCli
             var allTypeInfo = GetEsxCliAllTypeInfo(esxCliId);
+
+            // As with the DTM index, the entry is added after the fetch, so a failed fetch leaves
+            // none.
+            _esxCliTypeInfoByTypeNameCache[esxCliId]
+               = new Dictionary<string, DynamicData>();
 
             // Build per-EsxCli cache of all type info keyed by type name
             if (allTypeInfo.dataTypeInfo != null)
