@@ -44,5 +44,24 @@ namespace EvteTo.VimAutomation.Tests.PCloud
          Assert.IsType<System.Net.Sockets.SocketException>(cause);
          Assert.Null(ps.Runspace.SessionStateProxy.GetVariable("DefaultPIServers"));
       }
+
+      [Fact]
+      public void DisconnectOfAnOnDemandSessionStopsItsReconnectTimer()
+      {
+         var inventory = PiServer.Inventory.Load(System.IO.Path.Combine(System.AppContext.BaseDirectory, PiServer.Program.DataFileName));
+         using var server = new PiServer.PiApiServer(inventory);
+         server.Start(LoopbackServer.FreePort());
+
+         var connectivity = new EvteTo.VimAutomation.PCloud.Impl.V1.Service.ConnectivityServiceImpl(null);
+         connectivity.ConnectCloudServer(server.Url, inventory.Users[0].Name, inventory.Users[0].Password, true, null);
+         var timer = (System.Timers.Timer)connectivity.GetType()
+            .GetField("_sessionTimer", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(connectivity);
+         Assert.True(timer.Enabled);
+
+         connectivity.Disconnect();
+         Assert.False(connectivity.IsConnected);
+         // Else it logs in again every five minutes with the stored password.
+         Assert.False(timer.Enabled);
+      }
    }
 }

@@ -187,15 +187,14 @@ namespace EvteTo.VimAutomation.PCloud.Impl.V1.Service
         }
 
         /// <summary>
-        /// On-demand sessions skip stopping the timer and skip logging out on the server, so their
-        /// reconnect timer keeps running after this call.
+        /// On-demand sessions skip logging out on the server; the session timer stops for both.
         /// </summary>
         public void Disconnect()
         {
             if (_isConnected) {
+                _sessionTimer.Stop();
                 if (!_onDemand)
                 {
-                    _sessionTimer.Stop();
                     try
                     {
                         // A logout that fails is ignored so that the local state is still cleared.
