@@ -8,10 +8,10 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Cluster
       /// <summary>
       /// AsSpecifiedByCluster only makes sense for per-VM overrides of a cluster level.
       /// </summary>
-      Disabled,
       FullyAutomated,
       Manual,
       PartiallyAutomated,
+      Disabled,
       /// <summary>
       /// Members are numbered by declaration order; append new ones at the end.
       /// </summary>

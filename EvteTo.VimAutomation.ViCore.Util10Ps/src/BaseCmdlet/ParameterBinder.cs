@@ -65,8 +65,8 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet
             if (sets.Count > 0 && !sets.Any(s => s == ParameterAttribute.AllParameterSets || String.Equals(s, cmdlet.ParameterSetName, StringComparison.OrdinalIgnoreCase)))
                continue;
 
-            // Only context parameters are read: the getter of another one may throw while it is
-            // unset (Set-Cluster's obsolete DrsMode cannot show the default automation level).
+            // Only context parameters are read: the getter of another one may throw for some
+            // values (Set-Cluster's obsolete DrsMode cannot show every automation level).
             var contexts = property.GetCustomAttributes(typeof(ProviderContextAttribute), true).Cast<ProviderContextAttribute>().ToList();
             var hostContext = property.GetCustomAttributes(typeof(VmHostContextParameterAttribute), true).Length > 0;
             if (contexts.Count == 0 && !hostContext)

@@ -75,7 +75,8 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Equal("Templates2", ViServerJob.Lines(ps, "Rename-Item vm\\Templates Templates2; Get-Folder Templates* | ForEach-Object Name").Single());
       }
 
-      /// <summary>Creates a cluster with HA and DRS, changes the first cluster's settings, moves the new one into a folder and removes it.</summary>
+      /// <summary>Creates a cluster with HA and DRS, changes the first cluster's settings, gives the new one the first one's level read
+      /// through the obsolete DrsMode, moves the new one into a folder and removes it.</summary>
       [Fact]
       public void Clusters()
       {
@@ -88,6 +89,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.True(c2.Cluster);
          Assert.Equal("False|Manual", ViServerJob.Lines(ps, "Set-Cluster -Cluster Cluster01 -HAEnabled:$false -DrsAutomationLevel Manual -Confirm:$false | ForEach-Object { '{0}|{1}' -f $_.HAEnabled, $_.DrsAutomationLevel }").Single());
          Assert.Equal("False|Manual", ViServerJob.Lines(ps, "Get-Inventory -Name Cluster01 | ForEach-Object { '{0}|{1}' -f $_.HAEnabled, $_.DrsAutomationLevel }").Single());
+         Assert.Equal("Manual", ViServerJob.Lines(ps, "Set-Cluster -Cluster C2 -DrsAutomationLevel (Get-Inventory -Name Cluster01).DrsMode -Confirm:$false | ForEach-Object DrsAutomationLevel").Single());
          Assert.Equal("Branch", ViServerJob.Lines(ps, "Move-Cluster -Cluster C2 -Destination (Get-Folder Branch) | ForEach-Object ParentFolder").Single());
          Assert.Equal("group-h23", c2.Folder);
          ViServerJob.RunScript(ps, "Remove-Cluster -Cluster C2 -Confirm:$false");

@@ -197,7 +197,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.DatastoreManagement
          string name = null;
          long capacity = -1;
          long freeSpace = -1;
-         DrsAutomationLevel automationLevel = 0;
+         DrsAutomationLevel automationLevel = DrsAutomationLevel.Disabled;
          bool ioLoadBalanceEnabled = false;
          int? ioLatencyThresholdMillisecond = null;
          int? spaceUtilizationThresholdPercent = null;
@@ -218,7 +218,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.DatastoreManagement
             else if (propName.Equals("podStorageDrsEntry") && propValue != null)
             {
                PodStorageDrsEntry podStorageDrsEntry = (PodStorageDrsEntry)propValue;
-               // Without a pod config the automation level stays 0, load balancing false and both
+               // Without a pod config the automation level stays Disabled, load balancing false and both
                // thresholds null.
                if (podStorageDrsEntry.StorageDrsConfig != null && podStorageDrsEntry.StorageDrsConfig.PodConfig != null)
                {
