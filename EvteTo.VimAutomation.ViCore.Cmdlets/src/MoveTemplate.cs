@@ -37,7 +37,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
 
       #region parameters
 
-      [Parameter(Position = 1, ValueFromPipeline = true)]
+      [Parameter(Position = 0, ValueFromPipeline = true)]
       [ProviderContext(SearchUp = false,
          AcceptableType = typeof(EvteTo.VimAutomation.ViCore.Types.V1.Inventory.Template))]
       [ViParameter(Mandatory = true)]
@@ -49,7 +49,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
       }
       private EvteTo.VimAutomation.ViCore.Types.V1.Inventory.Template[] _template = DefaultTemplateValue.ArrayInstance;
 
-      [Parameter(Position = 0, ValueFromPipeline = true)]
+      [Parameter(Position = 1, ValueFromPipeline = true)]
       [ValidateNotNull]
       [Alias("Location")]
       [ObnArgumentTransformation(
