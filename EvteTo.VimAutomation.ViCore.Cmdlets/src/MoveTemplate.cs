@@ -105,8 +105,8 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
 
          Exception ex = null;
          // Checks up front that the destination still exists on its server, so a stale destination
-         // fails once before any template is processed.
-         if (!((EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop)_destination).GetClient().MoService.IsMoExisting(_destination.Id, out ex))
+         // fails once before any template is processed; one from the pipeline is not bound yet.
+         if (_destination != null && !((EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop)_destination).GetClient().MoService.IsMoExisting(_destination.Id, out ex))
          {
             // The lookup supplies the exception; it is thrown as is, which ends the command before
             // any record is processed.

@@ -22,8 +22,8 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
 
       /// <summary>
       /// Templates: clone a machine and a template to templates, list, rename, move and remove them (unregistered and
-      /// deleted), a template moved with positional arguments; a name taken is the server's error, Set-Template without
-      /// a change the cmdlet's own. Set-Snapshot renames snapshots of two machines.
+      /// deleted), a template moved with positional arguments and with the destination piped; a name taken is the server's
+      /// error, Set-Template without a change the cmdlet's own. Set-Snapshot renames snapshots of two machines.
       /// </summary>
       [Fact]
       public void TemplatesAndSnapshots()
@@ -40,6 +40,7 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Assert.Equal("tpl3", Run("Get-Template tpl2 | Set-Template -Name tpl3 -Confirm:$false | ForEach-Object { $_.Name }").Single().ToString());
          Assert.Equal("tpl3", Run("Get-Template tpl3 | Move-Template -Destination (Get-Datacenter ha-datacenter) -Confirm:$false | ForEach-Object { $_.Name }").Single().ToString());
          Assert.Equal("tpl3", Run("Move-Template tpl3 (Get-Datacenter ha-datacenter) -Confirm:$false | ForEach-Object { $_.Name }").Single().ToString());
+         Assert.Equal("tpl3", Run("Get-Datacenter ha-datacenter | Move-Template -Template tpl3 -Confirm:$false | ForEach-Object { $_.Name }").Single().ToString());
          Run("Get-Template tpl1 | Remove-Template -Confirm:$false; Get-Template tpl3 | Remove-Template -DeletePermanently -Confirm:$false");
          Assert.Empty(Run("Get-Template"));
          Assert.Equal(new[] { "db01", "web01" }, inventory.Data.Vms.Select(v => v.Name).OrderBy(n => n).ToArray());
