@@ -23,7 +23,8 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
       /// <summary>
       /// Templates: clone a machine and a template to templates, list, rename, move and remove them (unregistered and
       /// deleted), a template moved with positional arguments and with the destination piped; a name taken is the server's
-      /// error, Set-Template without a change the cmdlet's own. Set-Snapshot renames snapshots of two machines.
+      /// error, Set-Template without a change the cmdlet's own. Set-Snapshot renames snapshots of two machines; a snapshot
+      /// is found by its reference when two machines share a name.
       /// </summary>
       [Fact]
       public void TemplatesAndSnapshots()
@@ -53,6 +54,10 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
          Run("New-Snapshot -VM db01 -Name s1; New-Snapshot -VM web01 -Name w1");
          Run("Get-Snapshot -VM db01 | Set-Snapshot -Name s1b -Description d1; Get-Snapshot -VM web01 | Set-Snapshot -Description wd");
          Assert.Equal(new[] { "s1b|d1", "w1|wd" }, ViServerJob.Lines(Run("Get-Snapshot -VM db01, web01 | ForEach-Object { '{0}|{1}' -f $_.Name, $_.Description }")));
+         // two machines of one name: a snapshot looked up by its reference is found under its own machine
+         var snapshotId = Run("(Get-Snapshot -VM db01).Id").Single().ToString();
+         inventory.FindVm("2").Name = "web01";
+         Assert.Equal("s1b|VirtualMachine-2", ViServerJob.Lines(Run($"Get-VIObjectByVIView -MORef {snapshotId} | ForEach-Object {{ '{{0}}|{{1}}' -f $_.Name, $_.VMId }}")).Single());
          Run("Disconnect-VIServer -Confirm:$false");
       }
 

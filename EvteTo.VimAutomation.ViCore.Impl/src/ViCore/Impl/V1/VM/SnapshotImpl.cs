@@ -33,9 +33,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.VM
 
       static SnapshotImpl()
       {
-         // Create reads "config.name" from the property bag, so this property must stay registered
+         // Create reads "vm" from the property bag, so this property must stay registered
          // for objects of this class to be built.
-         s_classInfo.Properties.Add("config.name", ViSdkInterop.ApiVersion.Any);
+         s_classInfo.Properties.Add("vm", ViSdkInterop.ApiVersion.Any);
       }
 
       internal static ManagedClassInfo ClassInfo
@@ -233,11 +233,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.VM
                                           Dictionary<string, object> props,
                                           object extensionData)
       {
-         // Locates the owning VM by name, so the first VM returned by that name is taken; with no
-         // match vmList[0] throws.
-         string vmName = (string)props["config.name"];
-         List<ViInventory.VirtualMachineInterop> vmList = client.InventoryService.GetVM(null, null,
-                                                                                  new string[] { vmName });
+         // Locates the owning VM by the snapshot's own reference to it, not by a name that other
+         // VMs may share or that may have changed since the snapshot was taken.
+         string vmId = InteropHelper.ConvertToStringId((ManagedObjectReference)props["vm"]);
          string distinguishedName =
             DistinguishedName.AppendRdn(client.ConnectionId, "Snapshot", InteropHelper.ConvertToStringId(moRef));
 
@@ -246,7 +244,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.VM
          // duration of this scope.
          using (new ErrorCallbackScope(new StandardErrorCallback().SetTerminatingType(typeof(Sdk.Types.V1.ErrorHandling.VimException.VimException))))
          {
-            result = client.VmService.GetSnapshot(vmList[0], new [] {distinguishedName}, null, null);
+            result = client.VmService.GetSnapshot(vmId, new [] {distinguishedName}, null, null);
          }
 
          // Assumes the service returns at least one snapshot for the distinguished name and that
