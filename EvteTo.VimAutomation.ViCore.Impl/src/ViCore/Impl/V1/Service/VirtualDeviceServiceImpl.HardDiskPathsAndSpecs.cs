@@ -427,7 +427,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             VirtualDiskFlatVer2BackingOption hotFlatDiskBackingOption = null;
 
             //Get sparse and flat backing options.
-            foreach (var backingOption in virtualDiskOption.BackingOption)
+            foreach (var backingOption in virtualDiskOption?.BackingOption ?? new VirtualDeviceBackingOption[0])
             {
                 if (backingOption is VirtualDiskFlatVer2BackingOption)
                 {
