@@ -175,5 +175,28 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
             Assert.Equal("Nonexistent network.", ViServerJob.Error(run, "Get-VM app01 | Get-NetworkAdapter | Set-NetworkAdapter -NetworkName Lab-VLAN20 -Confirm:$false"));
          });
       }
+
+      /// <summary>
+      /// The SCSI controllers of two machines through the public service: an empty disk list gives every one, as no list does.
+      /// A disk on a SATA controller, for which the host publishes no disk option, is not grown (the cmdlet's own error).
+      /// </summary>
+      [Fact]
+      public void ControllersForAnEmptyDiskListAndADiskOnSata()
+      {
+         ViServerJob.Jobs("inventory.json", "", (run, inventory) =>
+         {
+            const string Service = "$service = [EvteTo.VimAutomation.ViCore.Interop.V1.ViCoreServiceFactory]::ViCoreService.ClientManager.GetClientByConnectionId($global:DefaultVIServer.Id).VirtualDeviceService; " +
+               "$uids = [string[]](Get-VM web01, db01 | % Uid); ";
+            Assert.Equal(new[] { "web01|SCSI controller 0", "db01|SCSI controller 0" }, run(Service +
+               "$service.GetScsiController($uids, $null, [EvteTo.VimAutomation.ViCore.Interop.V1.VirtualDevice.HardDiskInterop[]]@(), $null, $null) | % { '{0}|{1}' -f $_.Parent, $_.Name }"));
+
+            var vm = inventory.FindVm("1");
+            vm.Devices.Add(System.Text.Json.Nodes.JsonNode.Parse("{ \"_type\": \"VirtualAHCIController\", \"key\": 15000, \"deviceInfo\": { \"_type\": \"Description\", \"label\": \"SATA controller 0\", \"summary\": \"AHCI\" }, \"busNumber\": 0, \"device\": [ 16000 ] }"));
+            vm.Devices.Add(System.Text.Json.Nodes.JsonNode.Parse("{ \"_type\": \"VirtualDisk\", \"key\": 16000, \"deviceInfo\": { \"_type\": \"Description\", \"label\": \"Hard disk 2\", \"summary\": \"Hard disk 2\" }, " +
+               "\"backing\": { \"_type\": \"VirtualDiskFlatVer2BackingInfo\", \"fileName\": \"[datastore1] web01/web01_sata.vmdk\", \"diskMode\": \"persistent\", \"datastore\": { \"_ref\": \"Datastore:" + vm.Datastore + "\" } }, " +
+               "\"controllerKey\": 15000, \"unitNumber\": 0, \"capacityInKB\": 1048576 }"));
+            Assert.Equal("Not growable.", ViServerJob.Error(run, "Get-VM web01 | Get-HardDisk -Name 'Hard disk 2' | Set-HardDisk -CapacityGB 5 -Confirm:$false"));
+         });
+      }
    }
 }

@@ -494,14 +494,14 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                      yield return controller;
                   }
                }
-            }
 
-            // Ends the iterator so the unfiltered loop below never runs when a disk list was
-            // given.
-            yield break;
+               // Ends the iterator so the unfiltered loop below never runs when a non-empty disk
+               // list was given.
+               yield break;
+            }
          }
 
-         // HardDiskList is null, return results from GetVirtualDevice calls
+         // HardDiskList is null or empty, return results from GetVirtualDevice calls
          foreach (var p in result)
             yield return p;
       }
