@@ -288,7 +288,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                     // A size of 0 is passed because the disk refers to an existing file.
                     deviceConfigSpecs.Add(VirtualDeviceServiceImpl.CreateDiskSpec(key, diskControllerKey, unitNumber, 0L,
                                                                                   PersistencePolicy.Persistent,
-                                                                                  DiskType.NewVirtualDisk, path,
+                                                                                  DiskType.Normal, path,
                                                                                   diskStorageFormat, null, null, null,
                                                                                   null, null, null, false));
                     unitNumber++;
