@@ -237,6 +237,9 @@ namespace EvteTo.VimAutomation.Tests.ViServerJobs
             Assert.Equal(new[] { "[shared01] web01/web01.vmx", "[shared01] web01/web01.vmdk" }, run("(Get-VM reg1).ExtensionData.Config.Files.VmPathName; (Get-HardDisk -VM reg1).Filename"));
             Assert.Equal(new[] { "n2/n2_0.vmdk", "n2/n2_1.vmdk" }, run("Get-HardDisk -VM n2 | ForEach-Object { $_.Filename.Split(' ')[1] }"));
             Assert.Contains("Invalid vm file path", ViServerJob.Error(run, "New-VM -VMFilePath '[shared01] web01/web01.txt' -VMHost esx1.lab.local -Name reg2"));
+            // an existing disk file attached, and a new disk in the format asked for
+            Assert.Equal(new[] { "[shared01] web01/web01.vmdk", "Thin" }, run("New-VM -Name n3 -VMHost esx1.lab.local -DiskPath '[shared01] web01/web01.vmdk' | Get-HardDisk | % Filename; " +
+               "New-VM -Name n4 -VMHost esx1.lab.local -DiskGB 1 -DiskStorageFormat Thin | Get-HardDisk | % StorageFormat"));
             Assert.Equal("vmx-19", run("Set-VM -VM web01 -HardwareVersion vmx-19 -Confirm:$false | ForEach-Object { $_.HardwareVersion }").Single());
             Assert.Contains("cannot be upgraded to vmx-17", ViServerJob.Error(run, "Set-VM -VM web01 -HardwareVersion vmx-17 -Confirm:$false"));
             Assert.Equal("Manual", run("Set-VM -VM web01 -DrsAutomationLevel Manual -Confirm:$false | Out-Null; (Get-VM web01).DrsAutomationLevel").Single());

@@ -260,7 +260,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                     deviceConfigSpecs.Add(VirtualDeviceServiceImpl.CreateDiskSpec(key, diskControllerKey, unitNumber,
                                                                                   size*1024L,
                                                                                   PersistencePolicy.Persistent,
-                                                                                  DiskType.NewVirtualDisk,
+                                                                                  DiskType.Normal,
                                                                                   datastoreVolumeName,
                                                                                   diskStorageFormat, false,
                                                                                   null, null, null, null, false, false));
