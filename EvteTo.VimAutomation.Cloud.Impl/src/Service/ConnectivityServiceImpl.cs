@@ -266,10 +266,6 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
         /// </summary>
         private void OnConnectCloudServer()
         {
-            // Assigning a permissive certificate validator to the service point manager in order to overcome the current restriction
-            // of having no instance level certificate validator callback
-            ServicePointManager.ServerCertificateValidationCallback = AllowAllCertificateValidationCallback;
-
             _vellatroExtensionLink = LinkUtil.GetLinkByType(_session.Link, "application/vnd.evteto.admin.vellatroExtension+xml");
             _adminLink = LinkUtil.GetLinkByType(_session.Link, "application/vnd.evteto.admin.vcloud+xml");
             _orgListLink = LinkUtil.GetLinkByType(_session.Link, "application/vnd.evteto.vcloud.orgList+xml");

@@ -64,6 +64,47 @@ namespace EvteTo.VimAutomation.Tests.CiServerJobs
       }
 
       [Fact]
+      public void ACertificateAcceptedForTheConnectionIsNotAcceptedForOtherHostsAfterward()
+      {
+         var inventory = Inventory.Load(Path.Combine(AppContext.BaseDirectory, CiServer.Program.DataFileName));
+         var user = inventory.Users[0];
+         using var server = new CloudApiServer(inventory);
+         server.Start(LoopbackServer.FreePort());
+
+         const string setting = nameof(SettingsManager.InvalidCertificateAction);
+         string previous = SettingsManager.SessionSettings.GetSetting<string>(setting);
+         SettingsManager.InvalidCertificateAction = BadCertificateAction.Ignore;
+         try
+         {
+            ComponentManager.StartComponents(new[] { typeof(CIComponentImpl), typeof(CICmdletsComponentImpl) });
+            using var ps = PowerShell.Create(InitialSessionState.CreateDefault2());
+            ps.AddCommand("Import-Module").AddParameter("Name", typeof(ConnectCIServer).Assembly.Location).Invoke();
+            ps.Commands.Clear();
+            ps.AddCommand("Connect-CIServer").AddParameter("Server", new[] { "127.0.0.1" })
+               .AddParameter("Port", server.Port).AddParameter("User", user.Name)
+               .AddParameter("Password", user.Password).AddParameter("Org", user.Org).Invoke();
+            Assert.Empty(ps.Streams.Error);
+
+            // Under Fail the connection goes on with the certificate accepted for it, while the same
+            // self-signed certificate under another host name is refused.
+            SettingsManager.InvalidCertificateAction = BadCertificateAction.Fail;
+            ps.Commands.Clear();
+            Assert.Equal(inventory.Orgs.Select(o => o.Name), ps.AddCommand("Get-Org").Invoke().Select(o => (string)o.Properties["Name"].Value));
+            Assert.Empty(ps.Streams.Error);
+            var request = System.Net.WebRequest.Create("https://localhost:" + server.Port + "/api/versions");
+            Assert.Throws<System.Net.WebException>(() => request.GetResponse().Dispose());
+
+            ps.Commands.Clear();
+            ps.AddCommand("Disconnect-CIServer").AddParameter("Confirm", false).Invoke();
+            Assert.Empty(ps.Streams.Error);
+         }
+         finally
+         {
+            SettingsManager.SessionSettings.AddSetting(setting, previous);
+         }
+      }
+
+      [Fact]
       public void StartAndStopCIVAppChangeTheStatusOfTheVAppAndItsVMs()
       {
          var inventory = Inventory.Load(Path.Combine(AppContext.BaseDirectory, CiServer.Program.DataFileName));
