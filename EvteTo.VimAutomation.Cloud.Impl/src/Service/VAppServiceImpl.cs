@@ -1016,27 +1016,35 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
          }
 
          // The view must be fetched while the override is active, so the override comes first.
-         VApp vAppView = Client.ConnectivityService.ViewClient.GetView<VApp>(vApp.Href);
-         // An empty name is ignored. An empty description is applied, which clears it.
-         if (!string.IsNullOrEmpty(name))
+         VApp vAppView;
+         string operationName;
+         Task result;
+         try
          {
-            vAppView.Name = name;
+            vAppView = Client.ConnectivityService.ViewClient.GetView<VApp>(vApp.Href);
+            // An empty name is ignored. An empty description is applied, which clears it.
+            if (!string.IsNullOrEmpty(name))
+            {
+               vAppView.Name = name;
+            }
+
+            if(description!=null)
+            {
+               vAppView.Description = description;
+            }
+
+            operationName = string.Format(Impl.Resources.Strings.CloudImpl_VAppServiceImpl_ModifyVApp,
+                                                                          vApp.Name);
+            result = vAppView.UpdateServerData_Task();
          }
-
-         if(description!=null)
+         finally
          {
-            vAppView.Description = description;
+            if (apiVersionOverriden)
+            {
+               // Restores the normal API version once the update has been submitted, or has failed.
+               CloudClient.ApiVersionRestrictionInternal.RevertCompatibility();
+            }
          }
-
-         string operationName = string.Format(Impl.Resources.Strings.CloudImpl_VAppServiceImpl_ModifyVApp,
-                                                                       vApp.Name);
-         Task result = vAppView.UpdateServerData_Task();
-
-         if (apiVersionOverriden)
-         {
-            // Restores the normal API version once the update has been submitted.
-            CloudClient.ApiVersionRestrictionInternal.RevertCompatibility();
-         }           
 
          return
             ClientSideTaskImpl.Run(operationName, Client.TaskService.GetTaskById(result.Id), null,
