@@ -41,7 +41,9 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
    {
       private ObnCache _obnCache = null;
 
-      private int _noRightsExceptionsThrown;
+      // Counted per thread: GetObn searches each connection on its own thread.
+      [ThreadStatic]
+      private static int _noRightsExceptionsThrown;
       /// <summary>
       /// Create cache that can accelarate the GetObjectsByName method
       /// </summary>
