@@ -345,27 +345,21 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1
             return;
          }
          
-         try
+         CIUserImpl user;
+         if (_id == null)
          {
-            CIUserImpl user;
-            if (_id == null)
-            {
-               // Without an id the lookup is by name within the org, so the org must be set for
-               // the right match.
-               user = base.CIClient.UserService.CreateUserByName(base.Name, _org);
-            }
-            else
-            {
-               user = base.CIClient.UserService.CreateUserById(_id);
-            }
-            Initialize(user);
+            // Without an id the lookup is by name within the org, so the org must be set for
+            // the right match.
+            user = base.CIClient.UserService.CreateUserByName(base.Name, _org);
          }
-         finally
+         else
          {
-            // Marked initialized even when the lookup throws, so a failed load is not retried and
-            // the fields keep their defaults.
-            IsInitialized = true;
+            user = base.CIClient.UserService.CreateUserById(_id);
          }
+         Initialize(user);
+         // Set only after the copy, so a lookup that throws leaves the user unloaded and the next
+         // read tries again.
+         IsInitialized = true;
       }
 
       private void CopyData(CIUserImpl tempUser)

@@ -22,12 +22,13 @@ namespace EvteTo.VimAutomation.Tests.CiServerJobs
    [Collection("SdkCoreService")]
    public class CiServerTenantJobTests
    {
-      /// <summary>Connects as the inventory's first user (certificate Ignore for the session), runs the job, disconnects.</summary>
-      private static void Run(Action<Inventory, Func<string, Collection<PSObject>>, PowerShell> job)
+      /// <summary>Connects as the inventory's first user (certificate Ignore for the session), runs the job, disconnects.
+      /// The server tells <paramref name="log"/> of each request before it answers (a throw drops the request).</summary>
+      private static void Run(Action<Inventory, Func<string, Collection<PSObject>>, PowerShell> job, Action<string> log = null)
       {
          var inventory = Inventory.Load(Path.Combine(AppContext.BaseDirectory, CiServer.Program.DataFileName));
          var user = inventory.Users[0];
-         using var server = new CloudApiServer(inventory);
+         using var server = new CloudApiServer(inventory) { Log = log };
          server.Start(LoopbackServer.FreePort());
          const string setting = nameof(SettingsManager.InvalidCertificateAction);
          string previous = SettingsManager.SessionSettings.GetSetting<string>(setting);
@@ -94,6 +95,31 @@ namespace EvteTo.VimAutomation.Tests.CiServerJobs
             Assert.Empty(ps.Streams.Error);
             run("Get-CIRole nope");
             Assert.Contains("Could not find CIRole with Name 'nope'", Error(ps));
+         });
+      }
+
+      [Fact]
+      public void AVAppOwnersDetailsAreLoadedAgainAfterALoadThatFailed()
+      {
+         bool down = false;
+         Run((inventory, run, ps) =>
+         {
+            run("$owner = (Get-CIVApp web).Owner");
+            Assert.Empty(ps.Streams.Error);
+            // The connection drops while the owner's details are first read (PowerShell gives null for a
+            // property that fails); a later read loads them.
+            down = true;
+            Assert.Null(run("$owner.FullName").Single());
+            down = false;
+            Assert.Equal("Una User", run("$owner.FullName").Single()?.ToString());
+            Assert.Equal(true, run("$owner.Enabled").Single().BaseObject);
+            Assert.Empty(ps.Streams.Error);
+         }, line =>
+         {
+            if (down && line.StartsWith("GET /api/admin/user/", StringComparison.Ordinal))
+            {
+               throw new IOException("connection dropped");
+            }
          });
       }
 
