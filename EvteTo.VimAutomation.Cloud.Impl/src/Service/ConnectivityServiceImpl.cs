@@ -379,20 +379,6 @@ namespace EvteTo.VimAutomation.Cloud.Impl.V1.Service
             }
         }
 
-        /// <summary>
-        /// Custom certificate validator that accepts all security certificates regardless of their validity.
-        /// </summary>
-        /// <param name="sender">The object that requested the validation.</param>
-        /// <param name="certificate">The certificate presented by the server.</param>
-        /// <param name="chain">The certificate chain.</param>
-        /// <param name="sslPolicyErrors">The policy errors found for the certificate.</param>
-        /// <returns>Value indicating if the certificate should be accepted.</returns>
-        private static bool AllowAllCertificateValidationCallback(object sender, X509Certificate certificate, X509Chain chain, SslPolicyErrors sslPolicyErrors)
-        {
-            return true;
-        }
-
-
         public bool IsSysAdmin()
         {
             return (CIUserType == CIUserType.SysAdmin);
